@@ -1,0 +1,24 @@
+namespace SYRIVO.TELVANOR.Plataforma.BasesUI
+{
+	/// <summary>
+	/// Modos de las ventanas de datagrid
+	/// </summary>
+	public enum TipoVentataGrid
+	{
+		/// <summary>
+		/// Plain edit mode; the two Seleccion variants below add selection notification on top of
+		/// edit or maintenance.
+		/// </summary>
+		Edicion,
+		Mantenimiento,
+		Seleccion,
+		/// <summary>
+		/// Mantenimiento pero notifica el evento de selccion
+		/// </summary>
+		SeleccionMantenimiento,
+		/// <summary>
+		/// Edicion pero notifica el evento de seleccion
+		/// </summary>
+		SeleccionEdicion
+	}
+}

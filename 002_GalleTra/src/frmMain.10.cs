@@ -1,0 +1,52 @@
+using Bogus;
+using Bogus.Bson;
+using Bogus.DataSets;
+using MaterialSkin;
+using MaterialSkin.Controls;
+using Microsoft.Extensions.DependencyInjection;
+using SYRIVO.TELVANOR.Plataforma;
+using SYRIVO.TELVANOR.Plataforma.BasesUI;
+using SYRIVO.TELVANOR.Plataforma.Configuracion;
+using SYRIVO.TELVANOR.Plataforma.ConexionBD;
+using SYRIVO.TELVANOR.Plataforma.DocumentosClave;
+using SYRIVO.TELVANOR.Plataforma.Extensiones;
+using SYRIVO.TELVANOR.Plataforma.GestionUsuarios;
+using GalleTra.Administracion;
+using GalleTra.Busqueda;
+using GalleTra.DatosPersonales.CopiarDatos;
+using GalleTra.General;
+using GalleTra.Properties;
+using GalleTra.Reportes;
+using GalleTra.Utilitario.ImpresionEnvioArchivos;
+using System.IdentityModel.Tokens.Jwt;
+using System.Security.Claims;
+using System.Windows.Forms;
+
+namespace GalleTra
+{
+    public partial class frmMain : WinBase
+    {
+        /// <summary>
+        /// Start mode for the main window: Normal starts as usual, SoloConexion only connects to
+        /// the data source.
+        /// </summary>
+        public enum eOpcionEntrada
+        {
+            Normal,
+            SoloConexion
+        }
+
+        /// <summary>
+        /// Tells which selector raised a change; values are fixed at 1 and 2, so none is 0 and the
+        /// default value matches neither member.
+        /// </summary>
+        private enum ComboCambiado
+        {
+            Programa =1,
+            Rol=2
+        }
+
+
+
+    }
+}

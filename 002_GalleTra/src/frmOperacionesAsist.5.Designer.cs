@@ -1,0 +1,837 @@
+namespace GalleTra
+{
+    public partial class frmOperacionesAsist : SYRIVO.TELVANOR.Plataforma.BasesUI.WinBaseMant
+    {
+        private void InitializeComponentPart8()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOperacionesAsist));
+            this.cboGeneraIngresos.DropDownHeight = 174;
+            this.cboGeneraIngresos.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboGeneraIngresos.DropDownWidth = 121;
+            this.cboGeneraIngresos.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cboGeneraIngresos.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.cboGeneraIngresos.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.cboGeneraIngresos.Hint = "La operación genera ingresos:";
+            this.cboGeneraIngresos.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.cboGeneraIngresos.IntegralHeight = false;
+            this.cboGeneraIngresos.ItemHeight = 43;
+            this.cboGeneraIngresos.Location = new System.Drawing.Point(6, 30);
+            this.cboGeneraIngresos.MaxDropDownItems = 4;
+            this.cboGeneraIngresos.MouseState = MaterialSkin.MouseState.OUT;
+            this.cboGeneraIngresos.Name = "cboGeneraIngresos";
+            this.cboGeneraIngresos.NoBloquear = false;
+            this.cboGeneraIngresos.NumProceso = 0;
+            this.cboGeneraIngresos.PIPlaceHolder = "La operación genera ingresos:";
+            this.cboGeneraIngresos.PosicionEnCampo = 0;
+            this.cboGeneraIngresos.ReadOnly = false;
+            this.cboGeneraIngresos.Restringido = true;
+            this.cboGeneraIngresos.Size = new System.Drawing.Size(378, 49);
+            this.cboGeneraIngresos.StartIndex = 0;
+            this.cboGeneraIngresos.TabIndex = 1;
+            this.cboGeneraIngresos.TablaCampo = "GENERA_INGRESOS";
+            this.cboGeneraIngresos.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
+            this.cboGeneraIngresos.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SOLOLIST;
+            this.cboGeneraIngresos.ValorEx = ((object)(resources.GetObject("cboGeneraIngresos.ValorEx")));
+            this.cboGeneraIngresos.ValorInicial = ((object)(resources.GetObject("cboGeneraIngresos.ValorInicial")));
+            this.cboGeneraIngresos.SelectionChangeCommitted += new System.EventHandler(this.cboGeneraIngresos_SelectionChangeCommitted);
+            // 
+            // grpMedioamb
+            // 
+            this.grpMedioamb.ColorBorde = SYRIVO.TELVANOR.Plataforma.Global.VarGlobal.PrimaryColor;
+            this.grpMedioamb.ColorCabecera = SYRIVO.TELVANOR.Plataforma.Global.VarGlobal.PrimaryColor;
+            this.grpMedioamb.Controls.Add(this.cboCodIaf);
+            this.grpMedioamb.Controls.Add(this.chkVaciarFechaAprobacion);
+            this.grpMedioamb.Controls.Add(this.txtTextoGP);
+            this.grpMedioamb.Controls.Add(this.chkVaciarCodAprobacion);
+            this.grpMedioamb.Controls.Add(this.cboGranProyecto);
+            this.grpMedioamb.Controls.Add(this.txtCodAprobacion);
+            this.grpMedioamb.Controls.Add(this.txtFechaAprobacion);
+            this.grpMedioamb.Controls.Add(this.cboOperacion2007);
+            this.grpMedioamb.Controls.Add(this.cboFueraUe);
+            this.grpMedioamb.Controls.Add(this.labelEx28);
+            this.grpMedioamb.Controls.Add(this.cboFueraZona);
+            this.grpMedioamb.Controls.Add(this.labelEx25);
+            this.grpMedioamb.Controls.Add(this.txtCodGranProyecto);
+            this.grpMedioamb.Controls.Add(this.txtPorcComunicacion);
+            this.grpMedioamb.Controls.Add(this.cboBuenaPractica);
+            this.grpMedioamb.Controls.Add(this.cboRedNatura);
+            this.grpMedioamb.Controls.Add(this.cboCatRegion);
+            this.grpMedioamb.Controls.Add(this.txtCodEstruct);
+            this.grpMedioamb.Controls.Add(this.txtCodPLAC);
+            this.grpMedioamb.Controls.Add(this.cboEstrPP);
+            this.grpMedioamb.Controls.Add(this.cboEsPLAC);
+            this.grpMedioamb.Location = new System.Drawing.Point(3, 614);
+            this.grpMedioamb.Name = "grpMedioamb";
+            this.grpMedioamb.Size = new System.Drawing.Size(457, 983);
+            this.grpMedioamb.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Ninguno;
+            this.grpMedioamb.TabIndex = 0;
+            this.grpMedioamb.TabStop = false;
+            this.grpMedioamb.Text = "Características";
+            this.grpMedioamb.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
+            this.grpMedioamb.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Normal;
+            this.grpMedioamb.TituloVisible = false;
+            // 
+            // cboCodIaf
+            // 
+            this.cboCodIaf.AutoCompletar = false;
+            this.cboCodIaf.AutoResize = false;
+            this.cboCodIaf.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.cboCodIaf.CampoVaciado = false;
+            this.cboCodIaf.CausesValidation = false;
+            this.cboCodIaf.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.cboCodIaf.ColorResaltar = System.Drawing.Color.Empty;
+            this.cboCodIaf.Depth = 0;
+            this.cboCodIaf.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
+            this.cboCodIaf.DropDownHeight = 174;
+            this.cboCodIaf.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboCodIaf.DropDownWidth = 121;
+            this.cboCodIaf.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cboCodIaf.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.cboCodIaf.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.cboCodIaf.Hint = "Impacto Ayuda FEDER:";
+            this.cboCodIaf.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.cboCodIaf.IntegralHeight = false;
+            this.cboCodIaf.ItemHeight = 43;
+            this.cboCodIaf.Location = new System.Drawing.Point(6, 928);
+            this.cboCodIaf.MaxDropDownItems = 4;
+            this.cboCodIaf.MouseState = MaterialSkin.MouseState.OUT;
+            this.cboCodIaf.Name = "cboCodIaf";
+            this.cboCodIaf.NoBloquear = false;
+            this.cboCodIaf.NumProceso = 0;
+            this.cboCodIaf.PIPlaceHolder = "Impacto Ayuda FEDER:";
+            this.cboCodIaf.PosicionEnCampo = 0;
+            this.cboCodIaf.ReadOnly = false;
+            this.cboCodIaf.Restringido = true;
+            this.cboCodIaf.Size = new System.Drawing.Size(251, 49);
+            this.cboCodIaf.StartIndex = 0;
+            this.cboCodIaf.TabIndex = 41;
+            this.cboCodIaf.TablaCampo = "COD_IAF";
+            this.cboCodIaf.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
+            this.cboCodIaf.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SOLOLIST;
+            this.cboCodIaf.ValorEx = ((object)(resources.GetObject("cboCodIaf.ValorEx")));
+            this.cboCodIaf.ValorInicial = ((object)(resources.GetObject("cboCodIaf.ValorInicial")));
+            // 
+            // chkVaciarFechaAprobacion
+            // 
+            this.chkVaciarFechaAprobacion.AutoSize = true;
+            this.chkVaciarFechaAprobacion.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.chkVaciarFechaAprobacion.CampoVaciado = false;
+            this.chkVaciarFechaAprobacion.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.chkVaciarFechaAprobacion.ColorResaltar = System.Drawing.Color.Empty;
+            this.chkVaciarFechaAprobacion.Depth = 0;
+            this.chkVaciarFechaAprobacion.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.chkVaciarFechaAprobacion.Location = new System.Drawing.Point(227, 663);
+            this.chkVaciarFechaAprobacion.Margin = new System.Windows.Forms.Padding(0);
+            this.chkVaciarFechaAprobacion.MouseLocation = new System.Drawing.Point(-1, -1);
+            this.chkVaciarFechaAprobacion.MouseState = MaterialSkin.MouseState.HOVER;
+            this.chkVaciarFechaAprobacion.Name = "chkVaciarFechaAprobacion";
+            this.chkVaciarFechaAprobacion.NoBloquear = false;
+            this.chkVaciarFechaAprobacion.NumProceso = 0;
+            this.chkVaciarFechaAprobacion.PosicionEnCampo = 0;
+            this.chkVaciarFechaAprobacion.Ripple = true;
+            this.chkVaciarFechaAprobacion.Size = new System.Drawing.Size(103, 37);
+            this.chkVaciarFechaAprobacion.TabIndex = 35;
+            this.chkVaciarFechaAprobacion.TablaCampo = null;
+            this.chkVaciarFechaAprobacion.Text = "Vaciar";
+            this.chkVaciarFechaAprobacion.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
+            this.chkVaciarFechaAprobacion.UseVisualStyleBackColor = false;
+            this.chkVaciarFechaAprobacion.ValorEx = null;
+            this.chkVaciarFechaAprobacion.ValorInicial = System.Windows.Forms.CheckState.Unchecked;
+            this.chkVaciarFechaAprobacion.ValorMarcaNo = null;
+            this.chkVaciarFechaAprobacion.ValorMarcaSi = null;
+            this.chkVaciarFechaAprobacion.CheckedChanged += new System.EventHandler(this.ChkVaciarFechaAprobacion_CheckedChanged);
+            // 
+            // txtTextoGP
+            // 
+            this.txtTextoGP.AaPIMultilinea = true;
+            this.txtTextoGP.AcceptsReturn = false;
+            this.txtTextoGP.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtTextoGP.AutoCompletar = false;
+            this.txtTextoGP.BackColor = System.Drawing.Color.White;
+            this.txtTextoGP.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.txtTextoGP.CampoVaciado = false;
+            this.txtTextoGP.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.txtTextoGP.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtTextoGP.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtTextoGP.Enabled = false;
+            this.txtTextoGP.IgnoraLimiteFechas = false;
+            this.txtTextoGP.Location = new System.Drawing.Point(6, 776);
+            this.txtTextoGP.MaxLength = 32767;
+            this.txtTextoGP.MaxLengthObserv = 0;
+            this.txtTextoGP.MultiLine = false;
+            this.txtTextoGP.Name = "txtTextoGP";
+            this.txtTextoGP.NoBloquear = false;
+            this.txtTextoGP.NumDecimales = 0;
+            this.txtTextoGP.NumProceso = 0;
+            this.txtTextoGP.PIMensajeError = "";
+            this.txtTextoGP.PIPequeño = false;
+            this.txtTextoGP.PIPlaceHolder = "Cumplimiento de los requisitos del art.100 RDC:";
+            this.txtTextoGP.PISUbPreFijo = "";
+            this.txtTextoGP.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.txtTextoGP.PIToolTip = "";
+            this.txtTextoGP.PIToolTipVisible = false;
+            this.txtTextoGP.Size = new System.Drawing.Size(445, 148);
+            this.txtTextoGP.TabIndex = 40;
+            this.txtTextoGP.TablaCampo = "TEXTO_GP";
+            this.txtTextoGP.TextObserv = null;
+            this.txtTextoGP.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
+            this.txtTextoGP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TXT;
+            this.txtTextoGP.UseSystemPasswordChar = false;
+            this.txtTextoGP.ValorEx = ((object)(resources.GetObject("txtTextoGP.ValorEx")));
+            this.txtTextoGP.ValorInicial = "";
+            // 
+            // chkVaciarCodAprobacion
+            // 
+            this.chkVaciarCodAprobacion.AutoSize = true;
+            this.chkVaciarCodAprobacion.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.chkVaciarCodAprobacion.CampoVaciado = false;
+            this.chkVaciarCodAprobacion.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.chkVaciarCodAprobacion.ColorResaltar = System.Drawing.Color.Empty;
+            this.chkVaciarCodAprobacion.Depth = 0;
+            this.chkVaciarCodAprobacion.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.chkVaciarCodAprobacion.Location = new System.Drawing.Point(5, 663);
+            this.chkVaciarCodAprobacion.Margin = new System.Windows.Forms.Padding(0);
+            this.chkVaciarCodAprobacion.MouseLocation = new System.Drawing.Point(-1, -1);
+            this.chkVaciarCodAprobacion.MouseState = MaterialSkin.MouseState.HOVER;
+            this.chkVaciarCodAprobacion.Name = "chkVaciarCodAprobacion";
+            this.chkVaciarCodAprobacion.NoBloquear = false;
+            this.chkVaciarCodAprobacion.NumProceso = 0;
+            this.chkVaciarCodAprobacion.PosicionEnCampo = 0;
+            this.chkVaciarCodAprobacion.Ripple = true;
+            this.chkVaciarCodAprobacion.Size = new System.Drawing.Size(103, 37);
+            this.chkVaciarCodAprobacion.TabIndex = 34;
+            this.chkVaciarCodAprobacion.TablaCampo = null;
+            this.chkVaciarCodAprobacion.Text = "Vaciar";
+            this.chkVaciarCodAprobacion.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
+            this.chkVaciarCodAprobacion.UseVisualStyleBackColor = false;
+            this.chkVaciarCodAprobacion.ValorEx = null;
+            this.chkVaciarCodAprobacion.ValorInicial = System.Windows.Forms.CheckState.Unchecked;
+            this.chkVaciarCodAprobacion.ValorMarcaNo = null;
+            this.chkVaciarCodAprobacion.ValorMarcaSi = null;
+            this.chkVaciarCodAprobacion.CheckedChanged += new System.EventHandler(this.ChkVaciarCodAprobacion_CheckedChanged);
+            // 
+            // cboGranProyecto
+            // 
+            this.cboGranProyecto.AutoCompletar = false;
+            this.cboGranProyecto.AutoResize = false;
+            this.cboGranProyecto.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.cboGranProyecto.CampoVaciado = false;
+            this.cboGranProyecto.CausesValidation = false;
+            this.cboGranProyecto.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.cboGranProyecto.ColorResaltar = System.Drawing.Color.Empty;
+            this.cboGranProyecto.Depth = 0;
+            this.cboGranProyecto.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
+            this.cboGranProyecto.DropDownHeight = 174;
+            this.cboGranProyecto.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboGranProyecto.DropDownWidth = 121;
+            this.cboGranProyecto.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cboGranProyecto.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.cboGranProyecto.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.cboGranProyecto.Hint = "¿Gran Proyecto? [13]:";
+            this.cboGranProyecto.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.cboGranProyecto.IntegralHeight = false;
+            this.cboGranProyecto.ItemHeight = 43;
+            this.cboGranProyecto.Location = new System.Drawing.Point(5, 703);
+            this.cboGranProyecto.MaxDropDownItems = 4;
+            this.cboGranProyecto.MouseState = MaterialSkin.MouseState.OUT;
+            this.cboGranProyecto.Name = "cboGranProyecto";
+            this.cboGranProyecto.NoBloquear = false;
+            this.cboGranProyecto.NumProceso = 0;
+            this.cboGranProyecto.PIPlaceHolder = "¿Gran Proyecto? [13]:";
+            this.cboGranProyecto.PosicionEnCampo = 0;
+            this.cboGranProyecto.ReadOnly = false;
+            this.cboGranProyecto.Restringido = true;
+            this.cboGranProyecto.Size = new System.Drawing.Size(192, 49);
+            this.cboGranProyecto.StartIndex = 0;
+            this.cboGranProyecto.TabIndex = 37;
+            this.cboGranProyecto.TablaCampo = "GPROYECTO";
+            this.cboGranProyecto.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
+            this.cboGranProyecto.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SOLOLIST;
+            this.cboGranProyecto.ValorEx = ((object)(resources.GetObject("cboGranProyecto.ValorEx")));
+            this.cboGranProyecto.ValorInicial = ((object)(resources.GetObject("cboGranProyecto.ValorInicial")));
+            this.cboGranProyecto.SelectedIndexChanged += new System.EventHandler(this.cboGranProyecto_SelectedIndexChanged);
+            // 
+            // txtCodAprobacion
+            // 
+            this.txtCodAprobacion.AaPIMultilinea = false;
+            this.txtCodAprobacion.AcceptsReturn = false;
+            this.txtCodAprobacion.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtCodAprobacion.AutoCompletar = false;
+            this.txtCodAprobacion.BackColor = System.Drawing.Color.White;
+            this.txtCodAprobacion.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.txtCodAprobacion.CampoVaciado = false;
+            this.txtCodAprobacion.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.txtCodAprobacion.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtCodAprobacion.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtCodAprobacion.IgnoraLimiteFechas = false;
+            this.txtCodAprobacion.Location = new System.Drawing.Point(5, 592);
+            this.txtCodAprobacion.MaxLength = 100;
+            this.txtCodAprobacion.MaxLengthObserv = 0;
+            this.txtCodAprobacion.MultiLine = false;
+            this.txtCodAprobacion.Name = "txtCodAprobacion";
+            this.txtCodAprobacion.NoBloquear = false;
+            this.txtCodAprobacion.NumDecimales = 0;
+            this.txtCodAprobacion.NumProceso = 0;
+            this.txtCodAprobacion.PIMensajeError = "";
+            this.txtCodAprobacion.PIPequeño = false;
+            this.txtCodAprobacion.PIPlaceHolder = "Código de Aprobación:";
+            this.txtCodAprobacion.PISUbPreFijo = "";
+            this.txtCodAprobacion.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.txtCodAprobacion.PIToolTip = "";
+            this.txtCodAprobacion.PIToolTipVisible = true;
+            this.txtCodAprobacion.Size = new System.Drawing.Size(209, 68);
+            this.txtCodAprobacion.TabIndex = 31;
+            this.txtCodAprobacion.TablaCampo = "CODIGO_APROBACION";
+            this.txtCodAprobacion.TextObserv = null;
+            this.txtCodAprobacion.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
+            this.txtCodAprobacion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TXT;
+            this.txtCodAprobacion.UseSystemPasswordChar = false;
+            this.txtCodAprobacion.ValorEx = ((object)(resources.GetObject("txtCodAprobacion.ValorEx")));
+            this.txtCodAprobacion.ValorInicial = "";
+            // 
+            // txtFechaAprobacion
+            // 
+            this.txtFechaAprobacion.AaPIMultilinea = false;
+            this.txtFechaAprobacion.AcceptsReturn = false;
+            this.txtFechaAprobacion.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtFechaAprobacion.AutoCompletar = false;
+            this.txtFechaAprobacion.BackColor = System.Drawing.Color.White;
+            this.txtFechaAprobacion.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.txtFechaAprobacion.CampoVaciado = false;
+            this.txtFechaAprobacion.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.txtFechaAprobacion.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtFechaAprobacion.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtFechaAprobacion.IgnoraLimiteFechas = false;
+            this.txtFechaAprobacion.Location = new System.Drawing.Point(227, 592);
+            this.txtFechaAprobacion.MaxLength = 10;
+            this.txtFechaAprobacion.MaxLengthObserv = 0;
+            this.txtFechaAprobacion.MultiLine = false;
+            this.txtFechaAprobacion.Name = "txtFechaAprobacion";
+            this.txtFechaAprobacion.NoBloquear = false;
+            this.txtFechaAprobacion.NumDecimales = 0;
+            this.txtFechaAprobacion.NumProceso = 0;
+            this.txtFechaAprobacion.PIMensajeError = "";
+            this.txtFechaAprobacion.PIPequeño = false;
+            this.txtFechaAprobacion.PIPlaceHolder = "Fecha de Aprobación:";
+            this.txtFechaAprobacion.PISUbPreFijo = "";
+            this.txtFechaAprobacion.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.txtFechaAprobacion.PIToolTip = "";
+            this.txtFechaAprobacion.PIToolTipVisible = true;
+            this.txtFechaAprobacion.Size = new System.Drawing.Size(224, 68);
+            this.txtFechaAprobacion.TabIndex = 33;
+            this.txtFechaAprobacion.TablaCampo = "FECHA_APROBACION";
+            this.txtFechaAprobacion.TextObserv = null;
+            this.txtFechaAprobacion.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
+            this.txtFechaAprobacion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.FECHA;
+            this.txtFechaAprobacion.UseSystemPasswordChar = false;
+            this.txtFechaAprobacion.ValorEx = ((object)(resources.GetObject("txtFechaAprobacion.ValorEx")));
+            this.txtFechaAprobacion.ValorInicial = "";
+            // 
+            // cboOperacion2007
+            // 
+            this.cboOperacion2007.AutoCompletar = false;
+            this.cboOperacion2007.AutoResize = false;
+            this.cboOperacion2007.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.cboOperacion2007.CampoVaciado = false;
+            this.cboOperacion2007.CausesValidation = false;
+            this.cboOperacion2007.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.cboOperacion2007.ColorResaltar = System.Drawing.Color.Empty;
+            this.cboOperacion2007.Depth = 0;
+            this.cboOperacion2007.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
+            this.cboOperacion2007.DropDownHeight = 174;
+            this.cboOperacion2007.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboOperacion2007.DropDownWidth = 121;
+            this.cboOperacion2007.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cboOperacion2007.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.cboOperacion2007.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.cboOperacion2007.Hint = "Operación 2007:";
+            this.cboOperacion2007.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.cboOperacion2007.IntegralHeight = false;
+            this.cboOperacion2007.ItemHeight = 43;
+            this.cboOperacion2007.Location = new System.Drawing.Point(6, 412);
+            this.cboOperacion2007.MaxDropDownItems = 4;
+            this.cboOperacion2007.MouseState = MaterialSkin.MouseState.OUT;
+            this.cboOperacion2007.Name = "cboOperacion2007";
+            this.cboOperacion2007.NoBloquear = false;
+            this.cboOperacion2007.NumProceso = 0;
+            this.cboOperacion2007.PIPlaceHolder = "Operación 2007:";
+            this.cboOperacion2007.PosicionEnCampo = 0;
+            this.cboOperacion2007.ReadOnly = false;
+            this.cboOperacion2007.Restringido = true;
+            this.cboOperacion2007.Size = new System.Drawing.Size(445, 49);
+            this.cboOperacion2007.StartIndex = 0;
+            this.cboOperacion2007.TabIndex = 25;
+            this.cboOperacion2007.TablaCampo = "OPERACION2007";
+            this.cboOperacion2007.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
+            this.cboOperacion2007.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SOLOLIST;
+            this.cboOperacion2007.ValorEx = ((object)(resources.GetObject("cboOperacion2007.ValorEx")));
+            this.cboOperacion2007.ValorInicial = ((object)(resources.GetObject("cboOperacion2007.ValorInicial")));
+            // 
+            // cboFueraUe
+            // 
+            this.cboFueraUe.AutoCompletar = false;
+            this.cboFueraUe.AutoResize = false;
+            this.cboFueraUe.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.cboFueraUe.CampoVaciado = false;
+            this.cboFueraUe.CausesValidation = false;
+            this.cboFueraUe.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.cboFueraUe.ColorResaltar = System.Drawing.Color.Empty;
+            this.cboFueraUe.Depth = 0;
+            this.cboFueraUe.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
+            this.cboFueraUe.DropDownHeight = 174;
+            this.cboFueraUe.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboFueraUe.DropDownWidth = 121;
+            this.cboFueraUe.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cboFueraUe.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.cboFueraUe.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.cboFueraUe.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.cboFueraUe.IntegralHeight = false;
+            this.cboFueraUe.ItemHeight = 43;
+            this.cboFueraUe.Location = new System.Drawing.Point(338, 525);
+            this.cboFueraUe.MaxDropDownItems = 4;
+            this.cboFueraUe.MouseState = MaterialSkin.MouseState.OUT;
+            this.cboFueraUe.Name = "cboFueraUe";
+            this.cboFueraUe.NoBloquear = false;
+            this.cboFueraUe.NumProceso = 0;
+            this.cboFueraUe.PIPlaceHolder = "";
+            this.cboFueraUe.PosicionEnCampo = 0;
+            this.cboFueraUe.ReadOnly = false;
+            this.cboFueraUe.Restringido = true;
+            this.cboFueraUe.Size = new System.Drawing.Size(113, 49);
+            this.cboFueraUe.StartIndex = 0;
+            this.cboFueraUe.TabIndex = 28;
+            this.cboFueraUe.TablaCampo = "GASTOS_FUERA_UE";
+            this.cboFueraUe.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
+            this.cboFueraUe.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SOLOLIST;
+            this.cboFueraUe.ValorEx = ((object)(resources.GetObject("cboFueraUe.ValorEx")));
+            this.cboFueraUe.ValorInicial = ((object)(resources.GetObject("cboFueraUe.ValorInicial")));
+            // 
+            // labelEx28
+            // 
+            this.labelEx28.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.labelEx28.Borde = false;
+            this.labelEx28.CampoVaciado = false;
+            this.labelEx28.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.labelEx28.ColorResaltar = System.Drawing.Color.Empty;
+            this.labelEx28.Depth = 0;
+            this.labelEx28.Font = new System.Drawing.Font("Roboto", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.labelEx28.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.labelEx28.Location = new System.Drawing.Point(5, 525);
+            this.labelEx28.MouseState = MaterialSkin.MouseState.HOVER;
+            this.labelEx28.Name = "labelEx28";
+            this.labelEx28.NoBloquear = false;
+            this.labelEx28.NumDecimales = 0;
+            this.labelEx28.NumProceso = 0;
+            this.labelEx28.ReadOnly = false;
+            this.labelEx28.Size = new System.Drawing.Size(327, 64);
+            this.labelEx28.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopLeft;
+            this.labelEx28.TabIndex = 27;
+            this.labelEx28.TablaCampo = null;
+            this.labelEx28.Text = "¿La operación conlleva gastos fuera de la zona del programa,\r\nfuera de la UE?:";
+            this.labelEx28.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelEx28.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
+            this.labelEx28.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TXT;
+            this.labelEx28.ValorEx = "¿La operación conlleva gastos fuera de la zona del programa,\r\nfuera de la UE?:";
+            this.labelEx28.ValorInicial = "¿La operación conlleva gastos fuera de la zona del programa,\r\nfuera de la UE?:";
+            this.labelEx28.WordWrap = false;
+            // 
+            // cboFueraZona
+            // 
+            this.cboFueraZona.AutoCompletar = false;
+            this.cboFueraZona.AutoResize = false;
+            this.cboFueraZona.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.cboFueraZona.CampoVaciado = false;
+            this.cboFueraZona.CausesValidation = false;
+            this.cboFueraZona.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.cboFueraZona.ColorResaltar = System.Drawing.Color.Empty;
+            this.cboFueraZona.Depth = 0;
+            this.cboFueraZona.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
+            this.cboFueraZona.DropDownHeight = 174;
+            this.cboFueraZona.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboFueraZona.DropDownWidth = 121;
+            this.cboFueraZona.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cboFueraZona.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.cboFueraZona.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.cboFueraZona.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.cboFueraZona.IntegralHeight = false;
+            this.cboFueraZona.ItemHeight = 43;
+            this.cboFueraZona.Location = new System.Drawing.Point(338, 464);
+            this.cboFueraZona.MaxDropDownItems = 4;
+            this.cboFueraZona.MouseState = MaterialSkin.MouseState.OUT;
+            this.cboFueraZona.Name = "cboFueraZona";
+            this.cboFueraZona.NoBloquear = false;
+            this.cboFueraZona.NumProceso = 0;
+            this.cboFueraZona.PIPlaceHolder = "";
+            this.cboFueraZona.PosicionEnCampo = 0;
+            this.cboFueraZona.ReadOnly = false;
+            this.cboFueraZona.Restringido = true;
+            this.cboFueraZona.Size = new System.Drawing.Size(113, 49);
+            this.cboFueraZona.StartIndex = 0;
+            this.cboFueraZona.TabIndex = 26;
+            this.cboFueraZona.TablaCampo = "GASTOS_FUERA_ZONA";
+            this.cboFueraZona.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
+            this.cboFueraZona.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SOLOLIST;
+            this.cboFueraZona.ValorEx = ((object)(resources.GetObject("cboFueraZona.ValorEx")));
+            this.cboFueraZona.ValorInicial = ((object)(resources.GetObject("cboFueraZona.ValorInicial")));
+            // 
+            // labelEx25
+            // 
+            this.labelEx25.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.labelEx25.Borde = false;
+            this.labelEx25.CampoVaciado = false;
+            this.labelEx25.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.labelEx25.ColorResaltar = System.Drawing.Color.Empty;
+            this.labelEx25.Depth = 0;
+            this.labelEx25.Font = new System.Drawing.Font("Roboto", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.labelEx25.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.labelEx25.Location = new System.Drawing.Point(6, 464);
+            this.labelEx25.MouseState = MaterialSkin.MouseState.HOVER;
+            this.labelEx25.Name = "labelEx25";
+            this.labelEx25.NoBloquear = false;
+            this.labelEx25.NumDecimales = 0;
+            this.labelEx25.NumProceso = 0;
+            this.labelEx25.ReadOnly = false;
+            this.labelEx25.Size = new System.Drawing.Size(326, 58);
+            this.labelEx25.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopLeft;
+            this.labelEx25.TabIndex = 25;
+            this.labelEx25.TablaCampo = null;
+            this.labelEx25.Text = "¿La operación conlleva gastos fuera de la zona del programa,\r\npero dentro de la U" +
+    "E? (art. 70.2 RDC):";
+            this.labelEx25.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelEx25.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
+            this.labelEx25.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TXT;
+            this.labelEx25.ValorEx = "¿La operación conlleva gastos fuera de la zona del programa,\r\npero dentro de la U" +
+    "E? (art. 70.2 RDC):";
+            this.labelEx25.ValorInicial = "¿La operación conlleva gastos fuera de la zona del programa,\r\npero dentro de la U" +
+    "E? (art. 70.2 RDC):";
+            this.labelEx25.WordWrap = false;
+            // 
+            // txtCodGranProyecto
+            // 
+            this.txtCodGranProyecto.AaPIMultilinea = false;
+            this.txtCodGranProyecto.AcceptsReturn = false;
+            this.txtCodGranProyecto.AutoCompletar = false;
+            this.txtCodGranProyecto.BackColor = System.Drawing.Color.White;
+            this.txtCodGranProyecto.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.txtCodGranProyecto.CampoVaciado = false;
+            this.txtCodGranProyecto.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.txtCodGranProyecto.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtCodGranProyecto.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtCodGranProyecto.Enabled = false;
+            this.txtCodGranProyecto.IgnoraLimiteFechas = false;
+            this.txtCodGranProyecto.Location = new System.Drawing.Point(203, 703);
+            this.txtCodGranProyecto.MaxLength = 20;
+            this.txtCodGranProyecto.MaxLengthObserv = 0;
+            this.txtCodGranProyecto.MultiLine = false;
+            this.txtCodGranProyecto.Name = "txtCodGranProyecto";
+            this.txtCodGranProyecto.NoBloquear = false;
+            this.txtCodGranProyecto.NumDecimales = 0;
+            this.txtCodGranProyecto.NumProceso = 0;
+            this.txtCodGranProyecto.PIMensajeError = "";
+            this.txtCodGranProyecto.PIPequeño = false;
+            this.txtCodGranProyecto.PIPlaceHolder = "Código del Gran Proyecto [13]:";
+            this.txtCodGranProyecto.PISUbPreFijo = "";
+            this.txtCodGranProyecto.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.txtCodGranProyecto.PIToolTip = "";
+            this.txtCodGranProyecto.PIToolTipVisible = true;
+            this.txtCodGranProyecto.Size = new System.Drawing.Size(248, 68);
+            this.txtCodGranProyecto.TabIndex = 39;
+            this.txtCodGranProyecto.TablaCampo = "COD_GPROYECTO";
+            this.txtCodGranProyecto.TextObserv = null;
+            this.txtCodGranProyecto.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
+            this.txtCodGranProyecto.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TXT;
+            this.txtCodGranProyecto.UseSystemPasswordChar = false;
+            this.txtCodGranProyecto.ValorEx = ((object)(resources.GetObject("txtCodGranProyecto.ValorEx")));
+            this.txtCodGranProyecto.ValorInicial = "";
+            // 
+            // txtPorcComunicacion
+            // 
+            this.txtPorcComunicacion.AaPIMultilinea = false;
+            this.txtPorcComunicacion.AcceptsReturn = false;
+            this.txtPorcComunicacion.AutoCompletar = false;
+            this.txtPorcComunicacion.BackColor = System.Drawing.Color.White;
+            this.txtPorcComunicacion.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.txtPorcComunicacion.CampoVaciado = false;
+            this.txtPorcComunicacion.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.txtPorcComunicacion.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtPorcComunicacion.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtPorcComunicacion.IgnoraLimiteFechas = false;
+            this.txtPorcComunicacion.Location = new System.Drawing.Point(6, 228);
+            this.txtPorcComunicacion.MaxLength = 25;
+            this.txtPorcComunicacion.MaxLengthObserv = 0;
+            this.txtPorcComunicacion.MultiLine = false;
+            this.txtPorcComunicacion.Name = "txtPorcComunicacion";
+            this.txtPorcComunicacion.NoBloquear = false;
+            this.txtPorcComunicacion.NumDecimales = 0;
+            this.txtPorcComunicacion.NumProceso = 0;
+            this.txtPorcComunicacion.PIMensajeError = "";
+            this.txtPorcComunicacion.PIPequeño = false;
+            this.txtPorcComunicacion.PIPlaceHolder = "Porcentaje de los gastos relativos a información y comunicación:";
+            this.txtPorcComunicacion.PISUbPreFijo = "";
+            this.txtPorcComunicacion.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.txtPorcComunicacion.PIToolTip = "";
+            this.txtPorcComunicacion.PIToolTipVisible = true;
+            this.txtPorcComunicacion.Size = new System.Drawing.Size(445, 68);
+            this.txtPorcComunicacion.TabIndex = 21;
+            this.txtPorcComunicacion.TablaCampo = "PORC_COMUNICACION";
+            this.txtPorcComunicacion.TextObserv = null;
+            this.txtPorcComunicacion.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
+            this.txtPorcComunicacion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.ENTERO;
+            this.txtPorcComunicacion.UseSystemPasswordChar = false;
+            this.txtPorcComunicacion.ValorEx = "0,00";
+            this.txtPorcComunicacion.ValorInicial = "0,00";
+            // 
+            // cboBuenaPractica
+            // 
+            this.cboBuenaPractica.AutoCompletar = false;
+            this.cboBuenaPractica.AutoResize = false;
+            this.cboBuenaPractica.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.cboBuenaPractica.CampoVaciado = false;
+            this.cboBuenaPractica.CausesValidation = false;
+            this.cboBuenaPractica.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.cboBuenaPractica.ColorResaltar = System.Drawing.Color.Empty;
+            this.cboBuenaPractica.Depth = 0;
+            this.cboBuenaPractica.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
+            this.cboBuenaPractica.DropDownHeight = 174;
+            this.cboBuenaPractica.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboBuenaPractica.DropDownWidth = 121;
+            this.cboBuenaPractica.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cboBuenaPractica.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.cboBuenaPractica.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.cboBuenaPractica.Hint = "Esta operación está calificada como Buena Práctica:";
+            this.cboBuenaPractica.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.cboBuenaPractica.IntegralHeight = false;
+            this.cboBuenaPractica.ItemHeight = 43;
+            this.cboBuenaPractica.Location = new System.Drawing.Point(5, 357);
+            this.cboBuenaPractica.MaxDropDownItems = 4;
+            this.cboBuenaPractica.MouseState = MaterialSkin.MouseState.OUT;
+            this.cboBuenaPractica.Name = "cboBuenaPractica";
+            this.cboBuenaPractica.NoBloquear = false;
+            this.cboBuenaPractica.NumProceso = 0;
+            this.cboBuenaPractica.PIPlaceHolder = "Esta operación está calificada como Buena Práctica:";
+            this.cboBuenaPractica.PosicionEnCampo = 0;
+            this.cboBuenaPractica.ReadOnly = false;
+            this.cboBuenaPractica.Restringido = true;
+            this.cboBuenaPractica.Size = new System.Drawing.Size(446, 49);
+            this.cboBuenaPractica.StartIndex = 0;
+            this.cboBuenaPractica.TabIndex = 19;
+            this.cboBuenaPractica.TablaCampo = "BUENAPRACTICA";
+            this.cboBuenaPractica.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
+            this.cboBuenaPractica.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SOLOLIST;
+            this.cboBuenaPractica.ValorEx = ((object)(resources.GetObject("cboBuenaPractica.ValorEx")));
+            this.cboBuenaPractica.ValorInicial = ((object)(resources.GetObject("cboBuenaPractica.ValorInicial")));
+            // 
+            // cboRedNatura
+            // 
+            this.cboRedNatura.AutoCompletar = false;
+            this.cboRedNatura.AutoResize = false;
+            this.cboRedNatura.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.cboRedNatura.CampoVaciado = false;
+            this.cboRedNatura.CausesValidation = false;
+            this.cboRedNatura.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.cboRedNatura.ColorResaltar = System.Drawing.Color.Empty;
+            this.cboRedNatura.Depth = 0;
+            this.cboRedNatura.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
+            this.cboRedNatura.DropDownHeight = 174;
+            this.cboRedNatura.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboRedNatura.DropDownWidth = 121;
+            this.cboRedNatura.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cboRedNatura.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.cboRedNatura.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.cboRedNatura.Hint = "La operación tiene por objeto la gestión de la Red Natura 2000:";
+            this.cboRedNatura.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.cboRedNatura.IntegralHeight = false;
+            this.cboRedNatura.ItemHeight = 43;
+            this.cboRedNatura.Location = new System.Drawing.Point(6, 302);
+            this.cboRedNatura.MaxDropDownItems = 4;
+            this.cboRedNatura.MouseState = MaterialSkin.MouseState.OUT;
+            this.cboRedNatura.Name = "cboRedNatura";
+            this.cboRedNatura.NoBloquear = false;
+            this.cboRedNatura.NumProceso = 0;
+            this.cboRedNatura.PIPlaceHolder = "La operación tiene por objeto la gestión de la Red Natura 2000:";
+            this.cboRedNatura.PosicionEnCampo = 0;
+            this.cboRedNatura.ReadOnly = false;
+            this.cboRedNatura.Restringido = true;
+            this.cboRedNatura.Size = new System.Drawing.Size(445, 49);
+            this.cboRedNatura.StartIndex = 0;
+            this.cboRedNatura.TabIndex = 17;
+            this.cboRedNatura.TablaCampo = "REDNATURA";
+            this.cboRedNatura.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
+            this.cboRedNatura.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SOLOLIST;
+            this.cboRedNatura.ValorEx = ((object)(resources.GetObject("cboRedNatura.ValorEx")));
+            this.cboRedNatura.ValorInicial = ((object)(resources.GetObject("cboRedNatura.ValorInicial")));
+            // 
+            // cboCatRegion
+            // 
+            this.cboCatRegion.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.cboCatRegion.AutoCompletar = false;
+            this.cboCatRegion.AutoResize = false;
+            this.cboCatRegion.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.cboCatRegion.CampoVaciado = false;
+            this.cboCatRegion.CausesValidation = false;
+            this.cboCatRegion.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.cboCatRegion.ColorResaltar = System.Drawing.Color.Empty;
+            this.cboCatRegion.Depth = 0;
+            this.cboCatRegion.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
+            this.cboCatRegion.DropDownHeight = 174;
+            this.cboCatRegion.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboCatRegion.DropDownWidth = 121;
+            this.cboCatRegion.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cboCatRegion.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.cboCatRegion.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.cboCatRegion.Hint = "Categoría de región:";
+            this.cboCatRegion.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.cboCatRegion.IntegralHeight = false;
+            this.cboCatRegion.ItemHeight = 43;
+            this.cboCatRegion.Location = new System.Drawing.Point(6, 173);
+            this.cboCatRegion.MaxDropDownItems = 4;
+            this.cboCatRegion.MouseState = MaterialSkin.MouseState.OUT;
+            this.cboCatRegion.Name = "cboCatRegion";
+            this.cboCatRegion.NoBloquear = false;
+            this.cboCatRegion.NumProceso = 0;
+            this.cboCatRegion.PIPlaceHolder = "Categoría de región:";
+            this.cboCatRegion.PosicionEnCampo = 0;
+            this.cboCatRegion.ReadOnly = false;
+            this.cboCatRegion.Restringido = true;
+            this.cboCatRegion.Size = new System.Drawing.Size(445, 49);
+            this.cboCatRegion.StartIndex = 0;
+            this.cboCatRegion.TabIndex = 9;
+            this.cboCatRegion.TablaCampo = "CATEGORIAREGION";
+            this.cboCatRegion.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
+            this.cboCatRegion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SOLOLIST;
+            this.cboCatRegion.ValorEx = ((object)(resources.GetObject("cboCatRegion.ValorEx")));
+            this.cboCatRegion.ValorInicial = ((object)(resources.GetObject("cboCatRegion.ValorInicial")));
+            // 
+            // txtCodEstruct
+            // 
+            this.txtCodEstruct.AaPIMultilinea = false;
+            this.txtCodEstruct.AcceptsReturn = false;
+            this.txtCodEstruct.AutoCompletar = false;
+            this.txtCodEstruct.BackColor = System.Drawing.Color.White;
+            this.txtCodEstruct.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.txtCodEstruct.CampoVaciado = false;
+            this.txtCodEstruct.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.txtCodEstruct.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtCodEstruct.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtCodEstruct.IgnoraLimiteFechas = false;
+            this.txtCodEstruct.Location = new System.Drawing.Point(256, 99);
+            this.txtCodEstruct.MaxLength = 32767;
+            this.txtCodEstruct.MaxLengthObserv = 0;
+            this.txtCodEstruct.MultiLine = false;
+            this.txtCodEstruct.Name = "txtCodEstruct";
+            this.txtCodEstruct.NoBloquear = false;
+            this.txtCodEstruct.NumDecimales = 0;
+            this.txtCodEstruct.NumProceso = 0;
+            this.txtCodEstruct.PIMensajeError = "";
+            this.txtCodEstruct.PIPequeño = false;
+            this.txtCodEstruct.PIPlaceHolder = "Código de la estructura";
+            this.txtCodEstruct.PISUbPreFijo = "";
+            this.txtCodEstruct.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.txtCodEstruct.PIToolTip = "";
+            this.txtCodEstruct.PIToolTipVisible = true;
+            this.txtCodEstruct.Size = new System.Drawing.Size(195, 68);
+            this.txtCodEstruct.TabIndex = 7;
+            this.txtCodEstruct.TablaCampo = "ASOCPUBLPRIV_COD";
+            this.txtCodEstruct.TextObserv = null;
+            this.txtCodEstruct.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
+            this.txtCodEstruct.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TXT;
+            this.txtCodEstruct.UseSystemPasswordChar = false;
+            this.txtCodEstruct.ValorEx = ((object)(resources.GetObject("txtCodEstruct.ValorEx")));
+            this.txtCodEstruct.ValorInicial = "";
+            // 
+            // txtCodPLAC
+            // 
+            this.txtCodPLAC.AaPIMultilinea = false;
+            this.txtCodPLAC.AcceptsReturn = false;
+            this.txtCodPLAC.AutoCompletar = false;
+            this.txtCodPLAC.BackColor = System.Drawing.Color.White;
+            this.txtCodPLAC.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.txtCodPLAC.CampoVaciado = false;
+            this.txtCodPLAC.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.txtCodPLAC.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtCodPLAC.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtCodPLAC.IgnoraLimiteFechas = false;
+            this.txtCodPLAC.Location = new System.Drawing.Point(256, 25);
+            this.txtCodPLAC.MaxLength = 32767;
+            this.txtCodPLAC.MaxLengthObserv = 0;
+            this.txtCodPLAC.MultiLine = false;
+            this.txtCodPLAC.Name = "txtCodPLAC";
+            this.txtCodPLAC.NoBloquear = false;
+            this.txtCodPLAC.NumDecimales = 0;
+            this.txtCodPLAC.NumProceso = 0;
+            this.txtCodPLAC.PIMensajeError = "";
+            this.txtCodPLAC.PIPequeño = false;
+            this.txtCodPLAC.PIPlaceHolder = "Código PLAC:";
+            this.txtCodPLAC.PISUbPreFijo = "";
+            this.txtCodPLAC.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.txtCodPLAC.PIToolTip = "";
+            this.txtCodPLAC.PIToolTipVisible = true;
+            this.txtCodPLAC.Size = new System.Drawing.Size(195, 68);
+            this.txtCodPLAC.TabIndex = 3;
+            this.txtCodPLAC.TablaCampo = "PlanAccion_Cod";
+            this.txtCodPLAC.TextObserv = null;
+            this.txtCodPLAC.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
+            this.txtCodPLAC.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TXT;
+            this.txtCodPLAC.UseSystemPasswordChar = false;
+            this.txtCodPLAC.ValorEx = ((object)(resources.GetObject("txtCodPLAC.ValorEx")));
+            this.txtCodPLAC.ValorInicial = "";
+            // 
+            // cboEstrPP
+            // 
+            this.cboEstrPP.AutoCompletar = false;
+            this.cboEstrPP.AutoResize = false;
+            this.cboEstrPP.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.cboEstrPP.CampoVaciado = false;
+            this.cboEstrPP.CausesValidation = false;
+            this.cboEstrPP.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.cboEstrPP.ColorResaltar = System.Drawing.Color.Empty;
+            this.cboEstrPP.Depth = 0;
+            this.cboEstrPP.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
+            this.cboEstrPP.DropDownHeight = 174;
+            this.cboEstrPP.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboEstrPP.DropDownWidth = 121;
+            this.cboEstrPP.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cboEstrPP.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.cboEstrPP.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.cboEstrPP.Hint = "Estructura público-privada [17]:";
+            this.cboEstrPP.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.cboEstrPP.IntegralHeight = false;
+            this.cboEstrPP.ItemHeight = 43;
+            this.cboEstrPP.Location = new System.Drawing.Point(5, 99);
+            this.cboEstrPP.MaxDropDownItems = 4;
+            this.cboEstrPP.MouseState = MaterialSkin.MouseState.OUT;
+            this.cboEstrPP.Name = "cboEstrPP";
+            this.cboEstrPP.NoBloquear = false;
+            this.cboEstrPP.NumProceso = 0;
+            this.cboEstrPP.PIPlaceHolder = "Estructura público-privada [17]:";
+            this.cboEstrPP.PosicionEnCampo = 0;
+            this.cboEstrPP.ReadOnly = false;
+            this.cboEstrPP.Restringido = true;
+            this.cboEstrPP.Size = new System.Drawing.Size(245, 49);
+            this.cboEstrPP.StartIndex = 0;
+            this.cboEstrPP.TabIndex = 5;
+            this.cboEstrPP.TablaCampo = "EXISTE_ASOCPUBLPRIV";
+            this.cboEstrPP.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
+            this.cboEstrPP.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SOLOLIST;
+            this.cboEstrPP.ValorEx = ((object)(resources.GetObject("cboEstrPP.ValorEx")));
+            this.cboEstrPP.ValorInicial = ((object)(resources.GetObject("cboEstrPP.ValorInicial")));
+            // 
+            // cboEsPLAC
+            // 
+            this.cboEsPLAC.AutoCompletar = false;
+            this.cboEsPLAC.AutoResize = false;
+            this.cboEsPLAC.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.cboEsPLAC.CampoVaciado = false;
+            this.cboEsPLAC.CausesValidation = false;
+            this.cboEsPLAC.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.cboEsPLAC.ColorResaltar = System.Drawing.Color.Empty;
+            this.cboEsPLAC.Depth = 0;
+            this.cboEsPLAC.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
+            this.cboEsPLAC.DropDownHeight = 174;
+        }
+    }
+}
