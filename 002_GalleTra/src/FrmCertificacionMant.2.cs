@@ -11,9 +11,6 @@ using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using SYRIVO.TELVANOR.Plataforma.BD;
 using SYRIVO.TELVANOR.Plataforma.Models;
 using System.Windows.Forms.VisualStyles;
-using WinControles.Grid;
-using WinControles.DataGridViewGroup;
-using WinControles.ComboBox;
 
 namespace GalleTra
 {

@@ -9,7 +9,6 @@ using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.DAL;
-using SYRIVO.TELVANOR.Plataforma.Funcionalidades;
 using GalleTra.Properties;
 
 namespace GalleTra

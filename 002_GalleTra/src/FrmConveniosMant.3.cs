@@ -10,9 +10,7 @@ using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.BD;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
-using SYRIVO.TELVANOR.Plataforma.DAL.Providers;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
-using SYRIVO.TELVANOR.Plataforma.DAL.Repositories.Usuarios;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 

@@ -1,14 +1,10 @@
 using SYRIVO.TELVANOR.Plataforma;
-using SYRIVO.TELVANOR.Plataforma.BBDD;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
-using SYRIVO.TELVANOR.Plataforma.DAL.Repository;
-using SYRIVO.TELVANOR.Plataforma.Log;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Models;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
-using SYRIVO.TELVANOR.Plataforma.Seguridad;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -18,8 +14,6 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
 using MaterialSkin.Controls;
-using SYRIVO.TELVANOR.Plataforma.Services;
-using CefSharp.DevTools.Emulation;
 
 namespace GalleTra
 {

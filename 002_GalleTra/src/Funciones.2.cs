@@ -9,7 +9,6 @@ using System.Linq;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using SYRIVO.TELVANOR.Plataforma.Idiomas;
 
 namespace GalleTra
 {

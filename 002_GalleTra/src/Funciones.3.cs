@@ -7,7 +7,6 @@ using System.Linq;
 
 using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using ParticipantesNS;
 using SYRIVO.TELVANOR.Plataforma.BD;
 
 namespace GalleTra

@@ -1,5 +1,4 @@
 using Serilog;
-using StringBuilderSql;
 using System;
 using System.Data;
 using System.Data.OleDb;
@@ -12,9 +11,7 @@ using System.Windows.Forms;
 using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.BD;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using static GalleTra.ClassIndicadoresMateria1;
 using static System.Convert;
-using static SYRIVO.TELVANOR.Plataforma.BDTables;
 
 namespace GalleTra
 {

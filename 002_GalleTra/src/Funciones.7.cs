@@ -1,23 +1,15 @@
-using SYRIVO.TELVANOR.Plataforma.AppCore;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
-using SYRIVO.TELVANOR.Plataforma.IA;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Negocio;
 using System.Data.SqlTypes;
 using SYRIVO.TELVANOR.Plataforma.BD;
 using SYRIVO.TELVANOR.Plataforma;
 using System.Windows.Forms;
 using System.Reflection;
-using PI2127;
-using SYRIVO.TELVANOR.Plataforma.Forms;
-using SYRIVO.TELVANOR.Plataforma.Areas;
-using SYRIVO.TELVANOR.Plataforma.Global.Log;
-using SYRIVO.TELVANOR.Plataforma.Visor;
 
 namespace GalleTra
 {

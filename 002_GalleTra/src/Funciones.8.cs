@@ -7,15 +7,12 @@ using System.Text;
 using System.Data;
 using System.Windows.Forms;
 using Microsoft.Extensions.DependencyInjection;
-using GalleTra.Global;
-using GalleTra.Mensajes;
 using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.BD;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.Helper;
-using SYRIVO.TELVANOR.Plataforma.Diccionarios;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 

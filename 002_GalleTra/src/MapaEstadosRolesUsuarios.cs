@@ -1,6 +1,5 @@
 using System;
 using System.Dynamic;
-using GalleTra.Servicio;
 
 namespace GalleTra
 {

@@ -1,7 +1,3 @@
-using SYRIVO.Basel.Framework2015.Comunicaciones;
-using SYRIVO.Basel.GSolution.BusinessModel.Entities;
-using SYRIVO.Basel.GSolution.BusinessModel.Repositories;
-using SYRIVO.Framework2015.BusinessModel.Entities;
 using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Clases;
@@ -10,8 +6,6 @@ using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
-using SYRIVO.TELVANOR.Plataforma.Seguridad;
-using SYRIVO.TELVANOR.Plataforma.Servicios;
 using Microsoft.Extensions.DependencyInjection;
 using System;
 using System.Collections.Generic;

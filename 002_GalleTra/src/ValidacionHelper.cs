@@ -1,7 +1,5 @@
 using SYRIVO.TELVANOR.Plataforma;
-using GalleTra.Exceptions;
 using SYRIVO.TELVANOR.Plataforma.BD;
-using GalleTra.Configuracion;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using SYRIVO.TELVANOR.Plataforma.Global;
@@ -11,8 +9,6 @@ using System.IO;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System;
-using GalleTra.DatosRecibidos;
-using GalleTra.Validacion;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 
 namespace GalleTra

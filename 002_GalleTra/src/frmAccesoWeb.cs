@@ -11,8 +11,6 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using SYRIVO.TELVANOR.Plataforma.Seguridad;
-using SYRIVO.TELVANOR.Plataforma.Datos;
 using CefSharp.WinForms;
 
 namespace GalleTra

@@ -1,12 +1,8 @@
 using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.BD;
-using SYRIVO.TELVANOR.Plataforma.BD.Global;
-using SYRIVO.TELVANOR.Plataforma.BD.Proxy;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
-using SYRIVO.TELVANOR.Plataforma.RecursosUI;
-using SYRIVO.TELVANOR.Plataforma.Servicios;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -5,7 +5,6 @@ using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.FiltroGrid;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
-using SYRIVO.TELVANOR.Plataforma.Requisitos;
 using System;
 using System.Collections;
 using System.Collections.Generic;

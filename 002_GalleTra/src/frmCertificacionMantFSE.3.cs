@@ -1,7 +1,6 @@
 using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.BD;
-using SYRIVO.TELVANOR.Plataforma.BD.ConsultasGrid;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.FiltroGrid;
 using SYRIVO.TELVANOR.Plataforma.Global;

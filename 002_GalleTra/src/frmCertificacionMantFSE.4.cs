@@ -1,16 +1,9 @@
 using MaterialSkin.Controls;
 using Microsoft.Extensions.DependencyInjection;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
-using SYRIVO.TELVANOR.Plataforma.Cliente;
-using SYRIVO.TELVANOR.Plataforma.Constantes;
 using SYRIVO.TELVANOR.Plataforma.Controles;
-using SYRIVO.TELVANOR.Plataforma.Excepciones;
 using SYRIVO.TELVANOR.Plataforma.FiltroGrid;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Plataforma.Recursos;
-using SYRIVO.TELVANOR.Plataforma.Utilidades;
-using PI2127Ds;
-using PI2127Ds.SPLogils;
 using System;
 using System.Collections.Generic;
 using System.Data;

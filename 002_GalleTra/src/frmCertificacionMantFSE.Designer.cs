@@ -5,13 +5,10 @@ using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using MaterialSkin.Controls;
 using SYRIVO.TELVANOR.Plataforma.FiltroGrid;
-using SYRIVO.TELVANOR.Plataforma.Comun;
 using System.Windows.Forms;
 using System.Drawing;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.OPBD;
 using Serilog;
-using SYRIVO.TELVANOR.OPBD.Extensiones;
 using static SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx;
 using Serilog.Sinks.File;
 namespace GalleTra

@@ -1,19 +1,12 @@
 using MaterialSkin;
-using TELVANOR;
-using TELVANOR.MANT;
-using GalleTra.MANT;
 using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
-using SYRIVO.TELVANOR.Plataforma.Generico.Logging;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
-using SYRIVO.TELVANOR.Plataforma.Report;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using GalleTra;
-using GalleTra.Common;
-using GalleTra.Mensajes;
 using RestSharpExtensions;
 using System;
 using System.Collections.Generic;
@@ -23,8 +16,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using static SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewEX;
-using SYRIVO.TELVANOR.Plataforma.AppPanel;
-using SYRIVO.TELVANOR.Plataforma.AppPanel.Models;
 
 namespace GalleTra
 {

@@ -6,14 +6,10 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using SYRIVO.TELVANOR.Plataforma;
-using SYRIVO.TELVANOR.Plataforma.ApisExternas;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
-using SYRIVO.TELVANOR.Plataforma.DAL.SQL;
-using SYRIVO.TELVANOR.Plataforma.DAL.SQL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Plataforma.Log;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 
 namespace GalleTra

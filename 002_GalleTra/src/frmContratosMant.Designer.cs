@@ -11,7 +11,6 @@ using SYRIVO.TELVANOR.Plataforma.Global;
 
 using static SYRIVO.TELVANOR.Plataforma.Global.DataGridViewExtensions;
 using static SYRIVO.TELVANOR.Plataforma.Global.Utilidades;
-using static SYRIVO.TELVANOR.Plataforma.Global.Constantes;
 
 namespace GalleTra
 {

@@ -10,20 +10,10 @@ using static GalleTra.InicioAplicacion;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.DAL;
-using SYRIVO.TELVANOR.Plataforma.DAL.Common;
-using SYRIVO.TELVANOR.Plataforma.DAL.Convertidores;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
-using SYRIVO.TELVANOR.Plataforma.FuncionesListasDesplegables;
-using SYRIVO.TELVANOR.Plataforma.Functions;
-using SYRIVO.TELVANOR.Plataforma.Functions.Exceptions;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Plataforma.Global.ListasPactadas;
-using SYRIVO.TELVANOR.Plataforma.UsoDLL;
-using GalleTra.Avisos;
 using Serilog;
-using SYRIVO.TELVANOR.Plataforma.Helpers;
-using SYRIVO.TELVANOR.Plataforma.DAL.EntitiesDTO;
 
 namespace GalleTra
 {

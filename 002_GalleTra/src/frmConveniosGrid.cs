@@ -2,8 +2,6 @@ using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.BD;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Plataforma.Global.Error;
-using SYRIVO.TELVANOR.Plataforma.Global.Log;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using System;
 using System.Data;

@@ -4,8 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using SYRIVO.TELVANOR.Plataforma.Plataforma_BaseDatos.Oracle;
-using SYRIVO.TELVANOR.Plataforma.DataTables;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;

@@ -1,4 +1,3 @@
-using SYRIVO.TELVANOR.Plataforma.Azure;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;

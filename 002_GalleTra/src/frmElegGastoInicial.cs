@@ -1,9 +1,5 @@
-using SYRIVO.TELVANOR.Plataforma.BLL;
 using SYRIVO.TELVANOR.Plataforma.DAL;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Plataforma.Log;
-using SYRIVO.TELVANOR.Plataforma.CorrAnoLib;
-using SYRIVO.TELVANOR.Plataforma.Comun;
 using System;
 using System.Data.SqlClient;
 using System.Linq;

@@ -4,12 +4,10 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
-using Global;
 using Microsoft.Extensions.DependencyInjection;
 
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Plataforma.BasesUI.DialogosCalendario;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;

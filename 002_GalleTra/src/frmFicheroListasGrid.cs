@@ -1,13 +1,9 @@
 using SYRIVO.TELVANOR.Plataforma;
-using SYRIVO.TELVANOR.Plataforma.Bases;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.BD;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
-using SYRIVO.TELVANOR.Plataforma.Servicios;
-using SYRIVO.TELVANOR.Plataforma.Servicios.Entidades;
-using SYRIVO.TELVANOR.Plataforma.Servicios.Finder;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,10 +1,6 @@
-using IAConfig.lib;
-using IAConfig.libCapaNegocio;
-using IAConfig.Tablas;
 using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
-using SYRIVO.TELVANOR.Plataforma.Serializacion;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,7 +1,6 @@
 using Microsoft.Extensions.DependencyInjection;
 using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.Controles;
-using SYRIVO.TELVANOR.Plataforma.Controls.CargarTreeGrid;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;

@@ -1,10 +1,8 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using SYRIVO.TELVANOR.Plataforma.Datos;
 using System.Data;
 using SYRIVO.TELVANOR.Plataforma;
-using SYRIVO.TELVANOR.Seguridad.Entidades;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 

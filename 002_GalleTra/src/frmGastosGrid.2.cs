@@ -1,14 +1,6 @@
 using MaterialSkin.Controls;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Controles;
-using SYRIVO.TELVANOR.Plataforma.Estructura;
-using SYRIVO.TELVANOR.Plataforma.Estructura.ProcesoTablaDB;
-using SYRIVO.TELVANOR.Plataforma.Herramientas;
-using SYRIVO.TELVANOR.Plataforma.Managers.GestionUsuarios;
-using SYRIVO.TELVANOR.Plataforma.Managers.Informes;
-using SYRIVO.TELVANOR.Plataforma.Managers.PrcManager;
-using SYRIVO.TELVANOR.Plataforma.Managers.RegistroManager;
-using GalleTra.ResumenNotas;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;

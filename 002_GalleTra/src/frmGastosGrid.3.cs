@@ -2,18 +2,12 @@ using System;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.Clases;
-using SYRIVO.TELVANOR.Plataforma.DataSources;
-using SYRIVO.TELVANOR.Plataforma.Validadores;
-using SYRIVO.TELVANOR.Validaciones;
-using SYRIVO.TELVANOR.Plataforma.PlataformaDatos;
 using System.Data.SqlClient;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using MaterialSkin;
 using MaterialSkin.Controls;
-using PI2127;
-using Norraro.SYRIVO.EventosPI2127;
 
 namespace GalleTra
 {

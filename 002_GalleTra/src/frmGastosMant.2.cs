@@ -1,7 +1,6 @@
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Plataforma.Gvc2127;
 using System;
 using System.Collections.Generic;
 using System.Data;

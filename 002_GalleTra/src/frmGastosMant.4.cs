@@ -1,11 +1,8 @@
-using SYRIVO.TELVANOR.Plataforma.Util;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
-using SYRIVO.TELVANOR.Plataforma.Vinculos;
 using SYRIVO.TELVANOR.Plataforma;
-using PI2074ns;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,11 +1,9 @@
 using Microsoft.Win32;
 using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
-using SYRIVO.TELVANOR.Plataforma.Common;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Plataforma.HELPERS;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using System;
 using System.Collections.Generic;

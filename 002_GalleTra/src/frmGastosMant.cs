@@ -1,22 +1,17 @@
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
-using SYRIVO.TELVANOR.Plataforma.DAL.Providers;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Plataforma.Global.Formularios;
-using SYRIVO.TELVANOR.Plataforma.Herramientas;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.Extensions.DependencyInjection;
-using SYRIVO.TELVANOR.Plataforma.Global.Controles;
 
 namespace GalleTra
 {
     using SYRIVO.TELVANOR.Plataforma.BasesUI;
-    using SYRIVO.TELVANOR.Plataforma.Global.Usuarios;
     using Serilog;
     using System.Linq;
 

@@ -1,4 +1,3 @@
-using GENERALES.Clases;
 using Microsoft.Extensions.DependencyInjection;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Clases;

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Controles;
-using SYRIVO.TELVANOR.Plataforma.Tools;
 
 namespace GalleTra
 {

@@ -8,16 +8,13 @@ using System.Text;
 using System.Windows.Forms;
 using MaterialSkin;
 using MaterialSkin.Controls;
-using GalleTra.Recursos;
 using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Clases;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
-using SYRIVO.TELVANOR.Plataforma.DAL.Repositories.Paginado;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Plataforma.GraphFrameV2.Entities;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using Microsoft.Extensions.DependencyInjection;
 

@@ -16,8 +16,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Text;
-using SYRIVO.TELVANOR.Plataforma.Clases.Configurables;
-using SYRIVO.TELVANOR.Plataforma.Clases.CamposConfigurablesServicios;
 
 namespace GalleTra
 {

@@ -1,5 +1,4 @@
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Plataforma.Log;
 using System;
 using System.ComponentModel;
 using System.Drawing;

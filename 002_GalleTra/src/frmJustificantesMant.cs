@@ -6,7 +6,6 @@ using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Plataforma.Logging;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using System;
 using System.Collections;

@@ -1,4 +1,3 @@
-using Bogus;
 using Microsoft.Extensions.DependencyInjection;
 using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;

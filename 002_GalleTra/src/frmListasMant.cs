@@ -1,7 +1,6 @@
 using Microsoft.Extensions.DependencyInjection;
 using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
-using SYRIVO.TELVANOR.Plataforma.CargaInicial;
 using SYRIVO.TELVANOR.Plataforma.Clases;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;

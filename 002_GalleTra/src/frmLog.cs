@@ -2,7 +2,6 @@ using MaterialSkin.Controls;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Models;
-using SYRIVO.TELVANOR.Plataforma.Renders;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -1,13 +1,10 @@
 using SYRIVO.TELVANOR.Plataforma;
-using SYRIVO.TELVANOR.Plataforma.BasesServices;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Plataforma.Helpers;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
-using SYRIVO.TELVANOR.Plataforma.x64;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,7 +1,5 @@
 namespace GalleTra
 {
-    using CefSharp;
-    using CefSharp.Handler;
     using CefSharp.WinForms;
     using Ionic.Zip;
     using MaterialSkin;
@@ -11,14 +9,9 @@ namespace GalleTra
     using SYRIVO.TELVANOR.Plataforma.Controles;
     using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
     using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
-    using SYRIVO.TELVANOR.Plataforma.DAL.ViewModels;
-    using SYRIVO.TELVANOR.Plataforma.Extensions;    
     using SYRIVO.TELVANOR.Plataforma.Global;
-    using SYRIVO.TELVANOR.Plataforma.Helpers;
     using SYRIVO.TELVANOR.Plataforma.Mensajes;
     using SYRIVO.TELVANOR.Plataforma.Properties;
-    using GalleTra.Consultas;
-    using GalleTra.GestionEficaz;
     using Serilog;
     using System;
     using System.Collections.Generic;

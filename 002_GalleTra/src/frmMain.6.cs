@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using GalleTra.Global;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using Serilog;
-using SYRIVO.TELVANOR.Plataforma.Operations;
 using System.Data;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;

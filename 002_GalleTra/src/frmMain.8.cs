@@ -3,11 +3,9 @@ using Microsoft.Extensions.DependencyInjection;
 using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.BD;
-using SYRIVO.TELVANOR.Plataforma.DAL.Functions;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
-using SYRIVO.TELVANOR.Plataforma.Shell;
 
 using System;
 using System.Collections.Generic;

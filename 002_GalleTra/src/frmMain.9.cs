@@ -1,8 +1,6 @@
 using MaterialSkin;
 using MaterialSkin.Controls;
 using GalleTra.Properties;
-using SYRIVO.TELVANOR.BLL.Helpers;
-using SYRIVO.TELVANOR.BLL.Services.Interfaces;
 using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Controles;

@@ -2,7 +2,6 @@ using System.Data;
 using System.Linq;
 using Microsoft.Extensions.DependencyInjection;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
-using SYRIVO.TELVANOR.Plataforma.Constantes;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;

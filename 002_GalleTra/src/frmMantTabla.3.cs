@@ -1,9 +1,6 @@
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
-using SYRIVO.TELVANOR.Plataforma.DAL.Factories.Impl;
 using SYRIVO.TELVANOR.Plataforma.DAL.Models;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
-using SYRIVO.TELVANOR.Plataforma.DAL.Repositories.Impl;
-using SYRIVO.TELVANOR.Plataforma.Diseño;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using System.Collections.Generic;
 using System.Data;

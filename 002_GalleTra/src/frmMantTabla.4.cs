@@ -1,4 +1,3 @@
-using GalleTra.Global;
 using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Global;
@@ -8,12 +7,9 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
-using SYRIVO.TELVANOR.AccesoDatos;
 using System.Runtime.InteropServices;
 using System.Data.Common;
 using System.Drawing;
-using SYRIVO.TELVANOR.Plataforma.Seguridad;
-using SYRIVO.TELVANOR.Plataforma.DIYs;
 
 namespace GalleTra
 {

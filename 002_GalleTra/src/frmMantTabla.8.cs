@@ -13,7 +13,6 @@ using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using System.Text.RegularExpressions;
 using System.Text;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
-using SYRIVO.TELVANOR.Plataforma.BasesUI.Animaciones;
 using SYRIVO.TELVANOR.Plataforma.DAL.Models;
 
 namespace GalleTra

@@ -6,7 +6,6 @@ using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using System.Windows.Forms;
-using SYRIVO.TELVANOR.Plataforma.DAL.Globals;
 using Microsoft.Extensions.DependencyInjection;
 using System;
 using System.Linq;

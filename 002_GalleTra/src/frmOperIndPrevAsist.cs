@@ -4,15 +4,9 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
-using SYRIVO.TELVANOR.Plataforma.Configuration;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Plataforma.Identidad;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
-using SYRIVO.TELVANOR.Plataforma.Sesion;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
-using SYRIVO.TELVANOR.Logic.AppDomain212200;
-using SYRIVO.TELVANOR.Plataforma.AppDomain;
-using SYRIVO.TELVANOR.Plataforma.LogicAccessLayer;
 
 namespace GalleTra
 {

@@ -1,9 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using SYRIVO.TELVANOR.Plataforma.Utilidades;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
-using SYRIVO.TELVANOR.Plataforma.Datos;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma;
 

@@ -13,10 +13,7 @@ using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Plataforma.Helpers;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
-using GalleTra.Global;
-using GalleTra.Impresion;
 
 namespace GalleTra
 {

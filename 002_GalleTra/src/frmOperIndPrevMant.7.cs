@@ -9,7 +9,6 @@ using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Properties;
-using SYRIVO.TELVANOR.Plataforma.ProxyServicios;
 
 namespace GalleTra;
 

@@ -1,48 +1,21 @@
-using Castle.MicroKernel.Registration;
 using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Controles;
-using SYRIVO.TELVANOR.Plataforma.Data;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Plataforma.Interfaces;
-using SYRIVO.TELVANOR.Plataforma.Interfaces.Modelos;
-using O360Client.TELVANOR;
-using O360PlataformaDesktop.TELVANOR.Auxiliares;
-using O360PlataformaDesktop.TELVANOR.Excepciones;
-using O360PlataformaDesktop.TELVANOR.Interfases;
-using GalleTra.Analisis.Plan_Actuaciones.Nota;
-using GalleTra.Analisis.Plan_Actuaciones.PlanActuaEstados;
-using GalleTra.Auxiliares;
-using GalleTra.Controles.IVA;
-using GalleTra.Controles.FuncionesMTO;
-using GalleTra.SelGasto;
-using GalleTra.UC.Desplegables;
-using GalleTra.Unidades;
-using GalleTra.WorkFlow.UC;
-using GalleTra.Workflow;
-using GalleTra.Workflow.Document;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Net.Http;
 using System.Windows.Forms;
-using UC_O360ServicioProd;
-using SYRIVO.TELVANOR.Plataforma.Controles.Enums;
 using MaterialSkin.Controls;
 using GalleTra;
-using GalleTra.ProyectoUE.Control;
-using GalleTra.Analisis.Plan_Actuaciones;
-using SPDN;
-using GalleTra.Controles;
-using Bogus.DataSets;
 using System.Web.UI;
 
 
 using Serilog;
 using Serilog.Events;
 using Serilog.Sinks.File;
-using SYRIVO.TELVANOR.Plataforma.Logging;
 
 namespace GalleTra
 {

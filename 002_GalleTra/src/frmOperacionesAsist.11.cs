@@ -1,20 +1,7 @@
-using CefSharp.DevTools.Runtime;
-using CefSharp.DevTools.Network;
-using SYRIVO.TELVANOR.Plataforma.Catalogos;
-using SYRIVO.TELVANOR.Plataforma.Entidades;
-using SYRIVO.TELVANOR.Plataforma.Framework.DbEntities;
-using SYRIVO.TELVANOR.Plataforma.Gestion;
-using SYRIVO.TELVANOR.Plataforma.Gestion.Gestiones;
-using SYRIVO.TELVANOR.Plataforma.Utils;
-using SYRIVO.TELVANOR.Plataforma.Utils.DHTMLX;
-using SYRIVO.TELVANOR.Plataforma.Utils.JqGrid;
-using SYRIVO.TELVANOR.Plataforma.Utils.WINFORMS;
-using GalleTra.Utiles;
 using Serilog;
 using System.Data.Common;
 using System.Windows.Forms;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
-using SYRIVO.TELVANOR.Plataforma.Entidades.ComisionesSalida;
 
 namespace GalleTra
 {

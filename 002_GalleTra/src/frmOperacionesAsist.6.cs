@@ -1,8 +1,5 @@
-using Bogus;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.BD;
-using SYRIVO.TELVANOR.Plataforma.BD.Logica;
-using SYRIVO.TELVANOR.Plataforma.GEX;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using System;

@@ -1,7 +1,5 @@
 using SYRIVO.TELVANOR.Plataforma;
-using SYRIVO.TELVANOR.Plataforma.AccesoDatosHelper;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
-using SYRIVO.TELVANOR.Plataforma.Controles.BarraHerramientas;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using System;

@@ -1,10 +1,8 @@
 using MaterialSkin;
-using SYRIVO.TELVANOR.Plataforma.BasesDatos;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Clases;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using GalleTra.Clases;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

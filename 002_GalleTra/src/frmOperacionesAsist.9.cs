@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Controles;
-using GalleTra.ComandosNegocio;
-using GalleTra.Datos;
 
 namespace GalleTra
 {

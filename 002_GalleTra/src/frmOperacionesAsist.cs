@@ -9,8 +9,6 @@ using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.FiltroGrid;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
-using SYRIVO.TELVANOR.Plataforma.BBDD;
-using SYRIVO.TELVANOR.Plataforma.Exceptions;
 
 namespace GalleTra
 {

@@ -1,7 +1,6 @@
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using SYRIVO.TELVANOR.Plataforma.Controles;
-using GalleTra.Iconos;
 using System;
 
 namespace GalleTra

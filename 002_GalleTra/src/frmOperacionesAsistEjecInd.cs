@@ -1,7 +1,6 @@
 using SYRIVO.TELVANOR.Plataforma.BD;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Plataforma.Gestion;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using System;
 using System.Collections.Generic;

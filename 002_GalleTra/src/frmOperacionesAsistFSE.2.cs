@@ -9,14 +9,9 @@ using System.Windows.Forms;
 using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Controles;
-using SYRIVO.TELVANOR.Plataforma.BaseDatos;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using SYRIVO.TELVANOR.Plataforma.BD;
-using SYRIVO.TELVANOR.Plataforma.Utility.Extensiones;
-using SYRIVO.TELVANOR.Plataforma.Bizuit.ServicesORQ;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
-using SYRIVO.TELVANOR.Plataforma.Utility;
-using static SYRIVO.TELVANOR.Plataforma.Bizuit.ServicesORQ.MestadoSS;
 #endregion "...Importaciones"
 
 namespace GalleTra

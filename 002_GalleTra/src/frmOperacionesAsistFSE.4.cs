@@ -1,7 +1,4 @@
-using GeneradorQRCodeMag;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
-using GalleTra.Operaciones;
-using GalleTra.Parametria;
 using System.Windows.Forms;
 
 namespace GalleTra

@@ -1,11 +1,6 @@
 using Microsoft.Extensions.DependencyInjection;
-using SYRIVO.TELVANOR.DataBase.Entities.Out;
 using SYRIVO.TELVANOR.Plataforma.Controles;
-using SYRIVO.TELVANOR.Plataforma.DAL.Dapper;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
-using SYRIVO.TELVANOR.Plataforma.Datos;
-using SYRIVO.TELVANOR.Plataforma.Datos.Controles;
-using SYRIVO.TELVANOR.Plataforma.Herramientas;
 using Serilog;
 using System;
 using System.Collections.Generic;

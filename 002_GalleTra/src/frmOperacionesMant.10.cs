@@ -3,18 +3,8 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using SYRIVO.TELVANOR.Plataforma.Controles;
-using SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx;
-using SYRIVO.TELVANOR.Plataforma.Controles.GridEx;
-using GalleTra.OperacionesAyudas;
-using GalleTra.OperacionesParticipantes;
 using System.Collections.Generic;
-using GalleTra.OperacionesAyudas.Paises;
-using SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx;
 using MaterialSkin.Controls;
-using CefSharp;
-using Bogus.DataSets;
-using SYRIVO.TELVANOR.Plataforma.AccesoDatos;
-using GalleTra.OperacionesAyudas.LimiteAcum;
 namespace GalleTra
 {
     public partial class frmOperacionesMant : OperacionesBase

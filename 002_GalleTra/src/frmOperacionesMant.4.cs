@@ -8,7 +8,6 @@ using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.Clases;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Models;
-using SYRIVO.TELVANOR.Plataforma.DAL.Repositories.Backend;
 using System.Collections.Generic;
 using System.Linq;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
@@ -20,7 +19,6 @@ using System.Collections;
 using System;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Models;
-using SYRIVO.TELVANOR.Plataforma.DAL.Repositories.Backend;
 
 
 namespace GalleTra

@@ -11,7 +11,6 @@ using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using SYRIVO.TELVANOR.Plataforma.Clases;
-using SYRIVO.TELVANOR.Plataforma.Recursos;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 
 namespace GalleTra

@@ -10,8 +10,6 @@ using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using GalleTra;
 using SYRIVO.TELVANOR.Plataforma.DAL;
-using SYRIVO.TELVANOR.Plataforma.Validations;
-using SYRIVO.TELVANOR.Plataforma.BLL;
 
 namespace GalleTra
 {

@@ -1,4 +1,3 @@
-using CefSharp;
 using CefSharp.WinForms;
 using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;

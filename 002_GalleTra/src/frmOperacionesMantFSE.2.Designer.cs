@@ -2,8 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using MaterialSkin.Controls;
 using SYRIVO.TELVANOR.Plataforma.Controles;
-using SYRIVO.TELVANOR.Plataforma.Dibujos;
-using SYRIVO.TELVANOR.Plataforma.Paginable;
 
 namespace GalleTra
 {

@@ -5,8 +5,6 @@ using SYRIVO.TELVANOR.Plataforma.DAL.Models;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Helper;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
-using SYRIVO.TELVANOR.Plataforma.PluginsInterface;
-using SYRIVO.TELVANOR.Portal.Clases;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -12,7 +12,6 @@ using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using System.Drawing.Imaging;
 using static System.Net.WebRequestMethods;
-using PI2127.Componentes;
 
 namespace GalleTra
 {
@@ -28,20 +27,12 @@ namespace GalleTra
     using System.Text;
     using System.IdentityModel.Tokens.Jwt;
     using Ionic.Zip;
-    using CefSharp.Handler;
     using CefSharp.WinForms;
-    using CefSharp;
-    using SYRIVO.TELVANOR.Plataforma.Targets;
     using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
     using SYRIVO.TELVANOR.Plataforma.Mensajes;
-    using static PI2127_V2;
     using System.Net;
-    using PI2127_Core.Intercambio.Controller;
-    using PI2127.Componentes;
-    using PI2127_Core;
     using Serilog;
     using Microsoft.Extensions.DependencyInjection;
-    using PI2127_PPuente;
 
     public partial class frmOperacionesMantFSE : OperacionesBase
     {

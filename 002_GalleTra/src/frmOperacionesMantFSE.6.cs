@@ -1,22 +1,15 @@
-using PI2127.Common;
 using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.Controles;
-using SYRIVO.TELVANOR.Plataforma.Formularios;
-using PI2127.Procedimientos;
 using System;
 using System.Collections.Generic;
 using System.Reflection.Emit;
 using System.Security.AccessControl;
 using System.Windows.Forms;
 using static GalleTra.frmOperacionesMantFSE;
-using static GalleTra.frmModalInversorBalanceFSE;
 
-using DataGridViewColumn = SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewColumnEx;
 using System.Drawing;
-using Log = PI2127.Logging;
 using GalleTra.Properties;
 
-using pi2127 = PI2127.Plataforma;
 namespace GalleTra
 {
     public partial class frmOperacionesMantFSE : OperacionesBase

@@ -4,23 +4,11 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
-using SYRIVO.TELVANOR.Logic.AppDomainPI212005;
-using SYRIVO.TELVANOR.Plataforma.AppDomain;
-using SYRIVO.TELVANOR.Plataforma.AppDomain.CircularReferences;
-using SYRIVO.TELVANOR.Plataforma.AppDomain.IOP;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Plataforma.Identidad;
 using MaterialSkin.Controls;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
-using SYRIVO.TELVANOR.Plataforma.Sesion;
-using SYRIVO.TELVANOR.Plataforma.Utilidades;
-using SYRIVO.TELVANOR.Plataforma.Validaciones;
-using SYRIVO.TELVANOR.Plataforma.DAL.DataAccess.Oracle;
-using SYRIVO.TELVANOR.Plataforma.Dinamico;
-using SYRIVO.TELVANOR.Plataforma.Trazas;
-using static SYRIVO.TELVANOR.Logic.AppDomainPI212005.MetodoGestionLogic;
 
 namespace GalleTra
 {

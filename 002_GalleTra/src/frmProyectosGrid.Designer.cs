@@ -1,4 +1,3 @@
-using CefSharp;
 using CefSharp.WinForms;
 using MaterialSkin.Controls;
 

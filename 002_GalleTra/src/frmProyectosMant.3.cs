@@ -9,13 +9,8 @@ using SYRIVO.TELVANOR.Plataforma.Clases;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
-using SYRIVO.TELVANOR.Plataforma.DAL.RepositoriesInterfaces;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
-using PI2127.ClienteDTO;
-using PI2127.Negocio.BO;
-using PI2127.Negocio.BOInterfaces;
-using PI2127.Negocio.Factory;
 using Task = System.Threading.Tasks.Task;
 
 namespace GalleTra {

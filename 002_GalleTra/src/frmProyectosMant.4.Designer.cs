@@ -8,8 +8,6 @@ using System.Windows.Forms;
 
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 
-using GalleTra.App.Base;
-using GalleTra.App.Modelos;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 #endregion
 

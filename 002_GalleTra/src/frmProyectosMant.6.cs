@@ -1,17 +1,12 @@
-using CefSharp;
 using CefSharp.WinForms;
 using MaterialSkin;
 using MaterialSkin.Controls;
 using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
-using SYRIVO.TELVANOR.Plataforma.DAL.Infrastructure;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
-using SYRIVO.TELVANOR.Plataforma.Modelo;
-using SYRIVO.TELVANOR.Plataforma.src.Utils;
-using GalleTra.Entidades.Global;
 using Serilog;
 using System;
 using System.Collections.Generic;

@@ -1,15 +1,9 @@
-using Bogus;
-using CefSharp;
 using CefSharp.WinForms;
 using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Clases;
-using SYRIVO.TELVANOR.Plataforma.ControlesUsuario;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using PI2127.LogicaNegocio.Clases.CCcADUmarcas;
-using PI2127.LogicaNegocio.Clases.CCcProyectosavanzada;
-using PI2127.LogicaNegocio.Consultores;
 using GalleTra.Properties;
 using System;
 using System.Collections.Generic;

@@ -1,18 +1,9 @@
 using System.Windows.Forms;
 using SYRIVO.TELVANOR.Plataforma.Controles;
-using API.PI.Models.UX.VM_PI;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
-using SYRIVO.TELVANOR.Plataforma.Controles.Formularios;
-using SYRIVO.TELVANOR.Plataforma.Generico;
-using API.PI.Models.UX.VM_PI.Mantenimiento;
 using System.Collections.Generic;
-using API.PI.Models.UX.Procesos;
 using System;
-using API.PI.Models.DAL;
-using SYRIVO.TELVANOR.Plataforma.Controles.Formularios.Ficheros;
 using GalleTra.Properties;
-using SYRIVO.TELVANOR.Plataforma.Controles.GridEX.FncGlobales;
-using API.PI.Generico;
 namespace GalleTra
 {
 	partial class frmProyectosMant

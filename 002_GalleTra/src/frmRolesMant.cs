@@ -9,15 +9,10 @@ using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Models;
-using SYRIVO.TELVANOR.Plataforma.DAL.Nullables;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Plataforma.Helpers;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
-using SYRIVO.TELVANOR.Presentacion.Utilidades;
 using static SYRIVO.TELVANOR.Plataforma.Global.Utilidades;
-using SYRIVO.TELVANOR.Plataforma.TiposGenericos.TiposPI;
-using SYRIVO.TELVANOR.Plataforma.Extensions;
 using Microsoft.Extensions.DependencyInjection;
 using Plataforma = SYRIVO.TELVANOR.Plataforma;
 

@@ -1,15 +1,9 @@
-using Bogus;
-using Bogus.DataSets;
-using Bogus.Extensions;
-using Bogus.Extensions.Spain;
 using SYRIVO.TELVANOR.Plataforma;
-using SYRIVO.TELVANOR.Plataforma.Api.Contracts;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Plataforma.Helpers;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using System;
 using System.Collections;

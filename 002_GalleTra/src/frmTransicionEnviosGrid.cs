@@ -1,11 +1,8 @@
-using SYRIVO.TELVANOR.Plataforma.BasesUI.Mantenimiento;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
-using SYRIVO.TELVANOR.Plataforma.DAL.Helpers;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
-using SYRIVO.TELVANOR.Plataforma.Servicios.Notificacion;
 using Microsoft.Extensions.DependencyInjection;
 using System;
 using System.Collections.Generic;

@@ -1,18 +1,15 @@
 using System;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Controles;
-using SYRIVO.TELVANOR.Plataforma.Excepciones;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using System.Linq;
-using SYRIVO.TELVANOR.Plataforma.DAL.Repositories.Fw;
 using Microsoft.Extensions.DependencyInjection;
 using System.Collections.Generic;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using System.Data;
 using System.Windows.Forms;
 using SYRIVO.TELVANOR.Plataforma.DAL.Models;
-using SYRIVO.TELVANOR.Plataforma.RestServices.Europa2020;
 
 namespace GalleTra
 {

@@ -11,8 +11,6 @@ using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
-using SYRIVO.TELVANOR.Plataforma.Milatix;
-using SYRIVO.TELVANOR.Plataforma.RecursosDeAida.Controles20;
 using System.Collections.Generic;
 
 #endregion

@@ -1,4 +1,3 @@
-using Aspose.Words.Fonts;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using Serilog;
 using System;
@@ -8,8 +7,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Text;
-using SYRIVO.TELVANOR.Plataforma.Global.Log;
-using static SYRIVO.TELVANOR.Plataforma.Global.SecurityClass;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 
 namespace SYRIVO.TELVANOR.Plataforma.BD

@@ -6,7 +6,6 @@ using System.Drawing;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Plataforma.UI.Localization;
 using System.Reflection;
 using System.Collections.Generic;
 using System.Threading;

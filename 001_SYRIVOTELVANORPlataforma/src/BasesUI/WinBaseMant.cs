@@ -11,7 +11,6 @@ using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Helper;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
-using SYRIVO.TELVANOR.Plataforma.UI.BasesUI;
 
 namespace SYRIVO.TELVANOR.Plataforma.BasesUI
 {

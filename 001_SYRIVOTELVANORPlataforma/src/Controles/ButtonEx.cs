@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using MaterialSkin.Controls;
 using System.ComponentModel;
-using SYRIVO.TELVANOR.Plataforma.LogicaNegocios;
-using SYRIVO.TELVANOR.Plataforma.Integracion;
 
 namespace SYRIVO.TELVANOR.Plataforma.Controles
 {

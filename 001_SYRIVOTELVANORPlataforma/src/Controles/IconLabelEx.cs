@@ -1,5 +1,4 @@
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Plataforma.LogicaNegocios;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.Controles;
-using SYRIVO.TELVANOR.Plataforma.Utils;
 
 namespace SYRIVO.TELVANOR.Plataforma.Controles
 {

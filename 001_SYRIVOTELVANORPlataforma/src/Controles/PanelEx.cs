@@ -1,5 +1,4 @@
 using MaterialSkin;
-using MaterialSkin.Animations;
 using MaterialSkin.Controls;
 using SYRIVO.TELVANOR.Plataforma;
 using System.Drawing;

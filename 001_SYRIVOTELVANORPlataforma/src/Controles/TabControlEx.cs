@@ -6,7 +6,6 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using MaterialSkin.Controls;
 using SYRIVO.TELVANOR.Plataforma.Controles;
-using WinFormAnimation;
 
 namespace SYRIVO.TELVANOR.Plataforma.Controles
 {

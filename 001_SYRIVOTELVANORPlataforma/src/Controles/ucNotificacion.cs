@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.BD;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Plataforma.Global.Log;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using SYRIVO.TELVANOR.Plataforma.Properties;
 

@@ -3,7 +3,6 @@ using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
-using SYRIVO.TELVANOR.Plataforma.PeticionesWS;
 using System;
 using System.Windows.Forms;
 

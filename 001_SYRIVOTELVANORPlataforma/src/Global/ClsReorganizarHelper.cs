@@ -4,7 +4,6 @@ using System.Data;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using System.Windows.Forms;
-using SYRIVO.TELVANOR.Plataforma.Exceptions;
 
 namespace SYRIVO.TELVANOR.Plataforma.Global
 {

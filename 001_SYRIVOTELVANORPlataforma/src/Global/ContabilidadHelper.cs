@@ -4,8 +4,6 @@ using System.Text;
 using System.Linq.Expressions;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
-using SYRIVO.TELVANOR.Plataforma.Exceptions;
-using SYRIVO.TELVANOR.Plataforma.Tipos;
 using System.Windows.Forms;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using System.Security.Policy;

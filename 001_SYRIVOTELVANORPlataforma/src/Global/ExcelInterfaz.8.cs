@@ -9,7 +9,6 @@ using OfficeOpenXml.Style;
 using Color = System.Drawing.Color;
 using SYRIVO.TELVANOR.Plataforma.Helper;
 using static SYRIVO.TELVANOR.Plataforma.Helper.LogHelper;
-using static SYRIVO.TELVANOR.Plataforma.Global.DataLogger;
 
 namespace SYRIVO.TELVANOR.Plataforma.Global
 {

@@ -2,7 +2,6 @@ using SYRIVO.TELVANOR.Plataforma.Controles;
 using System;
 using System.Collections.Generic;
 using System.Text;
-using static SYRIVO.TELVANOR.Plataforma.Global.Enumeraciones;
 
 namespace SYRIVO.TELVANOR.Plataforma.Global
 {

@@ -1,7 +1,6 @@
 using SYRIVO.TELVANOR.Plataforma.BD;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Controles;
-using SYRIVO.TELVANOR.Plataforma.Dialogos;
 using SYRIVO.TELVANOR.Plataforma.FiltroGrid;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using System;

@@ -1,4 +1,3 @@
-using SYRIVO.TELVANOR.Plataforma.DAL.Entities.Base;
 using SYRIVO.TELVANOR.Plataforma.DAL.Models;
 using System;
 using System.Collections.Generic;

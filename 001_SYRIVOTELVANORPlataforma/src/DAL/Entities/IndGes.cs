@@ -2,7 +2,6 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Entities
 {
     using SYRIVO.TELVANOR.Plataforma.Clases;
     using SYRIVO.TELVANOR.Plataforma.DAL.Models;
-    using SYRIVO.TELVANOR.Plataforma.UI.RestClient;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;

@@ -11,7 +11,6 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Entities
     using System.Runtime.Remoting.Lifetime;
     using System.Diagnostics.Eventing.Reader;
     using static SYRIVO.TELVANOR.Plataforma.DAL.Entities.Indicadores;
-    using SYRIVO.TELVANOR.Plataforma.UI.RestClient;
     using System.Linq.Expressions;
 
     /// <summary>

@@ -1,5 +1,4 @@
 using SYRIVO.TELVANOR.Plataforma.Clases;
-using SYRIVO.TELVANOR.Plataforma.DAL.Entities.Base;
 using SYRIVO.TELVANOR.Plataforma.DAL.Models;
 using System;
 using System.Collections.Generic;

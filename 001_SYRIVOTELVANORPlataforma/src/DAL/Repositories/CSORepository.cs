@@ -1,4 +1,3 @@
-using SYRIVO.TELVANOR.Plataforma.BLL.Services;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.Global;
 

@@ -3,7 +3,6 @@ using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Models;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories.FW3940;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Plataforma.Menu;
 using RestSharp;
 using System;
 using System.Collections.Generic;

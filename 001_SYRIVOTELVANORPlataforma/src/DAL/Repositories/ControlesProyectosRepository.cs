@@ -1,8 +1,6 @@
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Models;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Plataforma.Helpers;
-using SYRIVO.TELVANOR.Plataforma.Menu;
 using RestSharp;
 using RestSharp.Serializers.Json;
 using System.Collections.Generic;

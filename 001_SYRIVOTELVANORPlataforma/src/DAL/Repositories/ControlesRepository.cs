@@ -1,7 +1,6 @@
 using SYRIVO.TELVANOR.Plataforma.Clases;
 using System;
 using System.Collections.Generic;
-using SYRIVO.TELVANOR.Plataforma.BLL.Services;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;

@@ -2,7 +2,6 @@ using SYRIVO.TELVANOR.Plataforma.Clases;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Models;
 using SYRIVO.TELVANOR.Plataforma.Global;
-using SYRIVO.TELVANOR.Plataforma.Services;
 using RestSharp;
 using RestSharp.Serializers.Json;
 using System;

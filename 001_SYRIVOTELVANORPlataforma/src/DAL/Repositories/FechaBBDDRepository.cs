@@ -1,5 +1,4 @@
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
-using SYRIVO.TELVANOR.Plataforma.DAL.Interfaces;
 
 namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
 {

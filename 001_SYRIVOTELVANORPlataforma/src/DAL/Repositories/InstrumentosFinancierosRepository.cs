@@ -1,6 +1,5 @@
 using SYRIVO.TELVANOR.Plataforma.Clases;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
-using SYRIVO.TELVANOR.Plataforma.Services;
 using System;
 using System.Collections.Generic;
 

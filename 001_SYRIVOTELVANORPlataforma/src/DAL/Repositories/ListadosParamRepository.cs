@@ -2,7 +2,6 @@ using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Helper;
-using SYRIVO.TELVANOR.Plataforma.Interface;
 
 namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
 {

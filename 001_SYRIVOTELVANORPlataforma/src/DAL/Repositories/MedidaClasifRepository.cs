@@ -1,7 +1,6 @@
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Helper;
-using SYRIVO.TELVANOR.Plataforma.Interface;
 using System;
 using System.Collections.Generic;
 using static SYRIVO.TELVANOR.Plataforma.Global.VarGlobal;

@@ -1,6 +1,5 @@
 using SYRIVO.TELVANOR.Plataforma.Clases;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
-using SYRIVO.TELVANOR.Plataforma.DAL.Interfaces;
 using SYRIVO.TELVANOR.Plataforma.DAL.Models;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;

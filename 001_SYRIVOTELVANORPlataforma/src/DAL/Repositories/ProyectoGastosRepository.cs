@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
-using SYRIVO.TELVANOR.Plataforma.DAL.Interfaces;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using RestSharp;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;

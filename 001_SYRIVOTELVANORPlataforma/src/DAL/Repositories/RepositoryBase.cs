@@ -1,4 +1,3 @@
-using Aspose.Words.Markup;
 using SYRIVO.TELVANOR.Plataforma.Clases;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Models;

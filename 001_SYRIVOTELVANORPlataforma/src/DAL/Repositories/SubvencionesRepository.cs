@@ -3,7 +3,6 @@ using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Models;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
-using SYRIVO.TELVANOR.Plataforma.Services;
 using RestSharp;
 using RestSharp.Serializers.Json;
 using System;

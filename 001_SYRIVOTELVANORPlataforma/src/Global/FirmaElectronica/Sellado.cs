@@ -8,7 +8,6 @@ namespace SYRIVO.TELVANOR.Plataforma.Global.FirmaElectronica
     using Mensajes;
     using iTextSharp.text.error_messages;
     using iTextSharp.text.pdf.security;
-    using System.util;
 
     /// <summary>
     /// Timestamp client that allows either Basic authentication or a client certificate when

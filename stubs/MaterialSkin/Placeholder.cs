@@ -1,0 +1,1 @@
+// Stand-in placeholder: replaced by the stub's own files.
