@@ -127,7 +127,7 @@ namespace SYRIVO.TELVANOR.Plataforma
         /// <param name="pParams">Parámetros del recurso</param>
         /// <returns>Clave del recurso en cuestión</returns>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public string GetString(string clave, object[] pParams)
+        public string GetString(string clave, params object[] pParams)
         {
             // An empty result skips string.Format, so a missing key never raises FormatException
             // whatever parameters are passed.

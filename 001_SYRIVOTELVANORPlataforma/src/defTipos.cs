@@ -212,6 +212,10 @@ namespace SYRIVO.TELVANOR.Plataforma
     /// </summary>
     public enum TipoImporteBase
     {
+        /// <summary>
+        /// Ninguna base elegida: el cálculo de la ayuda, sin entrada en el combo de tipos de importe
+        /// </summary>
+        Ayuda = 0,
         Total = 1,
         Suvbencionable = 2,
         Inicial = 3

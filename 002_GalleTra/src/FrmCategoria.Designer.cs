@@ -81,7 +81,7 @@ namespace GalleTra
             this.cboCategorias.StartIndex = 0;
             this.cboCategorias.TablaCampo = "ID";
             this.cboCategorias.TipoAplicacion = 0;
-            this.cboCategorias.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Desabilitado;
+            this.cboCategorias.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboCategorias.ValorEx = ((object)(resources.GetObject("cboCategorias.ValorEx")));
             this.cboCategorias.ValorInicial = ((object)(resources.GetObject("cboCategorias.ValorInicial")));
             this.cboCategorias.SelectedIndexChanged += new System.EventHandler(this.cboCategorias_SelectedIndexChanged);
@@ -163,7 +163,7 @@ namespace GalleTra
             this.lblValor.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopLeft;
             this.lblValor.TablaCampo = null;
             this.lblValor.TipoAplicacion = 0;
-            this.lblValor.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Ninguno;
+            this.lblValor.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // groupBoxEx1
             // 
@@ -179,7 +179,7 @@ namespace GalleTra
             this.groupBoxEx1.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.groupBoxEx1.TabStop = false;
             this.groupBoxEx1.TipoAplicacion = 0;
-            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.TipoTwo;
+            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx1.TituloVisible = false;
             // 
             // Activo

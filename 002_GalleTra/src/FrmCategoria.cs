@@ -134,8 +134,8 @@ namespace GalleTra
                 {
                     frmMantTabla frmTabla = new frmMantTabla()
                     {
-                        TipoVentana = TipoVentataGrid.SoloMantenimiento,
-                        Seleccion = TipoSeleccion.VistaCarga,
+                        TipoVentana = TipoVentataGrid.Mantenimiento,
+                        Seleccion = TipoSeleccion.Sencilla,
                         NoBorrar = true
                     };
                     DatosTabla datosTabla = new DatosTabla();
@@ -143,27 +143,27 @@ namespace GalleTra
                     usSelectorTabla usSel = (usSelectorTabla)sender;
                     switch ((Tipos.TDiccionario)CategoriaSeleccionada.idtipo)
                     {
-                        case Tipos.TDiccionario.tipoDeInversion:
+                        case Tipos.TDiccionario.CampoIntervencion:
                             datosTabla = TablaMantHelper.ConfigTabCampoIntervencion();
                             break;
 
-                        case Tipos.TDiccionario.tipoDeFinanciacion:
+                        case Tipos.TDiccionario.TipoFinanciacion:
                             datosTabla = TablaMantHelper.ConfigTabTipoFinanciacion();
                             break;
 
-                        case Tipos.TDiccionario.intAmbitoTerritorial:
+                        case Tipos.TDiccionario.IntervencionTerritorial:
                             datosTabla = TablaMantHelper.ConfigTabIntervencionTerritorial();
                             break;
 
-                        case Tipos.TDiccionario.intActividadEconomica:
+                        case Tipos.TDiccionario.ActividadEconomica:
                             datosTabla = TablaMantHelper.ConfigTabActividadEconomica();
                             break;
 
-                        case Tipos.TDiccionario.genero:
+                        case Tipos.TDiccionario.Genero:
                             datosTabla = TablaMantHelper.ConfigTabGenero();
                             break;
 
-                        case Tipos.TDiccionario.Eumacronregion:
+                        case Tipos.TDiccionario.EstMacroregMaritimas:
                             datosTabla = TablaMantHelper.ConfigTabEstMacroregMaritimas();
                             break;
                     }
@@ -209,7 +209,7 @@ namespace GalleTra
         {
             try
             {
-                Tipos t = new Tipos(Tipos.TipoaCargar.Categoria);
+                Tipos t = new Tipos(Tipos.TipoaCargar.TipoCategoria);
                 ComboBoxHelper.CargaComboBackend(this.cboCategorias, t.TipoCategoria);
             }
             catch (Exception ex)

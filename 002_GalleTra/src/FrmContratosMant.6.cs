@@ -92,7 +92,7 @@ namespace GalleTra
             this.IMPORTE.PieVerSeparador = false;
             this.IMPORTE.ReadOnly = true;
             this.IMPORTE.TipoAplicacion = 0;
-            this.IMPORTE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TipoNoEspecificado;
+            this.IMPORTE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IMPORTE.VersionInvisible = false;
             // 
             // SIVA
@@ -117,7 +117,7 @@ namespace GalleTra
             this.SIVA.PieVerBorde = false;
             this.SIVA.PieVerSeparador = false;
             this.SIVA.TipoAplicacion = 0;
-            this.SIVA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TipoMoneda;
+            this.SIVA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Moneda;
             this.SIVA.VersionInvisible = false;
             // 
             // IVA
@@ -142,7 +142,7 @@ namespace GalleTra
             this.IVA.PieVerBorde = false;
             this.IVA.PieVerSeparador = false;
             this.IVA.TipoAplicacion = 0;
-            this.IVA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TipoNumerico;
+            this.IVA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.IVA.VersionInvisible = false;
             // 
             // IMPIVA
@@ -174,7 +174,7 @@ namespace GalleTra
             this.IMPIVA.PieVerSeparador = false;
             this.IMPIVA.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.IMPIVA.TipoAplicacion = 0;
-            this.IMPIVA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TipoMoneda;
+            this.IMPIVA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Moneda;
             this.IMPIVA.VersionInvisible = false;
             // 
             // CIVA
@@ -201,7 +201,7 @@ namespace GalleTra
             this.CIVA.PieVerSeparador = false;
             this.CIVA.ReadOnly = true;
             this.CIVA.TipoAplicacion = 0;
-            this.CIVA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TipoMoneda;
+            this.CIVA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Moneda;
             this.CIVA.VersionInvisible = false;
             // 
             // mnuVersion
@@ -229,7 +229,7 @@ namespace GalleTra
             this.labelEx1.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.labelEx1.TablaCampo = null;
             this.labelEx1.TipoAplicacion = 0;
-            this.labelEx1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TipoCadena;
+            this.labelEx1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // pnCabecera
             // 
@@ -263,7 +263,7 @@ namespace GalleTra
             this.txtNombre.TablaCampo = "NOMBRE";
             this.txtNombre.TextObserv = null;
             this.txtNombre.TipoAplicacion = 0;
-            this.txtNombre.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TipoCadena;
+            this.txtNombre.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtNombre.UseSystemPasswordChar = false;
             this.txtNombre.ValorEx = resources.GetObject("txtNombre.ValorEx");
             this.txtNombre.ValorInicial = "";
@@ -293,7 +293,7 @@ namespace GalleTra
             this.txtContrato.TablaCampo = "CODCONTRATO";
             this.txtContrato.TextObserv = null;
             this.txtContrato.TipoAplicacion = 0;
-            this.txtContrato.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TipoCadena;
+            this.txtContrato.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtContrato.UseSystemPasswordChar = false;
             this.txtContrato.ValorEx = resources.GetObject("txtContrato.ValorEx");
             this.txtContrato.ValorInicial = "";
@@ -321,7 +321,7 @@ namespace GalleTra
             this.grpOtraInf.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.grpOtraInf.TabStop = false;
             this.grpOtraInf.TipoAplicacion = 0;
-            this.grpOtraInf.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.TituloUpper;
+            this.grpOtraInf.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.grpOtraInf.TituloVisible = false;
             // 
             // txtOtra4
@@ -349,7 +349,7 @@ namespace GalleTra
             this.txtOtra4.TablaCampo = "OtraInf4";
             this.txtOtra4.TextObserv = null;
             this.txtOtra4.TipoAplicacion = 0;
-            this.txtOtra4.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TipoCadena;
+            this.txtOtra4.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtOtra4.UseSystemPasswordChar = false;
             this.txtOtra4.ValorEx = resources.GetObject("txtOtra4.ValorEx");
             this.txtOtra4.ValorInicial = "";
@@ -379,7 +379,7 @@ namespace GalleTra
             this.txtOtra2.TablaCampo = "OtraInf2";
             this.txtOtra2.TextObserv = null;
             this.txtOtra2.TipoAplicacion = 0;
-            this.txtOtra2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TipoCadena;
+            this.txtOtra2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtOtra2.UseSystemPasswordChar = false;
             this.txtOtra2.ValorEx = resources.GetObject("txtOtra2.ValorEx");
             this.txtOtra2.ValorInicial = "";
@@ -409,7 +409,7 @@ namespace GalleTra
             this.txtOtra1.TablaCampo = "OtraInf1";
             this.txtOtra1.TextObserv = null;
             this.txtOtra1.TipoAplicacion = 0;
-            this.txtOtra1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TipoCadena;
+            this.txtOtra1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtOtra1.UseSystemPasswordChar = false;
             this.txtOtra1.ValorEx = resources.GetObject("txtOtra1.ValorEx");
             this.txtOtra1.ValorInicial = "";
@@ -439,7 +439,7 @@ namespace GalleTra
             this.txtOtra3.TablaCampo = "OtraInf3";
             this.txtOtra3.TextObserv = null;
             this.txtOtra3.TipoAplicacion = 0;
-            this.txtOtra3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TipoCadena;
+            this.txtOtra3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtOtra3.UseSystemPasswordChar = false;
             this.txtOtra3.ValorEx = resources.GetObject("txtOtra3.ValorEx");
             this.txtOtra3.ValorInicial = "";
@@ -462,7 +462,7 @@ namespace GalleTra
             this.gbFormaEjecProyecto.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbFormaEjecProyecto.TabStop = false;
             this.gbFormaEjecProyecto.TipoAplicacion = 0;
-            this.gbFormaEjecProyecto.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.TituloUpper;
+            this.gbFormaEjecProyecto.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbFormaEjecProyecto.TituloVisible = false;
             // 
             // txtEmpEncomendada
@@ -490,7 +490,7 @@ namespace GalleTra
             this.txtEmpEncomendada.TablaCampo = "ENCOMIENDA";
             this.txtEmpEncomendada.TextObserv = null;
             this.txtEmpEncomendada.TipoAplicacion = 0;
-            this.txtEmpEncomendada.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TipoCadena;
+            this.txtEmpEncomendada.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtEmpEncomendada.UseSystemPasswordChar = false;
             this.txtEmpEncomendada.ValorEx = resources.GetObject("txtEmpEncomendada.ValorEx");
             this.txtEmpEncomendada.ValorInicial = "";
@@ -588,7 +588,7 @@ namespace GalleTra
             this.gbSubcontratistas.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbSubcontratistas.TabStop = false;
             this.gbSubcontratistas.TipoAplicacion = 0;
-            this.gbSubcontratistas.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.TituloUpper;
+            this.gbSubcontratistas.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbSubcontratistas.TituloVisible = false;
             // 
             // btnVerSubcontratista
@@ -738,7 +738,7 @@ namespace GalleTra
             this.STIPO.PieVerSeparador = false;
             this.STIPO.ReadOnly = true;
             this.STIPO.TipoAplicacion = 0;
-            this.STIPO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TipoNoEspecificado;
+            this.STIPO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.STIPO.VersionInvisible = false;
             // 
             // SNUMCRITERIO
@@ -761,7 +761,7 @@ namespace GalleTra
             this.SNUMCRITERIO.PieVerSeparador = false;
             this.SNUMCRITERIO.ReadOnly = true;
             this.SNUMCRITERIO.TipoAplicacion = 0;
-            this.SNUMCRITERIO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TipoNoEspecificado;
+            this.SNUMCRITERIO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.SNUMCRITERIO.VersionInvisible = false;
             // 
             // SIDCONT
@@ -784,7 +784,7 @@ namespace GalleTra
             this.SIDCONT.PieVerSeparador = false;
             this.SIDCONT.ReadOnly = true;
             this.SIDCONT.TipoAplicacion = 0;
-            this.SIDCONT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TipoNoEspecificado;
+            this.SIDCONT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.SIDCONT.VersionInvisible = false;
             // 
             // SDESCCRITERIO
@@ -808,7 +808,7 @@ namespace GalleTra
             this.SDESCCRITERIO.PieVerSeparador = false;
             this.SDESCCRITERIO.ReadOnly = true;
             this.SDESCCRITERIO.TipoAplicacion = 0;
-            this.SDESCCRITERIO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TipoNoEspecificado;
+            this.SDESCCRITERIO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.SDESCCRITERIO.VersionInvisible = false;
             // 
             // SFECHA
@@ -841,7 +841,7 @@ namespace GalleTra
             this.SFECHA.PieVerSeparador = false;
             this.SFECHA.ReadOnly = true;
             this.SFECHA.TipoAplicacion = 0;
-            this.SFECHA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TipoFecha;
+            this.SFECHA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Fecha;
             this.SFECHA.VersionInvisible = false;
             // 
             // SIMPORTESIVA
@@ -864,7 +864,7 @@ namespace GalleTra
             this.SIMPORTESIVA.PieVerSeparador = false;
             this.SIMPORTESIVA.ReadOnly = true;
             this.SIMPORTESIVA.TipoAplicacion = 0;
-            this.SIMPORTESIVA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TipoMoneda;
+            this.SIMPORTESIVA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Moneda;
             this.SIMPORTESIVA.VersionInvisible = false;
             // 
             // SIMPORTECIVA
@@ -887,7 +887,7 @@ namespace GalleTra
             this.SIMPORTECIVA.PieVerSeparador = false;
             this.SIMPORTECIVA.ReadOnly = true;
             this.SIMPORTECIVA.TipoAplicacion = 0;
-            this.SIMPORTECIVA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TipoMoneda;
+            this.SIMPORTECIVA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Moneda;
             this.SIMPORTECIVA.VersionInvisible = false;
             // 
             // SPUNTUACION
@@ -910,7 +910,7 @@ namespace GalleTra
             this.SPUNTUACION.PieVerSeparador = false;
             this.SPUNTUACION.ReadOnly = true;
             this.SPUNTUACION.TipoAplicacion = 0;
-            this.SPUNTUACION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TipoNumerico;
+            this.SPUNTUACION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.SPUNTUACION.VersionInvisible = false;
             // 
             // SENVIADOFONDOS
@@ -976,7 +976,7 @@ namespace GalleTra
             this.gbUtes.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbUtes.TabStop = false;
             this.gbUtes.TipoAplicacion = 0;
-            this.gbUtes.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.TituloUpper;
+            this.gbUtes.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbUtes.TituloVisible = false;
             // 
             // tpSeguimientoFinanciero
@@ -1008,7 +1008,7 @@ namespace GalleTra
             this.groupBoxGastos.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.groupBoxGastos.TabStop = false;
             this.groupBoxGastos.TipoAplicacion = 0;
-            this.groupBoxGastos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.TituloUpper;
+            this.groupBoxGastos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxGastos.TituloVisible = false;
             // 
             // btGastosVer

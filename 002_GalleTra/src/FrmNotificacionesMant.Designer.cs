@@ -562,7 +562,7 @@ namespace GalleTra
             this.cboTipo.StartIndex = 0;
             this.cboTipo.TablaCampo = "TIPO_NOTIFICACION";
             this.cboTipo.TipoAplicacion = 0;
-            this.cboTipo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboTipo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipo.ValorEx = resources.GetObject("cboTipo.ValorEx");
             this.cboTipo.ValorInicial = resources.GetObject("cboTipo.ValorInicial");
             // 
@@ -593,7 +593,7 @@ namespace GalleTra
             this.cboPrioridad.StartIndex = 0;
             this.cboPrioridad.TablaCampo = "IDPRIORIDAD";
             this.cboPrioridad.TipoAplicacion = 0;
-            this.cboPrioridad.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboPrioridad.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboPrioridad.ValorEx = resources.GetObject("cboPrioridad.ValorEx");
             this.cboPrioridad.ValorInicial = resources.GetObject("cboPrioridad.ValorInicial");
             // 
@@ -691,7 +691,7 @@ namespace GalleTra
             // 
             this.rtbDetalle.AceptsReturn = false;
             resources.ApplyResources(this.rtbDetalle, "rtbDetalle");
-            this.rtbDetalle.BarraVisible = SYRIVO.TELVANOR.Plataforma.Controles.RTBBarraVisible.Siempre;
+            this.rtbDetalle.BarraVisible = SYRIVO.TELVANOR.Plataforma.Controles.RTBBarraVisible.RTBBV_siempre;
             this.rtbDetalle.CampoVaciado = false;
             this.rtbDetalle.ColorBorde = System.Drawing.Color.FromArgb(133, 145, 162);
             this.rtbDetalle.ColorResaltar = System.Drawing.Color.Empty;

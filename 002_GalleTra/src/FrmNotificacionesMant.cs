@@ -43,7 +43,7 @@ namespace GalleTra
         public frmNotificacionesMant() : this("")
         {
         }
-        public frmNotificacionesMant(string idNotificacion) : this(idNotificacion, null, TipoPantallaAviso.SALIDA, false)
+        public frmNotificacionesMant(string idNotificacion) : this(idNotificacion, null, TipoPantallaAviso.SALIDAS, false)
         {
         }
 
@@ -98,7 +98,7 @@ namespace GalleTra
                 case "rbUsuario":
                     // Only outgoing notices need recipients. This check hangs on rbUsuario, but it
                     // covers both the user and the role list.
-                    if (this._tipoPantallaAviso == TipoPantallaAviso.SALIDA && this.dgvDestinatarios.Rows.Count == 0)
+                    if (this._tipoPantallaAviso == TipoPantallaAviso.SALIDAS && this.dgvDestinatarios.Rows.Count == 0)
                         error = REuropa2020.Instance.GetString("ErrorCampoMasculinoObligatorio", REuropa2020.Instance.GetString("TextoDestinatarioNotif").ToLower());
                     break;
             }
@@ -114,7 +114,7 @@ namespace GalleTra
             try
             {
                 DataTable dtDatos = (DataTable)dgvEtiquetas.DataSource;
-                frmNotificacionesSeleccion frmSeleccion = new frmNotificacionesSeleccion(TipoNotificacionSeleccion.TIPOSNOTIFICACIONES, string.Join(", ", from r in dtDatos.Rows.OfType<DataRow>().Where(f => f.RowState != DataRowState.Deleted) select r["IDTIPO"].ToString()));
+                frmNotificacionesSeleccion frmSeleccion = new frmNotificacionesSeleccion(TipoNotificacionSeleccion.Etiqueta, string.Join(", ", from r in dtDatos.Rows.OfType<DataRow>().Where(f => f.RowState != DataRowState.Deleted) select r["IDTIPO"].ToString()));
                 if (frmSeleccion.ShowDialog(this) == DialogResult.OK)
                     dtDatos.Rows.Add(_dtEtiquetas.Select("IDDETALLE = " + frmSeleccion.IdEtiqueta.ToString())[0].ItemArray);
                 frmSeleccion.Dispose();
@@ -126,14 +126,14 @@ namespace GalleTra
         }
         private void frmNotificacionesMant_Load(object sender, EventArgs e)
         {
-            this.Text = this._tipoPantallaAviso == TipoPantallaAviso.SALIDA ? REuropa2020.Instance.GetString("TituloAvisoSalidaDetalle") : REuropa2020.Instance.GetString("TituloAvisoEntradaDetalle");
+            this.Text = this._tipoPantallaAviso == TipoPantallaAviso.SALIDAS ? REuropa2020.Instance.GetString("TituloAvisoSalidaDetalle") : REuropa2020.Instance.GetString("TituloAvisoEntradaDetalle");
 
             if (VarGlobal.esTELVANOR)
                 this.rbRol.Text = string.Format(REuropa2020.Instance.GetString("TextoRoloRoles"));
 
             dgvDestinatarios.Columns["GESTOR"].HeaderText = VarGlobal.TextoGestor;
 
-            if (this._tipoPantallaAviso == TipoPantallaAviso.SALIDA)
+            if (this._tipoPantallaAviso == TipoPantallaAviso.SALIDAS)
                 this.tabSeccionesNotificacion.TabPages.Remove(this.tRespuesta);
             else
                 this.tabSeccionesNotificacion.TabPages.Remove(this.tDestinatarios);
@@ -150,7 +150,7 @@ namespace GalleTra
                     PermisoActual = 1;
                     this.AplicaPermisos();
 
-                    if (this._tipoPantallaAviso == TipoPantallaAviso.ENTRADA)
+                    if (this._tipoPantallaAviso == TipoPantallaAviso.ENTRADAS)
                         btnAceptar.Visible = true;
                 }
 
@@ -177,7 +177,7 @@ namespace GalleTra
                     "INNER JOIN TIPONOTIFICACION_DETALLE B ON A.IDDETALLE = B.IDDETALLE INNER JOIN TIPONOTIFICACION C ON B.IDTIPO = C.IDTIPO " +
                     "WHERE A.IDNOTIFICACION = '" + TextoSQL(this._idNotificacion) + "' AND C.IDTIPO <> " + 1.ToString()).Tables[0];
 
-                if (this._tipoPantallaAviso == TipoPantallaAviso.SALIDA)
+                if (this._tipoPantallaAviso == TipoPantallaAviso.SALIDAS)
                     this.CargaDatosDestinatarios();
                 else
                     this.CargaDatosRespuesta();
@@ -227,7 +227,7 @@ namespace GalleTra
                 if (this.rbUsuario.Checked)
                 {
                     DataTable dtDatos = (DataTable)dgvDestinatarios.DataSource;
-                    frmNotificacionesSeleccion frmSeleccion = new frmNotificacionesSeleccion(TipoNotificacionSeleccion.USUARIOS, string.Join(", ", from r in dtDatos.Rows.OfType<DataRow>().Where(f => f.RowState != DataRowState.Deleted) select r["IDENT"].ToString()));
+                    frmNotificacionesSeleccion frmSeleccion = new frmNotificacionesSeleccion(TipoNotificacionSeleccion.Usuarios, string.Join(", ", from r in dtDatos.Rows.OfType<DataRow>().Where(f => f.RowState != DataRowState.Deleted) select r["IDENT"].ToString()));
                     if (frmSeleccion.ShowDialog(this) == DialogResult.OK)
                     {
                         foreach (DataGridViewRow row in frmSeleccion.selGrid)
@@ -251,7 +251,7 @@ namespace GalleTra
                 if (this.rbRol.Checked)
                 {
                     DataTable dtDatos = (DataTable)dgvDestinatarios.DataSource;
-                    TipoNotificacionSeleccion tipoSeleccion = TipoNotificacionSeleccion.ROLES;
+                    TipoNotificacionSeleccion tipoSeleccion = TipoNotificacionSeleccion.Rol;
 
                     // The role picker receives only the first live row's role id, because all rows
                     // share one role. It also receives every live row's manager id, so managers
@@ -399,7 +399,7 @@ namespace GalleTra
 
                     lstPK.Add(pkValue);
 
-                    if (_tipoPantallaAviso == TipoPantallaAviso.SALIDA)
+                    if (_tipoPantallaAviso == TipoPantallaAviso.SALIDAS)
                     {
                         pkValue = new UtilPK();
                         pkValue.tipoCampo = TipoCampo.TCNumber;
@@ -489,7 +489,7 @@ namespace GalleTra
                             objSQL[objSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM NOTIFICACIONESTIPOS WHERE IDNOTIFICACION = '" + TextoSQL(this._idNotificacion) + "' AND IDDETALLE NOT IN (SELECT IDDETALLE FROM TIPONOTIFICACION_DETALLE A INNER JOIN TIPONOTIFICACION B ON A.IDTIPO = B.IDTIPO WHERE COALESCE(B.FIJO, 0) = 1)", "NOTIFICACIONESTIPOS");
                         }
 
-                        if (this._tipoPantallaAviso == TipoPantallaAviso.SALIDA)
+                        if (this._tipoPantallaAviso == TipoPantallaAviso.SALIDAS)
                         {
                             if (dgvDestinatarios.Rows.Count > 0)
                             {
@@ -587,7 +587,7 @@ namespace GalleTra
                 // the query returns 1 only when no recipient has LEIDO set and none has a
                 // non-empty RESPUESTA. With no recipient rows the GROUP BY returns nothing, and
                 // the result depends on how ObjAEntero converts that.
-                bool esModificable = (this._tipoPantallaAviso == TipoPantallaAviso.ENTRADA || string.IsNullOrEmpty(this._idNotificacion) || (this._tipoPantallaAviso == TipoPantallaAviso.SALIDA && Utilidades.ObjABoolean(Utilidades.ObjAEntero(objBD.RecuperaValor("SELECT CASE WHEN ((SUM(LEIDO)) = 0 AND (SUM (CASE WHEN (RESPUESTA IS NULL) OR (RESPUESTA = '') THEN 0 ELSE 1 END)) = 0) THEN 1 ELSE 0 END ES_MODIFICABLE  FROM NOTIF_DESTINATARIO WHERE IDNOTIFICACION = '" + TextoSQL(this._idNotificacion) + "' GROUP BY IDNOTIFICACION")))));
+                bool esModificable = (this._tipoPantallaAviso == TipoPantallaAviso.ENTRADAS || string.IsNullOrEmpty(this._idNotificacion) || (this._tipoPantallaAviso == TipoPantallaAviso.SALIDAS && Utilidades.ObjABoolean(Utilidades.ObjAEntero(objBD.RecuperaValor("SELECT CASE WHEN ((SUM(LEIDO)) = 0 AND (SUM (CASE WHEN (RESPUESTA IS NULL) OR (RESPUESTA = '') THEN 0 ELSE 1 END)) = 0) THEN 1 ELSE 0 END ES_MODIFICABLE  FROM NOTIF_DESTINATARIO WHERE IDNOTIFICACION = '" + TextoSQL(this._idNotificacion) + "' GROUP BY IDNOTIFICACION")))));
                 if (!esModificable)
                     IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("ErrorModificarAvisoLeidoRespondido"), eIconIAMessage.Error, "");
                 return esModificable;
@@ -705,8 +705,8 @@ namespace GalleTra
 
                 List<TipoCargaCombo> ltMetodos = new List<TipoCargaCombo>()
                 {
-                    new TipoCargaCombo(1, TipoAviso.SALIDA.ToString()),
-                    new TipoCargaCombo(2, TipoAviso.ENTRADA.ToString())
+                    new TipoCargaCombo(1, TipoAviso.AVIS.ToString()),
+                    new TipoCargaCombo(2, TipoAviso.ALER.ToString())
                 };
 
                 this.cboTipo.DataSource = ltMetodos;
@@ -736,7 +736,7 @@ namespace GalleTra
 
         private void EstadoCamposCondicionales()
         {
-            if (VarGlobal.esTELVANOR && this._tipoPantallaAviso == TipoPantallaAviso.SALIDA)
+            if (VarGlobal.esTELVANOR && this._tipoPantallaAviso == TipoPantallaAviso.SALIDAS)
             {
                 this.txtRemitente.Visible = false;
                 // These fixed positions reflow the layout after txtRemitente is hidden on outgoing
@@ -747,7 +747,7 @@ namespace GalleTra
                 this.rtbDetalle.Size = new System.Drawing.Size(689, 188);
             }
 
-            if (VarGlobal.esTELVANOR && this._tipoPantallaAviso == TipoPantallaAviso.ENTRADA)
+            if (VarGlobal.esTELVANOR && this._tipoPantallaAviso == TipoPantallaAviso.ENTRADAS)
             {
                 bool esRespuestaObligatoria = Utilidades.ObjABoolean(Utilidades.ObjAEntero(chkbRespuestaObligatoria.ValorEx));
 

@@ -44,7 +44,7 @@ namespace GalleTra
             this.gbSelMedioAmb.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbSelMedioAmb.TabStop = false;
             this.gbSelMedioAmb.TipoAplicacion = 0;
-            this.gbSelMedioAmb.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.General;
+            this.gbSelMedioAmb.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbSelMedioAmb.TituloVisible = false;
             //
             // gbMedioAmbiente
@@ -70,7 +70,7 @@ namespace GalleTra
             this.gbMedioAmbiente.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbMedioAmbiente.TabStop = false;
             this.gbMedioAmbiente.TipoAplicacion = 0;
-            this.gbMedioAmbiente.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Caption;
+            this.gbMedioAmbiente.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbMedioAmbiente.TituloVisible = false;
             //
             // gbMediosPubDIA
@@ -85,7 +85,7 @@ namespace GalleTra
             this.gbMediosPubDIA.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbMediosPubDIA.TabStop = false;
             this.gbMediosPubDIA.TipoAplicacion = 0;
-            this.gbMediosPubDIA.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Caption;
+            this.gbMediosPubDIA.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbMediosPubDIA.TituloVisible = false;
             //
             // btnEliminarMediosPubDIA
@@ -304,7 +304,7 @@ namespace GalleTra
             | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomLeft)));
             this.lblArt53BLey212013.TablaCampo = null;
             this.lblArt53BLey212013.TipoAplicacion = 0;
-            this.lblArt53BLey212013.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Identificador;
+            this.lblArt53BLey212013.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             //
             // cboCoherenciaIIA1
             //
@@ -333,7 +333,7 @@ namespace GalleTra
             this.cboCoherenciaIIA1.StartIndex = 0;
             this.cboCoherenciaIIA1.TablaCampo = "COHERENCIAIIA1";
             this.cboCoherenciaIIA1.TipoAplicacion = 0;
-            this.cboCoherenciaIIA1.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ContiguosFalso;
+            this.cboCoherenciaIIA1.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboCoherenciaIIA1.ValorEx = resources.GetObject("cboCoherenciaIIA1.ValorEx");
             this.cboCoherenciaIIA1.ValorInicial = resources.GetObject("cboCoherenciaIIA1.ValorInicial");
             //
@@ -364,7 +364,7 @@ namespace GalleTra
             this.cboIIAFavorable.StartIndex = 0;
             this.cboIIAFavorable.TablaCampo = "IIAFAVORABLE";
             this.cboIIAFavorable.TipoAplicacion = 0;
-            this.cboIIAFavorable.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ContiguosFalso;
+            this.cboIIAFavorable.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboIIAFavorable.ValorEx = resources.GetObject("cboIIAFavorable.ValorEx");
             this.cboIIAFavorable.ValorInicial = resources.GetObject("cboIIAFavorable.ValorInicial");
             //
@@ -425,7 +425,7 @@ namespace GalleTra
             this.cboArt53BLey212013.StartIndex = 0;
             this.cboArt53BLey212013.TablaCampo = "ART53BLEY212013";
             this.cboArt53BLey212013.TipoAplicacion = 0;
-            this.cboArt53BLey212013.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ContiguosFalso;
+            this.cboArt53BLey212013.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboArt53BLey212013.ValorEx = resources.GetObject("cboArt53BLey212013.ValorEx");
             this.cboArt53BLey212013.ValorInicial = resources.GetObject("cboArt53BLey212013.ValorInicial");
             this.cboArt53BLey212013.SelectedIndexChanged += new System.EventHandler(this.cboArt53BLey212013_SelectedIndexChanged);
@@ -480,7 +480,7 @@ namespace GalleTra
             | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomLeft)));
             this.lblEiaArticulo7212013.TablaCampo = null;
             this.lblEiaArticulo7212013.TipoAplicacion = 0;
-            this.lblEiaArticulo7212013.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Identificador;
+            this.lblEiaArticulo7212013.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             //
             // cboCoherenciaIIA2
             //
@@ -509,7 +509,7 @@ namespace GalleTra
             this.cboCoherenciaIIA2.StartIndex = 0;
             this.cboCoherenciaIIA2.TablaCampo = "COHERENCIAIIA2";
             this.cboCoherenciaIIA2.TipoAplicacion = 0;
-            this.cboCoherenciaIIA2.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ContiguosFalso;
+            this.cboCoherenciaIIA2.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboCoherenciaIIA2.ValorEx = resources.GetObject("cboCoherenciaIIA2.ValorEx");
             this.cboCoherenciaIIA2.ValorInicial = resources.GetObject("cboCoherenciaIIA2.ValorInicial");
             //
@@ -540,7 +540,7 @@ namespace GalleTra
             this.cboEiaArticulo7212013.StartIndex = 0;
             this.cboEiaArticulo7212013.TablaCampo = "EIAARTICULO7212013";
             this.cboEiaArticulo7212013.TipoAplicacion = 0;
-            this.cboEiaArticulo7212013.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ContiguosFalso;
+            this.cboEiaArticulo7212013.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboEiaArticulo7212013.ValorEx = resources.GetObject("cboEiaArticulo7212013.ValorEx");
             this.cboEiaArticulo7212013.ValorInicial = resources.GetObject("cboEiaArticulo7212013.ValorInicial");
             this.cboEiaArticulo7212013.SelectedIndexChanged += new System.EventHandler(this.cboEiaArticulo7212013_SelectedIndexChanged);
@@ -572,7 +572,7 @@ namespace GalleTra
             this.cboProcedimientoEIA.StartIndex = 0;
             this.cboProcedimientoEIA.TablaCampo = "PROCEDIMIENTOEIA";
             this.cboProcedimientoEIA.TipoAplicacion = 0;
-            this.cboProcedimientoEIA.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ContiguosFalso;
+            this.cboProcedimientoEIA.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboProcedimientoEIA.ValorEx = resources.GetObject("cboProcedimientoEIA.ValorEx");
             this.cboProcedimientoEIA.ValorInicial = resources.GetObject("cboProcedimientoEIA.ValorInicial");
             this.cboProcedimientoEIA.SelectedIndexChanged += new System.EventHandler(this.cboProcedimientoEIA_SelectedIndexChanged);
@@ -604,7 +604,7 @@ namespace GalleTra
             this.cboDiaFavorableEjec.StartIndex = 0;
             this.cboDiaFavorableEjec.TablaCampo = "DIAFAVORABLEEJECUCION";
             this.cboDiaFavorableEjec.TipoAplicacion = 0;
-            this.cboDiaFavorableEjec.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ContiguosFalso;
+            this.cboDiaFavorableEjec.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboDiaFavorableEjec.ValorEx = resources.GetObject("cboDiaFavorableEjec.ValorEx");
             this.cboDiaFavorableEjec.ValorInicial = resources.GetObject("cboDiaFavorableEjec.ValorInicial");
             //
@@ -619,7 +619,7 @@ namespace GalleTra
             this.gbAfectaRN2000.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbAfectaRN2000.TabStop = false;
             this.gbAfectaRN2000.TipoAplicacion = 0;
-            this.gbAfectaRN2000.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Caption;
+            this.gbAfectaRN2000.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbAfectaRN2000.TituloVisible = false;
             //
             // rbAfectaRN2000Si
@@ -689,7 +689,7 @@ namespace GalleTra
             this.groupBoxEx7.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.groupBoxEx7.TabStop = false;
             this.groupBoxEx7.TipoAplicacion = 0;
-            this.groupBoxEx7.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.General;
+            this.groupBoxEx7.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx7.TituloVisible = false;
             //
             // dgvCategorias

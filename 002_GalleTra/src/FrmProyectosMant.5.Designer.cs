@@ -21,7 +21,7 @@ namespace GalleTra
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle29 = new System.Windows.Forms.DataGridViewCellStyle();
             SUBVINI.ReadOnly = true;
             SUBVINI.TipoAplicacion = 0;
-            SUBVINI.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Decimal;
+            SUBVINI.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             SUBVINI.VersionInvisible = false;
             // 
             // PUBINI
@@ -47,7 +47,7 @@ namespace GalleTra
             PUBINI.PieVerSeparador = false;
             PUBINI.ReadOnly = true;
             PUBINI.TipoAplicacion = 0;
-            PUBINI.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Decimal;
+            PUBINI.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             PUBINI.VersionInvisible = false;
             // 
             // PRIVINI
@@ -73,7 +73,7 @@ namespace GalleTra
             PRIVINI.PieVerSeparador = false;
             PRIVINI.ReadOnly = true;
             PRIVINI.TipoAplicacion = 0;
-            PRIVINI.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Decimal;
+            PRIVINI.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             PRIVINI.VersionInvisible = false;
             // 
             // tableLayoutPanel1
@@ -171,7 +171,7 @@ namespace GalleTra
             this.RECT.ReadOnly = true;
             this.RECT.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.RECT.TipoAplicacion = 0;
-            this.RECT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.RECT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.RECT.VersionInvisible = false;
             // 
             // SUBVRECT
@@ -197,7 +197,7 @@ namespace GalleTra
             this.SUBVRECT.PieVerSeparador = false;
             this.SUBVRECT.ReadOnly = true;
             this.SUBVRECT.TipoAplicacion = 0;
-            this.SUBVRECT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Decimal;
+            this.SUBVRECT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.SUBVRECT.VersionInvisible = false;
             // 
             // PUBRECT
@@ -223,7 +223,7 @@ namespace GalleTra
             this.PUBRECT.PieVerSeparador = false;
             this.PUBRECT.ReadOnly = true;
             this.PUBRECT.TipoAplicacion = 0;
-            this.PUBRECT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Decimal;
+            this.PUBRECT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.PUBRECT.VersionInvisible = false;
             // 
             // PRIVRECT
@@ -249,7 +249,7 @@ namespace GalleTra
             this.PRIVRECT.PieVerSeparador = false;
             this.PRIVRECT.ReadOnly = true;
             this.PRIVRECT.TipoAplicacion = 0;
-            this.PRIVRECT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.PRIVRECT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.PRIVRECT.VersionInvisible = false;
             // 
             // panel3
@@ -341,7 +341,7 @@ namespace GalleTra
             this.FINAL.PieVerSeparador = false;
             this.FINAL.ReadOnly = true;
             this.FINAL.TipoAplicacion = 0;
-            this.FINAL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.FINAL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.FINAL.VersionInvisible = false;
             // 
             // SUBVFINAL
@@ -367,7 +367,7 @@ namespace GalleTra
             this.SUBVFINAL.PieVerSeparador = false;
             this.SUBVFINAL.ReadOnly = true;
             this.SUBVFINAL.TipoAplicacion = 0;
-            this.SUBVFINAL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Decimal;
+            this.SUBVFINAL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.SUBVFINAL.VersionInvisible = false;
             // 
             // SUBVPUB
@@ -393,7 +393,7 @@ namespace GalleTra
             this.SUBVPUB.PieVerSeparador = false;
             this.SUBVPUB.ReadOnly = true;
             this.SUBVPUB.TipoAplicacion = 0;
-            this.SUBVPUB.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Decimal;
+            this.SUBVPUB.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.SUBVPUB.VersionInvisible = false;
             // 
             // SUBVPRIV
@@ -419,7 +419,7 @@ namespace GalleTra
             this.SUBVPRIV.PieVerSeparador = false;
             this.SUBVPRIV.ReadOnly = true;
             this.SUBVPRIV.TipoAplicacion = 0;
-            this.SUBVPRIV.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Decimal;
+            this.SUBVPRIV.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.SUBVPRIV.VersionInvisible = false;
             // 
             // tpOtraInformacion
@@ -458,10 +458,10 @@ namespace GalleTra
             this.gpContrato.Controls.Add(this.cboVContrato);
             this.gpContrato.Controls.Add(this.usSelContrato);
             this.gpContrato.Name = "gpContrato";
-            this.gpContrato.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.SquareNone;
+            this.gpContrato.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gpContrato.TabStop = false;
             this.gpContrato.TipoAplicacion = 0;
-            this.gpContrato.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Color;
+            this.gpContrato.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gpContrato.TituloVisible = false;
             // 
             // cboVContrato
@@ -491,7 +491,7 @@ namespace GalleTra
             this.cboVContrato.StartIndex = 0;
             this.cboVContrato.TablaCampo = "proyecgastos_EXISTECONTRATO";
             this.cboVContrato.TipoAplicacion = 0;
-            this.cboVContrato.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.TextBoxFiltrado;
+            this.cboVContrato.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboVContrato.ValorEx = resources.GetObject("cboVContrato.ValorEx");
             this.cboVContrato.ValorInicial = resources.GetObject("cboVContrato.ValorInicial");
             this.cboVContrato.SelectedIndexChanged += new System.EventHandler(this.cboCambiaVisibilidad);
@@ -580,7 +580,7 @@ namespace GalleTra
             this.lblOperacionBaja.NumDecimales = 0;
             this.lblOperacionBaja.NumProceso = 0;
             this.lblOperacionBaja.ReadOnly = false;
-            this.lblOperacionBaja.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.SquareLeftAndBottom;
+            this.lblOperacionBaja.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopLeft | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomLeft | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight;
             this.lblOperacionBaja.TablaCampo = "lblbaja";
             this.lblOperacionBaja.TipoAplicacion = 0;
             this.lblOperacionBaja.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;

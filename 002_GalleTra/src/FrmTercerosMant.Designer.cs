@@ -182,7 +182,7 @@ namespace GalleTra
             this.cboPersonalidad.StartIndex = 0;
             this.cboPersonalidad.TablaCampo = "fkThirdPartyTypeId";
             this.cboPersonalidad.TipoAplicacion = 0;
-            this.cboPersonalidad.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.BusqEstandar;
+            this.cboPersonalidad.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboPersonalidad.ValorEx = resources.GetObject("cboPersonalidad.ValorEx");
             this.cboPersonalidad.ValorInicial = resources.GetObject("cboPersonalidad.ValorInicial");
             this.cboPersonalidad.SelectedIndexChanged += new System.EventHandler(this.cboPersonalidad_SelectedIndexChanged);
@@ -211,7 +211,7 @@ namespace GalleTra
             this.groupBoxEx4.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.groupBoxEx4.TabStop = false;
             this.groupBoxEx4.TipoAplicacion = 0;
-            this.groupBoxEx4.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Normal;
+            this.groupBoxEx4.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx4.TituloVisible = false;
             // 
             // btnVerProyectos
@@ -257,10 +257,10 @@ namespace GalleTra
             this.lblNDeudores.NumDecimales = 0;
             this.lblNDeudores.NumProceso = 0;
             this.lblNDeudores.ReadOnly = false;
-            this.lblNDeudores.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Round;
+            this.lblNDeudores.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.lblNDeudores.TablaCampo = null;
             this.lblNDeudores.TipoAplicacion = 0;
-            this.lblNDeudores.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.lblNDeudores.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             // 
             // lblProyectos
             // 
@@ -278,7 +278,7 @@ namespace GalleTra
             this.lblProyectos.NumDecimales = 0;
             this.lblProyectos.NumProceso = 0;
             this.lblProyectos.ReadOnly = false;
-            this.lblProyectos.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Round;
+            this.lblProyectos.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.lblProyectos.TablaCampo = null;
             this.lblProyectos.TipoAplicacion = 0;
             this.lblProyectos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
@@ -299,10 +299,10 @@ namespace GalleTra
             this.lblNOperaciones.NumDecimales = 0;
             this.lblNOperaciones.NumProceso = 0;
             this.lblNOperaciones.ReadOnly = false;
-            this.lblNOperaciones.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Round;
+            this.lblNOperaciones.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.lblNOperaciones.TablaCampo = null;
             this.lblNOperaciones.TipoAplicacion = 0;
-            this.lblNOperaciones.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.lblNOperaciones.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             // 
             // btnVerContratos
             // 
@@ -347,7 +347,7 @@ namespace GalleTra
             this.labelEx19.NumDecimales = 0;
             this.labelEx19.NumProceso = 0;
             this.labelEx19.ReadOnly = false;
-            this.labelEx19.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Round;
+            this.labelEx19.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.labelEx19.TablaCampo = null;
             this.labelEx19.TipoAplicacion = 0;
             this.labelEx19.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
@@ -422,7 +422,7 @@ namespace GalleTra
             this.labelEx17.NumDecimales = 0;
             this.labelEx17.NumProceso = 0;
             this.labelEx17.ReadOnly = false;
-            this.labelEx17.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Round;
+            this.labelEx17.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.labelEx17.TablaCampo = null;
             this.labelEx17.TipoAplicacion = 0;
             this.labelEx17.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
@@ -470,10 +470,10 @@ namespace GalleTra
             this.lblNProyectos.NumDecimales = 0;
             this.lblNProyectos.NumProceso = 0;
             this.lblNProyectos.ReadOnly = false;
-            this.lblNProyectos.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Round;
+            this.lblNProyectos.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.lblNProyectos.TablaCampo = null;
             this.lblNProyectos.TipoAplicacion = 0;
-            this.lblNProyectos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.lblNProyectos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             // 
             // lblNContratos
             // 
@@ -491,10 +491,10 @@ namespace GalleTra
             this.lblNContratos.NumDecimales = 0;
             this.lblNContratos.NumProceso = 0;
             this.lblNContratos.ReadOnly = false;
-            this.lblNContratos.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Round;
+            this.lblNContratos.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.lblNContratos.TablaCampo = null;
             this.lblNContratos.TipoAplicacion = 0;
-            this.lblNContratos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.lblNContratos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             // 
             // labelEx7
             // 
@@ -512,7 +512,7 @@ namespace GalleTra
             this.labelEx7.NumDecimales = 0;
             this.labelEx7.NumProceso = 0;
             this.labelEx7.ReadOnly = false;
-            this.labelEx7.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Round;
+            this.labelEx7.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.labelEx7.TablaCampo = null;
             this.labelEx7.TipoAplicacion = 0;
             this.labelEx7.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
@@ -533,10 +533,10 @@ namespace GalleTra
             this.lblNGastos.NumDecimales = 0;
             this.lblNGastos.NumProceso = 0;
             this.lblNGastos.ReadOnly = false;
-            this.lblNGastos.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Round;
+            this.lblNGastos.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.lblNGastos.TablaCampo = null;
             this.lblNGastos.TipoAplicacion = 0;
-            this.lblNGastos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.lblNGastos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             // 
             // labelEx11
             // 
@@ -554,7 +554,7 @@ namespace GalleTra
             this.labelEx11.NumDecimales = 0;
             this.labelEx11.NumProceso = 0;
             this.labelEx11.ReadOnly = false;
-            this.labelEx11.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Round;
+            this.labelEx11.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.labelEx11.TablaCampo = null;
             this.labelEx11.TipoAplicacion = 0;
             this.labelEx11.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
@@ -640,7 +640,7 @@ namespace GalleTra
             this.cboTipo.StartIndex = 0;
             this.cboTipo.TablaCampo = "fkThirdPartySubtypeId";
             this.cboTipo.TipoAplicacion = 0;
-            this.cboTipo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.BusqEstandar;
+            this.cboTipo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipo.ValorEx = resources.GetObject("cboTipo.ValorEx");
             this.cboTipo.ValorInicial = resources.GetObject("cboTipo.ValorInicial");
             // 
@@ -724,7 +724,7 @@ namespace GalleTra
             this.cboCalificador.StartIndex = 0;
             this.cboCalificador.TablaCampo = "numberQualifier";
             this.cboCalificador.TipoAplicacion = 0;
-            this.cboCalificador.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.BusqEstandar;
+            this.cboCalificador.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboCalificador.ValorEx = resources.GetObject("cboCalificador.ValorEx");
             this.cboCalificador.ValorInicial = resources.GetObject("cboCalificador.ValorInicial");
             // 
@@ -755,7 +755,7 @@ namespace GalleTra
             this.cboTipoNumero.StartIndex = 0;
             this.cboTipoNumero.TablaCampo = "numberType";
             this.cboTipoNumero.TipoAplicacion = 0;
-            this.cboTipoNumero.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.BusqEstandar;
+            this.cboTipoNumero.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipoNumero.ValorEx = resources.GetObject("cboTipoNumero.ValorEx");
             this.cboTipoNumero.ValorInicial = resources.GetObject("cboTipoNumero.ValorInicial");
             // 
@@ -1151,7 +1151,7 @@ namespace GalleTra
             this.cboTipoVia.StartIndex = 0;
             this.cboTipoVia.TablaCampo = "fkStreetTypeId";
             this.cboTipoVia.TipoAplicacion = 0;
-            this.cboTipoVia.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.BusqEstandar;
+            this.cboTipoVia.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipoVia.ValorEx = resources.GetObject("cboTipoVia.ValorEx");
             this.cboTipoVia.ValorInicial = resources.GetObject("cboTipoVia.ValorInicial");
             // 
@@ -1182,7 +1182,7 @@ namespace GalleTra
             this.cboEmpresa.StartIndex = 0;
             this.cboEmpresa.TablaCampo = "tipoEmpresa";
             this.cboEmpresa.TipoAplicacion = 0;
-            this.cboEmpresa.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.BusqEstandar;
+            this.cboEmpresa.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboEmpresa.ValorEx = resources.GetObject("cboEmpresa.ValorEx");
             this.cboEmpresa.ValorInicial = resources.GetObject("cboEmpresa.ValorInicial");
             // 
@@ -1213,7 +1213,7 @@ namespace GalleTra
             this.cboGenero.StartIndex = 0;
             this.cboGenero.TablaCampo = "dpidgenero";
             this.cboGenero.TipoAplicacion = 0;
-            this.cboGenero.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.BusqEstandar;
+            this.cboGenero.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboGenero.ValorEx = resources.GetObject("cboGenero.ValorEx");
             this.cboGenero.ValorInicial = resources.GetObject("cboGenero.ValorInicial");
             // 
@@ -1360,7 +1360,7 @@ namespace GalleTra
             this.cmbLocalidad.StartIndex = 0;
             this.cmbLocalidad.TablaCampo = "fkTownId";
             this.cmbLocalidad.TipoAplicacion = 0;
-            this.cmbLocalidad.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.BusqEstandar;
+            this.cmbLocalidad.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cmbLocalidad.ValorEx = resources.GetObject("cmbLocalidad.ValorEx");
             this.cmbLocalidad.ValorInicial = resources.GetObject("cmbLocalidad.ValorInicial");
             // 
@@ -1511,7 +1511,7 @@ namespace GalleTra
             this.cmbProvincia.StartIndex = 0;
             this.cmbProvincia.TablaCampo = "fkProvinceId";
             this.cmbProvincia.TipoAplicacion = 0;
-            this.cmbProvincia.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.BusqEstandar;
+            this.cmbProvincia.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cmbProvincia.ValorEx = resources.GetObject("cmbProvincia.ValorEx");
             this.cmbProvincia.ValorInicial = resources.GetObject("cmbProvincia.ValorInicial");
             this.cmbProvincia.SelectedIndexChanged += new System.EventHandler(this.cmbProvincia_SelectedIndexChanged);

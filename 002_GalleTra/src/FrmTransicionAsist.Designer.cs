@@ -70,7 +70,7 @@ namespace GalleTra
             this.cboEstado.StartIndex = 0;
             this.cboEstado.TablaCampo = "ESTADO";
             this.cboEstado.TipoAplicacion = 0;
-            this.cboEstado.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboEstado.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboEstado.ValorEx = resources.GetObject("cboEstado.ValorEx");
             this.cboEstado.ValorInicial = resources.GetObject("cboEstado.ValorInicial");
             // 
@@ -191,7 +191,7 @@ namespace GalleTra
             this.cboTipo.StartIndex = 0;
             this.cboTipo.TablaCampo = "ESTADO";
             this.cboTipo.TipoAplicacion = 0;
-            this.cboTipo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboTipo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipo.ValorEx = resources.GetObject("cboTipo.ValorEx");
             this.cboTipo.ValorInicial = resources.GetObject("cboTipo.ValorInicial");
             this.cboTipo.SelectedIndexChanged += new System.EventHandler(this.cboTipo_SelectedIndexChanged);

@@ -135,7 +135,7 @@ namespace GalleTra
                                 VarGlobal.estadoEdicion.ToString() + " ELSE DEVUELTO END WHERE " + campoId + " = " + Utilidades.DarFormatoBD(itemAfectado, TipoCampo.Text));
                         }
 
-                        sentencias[sentencias.Length - 3] = new SentenciaSQL(Log.eTipoLineaLog.Critico, "UPDATE " + _tabla + " SET ESTADO = " + nuevoEstado.ToString() + " WHERE " + campoId + " = " + Utilidades.DarFormatoBD(itemAfectado, TipoCampo.Text), _tabla);
+                        sentencias[sentencias.Length - 3] = new SentenciaSQL(Log.eTipoLineaLog.Update, "UPDATE " + _tabla + " SET ESTADO = " + nuevoEstado.ToString() + " WHERE " + campoId + " = " + Utilidades.DarFormatoBD(itemAfectado, TipoCampo.Text), _tabla);
 
                         sentencias[sentencias.Length - 2] = new SentenciaSQL("INSERT INTO TRANSICDET (ID_TRANS, ID, TIPODATO, ID_DATO, ESTADOFINAL) VALUES ('" + nuevoId + "'," + idTrans.ToString() + ", " + ((int)_tipoElemento).ToString() + ", " +
                         Utilidades.DarFormatoBD(itemAfectado, TipoCampo.Text) + "," + nuevoEstado.ToString() + ")");

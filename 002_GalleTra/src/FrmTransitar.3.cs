@@ -71,7 +71,7 @@ namespace GalleTra
                 parametros.soloATransitar = true;
                 // The reviewed filter only applies to the "can move" query. It is true only when
                 // reviewing is in use and the user holds the reviewing role.
-                if (VarGlobal.eGRevTriestado != eTipoUsaRevisado.nada && _esRolRevisado)
+                if (VarGlobal.eGRevTriestado != eTipoUsaRevisado.NoUsa && _esRolRevisado)
                 {
                     parametros.revisado = true;
                 }
@@ -122,7 +122,7 @@ namespace GalleTra
             if (!todos)
             {
                 parametros.soloATransitar = true;
-                if (VarGlobal.eGRevTriestado != eTipoUsaRevisado.nada && _esRolRevisado)
+                if (VarGlobal.eGRevTriestado != eTipoUsaRevisado.NoUsa && _esRolRevisado)
                 {
                     parametros.revisado = true;
                 }

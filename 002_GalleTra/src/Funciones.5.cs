@@ -191,7 +191,7 @@ namespace GalleTra
 
                         if (firmadoMultiple)
                         {
-                            oAD.MostrarDocumento("", TipoFormato.Pdf, true, certifMultiple);
+                            oAD.MostrarDocumento("", TipoFormato.PDF, true, certifMultiple);
                         }
                         else
                         {
@@ -849,7 +849,7 @@ namespace GalleTra
 
                     if (firmadoMultiple)
                     {
-                        oAD.MostrarDocumento("", TipoFormato.Pdf, true, certifMultiple);
+                        oAD.MostrarDocumento("", TipoFormato.PDF, true, certifMultiple);
                     }
                     else
                     {

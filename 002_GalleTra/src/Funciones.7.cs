@@ -327,17 +327,17 @@ namespace GalleTra
                 for (int k = 0; k <= dt.Rows.Count - 1; k++)
                 {
                     Array.Resize(ref vsSql, vsSql.Length + 1);
-                    vsSql[vsSql.Length - 1] = new SentenciaSQL(eTipoLineaLog.Insert, Utilidades.ComponerSQLDataRow(eTipoLineaLog.Insert, dt.Rows[k], "GASTOS", VarGlobal.nGUsuario, new List<string>(){"GAID" }), "GASTOS");
+                    vsSql[vsSql.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Insert, Utilidades.ComponerSQLDataRow(Log.eTipoLineaLog.Insert, dt.Rows[k], "GASTOS", VarGlobal.nGUsuario, new List<string>(){"GAID" }), "GASTOS");
                 }
 
                 Array.Resize(ref vsSql, vsSql.Length + 1);
-                vsSql[vsSql.Length - 1] = new SentenciaSQL(eTipoLineaLog.Update, Utilidades.ComponerSQLDataRow(eTipoLineaLog.Update, rs, "GASTOSAUX", VarGlobal.nGUsuario, new List<string>(){"GAID" }), "GASTOSAUX");
+                vsSql[vsSql.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Update, Utilidades.ComponerSQLDataRow(Log.eTipoLineaLog.Update, rs, "GASTOSAUX", VarGlobal.nGUsuario, new List<string>(){"GAID" }), "GASTOSAUX");
 
                 if (VarGlobal.numComunidad != 11 && Utilidades.ObjADecimal(drAsig["NOELEG_INC"]) != 0)
                 {
                     //Grabamos los retirados                         
                     Array.Resize(ref vsSql, vsSql.Length + 1);
-                    vsSql[vsSql.Length - 1] = new SentenciaSQL(eTipoLineaLog.Insert,
+                    vsSql[vsSql.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Insert,
                         "INSERT INTO GAST_ELEG (IDGASTO,IDITEM,FECHA,IDPERFIL,IDCONCEPTO,IDVERIFICACION,GAELEG_A,GANOELEG_A,GAPOTELEG_A,OBSERVACIONES) VALUES('" + row["GAID"].ToString() + "',1," + Utilidades.InsertaFecha(DateTime.Now.ToString()) + "," + VarGlobal.nGRol + ",NULL,NULL," + (Utilidades.ObjADecimal(drAsig["NOELEG_INC"]) * -1).ToString().Replace(",", ".") + "," + Utilidades.ObjADecimal(drAsig["NOELEG_INC"]).ToString().Replace(",", ".") + ",0,'Retirada directa en asignación inicial')", "GAST_ELEG");
                 
                 }
@@ -345,7 +345,7 @@ namespace GalleTra
                 if (!string.IsNullOrEmpty(rs["URLANEXO"].ToString()))
                 {
                     Array.Resize(ref vsSql, vsSql.Length + 1);
-                    vsSql[vsSql.Length - 1] = new SentenciaSQL(eTipoLineaLog.Insert,
+                    vsSql[vsSql.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Insert,
                                                     SqlInsertAnexo(global::SYRIVO.TELVANOR.Plataforma.TipoInformacion.MantenimientoGastosContables,
                                                                                         row["GAID"].ToString(),
                                                                                         0, 
@@ -356,7 +356,7 @@ namespace GalleTra
 
 
                 Array.Resize(ref vsSql, vsSql.Length + 1);
-                vsSql[vsSql.Length - 1] = new SentenciaSQL(eTipoLineaLog.Insert,
+                vsSql[vsSql.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Insert,
                     "INSERT INTO GAMTER( GTGID, GTID, CODIGO,  GTELEG, GTCPROV, GTCMUN, GTEXPE, GTPARTIDA, GTIDTERCERO,  GTNOMTERCERO, DESCRIPCION, GTTOTAL, GTPOTELEG, GASERIEFRA, GADESCFRA,  FECHA1, FECHA2, CAUX1,  CAUX2, NAUX1, NAUX2) SELECT '" + row["GAID"] + "' AS GTGID, GTID, '', GTELEG, GTCPROV , GTCMUN,  GTEXPE,GTPARTIDA, GTIDTERCERO,GTNOMTERCERO , '', GTTOTAL,GTPOTELEG, GASERIEFRA, GADESCFRA, GAFECHAFRA,NULL,CAUX1, CAUX2, NAUX1, NAUX2  FROM GAMTERAUX "
 
                              + " WHERE GAMTERAUX.GTGID ='" + rs["GAID"].ToString().Replace("'", "''") + "'", "GAMTER");

@@ -113,15 +113,15 @@ namespace GalleTra
                 // ExceptionEX.
                 switch (TipoImporteDoc)
                 {
-                    case TipoImporteBase.TOTAL:
+                    case TipoImporteBase.Total:
                         strSumDocs = "SELECT SUM(G.GAIMPTOT * TD.TDOPER) AS S ";
                         break;
 
-                    case TipoImporteBase.ELEGIBLE:
+                    case TipoImporteBase.Suvbencionable:
                         strSumDocs = "SELECT SUM(G.GAIMPELEG * TD.TDOPER) AS S";
                         break;
 
-                    case TipoImporteBase.PUBLICO:
+                    case TipoImporteBase.Inicial:
                         strSumDocs = "SELECT SUM(NVL(G.GAIMPELEGINIC,G.GAIMPELEG) * TD.TDOPER) AS S ";
                         break;
 

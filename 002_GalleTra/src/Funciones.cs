@@ -36,7 +36,7 @@ namespace GalleTra
                     RecEstadoGastosAuxLinea(tablaGastosAux.Rows[0], tablaSumGA.Rows[0]);
                     // Returns the UPDATE text keyed on GAID instead of writing it, so the caller
                     // can run it inside its own transaction.
-                    return Log.ComponerSQLDataRow(Log.eTipoLineaLog.UPDATE, tablaGastosAux.Rows[0], "GASTOSAUX", VarGlobal.nGUsuario, new List<string>() { "GAID" }, tablaGastosAux);
+                    return Log.ComponerSQLDataRow(Log.eTipoLineaLog.Update, tablaGastosAux.Rows[0], "GASTOSAUX", VarGlobal.nGUsuario, new List<string>() { "GAID" }, tablaGastosAux);
                 }
                 else
                     return "";

@@ -186,7 +186,7 @@ namespace GalleTra
           sentSQL[sentSQL.Length - 5] = new SentenciaSQL("DELETE FROM GASTO_CONTRATOS WHERE IDGASTO ='" + id + "'");
           sentSQL[sentSQL.Length - 4] = new SentenciaSQL("DELETE FROM DEUDORES_PAGOS WHERE IDGASTO='" + id + "'");
           sentSQL[sentSQL.Length - 3] = new SentenciaSQL("DELETE FROM GAST_ELEG WHERE IDGASTO='" + id + "'");
-          sentSQL[sentSQL.Length - 2] = new SentenciaSQL(Log.eTipoLineaLog.BorradoFisico, "DELETE FROM GASTOS WHERE GAID='" + id + "'", "GASTOS");
+          sentSQL[sentSQL.Length - 2] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM GASTOS WHERE GAID='" + id + "'", "GASTOS");
 
           if (axi.Length > 0)
             sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Funciones.RecEstadoGastosAuxEnTrans(axi));
@@ -223,7 +223,7 @@ namespace GalleTra
           sentSQL[sentSQL.Length - 3] = new SentenciaSQL("DELETE FROM CONTROLESPOBLACION WHERE IDPROY IN (SELECT IDOPER FROM PROYEC_GASTOS WHERE ID='" + id + "')");
           sentSQL[sentSQL.Length - 2] = new SentenciaSQL("UPDATE GASTOS SET GAPROYGASTO = NULL WHERE GAPROYGASTO ='" + id + "'");
           Array.Resize(ref sentSQL, sentSQL.Length + 1);
-          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.BorradoFisico, "DELETE FROM PROYEC_GASTOS WHERE ID='" + id + "'", "PROYEC_GASTOS");
+          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PROYEC_GASTOS WHERE ID='" + id + "'", "PROYEC_GASTOS");
           break;
         case TipoInformacion.DOCUMENTO:
           DataRow[] permd = this._dtPermisos.Select("IDTIPO = 82");
@@ -232,7 +232,7 @@ namespace GalleTra
             this._errorEliminar = eErrorEliminar.PERMISO_BORRADO;
 
           Array.Resize(ref sentSQL, sentSQL.Length + 1);
-          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Borrado, "UPDATE PROYDOCUMENTO SET DOCIDASIG = NULL, DOCIDASIG2 = NULL, DOCIDASIG3 = NULL, BORRADO = 1 WHERE ID='" + id + "'", "PROYDOCUMENTO");
+          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "UPDATE PROYDOCUMENTO SET DOCIDASIG = NULL, DOCIDASIG2 = NULL, DOCIDASIG3 = NULL, BORRADO = 1 WHERE ID='" + id + "'", "PROYDOCUMENTO");
           break;
         case TipoInformacion.POLITICA:
         case TipoInformacion.HORIZONTALPRIOS:
@@ -259,7 +259,7 @@ namespace GalleTra
           if (interno)
             sentSQL[sentSQL.Length - 1] = new SentenciaSQL("DELETE FROM PRPOLITICA WHERE IDPOLITICA='" + id + "'");
           else
-            sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.BorradoFisico, "DELETE FROM PRPOLITICA WHERE IDPOLITICA='" + id + "'", "PRPOLITICA");
+            sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PRPOLITICA WHERE IDPOLITICA='" + id + "'", "PRPOLITICA");
 
           break;
         case TipoInformacion.METAINDICADOR:
@@ -271,7 +271,7 @@ namespace GalleTra
             EliminarElemento(ref sentSQL, TipoInformacion.INDICADOR, fila["IGID"].ToString(), true);
 
           Array.Resize(ref sentSQL, sentSQL.Length + 1);
-          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.BorradoFisico, "DELETE FROM INDGENERICOS WHERE CP = " + VarGlobal.nGPrograma + " AND INGNID='" + id + "'", "INDGENERICOS");
+          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM INDGENERICOS WHERE CP = " + VarGlobal.nGPrograma + " AND INGNID='" + id + "'", "INDGENERICOS");
           break;
         case TipoInformacion.INDICADOR:
           Cargar(TipoInformacion.INDICADOR);
@@ -289,10 +289,10 @@ namespace GalleTra
           EliminarDocumentos(ref sentSQL, id);
 
           Array.Resize(ref sentSQL, sentSQL.Length + 2);
-          sentSQL[sentSQL.Length - 2] = new SentenciaSQL(Log.eTipoLineaLog.BorradoFisico,
+          sentSQL[sentSQL.Length - 2] = new SentenciaSQL(Log.eTipoLineaLog.Delete,
             "DELETE FROM GRUPO_TERCEROS WHERE IDTIPO = " + Utilidades.ObjAEntero(TipoInformacion.INDICADOR) + " AND IDELEMENTO = '" + id + "'",
             "GRUPO_TERCEROS");
-          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.BorradoFisico, "DELETE FROM IndGes WHERE IGID='" + id + "'", "IndGes");
+          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM IndGes WHERE IGID='" + id + "'", "IndGes");
           break;
         case TipoInformacion.PROYECTOSPREVISTOS:
           EliminarListas(ref sentSQL, id);
@@ -302,14 +302,14 @@ namespace GalleTra
           dPrev.Dispose();
 
           Array.Resize(ref sentSQL, sentSQL.Length + 1);
-          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.BorradoFisico, "DELETE FROM PRINDPREV WHERE PIPID='" + id + "'", "PRINDPREV");
+          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PRINDPREV WHERE PIPID='" + id + "'", "PRINDPREV");
           break;
         case TipoInformacion.PROMOTORES:
           EliminarListas(ref sentSQL, id);
           EliminarDocumentos(ref sentSQL, id);
 
           Array.Resize(ref sentSQL, sentSQL.Length + 1);
-          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.BorradoFisico, "DELETE FROM PROYPROMOTORES WHERE ID='" + id + "'", "PROYPROMOTORES");
+          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PROYPROMOTORES WHERE ID='" + id + "'", "PROYPROMOTORES");
           break;
         case TipoInformacion.CTOYPBSVERIFICACION:
         case TipoInformacion.CTOYPBSCONTROL:
@@ -328,7 +328,7 @@ namespace GalleTra
           /* eliminamos la asociación de los gastos a aceptar */
           sentSQL[sentSQL.Length - 2] = new SentenciaSQL("UPDATE GAST_ELEG SET IDVERIFICACION = NULL WHERE IDVERIFICACION = '" + id + "'");
 
-          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.BorradoFisico, "DELETE FROM CONTROLES WHERE COID='" + id + "'", "CONTROLES", (List<string>)null);
+          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM CONTROLES WHERE COID='" + id + "'", "CONTROLES", (List<string>)null);
           break;
         case TipoInformacion.MUESTRAVERIFICACION:
         case TipoInformacion.MUESTRACONTROL:
@@ -336,7 +336,7 @@ namespace GalleTra
           EliminarDocumentos(ref sentSQL, id, id2);
 
           Array.Resize(ref sentSQL, sentSQL.Length + 1);
-          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.BorradoFisico, "DELETE FROM CONTROLESPROYECTOS WHERE IDCONTROL= '" + id + "' AND IdProyecto = '" + id2 + "'", "CONTROLESPROYECTOS", (List<string>)null);
+          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM CONTROLESPROYECTOS WHERE IDCONTROL= '" + id + "' AND IdProyecto = '" + id2 + "'", "CONTROLESPROYECTOS", (List<string>)null);
 
           if (VarGlobal.nGFondo == 2)
           {
@@ -353,7 +353,7 @@ namespace GalleTra
           EliminarDocumentos(ref sentSQL, id, id2);
 
           Array.Resize(ref sentSQL, sentSQL.Length + 1);
-          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.BorradoFisico, "DELETE FROM CONTROLESPROYGASTOS WHERE IDCONTROL= '" + id + "' AND IDProyGasto = '" + id2 + "'", "CONTROLESPROYGASTOS", (List<string>)null);
+          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM CONTROLESPROYGASTOS WHERE IDCONTROL= '" + id + "' AND IDProyGasto = '" + id2 + "'", "CONTROLESPROYGASTOS", (List<string>)null);
           break;
         case TipoInformacion.MUESTRAVERIFICACIONG:
         case TipoInformacion.MUESTRACONTROLG:
@@ -362,7 +362,7 @@ namespace GalleTra
 
           Array.Resize(ref sentSQL, sentSQL.Length + 2);
           sentSQL[sentSQL.Length - 2] = new SentenciaSQL("UPDATE GAST_ELEG SET IDVERIFICACION = NULL WHERE IDVERIFICACION = '" + id + "' AND IDGASTO ='" + id2 + "'");
-          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.BorradoFisico, "DELETE FROM CONTROLESGASTOS WHERE IDCONTROL= '" + id + "' AND IDGASTO = '" + id2 + "'", "CONTROLESGASTOS", (List<string>)null);
+          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM CONTROLESGASTOS WHERE IDCONTROL= '" + id + "' AND IDGASTO = '" + id2 + "'", "CONTROLESGASTOS", (List<string>)null);
           break;
         case TipoInformacion.CERTIFICACION:
           EliminarListas(ref sentSQL, id);
@@ -380,14 +380,14 @@ namespace GalleTra
             sentSQL[sentSQL.Length - 2] = new SentenciaSQL("UPDATE GASTOS SET GANUMCERTIF = NULL WHERE GANUMCERTIF = '" + id + "'");
           }
 
-          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.BorradoFisico, "DELETE FROM CERTIFICACIONES WHERE CEID = '" + id + "'", "CERTIFICACIONES", (List<string>)null);
+          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM CERTIFICACIONES WHERE CEID = '" + id + "'", "CERTIFICACIONES", (List<string>)null);
           break;
         case TipoInformacion.JUSTEXPROP:
           EliminarListas(ref sentSQL, id);
           EliminarDocumentos(ref sentSQL, id);
 
           Array.Resize(ref sentSQL, sentSQL.Length + 1);
-          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.BorradoFisico, "DELETE FROM JUST_EXPROP WHERE IDJUST='" + id + "'", "JUST_EXPROP");
+          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM JUST_EXPROP WHERE IDJUST='" + id + "'", "JUST_EXPROP");
           break;
         case TipoInformacion.INSTRFINANCIEROS:
           EliminarListas(ref sentSQL, id);
@@ -395,7 +395,7 @@ namespace GalleTra
 
           Array.Resize(ref sentSQL, sentSQL.Length + 2);
           sentSQL[sentSQL.Length - 2] = new SentenciaSQL("DELETE FROM INSTR_FINANCIEROS_INFO WHERE IDIFINAN='" + id + "'");
-          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.BorradoFisico, "DELETE FROM INSTR_FINANCIEROS WHERE IDIFINAN='" + id + "'", "INSTR_FINANCIEROS");
+          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM INSTR_FINANCIEROS WHERE IDIFINAN='" + id + "'", "INSTR_FINANCIEROS");
           break;
         case TipoInformacion.PERSONAL:
           EliminarListas(ref sentSQL, id);
@@ -403,28 +403,28 @@ namespace GalleTra
 
           Array.Resize(ref sentSQL, sentSQL.Length + 2);
           sentSQL[sentSQL.Length - 2] = new SentenciaSQL("DELETE FROM GASTOSPERSONAL WHERE IDPERSONA='" + id + "'");
-          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.BorradoFisico, "DELETE FROM PERSONAL WHERE IDPERSONA='" + id + "'", "PERSONAL");
+          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PERSONAL WHERE IDPERSONA='" + id + "'", "PERSONAL");
           break;
         case TipoInformacion.PERSONALGASTO:
           EliminarListas(ref sentSQL, id);
           EliminarDocumentos(ref sentSQL, id);
 
           Array.Resize(ref sentSQL, sentSQL.Length + 1);
-          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.BorradoFisico, "DELETE FROM GASTOSPERSONAL WHERE IDGASTO='" + id + "'", "GASTOSPERSONAL");
+          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM GASTOSPERSONAL WHERE IDGASTO='" + id + "'", "GASTOSPERSONAL");
           break;
         case TipoInformacion.PERSONALINGRESO:
           EliminarListas(ref sentSQL, id);
           EliminarDocumentos(ref sentSQL, id);
 
           Array.Resize(ref sentSQL, sentSQL.Length + 1);
-          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.BorradoFisico, "DELETE FROM FICHEROINGRESOS WHERE IDINGRESO='" + id + "'", "FICHEROINGRESOS");
+          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM FICHEROINGRESOS WHERE IDINGRESO='" + id + "'", "FICHEROINGRESOS");
           break;
         case TipoInformacion.PERSONALGASTODIETA:
           EliminarListas(ref sentSQL, id);
           EliminarDocumentos(ref sentSQL, id);
 
           Array.Resize(ref sentSQL, sentSQL.Length + 1);
-          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.BorradoFisico, "DELETE FROM GASTOSDIETAVIAJE WHERE IDDIETAVIAJE='" + id + "'", "GASTOSDIETAVIAJE");
+          sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM GASTOSDIETAVIAJE WHERE IDDIETAVIAJE='" + id + "'", "GASTOSDIETAVIAJE");
           break;
       }
 

@@ -412,8 +412,8 @@ namespace GalleTra
                 IdOperacion = "",
                 Gestor = this.Gestor,
                 FijarGestor = true,
-                Seleccion = TipoSeleccion.SoloUno,
-                TipoBotonSeleccionar = TipoBotonSeleccionar.Aceptar,
+                Seleccion = TipoSeleccion.Sencilla,
+                TipoBotonSeleccionar = TipoBotonSeleccionar.Seleccionar,
                 TipoVentana = TipoVentataGrid.Seleccion
             };
 

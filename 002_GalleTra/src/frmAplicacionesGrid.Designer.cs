@@ -177,7 +177,7 @@ namespace GalleTra
             this.TAID.PieVerSeparador = false;
             this.TAID.ReadOnly = true;
             this.TAID.TipoAplicacion = 0;
-            this.TAID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.TAID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.TAID.VersionInvisible = false;
             // 
             // TAAplicacion
@@ -201,7 +201,7 @@ namespace GalleTra
             this.TAAplicacion.ReadOnly = true;
             this.TAAplicacion.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.TAAplicacion.TipoAplicacion = 0;
-            this.TAAplicacion.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.TAAplicacion.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.TAAplicacion.VersionInvisible = false;
             // 
             // TAProyecto
@@ -225,7 +225,7 @@ namespace GalleTra
             this.TAProyecto.PieVerSeparador = false;
             this.TAProyecto.ReadOnly = true;
             this.TAProyecto.TipoAplicacion = 0;
-            this.TAProyecto.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.TAProyecto.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.TAProyecto.VersionInvisible = false;
             // 
             // TAGESTORCCAA
@@ -249,7 +249,7 @@ namespace GalleTra
             this.TAGESTORCCAA.PieVerSeparador = false;
             this.TAGESTORCCAA.ReadOnly = true;
             this.TAGESTORCCAA.TipoAplicacion = 0;
-            this.TAGESTORCCAA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.TAGESTORCCAA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.TAGESTORCCAA.VersionInvisible = false;
             // 
             // ANUALIDAD
@@ -274,7 +274,7 @@ namespace GalleTra
             this.ANUALIDAD.PieVerSeparador = false;
             this.ANUALIDAD.ReadOnly = true;
             this.ANUALIDAD.TipoAplicacion = 0;
-            this.ANUALIDAD.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.ANUALIDAD.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.ANUALIDAD.VersionInvisible = false;
             // 
             // taidgestor_GECOD
@@ -298,7 +298,7 @@ namespace GalleTra
             this.taidgestor_GECOD.PieVerSeparador = false;
             this.taidgestor_GECOD.ReadOnly = true;
             this.taidgestor_GECOD.TipoAplicacion = 0;
-            this.taidgestor_GECOD.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.taidgestor_GECOD.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.taidgestor_GECOD.VersionInvisible = false;
             // 
             // taidgestor_GEID
@@ -324,7 +324,7 @@ namespace GalleTra
             this.taidgestor_GEID.PieVerSeparador = false;
             this.taidgestor_GEID.ReadOnly = true;
             this.taidgestor_GEID.TipoAplicacion = 0;
-            this.taidgestor_GEID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.taidgestor_GEID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.taidgestor_GEID.VersionInvisible = false;
             // 
             // medida_MECODT
@@ -347,7 +347,7 @@ namespace GalleTra
             this.medida_MECODT.PieVerSeparador = false;
             this.medida_MECODT.ReadOnly = true;
             this.medida_MECODT.TipoAplicacion = 0;
-            this.medida_MECODT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.medida_MECODT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.medida_MECODT.VersionInvisible = false;
             // 
             // medida_MEID
@@ -373,7 +373,7 @@ namespace GalleTra
             this.medida_MEID.PieVerSeparador = false;
             this.medida_MEID.ReadOnly = true;
             this.medida_MEID.TipoAplicacion = 0;
-            this.medida_MEID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.medida_MEID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.medida_MEID.VersionInvisible = false;
             // 
             // TAIMPORTARCONTA
@@ -404,7 +404,7 @@ namespace GalleTra
             resources.ApplyResources(this, "$this");
             this.Name = "frmAplicacionesGrid";
             this.Opacity = 1D;
-            this.Seleccion = SYRIVO.TELVANOR.Plataforma.BasesUI.TipoSeleccion.Simple;
+            this.Seleccion = SYRIVO.TELVANOR.Plataforma.BasesUI.TipoSeleccion.Sencilla;
             this.Load += new System.EventHandler(this.frmAplicacionesGrid_Load);
             this.pnDetalleBase.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvGrid)).EndInit();

@@ -199,7 +199,7 @@ namespace GalleTra
             this.chkImportar.Name = "chkImportar";
             this.chkImportar.NoBloquear = false;
             this.chkImportar.NumProceso = 0;
-            this.chkImportar.PosicionEnCampo = SYRIVO.TELVANOR.Plataforma.Controles.ePosicionCampo.Unico;
+            this.chkImportar.PosicionEnCampo = 0;
             this.chkImportar.Ripple = true;
             this.chkImportar.TablaCampo = "TAIMPORTARCONTA";
             this.chkImportar.TipoAplicacion = 0;

@@ -89,7 +89,7 @@ namespace GalleTra
             this.DATO.PieVerSeparador = false;
             this.DATO.ReadOnly = true;
             this.DATO.TipoAplicacion = 0;
-            this.DATO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Otros;
+            this.DATO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.DATO.VersionInvisible = false;
             //
             // VALOR
@@ -112,7 +112,7 @@ namespace GalleTra
             this.VALOR.PieVerSeparador = false;
             this.VALOR.ReadOnly = true;
             this.VALOR.TipoAplicacion = 0;
-            this.VALOR.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Otros;
+            this.VALOR.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.VALOR.VersionInvisible = false;
             //
             // frmAsignaContaConsulta

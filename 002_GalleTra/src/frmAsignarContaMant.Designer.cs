@@ -254,7 +254,7 @@ namespace GalleTra
             this.ELEG_PEND.PieVerSeparador = false;
             this.ELEG_PEND.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.ELEG_PEND.TipoAplicacion = 0;
-            this.ELEG_PEND.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Decimal;
+            this.ELEG_PEND.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.ELEG_PEND.VersionInvisible = false;
             // 
             // NOELEG_PEND
@@ -283,7 +283,7 @@ namespace GalleTra
             this.NOELEG_PEND.PieVerSeparador = false;
             this.NOELEG_PEND.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.NOELEG_PEND.TipoAplicacion = 0;
-            this.NOELEG_PEND.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Decimal;
+            this.NOELEG_PEND.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.NOELEG_PEND.VersionInvisible = false;
             // 
             // POTELEG_PEND
@@ -312,7 +312,7 @@ namespace GalleTra
             this.POTELEG_PEND.PieVerSeparador = false;
             this.POTELEG_PEND.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.POTELEG_PEND.TipoAplicacion = 0;
-            this.POTELEG_PEND.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Decimal;
+            this.POTELEG_PEND.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.POTELEG_PEND.VersionInvisible = false;
             // 
             // TOTAL_PEND
@@ -340,7 +340,7 @@ namespace GalleTra
             this.TOTAL_PEND.PieVerBorde = false;
             this.TOTAL_PEND.PieVerSeparador = false;
             this.TOTAL_PEND.TipoAplicacion = 0;
-            this.TOTAL_PEND.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Decimal;
+            this.TOTAL_PEND.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.TOTAL_PEND.VersionInvisible = false;
             // 
             // ELEG_INC
@@ -368,7 +368,7 @@ namespace GalleTra
             this.ELEG_INC.PieVerSeparador = false;
             this.ELEG_INC.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.ELEG_INC.TipoAplicacion = 0;
-            this.ELEG_INC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Decimal;
+            this.ELEG_INC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.ELEG_INC.VersionInvisible = false;
             // 
             // NOELEG_INC
@@ -396,7 +396,7 @@ namespace GalleTra
             this.NOELEG_INC.PieVerSeparador = false;
             this.NOELEG_INC.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.NOELEG_INC.TipoAplicacion = 0;
-            this.NOELEG_INC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Decimal;
+            this.NOELEG_INC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.NOELEG_INC.VersionInvisible = false;
             // 
             // POTELEG_INC
@@ -423,7 +423,7 @@ namespace GalleTra
             this.POTELEG_INC.PieVerSeparador = false;
             this.POTELEG_INC.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.POTELEG_INC.TipoAplicacion = 0;
-            this.POTELEG_INC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Decimal;
+            this.POTELEG_INC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.POTELEG_INC.VersionInvisible = false;
             // 
             // TOTAL_INC
@@ -574,7 +574,7 @@ namespace GalleTra
             this.gbOperaciones.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbOperaciones.TabStop = false;
             this.gbOperaciones.TipoAplicacion = 0;
-            this.gbOperaciones.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.SinTitulo;
+            this.gbOperaciones.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Sencillo;
             this.gbOperaciones.TituloVisible = false;
             // 
             // panelOperaciones
@@ -637,7 +637,7 @@ namespace GalleTra
             this.gbProyectos.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbProyectos.TabStop = false;
             this.gbProyectos.TipoAplicacion = 0;
-            this.gbProyectos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.SinTitulo;
+            this.gbProyectos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Sencillo;
             this.gbProyectos.TituloVisible = false;
             // 
             // panelProyectos
@@ -683,7 +683,7 @@ namespace GalleTra
             this.gbContratos.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbContratos.TabStop = false;
             this.gbContratos.TipoAplicacion = 0;
-            this.gbContratos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.SinTitulo;
+            this.gbContratos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Sencillo;
             this.gbContratos.TituloVisible = false;
             // 
             // panelContratos
@@ -730,7 +730,7 @@ namespace GalleTra
             this.gbCombos.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbCombos.TabStop = false;
             this.gbCombos.TipoAplicacion = 0;
-            this.gbCombos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.SinTitulo;
+            this.gbCombos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Sencillo;
             this.gbCombos.TituloVisible = false;
             // 
             // panelCombos
@@ -767,7 +767,7 @@ namespace GalleTra
             this.cboObjetivoEspecifico.StartIndex = 0;
             this.cboObjetivoEspecifico.TablaCampo = "SINCAMPO_OE";
             this.cboObjetivoEspecifico.TipoAplicacion = 0;
-            this.cboObjetivoEspecifico.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboObjetivoEspecifico.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboObjetivoEspecifico.ValorEx = resources.GetObject("cboObjetivoEspecifico.ValorEx");
             this.cboObjetivoEspecifico.ValorInicial = resources.GetObject("cboObjetivoEspecifico.ValorInicial");
             // 
@@ -798,7 +798,7 @@ namespace GalleTra
             this.cboTipoAccion.StartIndex = 0;
             this.cboTipoAccion.TablaCampo = "SINCAMPO_TA";
             this.cboTipoAccion.TipoAplicacion = 0;
-            this.cboTipoAccion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboTipoAccion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipoAccion.ValorEx = resources.GetObject("cboTipoAccion.ValorEx");
             this.cboTipoAccion.ValorInicial = resources.GetObject("cboTipoAccion.ValorInicial");
             this.cboTipoAccion.SelectedIndexChanged += new System.EventHandler(this.cboTipoAccion_SelectedIndexChanged);

@@ -209,7 +209,7 @@ namespace GalleTra
             this.cboTIPOSUB.TabIndex = 5;
             this.cboTIPOSUB.TablaCampo = "TIPOSUB";
             this.cboTIPOSUB.TipoAplicacion = 0;
-            this.cboTIPOSUB.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SoloPorPrincipio;
+            this.cboTIPOSUB.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTIPOSUB.ValorEx = resources.GetObject("cboTIPOSUB.ValorEx");
             this.cboTIPOSUB.ValorInicial = resources.GetObject("cboTIPOSUB.ValorInicial");
             this.cboTIPOSUB.SelectedIndexChanged += new System.EventHandler(this.cboTIPOSUB_SelectedIndexChanged);
@@ -252,7 +252,7 @@ namespace GalleTra
             this.cboReglamentoMinimis.TabIndex = 8;
             this.cboReglamentoMinimis.TablaCampo = "REGLAMENTO_MINIMIS";
             this.cboReglamentoMinimis.TipoAplicacion = 0;
-            this.cboReglamentoMinimis.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SoloPorPrincipio;
+            this.cboReglamentoMinimis.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboReglamentoMinimis.ValorEx = resources.GetObject("cboReglamentoMinimis.ValorEx");
             this.cboReglamentoMinimis.ValorInicial = resources.GetObject("cboReglamentoMinimis.ValorInicial");
             this.cboReglamentoMinimis.ValueMember = "Ident";
@@ -406,7 +406,7 @@ namespace GalleTra
             this.groupBoxEx3.TabStop = false;
             this.groupBoxEx3.Text = "Actuaciones asignadas";
             this.groupBoxEx3.TipoAplicacion = 0;
-            this.groupBoxEx3.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Borde;
+            this.groupBoxEx3.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Sencillo;
             this.groupBoxEx3.TituloVisible = false;
             // 
             // chkVaciarActuaciones
@@ -905,7 +905,7 @@ namespace GalleTra
             this.cboReglamentoExenc.TabIndex = 6;
             this.cboReglamentoExenc.TablaCampo = "REGLAMENTOEXENC";
             this.cboReglamentoExenc.TipoAplicacion = 0;
-            this.cboReglamentoExenc.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SoloPorPrincipio;
+            this.cboReglamentoExenc.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboReglamentoExenc.ValorEx = resources.GetObject("cboReglamentoExenc.ValorEx");
             this.cboReglamentoExenc.ValorInicial = resources.GetObject("cboReglamentoExenc.ValorInicial");
             // 
@@ -1041,7 +1041,7 @@ namespace GalleTra
             this.cboNotificacionAutorizacion.TabIndex = 20;
             this.cboNotificacionAutorizacion.TablaCampo = "NOTIFICACION_AUTORIZACION";
             this.cboNotificacionAutorizacion.TipoAplicacion = 0;
-            this.cboNotificacionAutorizacion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SoloPorPrincipio;
+            this.cboNotificacionAutorizacion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboNotificacionAutorizacion.ValorEx = resources.GetObject("cboNotificacionAutorizacion.ValorEx");
             this.cboNotificacionAutorizacion.ValorInicial = resources.GetObject("cboNotificacionAutorizacion.ValorInicial");
             // 
@@ -1138,7 +1138,7 @@ namespace GalleTra
             this.cboInstrumenta.TabIndex = 87;
             this.cboInstrumenta.TablaCampo = "CONCURRENCIA";
             this.cboInstrumenta.TipoAplicacion = 0;
-            this.cboInstrumenta.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SoloPorPrincipio;
+            this.cboInstrumenta.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboInstrumenta.ValorEx = resources.GetObject("cboInstrumenta.ValorEx");
             this.cboInstrumenta.ValorInicial = resources.GetObject("cboInstrumenta.ValorInicial");
             // 
@@ -1208,7 +1208,7 @@ namespace GalleTra
             this.cboProyCoop.TabIndex = 89;
             this.cboProyCoop.TablaCampo = "PROYEC_COOPERACION";
             this.cboProyCoop.TipoAplicacion = 0;
-            this.cboProyCoop.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SoloPorPrincipio;
+            this.cboProyCoop.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboProyCoop.ValorEx = resources.GetObject("cboProyCoop.ValorEx");
             this.cboProyCoop.ValorInicial = resources.GetObject("cboProyCoop.ValorInicial");
             // 
@@ -1418,7 +1418,7 @@ namespace GalleTra
             this.cboNoTransitar.TabIndex = 102;
             this.cboNoTransitar.TablaCampo = "NOTRANSITAR";
             this.cboNoTransitar.TipoAplicacion = 0;
-            this.cboNoTransitar.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SoloPorPrincipio;
+            this.cboNoTransitar.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboNoTransitar.ValorEx = resources.GetObject("cboNoTransitar.ValorEx");
             this.cboNoTransitar.ValorInicial = resources.GetObject("cboNoTransitar.ValorInicial");
             // 
@@ -1487,7 +1487,7 @@ namespace GalleTra
             this.cboCodIaf.TabIndex = 101;
             this.cboCodIaf.TablaCampo = "COD_IAF";
             this.cboCodIaf.TipoAplicacion = 0;
-            this.cboCodIaf.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SoloPorPrincipio;
+            this.cboCodIaf.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboCodIaf.ValorEx = resources.GetObject("cboCodIaf.ValorEx");
             this.cboCodIaf.ValorInicial = resources.GetObject("cboCodIaf.ValorInicial");
             // 

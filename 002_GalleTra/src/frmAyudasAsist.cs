@@ -268,7 +268,7 @@ ORDER BY CODIGOT");
             cboReglamentoMinimis.ValueMember = "Ident";
             cboReglamentoMinimis.AutoCompletar = true;
             cboReglamentoMinimis.Restringido = true;
-            cboReglamentoMinimis.TipoBusqueda = CMBTipoBusq.SoloPorPrincipio;
+            cboReglamentoMinimis.TipoBusqueda = CMBTipoBusq.Value;
 
             listaData = new List<TipoCargaCombo>();
             listaData.Add(new TipoCargaCombo(DBNull.Value, ""));
@@ -281,7 +281,7 @@ ORDER BY CODIGOT");
             cboReglamentoExenc.ValueMember = "Ident";
             cboReglamentoExenc.AutoCompletar = true;
             cboReglamentoExenc.Restringido = true;
-            cboReglamentoExenc.TipoBusqueda = CMBTipoBusq.SoloPorPrincipio;
+            cboReglamentoExenc.TipoBusqueda = CMBTipoBusq.Value;
 
             CargaComboSiNo(cboNotificacionAutorizacion, 0);
 
@@ -307,7 +307,7 @@ ORDER BY CODIGOT");
             cboCodIaf.ValueMember = "Ident";
             cboCodIaf.AutoCompletar = true;
             cboCodIaf.Restringido = true;
-            cboCodIaf.TipoBusqueda = CMBTipoBusq.SoloPorPrincipio;
+            cboCodIaf.TipoBusqueda = CMBTipoBusq.Value;
             CargaComboMarcar(cboNoTransitar);
         }
 
@@ -533,9 +533,9 @@ WHERE ME.CP = " + VarGlobal.nGPrograma + @" AND TF.IDREGIMEN = ''";
                 var lineaActuacionGrid = new frmLineasActuacionGrid(VarGlobal.nGPrograma, filtro);
 
                 //formulario para insertar
-                lineaActuacionGrid.Seleccion = TipoSeleccion.Multi;
+                lineaActuacionGrid.Seleccion = TipoSeleccion.Multiple;
                 lineaActuacionGrid.TipoVentana = TipoVentataGrid.Seleccion;
-                lineaActuacionGrid.TipoBotonSeleccionar = TipoBotonSeleccionar.Seleccion;
+                lineaActuacionGrid.TipoBotonSeleccionar = TipoBotonSeleccionar.Seleccionar;
                 if (lineaActuacionGrid.ShowDialog(this) == DialogResult.OK)
                 {
                     DataGridViewSelectedRowCollection seleccion = lineaActuacionGrid.TraeSeleccion();

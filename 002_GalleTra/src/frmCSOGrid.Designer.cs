@@ -126,8 +126,8 @@ partial class frmCSOGrid
         this.IDCSO.PieVerSeparador = false;
         this.IDCSO.ReadOnly = true;
         this.IDCSO.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-        this.IDCSO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionEX.Desconocida;
-        this.IDCSO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TEXTO;
+        this.IDCSO.TipoAplicacion = 0;
+        this.IDCSO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
         this.IDCSO.VersionInvisible = false;
         // 
         // IDCSOFONDOS
@@ -149,8 +149,8 @@ partial class frmCSOGrid
         this.IDCSOFONDOS.PieVerBorde = false;
         this.IDCSOFONDOS.PieVerSeparador = false;
         this.IDCSOFONDOS.ReadOnly = true;
-        this.IDCSOFONDOS.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionEX.Desconocida;
-        this.IDCSOFONDOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TEXTO;
+        this.IDCSOFONDOS.TipoAplicacion = 0;
+        this.IDCSOFONDOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
         this.IDCSOFONDOS.VersionInvisible = false;
         // 
         // NOMBRE
@@ -173,8 +173,8 @@ partial class frmCSOGrid
         this.NOMBRE.PieVerSeparador = false;
         this.NOMBRE.ReadOnly = true;
         this.NOMBRE.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-        this.NOMBRE.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionEX.Desconocida;
-        this.NOMBRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TEXTO;
+        this.NOMBRE.TipoAplicacion = 0;
+        this.NOMBRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
         this.NOMBRE.VersionInvisible = false;
         // 
         // PRIORIDADES
@@ -196,8 +196,8 @@ partial class frmCSOGrid
         this.PRIORIDADES.PieVerBorde = false;
         this.PRIORIDADES.PieVerSeparador = false;
         this.PRIORIDADES.ReadOnly = true;
-        this.PRIORIDADES.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionEX.Desconocida;
-        this.PRIORIDADES.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TEXTO;
+        this.PRIORIDADES.TipoAplicacion = 0;
+        this.PRIORIDADES.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
         this.PRIORIDADES.VersionInvisible = false;
         // 
         // INSFINANCIEROS
@@ -218,7 +218,7 @@ partial class frmCSOGrid
         this.INSFINANCIEROS.PieVerSeparador = false;
         this.INSFINANCIEROS.ReadOnly = true;
         this.INSFINANCIEROS.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-        this.INSFINANCIEROS.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionEX.Desconocida;
+        this.INSFINANCIEROS.TipoAplicacion = 0;
         this.INSFINANCIEROS.VersionInvisible = false;
         // 
         // COSTESREALES
@@ -240,7 +240,7 @@ partial class frmCSOGrid
         this.COSTESREALES.PieVerSeparador = false;
         this.COSTESREALES.ReadOnly = true;
         this.COSTESREALES.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-        this.COSTESREALES.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionEX.Desconocida;
+        this.COSTESREALES.TipoAplicacion = 0;
         this.COSTESREALES.TrueValue = "1";
         this.COSTESREALES.VersionInvisible = false;
         // 
@@ -263,7 +263,7 @@ partial class frmCSOGrid
         this.COSTESUNITARIOS.PieVerSeparador = false;
         this.COSTESUNITARIOS.ReadOnly = true;
         this.COSTESUNITARIOS.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-        this.COSTESUNITARIOS.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionEX.Desconocida;
+        this.COSTESUNITARIOS.TipoAplicacion = 0;
         this.COSTESUNITARIOS.TrueValue = "1";
         this.COSTESUNITARIOS.VersionInvisible = false;
         // 
@@ -286,7 +286,7 @@ partial class frmCSOGrid
         this.TASAFIJA.PieVerSeparador = false;
         this.TASAFIJA.ReadOnly = true;
         this.TASAFIJA.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-        this.TASAFIJA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionEX.Desconocida;
+        this.TASAFIJA.TipoAplicacion = 0;
         this.TASAFIJA.TrueValue = "1";
         this.TASAFIJA.VersionInvisible = false;
         // 
@@ -309,7 +309,7 @@ partial class frmCSOGrid
         this.PAGOSATANTOALZADO.PieVerSeparador = false;
         this.PAGOSATANTOALZADO.ReadOnly = true;
         this.PAGOSATANTOALZADO.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-        this.PAGOSATANTOALZADO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionEX.Desconocida;
+        this.PAGOSATANTOALZADO.TipoAplicacion = 0;
         this.PAGOSATANTOALZADO.TrueValue = "1";
         this.PAGOSATANTOALZADO.VersionInvisible = false;
         // 

@@ -218,7 +218,7 @@ namespace GalleTra
             this.groupBoxEx1.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.groupBoxEx1.TabStop = false;
             this.groupBoxEx1.TipoAplicacion = 0;
-            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Sistema;
+            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx1.TituloVisible = false;
             // 
             // cboTAMC3
@@ -248,7 +248,7 @@ namespace GalleTra
             this.cboTAMC3.StartIndex = 0;
             this.cboTAMC3.TablaCampo = "TAMETODOCALC2";
             this.cboTAMC3.TipoAplicacion = 0;
-            this.cboTAMC3.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.StartsWith;
+            this.cboTAMC3.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTAMC3.ValorEx = resources.GetObject("cboTAMC3.ValorEx");
             this.cboTAMC3.ValorInicial = resources.GetObject("cboTAMC3.ValorInicial");
             // 
@@ -279,7 +279,7 @@ namespace GalleTra
             this.cboTFMC3.StartIndex = 0;
             this.cboTFMC3.TablaCampo = "TFMETODOCALC2";
             this.cboTFMC3.TipoAplicacion = 0;
-            this.cboTFMC3.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.StartsWith;
+            this.cboTFMC3.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTFMC3.ValorEx = resources.GetObject("cboTFMC3.ValorEx");
             this.cboTFMC3.ValorInicial = resources.GetObject("cboTFMC3.ValorInicial");
             // 
@@ -310,7 +310,7 @@ namespace GalleTra
             this.cboCUMC3.StartIndex = 0;
             this.cboCUMC3.TablaCampo = "CUMETODOCALC2";
             this.cboCUMC3.TipoAplicacion = 0;
-            this.cboCUMC3.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.StartsWith;
+            this.cboCUMC3.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboCUMC3.ValorEx = resources.GetObject("cboCUMC3.ValorEx");
             this.cboCUMC3.ValorInicial = resources.GetObject("cboCUMC3.ValorInicial");
             // 
@@ -341,7 +341,7 @@ namespace GalleTra
             this.cboTAMC2.StartIndex = 0;
             this.cboTAMC2.TablaCampo = "TAMETODOCALC2";
             this.cboTAMC2.TipoAplicacion = 0;
-            this.cboTAMC2.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.StartsWith;
+            this.cboTAMC2.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTAMC2.ValorEx = resources.GetObject("cboTAMC2.ValorEx");
             this.cboTAMC2.ValorInicial = resources.GetObject("cboTAMC2.ValorInicial");
             // 
@@ -372,7 +372,7 @@ namespace GalleTra
             this.cboTFMC2.StartIndex = 0;
             this.cboTFMC2.TablaCampo = "TFMETODOCALC2";
             this.cboTFMC2.TipoAplicacion = 0;
-            this.cboTFMC2.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.StartsWith;
+            this.cboTFMC2.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTFMC2.ValorEx = resources.GetObject("cboTFMC2.ValorEx");
             this.cboTFMC2.ValorInicial = resources.GetObject("cboTFMC2.ValorInicial");
             // 
@@ -403,7 +403,7 @@ namespace GalleTra
             this.cboCUMC2.StartIndex = 0;
             this.cboCUMC2.TablaCampo = "CUMETODOCALC2";
             this.cboCUMC2.TipoAplicacion = 0;
-            this.cboCUMC2.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.StartsWith;
+            this.cboCUMC2.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboCUMC2.ValorEx = resources.GetObject("cboCUMC2.ValorEx");
             this.cboCUMC2.ValorInicial = resources.GetObject("cboCUMC2.ValorInicial");
             // 
@@ -434,7 +434,7 @@ namespace GalleTra
             this.cboTAMC1.StartIndex = 0;
             this.cboTAMC1.TablaCampo = "TAMETODOCALC1";
             this.cboTAMC1.TipoAplicacion = 0;
-            this.cboTAMC1.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.StartsWith;
+            this.cboTAMC1.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTAMC1.ValorEx = resources.GetObject("cboTAMC1.ValorEx");
             this.cboTAMC1.ValorInicial = resources.GetObject("cboTAMC1.ValorInicial");
             this.cboTAMC1.SelectionChangeCommitted += new System.EventHandler(this.cboTAMC1_SelectionChangeCommitted);
@@ -466,7 +466,7 @@ namespace GalleTra
             this.cboTFMC1.StartIndex = 0;
             this.cboTFMC1.TablaCampo = "TFMETODOCALC1";
             this.cboTFMC1.TipoAplicacion = 0;
-            this.cboTFMC1.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.StartsWith;
+            this.cboTFMC1.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTFMC1.ValorEx = resources.GetObject("cboTFMC1.ValorEx");
             this.cboTFMC1.ValorInicial = resources.GetObject("cboTFMC1.ValorInicial");
             this.cboTFMC1.SelectionChangeCommitted += new System.EventHandler(this.cboTFMC1_SelectionChangeCommitted);
@@ -498,7 +498,7 @@ namespace GalleTra
             this.cboCUMC1.StartIndex = 0;
             this.cboCUMC1.TablaCampo = "CUMETODOCALC1";
             this.cboCUMC1.TipoAplicacion = 0;
-            this.cboCUMC1.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.StartsWith;
+            this.cboCUMC1.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboCUMC1.ValorEx = resources.GetObject("cboCUMC1.ValorEx");
             this.cboCUMC1.ValorInicial = resources.GetObject("cboCUMC1.ValorInicial");
             this.cboCUMC1.SelectionChangeCommitted += new System.EventHandler(this.cboCUMC1_SelectionChangeCommitted);
@@ -639,7 +639,7 @@ namespace GalleTra
             this.gbSistemas.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbSistemas.TabStop = false;
             this.gbSistemas.TipoAplicacion = 0;
-            this.gbSistemas.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Sistema;
+            this.gbSistemas.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbSistemas.TituloVisible = false;
             // 
             // gbMetGestion
@@ -658,7 +658,7 @@ namespace GalleTra
             this.gbMetGestion.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbMetGestion.TabStop = false;
             this.gbMetGestion.TipoAplicacion = 0;
-            this.gbMetGestion.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Normal;
+            this.gbMetGestion.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbMetGestion.TituloVisible = false;
             // 
             // txtRegEsp
@@ -718,7 +718,7 @@ namespace GalleTra
             this.cboRegimen.StartIndex = 0;
             this.cboRegimen.TablaCampo = "REGAYUDASEL";
             this.cboRegimen.TipoAplicacion = 0;
-            this.cboRegimen.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.StartsWith;
+            this.cboRegimen.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboRegimen.ValorEx = resources.GetObject("cboRegimen.ValorEx");
             this.cboRegimen.ValorInicial = resources.GetObject("cboRegimen.ValorInicial");
             this.cboRegimen.SelectionChangeCommitted += new System.EventHandler(this.cboRegimen_SelectionChangeCommitted);
@@ -750,7 +750,7 @@ namespace GalleTra
             this.cboPertRegAy.StartIndex = 0;
             this.cboPertRegAy.TablaCampo = "REGAYUDA";
             this.cboPertRegAy.TipoAplicacion = 0;
-            this.cboPertRegAy.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.StartsWith;
+            this.cboPertRegAy.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboPertRegAy.ValorEx = resources.GetObject("cboPertRegAy.ValorEx");
             this.cboPertRegAy.ValorInicial = resources.GetObject("cboPertRegAy.ValorInicial");
             this.cboPertRegAy.SelectionChangeCommitted += new System.EventHandler(this.cboPertRegAy_SelectionChangeCommitted);
@@ -981,7 +981,7 @@ namespace GalleTra
             this.gbTipoOper.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbTipoOper.TabStop = false;
             this.gbTipoOper.TipoAplicacion = 0;
-            this.gbTipoOper.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Normal;
+            this.gbTipoOper.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbTipoOper.TituloVisible = false;
             // 
             // btnElimTOper
@@ -1180,7 +1180,7 @@ namespace GalleTra
             this.lblCSOEnUso.NumDecimales = 0;
             this.lblCSOEnUso.NumProceso = 0;
             this.lblCSOEnUso.ReadOnly = false;
-            this.lblCSOEnUso.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Text;
+            this.lblCSOEnUso.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.lblCSOEnUso.TablaCampo = null;
             this.lblCSOEnUso.TipoAplicacion = 0;
             this.lblCSOEnUso.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
@@ -1196,7 +1196,7 @@ namespace GalleTra
             this.groupBoxEx2.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.groupBoxEx2.TabStop = false;
             this.groupBoxEx2.TipoAplicacion = 0;
-            this.groupBoxEx2.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Sistema;
+            this.groupBoxEx2.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx2.TituloVisible = false;
             // 
             // groupBoxEx4
@@ -1212,7 +1212,7 @@ namespace GalleTra
             this.groupBoxEx4.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.groupBoxEx4.TabStop = false;
             this.groupBoxEx4.TipoAplicacion = 0;
-            this.groupBoxEx4.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Normal;
+            this.groupBoxEx4.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx4.TituloVisible = false;
             // 
             // btnElimPrioridades

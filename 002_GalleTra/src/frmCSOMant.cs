@@ -108,8 +108,8 @@ namespace GalleTra
                 frmMantTabla dialogo = new frmMantTabla(false)
                 {
                     TipoBotonSeleccionar = TipoBotonSeleccionar.Seleccionar,
-                    Seleccion = TipoSeleccion.Multi,
-                    TipoVentana = TipoVentataGrid.SeleccionarMultiFilaCancelar,
+                    Seleccion = TipoSeleccion.Multiple,
+                    TipoVentana = TipoVentataGrid.Seleccion,
                     DataGridViewSelectionMode = DataGridViewSelectionMode.FullRowSelect
                 };
                 DatosTabla tablaDatosIni = new DatosTabla
@@ -210,8 +210,8 @@ namespace GalleTra
                 {
                     TipoTablaDiccionario = 4,
                     TipoBotonSeleccionar = TipoBotonSeleccionar.Seleccionar,
-                    Seleccion = TipoSeleccion.Multi,
-                    TipoVentana = TipoVentataGrid.SeleccionarMultiFilaCancelar,
+                    Seleccion = TipoSeleccion.Multiple,
+                    TipoVentana = TipoVentataGrid.Seleccion,
                     DataGridViewSelectionMode = DataGridViewSelectionMode.FullRowSelect
                 };
 
@@ -549,8 +549,8 @@ namespace GalleTra
                 var dialogo = new frmEstructuraProgramaGrid();
 
                 dialogo.TipoBotonSeleccionar = TipoBotonSeleccionar.Seleccionar;
-                dialogo.Seleccion = TipoSeleccion.Multi;
-                dialogo.TipoVentana = TipoVentataGrid.SeleccionarMultiFilaCancelar;
+                dialogo.Seleccion = TipoSeleccion.Multiple;
+                dialogo.TipoVentana = TipoVentataGrid.Seleccion;
                 dialogo.ColumnaIdGrid = "IDTESTRUCTURA";
                 // The structure picker is filtered to level 3 entries.
                 dialogo.FiltroExternoNivel = 3;
@@ -932,7 +932,7 @@ namespace GalleTra
 
                 cboRegimen.AutoCompletar = true;
                 cboRegimen.Restringido = true;
-                cboRegimen.TipoBusqueda = ComboBoxEx.CMBTipoBusq.StartsWith;
+                cboRegimen.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 
                 // These are the first-level calculation methods. Values 1 and 4 are the ones that
                 // reveal a second-level combo (see clickMetodoCalculo1 and Guardar).
@@ -949,12 +949,12 @@ namespace GalleTra
                 ComboBoxHelper.CargaComboBackend(cboCUMC1, condic1);
                 cboCUMC1.AutoCompletar = true;
                 cboCUMC1.Restringido = true;
-                cboCUMC1.TipoBusqueda = ComboBoxEx.CMBTipoBusq.StartsWith;
+                cboCUMC1.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 
                 ComboBoxHelper.CargaComboBackend(cboTAMC1, condic1);
                 cboTAMC1.AutoCompletar = true;
                 cboTAMC1.Restringido = true;
-                cboTAMC1.TipoBusqueda = ComboBoxEx.CMBTipoBusq.StartsWith;
+                cboTAMC1.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 
 
                 // The flat-rate combo gets a copy of the method list minus index 5. Index 0 is the
@@ -965,7 +965,7 @@ namespace GalleTra
                 ComboBoxHelper.CargaComboBackend(cboTFMC1, condic2);
                 cboTFMC1.AutoCompletar = true;
                 cboTFMC1.Restringido = true;
-                cboTFMC1.TipoBusqueda = ComboBoxEx.CMBTipoBusq.StartsWith;
+                cboTFMC1.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 
                 // These are the sub-methods offered when the first-level method is 1.
                 var condic3 = new List<TipoCargaCombo>()
@@ -978,17 +978,17 @@ namespace GalleTra
                 ComboBoxHelper.CargaComboBackend(cboCUMC2, condic3);
                 cboCUMC2.AutoCompletar = true;
                 cboCUMC2.Restringido = true;
-                cboCUMC2.TipoBusqueda = ComboBoxEx.CMBTipoBusq.StartsWith;
+                cboCUMC2.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 
                 ComboBoxHelper.CargaComboBackend(cboTAMC2, condic3);
                 cboTAMC2.AutoCompletar = true;
                 cboTAMC2.Restringido = true;
-                cboTAMC2.TipoBusqueda = ComboBoxEx.CMBTipoBusq.StartsWith;
+                cboTAMC2.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 
                 ComboBoxHelper.CargaComboBackend(cboTFMC2, condic3);
                 cboTFMC2.AutoCompletar = true;
                 cboTFMC2.Restringido = true;
-                cboTFMC2.TipoBusqueda = ComboBoxEx.CMBTipoBusq.StartsWith;
+                cboTFMC2.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 
                 // These are the sub-methods offered when the first-level method is 4.
                 var condic4 = new List<TipoCargaCombo>()
@@ -1002,17 +1002,17 @@ namespace GalleTra
                 ComboBoxHelper.CargaComboBackend(cboCUMC3, condic4);
                 cboCUMC3.AutoCompletar = true;
                 cboCUMC3.Restringido = true;
-                cboCUMC3.TipoBusqueda = ComboBoxEx.CMBTipoBusq.StartsWith;
+                cboCUMC3.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 
                 ComboBoxHelper.CargaComboBackend(cboTAMC3, condic4);
                 cboTAMC3.AutoCompletar = true;
                 cboTAMC3.Restringido = true;
-                cboTAMC3.TipoBusqueda = ComboBoxEx.CMBTipoBusq.StartsWith;
+                cboTAMC3.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 
                 ComboBoxHelper.CargaComboBackend(cboTFMC3, condic4);
                 cboTFMC3.AutoCompletar = true;
                 cboTFMC3.Restringido = true;
-                cboTFMC3.TipoBusqueda = ComboBoxEx.CMBTipoBusq.StartsWith;
+                cboTFMC3.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             }
             catch (RestException e1)
             {

@@ -22,7 +22,7 @@ namespace GalleTra
         private decimal _netoP = 0;
         private decimal _CPubSubP = 0;
         private bool _recalcularAyuda = false;
-        private TipoImporteBase _impBase = TipoImporteBase.AYUDA;
+        private TipoImporteBase _impBase = TipoImporteBase.Ayuda;
 
         public decimal Resultado { get; set; }
         public frmCalculosOperacion(string strOperacion, TipoImporteBase imp) : this(strOperacion, imp, false, 0, 0, 0)
@@ -102,15 +102,15 @@ namespace GalleTra
             try
             {
                 List<TipoCargaCombo> lstItem = new List<TipoCargaCombo>() {
-                        new TipoCargaCombo((int)TipoImporteBase.SUBVENCIONADO_TOTAL, REuropa2020.Instance.GetString("EnumTiposImporteCosteTotal")),
-                        new TipoCargaCombo((int)TipoImporteBase.SUBVENCIONADO_AYUDA, REuropa2020.Instance.GetString("EnumTiposImporteCosteSub")),
-                    new TipoCargaCombo((int)TipoImporteBase.BASE, REuropa2020.Instance.GetString("EnumTiposImporteInicial")) };
+                        new TipoCargaCombo((int)TipoImporteBase.Total, REuropa2020.Instance.GetString("EnumTiposImporteCosteTotal")),
+                        new TipoCargaCombo((int)TipoImporteBase.Suvbencionable, REuropa2020.Instance.GetString("EnumTiposImporteCosteSub")),
+                    new TipoCargaCombo((int)TipoImporteBase.Inicial, REuropa2020.Instance.GetString("EnumTiposImporteInicial")) };
 
                 ComboBoxHelper.CargaComboBackend(cboTipoImporte, lstItem);
                 // AYUDA is the default and has no entry in the amount-type combo, so the combo is
                 // preselected only for the other types. The value is written as int or decimal to
                 // match what the combo already holds.
-                if (_impBase != TipoImporteBase.AYUDA)
+                if (_impBase != TipoImporteBase.Ayuda)
                 {
                     cboTipoImporte.ValorEx = (cboTipoImporte.ValorEx is int ? (object)_impBase.ObjAEntero() : (object)_impBase.ObjADecimal());
                 }
@@ -118,7 +118,7 @@ namespace GalleTra
                 gbCalculaProyectos.Visible = true;
                 ComboBoxHelper.CargaComboEnum<TipoImporteProyecto>(cboTipoImporteProyecto, true);
 
-                cboTipoImporteProyecto.ValorEx = (int)TipoImporteProyecto.COSTE_TOTAL;
+                cboTipoImporteProyecto.ValorEx = (int)TipoImporteProyecto.TotalSubvencionable;
 
                 // Only in recalculation mode is an aid amount proposed and its group shown.
                 // Otherwise the group is hidden and the dialog shrinks to fit.
@@ -166,21 +166,21 @@ namespace GalleTra
             {
                 // Pagos is the fallback phase. The radio buttons are checked in order, so if more
                 // than one were checked the last one would win.
-                TipoFaseDocContable docBase = TipoFaseDocContable.PAGO;
+                TipoFaseDocContable docBase = TipoFaseDocContable.Pago;
 
                 if (rbtnCompromisos.Checked)
                 {
-                    docBase = TipoFaseDocContable.COMPROMISO;
+                    docBase = TipoFaseDocContable.Compromiso;
                 }
 
                 if (rbtnObligaciones.Checked)
                 {
-                    docBase = TipoFaseDocContable.OBLIGACION;
+                    docBase = TipoFaseDocContable.Obligacion;
                 }
 
                 if (rbtnPagos.Checked)
                 {
-                    docBase = TipoFaseDocContable.PAGO;
+                    docBase = TipoFaseDocContable.Pago;
                 }
 
                 // The total is read straight from the expense repository, using the operation id,
@@ -429,7 +429,7 @@ namespace GalleTra
             this.cboTipoImporte.StartIndex = 0;
             this.cboTipoImporte.TablaCampo = "";
             this.cboTipoImporte.TipoAplicacion = 0;
-            this.cboTipoImporte.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboTipoImporte.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipoImporte.ValorEx = resources.GetObject("cboTipoImporte.ValorEx");
             this.cboTipoImporte.ValorInicial = -1;
             // 
@@ -474,7 +474,7 @@ namespace GalleTra
             this.gbCalcDocGasto.SquareCorners = CornerStyles.None;
             this.gbCalcDocGasto.TabStop = false;
             this.gbCalcDocGasto.TipoAplicacion = 0;
-            this.gbCalcDocGasto.TipoGB = GroupBoxEx.Tipo.SinTitulo;
+            this.gbCalcDocGasto.TipoGB = GroupBoxEx.Tipo.Sencillo;
             this.gbCalcDocGasto.TituloVisible = false;
             // 
             // btnAplicarCalcDocGasto
@@ -514,7 +514,7 @@ namespace GalleTra
             this.gbAplicaAyuda.SquareCorners = CornerStyles.None;
             this.gbAplicaAyuda.TabStop = false;
             this.gbAplicaAyuda.TipoAplicacion = 0;
-            this.gbAplicaAyuda.TipoGB = GroupBoxEx.Tipo.SinTitulo;
+            this.gbAplicaAyuda.TipoGB = GroupBoxEx.Tipo.Sencillo;
             this.gbAplicaAyuda.TituloVisible = false;
             // 
             // txtAplicarAyuda
@@ -542,7 +542,7 @@ namespace GalleTra
             this.txtAplicarAyuda.TablaCampo = "";
             this.txtAplicarAyuda.TextObserv = null;
             this.txtAplicarAyuda.TipoAplicacion = 0;
-            this.txtAplicarAyuda.TipoDato = eTipoDato.Decimal;
+            this.txtAplicarAyuda.TipoDato = eTipoDato.Numerico;
             this.txtAplicarAyuda.UseSystemPasswordChar = false;
             this.txtAplicarAyuda.ValorEx = "0,00";
             this.txtAplicarAyuda.ValorInicial = "";
@@ -584,7 +584,7 @@ namespace GalleTra
             this.gbCalculaProyectos.SquareCorners = CornerStyles.None;
             this.gbCalculaProyectos.TabStop = false;
             this.gbCalculaProyectos.TipoAplicacion = 0;
-            this.gbCalculaProyectos.TipoGB = GroupBoxEx.Tipo.SinTitulo;
+            this.gbCalculaProyectos.TipoGB = GroupBoxEx.Tipo.Sencillo;
             this.gbCalculaProyectos.TituloVisible = false;
             // 
             // btnAplicarCalcProyecto
@@ -640,7 +640,7 @@ namespace GalleTra
             this.cboTipoImporteProyecto.StartIndex = 0;
             this.cboTipoImporteProyecto.TablaCampo = "";
             this.cboTipoImporteProyecto.TipoAplicacion = 0;
-            this.cboTipoImporteProyecto.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboTipoImporteProyecto.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipoImporteProyecto.ValorEx = resources.GetObject("cboTipoImporteProyecto.ValorEx");
             this.cboTipoImporteProyecto.ValorInicial = -1;
             // 

@@ -72,7 +72,7 @@ namespace GalleTra
       }
       catch (Exception ex)
       {
-        IAMessage.Show(this, Mensajes.eTipoIAMessage.Error, ex);
+        IAMessage.Show(this, eTipoIAMessage.Error, ex);
       }
     }
 
@@ -129,7 +129,7 @@ namespace GalleTra
       }
       catch (Exception ex)
       {
-        IAMessage.Show(this, Mensajes.eTipoIAMessage.Error, ex);
+        IAMessage.Show(this, eTipoIAMessage.Error, ex);
       }
     }
 
@@ -171,7 +171,7 @@ namespace GalleTra
       }
       catch (Exception ex)
       {
-        IAMessage.Show(this, Mensajes.eTipoIAMessage.Error, ex);
+        IAMessage.Show(this, eTipoIAMessage.Error, ex);
       }
     }
 

@@ -17,16 +17,6 @@ namespace GalleTra
     public partial class frmCertificacionMant : WinBaseMant
     {
         /// <summary>
-        /// Escapa las comillas simples de un valor que se incluye en una sentencia SQL
-        /// </summary>
-        private static string TextoSql(string valor)
-        {
-            // Doubling single quotes keeps a value inside its SQL string literal. A null input
-            // returns null, which concatenates as an empty string.
-            return valor?.Replace("'", "''");
-        }
-
-        /// <summary>
         /// Evento click que abre las listas de comprobación de la certificación
         /// </summary>
         /// <param name="sender"></param>

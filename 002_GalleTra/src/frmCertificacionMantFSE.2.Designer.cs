@@ -72,7 +72,7 @@ namespace GalleTra
             this.dgvProyectos.SelectedCellDisableForeColor = true;
             this.dgvProyectos.SelectedCellInsideBorder = true;
             this.dgvProyectos.SelectedCellInsideBorderColor = System.Drawing.Color.FromArgb(0, 109, 101);
-            this.dgvProyectos.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
+            this.dgvProyectos.TipoAplicacion = 0;
             this.dgvProyectos.VerBordePrimeraLinea = false;
             this.dgvProyectos.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvProyectos_CellDoubleClick);
             // 
@@ -95,8 +95,8 @@ namespace GalleTra
             this.PGID.PieVerBorde = false;
             this.PGID.PieVerSeparador = false;
             this.PGID.ReadOnly = true;
-            this.PGID.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
-            this.PGID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Entero;
+            this.PGID.TipoAplicacion = 0;
+            this.PGID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.PGID.VersionInvisible = false;
             // 
             // IDOPER
@@ -118,8 +118,8 @@ namespace GalleTra
             this.IDOPER.PieVerBorde = false;
             this.IDOPER.PieVerSeparador = false;
             this.IDOPER.ReadOnly = true;
-            this.IDOPER.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
-            this.IDOPER.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Entero;
+            this.IDOPER.TipoAplicacion = 0;
+            this.IDOPER.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.IDOPER.VersionInvisible = false;
             // 
             // PGESTADO
@@ -141,8 +141,8 @@ namespace GalleTra
             this.PGESTADO.PieVerBorde = false;
             this.PGESTADO.PieVerSeparador = false;
             this.PGESTADO.ReadOnly = true;
-            this.PGESTADO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
-            this.PGESTADO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Entero;
+            this.PGESTADO.TipoAplicacion = 0;
+            this.PGESTADO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.PGESTADO.VersionInvisible = false;
             // 
             // PGCOD_OPERACION
@@ -164,8 +164,8 @@ namespace GalleTra
             this.PGCOD_OPERACION.PieVerBorde = false;
             this.PGCOD_OPERACION.PieVerSeparador = false;
             this.PGCOD_OPERACION.ReadOnly = true;
-            this.PGCOD_OPERACION.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
-            this.PGCOD_OPERACION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Entero;
+            this.PGCOD_OPERACION.TipoAplicacion = 0;
+            this.PGCOD_OPERACION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.PGCOD_OPERACION.VersionInvisible = false;
             // 
             // PRBAJA
@@ -187,7 +187,7 @@ namespace GalleTra
             this.PRBAJA.PieVerSeparador = false;
             this.PRBAJA.ReadOnly = true;
             this.PRBAJA.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.PRBAJA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
+            this.PRBAJA.TipoAplicacion = 0;
             this.PRBAJA.TrueValue = "1";
             this.PRBAJA.VersionInvisible = false;
             // 
@@ -210,8 +210,8 @@ namespace GalleTra
             this.COD_PROYECTO.PieVerBorde = false;
             this.COD_PROYECTO.PieVerSeparador = false;
             this.COD_PROYECTO.ReadOnly = true;
-            this.COD_PROYECTO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
-            this.COD_PROYECTO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Entero;
+            this.COD_PROYECTO.TipoAplicacion = 0;
+            this.COD_PROYECTO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.COD_PROYECTO.VersionInvisible = false;
             // 
             // BAJA
@@ -233,7 +233,7 @@ namespace GalleTra
             this.BAJA.PieVerSeparador = false;
             this.BAJA.ReadOnly = true;
             this.BAJA.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.BAJA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
+            this.BAJA.TipoAplicacion = 0;
             this.BAJA.TrueValue = "1";
             this.BAJA.VersionInvisible = false;
             // 
@@ -256,8 +256,8 @@ namespace GalleTra
             this.NOMBRE.PieVerBorde = false;
             this.NOMBRE.PieVerSeparador = false;
             this.NOMBRE.ReadOnly = true;
-            this.NOMBRE.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
-            this.NOMBRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Entero;
+            this.NOMBRE.TipoAplicacion = 0;
+            this.NOMBRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.NOMBRE.VersionInvisible = false;
             // 
             // DESCRIPCION
@@ -279,8 +279,8 @@ namespace GalleTra
             this.DESCRIPCION.PieVerBorde = false;
             this.DESCRIPCION.PieVerSeparador = false;
             this.DESCRIPCION.ReadOnly = true;
-            this.DESCRIPCION.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
-            this.DESCRIPCION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Entero;
+            this.DESCRIPCION.TipoAplicacion = 0;
+            this.DESCRIPCION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.DESCRIPCION.VersionInvisible = false;
             // 
             // PRIMP_TOT_SUBV
@@ -306,8 +306,8 @@ namespace GalleTra
             this.PRIMP_TOT_SUBV.PieVerSeparador = false;
             this.PRIMP_TOT_SUBV.ReadOnly = true;
             this.PRIMP_TOT_SUBV.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.PRIMP_TOT_SUBV.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
-            this.PRIMP_TOT_SUBV.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Decimal2;
+            this.PRIMP_TOT_SUBV.TipoAplicacion = 0;
+            this.PRIMP_TOT_SUBV.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.PRIMP_TOT_SUBV.VersionInvisible = false;
             // 
             // IMPPAGOS
@@ -333,8 +333,8 @@ namespace GalleTra
             this.IMPPAGOS.PieVerSeparador = false;
             this.IMPPAGOS.ReadOnly = true;
             this.IMPPAGOS.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.IMPPAGOS.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
-            this.IMPPAGOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Entero;
+            this.IMPPAGOS.TipoAplicacion = 0;
+            this.IMPPAGOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.IMPPAGOS.VersionInvisible = false;
             // 
             // IMP_CERTIFICADO
@@ -359,8 +359,8 @@ namespace GalleTra
             this.IMP_CERTIFICADO.PieVerBorde = false;
             this.IMP_CERTIFICADO.PieVerSeparador = false;
             this.IMP_CERTIFICADO.ReadOnly = true;
-            this.IMP_CERTIFICADO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
-            this.IMP_CERTIFICADO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Entero;
+            this.IMP_CERTIFICADO.TipoAplicacion = 0;
+            this.IMP_CERTIFICADO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.IMP_CERTIFICADO.VersionInvisible = false;
             // 
             // DECLARACION
@@ -382,8 +382,8 @@ namespace GalleTra
             this.DECLARACION.PieVerBorde = false;
             this.DECLARACION.PieVerSeparador = false;
             this.DECLARACION.ReadOnly = true;
-            this.DECLARACION.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
-            this.DECLARACION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Entero;
+            this.DECLARACION.TipoAplicacion = 0;
+            this.DECLARACION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.DECLARACION.VersionInvisible = false;
             // 
             // IMP_DECLARADO
@@ -408,8 +408,8 @@ namespace GalleTra
             this.IMP_DECLARADO.PieVerBorde = true;
             this.IMP_DECLARADO.PieVerSeparador = false;
             this.IMP_DECLARADO.ReadOnly = true;
-            this.IMP_DECLARADO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
-            this.IMP_DECLARADO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Entero;
+            this.IMP_DECLARADO.TipoAplicacion = 0;
+            this.IMP_DECLARADO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.IMP_DECLARADO.VersionInvisible = false;
             // 
             // PRESTADO
@@ -432,7 +432,7 @@ namespace GalleTra
             this.PRESTADO.PieVerSeparador = false;
             this.PRESTADO.ReadOnly = true;
             this.PRESTADO.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.PRESTADO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
+            this.PRESTADO.TipoAplicacion = 0;
             this.PRESTADO.VersionInvisible = false;
             // 
             // PRNOTRANSITAR
@@ -453,7 +453,7 @@ namespace GalleTra
             this.PRNOTRANSITAR.PieVerSeparador = false;
             this.PRNOTRANSITAR.ReadOnly = true;
             this.PRNOTRANSITAR.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.PRNOTRANSITAR.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
+            this.PRNOTRANSITAR.TipoAplicacion = 0;
             this.PRNOTRANSITAR.VersionInvisible = false;
             // 
             // PRENVIADOFONDOS
@@ -476,7 +476,7 @@ namespace GalleTra
             this.PRENVIADOFONDOS.PieVerSeparador = false;
             this.PRENVIADOFONDOS.ReadOnly = true;
             this.PRENVIADOFONDOS.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.PRENVIADOFONDOS.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
+            this.PRENVIADOFONDOS.TipoAplicacion = 0;
             this.PRENVIADOFONDOS.VersionInvisible = false;
             // 
             // PRNOENVIAR
@@ -497,7 +497,7 @@ namespace GalleTra
             this.PRNOENVIAR.PieVerSeparador = false;
             this.PRNOENVIAR.ReadOnly = true;
             this.PRNOENVIAR.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.PRNOENVIAR.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
+            this.PRNOENVIAR.TipoAplicacion = 0;
             this.PRNOENVIAR.VersionInvisible = false;
             // 
             // tpProyectosDescertif
@@ -590,7 +590,7 @@ namespace GalleTra
             this.dgvProyectosDescertif.SelectedCellDisableForeColor = true;
             this.dgvProyectosDescertif.SelectedCellInsideBorder = true;
             this.dgvProyectosDescertif.SelectedCellInsideBorderColor = System.Drawing.Color.FromArgb(0, 109, 101);
-            this.dgvProyectosDescertif.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
+            this.dgvProyectosDescertif.TipoAplicacion = 0;
             this.dgvProyectosDescertif.VerBordePrimeraLinea = false;
             this.dgvProyectosDescertif.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvProyectosDescertif_CellDoubleClick);
             // 
@@ -613,8 +613,8 @@ namespace GalleTra
             this.D_PGID.PieVerBorde = false;
             this.D_PGID.PieVerSeparador = false;
             this.D_PGID.ReadOnly = true;
-            this.D_PGID.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
-            this.D_PGID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Entero;
+            this.D_PGID.TipoAplicacion = 0;
+            this.D_PGID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.D_PGID.VersionInvisible = false;
             // 
             // D_IDOPER
@@ -636,8 +636,8 @@ namespace GalleTra
             this.D_IDOPER.PieVerBorde = false;
             this.D_IDOPER.PieVerSeparador = false;
             this.D_IDOPER.ReadOnly = true;
-            this.D_IDOPER.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
-            this.D_IDOPER.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Entero;
+            this.D_IDOPER.TipoAplicacion = 0;
+            this.D_IDOPER.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.D_IDOPER.VersionInvisible = false;
             // 
             // D_PGESTADO
@@ -659,8 +659,8 @@ namespace GalleTra
             this.D_PGESTADO.PieVerBorde = false;
             this.D_PGESTADO.PieVerSeparador = false;
             this.D_PGESTADO.ReadOnly = true;
-            this.D_PGESTADO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
-            this.D_PGESTADO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Entero;
+            this.D_PGESTADO.TipoAplicacion = 0;
+            this.D_PGESTADO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.D_PGESTADO.VersionInvisible = false;
             // 
             // D_PGCOD_OPERACION
@@ -682,8 +682,8 @@ namespace GalleTra
             this.D_PGCOD_OPERACION.PieVerBorde = false;
             this.D_PGCOD_OPERACION.PieVerSeparador = false;
             this.D_PGCOD_OPERACION.ReadOnly = true;
-            this.D_PGCOD_OPERACION.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
-            this.D_PGCOD_OPERACION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Entero;
+            this.D_PGCOD_OPERACION.TipoAplicacion = 0;
+            this.D_PGCOD_OPERACION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.D_PGCOD_OPERACION.VersionInvisible = false;
             // 
             // D_PRBAJA
@@ -705,7 +705,7 @@ namespace GalleTra
             this.D_PRBAJA.PieVerSeparador = false;
             this.D_PRBAJA.ReadOnly = true;
             this.D_PRBAJA.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.D_PRBAJA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
+            this.D_PRBAJA.TipoAplicacion = 0;
             this.D_PRBAJA.TrueValue = "1";
             this.D_PRBAJA.VersionInvisible = false;
             // 
@@ -728,8 +728,8 @@ namespace GalleTra
             this.D_MODIFICA.PieVerBorde = false;
             this.D_MODIFICA.PieVerSeparador = false;
             this.D_MODIFICA.ReadOnly = true;
-            this.D_MODIFICA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
-            this.D_MODIFICA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Entero;
+            this.D_MODIFICA.TipoAplicacion = 0;
+            this.D_MODIFICA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.D_MODIFICA.VersionInvisible = false;
             // 
             // D_COD_PROYECTO
@@ -751,8 +751,8 @@ namespace GalleTra
             this.D_COD_PROYECTO.PieVerBorde = false;
             this.D_COD_PROYECTO.PieVerSeparador = false;
             this.D_COD_PROYECTO.ReadOnly = true;
-            this.D_COD_PROYECTO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
-            this.D_COD_PROYECTO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Entero;
+            this.D_COD_PROYECTO.TipoAplicacion = 0;
+            this.D_COD_PROYECTO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.D_COD_PROYECTO.VersionInvisible = false;
             // 
             // D_BAJA
@@ -774,7 +774,7 @@ namespace GalleTra
             this.D_BAJA.PieVerSeparador = false;
             this.D_BAJA.ReadOnly = true;
             this.D_BAJA.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.D_BAJA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
+            this.D_BAJA.TipoAplicacion = 0;
             this.D_BAJA.TrueValue = "1";
             this.D_BAJA.VersionInvisible = false;
             // 
@@ -797,8 +797,8 @@ namespace GalleTra
             this.D_NOMBRE.PieVerBorde = false;
             this.D_NOMBRE.PieVerSeparador = false;
             this.D_NOMBRE.ReadOnly = true;
-            this.D_NOMBRE.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
-            this.D_NOMBRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Entero;
+            this.D_NOMBRE.TipoAplicacion = 0;
+            this.D_NOMBRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.D_NOMBRE.VersionInvisible = false;
             // 
             // D_DESCRIPCION
@@ -820,8 +820,8 @@ namespace GalleTra
             this.D_DESCRIPCION.PieVerBorde = false;
             this.D_DESCRIPCION.PieVerSeparador = false;
             this.D_DESCRIPCION.ReadOnly = true;
-            this.D_DESCRIPCION.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
-            this.D_DESCRIPCION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Entero;
+            this.D_DESCRIPCION.TipoAplicacion = 0;
+            this.D_DESCRIPCION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.D_DESCRIPCION.VersionInvisible = false;
             // 
             // D_PRIMP_TOT_SUBV
@@ -847,8 +847,8 @@ namespace GalleTra
             this.D_PRIMP_TOT_SUBV.PieVerSeparador = false;
             this.D_PRIMP_TOT_SUBV.ReadOnly = true;
             this.D_PRIMP_TOT_SUBV.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.D_PRIMP_TOT_SUBV.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
-            this.D_PRIMP_TOT_SUBV.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Decimal2;
+            this.D_PRIMP_TOT_SUBV.TipoAplicacion = 0;
+            this.D_PRIMP_TOT_SUBV.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.D_PRIMP_TOT_SUBV.VersionInvisible = false;
             // 
             // D_IMPPAGOS
@@ -874,8 +874,8 @@ namespace GalleTra
             this.D_IMPPAGOS.PieVerSeparador = false;
             this.D_IMPPAGOS.ReadOnly = true;
             this.D_IMPPAGOS.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.D_IMPPAGOS.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
-            this.D_IMPPAGOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Entero;
+            this.D_IMPPAGOS.TipoAplicacion = 0;
+            this.D_IMPPAGOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.D_IMPPAGOS.VersionInvisible = false;
             // 
             // D_PRESTADO
@@ -898,7 +898,7 @@ namespace GalleTra
             this.D_PRESTADO.PieVerSeparador = false;
             this.D_PRESTADO.ReadOnly = true;
             this.D_PRESTADO.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.D_PRESTADO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
+            this.D_PRESTADO.TipoAplicacion = 0;
             this.D_PRESTADO.VersionInvisible = false;
             // 
             // D_PRNOTRANSITAR
@@ -919,7 +919,7 @@ namespace GalleTra
             this.D_PRNOTRANSITAR.PieVerSeparador = false;
             this.D_PRNOTRANSITAR.ReadOnly = true;
             this.D_PRNOTRANSITAR.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.D_PRNOTRANSITAR.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
+            this.D_PRNOTRANSITAR.TipoAplicacion = 0;
             this.D_PRNOTRANSITAR.VersionInvisible = false;
             // 
             // D_PRENVIADOFONDOS
@@ -942,7 +942,7 @@ namespace GalleTra
             this.D_PRENVIADOFONDOS.PieVerSeparador = false;
             this.D_PRENVIADOFONDOS.ReadOnly = true;
             this.D_PRENVIADOFONDOS.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.D_PRENVIADOFONDOS.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
+            this.D_PRENVIADOFONDOS.TipoAplicacion = 0;
             this.D_PRENVIADOFONDOS.VersionInvisible = false;
             // 
             // D_PRNOENVIAR
@@ -963,7 +963,7 @@ namespace GalleTra
             this.D_PRNOENVIAR.PieVerSeparador = false;
             this.D_PRNOENVIAR.ReadOnly = true;
             this.D_PRNOENVIAR.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.D_PRNOENVIAR.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
+            this.D_PRNOENVIAR.TipoAplicacion = 0;
             this.D_PRNOENVIAR.VersionInvisible = false;
             // 
             // tpGastos
@@ -996,7 +996,7 @@ namespace GalleTra
             this.btnNEFIS.NoAccentTextColor = System.Drawing.Color.Empty;
             this.btnNEFIS.NumElementos = 0;
             this.btnNEFIS.NumProceso = 0;
-            this.btnNEFIS.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoAplicacion.Uno;
+            this.btnNEFIS.TipoAplicacion = 0;
             this.btnNEFIS.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnNEFIS.UseAccentColor = false;
             this.btnNEFIS.UseVisualStyleBackColor = false;

@@ -192,7 +192,7 @@ namespace GalleTra
                         int nIDGrupo = interprete.RecuperaUltimo("SELECT MAX(IDGRUPO) FROM GRUPO_INF");
                         int nItem = 1;
 
-                        strSQL[1] = new SentenciaSQL(eTipoLineaLog.Historico, "INSERT INTO GRUPO_INF (IDGRUPO, NOMBRE, TIPO, DESCRIPCION, FECHA, IDUSUARIO) VALUES (" + nIDGrupo.ToString() + ",'" + _strIdentificador + "','3', " + Utilidades.DarFormatoBD("Historico de certificación. " + txtDesc.Text, TipoCampo.String) + ", " + Utilidades.InsertaFecha(Utilidades.FechaBBDD().ToString("dd/MM/yyyy HH:mm:ss"), true) + ", " + VarGlobal.nGUsuario.ToString() + ")", "GRUPO_INF");
+                        strSQL[1] = new SentenciaSQL(Log.eTipoLineaLog.Insert, "INSERT INTO GRUPO_INF (IDGRUPO, NOMBRE, TIPO, DESCRIPCION, FECHA, IDUSUARIO) VALUES (" + nIDGrupo.ToString() + ",'" + _strIdentificador + "','3', " + Utilidades.DarFormatoBD("Historico de certificación. " + txtDesc.Text, TipoCampo.String) + ", " + Utilidades.InsertaFecha(Utilidades.FechaBBDD().ToString("dd/MM/yyyy HH:mm:ss"), true) + ", " + VarGlobal.nGUsuario.ToString() + ")", "GRUPO_INF");
 
                         List<string> vValores = new List<string>();
                         for (int i = 0; i <= dtResul.Rows.Count - 1; i++)

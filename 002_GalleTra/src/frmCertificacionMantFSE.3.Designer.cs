@@ -166,7 +166,7 @@ namespace GalleTra
             this.EJE_GAS.PieVerSeparador = false;
             this.EJE_GAS.ReadOnly = true;
             this.EJE_GAS.TipoAplicacion = 0;
-            this.EJE_GAS.TipoDatoEdicion = eTipoDatoColTextBoxEX.String;
+            this.EJE_GAS.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.EJE_GAS.VersionInvisible = false;
             // 
             // MECODT_GAS
@@ -189,7 +189,7 @@ namespace GalleTra
             this.MECODT_GAS.PieVerSeparador = false;
             this.MECODT_GAS.ReadOnly = true;
             this.MECODT_GAS.TipoAplicacion = 0;
-            this.MECODT_GAS.TipoDatoEdicion = eTipoDatoColTextBoxEX.String;
+            this.MECODT_GAS.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.MECODT_GAS.VersionInvisible = false;
             // 
             // ESTRUCTURA_GAS
@@ -213,7 +213,7 @@ namespace GalleTra
             this.ESTRUCTURA_GAS.ReadOnly = true;
             this.ESTRUCTURA_GAS.Resizable = DataGridViewTriState.True;
             this.ESTRUCTURA_GAS.TipoAplicacion = 0;
-            this.ESTRUCTURA_GAS.TipoDatoEdicion = eTipoDatoColTextBoxEX.String;
+            this.ESTRUCTURA_GAS.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.ESTRUCTURA_GAS.VersionInvisible = false;
             // 
             // GGESTOR
@@ -236,7 +236,7 @@ namespace GalleTra
             this.GGESTOR.PieVerSeparador = false;
             this.GGESTOR.ReadOnly = true;
             this.GGESTOR.TipoAplicacion = 0;
-            this.GGESTOR.TipoDatoEdicion = eTipoDatoColTextBoxEX.String;
+            this.GGESTOR.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.GGESTOR.VersionInvisible = false;
             // 
             // COD_OPERACION
@@ -259,7 +259,7 @@ namespace GalleTra
             this.COD_OPERACION.PieVerSeparador = false;
             this.COD_OPERACION.ReadOnly = true;
             this.COD_OPERACION.TipoAplicacion = 0;
-            this.COD_OPERACION.TipoDatoEdicion = eTipoDatoColTextBoxEX.String;
+            this.COD_OPERACION.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.COD_OPERACION.VersionInvisible = false;
             // 
             // TDNOM
@@ -283,7 +283,7 @@ namespace GalleTra
             this.TDNOM.ReadOnly = true;
             this.TDNOM.Resizable = DataGridViewTriState.True;
             this.TDNOM.TipoAplicacion = 0;
-            this.TDNOM.TipoDatoEdicion = eTipoDatoColTextBoxEX.String;
+            this.TDNOM.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.TDNOM.VersionInvisible = false;
             // 
             // GANUMERO
@@ -306,7 +306,7 @@ namespace GalleTra
             this.GANUMERO.PieVerSeparador = false;
             this.GANUMERO.ReadOnly = true;
             this.GANUMERO.TipoAplicacion = 0;
-            this.GANUMERO.TipoDatoEdicion = eTipoDatoColTextBoxEX.String;
+            this.GANUMERO.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.GANUMERO.VersionInvisible = false;
             // 
             // GAIDTRANSACION
@@ -329,7 +329,7 @@ namespace GalleTra
             this.GAIDTRANSACION.PieVerSeparador = false;
             this.GAIDTRANSACION.ReadOnly = true;
             this.GAIDTRANSACION.TipoAplicacion = 0;
-            this.GAIDTRANSACION.TipoDatoEdicion = eTipoDatoColTextBoxEX.String;
+            this.GAIDTRANSACION.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.GAIDTRANSACION.VersionInvisible = false;
             // 
             // GAFECHACONT
@@ -356,7 +356,7 @@ namespace GalleTra
             this.GAFECHACONT.PieVerSeparador = false;
             this.GAFECHACONT.ReadOnly = true;
             this.GAFECHACONT.TipoAplicacion = 0;
-            this.GAFECHACONT.TipoDatoEdicion = eTipoDatoColTextBoxEX.String;
+            this.GAFECHACONT.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.GAFECHACONT.VersionInvisible = false;
             // 
             // GAIMPELEGINIC
@@ -624,7 +624,7 @@ namespace GalleTra
             this.GAID.PieVerSeparador = false;
             this.GAID.ReadOnly = true;
             this.GAID.TipoAplicacion = 0;
-            this.GAID.TipoDatoEdicion = eTipoDatoColTextBoxEX.String;
+            this.GAID.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.GAID.VersionInvisible = false;
             // 
             // ESTADO
@@ -647,7 +647,7 @@ namespace GalleTra
             this.ESTADO.PieVerSeparador = false;
             this.ESTADO.ReadOnly = true;
             this.ESTADO.TipoAplicacion = 0;
-            this.ESTADO.TipoDatoEdicion = eTipoDatoColTextBoxEX.String;
+            this.ESTADO.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.ESTADO.VersionInvisible = false;
             // 
             // TDTIPO
@@ -670,7 +670,7 @@ namespace GalleTra
             this.TDTIPO.PieVerSeparador = false;
             this.TDTIPO.ReadOnly = true;
             this.TDTIPO.TipoAplicacion = 0;
-            this.TDTIPO.TipoDatoEdicion = eTipoDatoColTextBoxEX.String;
+            this.TDTIPO.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.TDTIPO.VersionInvisible = false;
             // 
             // COD_ENLACE_PROYGASTOS
@@ -693,7 +693,7 @@ namespace GalleTra
             this.COD_ENLACE_PROYGASTOS.PieVerSeparador = false;
             this.COD_ENLACE_PROYGASTOS.ReadOnly = true;
             this.COD_ENLACE_PROYGASTOS.TipoAplicacion = 0;
-            this.COD_ENLACE_PROYGASTOS.TipoDatoEdicion = eTipoDatoColTextBoxEX.String;
+            this.COD_ENLACE_PROYGASTOS.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.COD_ENLACE_PROYGASTOS.VersionInvisible = false;
             // 
             // ENVIADO_NEFIS
@@ -716,7 +716,7 @@ namespace GalleTra
             this.ENVIADO_NEFIS.PieVerSeparador = false;
             this.ENVIADO_NEFIS.ReadOnly = true;
             this.ENVIADO_NEFIS.TipoAplicacion = 0;
-            this.ENVIADO_NEFIS.TipoDatoEdicion = eTipoDatoColTextBoxEX.String;
+            this.ENVIADO_NEFIS.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.ENVIADO_NEFIS.VersionInvisible = false;
             // 
             // COD_ENLACE
@@ -739,7 +739,7 @@ namespace GalleTra
             this.COD_ENLACE.PieVerSeparador = false;
             this.COD_ENLACE.ReadOnly = true;
             this.COD_ENLACE.TipoAplicacion = 0;
-            this.COD_ENLACE.TipoDatoEdicion = eTipoDatoColTextBoxEX.String;
+            this.COD_ENLACE.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.COD_ENLACE.VersionInvisible = false;
             // 
             // TGE_Automatico
@@ -762,7 +762,7 @@ namespace GalleTra
             this.TGE_Automatico.PieVerSeparador = false;
             this.TGE_Automatico.ReadOnly = true;
             this.TGE_Automatico.TipoAplicacion = 0;
-            this.TGE_Automatico.TipoDatoEdicion = eTipoDatoColTextBoxEX.String;
+            this.TGE_Automatico.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.TGE_Automatico.VersionInvisible = false;
             // 
             // GAExpe
@@ -785,7 +785,7 @@ namespace GalleTra
             this.GAExpe.PieVerSeparador = false;
             this.GAExpe.ReadOnly = true;
             this.GAExpe.TipoAplicacion = 0;
-            this.GAExpe.TipoDatoEdicion = eTipoDatoColTextBoxEX.String;
+            this.GAExpe.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.GAExpe.VersionInvisible = false;
             // 
             // tpOperaciones
@@ -902,7 +902,7 @@ namespace GalleTra
             this.COD_OPERACION_OPE.PieVerSeparador = false;
             this.COD_OPERACION_OPE.ReadOnly = true;
             this.COD_OPERACION_OPE.TipoAplicacion = 0;
-            this.COD_OPERACION_OPE.TipoDatoEdicion = eTipoDatoColTextBoxEX.String;
+            this.COD_OPERACION_OPE.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.COD_OPERACION_OPE.VersionInvisible = false;
             // 
             // OPE_PRBAJA
@@ -949,7 +949,7 @@ namespace GalleTra
             this.PRNOMBRE.ReadOnly = true;
             this.PRNOMBRE.Resizable = DataGridViewTriState.True;
             this.PRNOMBRE.TipoAplicacion = 0;
-            this.PRNOMBRE.TipoDatoEdicion = eTipoDatoColTextBoxEX.String;
+            this.PRNOMBRE.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.PRNOMBRE.VersionInvisible = false;
             // 
             // OGESTOR
@@ -972,7 +972,7 @@ namespace GalleTra
             this.OGESTOR.PieVerSeparador = false;
             this.OGESTOR.ReadOnly = true;
             this.OGESTOR.TipoAplicacion = 0;
-            this.OGESTOR.TipoDatoEdicion = eTipoDatoColTextBoxEX.String;
+            this.OGESTOR.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.OGESTOR.VersionInvisible = false;
             // 
             // COSTE_TOTAL
@@ -999,7 +999,7 @@ namespace GalleTra
             this.COSTE_TOTAL.PieVerSeparador = false;
             this.COSTE_TOTAL.ReadOnly = true;
             this.COSTE_TOTAL.TipoAplicacion = 0;
-            this.COSTE_TOTAL.TipoDatoEdicion = eTipoDatoColTextBoxEX.String;
+            this.COSTE_TOTAL.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.COSTE_TOTAL.VersionInvisible = false;
             // 
             // COSTE_TOTAL_SUBV
@@ -1026,7 +1026,7 @@ namespace GalleTra
             this.COSTE_TOTAL_SUBV.PieVerSeparador = false;
             this.COSTE_TOTAL_SUBV.ReadOnly = true;
             this.COSTE_TOTAL_SUBV.TipoAplicacion = 0;
-            this.COSTE_TOTAL_SUBV.TipoDatoEdicion = eTipoDatoColTextBoxEX.String;
+            this.COSTE_TOTAL_SUBV.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.COSTE_TOTAL_SUBV.VersionInvisible = false;
             // 
             // COSTE_TOTAL_PROYECTOS

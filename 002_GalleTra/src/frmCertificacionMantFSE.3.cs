@@ -407,7 +407,7 @@ namespace GalleTra
                     }
                 }
                 oSeleccion.Seleccion = TipoSeleccion.Multiple;
-                oSeleccion.TipoVentana = TipoVentataGrid.Asociacion;
+                oSeleccion.TipoVentana = TipoVentataGrid.Seleccion;
 
                 DataGridViewSelectedRowCollection col = null;
 

@@ -29,8 +29,8 @@ namespace GalleTra
             DataGridViewCellStyle cellStyleImpAdj = new DataGridViewCellStyle();
             COSTE_TOTAL_PROYECTOS.PieVerSeparador = false;
             ((DataGridViewBand)COSTE_TOTAL_PROYECTOS).ReadOnly = true;
-            COSTE_TOTAL_PROYECTOS.TipoAplicacion = eTipoFiltroAplicado.Ninguno;
-            COSTE_TOTAL_PROYECTOS.TipoDatoEdicion = eTipoDatoColTextBoxEX.Ninguno;
+            COSTE_TOTAL_PROYECTOS.TipoAplicacion = 0;
+            COSTE_TOTAL_PROYECTOS.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             COSTE_TOTAL_PROYECTOS.VersionInvisible = false;
             ((DataGridViewColumn)CERTIFICADO).DataPropertyName = "CERTIFICADO";
             cellStyleCertificado.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -52,8 +52,8 @@ namespace GalleTra
             CERTIFICADO.PieVerBorde = true;
             CERTIFICADO.PieVerSeparador = false;
             ((DataGridViewBand)CERTIFICADO).ReadOnly = true;
-            CERTIFICADO.TipoAplicacion = eTipoFiltroAplicado.Ninguno;
-            CERTIFICADO.TipoDatoEdicion = eTipoDatoColTextBoxEX.Ninguno;
+            CERTIFICADO.TipoAplicacion = 0;
+            CERTIFICADO.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             CERTIFICADO.VersionInvisible = false;
             ((DataGridViewColumn)OPESTADO).DataPropertyName = "ESTADO";
             ((DataGridViewComboBoxColumn)OPESTADO).DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
@@ -73,7 +73,7 @@ namespace GalleTra
             OPESTADO.PieVerSeparador = false;
             ((DataGridViewBand)OPESTADO).ReadOnly = true;
             ((DataGridViewColumn)OPESTADO).SortMode = DataGridViewColumnSortMode.Automatic;
-            OPESTADO.TipoAplicacion = eTipoFiltroAplicado.Ninguno;
+            OPESTADO.TipoAplicacion = 0;
             OPESTADO.VersionInvisible = false;
             ((DataGridViewColumn)OPNOTRANSITAR).DataPropertyName = "OPNOTRANSITAR";
             OPNOTRANSITAR.EsContadorJerarquia = false;
@@ -91,7 +91,7 @@ namespace GalleTra
             OPNOTRANSITAR.PieVerSeparador = false;
             ((DataGridViewBand)OPNOTRANSITAR).ReadOnly = true;
             ((DataGridViewColumn)OPNOTRANSITAR).SortMode = DataGridViewColumnSortMode.Automatic;
-            OPNOTRANSITAR.TipoAplicacion = eTipoFiltroAplicado.Ninguno;
+            OPNOTRANSITAR.TipoAplicacion = 0;
             OPNOTRANSITAR.VersionInvisible = false;
             ((DataGridViewColumn)OPENVIADOFONDOS).DataPropertyName = "OPENVIADOFONDOS";
             ((DataGridViewComboBoxColumn)OPENVIADOFONDOS).DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
@@ -111,7 +111,7 @@ namespace GalleTra
             OPENVIADOFONDOS.PieVerSeparador = false;
             ((DataGridViewBand)OPENVIADOFONDOS).ReadOnly = true;
             ((DataGridViewColumn)OPENVIADOFONDOS).SortMode = DataGridViewColumnSortMode.Automatic;
-            OPENVIADOFONDOS.TipoAplicacion = eTipoFiltroAplicado.Ninguno;
+            OPENVIADOFONDOS.TipoAplicacion = 0;
             OPENVIADOFONDOS.VersionInvisible = false;
             ((DataGridViewColumn)OPNOENVIAR).DataPropertyName = "OPNOENVIAR";
             OPNOENVIAR.EsContadorJerarquia = false;
@@ -129,7 +129,7 @@ namespace GalleTra
             OPNOENVIAR.PieVerSeparador = false;
             ((DataGridViewBand)OPNOENVIAR).ReadOnly = true;
             ((DataGridViewColumn)OPNOENVIAR).SortMode = DataGridViewColumnSortMode.Automatic;
-            OPNOENVIAR.TipoAplicacion = eTipoFiltroAplicado.Ninguno;
+            OPNOENVIAR.TipoAplicacion = 0;
             OPNOENVIAR.VersionInvisible = false;
             ((DataGridViewColumn)PRID).DataPropertyName = "PRID";
             PRID.EsContadorJerarquia = false;
@@ -148,8 +148,8 @@ namespace GalleTra
             PRID.PieVerBorde = false;
             PRID.PieVerSeparador = false;
             ((DataGridViewBand)PRID).ReadOnly = true;
-            PRID.TipoAplicacion = eTipoFiltroAplicado.Ninguno;
-            PRID.TipoDatoEdicion = eTipoDatoColTextBoxEX.Ninguno;
+            PRID.TipoAplicacion = 0;
+            PRID.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             PRID.VersionInvisible = false;
             ((DataGridViewColumn)ESTADO_OP).DataPropertyName = "ESTADO_OP";
             ESTADO_OP.EsContadorJerarquia = false;
@@ -168,8 +168,8 @@ namespace GalleTra
             ESTADO_OP.PieVerBorde = false;
             ESTADO_OP.PieVerSeparador = false;
             ((DataGridViewBand)ESTADO_OP).ReadOnly = true;
-            ESTADO_OP.TipoAplicacion = eTipoFiltroAplicado.Ninguno;
-            ESTADO_OP.TipoDatoEdicion = eTipoDatoColTextBoxEX.Ninguno;
+            ESTADO_OP.TipoAplicacion = 0;
+            ESTADO_OP.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             ESTADO_OP.VersionInvisible = false;
             ((DataGridViewColumn)PRMED).DataPropertyName = "PRMED";
             PRMED.EsContadorJerarquia = false;
@@ -188,8 +188,8 @@ namespace GalleTra
             PRMED.PieVerBorde = false;
             PRMED.PieVerSeparador = false;
             ((DataGridViewBand)PRMED).ReadOnly = true;
-            PRMED.TipoAplicacion = eTipoFiltroAplicado.Ninguno;
-            PRMED.TipoDatoEdicion = eTipoDatoColTextBoxEX.Ninguno;
+            PRMED.TipoAplicacion = 0;
+            PRMED.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             PRMED.VersionInvisible = false;
             tpContratos.BackColor = Color.FromArgb(242, 242, 242);
             tpContratos.Controls.Add(barraContratos);
@@ -268,7 +268,7 @@ namespace GalleTra
             dgvContratos.SelectedCellDisableForeColor = true;
             dgvContratos.SelectedCellInsideBorder = true;
             dgvContratos.SelectedCellInsideBorderColor = Color.FromArgb(0, 109, 101);
-            dgvContratos.TipoAplicacion = eTipoFiltroAplicado.Ninguno;
+            dgvContratos.TipoAplicacion = 0;
             dgvContratos.VerBordePrimeraLinea = false;
             dgvContratos.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvContratos_CellDoubleClick);
             ((DataGridViewColumn)COD_PROYECTO_CONT).AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
@@ -289,8 +289,8 @@ namespace GalleTra
             COD_PROYECTO_CONT.PieVerBorde = false;
             COD_PROYECTO_CONT.PieVerSeparador = false;
             ((DataGridViewBand)COD_PROYECTO_CONT).ReadOnly = true;
-            COD_PROYECTO_CONT.TipoAplicacion = eTipoFiltroAplicado.Ninguno;
-            COD_PROYECTO_CONT.TipoDatoEdicion = eTipoDatoColTextBoxEX.Ninguno;
+            COD_PROYECTO_CONT.TipoAplicacion = 0;
+            COD_PROYECTO_CONT.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             COD_PROYECTO_CONT.VersionInvisible = false;
             ((DataGridViewColumn)COD_CONTRATO).AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
             ((DataGridViewColumn)COD_CONTRATO).DataPropertyName = "COD_CONTRATO";
@@ -311,8 +311,8 @@ namespace GalleTra
             COD_CONTRATO.PieVerBorde = false;
             COD_CONTRATO.PieVerSeparador = false;
             ((DataGridViewBand)COD_CONTRATO).ReadOnly = true;
-            COD_CONTRATO.TipoAplicacion = eTipoFiltroAplicado.Ninguno;
-            COD_CONTRATO.TipoDatoEdicion = eTipoDatoColTextBoxEX.Ninguno;
+            COD_CONTRATO.TipoAplicacion = 0;
+            COD_CONTRATO.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             COD_CONTRATO.VersionInvisible = false;
             ((DataGridViewColumn)CGESTOR).DataPropertyName = "GESTOR";
             CGESTOR.EsContadorJerarquia = false;
@@ -331,8 +331,8 @@ namespace GalleTra
             CGESTOR.PieVerBorde = false;
             CGESTOR.PieVerSeparador = false;
             ((DataGridViewBand)CGESTOR).ReadOnly = true;
-            CGESTOR.TipoAplicacion = eTipoFiltroAplicado.Ninguno;
-            CGESTOR.TipoDatoEdicion = eTipoDatoColTextBoxEX.Ninguno;
+            CGESTOR.TipoAplicacion = 0;
+            CGESTOR.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             CGESTOR.VersionInvisible = false;
             ((DataGridViewColumn)OBJETO).DataPropertyName = "OBJETO";
             OBJETO.EsContadorJerarquia = false;
@@ -352,8 +352,8 @@ namespace GalleTra
             OBJETO.PieVerSeparador = false;
             ((DataGridViewBand)OBJETO).ReadOnly = true;
             ((DataGridViewBand)OBJETO).Resizable = DataGridViewTriState.True;
-            OBJETO.TipoAplicacion = eTipoFiltroAplicado.Ninguno;
-            OBJETO.TipoDatoEdicion = eTipoDatoColTextBoxEX.Ninguno;
+            OBJETO.TipoAplicacion = 0;
+            OBJETO.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             OBJETO.VersionInvisible = false;
             ((DataGridViewColumn)IMPPRESUP_CI).DataPropertyName = "IMPPRESUP_CI";
             cellStyleImpPresup.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -376,8 +376,8 @@ namespace GalleTra
             IMPPRESUP_CI.PieVerBorde = true;
             IMPPRESUP_CI.PieVerSeparador = false;
             ((DataGridViewBand)IMPPRESUP_CI).ReadOnly = true;
-            IMPPRESUP_CI.TipoAplicacion = eTipoFiltroAplicado.Ninguno;
-            IMPPRESUP_CI.TipoDatoEdicion = eTipoDatoColTextBoxEX.Ninguno;
+            IMPPRESUP_CI.TipoAplicacion = 0;
+            IMPPRESUP_CI.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             IMPPRESUP_CI.VersionInvisible = false;
             ((DataGridViewColumn)IMPADJ_CI).DataPropertyName = "IMPADJ_CI";
             cellStyleImpAdj.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -400,8 +400,8 @@ namespace GalleTra
             IMPADJ_CI.PieVerBorde = true;
             IMPADJ_CI.PieVerSeparador = false;
             ((DataGridViewBand)IMPADJ_CI).ReadOnly = true;
-            IMPADJ_CI.TipoAplicacion = eTipoFiltroAplicado.Ninguno;
-            IMPADJ_CI.TipoDatoEdicion = eTipoDatoColTextBoxEX.Ninguno;
+            IMPADJ_CI.TipoAplicacion = 0;
+            IMPADJ_CI.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             IMPADJ_CI.VersionInvisible = false;
             ((DataGridViewColumn)COESTADO).DataPropertyName = "ESTADO";
             ((DataGridViewComboBoxColumn)COESTADO).DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
@@ -421,7 +421,7 @@ namespace GalleTra
             COESTADO.PieVerSeparador = false;
             ((DataGridViewBand)COESTADO).ReadOnly = true;
             ((DataGridViewColumn)COESTADO).SortMode = DataGridViewColumnSortMode.Automatic;
-            COESTADO.TipoAplicacion = eTipoFiltroAplicado.Ninguno;
+            COESTADO.TipoAplicacion = 0;
             COESTADO.VersionInvisible = false;
             ((DataGridViewColumn)CONOTRANSITAR).DataPropertyName = "CONOTRANSITAR";
             CONOTRANSITAR.EsContadorJerarquia = false;
@@ -439,7 +439,7 @@ namespace GalleTra
             CONOTRANSITAR.PieVerSeparador = false;
             ((DataGridViewBand)CONOTRANSITAR).ReadOnly = true;
             ((DataGridViewColumn)CONOTRANSITAR).SortMode = DataGridViewColumnSortMode.Automatic;
-            CONOTRANSITAR.TipoAplicacion = eTipoFiltroAplicado.Ninguno;
+            CONOTRANSITAR.TipoAplicacion = 0;
             CONOTRANSITAR.VersionInvisible = false;
             ((DataGridViewColumn)COENVIADOFONDOS).DataPropertyName = "COENVIADOFONDOS";
             ((DataGridViewComboBoxColumn)COENVIADOFONDOS).DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
@@ -459,7 +459,7 @@ namespace GalleTra
             COENVIADOFONDOS.PieVerSeparador = false;
             ((DataGridViewBand)COENVIADOFONDOS).ReadOnly = true;
             ((DataGridViewColumn)COENVIADOFONDOS).SortMode = DataGridViewColumnSortMode.Automatic;
-            COENVIADOFONDOS.TipoAplicacion = eTipoFiltroAplicado.Ninguno;
+            COENVIADOFONDOS.TipoAplicacion = 0;
             COENVIADOFONDOS.VersionInvisible = false;
             ((DataGridViewColumn)CONOENVIAR).DataPropertyName = "CONOENVIAR";
             CONOENVIAR.EsContadorJerarquia = false;
@@ -477,7 +477,7 @@ namespace GalleTra
             CONOENVIAR.PieVerSeparador = false;
             ((DataGridViewBand)CONOENVIAR).ReadOnly = true;
             ((DataGridViewColumn)CONOENVIAR).SortMode = DataGridViewColumnSortMode.Automatic;
-            CONOENVIAR.TipoAplicacion = eTipoFiltroAplicado.Ninguno;
+            CONOENVIAR.TipoAplicacion = 0;
             CONOENVIAR.VersionInvisible = false;
             ((DataGridViewColumn)IDCONT).DataPropertyName = "IDCONT";
             IDCONT.EsContadorJerarquia = false;
@@ -496,8 +496,8 @@ namespace GalleTra
             IDCONT.PieVerBorde = false;
             IDCONT.PieVerSeparador = false;
             ((DataGridViewBand)IDCONT).ReadOnly = true;
-            IDCONT.TipoAplicacion = eTipoFiltroAplicado.Ninguno;
-            IDCONT.TipoDatoEdicion = eTipoDatoColTextBoxEX.Ninguno;
+            IDCONT.TipoAplicacion = 0;
+            IDCONT.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             IDCONT.VersionInvisible = false;
             ((DataGridViewColumn)ESTADO_CONT).DataPropertyName = "ESTADO_CONT";
             ESTADO_CONT.EsContadorJerarquia = false;
@@ -516,8 +516,8 @@ namespace GalleTra
             ESTADO_CONT.PieVerBorde = false;
             ESTADO_CONT.PieVerSeparador = false;
             ((DataGridViewBand)ESTADO_CONT).ReadOnly = true;
-            ESTADO_CONT.TipoAplicacion = eTipoFiltroAplicado.Ninguno;
-            ESTADO_CONT.TipoDatoEdicion = eTipoDatoColTextBoxEX.Ninguno;
+            ESTADO_CONT.TipoAplicacion = 0;
+            ESTADO_CONT.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             ESTADO_CONT.VersionInvisible = false;
             resources.ApplyResources(btnAnexos, "btnAnexos");
             btnAnexos.BackColor = Color.FromArgb(242, 242, 242);
@@ -537,7 +537,7 @@ namespace GalleTra
             btnAnexos.NoAccentTextColor = Color.Empty;
             btnAnexos.NumElementos = 0;
             btnAnexos.NumProceso = 0;
-            btnAnexos.TipoAplicacion = eTipoFiltroAplicado.Ninguno;
+            btnAnexos.TipoAplicacion = 0;
             btnAnexos.Type = MaterialButton.MaterialButtonType.Text;
             btnAnexos.UseAccentColor = false;
             btnAnexos.UseVisualStyleBackColor = false;
@@ -560,7 +560,7 @@ namespace GalleTra
             btnListasComp.NoAccentTextColor = Color.Empty;
             btnListasComp.NumElementos = 0;
             btnListasComp.NumProceso = 0;
-            btnListasComp.TipoAplicacion = eTipoFiltroAplicado.Ninguno;
+            btnListasComp.TipoAplicacion = 0;
             btnListasComp.Type = MaterialButton.MaterialButtonType.Text;
             btnListasComp.UseAccentColor = false;
             btnListasComp.UseVisualStyleBackColor = false;
@@ -584,7 +584,7 @@ namespace GalleTra
             btnExportExcel.NoAccentTextColor = Color.Empty;
             btnExportExcel.NumElementos = 0;
             btnExportExcel.NumProceso = 0;
-            btnExportExcel.TipoAplicacion = eTipoFiltroAplicado.Ninguno;
+            btnExportExcel.TipoAplicacion = 0;
             toolTip1.SetToolTip(btnExportExcel, resources.GetString("btnExportExcel.ToolTip"));
             btnExportExcel.Type = MaterialButton.MaterialButtonType.Text;
             btnExportExcel.UseAccentColor = false;
@@ -608,7 +608,7 @@ namespace GalleTra
             btnCertifIndic.NoAccentTextColor = Color.Empty;
             btnCertifIndic.NumElementos = 0;
             btnCertifIndic.NumProceso = 0;
-            btnCertifIndic.TipoAplicacion = eTipoFiltroAplicado.Ninguno;
+            btnCertifIndic.TipoAplicacion = 0;
             btnCertifIndic.Type = MaterialButton.MaterialButtonType.Text;
             btnCertifIndic.UseAccentColor = false;
             btnCertifIndic.UseVisualStyleBackColor = false;

@@ -199,7 +199,7 @@ namespace GalleTra
 			this.tabControlEx1.Controls.Add(this.tpOperaciones);
 			this.tabControlEx1.Controls.Add(this.tpContratos);
 			this.tabControlEx1.Depth = 0;
-			this.tabControlEx1.Estilo = global::SYRIVO.TELVANOR.Plataforma.Controles.eEstilo.Tarjetero;
+			this.tabControlEx1.Estilo = global::SYRIVO.TELVANOR.Plataforma.Controles.eEstilo.IPublica;
 			this.tabControlEx1.ForeColor = global::System.Drawing.Color.FromArgb(222, 0, 0, 0);
 			this.tabControlEx1.MouseState = global::MaterialSkin.MouseState.HOVER;
 			this.tabControlEx1.Name = "tabControlEx1";
@@ -242,7 +242,7 @@ namespace GalleTra
 			this.cboTipoProyecto.StartIndex = 0;
 			this.cboTipoProyecto.TablaCampo = "CESIGNO";
 			this.cboTipoProyecto.TipoAplicacion = 0;
-			this.cboTipoProyecto.TipoBusqueda = CMBTipoBusq.PorValorDescripcion;
+			this.cboTipoProyecto.TipoBusqueda = CMBTipoBusq.Value;
 			this.cboTipoProyecto.ValorEx = resources.GetObject("cboTipoProyecto.ValorEx");
 			this.cboTipoProyecto.ValorInicial = resources.GetObject("cboTipoProyecto.ValorInicial");
 			this.cboTipoProyecto.SelectionChangeCommitted += new global::System.EventHandler(this.cboTipoProyecto_SelectionChangeCommitted);
@@ -269,7 +269,7 @@ namespace GalleTra
 			this.txtCuentas.TablaCampo = "CUENTAS";
 			this.txtCuentas.TextObserv = null;
 			this.txtCuentas.TipoAplicacion = 0;
-			this.txtCuentas.TipoDato = eTipoDato.Caracteres;
+			this.txtCuentas.TipoDato = eTipoDato.Texto;
 			this.txtCuentas.UseSystemPasswordChar = false;
 			this.txtCuentas.ValorEx = resources.GetObject("txtCuentas.ValorEx");
 			this.txtCuentas.ValorInicial = "";
@@ -296,7 +296,7 @@ namespace GalleTra
 			this.textBoxEx1.TablaCampo = "CEOBSERVACIONES";
 			this.textBoxEx1.TextObserv = null;
 			this.textBoxEx1.TipoAplicacion = 0;
-			this.textBoxEx1.TipoDato = eTipoDato.Caracteres;
+			this.textBoxEx1.TipoDato = eTipoDato.Texto;
 			this.textBoxEx1.UseSystemPasswordChar = false;
 			this.textBoxEx1.ValorEx = resources.GetObject("textBoxEx1.ValorEx");
 			this.textBoxEx1.ValorInicial = "";
@@ -323,7 +323,7 @@ namespace GalleTra
 			this.txtCodSPaCE.TablaCampo = "COD_SPACE";
 			this.txtCodSPaCE.TextObserv = null;
 			this.txtCodSPaCE.TipoAplicacion = 0;
-			this.txtCodSPaCE.TipoDato = eTipoDato.Caracteres;
+			this.txtCodSPaCE.TipoDato = eTipoDato.Texto;
 			this.txtCodSPaCE.UseSystemPasswordChar = false;
 			this.txtCodSPaCE.ValorEx = resources.GetObject("txtCodSPaCE.ValorEx");
 			this.txtCodSPaCE.ValorInicial = "";
@@ -426,7 +426,7 @@ namespace GalleTra
 			this.txtDesc.TablaCampo = "CEDESCRIPCION";
 			this.txtDesc.TextObserv = null;
 			this.txtDesc.TipoAplicacion = 0;
-			this.txtDesc.TipoDato = eTipoDato.Caracteres;
+			this.txtDesc.TipoDato = eTipoDato.Texto;
 			this.txtDesc.UseSystemPasswordChar = false;
 			this.txtDesc.ValorEx = resources.GetObject("txtDesc.ValorEx");
 			this.txtDesc.ValorInicial = "";
@@ -453,7 +453,7 @@ namespace GalleTra
 			this.txtNumCertif.TablaCampo = "CENUMERO";
 			this.txtNumCertif.TextObserv = null;
 			this.txtNumCertif.TipoAplicacion = 0;
-			this.txtNumCertif.TipoDato = eTipoDato.Caracteres;
+			this.txtNumCertif.TipoDato = eTipoDato.Texto;
 			this.txtNumCertif.UseSystemPasswordChar = false;
 			this.txtNumCertif.ValorEx = resources.GetObject("txtNumCertif.ValorEx");
 			this.txtNumCertif.ValorInicial = "";
@@ -554,7 +554,7 @@ namespace GalleTra
 			this.IDEJE.PieVerSeparador = false;
 			this.IDEJE.ReadOnly = true;
 			this.IDEJE.TipoAplicacion = 0;
-			this.IDEJE.TipoDatoEdicion = eTipoDatoColTextBoxEX.Caracteres;
+			this.IDEJE.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.IDEJE.VersionInvisible = false;
 			this.MEID.DataPropertyName = "MEID";
 			this.MEID.EsContadorJerarquia = false;
@@ -574,7 +574,7 @@ namespace GalleTra
 			this.MEID.PieVerSeparador = false;
 			this.MEID.ReadOnly = true;
 			this.MEID.TipoAplicacion = 0;
-			this.MEID.TipoDatoEdicion = eTipoDatoColTextBoxEX.Caracteres;
+			this.MEID.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.MEID.VersionInvisible = false;
 			this.EJE.DataPropertyName = "EJE";
 			this.EJE.EsContadorJerarquia = false;
@@ -595,7 +595,7 @@ namespace GalleTra
 			this.EJE.PieVerSeparador = false;
 			this.EJE.ReadOnly = true;
 			this.EJE.TipoAplicacion = 0;
-			this.EJE.TipoDatoEdicion = eTipoDatoColTextBoxEX.Caracteres;
+			this.EJE.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.EJE.VersionInvisible = false;
 			this.MENOMBRE.DataPropertyName = "MENOMBRE";
 			this.MENOMBRE.EsContadorJerarquia = false;
@@ -616,7 +616,7 @@ namespace GalleTra
 			this.MENOMBRE.ReadOnly = true;
 			this.MENOMBRE.Resizable = global::System.Windows.Forms.DataGridViewTriState.True;
 			this.MENOMBRE.TipoAplicacion = 0;
-			this.MENOMBRE.TipoDatoEdicion = eTipoDatoColTextBoxEX.Caracteres;
+			this.MENOMBRE.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.MENOMBRE.VersionInvisible = false;
 			this.OT.DataPropertyName = "OT";
 			this.OT.EsContadorJerarquia = false;
@@ -636,7 +636,7 @@ namespace GalleTra
 			this.OT.PieVerSeparador = false;
 			this.OT.ReadOnly = true;
 			this.OT.TipoAplicacion = 0;
-			this.OT.TipoDatoEdicion = eTipoDatoColTextBoxEX.Caracteres;
+			this.OT.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.OT.VersionInvisible = false;
 			this.PRIORIDAD.DataPropertyName = "PRIORIDAD";
 			this.PRIORIDAD.EsContadorJerarquia = false;
@@ -656,7 +656,7 @@ namespace GalleTra
 			this.PRIORIDAD.PieVerSeparador = false;
 			this.PRIORIDAD.ReadOnly = true;
 			this.PRIORIDAD.TipoAplicacion = 0;
-			this.PRIORIDAD.TipoDatoEdicion = eTipoDatoColTextBoxEX.Caracteres;
+			this.PRIORIDAD.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.PRIORIDAD.VersionInvisible = false;
 			this.OE.DataPropertyName = "OE";
 			this.OE.EsContadorJerarquia = false;
@@ -676,7 +676,7 @@ namespace GalleTra
 			this.OE.PieVerSeparador = false;
 			this.OE.ReadOnly = true;
 			this.OE.TipoAplicacion = 0;
-			this.OE.TipoDatoEdicion = eTipoDatoColTextBoxEX.Caracteres;
+			this.OE.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.OE.VersionInvisible = false;
 			this.PRESENTADO.DataPropertyName = "PRESENTADO";
 			dataGridViewCellStyle3.Alignment = global::System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
@@ -699,7 +699,7 @@ namespace GalleTra
 			this.PRESENTADO.PieVerSeparador = false;
 			this.PRESENTADO.ReadOnly = true;
 			this.PRESENTADO.TipoAplicacion = 0;
-			this.PRESENTADO.TipoDatoEdicion = eTipoDatoColTextBoxEX.Caracteres;
+			this.PRESENTADO.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.PRESENTADO.VersionInvisible = false;
 			this.IMP_TOT_DESCERTIF.DataPropertyName = "IMP_TOT_DESCERTIF";
 			dataGridViewCellStyle4.Alignment = global::System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
@@ -722,7 +722,7 @@ namespace GalleTra
 			this.IMP_TOT_DESCERTIF.PieVerSeparador = false;
 			this.IMP_TOT_DESCERTIF.ReadOnly = true;
 			this.IMP_TOT_DESCERTIF.TipoAplicacion = 0;
-			this.IMP_TOT_DESCERTIF.TipoDatoEdicion = eTipoDatoColTextBoxEX.Caracteres;
+			this.IMP_TOT_DESCERTIF.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.IMP_TOT_DESCERTIF.VersionInvisible = false;
 			this.tpProyectos.BackColor = global::System.Drawing.Color.FromArgb(242, 242, 242);
 			this.tpProyectos.Controls.Add(this.btnVerProyecto);

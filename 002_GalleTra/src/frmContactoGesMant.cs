@@ -494,7 +494,7 @@ namespace GalleTra
             this.txtCargo.TablaCampo = "GDCARGO";
             this.txtCargo.TextObserv = null;
             this.txtCargo.TipoAplicacion = 0;
-            this.txtCargo.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.FormatoTextoAlfanumerico;
+            this.txtCargo.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtCargo.UseSystemPasswordChar = false;
             this.txtCargo.ValorEx = resources.GetObject("txtCargo.ValorEx");
             this.txtCargo.ValorInicial = "";
@@ -524,7 +524,7 @@ namespace GalleTra
             this.txtNombre.TablaCampo = "GDNOMBRE";
             this.txtNombre.TextObserv = null;
             this.txtNombre.TipoAplicacion = 0;
-            this.txtNombre.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.FormatoTextoAlfanumerico;
+            this.txtNombre.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtNombre.UseSystemPasswordChar = false;
             this.txtNombre.ValorEx = resources.GetObject("txtNombre.ValorEx");
             this.txtNombre.ValorInicial = "";
@@ -554,7 +554,7 @@ namespace GalleTra
             this.txtDireccion.TablaCampo = "GDDIRECCION";
             this.txtDireccion.TextObserv = null;
             this.txtDireccion.TipoAplicacion = 0;
-            this.txtDireccion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.FormatoTextoAlfanumerico;
+            this.txtDireccion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtDireccion.UseSystemPasswordChar = false;
             this.txtDireccion.ValorEx = resources.GetObject("txtDireccion.ValorEx");
             this.txtDireccion.ValorInicial = "";
@@ -586,7 +586,7 @@ namespace GalleTra
             this.cmbProvincia.StartIndex = 0;
             this.cmbProvincia.TablaCampo = "GDIDPROVINCIA";
             this.cmbProvincia.TipoAplicacion = 0;
-            this.cmbProvincia.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Lista;
+            this.cmbProvincia.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cmbProvincia.ValorEx = resources.GetObject("cmbProvincia.ValorEx");
             this.cmbProvincia.ValorInicial = resources.GetObject("cmbProvincia.ValorInicial");
             this.cmbProvincia.SelectedValueChanged += new System.EventHandler(this.cmbProvincia_SelectedValueChanged);
@@ -618,7 +618,7 @@ namespace GalleTra
             this.cmbLocalidad.StartIndex = 0;
             this.cmbLocalidad.TablaCampo = "idtownfw3940";
             this.cmbLocalidad.TipoAplicacion = 0;
-            this.cmbLocalidad.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Lista;
+            this.cmbLocalidad.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cmbLocalidad.ValorEx = resources.GetObject("cmbLocalidad.ValorEx");
             this.cmbLocalidad.ValorInicial = resources.GetObject("cmbLocalidad.ValorInicial");
             // 
@@ -647,7 +647,7 @@ namespace GalleTra
             this.txtEmail.TablaCampo = "GDEMAIL";
             this.txtEmail.TextObserv = null;
             this.txtEmail.TipoAplicacion = 0;
-            this.txtEmail.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.FormatoTextoAlfanumerico;
+            this.txtEmail.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtEmail.UseSystemPasswordChar = false;
             this.txtEmail.ValorEx = resources.GetObject("txtEmail.ValorEx");
             this.txtEmail.ValorInicial = "";
@@ -677,7 +677,7 @@ namespace GalleTra
             this.txtNivel.TablaCampo = "GDNIVEL";
             this.txtNivel.TextObserv = null;
             this.txtNivel.TipoAplicacion = 0;
-            this.txtNivel.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.FormatoNumericoEntero;
+            this.txtNivel.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NumericoPlano;
             this.txtNivel.UseSystemPasswordChar = false;
             this.txtNivel.ValorEx = "0";
             this.txtNivel.ValorInicial = "0";
@@ -707,7 +707,7 @@ namespace GalleTra
             this.txtTfno1.TablaCampo = "GDTELEFONO1";
             this.txtTfno1.TextObserv = null;
             this.txtTfno1.TipoAplicacion = 0;
-            this.txtTfno1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TelefonoSinPrefijo;
+            this.txtTfno1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtTfno1.UseSystemPasswordChar = false;
             this.txtTfno1.ValorEx = resources.GetObject("txtTfno1.ValorEx");
             this.txtTfno1.ValorInicial = "";
@@ -737,7 +737,7 @@ namespace GalleTra
             this.txtTfn2.TablaCampo = "GDTELEFONO2";
             this.txtTfn2.TextObserv = null;
             this.txtTfn2.TipoAplicacion = 0;
-            this.txtTfn2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TelefonoSinPrefijo;
+            this.txtTfn2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtTfn2.UseSystemPasswordChar = false;
             this.txtTfn2.ValorEx = resources.GetObject("txtTfn2.ValorEx");
             this.txtTfn2.ValorInicial = "";
@@ -767,7 +767,7 @@ namespace GalleTra
             this.txtFax.TablaCampo = "GDFAX";
             this.txtFax.TextObserv = null;
             this.txtFax.TipoAplicacion = 0;
-            this.txtFax.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TelefonoSinPrefijo;
+            this.txtFax.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtFax.UseSystemPasswordChar = false;
             this.txtFax.ValorEx = resources.GetObject("txtFax.ValorEx");
             this.txtFax.ValorInicial = "";
@@ -823,7 +823,7 @@ namespace GalleTra
             this.cmbUsuario.StartIndex = 0;
             this.cmbUsuario.TablaCampo = "IDUSUARIOCOMBO";
             this.cmbUsuario.TipoAplicacion = 0;
-            this.cmbUsuario.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Lista;
+            this.cmbUsuario.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cmbUsuario.ValorEx = resources.GetObject("cmbUsuario.ValorEx");
             this.cmbUsuario.ValorInicial = resources.GetObject("cmbUsuario.ValorInicial");
             // 
@@ -852,7 +852,7 @@ namespace GalleTra
             this.txtCP.TablaCampo = "GDCODPOSTAL";
             this.txtCP.TextObserv = null;
             this.txtCP.TipoAplicacion = 0;
-            this.txtCP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TelefonoSinPrefijo;
+            this.txtCP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtCP.UseSystemPasswordChar = false;
             this.txtCP.ValorEx = resources.GetObject("txtCP.ValorEx");
             this.txtCP.ValorInicial = "";
@@ -882,7 +882,7 @@ namespace GalleTra
             this.txtTelefono3.TablaCampo = "GDTELEFONO3";
             this.txtTelefono3.TextObserv = null;
             this.txtTelefono3.TipoAplicacion = 0;
-            this.txtTelefono3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TelefonoSinPrefijo;
+            this.txtTelefono3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtTelefono3.UseSystemPasswordChar = false;
             this.txtTelefono3.ValorEx = resources.GetObject("txtTelefono3.ValorEx");
             this.txtTelefono3.ValorInicial = "";

@@ -238,7 +238,7 @@ namespace GalleTra
             this.GDID.PieVerSeparador = false;
             this.GDID.ReadOnly = true;
             this.GDID.TipoAplicacion = 0;
-            this.GDID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TextBox;
+            this.GDID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.GDID.VersionInvisible = false;
             // 
             // GDNIVEL
@@ -261,7 +261,7 @@ namespace GalleTra
             this.GDNIVEL.PieVerSeparador = false;
             this.GDNIVEL.ReadOnly = true;
             this.GDNIVEL.TipoAplicacion = 0;
-            this.GDNIVEL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TextBox;
+            this.GDNIVEL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.GDNIVEL.VersionInvisible = false;
             // 
             // GDCARGO
@@ -284,7 +284,7 @@ namespace GalleTra
             this.GDCARGO.PieVerSeparador = false;
             this.GDCARGO.ReadOnly = true;
             this.GDCARGO.TipoAplicacion = 0;
-            this.GDCARGO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TextBox;
+            this.GDCARGO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.GDCARGO.VersionInvisible = false;
             // 
             // GDACTUAL
@@ -332,7 +332,7 @@ namespace GalleTra
             this.GDNOMBRE.ReadOnly = true;
             this.GDNOMBRE.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.GDNOMBRE.TipoAplicacion = 0;
-            this.GDNOMBRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TextBox;
+            this.GDNOMBRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.GDNOMBRE.VersionInvisible = false;
             // 
             // GDDIRECCION
@@ -355,7 +355,7 @@ namespace GalleTra
             this.GDDIRECCION.PieVerSeparador = false;
             this.GDDIRECCION.ReadOnly = true;
             this.GDDIRECCION.TipoAplicacion = 0;
-            this.GDDIRECCION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TextBox;
+            this.GDDIRECCION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.GDDIRECCION.VersionInvisible = false;
             // 
             // GDTELEFONO1
@@ -378,7 +378,7 @@ namespace GalleTra
             this.GDTELEFONO1.PieVerSeparador = false;
             this.GDTELEFONO1.ReadOnly = true;
             this.GDTELEFONO1.TipoAplicacion = 0;
-            this.GDTELEFONO1.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TextBox;
+            this.GDTELEFONO1.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.GDTELEFONO1.VersionInvisible = false;
             // 
             // GDTELEFONO2
@@ -415,7 +415,7 @@ namespace GalleTra
             this.GDEMAIL.PieVerSeparador = false;
             this.GDEMAIL.ReadOnly = true;
             this.GDEMAIL.TipoAplicacion = 0;
-            this.GDEMAIL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TextBox;
+            this.GDEMAIL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.GDEMAIL.VersionInvisible = false;
             // 
             // frmContactosGesGrid

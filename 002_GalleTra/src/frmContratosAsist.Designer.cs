@@ -173,7 +173,7 @@ namespace GalleTra
             this.groupBoxEx1.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopLeft | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomLeft)));
             this.groupBoxEx1.TabStop = false;
             this.groupBoxEx1.TipoAplicacion = 0;
-            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Principal;
+            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx1.TituloVisible = false;
             // 
             // cboArmonizado
@@ -203,7 +203,7 @@ namespace GalleTra
             this.cboArmonizado.StartIndex = 0;
             this.cboArmonizado.TablaCampo = "ARMONIZADO";
             this.cboArmonizado.TipoAplicacion = 0;
-            this.cboArmonizado.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Exacto;
+            this.cboArmonizado.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboArmonizado.ValorEx = resources.GetObject("cboArmonizado.ValorEx");
             this.cboArmonizado.ValorInicial = resources.GetObject("cboArmonizado.ValorInicial");
             // 
@@ -226,7 +226,7 @@ namespace GalleTra
             this.labelEx24.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.labelEx24.TablaCampo = null;
             this.labelEx24.TipoAplicacion = 0;
-            this.labelEx24.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.labelEx24.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // cboEsLote
             // 
@@ -255,7 +255,7 @@ namespace GalleTra
             this.cboEsLote.StartIndex = 0;
             this.cboEsLote.TablaCampo = "ES_LOTE";
             this.cboEsLote.TipoAplicacion = 0;
-            this.cboEsLote.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Exacto;
+            this.cboEsLote.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboEsLote.ValorEx = resources.GetObject("cboEsLote.ValorEx");
             this.cboEsLote.ValorInicial = resources.GetObject("cboEsLote.ValorInicial");
             // 
@@ -278,7 +278,7 @@ namespace GalleTra
             this.labelEx23.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.labelEx23.TablaCampo = null;
             this.labelEx23.TipoAplicacion = 0;
-            this.labelEx23.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.labelEx23.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // cboCaracteristicasEspeciales
             // 
@@ -307,7 +307,7 @@ namespace GalleTra
             this.cboCaracteristicasEspeciales.StartIndex = 0;
             this.cboCaracteristicasEspeciales.TablaCampo = "CARACT_ESPECIALES";
             this.cboCaracteristicasEspeciales.TipoAplicacion = 0;
-            this.cboCaracteristicasEspeciales.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Exacto;
+            this.cboCaracteristicasEspeciales.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboCaracteristicasEspeciales.ValorEx = resources.GetObject("cboCaracteristicasEspeciales.ValorEx");
             this.cboCaracteristicasEspeciales.ValorInicial = resources.GetObject("cboCaracteristicasEspeciales.ValorInicial");
             // 
@@ -330,7 +330,7 @@ namespace GalleTra
             this.labelEx13.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.labelEx13.TablaCampo = null;
             this.labelEx13.TipoAplicacion = 0;
-            this.labelEx13.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.labelEx13.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // txtNumMeses
             // 
@@ -357,7 +357,7 @@ namespace GalleTra
             this.txtNumMeses.TablaCampo = "DURACION";
             this.txtNumMeses.TextObserv = null;
             this.txtNumMeses.TipoAplicacion = 0;
-            this.txtNumMeses.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TDecimales;
+            this.txtNumMeses.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtNumMeses.UseSystemPasswordChar = false;
             this.txtNumMeses.ValorEx = "0,00";
             this.txtNumMeses.ValorInicial = "0,00";
@@ -381,7 +381,7 @@ namespace GalleTra
             this.labelEx32.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.labelEx32.TablaCampo = null;
             this.labelEx32.TipoAplicacion = 0;
-            this.labelEx32.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.labelEx32.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // cboMenor
             // 
@@ -410,7 +410,7 @@ namespace GalleTra
             this.cboMenor.StartIndex = 0;
             this.cboMenor.TablaCampo = "ESMENOR";
             this.cboMenor.TipoAplicacion = 0;
-            this.cboMenor.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Exacto;
+            this.cboMenor.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboMenor.ValorEx = resources.GetObject("cboMenor.ValorEx");
             this.cboMenor.ValorInicial = resources.GetObject("cboMenor.ValorInicial");
             // 
@@ -433,7 +433,7 @@ namespace GalleTra
             this.labelEx31.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.labelEx31.TablaCampo = null;
             this.labelEx31.TipoAplicacion = 0;
-            this.labelEx31.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.labelEx31.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // groupBoxEx7
             // 
@@ -446,7 +446,7 @@ namespace GalleTra
             this.groupBoxEx7.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopLeft | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomLeft)));
             this.groupBoxEx7.TabStop = false;
             this.groupBoxEx7.TipoAplicacion = 0;
-            this.groupBoxEx7.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Detalle;
+            this.groupBoxEx7.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx7.TituloVisible = false;
             // 
             // txtOtraNorma
@@ -474,7 +474,7 @@ namespace GalleTra
             this.txtOtraNorma.TablaCampo = "NORMATIVA_ESPECIFICA";
             this.txtOtraNorma.TextObserv = null;
             this.txtOtraNorma.TipoAplicacion = 0;
-            this.txtOtraNorma.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.txtOtraNorma.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtOtraNorma.UseSystemPasswordChar = false;
             this.txtOtraNorma.ValorEx = resources.GetObject("txtOtraNorma.ValorEx");
             this.txtOtraNorma.ValorInicial = "";
@@ -506,7 +506,7 @@ namespace GalleTra
             this.cboNormativa.StartIndex = 0;
             this.cboNormativa.TablaCampo = "NORMATIVA";
             this.cboNormativa.TipoAplicacion = 0;
-            this.cboNormativa.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Exacto;
+            this.cboNormativa.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboNormativa.ValorEx = resources.GetObject("cboNormativa.ValorEx");
             this.cboNormativa.ValorInicial = resources.GetObject("cboNormativa.ValorInicial");
             // 
@@ -537,7 +537,7 @@ namespace GalleTra
             this.cboFormaAdj.StartIndex = 0;
             this.cboFormaAdj.TablaCampo = "FORMAADJ";
             this.cboFormaAdj.TipoAplicacion = 0;
-            this.cboFormaAdj.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Exacto;
+            this.cboFormaAdj.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboFormaAdj.ValorEx = resources.GetObject("cboFormaAdj.ValorEx");
             this.cboFormaAdj.ValorInicial = resources.GetObject("cboFormaAdj.ValorInicial");
             // 
@@ -568,7 +568,7 @@ namespace GalleTra
             this.cboTipo.StartIndex = 0;
             this.cboTipo.TablaCampo = "TIPOCONTRATO";
             this.cboTipo.TipoAplicacion = 0;
-            this.cboTipo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Exacto;
+            this.cboTipo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipo.ValorEx = resources.GetObject("cboTipo.ValorEx");
             this.cboTipo.ValorInicial = resources.GetObject("cboTipo.ValorInicial");
             // 
@@ -599,7 +599,7 @@ namespace GalleTra
             this.cboProcAdj.StartIndex = 0;
             this.cboProcAdj.TablaCampo = "PROCADJ";
             this.cboProcAdj.TipoAplicacion = 0;
-            this.cboProcAdj.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Exacto;
+            this.cboProcAdj.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboProcAdj.ValorEx = resources.GetObject("cboProcAdj.ValorEx");
             this.cboProcAdj.ValorInicial = resources.GetObject("cboProcAdj.ValorInicial");
             // 
@@ -630,7 +630,7 @@ namespace GalleTra
             this.cboTramitacion.StartIndex = 0;
             this.cboTramitacion.TablaCampo = "TRAMITACION";
             this.cboTramitacion.TipoAplicacion = 0;
-            this.cboTramitacion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Exacto;
+            this.cboTramitacion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTramitacion.ValorEx = resources.GetObject("cboTramitacion.ValorEx");
             this.cboTramitacion.ValorInicial = resources.GetObject("cboTramitacion.ValorInicial");
             // 
@@ -659,7 +659,7 @@ namespace GalleTra
             this.txtAplicacionPresup.TablaCampo = "APLICACION";
             this.txtAplicacionPresup.TextObserv = null;
             this.txtAplicacionPresup.TipoAplicacion = 0;
-            this.txtAplicacionPresup.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.txtAplicacionPresup.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtAplicacionPresup.UseSystemPasswordChar = false;
             this.txtAplicacionPresup.ValorEx = resources.GetObject("txtAplicacionPresup.ValorEx");
             this.txtAplicacionPresup.ValorInicial = "";
@@ -689,7 +689,7 @@ namespace GalleTra
             this.txtObjeto.TablaCampo = "OBJETO";
             this.txtObjeto.TextObserv = null;
             this.txtObjeto.TipoAplicacion = 0;
-            this.txtObjeto.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.txtObjeto.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtObjeto.UseSystemPasswordChar = false;
             this.txtObjeto.ValorEx = resources.GetObject("txtObjeto.ValorEx");
             this.txtObjeto.ValorInicial = "";
@@ -719,7 +719,7 @@ namespace GalleTra
             this.txtContratoModif.TablaCampo = "COD_CONTRATO";
             this.txtContratoModif.TextObserv = null;
             this.txtContratoModif.TipoAplicacion = 0;
-            this.txtContratoModif.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.txtContratoModif.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtContratoModif.UseSystemPasswordChar = false;
             this.txtContratoModif.ValorEx = resources.GetObject("txtContratoModif.ValorEx");
             this.txtContratoModif.ValorInicial = "";
@@ -749,7 +749,7 @@ namespace GalleTra
             this.txtExpediente.TablaCampo = "EXPEDIENTE";
             this.txtExpediente.TextObserv = null;
             this.txtExpediente.TipoAplicacion = 0;
-            this.txtExpediente.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.txtExpediente.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtExpediente.UseSystemPasswordChar = false;
             this.txtExpediente.ValorEx = resources.GetObject("txtExpediente.ValorEx");
             this.txtExpediente.ValorInicial = "";
@@ -773,7 +773,7 @@ namespace GalleTra
             this.lblAplicacionPresup.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.lblAplicacionPresup.TablaCampo = null;
             this.lblAplicacionPresup.TipoAplicacion = 0;
-            this.lblAplicacionPresup.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.lblAplicacionPresup.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // labelEx11
             // 
@@ -794,7 +794,7 @@ namespace GalleTra
             this.labelEx11.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.labelEx11.TablaCampo = null;
             this.labelEx11.TipoAplicacion = 0;
-            this.labelEx11.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.labelEx11.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // labelEx10
             // 
@@ -815,7 +815,7 @@ namespace GalleTra
             this.labelEx10.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.labelEx10.TablaCampo = null;
             this.labelEx10.TipoAplicacion = 0;
-            this.labelEx10.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.labelEx10.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // labelEx9
             // 
@@ -836,7 +836,7 @@ namespace GalleTra
             this.labelEx9.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.labelEx9.TablaCampo = null;
             this.labelEx9.TipoAplicacion = 0;
-            this.labelEx9.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.labelEx9.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // labelEx8
             // 
@@ -857,7 +857,7 @@ namespace GalleTra
             this.labelEx8.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.labelEx8.TablaCampo = null;
             this.labelEx8.TipoAplicacion = 0;
-            this.labelEx8.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.labelEx8.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // labelEx6
             // 
@@ -878,7 +878,7 @@ namespace GalleTra
             this.labelEx6.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.labelEx6.TablaCampo = null;
             this.labelEx6.TipoAplicacion = 0;
-            this.labelEx6.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.labelEx6.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // lblContratoModif
             // 
@@ -899,7 +899,7 @@ namespace GalleTra
             this.lblContratoModif.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.lblContratoModif.TablaCampo = null;
             this.lblContratoModif.TipoAplicacion = 0;
-            this.lblContratoModif.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.lblContratoModif.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // labelEx2
             // 
@@ -920,7 +920,7 @@ namespace GalleTra
             this.labelEx2.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.labelEx2.TablaCampo = null;
             this.labelEx2.TipoAplicacion = 0;
-            this.labelEx2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.labelEx2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // gbFormaEjecProyecto
             // 
@@ -936,7 +936,7 @@ namespace GalleTra
             this.gbFormaEjecProyecto.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopLeft | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomLeft)));
             this.gbFormaEjecProyecto.TabStop = false;
             this.gbFormaEjecProyecto.TipoAplicacion = 0;
-            this.gbFormaEjecProyecto.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Principal;
+            this.gbFormaEjecProyecto.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbFormaEjecProyecto.TituloVisible = false;
             // 
             // txtEmpEncomendada
@@ -964,7 +964,7 @@ namespace GalleTra
             this.txtEmpEncomendada.TablaCampo = "ENCOMIENDA";
             this.txtEmpEncomendada.TextObserv = null;
             this.txtEmpEncomendada.TipoAplicacion = 0;
-            this.txtEmpEncomendada.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.txtEmpEncomendada.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtEmpEncomendada.UseSystemPasswordChar = false;
             this.txtEmpEncomendada.ValorEx = resources.GetObject("txtEmpEncomendada.ValorEx");
             this.txtEmpEncomendada.ValorInicial = "";
@@ -988,7 +988,7 @@ namespace GalleTra
             this.labelEx5.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.labelEx5.TablaCampo = null;
             this.labelEx5.TipoAplicacion = 0;
-            this.labelEx5.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.labelEx5.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // chkOrgEjecutor
             // 
@@ -1085,7 +1085,7 @@ namespace GalleTra
             this.groupBoxEx5.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopLeft | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomLeft)));
             this.groupBoxEx5.TabStop = false;
             this.groupBoxEx5.TipoAplicacion = 0;
-            this.groupBoxEx5.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Principal;
+            this.groupBoxEx5.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx5.TituloVisible = false;
             // 
             // cboSubvencionablesFEDER
@@ -1115,7 +1115,7 @@ namespace GalleTra
             this.cboSubvencionablesFEDER.StartIndex = 0;
             this.cboSubvencionablesFEDER.TablaCampo = "gastos_subvencionables_feder";
             this.cboSubvencionablesFEDER.TipoAplicacion = 0;
-            this.cboSubvencionablesFEDER.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Exacto;
+            this.cboSubvencionablesFEDER.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboSubvencionablesFEDER.ValorEx = resources.GetObject("cboSubvencionablesFEDER.ValorEx");
             this.cboSubvencionablesFEDER.ValorInicial = resources.GetObject("cboSubvencionablesFEDER.ValorInicial");
             // 
@@ -1138,7 +1138,7 @@ namespace GalleTra
             this.lblSubvencionablesFEDER.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.lblSubvencionablesFEDER.TablaCampo = null;
             this.lblSubvencionablesFEDER.TipoAplicacion = 0;
-            this.lblSubvencionablesFEDER.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.lblSubvencionablesFEDER.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // usSelOrgPago
             // 
@@ -1185,7 +1185,7 @@ namespace GalleTra
             this.labelEx18.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.labelEx18.TablaCampo = null;
             this.labelEx18.TipoAplicacion = 0;
-            this.labelEx18.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.labelEx18.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // cboPagocedido
             // 
@@ -1214,7 +1214,7 @@ namespace GalleTra
             this.cboPagocedido.StartIndex = 0;
             this.cboPagocedido.TablaCampo = "PAGO_CEDIDO";
             this.cboPagocedido.TipoAplicacion = 0;
-            this.cboPagocedido.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Exacto;
+            this.cboPagocedido.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboPagocedido.ValorEx = resources.GetObject("cboPagocedido.ValorEx");
             this.cboPagocedido.ValorInicial = resources.GetObject("cboPagocedido.ValorInicial");
             this.cboPagocedido.SelectedIndexChanged += new System.EventHandler(this.cboPagocedido_SelectedIndexChanged);
@@ -1238,7 +1238,7 @@ namespace GalleTra
             this.labelEx17.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.labelEx17.TablaCampo = null;
             this.labelEx17.TipoAplicacion = 0;
-            this.labelEx17.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.labelEx17.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // usSelAdjudicador
             // 
@@ -1285,7 +1285,7 @@ namespace GalleTra
             this.labelEx28.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.labelEx28.TablaCampo = null;
             this.labelEx28.TipoAplicacion = 0;
-            this.labelEx28.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.labelEx28.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // usSelTercero1
             // 
@@ -1338,7 +1338,7 @@ namespace GalleTra
             this.txtNumAdj.TablaCampo = "NUMEMPRESAS";
             this.txtNumAdj.TextObserv = null;
             this.txtNumAdj.TipoAplicacion = 0;
-            this.txtNumAdj.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TDecimales;
+            this.txtNumAdj.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtNumAdj.UseSystemPasswordChar = false;
             this.txtNumAdj.ValorEx = "0";
             this.txtNumAdj.ValorInicial = "0";
@@ -1368,7 +1368,7 @@ namespace GalleTra
             this.txtFActaRecep.TablaCampo = "FECHAACTA";
             this.txtFActaRecep.TextObserv = null;
             this.txtFActaRecep.TipoAplicacion = 0;
-            this.txtFActaRecep.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TFecha;
+            this.txtFActaRecep.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
             this.txtFActaRecep.UseSystemPasswordChar = false;
             this.txtFActaRecep.ValorEx = resources.GetObject("txtFActaRecep.ValorEx");
             this.txtFActaRecep.ValorInicial = "";
@@ -1392,7 +1392,7 @@ namespace GalleTra
             this.lblFActaRecep.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.lblFActaRecep.TablaCampo = null;
             this.lblFActaRecep.TipoAplicacion = 0;
-            this.lblFActaRecep.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.lblFActaRecep.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // labelEx27
             // 
@@ -1413,7 +1413,7 @@ namespace GalleTra
             this.labelEx27.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.labelEx27.TablaCampo = null;
             this.labelEx27.TipoAplicacion = 0;
-            this.labelEx27.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.labelEx27.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // labelEx26
             // 
@@ -1434,7 +1434,7 @@ namespace GalleTra
             this.labelEx26.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.labelEx26.TablaCampo = null;
             this.labelEx26.TipoAplicacion = 0;
-            this.labelEx26.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.labelEx26.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // btnDeshacerTrans
             // 
@@ -1540,7 +1540,7 @@ namespace GalleTra
             this.lblEnviadoFondos.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.lblEnviadoFondos.TablaCampo = null;
             this.lblEnviadoFondos.TipoAplicacion = 0;
-            this.lblEnviadoFondos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.lblEnviadoFondos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // cboEnviadoFondos
             // 
@@ -1569,7 +1569,7 @@ namespace GalleTra
             this.cboEnviadoFondos.StartIndex = 0;
             this.cboEnviadoFondos.TablaCampo = "ENVIADOFONDOS";
             this.cboEnviadoFondos.TipoAplicacion = 0;
-            this.cboEnviadoFondos.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Parcial;
+            this.cboEnviadoFondos.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboEnviadoFondos.ValorEx = resources.GetObject("cboEnviadoFondos.ValorEx");
             this.cboEnviadoFondos.ValorInicial = resources.GetObject("cboEnviadoFondos.ValorInicial");
             // 
@@ -1600,7 +1600,7 @@ namespace GalleTra
             this.cboNoenviar.StartIndex = 0;
             this.cboNoenviar.TablaCampo = "NOENVIAR";
             this.cboNoenviar.TipoAplicacion = 0;
-            this.cboNoenviar.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Exacto;
+            this.cboNoenviar.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboNoenviar.ValorEx = resources.GetObject("cboNoenviar.ValorEx");
             this.cboNoenviar.ValorInicial = resources.GetObject("cboNoenviar.ValorInicial");
             // 
@@ -1623,7 +1623,7 @@ namespace GalleTra
             this.lblNoEnviar.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.lblNoEnviar.TablaCampo = "NOENVIAR";
             this.lblNoEnviar.TipoAplicacion = 0;
-            this.lblNoEnviar.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.lblNoEnviar.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // cboNoTransitar
             // 
@@ -1652,7 +1652,7 @@ namespace GalleTra
             this.cboNoTransitar.StartIndex = 0;
             this.cboNoTransitar.TablaCampo = "NOTRANSITAR";
             this.cboNoTransitar.TipoAplicacion = 0;
-            this.cboNoTransitar.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Exacto;
+            this.cboNoTransitar.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboNoTransitar.ValorEx = resources.GetObject("cboNoTransitar.ValorEx");
             this.cboNoTransitar.ValorInicial = resources.GetObject("cboNoTransitar.ValorInicial");
             // 
@@ -1675,7 +1675,7 @@ namespace GalleTra
             this.labelEx7.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.labelEx7.TablaCampo = null;
             this.labelEx7.TipoAplicacion = 0;
-            this.labelEx7.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.labelEx7.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // usMarcaRevisado1
             // 
@@ -1687,7 +1687,7 @@ namespace GalleTra
             this.usMarcaRevisado1.TablaCampoRevisado = "REVISADO";
             this.usMarcaRevisado1.TablaCampoRevisadoDescripcion = "REVISADO_DESC";
             this.usMarcaRevisado1.TipoAplicacion = 0;
-            this.usMarcaRevisado1.ValorRevisado = SYRIVO.TELVANOR.Plataforma.Controles.eTipoRevisado.Registro;
+            this.usMarcaRevisado1.ValorRevisado = SYRIVO.TELVANOR.Plataforma.Controles.eTipoRevisado.NoRevisado;
             // 
             // panel1
             // 
@@ -1716,7 +1716,7 @@ namespace GalleTra
             this.groupBoxEx3.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopLeft | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomLeft)));
             this.groupBoxEx3.TabStop = false;
             this.groupBoxEx3.TipoAplicacion = 0;
-            this.groupBoxEx3.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Principal;
+            this.groupBoxEx3.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx3.TituloVisible = false;
             // 
             // grpOtraInf
@@ -1733,7 +1733,7 @@ namespace GalleTra
             this.grpOtraInf.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopLeft | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomLeft)));
             this.grpOtraInf.TabStop = false;
             this.grpOtraInf.TipoAplicacion = 0;
-            this.grpOtraInf.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Principal;
+            this.grpOtraInf.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.grpOtraInf.TituloVisible = false;
             // 
             // chkVaciarOtra4
@@ -1874,7 +1874,7 @@ namespace GalleTra
             this.txtOtra1.TablaCampo = "OtraInf1";
             this.txtOtra1.TextObserv = null;
             this.txtOtra1.TipoAplicacion = 0;
-            this.txtOtra1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.txtOtra1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtOtra1.UseSystemPasswordChar = false;
             this.txtOtra1.ValorEx = resources.GetObject("txtOtra1.ValorEx");
             this.txtOtra1.ValorInicial = "";
@@ -1904,7 +1904,7 @@ namespace GalleTra
             this.txtOtra2.TablaCampo = "OtraInf2";
             this.txtOtra2.TextObserv = null;
             this.txtOtra2.TipoAplicacion = 0;
-            this.txtOtra2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.txtOtra2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtOtra2.UseSystemPasswordChar = false;
             this.txtOtra2.ValorEx = resources.GetObject("txtOtra2.ValorEx");
             this.txtOtra2.ValorInicial = "";
@@ -1934,7 +1934,7 @@ namespace GalleTra
             this.txtOtra3.TablaCampo = "OtraInf3";
             this.txtOtra3.TextObserv = null;
             this.txtOtra3.TipoAplicacion = 0;
-            this.txtOtra3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.txtOtra3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtOtra3.UseSystemPasswordChar = false;
             this.txtOtra3.ValorEx = resources.GetObject("txtOtra3.ValorEx");
             this.txtOtra3.ValorInicial = "";
@@ -1964,7 +1964,7 @@ namespace GalleTra
             this.txtOtra4.TablaCampo = "OtraInf4";
             this.txtOtra4.TextObserv = null;
             this.txtOtra4.TipoAplicacion = 0;
-            this.txtOtra4.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.txtOtra4.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtOtra4.UseSystemPasswordChar = false;
             this.txtOtra4.ValorEx = resources.GetObject("txtOtra4.ValorEx");
             this.txtOtra4.ValorInicial = "";
@@ -1988,7 +1988,7 @@ namespace GalleTra
             this.lblObs1.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.lblObs1.TablaCampo = null;
             this.lblObs1.TipoAplicacion = 0;
-            this.lblObs1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.lblObs1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // labelEx21
             // 
@@ -2009,7 +2009,7 @@ namespace GalleTra
             this.labelEx21.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.labelEx21.TablaCampo = null;
             this.labelEx21.TipoAplicacion = 0;
-            this.labelEx21.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.labelEx21.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // labelEx22
             // 
@@ -2030,7 +2030,7 @@ namespace GalleTra
             this.labelEx22.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.labelEx22.TablaCampo = null;
             this.labelEx22.TipoAplicacion = 0;
-            this.labelEx22.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.labelEx22.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // labelEx25
             // 
@@ -2051,7 +2051,7 @@ namespace GalleTra
             this.labelEx25.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight)));
             this.labelEx25.TablaCampo = null;
             this.labelEx25.TipoAplicacion = 0;
-            this.labelEx25.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TTexto;
+            this.labelEx25.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // groupBoxEx4
             // 
@@ -2066,7 +2066,7 @@ namespace GalleTra
             this.groupBoxEx4.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopLeft | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomLeft)));
             this.groupBoxEx4.TabStop = false;
             this.groupBoxEx4.TipoAplicacion = 0;
-            this.groupBoxEx4.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Principal;
+            this.groupBoxEx4.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx4.TituloVisible = false;
             // 
             // dgvPubli

@@ -236,7 +236,7 @@ namespace GalleTra
             Application.UseWaitCursor = true;
             Application.DoEvents();
 
-            BD.Interprete oInt = new BD.Interprete();
+            SYRIVO.TELVANOR.Plataforma.BD.Interprete oInt = new SYRIVO.TELVANOR.Plataforma.BD.Interprete();
 
             try
             {
@@ -360,17 +360,17 @@ namespace GalleTra
                 Utilidades.CargaComboTDiccionario(cboNormativa, 23);
                 Utilidades.CargaComboTDiccionario(cboCaracteristicasEspeciales, 38);
                 
-                List<Global.TipoCargaCombo> lCargaCombo = new List<Global.TipoCargaCombo>();
+                List<TipoCargaCombo> lCargaCombo = new List<TipoCargaCombo>();
                 // The leading DBNull entry lets the field be left empty, so that value can be left
                 // unchanged.
-                lCargaCombo.Add(new Global.TipoCargaCombo(DBNull.Value, ""));
-                lCargaCombo.Add(new Global.TipoCargaCombo(0, RMessage.Instance.GetString("EnumEnviadoFondos0")));
-                lCargaCombo.Add(new Global.TipoCargaCombo(1, RMessage.Instance.GetString("EnumEnviadoFondos1")));
-                lCargaCombo.Add(new Global.TipoCargaCombo(2, RMessage.Instance.GetString("EnumEnviadoFondos2")));
+                lCargaCombo.Add(new TipoCargaCombo(DBNull.Value, ""));
+                lCargaCombo.Add(new TipoCargaCombo(0, RMessage.Instance.GetString("EnumEnviadoFondos0")));
+                lCargaCombo.Add(new TipoCargaCombo(1, RMessage.Instance.GetString("EnumEnviadoFondos1")));
+                lCargaCombo.Add(new TipoCargaCombo(2, RMessage.Instance.GetString("EnumEnviadoFondos2")));
                 ComboBoxHelper.CargaComboBackend(cboEnviadoFondos, lCargaCombo);
                 cboEnviadoFondos.AutoCompletar = true;
                 cboEnviadoFondos.Restringido = true;
-                cboEnviadoFondos.TipoBusqueda = ComboBoxEx.CMBTipoBusq.AlFinalizarSetencia;
+                cboEnviadoFondos.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 
                 ComboBoxHelper.CargaComboMarcar(cboNoTransitar);
                 ComboBoxHelper.CargaComboMarcar(cboNoenviar);
@@ -382,12 +382,12 @@ namespace GalleTra
 
                 // The criterion code column takes its values from dictionary 33.
                 Utilidades.CargaComboTDiccionario(this.PCODIGON, 33);
-                List<Global.TipoCargaCombo> lCargaColumnCombo = new List<Global.TipoCargaCombo>();
+                List<TipoCargaCombo> lCargaColumnCombo = new List<TipoCargaCombo>();
                 // Empty first entry for the publicity type column; only 1 and 2 are real values,
                 // and a row left at the empty entry fails the blank-cell check in Validar.
-                lCargaColumnCombo.Add(new Global.TipoCargaCombo(DBNull.Value, ""));
-                lCargaColumnCombo.Add(new Global.TipoCargaCombo(1, REuropa2020.Instance.GetString("EnumTipoLicitacion")));
-                lCargaColumnCombo.Add(new Global.TipoCargaCombo(2, REuropa2020.Instance.GetString("EnumTipoFormalizacion")));
+                lCargaColumnCombo.Add(new TipoCargaCombo(DBNull.Value, ""));
+                lCargaColumnCombo.Add(new TipoCargaCombo(1, REuropa2020.Instance.GetString("EnumTipoLicitacion")));
+                lCargaColumnCombo.Add(new TipoCargaCombo(2, REuropa2020.Instance.GetString("EnumTipoFormalizacion")));
                 ComboBoxHelper.CargaComboColumnBackend((DataGridViewComboBoxColumnEX)this.PTIPO, lCargaColumnCombo);
             }
             catch (Exception e)

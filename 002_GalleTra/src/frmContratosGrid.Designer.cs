@@ -827,7 +827,7 @@ partial class frmContratosGrid
 		this.NUMEMPRESAS.PieVerSeparador = false;
 		this.NUMEMPRESAS.ReadOnly = true;
 		this.NUMEMPRESAS.TipoAplicacion = 0;
-		this.NUMEMPRESAS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Entero;
+		this.NUMEMPRESAS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
 		this.NUMEMPRESAS.VersionInvisible = false;
 		// 
 		// TIPOCONTRATO
@@ -1604,7 +1604,7 @@ partial class frmContratosGrid
 		this.NodosCheck = true;
 		this.NumProceso = 72;
 		this.Opacity = 1D;
-		this.Seleccion = SYRIVO.TELVANOR.Plataforma.BasesUI.TipoSeleccion.VarDetalle;
+		this.Seleccion = SYRIVO.TELVANOR.Plataforma.BasesUI.TipoSeleccion.Multiple;
 		this.VerBotonMenu = true;
 		this.Load += new System.EventHandler(this.frmContratosGrid_Load);
 		this.pnCabeceraBase.ResumeLayout(false);

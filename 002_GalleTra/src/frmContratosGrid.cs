@@ -379,7 +379,7 @@ public partial class frmContratosGrid : WinBaseGrid
 			if (VarGlobal.esTELVANOR) // solo ocultamos los parámetros externos para este proyecto
 				frmTemp = new frmOperacionesGrid(0, uscGestorPrograma1.Gestor, false, uscGestorPrograma1.Gestor > 0, 500, false)
 				{
-					TipoVentana = TipoVentataGrid.Cerradora
+					TipoVentana = TipoVentataGrid.Seleccion
 				};
 			else
 				frmTemp = new frmOperacionesGrid(0, uscGestorPrograma1.Gestor, false, false);

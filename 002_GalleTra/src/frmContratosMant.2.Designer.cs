@@ -275,8 +275,8 @@ namespace GalleTra
             this.TIPO.PieVerBorde = false;
             this.TIPO.PieVerSeparador = false;
             this.TIPO.ReadOnly = true;
-            this.TIPO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TiposAplicacionEx.Potenciar;
-            this.TIPO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.AlfaNumerico;
+            this.TIPO.TipoAplicacion = 0;
+            this.TIPO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.TIPO.VersionInvisible = false;
             // 
             // NUMCRITERIO
@@ -297,8 +297,8 @@ namespace GalleTra
             this.NUMCRITERIO.PieTexto = "";
             this.NUMCRITERIO.PieVerBorde = false;
             this.NUMCRITERIO.PieVerSeparador = false;
-            this.NUMCRITERIO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TiposAplicacionEx.Potenciar;
-            this.NUMCRITERIO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.AlfaNumerico;
+            this.NUMCRITERIO.TipoAplicacion = 0;
+            this.NUMCRITERIO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.NUMCRITERIO.VersionInvisible = false;
             // 
             // DESCCRITERIO
@@ -321,8 +321,8 @@ namespace GalleTra
             this.DESCCRITERIO.PieVerBorde = false;
             this.DESCCRITERIO.PieVerSeparador = false;
             this.DESCCRITERIO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.DESCCRITERIO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TiposAplicacionEx.Potenciar;
-            this.DESCCRITERIO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.AlfaNumerico;
+            this.DESCCRITERIO.TipoAplicacion = 0;
+            this.DESCCRITERIO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.DESCCRITERIO.VersionInvisible = false;
             // 
             // Puntuacion
@@ -347,8 +347,8 @@ namespace GalleTra
             this.Puntuacion.PieTexto = "";
             this.Puntuacion.PieVerBorde = false;
             this.Puntuacion.PieVerSeparador = false;
-            this.Puntuacion.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TiposAplicacionEx.Potenciar;
-            this.Puntuacion.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.AlfaNumerico;
+            this.Puntuacion.TipoAplicacion = 0;
+            this.Puntuacion.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.Puntuacion.VersionInvisible = false;
             // 
             // IDCONT
@@ -370,8 +370,8 @@ namespace GalleTra
             this.IDCONT.PieVerBorde = false;
             this.IDCONT.PieVerSeparador = false;
             this.IDCONT.ReadOnly = true;
-            this.IDCONT.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TiposAplicacionEx.Potenciar;
-            this.IDCONT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.AlfaNumerico;
+            this.IDCONT.TipoAplicacion = 0;
+            this.IDCONT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDCONT.VersionInvisible = false;
             // 
             // btnDeshacerTrans
@@ -396,7 +396,7 @@ namespace GalleTra
             this.btnDeshacerTrans.NumElementos = 0;
             this.btnDeshacerTrans.NumProceso = 112;
             this.btnDeshacerTrans.Tag = "BotonExtra";
-            this.btnDeshacerTrans.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TiposAplicacionEx.Potenciar;
+            this.btnDeshacerTrans.TipoAplicacion = 0;
             this.toolTip1.SetToolTip(this.btnDeshacerTrans, resources.GetString("btnDeshacerTrans.ToolTip"));
             this.btnDeshacerTrans.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnDeshacerTrans.UseAccentColor = false;
@@ -425,7 +425,7 @@ namespace GalleTra
             this.btnHistorial.NumElementos = 0;
             this.btnHistorial.NumProceso = 110;
             this.btnHistorial.Tag = "BotonExtra";
-            this.btnHistorial.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TiposAplicacionEx.Potenciar;
+            this.btnHistorial.TipoAplicacion = 0;
             this.toolTip1.SetToolTip(this.btnHistorial, resources.GetString("btnHistorial.ToolTip"));
             this.btnHistorial.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnHistorial.UseAccentColor = false;
@@ -453,7 +453,7 @@ namespace GalleTra
             this.btnRehacerTrans.NumElementos = 0;
             this.btnRehacerTrans.NumProceso = 0;
             this.btnRehacerTrans.Tag = "BotonExtra";
-            this.btnRehacerTrans.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TiposAplicacionEx.Potenciar;
+            this.btnRehacerTrans.TipoAplicacion = 0;
             this.toolTip1.SetToolTip(this.btnRehacerTrans, resources.GetString("btnRehacerTrans.ToolTip"));
             this.btnRehacerTrans.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnRehacerTrans.UseAccentColor = false;
@@ -482,7 +482,7 @@ namespace GalleTra
             this.btnValidaciones.NumElementos = 0;
             this.btnValidaciones.NumProceso = 0;
             this.btnValidaciones.Tag = "BotonExtra";
-            this.btnValidaciones.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TiposAplicacionEx.Potenciar;
+            this.btnValidaciones.TipoAplicacion = 0;
             this.toolTip1.SetToolTip(this.btnValidaciones, resources.GetString("btnValidaciones.ToolTip"));
             this.btnValidaciones.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnValidaciones.UseAccentColor = false;
@@ -510,7 +510,7 @@ namespace GalleTra
             this.btnElimUtes.NoAccentTextColor = System.Drawing.Color.Empty;
             this.btnElimUtes.NumElementos = 0;
             this.btnElimUtes.NumProceso = 0;
-            this.btnElimUtes.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TiposAplicacionEx.Potenciar;
+            this.btnElimUtes.TipoAplicacion = 0;
             this.toolTip1.SetToolTip(this.btnElimUtes, resources.GetString("btnElimUtes.ToolTip"));
             this.btnElimUtes.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnElimUtes.UseAccentColor = false;
@@ -538,7 +538,7 @@ namespace GalleTra
             this.btnAnadirUtes.NoAccentTextColor = System.Drawing.Color.Empty;
             this.btnAnadirUtes.NumElementos = 0;
             this.btnAnadirUtes.NumProceso = 0;
-            this.btnAnadirUtes.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TiposAplicacionEx.Potenciar;
+            this.btnAnadirUtes.TipoAplicacion = 0;
             this.toolTip1.SetToolTip(this.btnAnadirUtes, resources.GetString("btnAnadirUtes.ToolTip"));
             this.btnAnadirUtes.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnAnadirUtes.UseAccentColor = false;
@@ -566,7 +566,7 @@ namespace GalleTra
             this.btnAnadirSubcontratista.NoAccentTextColor = System.Drawing.Color.Empty;
             this.btnAnadirSubcontratista.NumElementos = 0;
             this.btnAnadirSubcontratista.NumProceso = 0;
-            this.btnAnadirSubcontratista.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TiposAplicacionEx.Potenciar;
+            this.btnAnadirSubcontratista.TipoAplicacion = 0;
             this.toolTip1.SetToolTip(this.btnAnadirSubcontratista, resources.GetString("btnAnadirSubcontratista.ToolTip"));
             this.btnAnadirSubcontratista.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnAnadirSubcontratista.UseAccentColor = false;
@@ -594,7 +594,7 @@ namespace GalleTra
             this.btnElimSubcontratista.NoAccentTextColor = System.Drawing.Color.Empty;
             this.btnElimSubcontratista.NumElementos = 0;
             this.btnElimSubcontratista.NumProceso = 0;
-            this.btnElimSubcontratista.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TiposAplicacionEx.Potenciar;
+            this.btnElimSubcontratista.TipoAplicacion = 0;
             this.toolTip1.SetToolTip(this.btnElimSubcontratista, resources.GetString("btnElimSubcontratista.ToolTip"));
             this.btnElimSubcontratista.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnElimSubcontratista.UseAccentColor = false;
@@ -622,7 +622,7 @@ namespace GalleTra
             this.btnAnadirOp.NoAccentTextColor = System.Drawing.Color.Empty;
             this.btnAnadirOp.NumElementos = 0;
             this.btnAnadirOp.NumProceso = 0;
-            this.btnAnadirOp.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TiposAplicacionEx.Potenciar;
+            this.btnAnadirOp.TipoAplicacion = 0;
             this.toolTip1.SetToolTip(this.btnAnadirOp, resources.GetString("btnAnadirOp.ToolTip"));
             this.btnAnadirOp.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnAnadirOp.UseAccentColor = false;
@@ -650,7 +650,7 @@ namespace GalleTra
             this.btGastosCrear.NoAccentTextColor = System.Drawing.Color.Empty;
             this.btGastosCrear.NumElementos = 0;
             this.btGastosCrear.NumProceso = 0;
-            this.btGastosCrear.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TiposAplicacionEx.Potenciar;
+            this.btGastosCrear.TipoAplicacion = 0;
             this.toolTip1.SetToolTip(this.btGastosCrear, resources.GetString("btGastosCrear.ToolTip"));
             this.btGastosCrear.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btGastosCrear.UseAccentColor = false;
@@ -722,7 +722,7 @@ namespace GalleTra
             this.dgvUtes.SelectedCellInsideBorder = true;
             this.dgvUtes.SelectedCellInsideBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(109)))), ((int)(((byte)(101)))));
             this.dgvUtes.TablaCampoGrid = "";
-            this.dgvUtes.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TiposAplicacionEx.Potenciar;
+            this.dgvUtes.TipoAplicacion = 0;
             this.dgvUtes.VerBordePrimeraLinea = false;
             // 
             // UCODIGOT
@@ -746,7 +746,7 @@ namespace GalleTra
             this.UCODIGOT.PieVerSeparador = false;
             this.UCODIGOT.ReadOnly = true;
             this.UCODIGOT.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.UCODIGOT.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TiposAplicacionEx.Potenciar;
+            this.UCODIGOT.TipoAplicacion = 0;
             this.UCODIGOT.VersionInvisible = false;
             // 
             // UIDCONT
@@ -768,8 +768,8 @@ namespace GalleTra
             this.UIDCONT.PieVerBorde = false;
             this.UIDCONT.PieVerSeparador = false;
             this.UIDCONT.ReadOnly = true;
-            this.UIDCONT.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TiposAplicacionEx.Potenciar;
-            this.UIDCONT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.AlfaNumerico;
+            this.UIDCONT.TipoAplicacion = 0;
+            this.UIDCONT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.UIDCONT.VersionInvisible = false;
             // 
             // UTIPO
@@ -791,8 +791,8 @@ namespace GalleTra
             this.UTIPO.PieVerBorde = false;
             this.UTIPO.PieVerSeparador = false;
             this.UTIPO.ReadOnly = true;
-            this.UTIPO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TiposAplicacionEx.Potenciar;
-            this.UTIPO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.AlfaNumerico;
+            this.UTIPO.TipoAplicacion = 0;
+            this.UTIPO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.UTIPO.VersionInvisible = false;
             // 
             // UNUMCRITERIO
@@ -814,8 +814,8 @@ namespace GalleTra
             this.UNUMCRITERIO.PieVerBorde = false;
             this.UNUMCRITERIO.PieVerSeparador = false;
             this.UNUMCRITERIO.ReadOnly = true;
-            this.UNUMCRITERIO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TiposAplicacionEx.Potenciar;
-            this.UNUMCRITERIO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.AlfaNumerico;
+            this.UNUMCRITERIO.TipoAplicacion = 0;
+            this.UNUMCRITERIO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.UNUMCRITERIO.VersionInvisible = false;
             // 
             // dgvImportes

@@ -231,7 +231,7 @@ namespace GalleTra
             this.groupBoxEx1.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.groupBoxEx1.TabStop = false;
             this.groupBoxEx1.TipoAplicacion = 0;
-            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Aplicacion;
+            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx1.TituloVisible = false;
             // 
             // dgvOperaciones
@@ -495,7 +495,7 @@ namespace GalleTra
             this.groupBoxEx2.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.groupBoxEx2.TabStop = false;
             this.groupBoxEx2.TipoAplicacion = 0;
-            this.groupBoxEx2.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Aplicacion;
+            this.groupBoxEx2.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx2.TituloVisible = false;
             // 
             // dgvProyectos
@@ -648,7 +648,7 @@ namespace GalleTra
             this.gbImportes.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbImportes.TabStop = false;
             this.gbImportes.TipoAplicacion = 0;
-            this.gbImportes.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Aplicacion;
+            this.gbImportes.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbImportes.TituloVisible = false;
             // 
             // tpDatosGenerales
@@ -674,7 +674,7 @@ namespace GalleTra
             this.gbPublicidad.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbPublicidad.TabStop = false;
             this.gbPublicidad.TipoAplicacion = 0;
-            this.gbPublicidad.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Aplicacion;
+            this.gbPublicidad.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbPublicidad.TituloVisible = false;
             // 
             // btnElimPublicidad

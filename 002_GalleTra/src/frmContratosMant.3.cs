@@ -84,7 +84,7 @@ namespace GalleTra
                                                         desccriterio = x["DESCCRITERIO"].ToString(),
                                                         fecha = DateTime.Parse(Utilidades.ObjAFechaFEMP(x["FECHA"])),
                                                         codigon = Utilidades.ObjAEntero(x["CODIGON"]),
-                                                        rowState = TipoRowState.Normal
+                                                        rowState = TipoRowState.Unchanged
                                                     }).ToList();
                     }
 
@@ -95,7 +95,7 @@ namespace GalleTra
                                                         idcont = x.idcont,
                                                         tipo = x.tipo,
                                                         numcriterio = x.numcriterio,
-                                                        rowState = TipoRowState.Eliminado
+                                                        rowState = TipoRowState.Deleted
                                                     }).ToList();
                     // Deletions are appended after the additions and changes. The criteria list is
                     // one flat list for types 1 to 4, and each entry's own rowState tells the
@@ -151,7 +151,7 @@ namespace GalleTra
                                                         puntuacion = Utilidades.ObjADecimal(x["PUNTUACION"]),
                                                         enviadofondos = Utilidades.ObjAEntero(x["ENVIADOFONDOS"]),
                                                         noenviar = Utilidades.ObjAEntero(x["NOENVIAR"]),
-                                                        rowState = TipoRowState.Normal
+                                                        rowState = TipoRowState.Unchanged
                                                     }).ToList();
                     }
 
@@ -162,7 +162,7 @@ namespace GalleTra
                                                         idcont = x.idcont,
                                                         tipo = x.tipo,
                                                         numcriterio = x.numcriterio,
-                                                        rowState = TipoRowState.Eliminado
+                                                        rowState = TipoRowState.Deleted
                                                     }).ToList();
                     _listContrtCriterios.AddRange(indexTipo3);
 
@@ -202,7 +202,7 @@ namespace GalleTra
                                                         idcont = x["idcont"].ToString(),
                                                         numcriterio = Utilidades.ObjAEntero(x["NUMCRITERIO"]),
                                                         codigot = x["CODIGOT"].ToString(),
-                                                        rowState = TipoRowState.Normal
+                                                        rowState = TipoRowState.Unchanged
                                                     }).ToList();
 
                     }
@@ -214,7 +214,7 @@ namespace GalleTra
                                                         idcont = x.idcont,
                                                         tipo = x.tipo,
                                                         numcriterio = x.numcriterio,
-                                                        rowState = TipoRowState.Eliminado
+                                                        rowState = TipoRowState.Deleted
                                                     }).ToList();
                     _listContrtCriterios.AddRange(indexTipo4);
 
@@ -268,7 +268,7 @@ namespace GalleTra
                                                   {
                                                       idcont = x["Contratos_idcont"].ToString(),
                                                       idOper = x["Proyectos_prid"].ToString(),
-                                                      rowState = TipoRowState.Normal
+                                                      rowState = TipoRowState.Unchanged
                                                   }).ToList();
                     }
 
@@ -278,7 +278,7 @@ namespace GalleTra
                                                     {
                                                         idcont = x.contratos?.idcont,
                                                         idOper = x.proyectos?.prid,
-                                                        rowState = TipoRowState.Eliminado
+                                                        rowState = TipoRowState.Deleted
                                                     }).ToList();
                     _contratosOperaciones.AddRange(indexOperaciones);
 
@@ -301,7 +301,7 @@ namespace GalleTra
                     tContratosAADocumentos.idges = new Gestores { geid = IdGestor };
                     // This rowState is overwritten further down with the same meaning through
                     // GetState.
-                    tContratosAADocumentos.rowState = nuevo ? TipoRowState.Nuevo : TipoRowState.Modificado;
+                    tContratosAADocumentos.rowState = nuevo ? TipoRowState.Added : TipoRowState.Modified;
                     tContratosAADocumentos.estado = Estado;
 
                     tContratosAADocumentos.contratosoperaciones = _contratosOperaciones;

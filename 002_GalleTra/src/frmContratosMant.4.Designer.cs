@@ -15,7 +15,7 @@ namespace GalleTra
 			this.PCODIGON.PieVerBorde = false;
 			this.PCODIGON.PieVerSeparador = false;
 			this.PCODIGON.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-			this.PCODIGON.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
+			this.PCODIGON.TipoAplicacion = 0;
 			this.PCODIGON.VersionInvisible = false;
 			this.PDESCCRITERIO.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
 			this.PDESCCRITERIO.DataPropertyName = "DESCCRITERIO";
@@ -35,8 +35,8 @@ namespace GalleTra
 			this.PDESCCRITERIO.PieTexto = "";
 			this.PDESCCRITERIO.PieVerBorde = false;
 			this.PDESCCRITERIO.PieVerSeparador = false;
-			this.PDESCCRITERIO.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
-			this.PDESCCRITERIO.TipoDatoEdicion = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.General;
+			this.PDESCCRITERIO.TipoAplicacion = 0;
+			this.PDESCCRITERIO.TipoDatoEdicion = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
 			this.PDESCCRITERIO.VersionInvisible = false;
 			this.PFECHA.DataPropertyName = "FECHA";
 			c3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
@@ -64,7 +64,7 @@ namespace GalleTra
 			this.PFECHA.PieTexto = "";
 			this.PFECHA.PieVerBorde = false;
 			this.PFECHA.PieVerSeparador = false;
-			this.PFECHA.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
+			this.PFECHA.TipoAplicacion = 0;
 			this.PFECHA.TipoDatoEdicion = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Fecha;
 			this.PFECHA.VersionInvisible = false;
 			// 
@@ -100,8 +100,8 @@ namespace GalleTra
 			this.gbAdjudicacion.Name = "gbAdjudicacion";
 			this.gbAdjudicacion.SquareCorners = global::SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
 			this.gbAdjudicacion.TabStop = false;
-			this.gbAdjudicacion.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
-			this.gbAdjudicacion.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.padre;
+			this.gbAdjudicacion.TipoAplicacion = 0;
+			this.gbAdjudicacion.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
 			this.gbAdjudicacion.TituloVisible = false;
 			// 
 			// usSelOrgPago
@@ -163,8 +163,8 @@ namespace GalleTra
 			this.txtNumAdj.PIToolTipVisible = false;
 			this.txtNumAdj.TablaCampo = "NUMEMPRESAS";
 			this.txtNumAdj.TextObserv = null;
-			this.txtNumAdj.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
-			this.txtNumAdj.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Entero;
+			this.txtNumAdj.TipoAplicacion = 0;
+			this.txtNumAdj.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NumericoPlano;
 			this.txtNumAdj.UseSystemPasswordChar = false;
 			this.txtNumAdj.ValorEx = ((object)("0"));
 			this.txtNumAdj.ValorInicial = ((object)("0"));
@@ -193,7 +193,7 @@ namespace GalleTra
 			this.txtFActaRecep.PIToolTipVisible = false;
 			this.txtFActaRecep.TablaCampo = "FECHAACTA";
 			this.txtFActaRecep.TextObserv = null;
-			this.txtFActaRecep.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
+			this.txtFActaRecep.TipoAplicacion = 0;
 			this.txtFActaRecep.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
 			this.txtFActaRecep.UseSystemPasswordChar = false;
 			this.txtFActaRecep.ValorEx = ((object)(resources.GetObject("txtFActaRecep.ValorEx")));
@@ -225,8 +225,8 @@ namespace GalleTra
 			this.cboPagocedido.Restringido = true;
 			this.cboPagocedido.StartIndex = 0;
 			this.cboPagocedido.TablaCampo = "PAGOCEDIDO";
-			this.cboPagocedido.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
-			this.cboPagocedido.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Normal;
+			this.cboPagocedido.TipoAplicacion = 0;
+			this.cboPagocedido.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 			this.cboPagocedido.ValorEx = ((object)(resources.GetObject("cboPagocedido.ValorEx")));
 			this.cboPagocedido.ValorInicial = ((object)(resources.GetObject("cboPagocedido.ValorInicial")));
 			this.cboPagocedido.SelectedIndexChanged += new System.EventHandler(this.cboPagocedido_SelectedIndexChanged);
@@ -247,10 +247,10 @@ namespace GalleTra
 			this.labelEnviadoCOFFEE.NumDecimales = 0;
 			this.labelEnviadoCOFFEE.NumProceso = 125;
 			this.labelEnviadoCOFFEE.ReadOnly = false;
-			this.labelEnviadoCOFFEE.SquareCorners = global::SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Left;
+			this.labelEnviadoCOFFEE.SquareCorners = global::SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopLeft | global::SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomLeft;
 			this.labelEnviadoCOFFEE.TablaCampo = null;
-			this.labelEnviadoCOFFEE.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
-			this.labelEnviadoCOFFEE.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.General;
+			this.labelEnviadoCOFFEE.TipoAplicacion = 0;
+			this.labelEnviadoCOFFEE.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
 			// 
 			// usSelAdjudicador
 			// 
@@ -328,8 +328,8 @@ namespace GalleTra
 			this.gbPLACSP.Name = "gbPLACSP";
 			this.gbPLACSP.SquareCorners = global::SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
 			this.gbPLACSP.TabStop = false;
-			this.gbPLACSP.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
-			this.gbPLACSP.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.padre;
+			this.gbPLACSP.TipoAplicacion = 0;
+			this.gbPLACSP.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
 			this.gbPLACSP.TituloVisible = false;
 			// 
 			// txtNumExpedientePLACSP
@@ -356,8 +356,8 @@ namespace GalleTra
 			this.txtNumExpedientePLACSP.PIToolTipVisible = false;
 			this.txtNumExpedientePLACSP.TablaCampo = "NUMEXPEDIENTEPLACSP";
 			this.txtNumExpedientePLACSP.TextObserv = null;
-			this.txtNumExpedientePLACSP.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
-			this.txtNumExpedientePLACSP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.General;
+			this.txtNumExpedientePLACSP.TipoAplicacion = 0;
+			this.txtNumExpedientePLACSP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
 			this.txtNumExpedientePLACSP.UseSystemPasswordChar = false;
 			this.txtNumExpedientePLACSP.ValorEx = ((object)(resources.GetObject("txtNumExpedientePLACSP.ValorEx")));
 			this.txtNumExpedientePLACSP.ValorInicial = ((object)(""));
@@ -386,8 +386,8 @@ namespace GalleTra
 			this.txtCodOrganoPLACSP.PIToolTipVisible = false;
 			this.txtCodOrganoPLACSP.TablaCampo = "CODORGANOPLACSP";
 			this.txtCodOrganoPLACSP.TextObserv = null;
-			this.txtCodOrganoPLACSP.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
-			this.txtCodOrganoPLACSP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.General;
+			this.txtCodOrganoPLACSP.TipoAplicacion = 0;
+			this.txtCodOrganoPLACSP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
 			this.txtCodOrganoPLACSP.UseSystemPasswordChar = false;
 			this.txtCodOrganoPLACSP.ValorEx = ((object)(resources.GetObject("txtCodOrganoPLACSP.ValorEx")));
 			this.txtCodOrganoPLACSP.ValorInicial = ((object)(""));
@@ -416,8 +416,8 @@ namespace GalleTra
 			this.txtNumContratoPLACSP.PIToolTipVisible = false;
 			this.txtNumContratoPLACSP.TablaCampo = "NUMCONTRATOPLACSP";
 			this.txtNumContratoPLACSP.TextObserv = null;
-			this.txtNumContratoPLACSP.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
-			this.txtNumContratoPLACSP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.General;
+			this.txtNumContratoPLACSP.TipoAplicacion = 0;
+			this.txtNumContratoPLACSP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
 			this.txtNumContratoPLACSP.UseSystemPasswordChar = false;
 			this.txtNumContratoPLACSP.ValorEx = ((object)(resources.GetObject("txtNumContratoPLACSP.ValorEx")));
 			this.txtNumContratoPLACSP.ValorInicial = ((object)(""));
@@ -453,8 +453,8 @@ namespace GalleTra
 			this.gbIdentificacion.Name = "gbIdentificacion";
 			this.gbIdentificacion.SquareCorners = global::SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
 			this.gbIdentificacion.TabStop = false;
-			this.gbIdentificacion.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
-			this.gbIdentificacion.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.padre;
+			this.gbIdentificacion.TipoAplicacion = 0;
+			this.gbIdentificacion.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
 			this.gbIdentificacion.TituloVisible = false;
 			// 
 			// txtCodigoFondos
@@ -481,8 +481,8 @@ namespace GalleTra
 			this.txtCodigoFondos.PIToolTipVisible = false;
 			this.txtCodigoFondos.TablaCampo = "CODCONTRATOFONDOS";
 			this.txtCodigoFondos.TextObserv = null;
-			this.txtCodigoFondos.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
-			this.txtCodigoFondos.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.General;
+			this.txtCodigoFondos.TipoAplicacion = 0;
+			this.txtCodigoFondos.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
 			this.txtCodigoFondos.UseSystemPasswordChar = false;
 			this.txtCodigoFondos.ValorEx = ((object)(resources.GetObject("txtCodigoFondos.ValorEx")));
 			this.txtCodigoFondos.ValorInicial = ((object)(""));
@@ -513,8 +513,8 @@ namespace GalleTra
 			this.cboArmonizado.Restringido = true;
 			this.cboArmonizado.StartIndex = 0;
 			this.cboArmonizado.TablaCampo = "ARMONIZADO";
-			this.cboArmonizado.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
-			this.cboArmonizado.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Normal;
+			this.cboArmonizado.TipoAplicacion = 0;
+			this.cboArmonizado.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 			this.cboArmonizado.ValorEx = ((object)(resources.GetObject("cboArmonizado.ValorEx")));
 			this.cboArmonizado.ValorInicial = ((object)(resources.GetObject("cboArmonizado.ValorInicial")));
 			// 
@@ -528,8 +528,8 @@ namespace GalleTra
 			this.groupBoxEx7.Name = "groupBoxEx7";
 			this.groupBoxEx7.SquareCorners = global::SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
 			this.groupBoxEx7.TabStop = false;
-			this.groupBoxEx7.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
-			this.groupBoxEx7.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.informacion;
+			this.groupBoxEx7.TipoAplicacion = 0;
+			this.groupBoxEx7.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
 			this.groupBoxEx7.TituloVisible = false;
 			// 
 			// txtOtraNorma
@@ -556,8 +556,8 @@ namespace GalleTra
 			this.txtOtraNorma.PIToolTipVisible = false;
 			this.txtOtraNorma.TablaCampo = "NORMATIVAESPECIFICA";
 			this.txtOtraNorma.TextObserv = null;
-			this.txtOtraNorma.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
-			this.txtOtraNorma.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.General;
+			this.txtOtraNorma.TipoAplicacion = 0;
+			this.txtOtraNorma.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
 			this.txtOtraNorma.UseSystemPasswordChar = false;
 			this.txtOtraNorma.ValorEx = ((object)(resources.GetObject("txtOtraNorma.ValorEx")));
 			this.txtOtraNorma.ValorInicial = ((object)(""));
@@ -588,8 +588,8 @@ namespace GalleTra
 			this.cboNormativa.Restringido = true;
 			this.cboNormativa.StartIndex = 0;
 			this.cboNormativa.TablaCampo = "NORMATIVA_idtdiccionario";
-			this.cboNormativa.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
-			this.cboNormativa.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Normal;
+			this.cboNormativa.TipoAplicacion = 0;
+			this.cboNormativa.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 			this.cboNormativa.ValorEx = ((object)(resources.GetObject("cboNormativa.ValorEx")));
 			this.cboNormativa.ValorInicial = ((object)(resources.GetObject("cboNormativa.ValorInicial")));
 			// 
@@ -619,8 +619,8 @@ namespace GalleTra
 			this.cboEsLote.Restringido = true;
 			this.cboEsLote.StartIndex = 0;
 			this.cboEsLote.TablaCampo = "ESLOTE";
-			this.cboEsLote.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
-			this.cboEsLote.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Normal;
+			this.cboEsLote.TipoAplicacion = 0;
+			this.cboEsLote.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 			this.cboEsLote.ValorEx = ((object)(resources.GetObject("cboEsLote.ValorEx")));
 			this.cboEsLote.ValorInicial = ((object)(resources.GetObject("cboEsLote.ValorInicial")));
 			// 
@@ -650,8 +650,8 @@ namespace GalleTra
 			this.cboCaracteristicasEspeciales.Restringido = true;
 			this.cboCaracteristicasEspeciales.StartIndex = 0;
 			this.cboCaracteristicasEspeciales.TablaCampo = "CARACTESPECIALES_idtdiccionario";
-			this.cboCaracteristicasEspeciales.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
-			this.cboCaracteristicasEspeciales.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Normal;
+			this.cboCaracteristicasEspeciales.TipoAplicacion = 0;
+			this.cboCaracteristicasEspeciales.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 			this.cboCaracteristicasEspeciales.ValorEx = ((object)(resources.GetObject("cboCaracteristicasEspeciales.ValorEx")));
 			this.cboCaracteristicasEspeciales.ValorInicial = ((object)(resources.GetObject("cboCaracteristicasEspeciales.ValorInicial")));
 			// 
@@ -679,7 +679,7 @@ namespace GalleTra
 			this.txtFechaFinContrato.PIToolTipVisible = false;
 			this.txtFechaFinContrato.TablaCampo = "FECHAFIN";
 			this.txtFechaFinContrato.TextObserv = null;
-			this.txtFechaFinContrato.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
+			this.txtFechaFinContrato.TipoAplicacion = 0;
 			this.txtFechaFinContrato.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
 			this.txtFechaFinContrato.UseSystemPasswordChar = false;
 			this.txtFechaFinContrato.ValorEx = ((object)(resources.GetObject("txtFechaFinContrato.ValorEx")));
@@ -709,7 +709,7 @@ namespace GalleTra
 			this.txtFFormal.PIToolTipVisible = false;
 			this.txtFFormal.TablaCampo = "FFORMALIZACION";
 			this.txtFFormal.TextObserv = null;
-			this.txtFFormal.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
+			this.txtFFormal.TipoAplicacion = 0;
 			this.txtFFormal.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
 			this.txtFFormal.UseSystemPasswordChar = false;
 			this.txtFFormal.ValorEx = ((object)(resources.GetObject("txtFFormal.ValorEx")));
@@ -739,8 +739,8 @@ namespace GalleTra
 			this.txtTituloLargo.PIToolTipVisible = false;
 			this.txtTituloLargo.TablaCampo = "TITULOLARGO";
 			this.txtTituloLargo.TextObserv = null;
-			this.txtTituloLargo.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
-			this.txtTituloLargo.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.General;
+			this.txtTituloLargo.TipoAplicacion = 0;
+			this.txtTituloLargo.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
 			this.txtTituloLargo.UseSystemPasswordChar = false;
 			this.txtTituloLargo.ValorEx = ((object)(resources.GetObject("txtTituloLargo.ValorEx")));
 			this.txtTituloLargo.ValorInicial = ((object)(""));
@@ -769,8 +769,8 @@ namespace GalleTra
 			this.txtNumMeses.PIToolTipVisible = false;
 			this.txtNumMeses.TablaCampo = "DURACION";
 			this.txtNumMeses.TextObserv = null;
-			this.txtNumMeses.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
-			this.txtNumMeses.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Entero;
+			this.txtNumMeses.TipoAplicacion = 0;
+			this.txtNumMeses.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NumericoPlano;
 			this.txtNumMeses.UseSystemPasswordChar = false;
 			this.txtNumMeses.ValorEx = ((object)("0,00"));
 			this.txtNumMeses.ValorInicial = ((object)("0,00"));
@@ -802,8 +802,8 @@ namespace GalleTra
 			this.cboMenor.Restringido = true;
 			this.cboMenor.StartIndex = 0;
 			this.cboMenor.TablaCampo = "ESMENOR";
-			this.cboMenor.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
-			this.cboMenor.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Normal;
+			this.cboMenor.TipoAplicacion = 0;
+			this.cboMenor.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 			this.cboMenor.ValorEx = ((object)(resources.GetObject("cboMenor.ValorEx")));
 			this.cboMenor.ValorInicial = ((object)(resources.GetObject("cboMenor.ValorInicial")));
 			// 
@@ -833,8 +833,8 @@ namespace GalleTra
 			this.cboFormaAdj.Restringido = true;
 			this.cboFormaAdj.StartIndex = 0;
 			this.cboFormaAdj.TablaCampo = "FORMAADJ_idtdiccionario";
-			this.cboFormaAdj.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
-			this.cboFormaAdj.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Normal;
+			this.cboFormaAdj.TipoAplicacion = 0;
+			this.cboFormaAdj.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 			this.cboFormaAdj.ValorEx = ((object)(resources.GetObject("cboFormaAdj.ValorEx")));
 			this.cboFormaAdj.ValorInicial = ((object)(resources.GetObject("cboFormaAdj.ValorInicial")));
 			// 
@@ -864,8 +864,8 @@ namespace GalleTra
 			this.cboTipo.Restringido = true;
 			this.cboTipo.StartIndex = 0;
 			this.cboTipo.TablaCampo = "TIPOCONTRATO_idtdiccionario";
-			this.cboTipo.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
-			this.cboTipo.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Normal;
+			this.cboTipo.TipoAplicacion = 0;
+			this.cboTipo.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 			this.cboTipo.ValorEx = ((object)(resources.GetObject("cboTipo.ValorEx")));
 			this.cboTipo.ValorInicial = ((object)(resources.GetObject("cboTipo.ValorInicial")));
 			// 
@@ -895,8 +895,8 @@ namespace GalleTra
 			this.cboProcAdj.Restringido = true;
 			this.cboProcAdj.StartIndex = 0;
 			this.cboProcAdj.TablaCampo = "PROCADJ_idtdiccionario";
-			this.cboProcAdj.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
-			this.cboProcAdj.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Normal;
+			this.cboProcAdj.TipoAplicacion = 0;
+			this.cboProcAdj.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 			this.cboProcAdj.ValorEx = ((object)(resources.GetObject("cboProcAdj.ValorEx")));
 			this.cboProcAdj.ValorInicial = ((object)(resources.GetObject("cboProcAdj.ValorInicial")));
 			// 
@@ -926,8 +926,8 @@ namespace GalleTra
 			this.cboTramitacion.Restringido = true;
 			this.cboTramitacion.StartIndex = 0;
 			this.cboTramitacion.TablaCampo = "TRAMITACION_idtdiccionario";
-			this.cboTramitacion.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
-			this.cboTramitacion.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Normal;
+			this.cboTramitacion.TipoAplicacion = 0;
+			this.cboTramitacion.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 			this.cboTramitacion.ValorEx = ((object)(resources.GetObject("cboTramitacion.ValorEx")));
 			this.cboTramitacion.ValorInicial = ((object)(resources.GetObject("cboTramitacion.ValorInicial")));
 			// 
@@ -955,8 +955,8 @@ namespace GalleTra
 			this.txtAplicacionPresup.PIToolTipVisible = false;
 			this.txtAplicacionPresup.TablaCampo = "APLICACION";
 			this.txtAplicacionPresup.TextObserv = null;
-			this.txtAplicacionPresup.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
-			this.txtAplicacionPresup.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.General;
+			this.txtAplicacionPresup.TipoAplicacion = 0;
+			this.txtAplicacionPresup.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
 			this.txtAplicacionPresup.UseSystemPasswordChar = false;
 			this.txtAplicacionPresup.ValorEx = ((object)(resources.GetObject("txtAplicacionPresup.ValorEx")));
 			this.txtAplicacionPresup.ValorInicial = ((object)(""));
@@ -985,8 +985,8 @@ namespace GalleTra
 			this.txtObjeto.PIToolTipVisible = false;
 			this.txtObjeto.TablaCampo = "OBJETO";
 			this.txtObjeto.TextObserv = null;
-			this.txtObjeto.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoApp.Proceso;
-			this.txtObjeto.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.General;
+			this.txtObjeto.TipoAplicacion = 0;
+			this.txtObjeto.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
 			this.txtObjeto.UseSystemPasswordChar = false;
 			this.txtObjeto.ValorEx = ((object)(resources.GetObject("txtObjeto.ValorEx")));
 			this.txtObjeto.ValorInicial = ((object)(""));

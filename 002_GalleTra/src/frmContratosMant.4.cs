@@ -370,7 +370,7 @@ namespace GalleTra
         {
             frmTercerosGrid f = new frmTercerosGrid
             {
-                TipoVentana = TipoVentataGrid.ParaSelect,
+                TipoVentana = TipoVentataGrid.Seleccion,
                 Seleccion = TipoSeleccion.Multiple
             };
             if (f.ShowDialog(ParentForm) == DialogResult.OK)
@@ -442,7 +442,7 @@ namespace GalleTra
                 listListasSel.Dispose();
 
                 mnuListasComp.Text = Utilidades.ActualizaCountMenu("TextoListasComprobacion",
-                    Utilidades.ContarRegistros(TipoTablaContar.ListasRespuesta, Identificador,
+                    Utilidades.ContarRegistros(TipoTablaContar.Listas, Identificador,
                         Utilidades.ObjAEntero(TipoInformacion.Contrato), this));
             }
         }
@@ -470,7 +470,7 @@ namespace GalleTra
                     f.Dispose();
 
                     mnuAnexos.Text = Utilidades.ActualizaCountMenu("TextoDocAnexos",
-                        Utilidades.ContarRegistros(TipoTablaContar.DocumentosAnexados, Identificador,
+                        Utilidades.ContarRegistros(TipoTablaContar.Documentos, Identificador,
                             Utilidades.ObjAEntero(TipoInformacion.Contrato), this));
                 }
             }

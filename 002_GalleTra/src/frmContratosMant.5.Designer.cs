@@ -25,7 +25,7 @@ namespace GalleTra
             this.txtContratoModif.TablaCampo = "CODCONTRATOMODIF";
             this.txtContratoModif.TextObserv = null;
             this.txtContratoModif.TipoAplicacion = 0;
-            this.txtContratoModif.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Normal;
+            this.txtContratoModif.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtContratoModif.UseSystemPasswordChar = false;
             this.txtContratoModif.ValorEx = resources.GetObject("txtContratoModif.ValorEx");
             this.txtContratoModif.ValorInicial = (object)"";
@@ -55,7 +55,7 @@ namespace GalleTra
             this.txtExpediente.TablaCampo = "EXPEDIENTE";
             this.txtExpediente.TextObserv = null;
             this.txtExpediente.TipoAplicacion = 0;
-            this.txtExpediente.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Normal;
+            this.txtExpediente.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtExpediente.UseSystemPasswordChar = false;
             this.txtExpediente.ValorEx = resources.GetObject("txtExpediente.ValorEx");
             this.txtExpediente.ValorInicial = (object)"";

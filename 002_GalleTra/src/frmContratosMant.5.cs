@@ -386,8 +386,8 @@ namespace GalleTra
                     };
                 {
                     f.TipoBotonSeleccionar = TipoBotonSeleccionar
-                        .CopiarPegar;
-                    f.TipoVentana = TipoVentataGrid.MantenimientoRelacionTablaCopia;
+                        .Asignar;
+                    f.TipoVentana = TipoVentataGrid.SeleccionMantenimiento;
                 }
 
                 // The grid may be bound to a table or to a view. Either way, new rows go into the
@@ -580,7 +580,7 @@ namespace GalleTra
                     IntGestor = IdGestor,
                     ContratoAsociado = Identificador,
                     Seleccion = TipoSeleccion.Multiple,
-                    TipoVentana = TipoVentataGrid.MantenimientoRelacionTablaCopia,
+                    TipoVentana = TipoVentataGrid.SeleccionMantenimiento,
                     FiltroListEliminar =
                         _listaContratosGastosActualiza.Where(x => x.rowState != TipoRowState.Deleted)
                             .Select(x => x.idgasto).ToList(),
@@ -620,7 +620,7 @@ namespace GalleTra
                         IntGestor = IdGestor,
                         ContratoAsociado = Identificador,
                         Seleccion = TipoSeleccion.Multiple,
-                        TipoVentana = TipoVentataGrid.MantenimientoRelacionTablaCopia,
+                        TipoVentana = TipoVentataGrid.SeleccionMantenimiento,
                         FiltroExternoList = listBorrado,
                         SoloPagos = true,
                         SoloAltas = true

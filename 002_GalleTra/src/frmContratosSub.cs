@@ -480,7 +480,7 @@ namespace GalleTra
             txtImporteBase.TablaCampo = "SINCAMPO";
             txtImporteBase.TextObserv = null;
             txtImporteBase.TipoAplicacion = 0;
-            txtImporteBase.TipoDato = eTipoDato.Decimal;
+            txtImporteBase.TipoDato = eTipoDato.Numerico;
             txtImporteBase.UseSystemPasswordChar = false;
             txtImporteBase.ValorEx = "0,00";
             txtImporteBase.ValorInicial = "0,00";
@@ -513,7 +513,7 @@ namespace GalleTra
             txtImporteTotal.TablaCampo = "SINCAMPO";
             txtImporteTotal.TextObserv = null;
             txtImporteTotal.TipoAplicacion = 0;
-            txtImporteTotal.TipoDato = eTipoDato.Decimal;
+            txtImporteTotal.TipoDato = eTipoDato.Numerico;
             txtImporteTotal.UseSystemPasswordChar = false;
             txtImporteTotal.ValorEx = "0,00";
             txtImporteTotal.ValorInicial = "0,00";
@@ -543,7 +543,7 @@ namespace GalleTra
             txtIVA.TablaCampo = "SINCAMPO";
             txtIVA.TextObserv = null;
             txtIVA.TipoAplicacion = 0;
-            txtIVA.TipoDato = eTipoDato.Entero;
+            txtIVA.TipoDato = eTipoDato.NumericoPlano;
             txtIVA.UseSystemPasswordChar = false;
             txtIVA.ValorEx = "0";
             txtIVA.ValorInicial = "0";
@@ -576,7 +576,7 @@ namespace GalleTra
             comboBoxEnviadoCOFFEE.StartIndex = 0;
             comboBoxEnviadoCOFFEE.TablaCampo = "ENVIADOFONDOS";
             comboBoxEnviadoCOFFEE.TipoAplicacion = 0;
-            comboBoxEnviadoCOFFEE.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Normal;
+            comboBoxEnviadoCOFFEE.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             comboBoxEnviadoCOFFEE.ValorEx = resources.GetObject("comboBoxEnviadoCOFFEE.ValorEx");
             comboBoxEnviadoCOFFEE.ValorInicial = resources.GetObject("comboBoxEnviadoCOFFEE.ValorInicial");
             //

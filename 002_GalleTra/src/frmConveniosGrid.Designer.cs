@@ -389,7 +389,7 @@ namespace GalleTra
             this.TRAIMPORTESINIVA.PieVerSeparador = false;
             this.TRAIMPORTESINIVA.ReadOnly = true;
             this.TRAIMPORTESINIVA.TipoAplicacion = 0;
-            this.TRAIMPORTESINIVA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Importe;
+            this.TRAIMPORTESINIVA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Moneda;
             this.TRAIMPORTESINIVA.VersionInvisible = false;
             // 
             // CONV_IMPORTE
@@ -412,7 +412,7 @@ namespace GalleTra
             this.CONV_IMPORTE.PieVerSeparador = false;
             this.CONV_IMPORTE.ReadOnly = true;
             this.CONV_IMPORTE.TipoAplicacion = 0;
-            this.CONV_IMPORTE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Importe;
+            this.CONV_IMPORTE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Moneda;
             this.CONV_IMPORTE.VersionInvisible = false;
             // 
             // Observaciones

@@ -139,7 +139,7 @@ namespace GalleTra
                             // to the change log.
                             oi.EjecutaSentencia("DELETE FROM TREGIMENCOOPERACION WHERE IDREGIMEN = '" + fil.Cells["IDREGIMEN"].Value.ToString().Replace("'", "''") + "'");
                             oi.EjecutaSentencia("DELETE FROM TRegimenFondos WHERE IDREGIMEN = '" + fil.Cells["IDREGIMEN"].Value.ToString().Replace("'", "''") + "'");
-                            oi.EjecutaSentenciaConLog(eTipoLineaLog.ModificacionRegistro, "DELETE FROM TRegimenAyudas WHERE IDREGIMEN = '" + fil.Cells["IDREGIMEN"].Value.ToString().Replace("'", "''") + "'", "TRegimenAyudas");
+                            oi.EjecutaSentenciaConLog(Log.eTipoLineaLog.Delete, "DELETE FROM TRegimenAyudas WHERE IDREGIMEN = '" + fil.Cells["IDREGIMEN"].Value.ToString().Replace("'", "''") + "'", "TRegimenAyudas");
                         }
                     }
 

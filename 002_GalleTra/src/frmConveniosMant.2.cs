@@ -36,7 +36,7 @@ namespace GalleTra
             cboEnviadoFondos.ValueMember = "Ident";
             cboEnviadoFondos.AutoCompletar = true;
             cboEnviadoFondos.Restringido = true;
-            cboEnviadoFondos.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Inicio;
+            cboEnviadoFondos.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
         }
 
         /// <summary>
@@ -344,7 +344,7 @@ namespace GalleTra
                     }
                     // The picker allows several measures to be selected at once within the current
                     // program.
-                    frmLineasActuacionGrid f = new frmLineasActuacionGrid(VarGlobal.nGPrograma, strFiltro) { Seleccion = TipoSeleccion.Multiple, TipoVentana = TipoVentataGrid.IncluirCondiciones, TipoBotonSeleccionar = TipoBotonSeleccionar.Seleccionar };
+                    frmLineasActuacionGrid f = new frmLineasActuacionGrid(VarGlobal.nGPrograma, strFiltro) { Seleccion = TipoSeleccion.Multiple, TipoVentana = TipoVentataGrid.Seleccion, TipoBotonSeleccionar = TipoBotonSeleccionar.Seleccionar };
 
                     if (f.ShowDialog(this) == DialogResult.OK)
                     {

@@ -250,7 +250,7 @@ namespace GalleTra
             this.gbPublicacion.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbPublicacion.TabStop = false;
             this.gbPublicacion.TipoAplicacion = 0;
-            this.gbPublicacion.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.GB2;
+            this.gbPublicacion.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbPublicacion.TituloVisible = false;
             // 
             // txtBaseReguladora
@@ -310,7 +310,7 @@ namespace GalleTra
             this.cboBASE_DIARIO.StartIndex = 0;
             this.cboBASE_DIARIO.TablaCampo = "BASE_DIARIO";
             this.cboBASE_DIARIO.TipoAplicacion = 0;
-            this.cboBASE_DIARIO.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Hija;
+            this.cboBASE_DIARIO.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboBASE_DIARIO.ValorEx = ((object)(resources.GetObject("cboBASE_DIARIO.ValorEx")));
             this.cboBASE_DIARIO.ValorInicial = ((object)(resources.GetObject("cboBASE_DIARIO.ValorInicial")));
             // 
@@ -360,7 +360,7 @@ namespace GalleTra
             this.txtBASE_FPUBLIC.TablaCampo = "BASE_FPUBLIC";
             this.txtBASE_FPUBLIC.TextObserv = null;
             this.txtBASE_FPUBLIC.TipoAplicacion = 0;
-            this.txtBASE_FPUBLIC.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.FechaNoFutura;
+            this.txtBASE_FPUBLIC.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
             this.txtBASE_FPUBLIC.UseSystemPasswordChar = false;
             this.txtBASE_FPUBLIC.ValorEx = ((object)(resources.GetObject("txtBASE_FPUBLIC.ValorEx")));
             this.txtBASE_FPUBLIC.ValorInicial = "";
@@ -390,7 +390,7 @@ namespace GalleTra
             this.txtBASE_FAPROB.TablaCampo = "BASE_FAPROB";
             this.txtBASE_FAPROB.TextObserv = null;
             this.txtBASE_FAPROB.TipoAplicacion = 0;
-            this.txtBASE_FAPROB.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.FechaNoFutura;
+            this.txtBASE_FAPROB.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
             this.txtBASE_FAPROB.UseSystemPasswordChar = false;
             this.txtBASE_FAPROB.ValorEx = ((object)(resources.GetObject("txtBASE_FAPROB.ValorEx")));
             this.txtBASE_FAPROB.ValorInicial = "";
@@ -543,7 +543,7 @@ namespace GalleTra
             this.txtFechaAprobacion.TablaCampo = "FechaAprobacion";
             this.txtFechaAprobacion.TextObserv = null;
             this.txtFechaAprobacion.TipoAplicacion = 0;
-            this.txtFechaAprobacion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.FechaNoFutura;
+            this.txtFechaAprobacion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
             this.txtFechaAprobacion.UseSystemPasswordChar = false;
             this.txtFechaAprobacion.ValorEx = ((object)(resources.GetObject("txtFechaAprobacion.ValorEx")));
             this.txtFechaAprobacion.ValorInicial = "";
@@ -573,7 +573,7 @@ namespace GalleTra
             this.txtFechaLimite.TablaCampo = "FechaLimite";
             this.txtFechaLimite.TextObserv = null;
             this.txtFechaLimite.TipoAplicacion = 0;
-            this.txtFechaLimite.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.FechaNoFutura;
+            this.txtFechaLimite.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
             this.txtFechaLimite.UseSystemPasswordChar = false;
             this.txtFechaLimite.ValorEx = ((object)(resources.GetObject("txtFechaLimite.ValorEx")));
             this.txtFechaLimite.ValorInicial = "";
@@ -646,7 +646,7 @@ namespace GalleTra
             this.groupBoxEx2.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.groupBoxEx2.TabStop = false;
             this.groupBoxEx2.TipoAplicacion = 0;
-            this.groupBoxEx2.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.GB2;
+            this.groupBoxEx2.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx2.TituloVisible = false;
             // 
             // txtCONV_NOMBRE
@@ -706,7 +706,7 @@ namespace GalleTra
             this.cboCONV_DIARIO.StartIndex = 0;
             this.cboCONV_DIARIO.TablaCampo = "CONV_DIARIO";
             this.cboCONV_DIARIO.TipoAplicacion = 0;
-            this.cboCONV_DIARIO.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Hija;
+            this.cboCONV_DIARIO.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboCONV_DIARIO.ValorEx = ((object)(resources.GetObject("cboCONV_DIARIO.ValorEx")));
             this.cboCONV_DIARIO.ValorInicial = ((object)(resources.GetObject("cboCONV_DIARIO.ValorInicial")));
             // 
@@ -756,7 +756,7 @@ namespace GalleTra
             this.txtCONV_FPUBLIC.TablaCampo = "CONV_FPUBLIC";
             this.txtCONV_FPUBLIC.TextObserv = null;
             this.txtCONV_FPUBLIC.TipoAplicacion = 0;
-            this.txtCONV_FPUBLIC.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.FechaNoFutura;
+            this.txtCONV_FPUBLIC.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
             this.txtCONV_FPUBLIC.UseSystemPasswordChar = false;
             this.txtCONV_FPUBLIC.ValorEx = ((object)(resources.GetObject("txtCONV_FPUBLIC.ValorEx")));
             this.txtCONV_FPUBLIC.ValorInicial = "";
@@ -786,7 +786,7 @@ namespace GalleTra
             this.txtCONV_FAPROB.TablaCampo = "CONV_FAPROB";
             this.txtCONV_FAPROB.TextObserv = null;
             this.txtCONV_FAPROB.TipoAplicacion = 0;
-            this.txtCONV_FAPROB.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.FechaNoFutura;
+            this.txtCONV_FAPROB.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
             this.txtCONV_FAPROB.UseSystemPasswordChar = false;
             this.txtCONV_FAPROB.ValorEx = ((object)(resources.GetObject("txtCONV_FAPROB.ValorEx")));
             this.txtCONV_FAPROB.ValorInicial = "";
@@ -865,7 +865,7 @@ namespace GalleTra
             this.gpInformacionAmpliada.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gpInformacionAmpliada.TabStop = false;
             this.gpInformacionAmpliada.TipoAplicacion = 0;
-            this.gpInformacionAmpliada.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.GB2;
+            this.gpInformacionAmpliada.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gpInformacionAmpliada.TituloVisible = false;
             // 
             // txtObservaciones
@@ -983,7 +983,7 @@ namespace GalleTra
             this.gbActuaciones.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbActuaciones.TabStop = false;
             this.gbActuaciones.TipoAplicacion = 0;
-            this.gbActuaciones.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.GB2;
+            this.gbActuaciones.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbActuaciones.TituloVisible = false;
             // 
             // btnVerLinea
@@ -1722,7 +1722,7 @@ namespace GalleTra
             this.txtFechaFormalizacion.TablaCampo = "FechaFormalizacion";
             this.txtFechaFormalizacion.TextObserv = null;
             this.txtFechaFormalizacion.TipoAplicacion = 0;
-            this.txtFechaFormalizacion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.FechaNoFutura;
+            this.txtFechaFormalizacion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
             this.txtFechaFormalizacion.UseSystemPasswordChar = false;
             this.txtFechaFormalizacion.ValorEx = ((object)(resources.GetObject("txtFechaFormalizacion.ValorEx")));
             this.txtFechaFormalizacion.ValorInicial = "";
@@ -1895,7 +1895,7 @@ namespace GalleTra
             this.cboEnviadoFondos.StartIndex = 0;
             this.cboEnviadoFondos.TablaCampo = "ENVIADOFONDOS";
             this.cboEnviadoFondos.TipoAplicacion = 0;
-            this.cboEnviadoFondos.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Estatica;
+            this.cboEnviadoFondos.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboEnviadoFondos.ValorEx = ((object)(resources.GetObject("cboEnviadoFondos.ValorEx")));
             this.cboEnviadoFondos.ValorInicial = ((object)(resources.GetObject("cboEnviadoFondos.ValorInicial")));
             // 
@@ -1933,7 +1933,7 @@ namespace GalleTra
             this.gbOrganismos.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbOrganismos.TabStop = false;
             this.gbOrganismos.TipoAplicacion = 0;
-            this.gbOrganismos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.GB2;
+            this.gbOrganismos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbOrganismos.TituloVisible = false;
             // 
             // dgvOrganos
@@ -2125,7 +2125,7 @@ namespace GalleTra
             this.gbImpProyectos.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbImpProyectos.TabStop = false;
             this.gbImpProyectos.TipoAplicacion = 0;
-            this.gbImpProyectos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.GB1;
+            this.gbImpProyectos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbImpProyectos.TituloVisible = false;
             // 
             // textBoxEx3
@@ -2199,7 +2199,7 @@ namespace GalleTra
             this.lblNumGastos.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblNumGastos.TablaCampo = null;
             this.lblNumGastos.TipoAplicacion = 0;
-            this.lblNumGastos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Entero;
+            this.lblNumGastos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NumericoPlano;
             // 
             // lblNumOper
             // 
@@ -2221,7 +2221,7 @@ namespace GalleTra
             this.lblNumOper.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblNumOper.TablaCampo = null;
             this.lblNumOper.TipoAplicacion = 0;
-            this.lblNumOper.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Entero;
+            this.lblNumOper.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NumericoPlano;
             // 
             // lblImpCertificado
             // 

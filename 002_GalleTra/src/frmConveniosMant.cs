@@ -613,7 +613,7 @@ namespace GalleTra
                             Array.Resize(ref arrQry, arrQry.Length + 1);
                             // The ID cell must hold a value for every row; a null cell throws here
                             // before anything has been run, so nothing is saved.
-                            arrQry[arrQry.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Informacion, "INSERT INTO CONVENIO_ORGANOS (IDREGIMEN, IDTERCERO) " +
+                            arrQry[arrQry.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Insert, "INSERT INTO CONVENIO_ORGANOS (IDREGIMEN, IDTERCERO) " +
                                                          " VALUES ('" + strIdentificador + "','" + dr.Cells["ID"].Value.ToString()
                                                          + "')", "CONVENIO_ORGANOS");
 

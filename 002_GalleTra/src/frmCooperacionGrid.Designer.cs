@@ -159,8 +159,8 @@ namespace GalleTra {
       this.IDREGIMEN.PieVerBorde = false;
       this.IDREGIMEN.PieVerSeparador = false;
       this.IDREGIMEN.ReadOnly = true;
-      this.IDREGIMEN.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionCol.Reemplazo;
-      this.IDREGIMEN.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Str;
+      this.IDREGIMEN.TipoAplicacion = 0;
+      this.IDREGIMEN.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
       this.IDREGIMEN.VersionInvisible = false;
       //
       // IDREGIMENFONDOS
@@ -182,8 +182,8 @@ namespace GalleTra {
       this.IDREGIMENFONDOS.PieVerBorde = false;
       this.IDREGIMENFONDOS.PieVerSeparador = false;
       this.IDREGIMENFONDOS.ReadOnly = true;
-      this.IDREGIMENFONDOS.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionCol.Reemplazo;
-      this.IDREGIMENFONDOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Str;
+      this.IDREGIMENFONDOS.TipoAplicacion = 0;
+      this.IDREGIMENFONDOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
       this.IDREGIMENFONDOS.VersionInvisible = false;
       //
       // numayuda
@@ -205,8 +205,8 @@ namespace GalleTra {
       this.numayuda.PieVerBorde = false;
       this.numayuda.PieVerSeparador = false;
       this.numayuda.ReadOnly = true;
-      this.numayuda.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionCol.Reemplazo;
-      this.numayuda.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Str;
+      this.numayuda.TipoAplicacion = 0;
+      this.numayuda.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
       this.numayuda.VersionInvisible = false;
       //
       // codfondos
@@ -228,8 +228,8 @@ namespace GalleTra {
       this.codfondos.PieVerBorde = false;
       this.codfondos.PieVerSeparador = false;
       this.codfondos.ReadOnly = true;
-      this.codfondos.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionCol.Reemplazo;
-      this.codfondos.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Str;
+      this.codfondos.TipoAplicacion = 0;
+      this.codfondos.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
       this.codfondos.VersionInvisible = false;
       //
       // NOMBRE
@@ -251,8 +251,8 @@ namespace GalleTra {
       this.NOMBRE.PieVerBorde = false;
       this.NOMBRE.PieVerSeparador = false;
       this.NOMBRE.ReadOnly = true;
-      this.NOMBRE.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionCol.Reemplazo;
-      this.NOMBRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Str;
+      this.NOMBRE.TipoAplicacion = 0;
+      this.NOMBRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
       this.NOMBRE.VersionInvisible = false;
       //
       // DESCRIPCION
@@ -274,8 +274,8 @@ namespace GalleTra {
       this.DESCRIPCION.PieVerBorde = false;
       this.DESCRIPCION.PieVerSeparador = false;
       this.DESCRIPCION.ReadOnly = true;
-      this.DESCRIPCION.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionCol.Reemplazo;
-      this.DESCRIPCION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Str;
+      this.DESCRIPCION.TipoAplicacion = 0;
+      this.DESCRIPCION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
       this.DESCRIPCION.VersionInvisible = false;
       //
       // PRESUPUESTO
@@ -299,8 +299,8 @@ namespace GalleTra {
       this.PRESUPUESTO.PieVerBorde = false;
       this.PRESUPUESTO.PieVerSeparador = false;
       this.PRESUPUESTO.ReadOnly = true;
-      this.PRESUPUESTO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionCol.Reemplazo;
-      this.PRESUPUESTO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Str;
+      this.PRESUPUESTO.TipoAplicacion = 0;
+      this.PRESUPUESTO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
       this.PRESUPUESTO.VersionInvisible = false;
       //
       // ESTADO
@@ -324,7 +324,7 @@ namespace GalleTra {
       this.ESTADO.ReadOnly = true;
       this.ESTADO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
       this.ESTADO.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-      this.ESTADO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionCol.Reemplazo;
+      this.ESTADO.TipoAplicacion = 0;
       this.ESTADO.VersionInvisible = false;
       //
       // frmCooperacionGrid

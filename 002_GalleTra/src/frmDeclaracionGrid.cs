@@ -91,7 +91,7 @@ namespace GalleTra
                 // Only this statement carries the DELETE log type and table name, so the log
                 // records the removal of the declaration itself and not its detail rows or the
                 // cleared links.
-                arSentencias[2] = new Global.SentenciaSQL(Log.eTipoLineaLog.DELETE, "DELETE FROM CERTIFICACIONES WHERE CEID = '" + dgvGrid.CurrentRow.Cells["CEID"].Value.ToString().Replace("'", "''") + "'", "CERTIFICACIONES", null);
+                arSentencias[2] = new Global.SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM CERTIFICACIONES WHERE CEID = '" + dgvGrid.CurrentRow.Cells["CEID"].Value.ToString().Replace("'", "''") + "'", "CERTIFICACIONES", null);
 
                 dgvGrid.Rows.Remove(dgvGrid.CurrentRow);
 

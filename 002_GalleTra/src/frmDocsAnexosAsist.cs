@@ -265,7 +265,7 @@ namespace GalleTra
       this.txtDenominacion.TablaCampo = "DOCDENOMINACION";
       this.txtDenominacion.TextObserv = null;
       this.txtDenominacion.TipoAplicacion = 0;
-      this.txtDenominacion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.String;
+      this.txtDenominacion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
       this.txtDenominacion.UseSystemPasswordChar = false;
       this.txtDenominacion.ValorEx = resources.GetObject("txtDenominacion.ValorEx");
       this.txtDenominacion.ValorInicial = "";
@@ -295,7 +295,7 @@ namespace GalleTra
       this.txtReferencia.TablaCampo = "DOCREFGESTOR";
       this.txtReferencia.TextObserv = null;
       this.txtReferencia.TipoAplicacion = 0;
-      this.txtReferencia.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.String;
+      this.txtReferencia.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
       this.txtReferencia.UseSystemPasswordChar = false;
       this.txtReferencia.ValorEx = resources.GetObject("txtReferencia.ValorEx");
       this.txtReferencia.ValorInicial = "";
@@ -325,7 +325,7 @@ namespace GalleTra
       this.txtExpediente.TablaCampo = "DOCEXPEDIENTE";
       this.txtExpediente.TextObserv = null;
       this.txtExpediente.TipoAplicacion = 0;
-      this.txtExpediente.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.String;
+      this.txtExpediente.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
       this.txtExpediente.UseSystemPasswordChar = false;
       this.txtExpediente.ValorEx = resources.GetObject("txtExpediente.ValorEx");
       this.txtExpediente.ValorInicial = "";
@@ -355,7 +355,7 @@ namespace GalleTra
       this.txtObservaciones.TablaCampo = "DOCOBSERVACIONES";
       this.txtObservaciones.TextObserv = null;
       this.txtObservaciones.TipoAplicacion = 0;
-      this.txtObservaciones.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.String;
+      this.txtObservaciones.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
       this.txtObservaciones.UseSystemPasswordChar = false;
       this.txtObservaciones.ValorEx = resources.GetObject("txtObservaciones.ValorEx");
       this.txtObservaciones.ValorInicial = "";
@@ -374,7 +374,7 @@ namespace GalleTra
       this.chkBloqueado.Name = "chkBloqueado";
       this.chkBloqueado.NoBloquear = false;
       this.chkBloqueado.NumProceso = 143;
-      this.chkBloqueado.PosicionEnCampo = SYRIVO.TELVANOR.Plataforma.Controles.eMarcado.NoMarcado;
+      this.chkBloqueado.PosicionEnCampo = 0;
       this.chkBloqueado.Ripple = true;
       this.chkBloqueado.TablaCampo = "BLOQUEADO";
       this.chkBloqueado.TipoAplicacion = 0;

@@ -393,7 +393,7 @@ namespace GalleTra
             this.cmbFiltrar.StartIndex = 0;
             this.cmbFiltrar.TablaCampo = "";
             this.cmbFiltrar.TipoAplicacion = 0;
-            this.cmbFiltrar.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cmbFiltrar.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cmbFiltrar.ValorEx = resources.GetObject("cmbFiltrar.ValorEx");
             this.cmbFiltrar.ValorInicial = -1;
             this.cmbFiltrar.SelectedValueChanged += new System.EventHandler(this.cmbFiltrar_SelectedValueChanged);
@@ -1438,7 +1438,7 @@ namespace GalleTra
             this.Name = "frmDocsAnexosGrid";
             this.NumProceso = 82;
             this.Opacity = 1D;
-            this.Seleccion = SYRIVO.TELVANOR.Plataforma.BasesUI.TipoSeleccion.Simple;
+            this.Seleccion = SYRIVO.TELVANOR.Plataforma.BasesUI.TipoSeleccion.Sencilla;
             this.Load += new System.EventHandler(this.frmDocsAnexosGrid_Load);
             this.Shown += new System.EventHandler(this.frmDocsAnexosGrid_Shown);
             this.pnCabeceraBase.ResumeLayout(false);

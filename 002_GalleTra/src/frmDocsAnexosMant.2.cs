@@ -45,7 +45,7 @@ namespace GalleTra
                 cmbTipo.CargaComboBackend(_dtTiposDoc, "", "ttdid", "ttdnombre");
                 cmbTipo.AutoCompletar = true;
                 cmbTipo.Restringido = true;
-                cmbTipo.TipoBusqueda = ComboBoxEx.CMBTipoBusq.CodigoDesc;
+                cmbTipo.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             }
             catch (Exception ex)
             {

@@ -236,7 +236,7 @@ namespace GalleTra
             // The grid opens in search mode, scoped to this form's assignment type and manager.
             // The id is taken from the first selected row.
             Frm = new frmDocsAnexosGrid(_tipoAsignacion, _numGestor, true);
-            Frm.TipoVentana = TipoVentataGrid.Buscar;
+            Frm.TipoVentana = TipoVentataGrid.Seleccion;
             if (Frm.ShowDialog(this) == DialogResult.OK)
             {
                 string identProyDoc = Frm.TraeSeleccion()[0].Cells["idproydocumento"].Value.ToString();

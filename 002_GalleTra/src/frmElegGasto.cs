@@ -302,8 +302,8 @@ namespace GalleTra
                 {
                     TipoTablaDiccionario = 29, //Tablas No Elegibilidad;
                     datosTabla = TablaMantHelper.ConfigConceptosNoElegibilidad(),
-                    Seleccion = TipoSeleccion.Propiedad,
-                    TipoVentana = TipoVentataGrid.Selector
+                    Seleccion = TipoSeleccion.Sencilla,
+                    TipoVentana = TipoVentataGrid.Seleccion
                 };
 
                 // The search dialog is disposed right after selection, because Seleccionar returns

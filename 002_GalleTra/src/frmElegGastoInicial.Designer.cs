@@ -75,10 +75,10 @@ namespace GalleTra
             this.labelEx4.NumDecimales = 0;
             this.labelEx4.NumProceso = 0;
             this.labelEx4.ReadOnly = false;
-            this.labelEx4.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.NotSquare;
+            this.labelEx4.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.labelEx4.TablaCampo = null;
             this.labelEx4.TipoAplicacion = 0;
-            this.labelEx4.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.STRING;
+            this.labelEx4.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // txtPotElegIni
             // 
@@ -105,7 +105,7 @@ namespace GalleTra
             this.txtPotElegIni.TablaCampo = "corrPotEleg";
             this.txtPotElegIni.TextObserv = null;
             this.txtPotElegIni.TipoAplicacion = 0;
-            this.txtPotElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NUMERICO;
+            this.txtPotElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtPotElegIni.UseSystemPasswordChar = false;
             this.txtPotElegIni.ValorEx = "0,00";
             this.txtPotElegIni.ValorInicial = "0,00";
@@ -135,7 +135,7 @@ namespace GalleTra
             this.txtNoElegIni.TablaCampo = "corrNoEleg";
             this.txtNoElegIni.TextObserv = null;
             this.txtNoElegIni.TipoAplicacion = 0;
-            this.txtNoElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NUMERICO;
+            this.txtNoElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtNoElegIni.UseSystemPasswordChar = false;
             this.txtNoElegIni.ValorEx = "0,00";
             this.txtNoElegIni.ValorInicial = "0,00";
@@ -165,7 +165,7 @@ namespace GalleTra
             this.txtElegIni.TablaCampo = "corrEleg";
             this.txtElegIni.TextObserv = null;
             this.txtElegIni.TipoAplicacion = 0;
-            this.txtElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NUMERICO;
+            this.txtElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtElegIni.UseSystemPasswordChar = false;
             this.txtElegIni.ValorEx = "0,00";
             this.txtElegIni.ValorInicial = "0,00";
@@ -186,10 +186,10 @@ namespace GalleTra
             this.labelEx3.NumDecimales = 0;
             this.labelEx3.NumProceso = 0;
             this.labelEx3.ReadOnly = false;
-            this.labelEx3.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.NotSquare;
+            this.labelEx3.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.labelEx3.TablaCampo = null;
             this.labelEx3.TipoAplicacion = 0;
-            this.labelEx3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.STRING;
+            this.labelEx3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // labelEx2
             // 
@@ -207,10 +207,10 @@ namespace GalleTra
             this.labelEx2.NumDecimales = 0;
             this.labelEx2.NumProceso = 0;
             this.labelEx2.ReadOnly = false;
-            this.labelEx2.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.NotSquare;
+            this.labelEx2.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.labelEx2.TablaCampo = null;
             this.labelEx2.TipoAplicacion = 0;
-            this.labelEx2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.STRING;
+            this.labelEx2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // labelEx1
             // 
@@ -228,10 +228,10 @@ namespace GalleTra
             this.labelEx1.NumDecimales = 0;
             this.labelEx1.NumProceso = 0;
             this.labelEx1.ReadOnly = false;
-            this.labelEx1.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.NotSquare;
+            this.labelEx1.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.labelEx1.TablaCampo = null;
             this.labelEx1.TipoAplicacion = 0;
-            this.labelEx1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.STRING;
+            this.labelEx1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // labelEx5
             // 
@@ -249,10 +249,10 @@ namespace GalleTra
             this.labelEx5.NumDecimales = 0;
             this.labelEx5.NumProceso = 0;
             this.labelEx5.ReadOnly = false;
-            this.labelEx5.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.NotSquare;
+            this.labelEx5.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.labelEx5.TablaCampo = null;
             this.labelEx5.TipoAplicacion = 0;
-            this.labelEx5.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.STRING;
+            this.labelEx5.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // txtPrivNoElegIni
             // 
@@ -279,7 +279,7 @@ namespace GalleTra
             this.txtPrivNoElegIni.TablaCampo = "corrNoElegPriv";
             this.txtPrivNoElegIni.TextObserv = null;
             this.txtPrivNoElegIni.TipoAplicacion = 0;
-            this.txtPrivNoElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NUMERICO;
+            this.txtPrivNoElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtPrivNoElegIni.UseSystemPasswordChar = false;
             this.txtPrivNoElegIni.ValorEx = "0,00";
             this.txtPrivNoElegIni.ValorInicial = "0,00";
@@ -309,7 +309,7 @@ namespace GalleTra
             this.txtPrivElegIni.TablaCampo = "corrElegPriv";
             this.txtPrivElegIni.TextObserv = null;
             this.txtPrivElegIni.TipoAplicacion = 0;
-            this.txtPrivElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NUMERICO;
+            this.txtPrivElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtPrivElegIni.UseSystemPasswordChar = false;
             this.txtPrivElegIni.ValorEx = "0,00";
             this.txtPrivElegIni.ValorInicial = "0,00";

@@ -211,17 +211,17 @@ namespace GalleTra
 
                 if (AceptaCU)
                 {
-                    tipo.Add(new TipoCargaCombo((int)TipoCosteProyecto.CoteUltimaActualizacion, REuropa2020.Instance.GetString("EnumComboTipo1")));
+                    tipo.Add(new TipoCargaCombo((int)TipoCosteProyecto.CosteUnitario, REuropa2020.Instance.GetString("EnumComboTipo1")));
                 }
 
                 if (AceptaTF)
                 {
-                    tipo.Add(new TipoCargaCombo((int)TipoCosteProyecto.TotalFirmado, REuropa2020.Instance.GetString("EnumComboTipo2")));
+                    tipo.Add(new TipoCargaCombo((int)TipoCosteProyecto.TasaFija, REuropa2020.Instance.GetString("EnumComboTipo2")));
                 }
 
                 if (AceptaTA)
                 {
-                    tipo.Add(new TipoCargaCombo((int)TipoCosteProyecto.TotalAprobado, REuropa2020.Instance.GetString("EnumComboTipo3")));
+                    tipo.Add(new TipoCargaCombo((int)TipoCosteProyecto.TantoAlzado, REuropa2020.Instance.GetString("EnumComboTipo3")));
                 }
 
                 ComboBoxHelper.CargaComboBackend(cboTipo, tipo);
@@ -351,13 +351,13 @@ namespace GalleTra
                         case TipoCosteProyecto.CosteReal:
                             resultado = ImpPublicoCR;
                             break;
-                        case TipoCosteProyecto.CoteUltimaActualizacion:
+                        case TipoCosteProyecto.CosteUnitario:
                             resultado = ImpPublicoCU;
                             break;
-                        case TipoCosteProyecto.TotalFirmado:
+                        case TipoCosteProyecto.TasaFija:
                             resultado = ImpPublicoTF;
                             break;
-                        case TipoCosteProyecto.TotalAprobado:
+                        case TipoCosteProyecto.TantoAlzado:
                             resultado = ImpPublicoTA;
                             break;
                     }
@@ -368,13 +368,13 @@ namespace GalleTra
                         case TipoCosteProyecto.CosteReal:
                             resultado = ImpPrivadoCR;
                             break;
-                        case TipoCosteProyecto.CoteUltimaActualizacion:
+                        case TipoCosteProyecto.CosteUnitario:
                             resultado = ImpPrivadoCU;
                             break;
-                        case TipoCosteProyecto.TotalFirmado:
+                        case TipoCosteProyecto.TasaFija:
                             resultado = ImpPrivadoTF;
                             break;
-                        case TipoCosteProyecto.TotalAprobado:
+                        case TipoCosteProyecto.TantoAlzado:
                             resultado = ImpPrivadoTA;
                             break;
                         default:
@@ -431,8 +431,8 @@ namespace GalleTra
                 formulario.TipoTablaDiccionario = idTipo;
 
                 formulario.datosTabla = datosTabla;
-                formulario.Seleccion = TipoSeleccion.Una;
-                formulario.TipoVentana = TipoVentataGrid.wFijaGenerica;
+                formulario.Seleccion = TipoSeleccion.Sencilla;
+                formulario.TipoVentana = TipoVentataGrid.Seleccion;
                 //muestra la ventana de selección y bloquea la aplicación hasta que se cierra
                 usSelConcepto.Seleccionar((WinBaseGrid)formulario, "");
                 // The selection window is modal, so it is disposed only after the user has closed
@@ -530,7 +530,7 @@ namespace GalleTra
             this.txtObservaciones.TablaCampo = "OBSERV";
             this.txtObservaciones.TextObserv = null;
             this.txtObservaciones.TipoAplicacion = 0;
-            this.txtObservaciones.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Alfanumerico;
+            this.txtObservaciones.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtObservaciones.UseSystemPasswordChar = false;
             this.txtObservaciones.ValorEx = resources.GetObject("txtObservaciones.ValorEx");
             this.txtObservaciones.ValorInicial = "";
@@ -590,7 +590,7 @@ namespace GalleTra
             this.cboRol.StartIndex = 0;
             this.cboRol.TablaCampo = "IDPERFIL";
             this.cboRol.TipoAplicacion = 0;
-            this.cboRol.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.cmbtbValor;
+            this.cboRol.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboRol.ValorEx = resources.GetObject("cboRol.ValorEx");
             this.cboRol.ValorInicial = resources.GetObject("cboRol.ValorInicial");
             // 
@@ -619,7 +619,7 @@ namespace GalleTra
             this.txtFecha.TablaCampo = "FECHA";
             this.txtFecha.TextObserv = null;
             this.txtFecha.TipoAplicacion = 0;
-            this.txtFecha.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.FechaHora;
+            this.txtFecha.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
             this.txtFecha.UseSystemPasswordChar = false;
             this.txtFecha.ValorEx = resources.GetObject("txtFecha.ValorEx");
             this.txtFecha.ValorInicial = "";
@@ -649,7 +649,7 @@ namespace GalleTra
             this.txtRectPrivado.TablaCampo = "impPriv";
             this.txtRectPrivado.TextObserv = null;
             this.txtRectPrivado.TipoAplicacion = 0;
-            this.txtRectPrivado.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtRectPrivado.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtRectPrivado.UseSystemPasswordChar = false;
             this.txtRectPrivado.ValorEx = "0,00";
             this.txtRectPrivado.ValorInicial = "0,00";
@@ -679,7 +679,7 @@ namespace GalleTra
             this.txtRectPublico.TablaCampo = "impPubl";
             this.txtRectPublico.TextObserv = null;
             this.txtRectPublico.TipoAplicacion = 0;
-            this.txtRectPublico.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtRectPublico.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtRectPublico.UseSystemPasswordChar = false;
             this.txtRectPublico.ValorEx = "0,00";
             this.txtRectPublico.ValorInicial = "0,00";
@@ -712,7 +712,7 @@ namespace GalleTra
             this.cboTipo.StartIndex = 0;
             this.cboTipo.TablaCampo = "IDTIPOCOSTE";
             this.cboTipo.TipoAplicacion = 0;
-            this.cboTipo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.cmbtbValor;
+            this.cboTipo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipo.ValorEx = resources.GetObject("cboTipo.ValorEx");
             this.cboTipo.ValorInicial = resources.GetObject("cboTipo.ValorInicial");
             this.cboTipo.ValueMember = "idtipocoste";
@@ -737,7 +737,7 @@ namespace GalleTra
             this.labelEx12.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.labelEx12.TablaCampo = null;
             this.labelEx12.TipoAplicacion = 0;
-            this.labelEx12.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Alfanumerico;
+            this.labelEx12.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // frmElegProyecto
             // 

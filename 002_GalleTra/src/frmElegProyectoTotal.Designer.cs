@@ -162,7 +162,7 @@ namespace GalleTra
             this.cboPerfil.StartIndex = 0;
             this.cboPerfil.TablaCampo = "IDPERFIL";
             this.cboPerfil.TipoAplicacion = 0;
-            this.cboPerfil.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Descripcion;
+            this.cboPerfil.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Text;
             this.cboPerfil.ValorEx = resources.GetObject("cboPerfil.ValorEx");
             this.cboPerfil.ValorInicial = resources.GetObject("cboPerfil.ValorInicial");
             // 
@@ -217,7 +217,7 @@ namespace GalleTra
             this.Importe.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.Importe.TabStop = false;
             this.Importe.TipoAplicacion = 0;
-            this.Importe.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Normal;
+            this.Importe.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.Importe.TituloVisible = false;
             // 
             // lblPerc2
@@ -252,7 +252,7 @@ namespace GalleTra
             this.groupBoxEx2.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.groupBoxEx2.TabStop = false;
             this.groupBoxEx2.TipoAplicacion = 0;
-            this.groupBoxEx2.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Normal;
+            this.groupBoxEx2.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx2.TituloVisible = false;
             // 
             // checkedListBox1
@@ -272,7 +272,7 @@ namespace GalleTra
             this.groupBoxEx1.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.groupBoxEx1.TabStop = false;
             this.groupBoxEx1.TipoAplicacion = 0;
-            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Normal;
+            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx1.TituloVisible = false;
             // 
             // rbtnPercInicial
@@ -416,7 +416,7 @@ namespace GalleTra
             this.txtPro.TablaCampo = "";
             this.txtPro.TextObserv = null;
             this.txtPro.TipoAplicacion = 0;
-            this.txtPro.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Importe;
+            this.txtPro.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             this.txtPro.UseSystemPasswordChar = false;
             this.txtPro.ValorEx = "0,00";
             this.txtPro.ValorInicial = "0,00";
@@ -468,7 +468,7 @@ namespace GalleTra
             this.txtPerc.TablaCampo = "";
             this.txtPerc.TextObserv = null;
             this.txtPerc.TipoAplicacion = 0;
-            this.txtPerc.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Porcentaje;
+            this.txtPerc.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.PorcentajeIncremento;
             this.txtPerc.UseSystemPasswordChar = false;
             this.txtPerc.ValorEx = "0,00";
             this.txtPerc.ValorInicial = "0,00";

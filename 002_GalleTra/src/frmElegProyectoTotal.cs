@@ -432,8 +432,8 @@ namespace GalleTra
                 // Dictionary type passed to the maintenance grid to pick rectification concepts.
                 frmConceptos.TipoTablaDiccionario = 29;
                 frmConceptos.datosTabla = dt;
-                frmConceptos.Seleccion = TipoSeleccion.UnReg;
-                frmConceptos.TipoVentana = TipoVentataGrid.FormMantTabla;
+                frmConceptos.Seleccion = TipoSeleccion.Sencilla;
+                frmConceptos.TipoVentana = TipoVentataGrid.Seleccion;
 
                 // The picker is disposed right after the selection returns.
                 usSelConcepto.Seleccionar(frmConceptos);

@@ -165,7 +165,7 @@ namespace GalleTra
             this.Transicion.PieVerSeparador = false;
             this.Transicion.ReadOnly = true;
             this.Transicion.TipoAplicacion = 0;
-            this.Transicion.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TextoLibre;
+            this.Transicion.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.Transicion.VersionInvisible = false;
             // 
             // ACTIVO

@@ -67,7 +67,7 @@ namespace GalleTra
             this.grpColores.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.grpColores.TabStop = false;
             this.grpColores.TipoAplicacion = 0;
-            this.grpColores.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Caja;
+            this.grpColores.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Sencillo;
             this.grpColores.TituloVisible = false;
             // 
             // lblMuesrta
@@ -236,7 +236,7 @@ namespace GalleTra
             this.txtID.TablaCampo = "ID_idtestadosprog";
             this.txtID.TextObserv = null;
             this.txtID.TipoAplicacion = 0;
-            this.txtID.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Entero;
+            this.txtID.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NumericoPlano;
             this.txtID.UseSystemPasswordChar = false;
             this.txtID.ValorEx = "0";
             this.txtID.ValorInicial = "0";
@@ -266,7 +266,7 @@ namespace GalleTra
             this.txtEstado.TablaCampo = "NOMBRE";
             this.txtEstado.TextObserv = null;
             this.txtEstado.TipoAplicacion = 0;
-            this.txtEstado.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Caracter;
+            this.txtEstado.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtEstado.UseSystemPasswordChar = false;
             this.txtEstado.ValorEx = resources.GetObject("txtEstado.ValorEx");
             this.txtEstado.ValorInicial = "";
@@ -296,7 +296,7 @@ namespace GalleTra
             this.txtTransicion.TablaCampo = "TRANSICION";
             this.txtTransicion.TextObserv = null;
             this.txtTransicion.TipoAplicacion = 0;
-            this.txtTransicion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Caracter;
+            this.txtTransicion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtTransicion.UseSystemPasswordChar = false;
             this.txtTransicion.ValorEx = resources.GetObject("txtTransicion.ValorEx");
             this.txtTransicion.ValorInicial = "";
@@ -326,7 +326,7 @@ namespace GalleTra
             this.txtNombre.TablaCampo = "NOMBRE";
             this.txtNombre.TextObserv = null;
             this.txtNombre.TipoAplicacion = 0;
-            this.txtNombre.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Caracter;
+            this.txtNombre.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtNombre.UseSystemPasswordChar = false;
             this.txtNombre.ValorEx = resources.GetObject("txtNombre.ValorEx");
             this.txtNombre.ValorInicial = "";
@@ -356,7 +356,7 @@ namespace GalleTra
             this.textBoxEx1.TablaCampo = "NOMBRE";
             this.textBoxEx1.TextObserv = null;
             this.textBoxEx1.TipoAplicacion = 0;
-            this.textBoxEx1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Caracter;
+            this.textBoxEx1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.textBoxEx1.UseSystemPasswordChar = false;
             this.textBoxEx1.ValorEx = resources.GetObject("textBoxEx1.ValorEx");
             this.textBoxEx1.ValorInicial = "";

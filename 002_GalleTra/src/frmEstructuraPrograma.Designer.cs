@@ -54,14 +54,14 @@ namespace GalleTra
             this.treeGridEx1.CampoJerarquia = "CORDEN";
             this.treeGridEx1.CampoJerarquiaEditable = true;
             this.treeGridEx1.CausesValidation = false;
-            this.treeGridEx1.ClaseArbol = SYRIVO.TELVANOR.Plataforma.Controles.eClaseJerarquia.PorCodigo;
+            this.treeGridEx1.ClaseArbol = SYRIVO.TELVANOR.Plataforma.Controles.eClaseJerarquia.TamFijo;
             columnTreeGridEx1.Ancho = 60;
             columnTreeGridEx1.Campo = "ACTIVO";
             columnTreeGridEx1.Check = true;
             columnTreeGridEx1.Editable = true;
             columnTreeGridEx1.Multilinea = false;
             columnTreeGridEx1.Suma = false;
-            columnTreeGridEx1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            columnTreeGridEx1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             columnTreeGridEx1.Titulo = "Incluido";
             columnTreeGridEx1.ValorNoChk = "0";
             columnTreeGridEx1.ValorSiChk = "1";

@@ -197,7 +197,7 @@ namespace GalleTra
                         drTmp.RejectChanges();
 
                         Array.Resize(ref sqlTran, sqlTran.Length + 1);
-                        sqlTran[sqlTran.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.borrar, "DELETE FROM TESTRUCTURA WHERE ID = " + drTmp["ID"]
+                        sqlTran[sqlTran.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM TESTRUCTURA WHERE ID = " + drTmp["ID"]
                             , "TESTRUCTURA");
                     }
 

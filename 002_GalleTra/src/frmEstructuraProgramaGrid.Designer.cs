@@ -112,7 +112,7 @@ namespace GalleTra
             cboFiltroContribuye.StartIndex = 0;
             cboFiltroContribuye.TablaCampo = "";
             cboFiltroContribuye.TipoAplicacion = 0;
-            cboFiltroContribuye.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            cboFiltroContribuye.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             cboFiltroContribuye.ValorEx = resources.GetObject("cboFiltroContribuye.ValorEx");
             cboFiltroContribuye.ValorInicial = -1;
             cboFiltroContribuye.SelectedIndexChanged += cboFiltroContribuye_SelectedIndexChanged;

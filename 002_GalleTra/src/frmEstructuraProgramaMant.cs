@@ -411,9 +411,9 @@ namespace GalleTra
             if (usSelector.Visible && usSelector.mDataGridView != null)
             {
                 frmEstructuraProgramaGrid selector = new frmEstructuraProgramaGrid();
-                selector.TipoBotonSeleccionar = TipoBotonSeleccionar.Multiple;
+                selector.TipoBotonSeleccionar = TipoBotonSeleccionar.Seleccionar;
                 selector.Seleccion = TipoSeleccion.Multiple;
-                selector.TipoVentana = TipoVentataGrid.Ventana;
+                selector.TipoVentana = TipoVentataGrid.Seleccion;
                 selector.FiltroExternoList = usSelector.DevuelveClaveRegistrosList("idtestructura");
                 selector.FiltroExternoNivel = 2;
                 if (selector.ShowDialog(this) == DialogResult.OK)
@@ -633,7 +633,7 @@ namespace GalleTra
             cboNivel.StartIndex = 0;
             cboNivel.TablaCampo = "NIVEL";
             cboNivel.TipoAplicacion = 0;
-            cboNivel.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+            cboNivel.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             cboNivel.ValorEx = resources.GetObject("cboNivel.ValorEx");
             cboNivel.ValorInicial = resources.GetObject("cboNivel.ValorInicial");
             cboNivel.SelectedIndexChanged += new System.EventHandler(cboNivel_SelectedIndexChanged);
@@ -723,7 +723,7 @@ namespace GalleTra
             txtTasa.TablaCampo = "TASA";
             txtTasa.TextObserv = null;
             txtTasa.TipoAplicacion = 0;
-            txtTasa.TipoDato = eTipoDato.Decimal;
+            txtTasa.TipoDato = eTipoDato.Numerico;
             txtTasa.UseSystemPasswordChar = false;
             txtTasa.ValorEx = "0,00";
             txtTasa.ValorInicial = "0,00";
@@ -809,7 +809,7 @@ namespace GalleTra
             cboContribuye.StartIndex = 0;
             cboContribuye.TablaCampo = "NIVEL_PADRE";
             cboContribuye.TipoAplicacion = 0;
-            cboContribuye.TipoBusqueda = ComboBoxEx.CMBTipoBusq.ComienzaPor;
+            cboContribuye.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             cboContribuye.ValorEx = resources.GetObject("cboContribuye.ValorEx");
             cboContribuye.ValorInicial = resources.GetObject("cboContribuye.ValorInicial");
             cboContribuye.SelectedIndexChanged += new System.EventHandler(cboContribuye_SelectedIndexChanged);

@@ -198,13 +198,13 @@ namespace GalleTra
             this.cboLista.NoBloquear = false;
             this.cboLista.NumProceso = 0;
             this.cboLista.NumValueSelected = 0;
-            this.cboLista.PosicionEnCampo = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.PosCampoCombo.Ninguno;
+            this.cboLista.PosicionEnCampo = 0;
             this.cboLista.ReadOnly = false;
             this.cboLista.Restringido = true;
             this.cboLista.StartIndex = 0;
             this.cboLista.TablaCampo = "";
-            this.cboLista.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.ComboBoxExTipoAplicacion.Todos;
-            this.cboLista.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Like_Siempre;
+            this.cboLista.TipoAplicacion = 0;
+            this.cboLista.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboLista.ValorEx = resources.GetObject("cboLista.ValorEx");
             this.cboLista.ValorInicial = ((object)(-1));
             this.cboLista.SelectedIndexChanged += new System.EventHandler(this.cboLista_SelectedIndexChanged);
@@ -229,7 +229,7 @@ namespace GalleTra
             this.btnVer.NoAccentTextColor = System.Drawing.Color.Empty;
             this.btnVer.NumElementos = 0;
             this.btnVer.NumProceso = 0;
-            this.btnVer.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.ButtonExTipoAplicacion.Todos;
+            this.btnVer.TipoAplicacion = 0;
             this.btnVer.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnVer.UseAccentColor = false;
             this.btnVer.UseVisualStyleBackColor = false;
@@ -256,13 +256,13 @@ namespace GalleTra
             this.cboTipo.NoBloquear = false;
             this.cboTipo.NumProceso = 0;
             this.cboTipo.NumValueSelected = 0;
-            this.cboTipo.PosicionEnCampo = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.PosCampoCombo.Ninguno;
+            this.cboTipo.PosicionEnCampo = 0;
             this.cboTipo.ReadOnly = true;
             this.cboTipo.Restringido = true;
             this.cboTipo.StartIndex = 0;
             this.cboTipo.TablaCampo = "";
-            this.cboTipo.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.ComboBoxExTipoAplicacion.Todos;
-            this.cboTipo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Like_Siempre;
+            this.cboTipo.TipoAplicacion = 0;
+            this.cboTipo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipo.ValorEx = resources.GetObject("cboTipo.ValorEx");
             this.cboTipo.ValorInicial = ((object)(-1));
             this.cboTipo.SelectedIndexChanged += new System.EventHandler(this.CboTipo_SelectedIndexChanged);
@@ -276,8 +276,8 @@ namespace GalleTra
             this.gbBarra.Name = "gbBarra";
             this.gbBarra.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbBarra.TabStop = false;
-            this.gbBarra.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.GroupBoxExTipoAplicacion.Todos;
-            this.gbBarra.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.SinTituloConLinea;
+            this.gbBarra.TipoAplicacion = 0;
+            this.gbBarra.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Sencillo;
             this.gbBarra.TituloVisible = false;
             // 
             // pgbBarra
@@ -324,8 +324,8 @@ namespace GalleTra
             this.IDPOLITICA.PieVerBorde = false;
             this.IDPOLITICA.PieVerSeparador = false;
             this.IDPOLITICA.ReadOnly = true;
-            this.IDPOLITICA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.DataGridViewColumExTipoAplicacion.Todos;
-            this.IDPOLITICA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.None;
+            this.IDPOLITICA.TipoAplicacion = 0;
+            this.IDPOLITICA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDPOLITICA.VersionInvisible = false;
             // 
             // IDASIG
@@ -347,8 +347,8 @@ namespace GalleTra
             this.IDASIG.PieVerBorde = false;
             this.IDASIG.PieVerSeparador = false;
             this.IDASIG.ReadOnly = true;
-            this.IDASIG.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.DataGridViewColumExTipoAplicacion.Todos;
-            this.IDASIG.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.None;
+            this.IDASIG.TipoAplicacion = 0;
+            this.IDASIG.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDASIG.VersionInvisible = false;
             // 
             // IDASIG2
@@ -370,8 +370,8 @@ namespace GalleTra
             this.IDASIG2.PieVerBorde = false;
             this.IDASIG2.PieVerSeparador = false;
             this.IDASIG2.ReadOnly = true;
-            this.IDASIG2.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.DataGridViewColumExTipoAplicacion.Todos;
-            this.IDASIG2.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.None;
+            this.IDASIG2.TipoAplicacion = 0;
+            this.IDASIG2.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDASIG2.VersionInvisible = false;
             // 
             // IDLISTA
@@ -394,8 +394,8 @@ namespace GalleTra
             this.IDLISTA.PieVerSeparador = false;
             this.IDLISTA.ReadOnly = true;
             this.IDLISTA.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.IDLISTA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.DataGridViewColumExTipoAplicacion.Todos;
-            this.IDLISTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.None;
+            this.IDLISTA.TipoAplicacion = 0;
+            this.IDLISTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDLISTA.VersionInvisible = false;
             // 
             // IDVERSION
@@ -417,8 +417,8 @@ namespace GalleTra
             this.IDVERSION.PieVerBorde = false;
             this.IDVERSION.PieVerSeparador = false;
             this.IDVERSION.ReadOnly = true;
-            this.IDVERSION.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.DataGridViewColumExTipoAplicacion.Todos;
-            this.IDVERSION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.None;
+            this.IDVERSION.TipoAplicacion = 0;
+            this.IDVERSION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDVERSION.VersionInvisible = false;
             // 
             // IDTIPOINF
@@ -440,8 +440,8 @@ namespace GalleTra
             this.IDTIPOINF.PieVerBorde = false;
             this.IDTIPOINF.PieVerSeparador = false;
             this.IDTIPOINF.ReadOnly = true;
-            this.IDTIPOINF.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.DataGridViewColumExTipoAplicacion.Todos;
-            this.IDTIPOINF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.None;
+            this.IDTIPOINF.TipoAplicacion = 0;
+            this.IDTIPOINF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDTIPOINF.VersionInvisible = false;
             // 
             // ACTIVO
@@ -464,8 +464,8 @@ namespace GalleTra
             this.ACTIVO.PieVerSeparador = false;
             this.ACTIVO.ReadOnly = true;
             this.ACTIVO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.ACTIVO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.DataGridViewColumExTipoAplicacion.Todos;
-            this.ACTIVO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.None;
+            this.ACTIVO.TipoAplicacion = 0;
+            this.ACTIVO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.ACTIVO.VersionInvisible = false;
             // 
             // IDPROCESO
@@ -488,8 +488,8 @@ namespace GalleTra
             this.IDPROCESO.PieVerSeparador = false;
             this.IDPROCESO.ReadOnly = true;
             this.IDPROCESO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.IDPROCESO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.DataGridViewColumExTipoAplicacion.Todos;
-            this.IDPROCESO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.None;
+            this.IDPROCESO.TipoAplicacion = 0;
+            this.IDPROCESO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDPROCESO.VersionInvisible = false;
             // 
             // CODIFICACIONLISTA
@@ -513,8 +513,8 @@ namespace GalleTra
             this.CODIFICACIONLISTA.PieVerSeparador = false;
             this.CODIFICACIONLISTA.ReadOnly = true;
             this.CODIFICACIONLISTA.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.CODIFICACIONLISTA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.DataGridViewColumExTipoAplicacion.Todos;
-            this.CODIFICACIONLISTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.None;
+            this.CODIFICACIONLISTA.TipoAplicacion = 0;
+            this.CODIFICACIONLISTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.CODIFICACIONLISTA.VersionInvisible = false;
             // 
             // FECHA
@@ -539,8 +539,8 @@ namespace GalleTra
             this.FECHA.PieVerBorde = false;
             this.FECHA.PieVerSeparador = false;
             this.FECHA.ReadOnly = true;
-            this.FECHA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.DataGridViewColumExTipoAplicacion.Todos;
-            this.FECHA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.None;
+            this.FECHA.TipoAplicacion = 0;
+            this.FECHA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.FECHA.VersionInvisible = false;
             // 
             // DESCRIPCION
@@ -563,8 +563,8 @@ namespace GalleTra
             this.DESCRIPCION.PieVerSeparador = false;
             this.DESCRIPCION.ReadOnly = true;
             this.DESCRIPCION.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.DESCRIPCION.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.DataGridViewColumExTipoAplicacion.Todos;
-            this.DESCRIPCION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.None;
+            this.DESCRIPCION.TipoAplicacion = 0;
+            this.DESCRIPCION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.DESCRIPCION.VersionInvisible = false;
             // 
             // ESTADO
@@ -589,7 +589,7 @@ namespace GalleTra
             this.ESTADO.ReadOnly = true;
             this.ESTADO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.ESTADO.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.ESTADO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.DataGridViewColumExTipoAplicacion.Todos;
+            this.ESTADO.TipoAplicacion = 0;
             this.ESTADO.VersionInvisible = false;
             // 
             // REVISADO
@@ -612,7 +612,7 @@ namespace GalleTra
             this.REVISADO.PieVerSeparador = false;
             this.REVISADO.ReadOnly = true;
             this.REVISADO.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.REVISADO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.DataGridViewColumExTipoAplicacion.Todos;
+            this.REVISADO.TipoAplicacion = 0;
             this.REVISADO.VersionInvisible = false;
             // 
             // ESTLISTA
@@ -635,8 +635,8 @@ namespace GalleTra
             this.ESTLISTA.PieVerBorde = false;
             this.ESTLISTA.PieVerSeparador = false;
             this.ESTLISTA.ReadOnly = true;
-            this.ESTLISTA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.DataGridViewColumExTipoAplicacion.Todos;
-            this.ESTLISTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.None;
+            this.ESTLISTA.TipoAplicacion = 0;
+            this.ESTLISTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.ESTLISTA.VersionInvisible = false;
             // 
             // FIRMA
@@ -659,8 +659,8 @@ namespace GalleTra
             this.FIRMA.PieVerBorde = false;
             this.FIRMA.PieVerSeparador = false;
             this.FIRMA.ReadOnly = true;
-            this.FIRMA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.DataGridViewColumExTipoAplicacion.Todos;
-            this.FIRMA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.None;
+            this.FIRMA.TipoAplicacion = 0;
+            this.FIRMA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.FIRMA.VersionInvisible = false;
             // 
             // NOENVIAR
@@ -681,7 +681,7 @@ namespace GalleTra
             this.NOENVIAR.PieVerSeparador = false;
             this.NOENVIAR.ReadOnly = true;
             this.NOENVIAR.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.NOENVIAR.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.DataGridViewColumExTipoAplicacion.Todos;
+            this.NOENVIAR.TipoAplicacion = 0;
             this.NOENVIAR.VersionInvisible = false;
             // 
             // NOTRANSITAR
@@ -703,7 +703,7 @@ namespace GalleTra
             this.NOTRANSITAR.PieVerSeparador = false;
             this.NOTRANSITAR.ReadOnly = true;
             this.NOTRANSITAR.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.NOTRANSITAR.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.DataGridViewColumExTipoAplicacion.Todos;
+            this.NOTRANSITAR.TipoAplicacion = 0;
             this.NOTRANSITAR.TrueValue = "1";
             this.NOTRANSITAR.VersionInvisible = false;
             // 
@@ -726,7 +726,7 @@ namespace GalleTra
             this.ENVIADOFONDOS.PieVerSeparador = false;
             this.ENVIADOFONDOS.ReadOnly = true;
             this.ENVIADOFONDOS.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.ENVIADOFONDOS.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.DataGridViewColumExTipoAplicacion.Todos;
+            this.ENVIADOFONDOS.TipoAplicacion = 0;
             this.ENVIADOFONDOS.VersionInvisible = false;
             // 
             // DEVUELTO
@@ -750,7 +750,7 @@ namespace GalleTra
             this.DEVUELTO.ReadOnly = true;
             this.DEVUELTO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.DEVUELTO.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.DEVUELTO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.DataGridViewColumExTipoAplicacion.Todos;
+            this.DEVUELTO.TipoAplicacion = 0;
             this.DEVUELTO.VersionInvisible = false;
             // 
             // btnHistorial
@@ -774,7 +774,7 @@ namespace GalleTra
             this.btnHistorial.NoAccentTextColor = System.Drawing.Color.Empty;
             this.btnHistorial.NumElementos = 0;
             this.btnHistorial.NumProceso = 110;
-            this.btnHistorial.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.ButtonExTipoAplicacion.Todos;
+            this.btnHistorial.TipoAplicacion = 0;
             this.btnHistorial.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnHistorial.UseAccentColor = false;
             this.btnHistorial.UseVisualStyleBackColor = false;
@@ -801,7 +801,7 @@ namespace GalleTra
             this.btnAsist.NoAccentTextColor = System.Drawing.Color.Empty;
             this.btnAsist.NumElementos = 0;
             this.btnAsist.NumProceso = 0;
-            this.btnAsist.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.ButtonExTipoAplicacion.FondosUE;
+            this.btnAsist.TipoAplicacion = 0;
             this.btnAsist.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnAsist.UseAccentColor = false;
             this.btnAsist.UseVisualStyleBackColor = false;

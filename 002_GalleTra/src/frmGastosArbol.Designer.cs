@@ -45,7 +45,7 @@ namespace GalleTra
             this.treeGridEx1.CampoJerarquia = "GAOCPos";
             this.treeGridEx1.CampoJerarquiaEditable = false;
             this.treeGridEx1.CausesValidation = false;
-            this.treeGridEx1.ClaseArbol = SYRIVO.TELVANOR.Plataforma.Controles.eClaseJerarquia.Codigo;
+            this.treeGridEx1.ClaseArbol = SYRIVO.TELVANOR.Plataforma.Controles.eClaseJerarquia.TamFijo;
             columnTreeGridEx1.Ancho = 170;
             columnTreeGridEx1.Campo = "NOMGASTO";
             columnTreeGridEx1.Check = false;
@@ -63,7 +63,7 @@ namespace GalleTra
             columnTreeGridEx2.Editable = false;
             columnTreeGridEx2.Multilinea = false;
             columnTreeGridEx2.Suma = false;
-            columnTreeGridEx2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            columnTreeGridEx2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             columnTreeGridEx2.Titulo = "Elegible";
             columnTreeGridEx2.ValorNoChk = null;
             columnTreeGridEx2.ValorSiChk = null;
@@ -74,7 +74,7 @@ namespace GalleTra
             columnTreeGridEx3.Editable = false;
             columnTreeGridEx3.Multilinea = false;
             columnTreeGridEx3.Suma = false;
-            columnTreeGridEx3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            columnTreeGridEx3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             columnTreeGridEx3.Titulo = "Saldo";
             columnTreeGridEx3.ValorNoChk = null;
             columnTreeGridEx3.ValorSiChk = null;
@@ -204,7 +204,7 @@ namespace GalleTra
             this.txtComprometido.TablaCampo = "";
             this.txtComprometido.TextObserv = null;
             this.txtComprometido.TipoAplicacion = 0;
-            this.txtComprometido.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtComprometido.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtComprometido.UseSystemPasswordChar = false;
             this.txtComprometido.ValorEx = "0,00";
             this.txtComprometido.ValorInicial = "";
@@ -234,7 +234,7 @@ namespace GalleTra
             this.txtObligado.TablaCampo = "";
             this.txtObligado.TextObserv = null;
             this.txtObligado.TipoAplicacion = 0;
-            this.txtObligado.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtObligado.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtObligado.UseSystemPasswordChar = false;
             this.txtObligado.ValorEx = "0,00";
             this.txtObligado.ValorInicial = "";
@@ -264,7 +264,7 @@ namespace GalleTra
             this.txtPagado.TablaCampo = "";
             this.txtPagado.TextObserv = null;
             this.txtPagado.TipoAplicacion = 0;
-            this.txtPagado.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtPagado.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtPagado.UseSystemPasswordChar = false;
             this.txtPagado.ValorEx = "0,00";
             this.txtPagado.ValorInicial = "";
@@ -307,7 +307,7 @@ namespace GalleTra
             this.groupBoxEx1.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.groupBoxEx1.TabStop = false;
             this.groupBoxEx1.TipoAplicacion = 0;
-            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Resumen;
+            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx1.TituloVisible = false;
             // 
             // frmGastosArbol

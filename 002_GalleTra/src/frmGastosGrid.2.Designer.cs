@@ -177,7 +177,7 @@ namespace GalleTra
             this.HELPNUMBER.PieVerSeparador = false;
             this.HELPNUMBER.ReadOnly = true;
             this.HELPNUMBER.TipoAplicacion = 0;
-            this.HELPNUMBER.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.HELPNUMBER.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.HELPNUMBER.VersionInvisible = false;
             // 
             // SUJETOCONTPUBLICA
@@ -227,7 +227,7 @@ namespace GalleTra
             this.NUMCONTRATOS.PieVerSeparador = false;
             this.NUMCONTRATOS.ReadOnly = true;
             this.NUMCONTRATOS.TipoAplicacion = 0;
-            this.NUMCONTRATOS.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.NUMCONTRATOS.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.NUMCONTRATOS.VersionInvisible = false;
             // 
             // CODCONTRATO
@@ -250,7 +250,7 @@ namespace GalleTra
             this.CODCONTRATO.PieVerSeparador = false;
             this.CODCONTRATO.ReadOnly = true;
             this.CODCONTRATO.TipoAplicacion = 0;
-            this.CODCONTRATO.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.CODCONTRATO.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.CODCONTRATO.VersionInvisible = false;
             // 
             // TIPOCONTRATO
@@ -274,7 +274,7 @@ namespace GalleTra
             this.TIPOCONTRATO.ReadOnly = true;
             this.TIPOCONTRATO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.TIPOCONTRATO.TipoAplicacion = 0;
-            this.TIPOCONTRATO.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.TIPOCONTRATO.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.TIPOCONTRATO.VersionInvisible = false;
             // 
             // GASTOSSUBVCONTRATO
@@ -300,7 +300,7 @@ namespace GalleTra
             this.GASTOSSUBVCONTRATO.PieVerSeparador = false;
             this.GASTOSSUBVCONTRATO.ReadOnly = true;
             this.GASTOSSUBVCONTRATO.TipoAplicacion = 0;
-            this.GASTOSSUBVCONTRATO.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.GASTOSSUBVCONTRATO.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.GASTOSSUBVCONTRATO.VersionInvisible = false;
             // 
             // PROCADJ
@@ -323,7 +323,7 @@ namespace GalleTra
             this.PROCADJ.PieVerSeparador = false;
             this.PROCADJ.ReadOnly = true;
             this.PROCADJ.TipoAplicacion = 0;
-            this.PROCADJ.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.PROCADJ.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.PROCADJ.VersionInvisible = false;
             // 
             // ESMENOR
@@ -346,7 +346,7 @@ namespace GalleTra
             this.ESMENOR.PieVerSeparador = false;
             this.ESMENOR.ReadOnly = true;
             this.ESMENOR.TipoAplicacion = 0;
-            this.ESMENOR.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.ESMENOR.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.ESMENOR.VersionInvisible = false;
             // 
             // TRAMITACION
@@ -369,7 +369,7 @@ namespace GalleTra
             this.TRAMITACION.PieVerSeparador = false;
             this.TRAMITACION.ReadOnly = true;
             this.TRAMITACION.TipoAplicacion = 0;
-            this.TRAMITACION.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.TRAMITACION.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.TRAMITACION.VersionInvisible = false;
             // 
             // CARACTESPECIALES
@@ -392,7 +392,7 @@ namespace GalleTra
             this.CARACTESPECIALES.PieVerSeparador = false;
             this.CARACTESPECIALES.ReadOnly = true;
             this.CARACTESPECIALES.TipoAplicacion = 0;
-            this.CARACTESPECIALES.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.CARACTESPECIALES.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.CARACTESPECIALES.VersionInvisible = false;
             // 
             // GANUMOPERCONTABLE
@@ -415,7 +415,7 @@ namespace GalleTra
             this.GANUMOPERCONTABLE.PieVerSeparador = false;
             this.GANUMOPERCONTABLE.ReadOnly = true;
             this.GANUMOPERCONTABLE.TipoAplicacion = 0;
-            this.GANUMOPERCONTABLE.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.GANUMOPERCONTABLE.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.GANUMOPERCONTABLE.VersionInvisible = false;
             // 
             // AXGANUMERO
@@ -439,7 +439,7 @@ namespace GalleTra
             this.AXGANUMERO.ReadOnly = true;
             this.AXGANUMERO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.AXGANUMERO.TipoAplicacion = 0;
-            this.AXGANUMERO.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.AXGANUMERO.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.AXGANUMERO.VersionInvisible = false;
             // 
             // GAPARTIDA
@@ -462,7 +462,7 @@ namespace GalleTra
             this.GAPARTIDA.PieVerSeparador = false;
             this.GAPARTIDA.ReadOnly = true;
             this.GAPARTIDA.TipoAplicacion = 0;
-            this.GAPARTIDA.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.GAPARTIDA.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.GAPARTIDA.VersionInvisible = false;
             // 
             // GAEXPE
@@ -485,7 +485,7 @@ namespace GalleTra
             this.GAEXPE.PieVerSeparador = false;
             this.GAEXPE.ReadOnly = true;
             this.GAEXPE.TipoAplicacion = 0;
-            this.GAEXPE.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.GAEXPE.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.GAEXPE.VersionInvisible = false;
             // 
             // GAPROYINVER
@@ -508,7 +508,7 @@ namespace GalleTra
             this.GAPROYINVER.PieVerSeparador = false;
             this.GAPROYINVER.ReadOnly = true;
             this.GAPROYINVER.TipoAplicacion = 0;
-            this.GAPROYINVER.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.GAPROYINVER.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.GAPROYINVER.VersionInvisible = false;
             // 
             // GAIMPTOT
@@ -536,7 +536,7 @@ namespace GalleTra
             this.GAIMPTOT.ReadOnly = true;
             this.GAIMPTOT.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.GAIMPTOT.TipoAplicacion = 0;
-            this.GAIMPTOT.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.GAIMPTOT.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.GAIMPTOT.VersionInvisible = false;
             // 
             // GAFECHACONT
@@ -561,7 +561,7 @@ namespace GalleTra
             this.GAFECHACONT.PieVerSeparador = false;
             this.GAFECHACONT.ReadOnly = true;
             this.GAFECHACONT.TipoAplicacion = 0;
-            this.GAFECHACONT.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeFecha;
+            this.GAFECHACONT.TipoDatoEdicion = eTipoDatoColTextBoxEX.Fecha;
             this.GAFECHACONT.VersionInvisible = false;
             // 
             // GAIMPELEGINIC
@@ -587,7 +587,7 @@ namespace GalleTra
             this.GAIMPELEGINIC.PieVerSeparador = false;
             this.GAIMPELEGINIC.ReadOnly = true;
             this.GAIMPELEGINIC.TipoAplicacion = 0;
-            this.GAIMPELEGINIC.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.GAIMPELEGINIC.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.GAIMPELEGINIC.VersionInvisible = false;
             // 
             // GAINVPRIVADAINIC
@@ -613,7 +613,7 @@ namespace GalleTra
             this.GAINVPRIVADAINIC.PieVerSeparador = false;
             this.GAINVPRIVADAINIC.ReadOnly = true;
             this.GAINVPRIVADAINIC.TipoAplicacion = 0;
-            this.GAINVPRIVADAINIC.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.GAINVPRIVADAINIC.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.GAINVPRIVADAINIC.VersionInvisible = false;
             // 
             // GAIMPNOELEG
@@ -639,7 +639,7 @@ namespace GalleTra
             this.GAIMPNOELEG.PieVerSeparador = false;
             this.GAIMPNOELEG.ReadOnly = true;
             this.GAIMPNOELEG.TipoAplicacion = 0;
-            this.GAIMPNOELEG.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.GAIMPNOELEG.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.GAIMPNOELEG.VersionInvisible = false;
             // 
             // GAIMPNOELEGPRIV
@@ -665,7 +665,7 @@ namespace GalleTra
             this.GAIMPNOELEGPRIV.PieVerSeparador = false;
             this.GAIMPNOELEGPRIV.ReadOnly = true;
             this.GAIMPNOELEGPRIV.TipoAplicacion = 0;
-            this.GAIMPNOELEGPRIV.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.GAIMPNOELEGPRIV.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.GAIMPNOELEGPRIV.VersionInvisible = false;
             // 
             // gapotelegi
@@ -688,7 +688,7 @@ namespace GalleTra
             this.gapotelegi.PieVerSeparador = false;
             this.gapotelegi.ReadOnly = true;
             this.gapotelegi.TipoAplicacion = 0;
-            this.gapotelegi.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.gapotelegi.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.gapotelegi.VersionInvisible = false;
             // 
             // NUMEROFACTURA
@@ -713,7 +713,7 @@ namespace GalleTra
             this.NUMEROFACTURA.PieVerSeparador = false;
             this.NUMEROFACTURA.ReadOnly = true;
             this.NUMEROFACTURA.TipoAplicacion = 0;
-            this.NUMEROFACTURA.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.NUMEROFACTURA.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.NUMEROFACTURA.VersionInvisible = false;
             // 
             // IMPORTEFACTURA
@@ -740,7 +740,7 @@ namespace GalleTra
             this.IMPORTEFACTURA.PieVerSeparador = false;
             this.IMPORTEFACTURA.ReadOnly = true;
             this.IMPORTEFACTURA.TipoAplicacion = 0;
-            this.IMPORTEFACTURA.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.IMPORTEFACTURA.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.IMPORTEFACTURA.VersionInvisible = false;
             // 
             // gapercivafra
@@ -764,7 +764,7 @@ namespace GalleTra
             this.gapercivafra.ReadOnly = true;
             this.gapercivafra.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.gapercivafra.TipoAplicacion = 0;
-            this.gapercivafra.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.gapercivafra.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.gapercivafra.VersionInvisible = false;
             // 
             // FECHAFACTURA
@@ -789,7 +789,7 @@ namespace GalleTra
             this.FECHAFACTURA.PieVerSeparador = false;
             this.FECHAFACTURA.ReadOnly = true;
             this.FECHAFACTURA.TipoAplicacion = 0;
-            this.FECHAFACTURA.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.FECHAFACTURA.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.FECHAFACTURA.VersionInvisible = false;
             // 
             // GAExpTercero
@@ -812,7 +812,7 @@ namespace GalleTra
             this.GAExpTercero.PieVerSeparador = false;
             this.GAExpTercero.ReadOnly = true;
             this.GAExpTercero.TipoAplicacion = 0;
-            this.GAExpTercero.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.GAExpTercero.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.GAExpTercero.VersionInvisible = false;
             // 
             // IMPORTEIVANORECUP
@@ -838,7 +838,7 @@ namespace GalleTra
             this.IMPORTEIVANORECUP.PieVerSeparador = false;
             this.IMPORTEIVANORECUP.ReadOnly = true;
             this.IMPORTEIVANORECUP.TipoAplicacion = 0;
-            this.IMPORTEIVANORECUP.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.IMPORTEIVANORECUP.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.IMPORTEIVANORECUP.VersionInvisible = false;
             // 
             // adic1
@@ -861,7 +861,7 @@ namespace GalleTra
             this.adic1.PieVerSeparador = false;
             this.adic1.ReadOnly = true;
             this.adic1.TipoAplicacion = 0;
-            this.adic1.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.adic1.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.adic1.VersionInvisible = false;
             // 
             // adic2
@@ -884,7 +884,7 @@ namespace GalleTra
             this.adic2.PieVerSeparador = false;
             this.adic2.ReadOnly = true;
             this.adic2.TipoAplicacion = 0;
-            this.adic2.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.adic2.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.adic2.VersionInvisible = false;
             // 
             // adic3
@@ -907,7 +907,7 @@ namespace GalleTra
             this.adic3.PieVerSeparador = false;
             this.adic3.ReadOnly = true;
             this.adic3.TipoAplicacion = 0;
-            this.adic3.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.adic3.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.adic3.VersionInvisible = false;
             // 
             // adic4
@@ -930,7 +930,7 @@ namespace GalleTra
             this.adic4.PieVerSeparador = false;
             this.adic4.ReadOnly = true;
             this.adic4.TipoAplicacion = 0;
-            this.adic4.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.adic4.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.adic4.VersionInvisible = false;
             // 
             // FSOLPAGOBENEF
@@ -955,7 +955,7 @@ namespace GalleTra
             this.FSOLPAGOBENEF.PieVerSeparador = false;
             this.FSOLPAGOBENEF.ReadOnly = true;
             this.FSOLPAGOBENEF.TipoAplicacion = 0;
-            this.FSOLPAGOBENEF.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.FSOLPAGOBENEF.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.FSOLPAGOBENEF.VersionInvisible = false;
             // 
             // TERRENOS
@@ -981,7 +981,7 @@ namespace GalleTra
             this.TERRENOS.PieVerSeparador = false;
             this.TERRENOS.ReadOnly = true;
             this.TERRENOS.TipoAplicacion = 0;
-            this.TERRENOS.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.TERRENOS.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.TERRENOS.VersionInvisible = false;
             // 
             // FPAGOEFECTIVOPRIMERA
@@ -1006,7 +1006,7 @@ namespace GalleTra
             this.FPAGOEFECTIVOPRIMERA.PieVerSeparador = false;
             this.FPAGOEFECTIVOPRIMERA.ReadOnly = true;
             this.FPAGOEFECTIVOPRIMERA.TipoAplicacion = 0;
-            this.FPAGOEFECTIVOPRIMERA.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.FPAGOEFECTIVOPRIMERA.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.FPAGOEFECTIVOPRIMERA.VersionInvisible = false;
             // 
             // FPAGOEFECTIVOULTIMA
@@ -1031,7 +1031,7 @@ namespace GalleTra
             this.FPAGOEFECTIVOULTIMA.PieVerSeparador = false;
             this.FPAGOEFECTIVOULTIMA.ReadOnly = true;
             this.FPAGOEFECTIVOULTIMA.TipoAplicacion = 0;
-            this.FPAGOEFECTIVOULTIMA.TipoDatoEdicion = eTipoDatoColTextBoxEX.ctbeTexto;
+            this.FPAGOEFECTIVOULTIMA.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.FPAGOEFECTIVOULTIMA.VersionInvisible = false;
         }
     }

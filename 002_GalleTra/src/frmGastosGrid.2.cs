@@ -108,7 +108,7 @@ namespace GalleTra
 			this.cboTipoFecha.StartIndex = 0;
 			this.cboTipoFecha.TablaCampo = "";
 			this.cboTipoFecha.TipoAplicacion = 0;
-			this.cboTipoFecha.TipoBusqueda = ComboBoxEx.CMBTipoBusq.ContieneTXT;
+			this.cboTipoFecha.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Text;
 			this.cboTipoFecha.ValorEx = resources.GetObject("cboTipoFecha.ValorEx");
 			this.cboTipoFecha.ValorInicial = -1;
 			this.cboTipoFecha.OnCambiarEx += new System.EventHandler(this.cboTipoFecha_OnCambiarEx);
@@ -728,7 +728,7 @@ namespace GalleTra
 			this.GAInvPrivada.PieVerSeparador = false;
 			this.GAInvPrivada.ReadOnly = true;
 			this.GAInvPrivada.TipoAplicacion = 1;
-			this.GAInvPrivada.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Decimales;
+			this.GAInvPrivada.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
 			this.GAInvPrivada.VersionInvisible = false;
 			this.GAInvPublica.DataPropertyName = "GAInvPublica";
 			dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
@@ -751,7 +751,7 @@ namespace GalleTra
 			this.GAInvPublica.PieVerSeparador = false;
 			this.GAInvPublica.ReadOnly = true;
 			this.GAInvPublica.TipoAplicacion = 1;
-			this.GAInvPublica.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Decimales;
+			this.GAInvPublica.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
 			this.GAInvPublica.VersionInvisible = false;
 			this.GASTOTOTAL.DataPropertyName = "GASTOTOTAL";
 			dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;

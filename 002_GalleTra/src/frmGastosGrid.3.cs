@@ -53,7 +53,7 @@ namespace GalleTra
 			this.GASTOPUBLICOVERIF.PieVerBorde = false;
 			this.GASTOPUBLICOVERIF.PieVerSeparador = false;
 			this.GASTOPUBLICOVERIF.ReadOnly = true;
-			this.GASTOPUBLICOVERIF.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.GASTOPUBLICOVERIF.TipoAplicacion = 0;
 			this.GASTOPUBLICOVERIF.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.GASTOPUBLICOVERIF.VersionInvisible = false;
 				this.GASTOSSUBVCOMISION.DataPropertyName = "GASTOSSUBVCOMISION";
@@ -76,7 +76,7 @@ namespace GalleTra
 			this.GASTOSSUBVCOMISION.PieVerBorde = false;
 			this.GASTOSSUBVCOMISION.PieVerSeparador = false;
 			this.GASTOSSUBVCOMISION.ReadOnly = true;
-			this.GASTOSSUBVCOMISION.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.GASTOSSUBVCOMISION.TipoAplicacion = 0;
 			this.GASTOSSUBVCOMISION.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.GASTOSSUBVCOMISION.VersionInvisible = false;
 				this.TASAOP.DataPropertyName = "TASAOP";
@@ -100,8 +100,8 @@ namespace GalleTra
 			this.TASAOP.PieVerBorde = false;
 			this.TASAOP.PieVerSeparador = false;
 			this.TASAOP.ReadOnly = true;
-			this.TASAOP.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
-			this.TASAOP.TipoDatoEdicion = eTipoDatoColTextBoxEX.Decimal;
+			this.TASAOP.TipoAplicacion = 0;
+			this.TASAOP.TipoDatoEdicion = eTipoDatoColTextBoxEX.Numerico;
 			this.TASAOP.VersionInvisible = false;
 				this.GastosIndirectos.DataPropertyName = "gastosindirectos";
 			dataGridViewCellStyle87.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
@@ -130,7 +130,7 @@ namespace GalleTra
 			this.GastosIndirectos.PieVerBorde = false;
 			this.GastosIndirectos.PieVerSeparador = false;
 			this.GastosIndirectos.ReadOnly = true;
-			this.GastosIndirectos.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.GastosIndirectos.TipoAplicacion = 0;
 			this.GastosIndirectos.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.GastosIndirectos.VersionInvisible = false;
 				this.GAINGRESOS.DataPropertyName = "GAINGRESOS";
@@ -153,7 +153,7 @@ namespace GalleTra
 			this.GAINGRESOS.PieVerBorde = true;
 			this.GAINGRESOS.PieVerSeparador = false;
 			this.GAINGRESOS.ReadOnly = true;
-			this.GAINGRESOS.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.GAINGRESOS.TipoAplicacion = 0;
 			this.GAINGRESOS.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.GAINGRESOS.VersionInvisible = false;
 				this.ESDESCERTIF.DataPropertyName = "ESDESCERTIF";
@@ -174,7 +174,7 @@ namespace GalleTra
 			this.ESDESCERTIF.ReadOnly = true;
 			this.ESDESCERTIF.Resizable = System.Windows.Forms.DataGridViewTriState.True;
 			this.ESDESCERTIF.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-			this.ESDESCERTIF.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.ESDESCERTIF.TipoAplicacion = 0;
 			this.ESDESCERTIF.TrueValue = "S";
 			this.ESDESCERTIF.VersionInvisible = false;
 				this.GAIDTRANSACIONMODIF.DataPropertyName = "GAIDTRANSACIONMODIF";
@@ -194,7 +194,7 @@ namespace GalleTra
 			this.GAIDTRANSACIONMODIF.PieVerBorde = false;
 			this.GAIDTRANSACIONMODIF.PieVerSeparador = false;
 			this.GAIDTRANSACIONMODIF.ReadOnly = true;
-			this.GAIDTRANSACIONMODIF.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.GAIDTRANSACIONMODIF.TipoAplicacion = 0;
 			this.GAIDTRANSACIONMODIF.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.GAIDTRANSACIONMODIF.VersionInvisible = false;
 				this.TIPOMODIF.DataPropertyName = "TIPOMODIF";
@@ -215,7 +215,7 @@ namespace GalleTra
 			this.TIPOMODIF.PieVerSeparador = false;
 			this.TIPOMODIF.ReadOnly = true;
 			this.TIPOMODIF.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-			this.TIPOMODIF.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.TIPOMODIF.TipoAplicacion = 0;
 			this.TIPOMODIF.VersionInvisible = false;
 				this.FECHAMODIF.DataPropertyName = "FECHAMODIF";
 			this.FECHAMODIF.EsContadorJerarquia = false;
@@ -234,7 +234,7 @@ namespace GalleTra
 			this.FECHAMODIF.PieVerBorde = false;
 			this.FECHAMODIF.PieVerSeparador = false;
 			this.FECHAMODIF.ReadOnly = true;
-			this.FECHAMODIF.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.FECHAMODIF.TipoAplicacion = 0;
 			this.FECHAMODIF.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.FECHAMODIF.VersionInvisible = false;
 				this.FondosCLASEMODIF.DataPropertyName = "FondosCLASEMODIF";
@@ -255,7 +255,7 @@ namespace GalleTra
 			this.FondosCLASEMODIF.PieVerSeparador = false;
 			this.FondosCLASEMODIF.ReadOnly = true;
 			this.FondosCLASEMODIF.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-			this.FondosCLASEMODIF.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.FondosCLASEMODIF.TipoAplicacion = 0;
 			this.FondosCLASEMODIF.VersionInvisible = false;
 				this.GACodigoControl.DataPropertyName = "GACodigoControl";
 			this.GACodigoControl.EsContadorJerarquia = false;
@@ -274,7 +274,7 @@ namespace GalleTra
 			this.GACodigoControl.PieVerBorde = false;
 			this.GACodigoControl.PieVerSeparador = false;
 			this.GACodigoControl.ReadOnly = true;
-			this.GACodigoControl.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.GACodigoControl.TipoAplicacion = 0;
 			this.GACodigoControl.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.GACodigoControl.VersionInvisible = false;
 				this.GAMOTIVOMODIF.DataPropertyName = "GAMOTIVOMODIF";
@@ -294,7 +294,7 @@ namespace GalleTra
 			this.GAMOTIVOMODIF.PieVerBorde = false;
 			this.GAMOTIVOMODIF.PieVerSeparador = false;
 			this.GAMOTIVOMODIF.ReadOnly = true;
-			this.GAMOTIVOMODIF.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.GAMOTIVOMODIF.TipoAplicacion = 0;
 			this.GAMOTIVOMODIF.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.GAMOTIVOMODIF.VersionInvisible = false;
 				this.CUENTASANUALES.DataPropertyName = "CUENTASANUALES";
@@ -314,7 +314,7 @@ namespace GalleTra
 			this.CUENTASANUALES.PieVerBorde = false;
 			this.CUENTASANUALES.PieVerSeparador = false;
 			this.CUENTASANUALES.ReadOnly = true;
-			this.CUENTASANUALES.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.CUENTASANUALES.TipoAplicacion = 0;
 			this.CUENTASANUALES.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.CUENTASANUALES.VersionInvisible = false;
 				this.CENUMERO.DataPropertyName = "CENUMERO";
@@ -334,7 +334,7 @@ namespace GalleTra
 			this.CENUMERO.PieVerBorde = false;
 			this.CENUMERO.PieVerSeparador = false;
 			this.CENUMERO.ReadOnly = true;
-			this.CENUMERO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.CENUMERO.TipoAplicacion = 0;
 			this.CENUMERO.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.CENUMERO.VersionInvisible = false;
 				this.CEFFINAL.DataPropertyName = "CEFFINAL";
@@ -356,7 +356,7 @@ namespace GalleTra
 			this.CEFFINAL.PieVerBorde = false;
 			this.CEFFINAL.PieVerSeparador = false;
 			this.CEFFINAL.ReadOnly = true;
-			this.CEFFINAL.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.CEFFINAL.TipoAplicacion = 0;
 			this.CEFFINAL.TipoDatoEdicion = eTipoDatoColTextBoxEX.Fecha;
 			this.CEFFINAL.VersionInvisible = false;
 				this.CODSPACE.DataPropertyName = "CODSPACE";
@@ -376,7 +376,7 @@ namespace GalleTra
 			this.CODSPACE.PieVerBorde = false;
 			this.CODSPACE.PieVerSeparador = false;
 			this.CODSPACE.ReadOnly = true;
-			this.CODSPACE.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.CODSPACE.TipoAplicacion = 0;
 			this.CODSPACE.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.CODSPACE.VersionInvisible = false;
 				this.CUENTAS.DataPropertyName = "CUENTAS";
@@ -396,7 +396,7 @@ namespace GalleTra
 			this.CUENTAS.PieVerBorde = false;
 			this.CUENTAS.PieVerSeparador = false;
 			this.CUENTAS.ReadOnly = true;
-			this.CUENTAS.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.CUENTAS.TipoAplicacion = 0;
 			this.CUENTAS.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.CUENTAS.VersionInvisible = false;
 				this.NUMDEC.DataPropertyName = "NUMDEC";
@@ -416,7 +416,7 @@ namespace GalleTra
 			this.NUMDEC.PieVerBorde = false;
 			this.NUMDEC.PieVerSeparador = false;
 			this.NUMDEC.ReadOnly = true;
-			this.NUMDEC.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.NUMDEC.TipoAplicacion = 0;
 			this.NUMDEC.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.NUMDEC.VersionInvisible = false;
 				this.GAFCERTGESTOR.DataPropertyName = "GAFCERTGESTOR";
@@ -438,7 +438,7 @@ namespace GalleTra
 			this.GAFCERTGESTOR.PieVerBorde = false;
 			this.GAFCERTGESTOR.PieVerSeparador = false;
 			this.GAFCERTGESTOR.ReadOnly = true;
-			this.GAFCERTGESTOR.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.GAFCERTGESTOR.TipoAplicacion = 0;
 			this.GAFCERTGESTOR.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.GAFCERTGESTOR.VersionInvisible = false;
 				this.NUNIVERSOS.DataPropertyName = "NUNIVERSOS";
@@ -460,7 +460,7 @@ namespace GalleTra
 			this.NUNIVERSOS.PieVerBorde = false;
 			this.NUNIVERSOS.PieVerSeparador = false;
 			this.NUNIVERSOS.ReadOnly = true;
-			this.NUNIVERSOS.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.NUNIVERSOS.TipoAplicacion = 0;
 			this.NUNIVERSOS.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.NUNIVERSOS.VersionInvisible = false;
 				this.ULTUNIVERSO.DataPropertyName = "ULTUNIVERSO";
@@ -480,7 +480,7 @@ namespace GalleTra
 			this.ULTUNIVERSO.PieVerBorde = false;
 			this.ULTUNIVERSO.PieVerSeparador = false;
 			this.ULTUNIVERSO.ReadOnly = true;
-			this.ULTUNIVERSO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.ULTUNIVERSO.TipoAplicacion = 0;
 			this.ULTUNIVERSO.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.ULTUNIVERSO.VersionInvisible = false;
 				this.GAReferenciaControl.DataPropertyName = "GAReferenciaControl";
@@ -500,7 +500,7 @@ namespace GalleTra
 			this.GAReferenciaControl.PieVerBorde = false;
 			this.GAReferenciaControl.PieVerSeparador = false;
 			this.GAReferenciaControl.ReadOnly = true;
-			this.GAReferenciaControl.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.GAReferenciaControl.TipoAplicacion = 0;
 			this.GAReferenciaControl.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.GAReferenciaControl.VersionInvisible = false;
 				this.GAVerifInSitu.DataPropertyName = "GAVerifInSitu";
@@ -520,7 +520,7 @@ namespace GalleTra
 			this.GAVerifInSitu.PieVerBorde = false;
 			this.GAVerifInSitu.PieVerSeparador = false;
 			this.GAVerifInSitu.ReadOnly = true;
-			this.GAVerifInSitu.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.GAVerifInSitu.TipoAplicacion = 0;
 			this.GAVerifInSitu.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.GAVerifInSitu.VersionInvisible = false;
 				this.CODCONTROLART16.DataPropertyName = "CODCONTROLART16";
@@ -540,7 +540,7 @@ namespace GalleTra
 			this.CODCONTROLART16.PieVerBorde = false;
 			this.CODCONTROLART16.PieVerSeparador = false;
 			this.CODCONTROLART16.ReadOnly = true;
-			this.CODCONTROLART16.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.CODCONTROLART16.TipoAplicacion = 0;
 			this.CODCONTROLART16.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.CODCONTROLART16.VersionInvisible = false;
 				this.NoElegG.DataPropertyName = "NoElegG";
@@ -563,7 +563,7 @@ namespace GalleTra
 			this.NoElegG.PieVerBorde = false;
 			this.NoElegG.PieVerSeparador = false;
 			this.NoElegG.ReadOnly = true;
-			this.NoElegG.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.NoElegG.TipoAplicacion = 0;
 			this.NoElegG.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.NoElegG.VersionInvisible = false;
 				this.NoElegVerPub.DataPropertyName = "NoElegVerPub";
@@ -586,7 +586,7 @@ namespace GalleTra
 			this.NoElegVerPub.PieVerBorde = false;
 			this.NoElegVerPub.PieVerSeparador = false;
 			this.NoElegVerPub.ReadOnly = true;
-			this.NoElegVerPub.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.NoElegVerPub.TipoAplicacion = 0;
 			this.NoElegVerPub.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.NoElegVerPub.VersionInvisible = false;
 				this.NoElegVerPriv.DataPropertyName = "NoElegVerPriv";
@@ -609,7 +609,7 @@ namespace GalleTra
 			this.NoElegVerPriv.PieVerBorde = false;
 			this.NoElegVerPriv.PieVerSeparador = false;
 			this.NoElegVerPriv.ReadOnly = true;
-			this.NoElegVerPriv.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.NoElegVerPriv.TipoAplicacion = 0;
 			this.NoElegVerPriv.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.NoElegVerPriv.VersionInvisible = false;
 				this.NoElegC.DataPropertyName = "NoElegC";
@@ -632,7 +632,7 @@ namespace GalleTra
 			this.NoElegC.PieVerBorde = false;
 			this.NoElegC.PieVerSeparador = false;
 			this.NoElegC.ReadOnly = true;
-			this.NoElegC.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.NoElegC.TipoAplicacion = 0;
 			this.NoElegC.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.NoElegC.VersionInvisible = false;
 				this.GAOCGR.DataPropertyName = "GAOCGR";
@@ -652,7 +652,7 @@ namespace GalleTra
 			this.GAOCGR.PieVerBorde = false;
 			this.GAOCGR.PieVerSeparador = false;
 			this.GAOCGR.ReadOnly = true;
-			this.GAOCGR.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.GAOCGR.TipoAplicacion = 0;
 			this.GAOCGR.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.GAOCGR.VersionInvisible = false;
 				this.GAOCPOS.DataPropertyName = "GAOCPOS";
@@ -672,7 +672,7 @@ namespace GalleTra
 			this.GAOCPOS.PieVerBorde = false;
 			this.GAOCPOS.PieVerSeparador = false;
 			this.GAOCPOS.ReadOnly = true;
-			this.GAOCPOS.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.GAOCPOS.TipoAplicacion = 0;
 			this.GAOCPOS.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.GAOCPOS.VersionInvisible = false;
 				this.VERIFSUBPROYECTO.DataPropertyName = "VERIFSUBPROYECTO";
@@ -691,7 +691,7 @@ namespace GalleTra
 			this.VERIFSUBPROYECTO.PieVerSeparador = false;
 			this.VERIFSUBPROYECTO.ReadOnly = true;
 			this.VERIFSUBPROYECTO.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-			this.VERIFSUBPROYECTO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.VERIFSUBPROYECTO.TipoAplicacion = 0;
 			this.VERIFSUBPROYECTO.TrueValue = "1";
 			this.VERIFSUBPROYECTO.VersionInvisible = false;
 				this.GACProv.DataPropertyName = "GACProv";
@@ -711,7 +711,7 @@ namespace GalleTra
 			this.GACProv.PieVerBorde = false;
 			this.GACProv.PieVerSeparador = false;
 			this.GACProv.ReadOnly = true;
-			this.GACProv.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.GACProv.TipoAplicacion = 0;
 			this.GACProv.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.GACProv.VersionInvisible = false;
 				this.TDTipo.DataPropertyName = "TDTipo";
@@ -731,7 +731,7 @@ namespace GalleTra
 			this.TDTipo.PieVerBorde = false;
 			this.TDTipo.PieVerSeparador = false;
 			this.TDTipo.ReadOnly = true;
-			this.TDTipo.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.TDTipo.TipoAplicacion = 0;
 			this.TDTipo.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.TDTipo.VersionInvisible = false;
 				this.GATipoDoc.DataPropertyName = "GATipoDoc";
@@ -751,7 +751,7 @@ namespace GalleTra
 			this.GATipoDoc.PieVerBorde = false;
 			this.GATipoDoc.PieVerSeparador = false;
 			this.GATipoDoc.ReadOnly = true;
-			this.GATipoDoc.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.GATipoDoc.TipoAplicacion = 0;
 			this.GATipoDoc.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.GATipoDoc.VersionInvisible = false;
 				this.GADescertificacion.DataPropertyName = "GADescertificacion";
@@ -771,7 +771,7 @@ namespace GalleTra
 			this.GADescertificacion.PieVerBorde = false;
 			this.GADescertificacion.PieVerSeparador = false;
 			this.GADescertificacion.ReadOnly = true;
-			this.GADescertificacion.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.GADescertificacion.TipoAplicacion = 0;
 			this.GADescertificacion.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.GADescertificacion.VersionInvisible = false;
 				this.TDOPER.DataPropertyName = "TDOPER";
@@ -791,7 +791,7 @@ namespace GalleTra
 			this.TDOPER.PieVerBorde = false;
 			this.TDOPER.PieVerSeparador = false;
 			this.TDOPER.ReadOnly = true;
-			this.TDOPER.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionEnum.Cualquiera;
+			this.TDOPER.TipoAplicacion = 0;
 			this.TDOPER.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
 			this.TDOPER.VersionInvisible = false;
 					this.PRFFINAL.DataPropertyName = "PRFFINAL";

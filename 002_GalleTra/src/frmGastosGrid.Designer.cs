@@ -457,7 +457,7 @@ namespace GalleTra
             this.lblElegPub_3.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblElegPub_3.TablaCampo = null;
             this.lblElegPub_3.TipoAplicacion = 0;
-            this.lblElegPub_3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Dinero;
+            this.lblElegPub_3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             // 
             // lblElegIni
             // 
@@ -478,7 +478,7 @@ namespace GalleTra
             this.lblElegIni.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblElegIni.TablaCampo = null;
             this.lblElegIni.TipoAplicacion = 0;
-            this.lblElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Dinero;
+            this.lblElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             // 
             // lblElegPub_2
             // 
@@ -499,7 +499,7 @@ namespace GalleTra
             this.lblElegPub_2.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblElegPub_2.TablaCampo = null;
             this.lblElegPub_2.TipoAplicacion = 0;
-            this.lblElegPub_2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Dinero;
+            this.lblElegPub_2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             // 
             // lblElegPub_1
             // 
@@ -520,7 +520,7 @@ namespace GalleTra
             this.lblElegPub_1.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblElegPub_1.TablaCampo = null;
             this.lblElegPub_1.TipoAplicacion = 0;
-            this.lblElegPub_1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Dinero;
+            this.lblElegPub_1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             // 
             // lblElegPub
             // 
@@ -541,7 +541,7 @@ namespace GalleTra
             this.lblElegPub.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblElegPub.TablaCampo = null;
             this.lblElegPub.TipoAplicacion = 0;
-            this.lblElegPub.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Dinero;
+            this.lblElegPub.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             // 
             // lblElegIniPub_3
             // 
@@ -562,7 +562,7 @@ namespace GalleTra
             this.lblElegIniPub_3.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblElegIniPub_3.TablaCampo = null;
             this.lblElegIniPub_3.TipoAplicacion = 0;
-            this.lblElegIniPub_3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Dinero;
+            this.lblElegIniPub_3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             // 
             // lblElegIniPub_2
             // 
@@ -583,7 +583,7 @@ namespace GalleTra
             this.lblElegIniPub_2.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblElegIniPub_2.TablaCampo = null;
             this.lblElegIniPub_2.TipoAplicacion = 0;
-            this.lblElegIniPub_2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Dinero;
+            this.lblElegIniPub_2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             // 
             // lblElegIniPub
             // 
@@ -604,7 +604,7 @@ namespace GalleTra
             this.lblElegIniPub.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblElegIniPub.TablaCampo = null;
             this.lblElegIniPub.TipoAplicacion = 0;
-            this.lblElegIniPub.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Dinero;
+            this.lblElegIniPub.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             // 
             // lblElegIniPub_1
             // 
@@ -625,7 +625,7 @@ namespace GalleTra
             this.lblElegIniPub_1.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblElegIniPub_1.TablaCampo = null;
             this.lblElegIniPub_1.TipoAplicacion = 0;
-            this.lblElegIniPub_1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Dinero;
+            this.lblElegIniPub_1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             // 
             // lblEleg_3
             // 
@@ -646,7 +646,7 @@ namespace GalleTra
             this.lblEleg_3.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblEleg_3.TablaCampo = null;
             this.lblEleg_3.TipoAplicacion = 0;
-            this.lblEleg_3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Dinero;
+            this.lblEleg_3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             // 
             // lblEleg_2
             // 
@@ -667,7 +667,7 @@ namespace GalleTra
             this.lblEleg_2.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblEleg_2.TablaCampo = null;
             this.lblEleg_2.TipoAplicacion = 0;
-            this.lblEleg_2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Dinero;
+            this.lblEleg_2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             // 
             // lblEleg_1
             // 
@@ -688,7 +688,7 @@ namespace GalleTra
             this.lblEleg_1.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblEleg_1.TablaCampo = null;
             this.lblEleg_1.TipoAplicacion = 0;
-            this.lblEleg_1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Dinero;
+            this.lblEleg_1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             // 
             // lblElegIni_3
             // 
@@ -709,7 +709,7 @@ namespace GalleTra
             this.lblElegIni_3.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblElegIni_3.TablaCampo = null;
             this.lblElegIni_3.TipoAplicacion = 0;
-            this.lblElegIni_3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Dinero;
+            this.lblElegIni_3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             // 
             // lblElegIni_2
             // 
@@ -730,7 +730,7 @@ namespace GalleTra
             this.lblElegIni_2.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblElegIni_2.TablaCampo = null;
             this.lblElegIni_2.TipoAplicacion = 0;
-            this.lblElegIni_2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Dinero;
+            this.lblElegIni_2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             // 
             // labelEx1
             // 
@@ -751,7 +751,7 @@ namespace GalleTra
             this.labelEx1.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.labelEx1.TablaCampo = null;
             this.labelEx1.TipoAplicacion = 0;
-            this.labelEx1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Ninguno;
+            this.labelEx1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // labelEx3
             // 
@@ -772,7 +772,7 @@ namespace GalleTra
             this.labelEx3.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.labelEx3.TablaCampo = null;
             this.labelEx3.TipoAplicacion = 0;
-            this.labelEx3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Ninguno;
+            this.labelEx3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // labelEx2
             // 
@@ -793,7 +793,7 @@ namespace GalleTra
             this.labelEx2.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.labelEx2.TablaCampo = null;
             this.labelEx2.TipoAplicacion = 0;
-            this.labelEx2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Ninguno;
+            this.labelEx2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // lblElegIni_1
             // 
@@ -814,7 +814,7 @@ namespace GalleTra
             this.lblElegIni_1.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblElegIni_1.TablaCampo = null;
             this.lblElegIni_1.TipoAplicacion = 0;
-            this.lblElegIni_1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Dinero;
+            this.lblElegIni_1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             // 
             // lblEleg
             // 
@@ -835,7 +835,7 @@ namespace GalleTra
             this.lblEleg.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblEleg.TablaCampo = null;
             this.lblEleg.TipoAplicacion = 0;
-            this.lblEleg.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Dinero;
+            this.lblEleg.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             // 
             // btnAsist
             // 
@@ -915,7 +915,7 @@ namespace GalleTra
             this.cboSoloPagosBaja.StartIndex = 0;
             this.cboSoloPagosBaja.TablaCampo = "";
             this.cboSoloPagosBaja.TipoAplicacion = 0;
-            this.cboSoloPagosBaja.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.eCMBStartsWith;
+            this.cboSoloPagosBaja.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboSoloPagosBaja.ValorEx = ((object)(resources.GetObject("cboSoloPagosBaja.ValorEx")));
             this.cboSoloPagosBaja.ValorInicial = -1;
             this.cboSoloPagosBaja.SelectedIndexChanged += new System.EventHandler(this.cboSoloPagosBaja_SelectedIndexChanged);
@@ -947,7 +947,7 @@ namespace GalleTra
             this.gbSumaPagos.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbSumaPagos.TabStop = false;
             this.gbSumaPagos.TipoAplicacion = 0;
-            this.gbSumaPagos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Normal;
+            this.gbSumaPagos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbSumaPagos.TituloVisible = false;
             // 
             // cboEstado
@@ -976,7 +976,7 @@ namespace GalleTra
             this.cboEstado.StartIndex = 0;
             this.cboEstado.TablaCampo = "";
             this.cboEstado.TipoAplicacion = 0;
-            this.cboEstado.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.eCMBStartsWith;
+            this.cboEstado.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboEstado.ValorEx = ((object)(resources.GetObject("cboEstado.ValorEx")));
             this.cboEstado.ValorInicial = -1;
             this.cboEstado.SelectedIndexChanged += new System.EventHandler(this.cboEstado_SelectedIndexChanged);

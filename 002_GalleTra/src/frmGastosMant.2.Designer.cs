@@ -23,7 +23,7 @@ namespace GalleTra
             this.txtAplic.TablaCampo = "GAPARTIDA";
             this.txtAplic.TextObserv = null;
             this.txtAplic.TipoAplicacion = 0;
-            this.txtAplic.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TextoLibre;
+            this.txtAplic.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtAplic.UseSystemPasswordChar = false;
             this.txtAplic.ValorEx = resources.GetObject("txtAplic.ValorEx");
             this.txtAplic.ValorInicial = "";
@@ -53,7 +53,7 @@ namespace GalleTra
             this.txtProyInvers.TablaCampo = "GAPROYINVER";
             this.txtProyInvers.TextObserv = null;
             this.txtProyInvers.TipoAplicacion = 0;
-            this.txtProyInvers.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TextoLibre;
+            this.txtProyInvers.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtProyInvers.UseSystemPasswordChar = false;
             this.txtProyInvers.ValorEx = resources.GetObject("txtProyInvers.ValorEx");
             this.txtProyInvers.ValorInicial = "";
@@ -83,7 +83,7 @@ namespace GalleTra
             this.txtDocCont.TablaCampo = "GANUMOPERCONTABLE";
             this.txtDocCont.TextObserv = null;
             this.txtDocCont.TipoAplicacion = 0;
-            this.txtDocCont.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TextoLibre;
+            this.txtDocCont.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtDocCont.UseSystemPasswordChar = false;
             this.txtDocCont.ValorEx = resources.GetObject("txtDocCont.ValorEx");
             this.txtDocCont.ValorInicial = "";
@@ -113,7 +113,7 @@ namespace GalleTra
             this.txtExpteCon.TablaCampo = "GAEXPE";
             this.txtExpteCon.TextObserv = null;
             this.txtExpteCon.TipoAplicacion = 0;
-            this.txtExpteCon.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TextoLibre;
+            this.txtExpteCon.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtExpteCon.UseSystemPasswordChar = false;
             this.txtExpteCon.ValorEx = resources.GetObject("txtExpteCon.ValorEx");
             this.txtExpteCon.ValorInicial = "";
@@ -153,7 +153,7 @@ namespace GalleTra
             this.groupBoxEx4.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.groupBoxEx4.TabStop = false;
             this.groupBoxEx4.TipoAplicacion = 0;
-            this.groupBoxEx4.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.CabeceraGradiente;
+            this.groupBoxEx4.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx4.TituloVisible = false;
             // 
             // tbxFechaUltimoPago
@@ -230,7 +230,7 @@ namespace GalleTra
             this.gbContratos.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.gbContratos.TabStop = false;
             this.gbContratos.TipoAplicacion = 0;
-            this.gbContratos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.CabeceraGradiente;
+            this.gbContratos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbContratos.TituloVisible = false;
             // 
             // dgvContratos
@@ -309,7 +309,7 @@ namespace GalleTra
             this.idcontrato.PieVerSeparador = false;
             this.idcontrato.ReadOnly = true;
             this.idcontrato.TipoAplicacion = 0;
-            this.idcontrato.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TextoLibre;
+            this.idcontrato.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.idcontrato.VersionInvisible = false;
             // 
             // idgasto2
@@ -332,7 +332,7 @@ namespace GalleTra
             this.idgasto2.PieVerSeparador = false;
             this.idgasto2.ReadOnly = true;
             this.idgasto2.TipoAplicacion = 0;
-            this.idgasto2.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TextoLibre;
+            this.idgasto2.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.idgasto2.VersionInvisible = false;
             // 
             // codcontrato
@@ -357,7 +357,7 @@ namespace GalleTra
             this.codcontrato.ReadOnly = true;
             this.codcontrato.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.codcontrato.TipoAplicacion = 0;
-            this.codcontrato.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TextoLibre;
+            this.codcontrato.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.codcontrato.VersionInvisible = false;
             // 
             // gastosSubvContrato
@@ -384,7 +384,7 @@ namespace GalleTra
             this.gastosSubvContrato.PieVerSeparador = false;
             this.gastosSubvContrato.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.gastosSubvContrato.TipoAplicacion = 0;
-            this.gastosSubvContrato.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TextoLibre;
+            this.gastosSubvContrato.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.gastosSubvContrato.VersionInvisible = false;
             // 
             // estado2
@@ -407,7 +407,7 @@ namespace GalleTra
             this.estado2.PieVerSeparador = false;
             this.estado2.ReadOnly = true;
             this.estado2.TipoAplicacion = 0;
-            this.estado2.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TextoLibre;
+            this.estado2.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.estado2.VersionInvisible = false;
             // 
             // rowstate2
@@ -430,7 +430,7 @@ namespace GalleTra
             this.rowstate2.PieVerSeparador = false;
             this.rowstate2.ReadOnly = true;
             this.rowstate2.TipoAplicacion = 0;
-            this.rowstate2.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TextoLibre;
+            this.rowstate2.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.rowstate2.VersionInvisible = false;
             // 
             // btnElimCont
@@ -487,7 +487,7 @@ namespace GalleTra
             this.cboSujetoCont.StartIndex = 0;
             this.cboSujetoCont.TablaCampo = "sujetocontpublica";
             this.cboSujetoCont.TipoAplicacion = 0;
-            this.cboSujetoCont.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.TextoExacto;
+            this.cboSujetoCont.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Text;
             this.cboSujetoCont.ValorEx = resources.GetObject("cboSujetoCont.ValorEx");
             this.cboSujetoCont.ValorInicial = null;
             this.cboSujetoCont.OnCambiarEx += new System.EventHandler(this.cboSujetoCont_OnCambiarEx);
@@ -517,7 +517,7 @@ namespace GalleTra
             this.txtExpteBenef.TablaCampo = "gaexptercero";
             this.txtExpteBenef.TextObserv = null;
             this.txtExpteBenef.TipoAplicacion = 0;
-            this.txtExpteBenef.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TextoLibre;
+            this.txtExpteBenef.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtExpteBenef.UseSystemPasswordChar = false;
             this.txtExpteBenef.ValorEx = resources.GetObject("txtExpteBenef.ValorEx");
             this.txtExpteBenef.ValorInicial = "";
@@ -580,7 +580,7 @@ namespace GalleTra
             this.groupBoxEx1.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.groupBoxEx1.TabStop = false;
             this.groupBoxEx1.TipoAplicacion = 0;
-            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.CabeceraGradiente;
+            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx1.TituloVisible = false;
             // 
             // tbxCodGasto2127
@@ -608,7 +608,7 @@ namespace GalleTra
             this.tbxCodGasto2127.TablaCampo = "codigogasto";
             this.tbxCodGasto2127.TextObserv = null;
             this.tbxCodGasto2127.TipoAplicacion = 0;
-            this.tbxCodGasto2127.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TextoLibre;
+            this.tbxCodGasto2127.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.tbxCodGasto2127.UseSystemPasswordChar = false;
             this.tbxCodGasto2127.ValorEx = resources.GetObject("tbxCodGasto2127.ValorEx");
             this.tbxCodGasto2127.ValorInicial = "";
@@ -662,7 +662,7 @@ namespace GalleTra
             this.txtConcep.TablaCampo = "gaobjeto";
             this.txtConcep.TextObserv = null;
             this.txtConcep.TipoAplicacion = 0;
-            this.txtConcep.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TextoLibre;
+            this.txtConcep.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtConcep.UseSystemPasswordChar = false;
             this.txtConcep.ValorEx = resources.GetObject("txtConcep.ValorEx");
             this.txtConcep.ValorInicial = "";
@@ -694,7 +694,7 @@ namespace GalleTra
             this.cboTipoPago.StartIndex = 0;
             this.cboTipoPago.TablaCampo = "";
             this.cboTipoPago.TipoAplicacion = 0;
-            this.cboTipoPago.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SoloNumerico;
+            this.cboTipoPago.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipoPago.ValorEx = resources.GetObject("cboTipoPago.ValorEx");
             this.cboTipoPago.ValorInicial = null;
             this.cboTipoPago.SelectedIndexChanged += new System.EventHandler(this.cboTipoPago_SelectedIndexChanged);
@@ -724,7 +724,7 @@ namespace GalleTra
             this.txtDocAnt.TablaCampo = "gadocant";
             this.txtDocAnt.TextObserv = null;
             this.txtDocAnt.TipoAplicacion = 0;
-            this.txtDocAnt.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TextoLibre;
+            this.txtDocAnt.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtDocAnt.UseSystemPasswordChar = false;
             this.txtDocAnt.ValorEx = resources.GetObject("txtDocAnt.ValorEx");
             this.txtDocAnt.ValorInicial = "";
@@ -754,7 +754,7 @@ namespace GalleTra
             this.txtCodDoc.TablaCampo = "ganumero";
             this.txtCodDoc.TextObserv = null;
             this.txtCodDoc.TipoAplicacion = 0;
-            this.txtCodDoc.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TextoLibre;
+            this.txtCodDoc.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtCodDoc.UseSystemPasswordChar = false;
             this.txtCodDoc.ValorEx = resources.GetObject("txtCodDoc.ValorEx");
             this.txtCodDoc.ValorInicial = "";
@@ -786,7 +786,7 @@ namespace GalleTra
             this.cboTipoDoc.StartIndex = 0;
             this.cboTipoDoc.TablaCampo = "gatipodoc_tdid";
             this.cboTipoDoc.TipoAplicacion = 0;
-            this.cboTipoDoc.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.TextoExacto;
+            this.cboTipoDoc.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Text;
             this.cboTipoDoc.ValorEx = resources.GetObject("cboTipoDoc.ValorEx");
             this.cboTipoDoc.ValorInicial = null;
             this.cboTipoDoc.SelectedIndexChanged += new System.EventHandler(this.cboTipoDoc_SelectedIndexChanged);
@@ -845,7 +845,7 @@ namespace GalleTra
             this.cmbTipoCoste.StartIndex = 0;
             this.cmbTipoCoste.TablaCampo = "naux1";
             this.cmbTipoCoste.TipoAplicacion = 0;
-            this.cmbTipoCoste.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.TextoExacto;
+            this.cmbTipoCoste.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Text;
             this.cmbTipoCoste.ValorEx = resources.GetObject("cmbTipoCoste.ValorEx");
             this.cmbTipoCoste.ValorInicial = resources.GetObject("cmbTipoCoste.ValorInicial");
             this.cmbTipoCoste.SelectedIndexChanged += new System.EventHandler(this.cmbTipoCoste_SelectedIndexChanged);
@@ -862,7 +862,7 @@ namespace GalleTra
             this.gbTipoFijo.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.gbTipoFijo.TabStop = false;
             this.gbTipoFijo.TipoAplicacion = 0;
-            this.gbTipoFijo.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.CabeceraGradiente;
+            this.gbTipoFijo.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbTipoFijo.TituloVisible = false;
             // 
             // txtTF95
@@ -940,7 +940,7 @@ namespace GalleTra
             this.gbCostesUnitarios.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.gbCostesUnitarios.TabStop = false;
             this.gbCostesUnitarios.TipoAplicacion = 0;
-            this.gbCostesUnitarios.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.CabeceraGradiente;
+            this.gbCostesUnitarios.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbCostesUnitarios.TituloVisible = false;
             // 
             // txtCU90
@@ -998,7 +998,7 @@ namespace GalleTra
             this.txtCU88.TablaCampo = "definicionbecu";
             this.txtCU88.TextObserv = null;
             this.txtCU88.TipoAplicacion = 0;
-            this.txtCU88.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TextoLibre;
+            this.txtCU88.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtCU88.UseSystemPasswordChar = false;
             this.txtCU88.ValorEx = resources.GetObject("txtCU88.ValorEx");
             this.txtCU88.ValorInicial = "0,00";

@@ -148,9 +148,9 @@ namespace GalleTra
                 ucMarcasGenericas.chkDevuelto.ValorEx = 1;
             }
 
-            mnuListasComp.Text = Utilidades.ActualizaCountMenu("TextoListasComprobacion", Utilidades.ContarRegistros(TipoTablaContar.ListasComprobacion, Identificador, 403, this));
-            mnuAnexos.Text = Utilidades.ActualizaCountMenu("TextoDocAnexos", Utilidades.ContarRegistros(TipoTablaContar.DocAnexos, Identificador, 403, this));
-            mnuTransacciones.Text = Utilidades.ActualizaCountMenu("TextoTransaccionesPago", Utilidades.ContarRegistros(TipoTablaContar.TransaccionesPago, Identificador, 403, this));
+            mnuListasComp.Text = Utilidades.ActualizaCountMenu("TextoListasComprobacion", Utilidades.ContarRegistros(TipoTablaContar.Listas, Identificador, 403, this));
+            mnuAnexos.Text = Utilidades.ActualizaCountMenu("TextoDocAnexos", Utilidades.ContarRegistros(TipoTablaContar.Documentos, Identificador, 403, this));
+            mnuTransacciones.Text = Utilidades.ActualizaCountMenu("TextoTransaccionesPago", Utilidades.ContarRegistros(TipoTablaContar.Transacciones, Identificador, 403, this));
             
             // This repeats the visibility check using the backing field. Both should agree if
             // EstadoDesdeDevuelto stores into _estadoDesdeDevuelto.
@@ -183,15 +183,15 @@ namespace GalleTra
             if (Variables.nGFondo == 1)//Europa
             {
                 cboTipoPago.AutoCompletar = true;
-                cboTipoPago.TipoBusqueda = ComboBoxEx.CMBTipoBusq.NoInicioTexto;
+                cboTipoPago.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
                 Tipos tipoTipos;
                 if (TieneTipoCoste())
                 {
-                    tipoTipos = new Tipos(Tipos.TipoaCargar.tablastDTipoGastoEuropa, false);
+                    tipoTipos = new Tipos(Tipos.TipoaCargar.TipoGastoFEDER, false);
                 }
                 else
                 {
-                    tipoTipos = new Tipos(Tipos.TipoaCargar.tablastDTipoGastoEuropaSinCoste, false);
+                    tipoTipos = new Tipos(Tipos.TipoaCargar.TipoGastoFEDERSinCostes, false);
                 }
                 ComboBoxHelper.CargaComboBackend(cboTipoPago, tipoTipos.TipoGasto, "");
             }
@@ -203,7 +203,7 @@ namespace GalleTra
                 tcoCara.Add(new TipoCargaCombo("F", REuropa2020.Instance.GetString("EnumTipoPagoF")));
                 ComboBoxHelper.CargaComboBackend(cboTipoPago, tcoCara, "");
                 cboTipoPago.AutoCompletar = true;
-                cboTipoPago.TipoBusqueda = ComboBoxEx.CMBTipoBusq.NoInicioTexto;
+                cboTipoPago.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             }
         }
 
@@ -427,7 +427,7 @@ namespace GalleTra
             // has A unchanged and B modified, the result is B (Modified), B (Delete) and C
             // (Delete).
             List<ContratosGastosActualiza> listaParaBorrar = listAnterior.Where(x => !listIdsListaActual.Any(y => y.idcontrato == x.idcontrato)).ToList();
-            listaParaBorrar.ForEach(r => r.rowState = TipoRowState.Delete);
+            listaParaBorrar.ForEach(r => r.rowState = TipoRowState.Deleted);
 
             listahecha.AddRange(listaParaBorrar);
 

@@ -394,8 +394,8 @@ namespace GalleTra
             operacionAnterior = this.usSelOper.ValorEx.ToString();
 
             frmOperacionesGrid frmGrid = new frmOperacionesGrid(Linea, Gestor, true, true);
-            frmGrid.Seleccion = TipoSeleccion.Fila;
-            frmGrid.TipoVentana = TipoVentataGrid.Filtrado;
+            frmGrid.Seleccion = TipoSeleccion.Sencilla;
+            frmGrid.TipoVentana = TipoVentataGrid.Seleccion;
             usSelOper.Seleccionar(frmGrid);
             frmGrid.Dispose();
         }

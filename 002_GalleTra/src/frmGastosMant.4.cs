@@ -69,13 +69,13 @@ namespace GalleTra
                     // cost-type panel is hidden.
                     if (TieneTipoCoste())
                     {
-                        Tipos t = new Tipos(Tipos.TipoaCargar.ganotipocoste, false);
+                        Tipos t = new Tipos(Tipos.TipoaCargar.TipoGastoFEDER, false);
                         ComboBoxHelper.CargaComboBackend(cboTipoPago, t.TipoGasto, "");
                         ActivarPestCostes();
                     }
                     else
                     {
-                        Tipos t = new Tipos(Tipos.TipoaCargar.tranpago, false);
+                        Tipos t = new Tipos(Tipos.TipoaCargar.TipoGastoFEDERSinCostes, false);
                         ComboBoxHelper.CargaComboBackend(cboTipoPago, t.TipoGasto, "");
                         pnConjuntoTipoCoste.Visible = false;
                     }
@@ -520,7 +520,7 @@ namespace GalleTra
                     f.ShowDialog(this);
                     // The menu count is refreshed after the dialog closes so it reflects answers
                     // added there.
-                    mnuListasComp.Text = Utilidades.ActualizaCountMenu("TextoListasComprobacion", Utilidades.ContarRegistros(TipoTablaContar.ListRespLimitado, Identificador, (int)TipoInformacion.tbgastos, this));
+                    mnuListasComp.Text = Utilidades.ActualizaCountMenu("TextoListasComprobacion", Utilidades.ContarRegistros(TipoTablaContar.Listas, Identificador, (int)TipoInformacion.tbgastos, this));
                     f.Dispose();
                 }
             }
@@ -557,7 +557,7 @@ namespace GalleTra
                     f.Dispose();
                     // The counter is refreshed after the dialog so new or removed documents show
                     // in the menu text.
-                    mnuAnexos.Text = Utilidades.ActualizaCountMenu("TextoDocAnexos", Utilidades.ContarRegistros(TipoTablaContar.DocumentosAnexos, Identificador, (int)TipoInformacion.tbgastos, this));
+                    mnuAnexos.Text = Utilidades.ActualizaCountMenu("TextoDocAnexos", Utilidades.ContarRegistros(TipoTablaContar.Documentos, Identificador, (int)TipoInformacion.tbgastos, this));
                 }
             }
             catch (Exception ex)

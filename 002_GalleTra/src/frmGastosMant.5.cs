@@ -129,9 +129,9 @@ namespace GalleTra
                 }
                 var ventana = new frmContratosGrid()
                 {
-                    Seleccion = TipoSeleccion.Multievaluacion,
-                    TipoBotonSeleccionar = TipoBotonSeleccionar.Cerrar,
-                    TipoVentana = TipoVentataGrid.ActualizarGastos
+                    Seleccion = TipoSeleccion.Multiple,
+                    TipoBotonSeleccionar = TipoBotonSeleccionar.Seleccionar,
+                    TipoVentana = TipoVentataGrid.Seleccion
                 };
                 // With an operation selected, the contract search is limited to that operation.
                 // Without one, it is fixed to the form's manager instead.
@@ -417,7 +417,7 @@ namespace GalleTra
                     this.ucMarcasGenericas.chkNoTransitar.Checked = false;
                     this.ucMarcasGenericas.chkDevuelto.Checked = false;
                     this.ucMarcasGenericas.chkNoEnviar.Checked = false;
-                    this.ucMarcasGenericas.ucRevisado.ValorRevisado = eTipoRevisado.sinrevisar;
+                    this.ucMarcasGenericas.ucRevisado.ValorRevisado = eTipoRevisado.NoRevisado;
                     this.ucMarcasGenericas.cbEstado.ValorEx = VarGlobal.estadoEdicion;
                     this.cboBaja.SelectedIndex = -1;
                     ((DataTable)((DataGridView)dgvContratos).DataSource).Rows.Clear();

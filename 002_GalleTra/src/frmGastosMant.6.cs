@@ -211,7 +211,7 @@ namespace GalleTra
       int num = (int) new frmJustificantesGrid(this.gasto.gaproyecto, this.gasto, this.estado).ShowDialog((IWin32Window) this);
       // The menu text is refreshed after the dialog closes because transactions may have been
       // added or removed there.
-      this.mnuTransacciones.Text = Utilidades.ActualizaCountMenu("TextoTransaccionesPago", Utilidades.ContarRegistros(TipoTablaContar.FaseJustificanteCobros, this.Identificador, 403, (Form) this));
+      this.mnuTransacciones.Text = Utilidades.ActualizaCountMenu("TextoTransaccionesPago", Utilidades.ContarRegistros(TipoTablaContar.Transacciones, this.Identificador, 403, (Form) this));
     }
 
     /// <summary>

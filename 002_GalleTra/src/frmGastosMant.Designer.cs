@@ -550,7 +550,7 @@ namespace GalleTra
             this.cboBaja.StartIndex = 0;
             this.cboBaja.TablaCampo = "GABAJA";
             this.cboBaja.TipoAplicacion = 0;
-            this.cboBaja.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.CompletoONada;
+            this.cboBaja.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboBaja.ValorEx = ((object)(resources.GetObject("cboBaja.ValorEx")));
             this.cboBaja.ValorInicial = null;
             // 
@@ -585,10 +585,10 @@ namespace GalleTra
             this.lblOperacionBaja.NumDecimales = 0;
             this.lblOperacionBaja.NumProceso = 0;
             this.lblOperacionBaja.ReadOnly = false;
-            this.lblOperacionBaja.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Right;
+            this.lblOperacionBaja.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight;
             this.lblOperacionBaja.TablaCampo = null;
             this.lblOperacionBaja.TipoAplicacion = 0;
-            this.lblOperacionBaja.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Monetario;
+            this.lblOperacionBaja.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             // 
             // lblProyectoBaja
             // 
@@ -609,10 +609,10 @@ namespace GalleTra
             this.lblProyectoBaja.NumDecimales = 0;
             this.lblProyectoBaja.NumProceso = 0;
             this.lblProyectoBaja.ReadOnly = false;
-            this.lblProyectoBaja.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Right;
+            this.lblProyectoBaja.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight;
             this.lblProyectoBaja.TablaCampo = null;
             this.lblProyectoBaja.TipoAplicacion = 0;
-            this.lblProyectoBaja.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Monetario;
+            this.lblProyectoBaja.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             // 
             // cboOEspecifico
             // 
@@ -641,7 +641,7 @@ namespace GalleTra
             this.cboOEspecifico.StartIndex = 0;
             this.cboOEspecifico.TablaCampo = "idtestructura_idtestructura";
             this.cboOEspecifico.TipoAplicacion = 0;
-            this.cboOEspecifico.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.CompletoONada;
+            this.cboOEspecifico.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboOEspecifico.ValorEx = ((object)(resources.GetObject("cboOEspecifico.ValorEx")));
             this.cboOEspecifico.ValorInicial = ((object)(resources.GetObject("cboOEspecifico.ValorInicial")));
             // 
@@ -672,7 +672,7 @@ namespace GalleTra
             this.cboTipoAccion.StartIndex = 0;
             this.cboTipoAccion.TablaCampo = "gamed_meid";
             this.cboTipoAccion.TipoAplicacion = 0;
-            this.cboTipoAccion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.CompletoONada;
+            this.cboTipoAccion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipoAccion.ValorEx = ((object)(resources.GetObject("cboTipoAccion.ValorEx")));
             this.cboTipoAccion.ValorInicial = ((object)(resources.GetObject("cboTipoAccion.ValorInicial")));
             this.cboTipoAccion.SelectedIndexChanged += new System.EventHandler(this.cboTipoAccion_SelectedIndexChanged);
@@ -724,7 +724,7 @@ namespace GalleTra
             this.groupBoxEx5.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.groupBoxEx5.TabStop = false;
             this.groupBoxEx5.TipoAplicacion = 0;
-            this.groupBoxEx5.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Normal;
+            this.groupBoxEx5.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx5.TituloVisible = false;
             // 
             // txtFechaCont
@@ -782,7 +782,7 @@ namespace GalleTra
             this.txtImpCont.TablaCampo = "GAIMPTOT";
             this.txtImpCont.TextObserv = null;
             this.txtImpCont.TipoAplicacion = 0;
-            this.txtImpCont.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Monetario;
+            this.txtImpCont.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             this.txtImpCont.UseSystemPasswordChar = false;
             this.txtImpCont.ValorEx = "0,00";
             this.txtImpCont.ValorInicial = "0,00";

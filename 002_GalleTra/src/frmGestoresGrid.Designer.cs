@@ -110,7 +110,7 @@ namespace GalleTra
             this.cboPerfil.StartIndex = 0;
             this.cboPerfil.TablaCampo = "PerfilEntidad";
             this.cboPerfil.TipoAplicacion = 0;
-            this.cboPerfil.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Normal;
+            this.cboPerfil.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboPerfil.ValorEx = resources.GetObject("cboPerfil.ValorEx");
             this.cboPerfil.ValorInicial = -1;
             this.cboPerfil.SelectionChangeCommitted += new System.EventHandler(this.cboPerfil_SelectionChangeCommitted);

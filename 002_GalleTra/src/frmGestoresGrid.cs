@@ -189,7 +189,7 @@ namespace GalleTra
 
                 // In these window modes the profile is fixed by whoever opened the window: a
                 // preset FiltroPerfil is shown and the combo is disabled so it cannot be changed.
-                if (TipoVentana == TipoVentataGrid.CRM_TE_Gestores || TipoVentana == TipoVentataGrid.CRM_TE_Gestores_Admin || TipoVentana == TipoVentataGrid.MC_CO_Gestores)
+                if (TipoVentana == TipoVentataGrid.Seleccion || TipoVentana == TipoVentataGrid.Seleccion || TipoVentana == TipoVentataGrid.Seleccion)
                 {
                     if (!FiltroPerfil.Equals("-1"))
                     {

@@ -454,7 +454,7 @@ namespace GalleTra
                 datosTablaGestoresPerfiles.Campos = listaCampoTablaGestoresPerfiles;
 
                 fmtGestoresPerfilesGrid.datosTabla = datosTablaGestoresPerfiles;
-                fmtGestoresPerfilesGrid.TipoBotonSeleccionar = TipoBotonSeleccionar.AñadirCerrar;
+                fmtGestoresPerfilesGrid.TipoBotonSeleccionar = TipoBotonSeleccionar.Asignar;
                 fmtGestoresPerfilesGrid.Seleccion = TipoSeleccion.Multiple;
                 fmtGestoresPerfilesGrid.TipoVentana = TipoVentataGrid.Consulta;
                 fmtGestoresPerfilesGrid.DataGridViewSelectionMode = DataGridViewSelectionMode.FullRowSelect;
@@ -727,7 +727,7 @@ namespace GalleTra
                     dt = new DataTable();
                     ZalviroUtilidades.LoadFromList<GestoresGesmed>(dt, ListaGestores);
                     dgvLineas.LoadFromDataTable(dt);
-                    btnListasComp.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.InformacionEspecifica, _idGestor.ToString(), (int)TipoInformacion.Gestor, this);
+                    btnListasComp.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Listas, _idGestor.ToString(), (int)TipoInformacion.Gestor, this);
                     btnAnexos.NumElementos = ContarDocumentos();
                     Utilidades.MostrarBotonesListasYDocumentos(TipoInformacion.Gestor, btnListasComp, btnAnexos);
                 }
@@ -996,7 +996,7 @@ namespace GalleTra
                     frmListaRespuestaGrid fmtListaResp = new frmListaRespuestaGrid(TipoInformacion.Gestor, _idGestor.ToString(), txtGECOD.Text, false);
                     fmtListaResp.ShowDialog(this);
                     fmtListaResp.Dispose();
-                    btnListasComp.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.InformacionEspecifica, _idGestor.ToString(), Utilidades.ObjAEntero(TipoInformacion.Gestor), this);
+                    btnListasComp.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Listas, _idGestor.ToString(), Utilidades.ObjAEntero(TipoInformacion.Gestor), this);
                 }
             }
             catch (Exception ex)
@@ -1027,7 +1027,7 @@ namespace GalleTra
 
             frmUsuariosGrid frmUsers = new frmUsuariosGrid();
             frmUsers.TipoVentana = TipoVentataGrid.Consulta;
-            frmUsers.Seleccion = TipoSeleccion.Individual;
+            frmUsers.Seleccion = TipoSeleccion.Sencilla;
             if (frmUsers.ShowDialog(this.ParentForm) == DialogResult.OK)
             {
                 DataGridViewSelectedRowCollection lista = frmUsers.TraeSeleccion();
@@ -1128,7 +1128,7 @@ namespace GalleTra
             Utilidades.MostrarBotonesListasYDocumentos(TipoInformacion.Gestor, btnListasComp, null);
             if (btnListasComp.Visible)
             {
-                int nElementos = Utilidades.ContarRegistros(TipoTablaContar.InformacionEspecifica, _idGestor.ToString(), (int)TipoInformacion.Gestor, this);
+                int nElementos = Utilidades.ContarRegistros(TipoTablaContar.Listas, _idGestor.ToString(), (int)TipoInformacion.Gestor, this);
                 btnListasComp.NumElementos = nElementos;
             }
         }
@@ -1307,8 +1307,8 @@ namespace GalleTra
             this.txtGECOD.PIToolTipVisible = false;
             this.txtGECOD.TablaCampo = "GECOD";
             this.txtGECOD.TextObserv = null;
-            this.txtGECOD.TipoAplicacion = eTipoApp.Gestion;
-            this.txtGECOD.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Normal;
+            this.txtGECOD.TipoAplicacion = 0;
+            this.txtGECOD.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtGECOD.UseSystemPasswordChar = false;
             this.txtGECOD.ValorEx = resources.GetObject("txtGECOD.ValorEx");
             this.txtGECOD.ValorInicial = "";
@@ -1337,8 +1337,8 @@ namespace GalleTra
             this.txtGEREF.PIToolTipVisible = false;
             this.txtGEREF.TablaCampo = "GEREF";
             this.txtGEREF.TextObserv = null;
-            this.txtGEREF.TipoAplicacion = eTipoApp.Gestion;
-            this.txtGEREF.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Normal;
+            this.txtGEREF.TipoAplicacion = 0;
+            this.txtGEREF.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtGEREF.UseSystemPasswordChar = false;
             this.txtGEREF.ValorEx = resources.GetObject("txtGEREF.ValorEx");
             this.txtGEREF.ValorInicial = "";
@@ -1367,8 +1367,8 @@ namespace GalleTra
             this.txtGENOMBRE.PIToolTipVisible = false;
             this.txtGENOMBRE.TablaCampo = "GENOMBRE";
             this.txtGENOMBRE.TextObserv = "GEOBS";
-            this.txtGENOMBRE.TipoAplicacion = eTipoApp.Gestion;
-            this.txtGENOMBRE.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Normal;
+            this.txtGENOMBRE.TipoAplicacion = 0;
+            this.txtGENOMBRE.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtGENOMBRE.UseSystemPasswordChar = false;
             this.txtGENOMBRE.ValorEx = resources.GetObject("txtGENOMBRE.ValorEx");
             this.txtGENOMBRE.ValorInicial = "";
@@ -1397,8 +1397,8 @@ namespace GalleTra
             this.textBoxEx1.PIToolTipVisible = false;
             this.textBoxEx1.TablaCampo = "GEOBS";
             this.textBoxEx1.TextObserv = null;
-            this.textBoxEx1.TipoAplicacion = eTipoApp.Gestion;
-            this.textBoxEx1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Normal;
+            this.textBoxEx1.TipoAplicacion = 0;
+            this.textBoxEx1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.textBoxEx1.UseSystemPasswordChar = false;
             this.textBoxEx1.ValorEx = resources.GetObject("textBoxEx1.ValorEx");
             this.textBoxEx1.ValorInicial = "";
@@ -1460,10 +1460,10 @@ namespace GalleTra
             this.lblOrgDefecto.NumDecimales = 0;
             this.lblOrgDefecto.NumProceso = 0;
             this.lblOrgDefecto.ReadOnly = false;
-            this.lblOrgDefecto.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Rounding;
+            this.lblOrgDefecto.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.lblOrgDefecto.TablaCampo = null;
-            this.lblOrgDefecto.TipoAplicacion = eTipoApp.Gestion;
-            this.lblOrgDefecto.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Normal;
+            this.lblOrgDefecto.TipoAplicacion = 0;
+            this.lblOrgDefecto.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // tamOrganismosDefecto
             // 
@@ -1501,8 +1501,8 @@ namespace GalleTra
             this.ORPERFE_ID.PieVerBorde = false;
             this.ORPERFE_ID.PieVerSeparador = false;
             this.ORPERFE_ID.ReadOnly = true;
-            this.ORPERFE_ID.TipoAplicacion = eTipoApp.Gestion;
-            this.ORPERFE_ID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Normal;
+            this.ORPERFE_ID.TipoAplicacion = 0;
+            this.ORPERFE_ID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.ORPERFE_ID.VersionInvisible = false;
             // 
             // ORDESCRIPCION
@@ -1524,8 +1524,8 @@ namespace GalleTra
             this.ORDESCRIPCION.PieVerBorde = false;
             this.ORDESCRIPCION.PieVerSeparador = false;
             this.ORDESCRIPCION.ReadOnly = true;
-            this.ORDESCRIPCION.TipoAplicacion = eTipoApp.Gestion;
-            this.ORDESCRIPCION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Normal;
+            this.ORDESCRIPCION.TipoAplicacion = 0;
+            this.ORDESCRIPCION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.ORDESCRIPCION.VersionInvisible = false;
             // 
             // ORGEID
@@ -1547,8 +1547,8 @@ namespace GalleTra
             this.ORGEID.PieVerBorde = false;
             this.ORGEID.PieVerSeparador = false;
             this.ORGEID.ReadOnly = true;
-            this.ORGEID.TipoAplicacion = eTipoApp.Gestion;
-            this.ORGEID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Normal;
+            this.ORGEID.TipoAplicacion = 0;
+            this.ORGEID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.ORGEID.VersionInvisible = false;
             // 
             // ORGENOMBRE
@@ -1570,8 +1570,8 @@ namespace GalleTra
             this.ORGENOMBRE.PieVerBorde = false;
             this.ORGENOMBRE.PieVerSeparador = false;
             this.ORGENOMBRE.ReadOnly = true;
-            this.ORGENOMBRE.TipoAplicacion = eTipoApp.Gestion;
-            this.ORGENOMBRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Normal;
+            this.ORGENOMBRE.TipoAplicacion = 0;
+            this.ORGENOMBRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.ORGENOMBRE.VersionInvisible = false;
             // 
             // lblContacto
@@ -1590,10 +1590,10 @@ namespace GalleTra
             this.lblContacto.NumDecimales = 0;
             this.lblContacto.NumProceso = 0;
             this.lblContacto.ReadOnly = false;
-            this.lblContacto.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Rounding;
+            this.lblContacto.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.lblContacto.TablaCampo = null;
-            this.lblContacto.TipoAplicacion = eTipoApp.Gestion;
-            this.lblContacto.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Normal;
+            this.lblContacto.TipoAplicacion = 0;
+            this.lblContacto.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // tamPerfilOrganismo
             // 
@@ -1632,8 +1632,8 @@ namespace GalleTra
             this.PERFE_ID.PieVerBorde = false;
             this.PERFE_ID.PieVerSeparador = false;
             this.PERFE_ID.ReadOnly = true;
-            this.PERFE_ID.TipoAplicacion = eTipoApp.Gestion;
-            this.PERFE_ID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Normal;
+            this.PERFE_ID.TipoAplicacion = 0;
+            this.PERFE_ID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.PERFE_ID.VersionInvisible = false;
             // 
             // ACTIVO
@@ -1655,8 +1655,8 @@ namespace GalleTra
             this.ACTIVO.PieVerBorde = false;
             this.ACTIVO.PieVerSeparador = false;
             this.ACTIVO.ReadOnly = true;
-            this.ACTIVO.TipoAplicacion = eTipoApp.Gestion;
-            this.ACTIVO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Normal;
+            this.ACTIVO.TipoAplicacion = 0;
+            this.ACTIVO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.ACTIVO.VersionInvisible = false;
             // 
             // DE_SISTEMA
@@ -1678,8 +1678,8 @@ namespace GalleTra
             this.DE_SISTEMA.PieVerBorde = false;
             this.DE_SISTEMA.PieVerSeparador = false;
             this.DE_SISTEMA.ReadOnly = true;
-            this.DE_SISTEMA.TipoAplicacion = eTipoApp.Gestion;
-            this.DE_SISTEMA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Normal;
+            this.DE_SISTEMA.TipoAplicacion = 0;
+            this.DE_SISTEMA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.DE_SISTEMA.VersionInvisible = false;
             // 
             // PERFE_COD
@@ -1701,8 +1701,8 @@ namespace GalleTra
             this.PERFE_COD.PieVerBorde = false;
             this.PERFE_COD.PieVerSeparador = false;
             this.PERFE_COD.ReadOnly = true;
-            this.PERFE_COD.TipoAplicacion = eTipoApp.Gestion;
-            this.PERFE_COD.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Normal;
+            this.PERFE_COD.TipoAplicacion = 0;
+            this.PERFE_COD.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.PERFE_COD.VersionInvisible = false;
             // 
             // DESCRIPCION
@@ -1724,8 +1724,8 @@ namespace GalleTra
             this.DESCRIPCION.PieVerBorde = false;
             this.DESCRIPCION.PieVerSeparador = false;
             this.DESCRIPCION.ReadOnly = true;
-            this.DESCRIPCION.TipoAplicacion = eTipoApp.Gestion;
-            this.DESCRIPCION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Normal;
+            this.DESCRIPCION.TipoAplicacion = 0;
+            this.DESCRIPCION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.DESCRIPCION.VersionInvisible = false;
             // 
             // txtNif
@@ -1752,8 +1752,8 @@ namespace GalleTra
             this.txtNif.PIToolTipVisible = false;
             this.txtNif.TablaCampo = "GENIF";
             this.txtNif.TextObserv = null;
-            this.txtNif.TipoAplicacion = eTipoApp.Gestion;
-            this.txtNif.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Normal;
+            this.txtNif.TipoAplicacion = 0;
+            this.txtNif.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtNif.UseSystemPasswordChar = false;
             this.txtNif.ValorEx = resources.GetObject("txtNif.ValorEx");
             this.txtNif.ValorInicial = "";
@@ -1763,7 +1763,7 @@ namespace GalleTra
             this.rteContactPal.AceptsReturn = false;
             resources.ApplyResources(this.rteContactPal, "rteContactPal");
             this.rteContactPal.BackColor = System.Drawing.Color.Transparent;
-            this.rteContactPal.BarraVisible = SYRIVO.TELVANOR.Plataforma.Controles.RTBBarraVisible.No;
+            this.rteContactPal.BarraVisible = SYRIVO.TELVANOR.Plataforma.Controles.RTBBarraVisible.RTBBV_nunca;
             this.rteContactPal.CampoVaciado = false;
             this.rteContactPal.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
             this.rteContactPal.ColorResaltar = System.Drawing.Color.Empty;
@@ -1774,9 +1774,9 @@ namespace GalleTra
             this.rteContactPal.NumProceso = 0;
             this.rteContactPal.ReadOnly = true;
             this.rteContactPal.Rtf = resources.GetString("rteContactPal.Rtf");
-            this.rteContactPal.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Rounding;
+            this.rteContactPal.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.rteContactPal.TablaCampo = "";
-            this.rteContactPal.TipoAplicacion = eTipoApp.Gestion;
+            this.rteContactPal.TipoAplicacion = 0;
             this.rteContactPal.ValorEx = resources.GetString("rteContactPal.ValorEx");
             this.rteContactPal.ValorInicial = resources.GetString("rteContactPal.ValorInicial");
             // 
@@ -1804,8 +1804,8 @@ namespace GalleTra
             this.textCodigoINVENTE.PIToolTipVisible = false;
             this.textCodigoINVENTE.TablaCampo = "GECODIGOINVENTE";
             this.textCodigoINVENTE.TextObserv = null;
-            this.textCodigoINVENTE.TipoAplicacion = eTipoApp.Gestion;
-            this.textCodigoINVENTE.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Normal;
+            this.textCodigoINVENTE.TipoAplicacion = 0;
+            this.textCodigoINVENTE.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.textCodigoINVENTE.UseSystemPasswordChar = false;
             this.textCodigoINVENTE.ValorEx = resources.GetObject("textCodigoINVENTE.ValorEx");
             this.textCodigoINVENTE.ValorInicial = "";
@@ -1834,8 +1834,8 @@ namespace GalleTra
             this.txtDIR3.PIToolTipVisible = false;
             this.txtDIR3.TablaCampo = "GEDIR3";
             this.txtDIR3.TextObserv = null;
-            this.txtDIR3.TipoAplicacion = eTipoApp.Gestion;
-            this.txtDIR3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Normal;
+            this.txtDIR3.TipoAplicacion = 0;
+            this.txtDIR3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtDIR3.UseSystemPasswordChar = false;
             this.txtDIR3.ValorEx = resources.GetObject("txtDIR3.ValorEx");
             this.txtDIR3.ValorInicial = "";
@@ -1860,7 +1860,7 @@ namespace GalleTra
             this.btnContactos.NoAccentTextColor = System.Drawing.Color.Empty;
             this.btnContactos.NumElementos = 0;
             this.btnContactos.NumProceso = 0;
-            this.btnContactos.TipoAplicacion = eTipoApp.Gestion;
+            this.btnContactos.TipoAplicacion = 0;
             this.btnContactos.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnContactos.UseAccentColor = false;
             this.btnContactos.UseVisualStyleBackColor = false;
@@ -1876,10 +1876,10 @@ namespace GalleTra
             this.gbEdicion.Controls.Add(this.cboOrganosEdicion);
             this.gbEdicion.Controls.Add(this.chkDependienteEdicion);
             this.gbEdicion.Name = "gbEdicion";
-            this.gbEdicion.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.NoRounding;
+            this.gbEdicion.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.gbEdicion.TabStop = false;
-            this.gbEdicion.TipoAplicacion = eTipoApp.Gestion;
-            this.gbEdicion.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Wizard;
+            this.gbEdicion.TipoAplicacion = 0;
+            this.gbEdicion.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbEdicion.TituloVisible = false;
             // 
             // chkConsulta
@@ -1899,7 +1899,7 @@ namespace GalleTra
             this.chkConsulta.PosicionEnCampo = 0;
             this.chkConsulta.Ripple = true;
             this.chkConsulta.TablaCampo = "a";
-            this.chkConsulta.TipoAplicacion = eTipoApp.Gestion;
+            this.chkConsulta.TipoAplicacion = 0;
             this.chkConsulta.UseVisualStyleBackColor = false;
             this.chkConsulta.ValorEx = null;
             this.chkConsulta.ValorInicial = false;
@@ -1932,8 +1932,8 @@ namespace GalleTra
             this.cboUsuariosAcciones.Restringido = true;
             this.cboUsuariosAcciones.StartIndex = 0;
             this.cboUsuariosAcciones.TablaCampo = "b";
-            this.cboUsuariosAcciones.TipoAplicacion = eTipoApp.Gestion;
-            this.cboUsuariosAcciones.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Exacta;
+            this.cboUsuariosAcciones.TipoAplicacion = 0;
+            this.cboUsuariosAcciones.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboUsuariosAcciones.ValorEx = resources.GetObject("cboUsuariosAcciones.ValorEx");
             this.cboUsuariosAcciones.ValorInicial = resources.GetObject("cboUsuariosAcciones.ValorInicial");
             // 
@@ -1963,8 +1963,8 @@ namespace GalleTra
             this.cboOrganosEdicion.Restringido = true;
             this.cboOrganosEdicion.StartIndex = 0;
             this.cboOrganosEdicion.TablaCampo = "a";
-            this.cboOrganosEdicion.TipoAplicacion = eTipoApp.Gestion;
-            this.cboOrganosEdicion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Exacta;
+            this.cboOrganosEdicion.TipoAplicacion = 0;
+            this.cboOrganosEdicion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboOrganosEdicion.ValorEx = resources.GetObject("cboOrganosEdicion.ValorEx");
             this.cboOrganosEdicion.ValorInicial = resources.GetObject("cboOrganosEdicion.ValorInicial");
             // 
@@ -1985,7 +1985,7 @@ namespace GalleTra
             this.chkDependienteEdicion.PosicionEnCampo = 0;
             this.chkDependienteEdicion.Ripple = true;
             this.chkDependienteEdicion.TablaCampo = "c";
-            this.chkDependienteEdicion.TipoAplicacion = eTipoApp.Gestion;
+            this.chkDependienteEdicion.TipoAplicacion = 0;
             this.chkDependienteEdicion.UseVisualStyleBackColor = false;
             this.chkDependienteEdicion.ValorEx = null;
             this.chkDependienteEdicion.ValorInicial = false;
@@ -2003,10 +2003,10 @@ namespace GalleTra
             this.gbInsercion.Controls.Add(this.chkDependienteInsert);
             this.gbInsercion.Controls.Add(this.cboOrganosInsert);
             this.gbInsercion.Name = "gbInsercion";
-            this.gbInsercion.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.NoRounding;
+            this.gbInsercion.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.gbInsercion.TabStop = false;
-            this.gbInsercion.TipoAplicacion = eTipoApp.Gestion;
-            this.gbInsercion.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Wizard;
+            this.gbInsercion.TipoAplicacion = 0;
+            this.gbInsercion.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbInsercion.TituloVisible = false;
             // 
             // cboRolPropietario
@@ -2035,8 +2035,8 @@ namespace GalleTra
             this.cboRolPropietario.Restringido = true;
             this.cboRolPropietario.StartIndex = 0;
             this.cboRolPropietario.TablaCampo = "a";
-            this.cboRolPropietario.TipoAplicacion = eTipoApp.Gestion;
-            this.cboRolPropietario.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Exacta;
+            this.cboRolPropietario.TipoAplicacion = 0;
+            this.cboRolPropietario.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboRolPropietario.ValorEx = resources.GetObject("cboRolPropietario.ValorEx");
             this.cboRolPropietario.ValorInicial = resources.GetObject("cboRolPropietario.ValorInicial");
             // 
@@ -2084,7 +2084,7 @@ namespace GalleTra
             this.chkDependienteInsert.PosicionEnCampo = 0;
             this.chkDependienteInsert.Ripple = true;
             this.chkDependienteInsert.TablaCampo = "a";
-            this.chkDependienteInsert.TipoAplicacion = eTipoApp.Gestion;
+            this.chkDependienteInsert.TipoAplicacion = 0;
             this.chkDependienteInsert.UseVisualStyleBackColor = false;
             this.chkDependienteInsert.ValorEx = null;
             this.chkDependienteInsert.ValorInicial = false;
@@ -2118,8 +2118,8 @@ namespace GalleTra
             this.cboOrganosInsert.Restringido = true;
             this.cboOrganosInsert.StartIndex = 0;
             this.cboOrganosInsert.TablaCampo = "a";
-            this.cboOrganosInsert.TipoAplicacion = eTipoApp.Gestion;
-            this.cboOrganosInsert.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Exacta;
+            this.cboOrganosInsert.TipoAplicacion = 0;
+            this.cboOrganosInsert.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboOrganosInsert.ValorEx = resources.GetObject("cboOrganosInsert.ValorEx");
             this.cboOrganosInsert.ValorInicial = resources.GetObject("cboOrganosInsert.ValorInicial");
             // 
@@ -2187,7 +2187,7 @@ namespace GalleTra
             this.dgvLineas.SelectedCellInsideBorder = false;
             this.dgvLineas.SelectedCellInsideBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(109)))), ((int)(((byte)(101)))));
             this.dgvLineas.TablaCampoGrid = "";
-            this.dgvLineas.TipoAplicacion = eTipoApp.Gestion;
+            this.dgvLineas.TipoAplicacion = 0;
             this.dgvLineas.VerBordePrimeraLinea = false;
             // 
             // MECODT
@@ -2288,7 +2288,7 @@ namespace GalleTra
             this.btnUsuarios.NumElementos = 0;
             this.btnUsuarios.NumProceso = 208;
             this.btnUsuarios.Tag = "BotonExtra";
-            this.btnUsuarios.TipoAplicacion = eTipoApp.Gestion;
+            this.btnUsuarios.TipoAplicacion = 0;
             this.btnUsuarios.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnUsuarios.UseAccentColor = false;
             this.btnUsuarios.UseVisualStyleBackColor = false;
@@ -2315,7 +2315,7 @@ namespace GalleTra
             this.btnListasComp.NumElementos = 0;
             this.btnListasComp.NumProceso = 0;
             this.btnListasComp.Tag = "BotonExtra";
-            this.btnListasComp.TipoAplicacion = eTipoApp.Gestion;
+            this.btnListasComp.TipoAplicacion = 0;
             this.btnListasComp.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnListasComp.UseAccentColor = false;
             this.btnListasComp.UseVisualStyleBackColor = false;
@@ -2342,7 +2342,7 @@ namespace GalleTra
             this.btnAnexos.NumElementos = 0;
             this.btnAnexos.NumProceso = 0;
             this.btnAnexos.Tag = "BotonExtra";
-            this.btnAnexos.TipoAplicacion = eTipoApp.Gestion;
+            this.btnAnexos.TipoAplicacion = 0;
             this.btnAnexos.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnAnexos.UseAccentColor = false;
             this.btnAnexos.UseVisualStyleBackColor = false;

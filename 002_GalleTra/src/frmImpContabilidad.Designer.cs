@@ -93,7 +93,7 @@ namespace GalleTra
 			this.lblEstado.TablaCampo = null;
 			this.lblEstado.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.lblEstado.TipoAplicacion = 0;
-			this.lblEstado.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Ninguno;
+			this.lblEstado.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
 			this.lblEstado.ValorEx = resources.GetObject("lblEstado.ValorEx");
 			this.lblEstado.ValorInicial = null;
 			// 
@@ -145,7 +145,7 @@ namespace GalleTra
 			this.grpFichero.TabStop = false;
 			this.grpFichero.Text = "Selección del Fichero de Gastos";
 			this.grpFichero.TipoAplicacion = 0;
-			this.grpFichero.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Simple;
+			this.grpFichero.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Sencillo;
 			this.grpFichero.TituloVisible = false;
 			// 
 			// panExtremadura
@@ -230,7 +230,7 @@ namespace GalleTra
 			this.cboCertificacion.TabIndex = 13;
 			this.cboCertificacion.TablaCampo = "";
 			this.cboCertificacion.TipoAplicacion = 0;
-			this.cboCertificacion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Normal;
+			this.cboCertificacion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 			this.cboCertificacion.ValorEx = resources.GetObject("cboCertificacion.ValorEx");
 			this.cboCertificacion.ValorInicial = -1;
 			this.cboCertificacion.Visible = false;
@@ -301,7 +301,7 @@ namespace GalleTra
 			this.lblFechaCertif.Text = "Número de Certificación :";
 			this.lblFechaCertif.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.lblFechaCertif.TipoAplicacion = 0;
-			this.lblFechaCertif.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Ninguno;
+			this.lblFechaCertif.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
 			this.lblFechaCertif.ValorEx = "Número de Certificación :";
 			this.lblFechaCertif.ValorInicial = null;
 			this.lblFechaCertif.Visible = false;
@@ -345,7 +345,7 @@ namespace GalleTra
 			this.lblFichero.Text = "Fichero :";
 			this.lblFichero.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.lblFichero.TipoAplicacion = 0;
-			this.lblFichero.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Ninguno;
+			this.lblFichero.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
 			this.lblFichero.ValorEx = "Fichero :";
 			this.lblFichero.ValorInicial = null;
 			// 
@@ -457,7 +457,7 @@ namespace GalleTra
 			this.cboGestor.TabIndex = 1;
 			this.cboGestor.TablaCampo = "";
 			this.cboGestor.TipoAplicacion = 0;
-			this.cboGestor.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Normal;
+			this.cboGestor.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 			this.cboGestor.ValorEx = resources.GetObject("cboGestor.ValorEx");
 			this.cboGestor.ValorInicial = -1;
 			// 
@@ -480,7 +480,7 @@ namespace GalleTra
 			this.lblGestor.Text = "Gestor:";
 			this.lblGestor.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.lblGestor.TipoAplicacion = 0;
-			this.lblGestor.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Ninguno;
+			this.lblGestor.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
 			this.lblGestor.ValorEx = "Gestor:";
 			this.lblGestor.ValorInicial = null;
 			// 
@@ -583,7 +583,7 @@ namespace GalleTra
 			this.lblProy.Text = "Fichero de proyectos :";
 			this.lblProy.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.lblProy.TipoAplicacion = 0;
-			this.lblProy.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Ninguno;
+			this.lblProy.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
 			this.lblProy.ValorEx = "Fichero de proyectos :";
 			this.lblProy.ValorInicial = null;
 			this.lblProy.Visible = false;

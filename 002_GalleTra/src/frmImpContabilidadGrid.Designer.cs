@@ -229,7 +229,7 @@ namespace GalleTra
             this.cboEstado.StartIndex = 0;
             this.cboEstado.TablaCampo = "";
             this.cboEstado.TipoAplicacion = 0;
-            this.cboEstado.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Editable;
+            this.cboEstado.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboEstado.ValorEx = ((object)(resources.GetObject("cboEstado.ValorEx")));
             this.cboEstado.ValorInicial = ((object)(-1));
             this.cboEstado.SelectionChangeCommitted += new System.EventHandler(this.cboEstado_HaCambiadoSeleccion);
@@ -320,7 +320,7 @@ namespace GalleTra
             this.grpAgrupar.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.grpAgrupar.TabStop = false;
             this.grpAgrupar.TipoAplicacion = 0;
-            this.grpAgrupar.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Bordes;
+            this.grpAgrupar.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Sencillo;
             this.grpAgrupar.TituloVisible = false;
             // 
             // mnuEstado
@@ -523,7 +523,7 @@ namespace GalleTra
             this.GAID.ReadOnly = true;
             this.GAID.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.GAID.TipoAplicacion = 0;
-            this.GAID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GAID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GAID.VersionInvisible = false;
             // 
             // ELEGINC
@@ -546,7 +546,7 @@ namespace GalleTra
             this.ELEGINC.PieVerSeparador = false;
             this.ELEGINC.ReadOnly = true;
             this.ELEGINC.TipoAplicacion = 0;
-            this.ELEGINC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.ELEGINC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.ELEGINC.VersionInvisible = false;
             // 
             // NOELEGINC
@@ -569,7 +569,7 @@ namespace GalleTra
             this.NOELEGINC.PieVerSeparador = false;
             this.NOELEGINC.ReadOnly = true;
             this.NOELEGINC.TipoAplicacion = 0;
-            this.NOELEGINC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.NOELEGINC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.NOELEGINC.VersionInvisible = false;
             // 
             // POTELEGINC
@@ -592,7 +592,7 @@ namespace GalleTra
             this.POTELEGINC.PieVerSeparador = false;
             this.POTELEGINC.ReadOnly = true;
             this.POTELEGINC.TipoAplicacion = 0;
-            this.POTELEGINC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.POTELEGINC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.POTELEGINC.VersionInvisible = false;
             // 
             // TOTALINC
@@ -615,7 +615,7 @@ namespace GalleTra
             this.TOTALINC.PieVerSeparador = false;
             this.TOTALINC.ReadOnly = true;
             this.TOTALINC.TipoAplicacion = 0;
-            this.TOTALINC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.TOTALINC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.TOTALINC.VersionInvisible = false;
             // 
             // GAOCGR
@@ -640,7 +640,7 @@ namespace GalleTra
             this.GAOCGR.PieVerSeparador = false;
             this.GAOCGR.ReadOnly = true;
             this.GAOCGR.TipoAplicacion = 0;
-            this.GAOCGR.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GAOCGR.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GAOCGR.VersionInvisible = false;
             // 
             // GAOCPOS
@@ -663,7 +663,7 @@ namespace GalleTra
             this.GAOCPOS.PieVerSeparador = false;
             this.GAOCPOS.ReadOnly = true;
             this.GAOCPOS.TipoAplicacion = 0;
-            this.GAOCPOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GAOCPOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GAOCPOS.VersionInvisible = false;
             // 
             // GAGESID
@@ -686,7 +686,7 @@ namespace GalleTra
             this.GAGESID.PieVerSeparador = false;
             this.GAGESID.ReadOnly = true;
             this.GAGESID.TipoAplicacion = 0;
-            this.GAGESID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GAGESID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GAGESID.VersionInvisible = false;
             // 
             // GAMEDID
@@ -709,7 +709,7 @@ namespace GalleTra
             this.GAMEDID.PieVerSeparador = false;
             this.GAMEDID.ReadOnly = true;
             this.GAMEDID.TipoAplicacion = 0;
-            this.GAMEDID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GAMEDID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GAMEDID.VersionInvisible = false;
             // 
             // GAMED_MECODT
@@ -732,7 +732,7 @@ namespace GalleTra
             this.GAMED_MECODT.PieVerSeparador = false;
             this.GAMED_MECODT.ReadOnly = true;
             this.GAMED_MECODT.TipoAplicacion = 0;
-            this.GAMED_MECODT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GAMED_MECODT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GAMED_MECODT.VersionInvisible = false;
             // 
             // GAGES_GECOD
@@ -756,7 +756,7 @@ namespace GalleTra
             this.GAGES_GECOD.ReadOnly = true;
             this.GAGES_GECOD.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.GAGES_GECOD.TipoAplicacion = 0;
-            this.GAGES_GECOD.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GAGES_GECOD.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GAGES_GECOD.VersionInvisible = false;
             // 
             // GRUPO
@@ -779,7 +779,7 @@ namespace GalleTra
             this.GRUPO.PieVerSeparador = false;
             this.GRUPO.ReadOnly = true;
             this.GRUPO.TipoAplicacion = 0;
-            this.GRUPO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GRUPO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GRUPO.VersionInvisible = false;
             // 
             // GRUPOEXP
@@ -802,7 +802,7 @@ namespace GalleTra
             this.GRUPOEXP.PieVerSeparador = false;
             this.GRUPOEXP.ReadOnly = true;
             this.GRUPOEXP.TipoAplicacion = 0;
-            this.GRUPOEXP.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GRUPOEXP.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GRUPOEXP.VersionInvisible = false;
             // 
             // GATIPODOC_TDNOM
@@ -826,7 +826,7 @@ namespace GalleTra
             this.GATIPODOC_TDNOM.ReadOnly = true;
             this.GATIPODOC_TDNOM.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.GATIPODOC_TDNOM.TipoAplicacion = 0;
-            this.GATIPODOC_TDNOM.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GATIPODOC_TDNOM.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GATIPODOC_TDNOM.VersionInvisible = false;
             // 
             // GANUMERO
@@ -850,7 +850,7 @@ namespace GalleTra
             this.GANUMERO.ReadOnly = true;
             this.GANUMERO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.GANUMERO.TipoAplicacion = 0;
-            this.GANUMERO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GANUMERO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GANUMERO.VersionInvisible = false;
             // 
             // GADOCANT
@@ -873,7 +873,7 @@ namespace GalleTra
             this.GADOCANT.PieVerSeparador = false;
             this.GADOCANT.ReadOnly = true;
             this.GADOCANT.TipoAplicacion = 0;
-            this.GADOCANT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GADOCANT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GADOCANT.VersionInvisible = false;
             // 
             // GAIMPTOT
@@ -901,7 +901,7 @@ namespace GalleTra
             this.GAIMPTOT.ReadOnly = true;
             this.GAIMPTOT.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.GAIMPTOT.TipoAplicacion = 0;
-            this.GAIMPTOT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GAIMPTOT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GAIMPTOT.VersionInvisible = false;
             // 
             // GANOELEGI
@@ -928,7 +928,7 @@ namespace GalleTra
             this.GANOELEGI.PieVerSeparador = false;
             this.GANOELEGI.ReadOnly = true;
             this.GANOELEGI.TipoAplicacion = 0;
-            this.GANOELEGI.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GANOELEGI.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GANOELEGI.VersionInvisible = false;
             // 
             // GAPOTELEGI
@@ -955,7 +955,7 @@ namespace GalleTra
             this.GAPOTELEGI.PieVerSeparador = false;
             this.GAPOTELEGI.ReadOnly = true;
             this.GAPOTELEGI.TipoAplicacion = 0;
-            this.GAPOTELEGI.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GAPOTELEGI.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GAPOTELEGI.VersionInvisible = false;
             // 
             // GAIMPELEG
@@ -983,7 +983,7 @@ namespace GalleTra
             this.GAIMPELEG.ReadOnly = true;
             this.GAIMPELEG.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.GAIMPELEG.TipoAplicacion = 0;
-            this.GAIMPELEG.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GAIMPELEG.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GAIMPELEG.VersionInvisible = false;
             // 
             // GANOELEGP
@@ -1006,7 +1006,7 @@ namespace GalleTra
             this.GANOELEGP.PieVerSeparador = false;
             this.GANOELEGP.ReadOnly = true;
             this.GANOELEGP.TipoAplicacion = 0;
-            this.GANOELEGP.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GANOELEGP.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GANOELEGP.VersionInvisible = false;
             // 
             // GAPOTELEGP
@@ -1030,7 +1030,7 @@ namespace GalleTra
             this.GAPOTELEGP.ReadOnly = true;
             this.GAPOTELEGP.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.GAPOTELEGP.TipoAplicacion = 0;
-            this.GAPOTELEGP.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GAPOTELEGP.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GAPOTELEGP.VersionInvisible = false;
             // 
             // GAFECHACONT
@@ -1053,7 +1053,7 @@ namespace GalleTra
             this.GAFECHACONT.PieVerSeparador = false;
             this.GAFECHACONT.ReadOnly = true;
             this.GAFECHACONT.TipoAplicacion = 0;
-            this.GAFECHACONT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GAFECHACONT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GAFECHACONT.VersionInvisible = false;
             // 
             // GAPARTIDA
@@ -1076,7 +1076,7 @@ namespace GalleTra
             this.GAPARTIDA.PieVerSeparador = false;
             this.GAPARTIDA.ReadOnly = true;
             this.GAPARTIDA.TipoAplicacion = 0;
-            this.GAPARTIDA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GAPARTIDA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GAPARTIDA.VersionInvisible = false;
             // 
             // GAOBJETO
@@ -1099,7 +1099,7 @@ namespace GalleTra
             this.GAOBJETO.PieVerSeparador = false;
             this.GAOBJETO.ReadOnly = true;
             this.GAOBJETO.TipoAplicacion = 0;
-            this.GAOBJETO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GAOBJETO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GAOBJETO.VersionInvisible = false;
             // 
             // GAEXPE
@@ -1122,7 +1122,7 @@ namespace GalleTra
             this.GAEXPE.PieVerSeparador = false;
             this.GAEXPE.ReadOnly = true;
             this.GAEXPE.TipoAplicacion = 0;
-            this.GAEXPE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GAEXPE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GAEXPE.VersionInvisible = false;
             // 
             // GAPROYINVER
@@ -1145,7 +1145,7 @@ namespace GalleTra
             this.GAPROYINVER.PieVerSeparador = false;
             this.GAPROYINVER.ReadOnly = true;
             this.GAPROYINVER.TipoAplicacion = 0;
-            this.GAPROYINVER.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GAPROYINVER.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GAPROYINVER.VersionInvisible = false;
             // 
             // GANOMPROYECTO
@@ -1168,7 +1168,7 @@ namespace GalleTra
             this.GANOMPROYECTO.PieVerSeparador = false;
             this.GANOMPROYECTO.ReadOnly = true;
             this.GANOMPROYECTO.TipoAplicacion = 0;
-            this.GANOMPROYECTO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GANOMPROYECTO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GANOMPROYECTO.VersionInvisible = false;
             // 
             // GACENTROGESTOR
@@ -1192,7 +1192,7 @@ namespace GalleTra
             this.GACENTROGESTOR.ReadOnly = true;
             this.GACENTROGESTOR.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.GACENTROGESTOR.TipoAplicacion = 0;
-            this.GACENTROGESTOR.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GACENTROGESTOR.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GACENTROGESTOR.VersionInvisible = false;
             // 
             // GANIFTERCERO
@@ -1215,7 +1215,7 @@ namespace GalleTra
             this.GANIFTERCERO.PieVerSeparador = false;
             this.GANIFTERCERO.ReadOnly = true;
             this.GANIFTERCERO.TipoAplicacion = 0;
-            this.GANIFTERCERO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GANIFTERCERO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GANIFTERCERO.VersionInvisible = false;
             // 
             // GANOMBRETERCERO
@@ -1238,7 +1238,7 @@ namespace GalleTra
             this.GANOMBRETERCERO.PieVerSeparador = false;
             this.GANOMBRETERCERO.ReadOnly = true;
             this.GANOMBRETERCERO.TipoAplicacion = 0;
-            this.GANOMBRETERCERO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GANOMBRETERCERO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GANOMBRETERCERO.VersionInvisible = false;
             // 
             // GAESTADO
@@ -1285,7 +1285,7 @@ namespace GalleTra
             this.GANUMOPERCONTABLE.PieVerSeparador = false;
             this.GANUMOPERCONTABLE.ReadOnly = true;
             this.GANUMOPERCONTABLE.TipoAplicacion = 0;
-            this.GANUMOPERCONTABLE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GANUMOPERCONTABLE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GANUMOPERCONTABLE.VersionInvisible = false;
             // 
             // GACProv
@@ -1309,7 +1309,7 @@ namespace GalleTra
             this.GACProv.ReadOnly = true;
             this.GACProv.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.GACProv.TipoAplicacion = 0;
-            this.GACProv.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GACProv.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GACProv.VersionInvisible = false;
             // 
             // GACMun
@@ -1333,7 +1333,7 @@ namespace GalleTra
             this.GACMun.ReadOnly = true;
             this.GACMun.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.GACMun.TipoAplicacion = 0;
-            this.GACMun.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GACMun.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GACMun.VersionInvisible = false;
             // 
             // GATIPODOC_TDTIPO
@@ -1357,7 +1357,7 @@ namespace GalleTra
             this.GATIPODOC_TDTIPO.ReadOnly = true;
             this.GATIPODOC_TDTIPO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.GATIPODOC_TDTIPO.TipoAplicacion = 0;
-            this.GATIPODOC_TDTIPO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GATIPODOC_TDTIPO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GATIPODOC_TDTIPO.VersionInvisible = false;
             // 
             // GATIPODOC_TDOPER
@@ -1381,7 +1381,7 @@ namespace GalleTra
             this.GATIPODOC_TDOPER.ReadOnly = true;
             this.GATIPODOC_TDOPER.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.GATIPODOC_TDOPER.TipoAplicacion = 0;
-            this.GATIPODOC_TDOPER.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Integer;
+            this.GATIPODOC_TDOPER.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GATIPODOC_TDOPER.VersionInvisible = false;
             // 
             // frmImpContabilidadGrid
@@ -1392,7 +1392,7 @@ namespace GalleTra
             this.Name = "frmImpContabilidadGrid";
             this.NumProceso = 87;
             this.Opacity = 1D;
-            this.Seleccion = SYRIVO.TELVANOR.Plataforma.BasesUI.TipoSeleccion.monoseleccion;
+            this.Seleccion = SYRIVO.TELVANOR.Plataforma.BasesUI.TipoSeleccion.Sencilla;
             this.VerBotonMenu = true;
             this.VerPieDetalle = true;
             this.Load += new System.EventHandler(this.frmImpContabilidadGrid_Load);

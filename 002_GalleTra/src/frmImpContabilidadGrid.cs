@@ -1066,7 +1066,7 @@ namespace GalleTra
 
         private void CargarCombos()
         {
-            Tipos tipo = new Tipos(Tipos.TipoaCargar.Gastos, false);
+            Tipos tipo = new Tipos(Tipos.TipoaCargar.EstadosGAUX, false);
             // State 6 is removed from the filter combo only; the grid column keeps it so rows in
             // state 6 still display. FindIndex returns -1 when 6 is absent, and RemoveAt(-1) then
             // throws.
@@ -1076,7 +1076,7 @@ namespace GalleTra
 
         private void CargarCombosGrid()
         {
-            Tipos tipo = new Tipos(Tipos.TipoaCargar.Gastos, false);
+            Tipos tipo = new Tipos(Tipos.TipoaCargar.EstadosGAUX, false);
             ComboBoxHelper.CargaComboColumnBackend(GAESTADO, tipo.EstadosGAUX);
         }
 

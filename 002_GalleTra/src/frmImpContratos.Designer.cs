@@ -51,7 +51,7 @@ namespace GalleTra
             this.grpFichero.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.grpFichero.TabStop = false;
             this.grpFichero.TipoAplicacion = 0;
-            this.grpFichero.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.SinTitulo;
+            this.grpFichero.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Sencillo;
             this.grpFichero.TituloVisible = false;
             // 
             // Fichero_Lbl
@@ -165,7 +165,7 @@ namespace GalleTra
             this.Gestor.StartIndex = 0;
             this.Gestor.TablaCampo = "";
             this.Gestor.TipoAplicacion = 0;
-            this.Gestor.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            this.Gestor.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.Gestor.ValorEx = resources.GetObject("Gestor.ValorEx");
             this.Gestor.ValorInicial = -1;
             // 

@@ -212,7 +212,7 @@ namespace GalleTra
             this.EstadoVal.StartIndex = 0;
             this.EstadoVal.TablaCampo = "";
             this.EstadoVal.TipoAplicacion = 0;
-            this.EstadoVal.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Comienza;
+            this.EstadoVal.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.EstadoVal.ValorEx = resources.GetObject("EstadoVal.ValorEx");
             this.EstadoVal.ValorInicial = -1;
             this.EstadoVal.SelectionChangeCommitted += new System.EventHandler(this.cboEstado_SelectionChangeCommitted);
@@ -236,7 +236,7 @@ namespace GalleTra
             this.Estado_Lbl.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.Estado_Lbl.TablaCampo = null;
             this.Estado_Lbl.TipoAplicacion = 0;
-            this.Estado_Lbl.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Ninguno;
+            this.Estado_Lbl.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // btnAsignar
             // 
@@ -1029,7 +1029,7 @@ namespace GalleTra
             this.Name = "frmImpContratosGrid";
             this.NumProceso = 116;
             this.Opacity = 1D;
-            this.Seleccion = SYRIVO.TELVANOR.Plataforma.BasesUI.TipoSeleccion.Unico;
+            this.Seleccion = SYRIVO.TELVANOR.Plataforma.BasesUI.TipoSeleccion.Sencilla;
             this.VerBotonMenu = true;
             this.Load += new System.EventHandler(this.frmImpContratosGrid_Load);
             this.Controls.SetChildIndex(this.pnPieBase, 0);

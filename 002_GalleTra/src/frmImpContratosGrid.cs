@@ -33,8 +33,8 @@ namespace GalleTra
             // Colours used by dgvGrid_RowPostPaint for each record state.
             ColoresEstado = new Dictionary<int, Color>
             {
-                { (int)TipoEstadoCAux.Creado, Color.Black },
-                { (int)TipoEstadoCAux.Recalculado, Color.Blue},
+                { (int)TipoEstadoCAux.Pendiente, Color.Black },
+                { (int)TipoEstadoCAux.Asignado, Color.Blue},
                 { (int)TipoEstadoCAux.Excluido, Color.Red }
             };
             // The programme control's line combo is hidden because this screen never filters by
@@ -113,7 +113,7 @@ namespace GalleTra
                     bool Continuar = true;
                     // Deleting a Recalculado record asks for confirmation first; a "No" answer
                     // cancels the whole delete, including rows in other states.
-                    if (Filas.Exists(fila => Convert.ToInt32(fila.Cells["ESTADO"].Value) == (int)TipoEstadoCAux.Recalculado))
+                    if (Filas.Exists(fila => Convert.ToInt32(fila.Cells["ESTADO"].Value) == (int)TipoEstadoCAux.Asignado))
                     {
                         Continuar = IAMessage.ShowPregunta(this, REuropa2020.Instance.GetString("WarningContratosAsignados")) == DialogResult.Yes;
                     }
@@ -426,7 +426,7 @@ namespace GalleTra
             {
                 // Only Creado records can be excluded; rows in other states stay as they are and
                 // the user is warned once.
-                List<DataGridViewRow> Filas = dgvGrid.SelectedRows.Cast<DataGridViewRow>().AsEnumerable().Where(fila => fila != null && fila.Cells[ESTADO.Name].Value.ToString().Trim().Length > 0 && Convert.ToInt32(fila.Cells[ESTADO.Name].Value) == (int)TipoEstadoCAux.Creado)
+                List<DataGridViewRow> Filas = dgvGrid.SelectedRows.Cast<DataGridViewRow>().AsEnumerable().Where(fila => fila != null && fila.Cells[ESTADO.Name].Value.ToString().Trim().Length > 0 && Convert.ToInt32(fila.Cells[ESTADO.Name].Value) == (int)TipoEstadoCAux.Pendiente)
                     .ToList();
                 if (Filas.Count > 0)
                 {
@@ -481,7 +481,7 @@ namespace GalleTra
                 // Excluded records are left out; Creado rows move to Recalculado, and Recalculado
                 // rows go back to Creado.
                 List<DataGridViewRow> Filas = dgvGrid.SelectedRows.Cast<DataGridViewRow>().AsEnumerable().Where(fila => fila != null && fila.Cells[ESTADO.Name].Value.ToString().Trim().Length > 0 &&
-                                                                                                (Convert.ToInt32(fila.Cells[ESTADO.Name].Value) == (int)TipoEstadoCAux.Creado || Convert.ToInt32(fila.Cells[ESTADO.Name].Value) == (int)TipoEstadoCAux.Recalculado))
+                                                                                                (Convert.ToInt32(fila.Cells[ESTADO.Name].Value) == (int)TipoEstadoCAux.Pendiente || Convert.ToInt32(fila.Cells[ESTADO.Name].Value) == (int)TipoEstadoCAux.Asignado))
                     .ToList();
                 if (Filas.Any())
                 {
@@ -495,24 +495,24 @@ namespace GalleTra
                     List<Errores> ErroresRecalculados = new List<Errores>();
 
                     // Creado records are switched to Recalculado.
-                    List<string> idsRecalculo = Filas.Where(fila => fila != null && fila.Cells[ESTADO.Name].Value.ToString().Trim().Length > 0 && Convert.ToInt32(fila.Cells[ESTADO.Name].Value) == (int)TipoEstadoCAux.Creado)
+                    List<string> idsRecalculo = Filas.Where(fila => fila != null && fila.Cells[ESTADO.Name].Value.ToString().Trim().Length > 0 && Convert.ToInt32(fila.Cells[ESTADO.Name].Value) == (int)TipoEstadoCAux.Pendiente)
                         .Select(fila => fila.Cells[IDCONT.Name].Value.ToString()).ToList();
                     if (idsRecalculo.Any())
                     {
                         List<ParametrosGetResponse> ParametrosRecalcular = GetParametros();
                         ParametrosRecalcular.Add(new ParametrosGetResponse { key = "idList", value = string.Join(",", idsRecalculo), enUrl = true, esPath = false });
-                        ParametrosRecalcular.Add(new ParametrosGetResponse { key = "estado", value = ((int)TipoEstadoCAux.Recalculado).ToString(), enUrl = true, esPath = false });
+                        ParametrosRecalcular.Add(new ParametrosGetResponse { key = "estado", value = ((int)TipoEstadoCAux.Asignado).ToString(), enUrl = true, esPath = false });
                         ErroresExcluidos = _ContratosAux.CambiarEstado(ParametrosRecalcular);
                     }
 
                     // Recalculado records are sent back to Creado. This call is made even when the
                     // id list is empty, unlike the Recalculado call above.
-                    List<string> idsExclulido = Filas.Where(fila => fila != null && fila.Cells[ESTADO.Name].Value.ToString().Trim().Length > 0 && Convert.ToInt32(fila.Cells[ESTADO.Name].Value) == (int)TipoEstadoCAux.Recalculado)
+                    List<string> idsExclulido = Filas.Where(fila => fila != null && fila.Cells[ESTADO.Name].Value.ToString().Trim().Length > 0 && Convert.ToInt32(fila.Cells[ESTADO.Name].Value) == (int)TipoEstadoCAux.Asignado)
                         .Select(fila => fila.Cells[IDCONT.Name].Value.ToString()).ToList();
 
                     List<ParametrosGetResponse> ParametrosExcluido = GetParametros();
                     ParametrosExcluido.Add(new ParametrosGetResponse { key = "idList", value = string.Join(",", idsExclulido), enUrl = true, esPath = false });
-                    ParametrosExcluido.Add(new ParametrosGetResponse { key = "estado", value = ((int)TipoEstadoCAux.Creado).ToString(), enUrl = true, esPath = false });
+                    ParametrosExcluido.Add(new ParametrosGetResponse { key = "estado", value = ((int)TipoEstadoCAux.Pendiente).ToString(), enUrl = true, esPath = false });
                     ErroresRecalculados = _ContratosAux.CambiarEstado(ParametrosExcluido);
 
                     List<Errores> Errores = new List<Errores>();
@@ -565,7 +565,7 @@ namespace GalleTra
                     {
                         List<ParametrosGetResponse> Parametros = GetParametros();
                         Parametros.Add(new ParametrosGetResponse { key = "idList", value = string.Join(",", ids), enUrl = true, esPath = false });
-                        Parametros.Add(new ParametrosGetResponse { key = "estado", value = ((int)TipoEstadoCAux.Creado).ToString(), enUrl = true, esPath = false });
+                        Parametros.Add(new ParametrosGetResponse { key = "estado", value = ((int)TipoEstadoCAux.Pendiente).ToString(), enUrl = true, esPath = false });
                         List<Errores> Errores = _ContratosAux.CambiarEstado(Parametros);
                         if (Errores != null && Errores.Any())
                         {
@@ -575,7 +575,7 @@ namespace GalleTra
                         {
                             foreach (DataGridViewRow fila in Filas)
                             {
-                                fila.Cells[ESTADO.Name].Value = (int)TipoEstadoCAux.Creado;
+                                fila.Cells[ESTADO.Name].Value = (int)TipoEstadoCAux.Pendiente;
                             }
                             IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("TextoProcesoFinalizadoCorrectamente"));
                         }

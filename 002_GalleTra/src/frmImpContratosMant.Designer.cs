@@ -194,7 +194,7 @@ namespace GalleTra
             this.dgvDocumentos.MultiSelect = false;
             this.dgvDocumentos.Name = "dgvDocumentos";
             this.dgvDocumentos.NoBloquear = false;
-            this.dgvDocumentos.NumProceso = SYRIVO.TELVANOR.Plataforma.Controles.eNumProceso.Todos;
+            this.dgvDocumentos.NumProceso = 0;
             this.dgvDocumentos.PieColorBorde = System.Drawing.SystemColors.ActiveBorder;
             this.dgvDocumentos.PieFuente = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dgvDocumentos.PieGradientBackColorBegin = System.Drawing.SystemColors.Control;
@@ -228,14 +228,14 @@ namespace GalleTra
             this.txtCodOpe.Name = "txtCodOpe";
             this.txtCodOpe.NoBloquear = false;
             this.txtCodOpe.NumDecimales = 0;
-            this.txtCodOpe.NumProceso = SYRIVO.TELVANOR.Plataforma.Controles.eNumProceso.Todos;
+            this.txtCodOpe.NumProceso = 0;
             this.txtCodOpe.PIPequeño = false;
             this.txtCodOpe.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
             this.txtCodOpe.PIToolTipVisible = false;
             this.txtCodOpe.TablaCampo = "";
             this.txtCodOpe.TextObserv = null;
             this.txtCodOpe.TipoAplicacion = 0;
-            this.txtCodOpe.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Alfanumerico;
+            this.txtCodOpe.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtCodOpe.UseSystemPasswordChar = false;
             this.txtCodOpe.ValorEx = resources.GetObject("txtCodOpe.ValorEx");
             this.txtCodOpe.ValorInicial = "";
@@ -252,12 +252,12 @@ namespace GalleTra
             this.labelEx7.Name = "labelEx7";
             this.labelEx7.NoBloquear = false;
             this.labelEx7.NumDecimales = 0;
-            this.labelEx7.NumProceso = SYRIVO.TELVANOR.Plataforma.Controles.eNumProceso.Todos;
+            this.labelEx7.NumProceso = 0;
             this.labelEx7.ReadOnly = false;
             this.labelEx7.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.labelEx7.TablaCampo = null;
             this.labelEx7.TipoAplicacion = 0;
-            this.labelEx7.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Alfanumerico;
+            this.labelEx7.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // txtNomOpe
             // 
@@ -277,14 +277,14 @@ namespace GalleTra
             this.txtNomOpe.Name = "txtNomOpe";
             this.txtNomOpe.NoBloquear = false;
             this.txtNomOpe.NumDecimales = 0;
-            this.txtNomOpe.NumProceso = SYRIVO.TELVANOR.Plataforma.Controles.eNumProceso.Todos;
+            this.txtNomOpe.NumProceso = 0;
             this.txtNomOpe.PIPequeño = false;
             this.txtNomOpe.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
             this.txtNomOpe.PIToolTipVisible = false;
             this.txtNomOpe.TablaCampo = "";
             this.txtNomOpe.TextObserv = null;
             this.txtNomOpe.TipoAplicacion = 0;
-            this.txtNomOpe.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Alfanumerico;
+            this.txtNomOpe.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtNomOpe.UseSystemPasswordChar = false;
             this.txtNomOpe.ValorEx = resources.GetObject("txtNomOpe.ValorEx");
             this.txtNomOpe.ValorInicial = "";
@@ -301,12 +301,12 @@ namespace GalleTra
             this.labelEx2.Name = "labelEx2";
             this.labelEx2.NoBloquear = false;
             this.labelEx2.NumDecimales = 0;
-            this.labelEx2.NumProceso = SYRIVO.TELVANOR.Plataforma.Controles.eNumProceso.Todos;
+            this.labelEx2.NumProceso = 0;
             this.labelEx2.ReadOnly = false;
             this.labelEx2.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.labelEx2.TablaCampo = null;
             this.labelEx2.TipoAplicacion = 0;
-            this.labelEx2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Alfanumerico;
+            this.labelEx2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // labelEx3
             // 
@@ -320,12 +320,12 @@ namespace GalleTra
             this.labelEx3.Name = "labelEx3";
             this.labelEx3.NoBloquear = false;
             this.labelEx3.NumDecimales = 0;
-            this.labelEx3.NumProceso = SYRIVO.TELVANOR.Plataforma.Controles.eNumProceso.Todos;
+            this.labelEx3.NumProceso = 0;
             this.labelEx3.ReadOnly = false;
             this.labelEx3.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.labelEx3.TablaCampo = null;
             this.labelEx3.TipoAplicacion = 0;
-            this.labelEx3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Alfanumerico;
+            this.labelEx3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // usSelectorTabla1
             // 
@@ -440,7 +440,7 @@ namespace GalleTra
             this.COD_CONTRATO.PieVerSeparador = false;
             this.COD_CONTRATO.ReadOnly = true;
             this.COD_CONTRATO.TipoAplicacion = 0;
-            this.COD_CONTRATO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Alfanumerico;
+            this.COD_CONTRATO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.COD_CONTRATO.VersionInvisible = false;
             // 
             // IDCONT
@@ -464,7 +464,7 @@ namespace GalleTra
             this.IDCONT.ReadOnly = true;
             this.IDCONT.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.IDCONT.TipoAplicacion = 0;
-            this.IDCONT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Alfanumerico;
+            this.IDCONT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDCONT.VersionInvisible = false;
             // 
             // IDGES
@@ -487,7 +487,7 @@ namespace GalleTra
             this.IDGES.PieVerSeparador = false;
             this.IDGES.ReadOnly = true;
             this.IDGES.TipoAplicacion = 0;
-            this.IDGES.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Alfanumerico;
+            this.IDGES.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDGES.VersionInvisible = false;
             // 
             // CONTRATANTE_NIF
@@ -510,7 +510,7 @@ namespace GalleTra
             this.CONTRATANTE_NIF.PieVerSeparador = false;
             this.CONTRATANTE_NIF.ReadOnly = true;
             this.CONTRATANTE_NIF.TipoAplicacion = 0;
-            this.CONTRATANTE_NIF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Alfanumerico;
+            this.CONTRATANTE_NIF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.CONTRATANTE_NIF.VersionInvisible = false;
             // 
             // CONTRATANTE_NOMBRE
@@ -533,7 +533,7 @@ namespace GalleTra
             this.CONTRATANTE_NOMBRE.PieVerSeparador = false;
             this.CONTRATANTE_NOMBRE.ReadOnly = true;
             this.CONTRATANTE_NOMBRE.TipoAplicacion = 0;
-            this.CONTRATANTE_NOMBRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Alfanumerico;
+            this.CONTRATANTE_NOMBRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.CONTRATANTE_NOMBRE.VersionInvisible = false;
             // 
             // IDORGADJUDICADOR
@@ -557,7 +557,7 @@ namespace GalleTra
             this.IDORGADJUDICADOR.ReadOnly = true;
             this.IDORGADJUDICADOR.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.IDORGADJUDICADOR.TipoAplicacion = 0;
-            this.IDORGADJUDICADOR.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Alfanumerico;
+            this.IDORGADJUDICADOR.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDORGADJUDICADOR.VersionInvisible = false;
             // 
             // TIPOCONTRATO
@@ -627,7 +627,7 @@ namespace GalleTra
             this.OBJETO.PieVerSeparador = false;
             this.OBJETO.ReadOnly = true;
             this.OBJETO.TipoAplicacion = 0;
-            this.OBJETO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Alfanumerico;
+            this.OBJETO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.OBJETO.VersionInvisible = false;
             // 
             // TRAMITACION
@@ -697,7 +697,7 @@ namespace GalleTra
             this.PROCNEGCAUSA.ReadOnly = true;
             this.PROCNEGCAUSA.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.PROCNEGCAUSA.TipoAplicacion = 0;
-            this.PROCNEGCAUSA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Alfanumerico;
+            this.PROCNEGCAUSA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.PROCNEGCAUSA.VersionInvisible = false;
             // 
             // FORMAADJ
@@ -770,7 +770,7 @@ namespace GalleTra
             this.IMPPRESUP_CI.PieVerSeparador = false;
             this.IMPPRESUP_CI.ReadOnly = true;
             this.IMPPRESUP_CI.TipoAplicacion = 0;
-            this.IMPPRESUP_CI.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Alfanumerico;
+            this.IMPPRESUP_CI.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IMPPRESUP_CI.VersionInvisible = false;
             // 
             // DURACION
@@ -795,7 +795,7 @@ namespace GalleTra
             this.DURACION.PieVerSeparador = false;
             this.DURACION.ReadOnly = true;
             this.DURACION.TipoAplicacion = 0;
-            this.DURACION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Alfanumerico;
+            this.DURACION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.DURACION.VersionInvisible = false;
             // 
             // NUMEMPRESAS
@@ -819,7 +819,7 @@ namespace GalleTra
             this.NUMEMPRESAS.PieVerBorde = false;
             this.NUMEMPRESAS.PieVerSeparador = false;
             this.NUMEMPRESAS.TipoAplicacion = 0;
-            this.NUMEMPRESAS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Alfanumerico;
+            this.NUMEMPRESAS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.NUMEMPRESAS.VersionInvisible = false;
             // 
             // ADJUDIC_NIF
@@ -842,7 +842,7 @@ namespace GalleTra
             this.ADJUDIC_NIF.PieVerSeparador = false;
             this.ADJUDIC_NIF.ReadOnly = true;
             this.ADJUDIC_NIF.TipoAplicacion = 0;
-            this.ADJUDIC_NIF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Alfanumerico;
+            this.ADJUDIC_NIF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.ADJUDIC_NIF.VersionInvisible = false;
             // 
             // ADJUDICATARIA
@@ -865,7 +865,7 @@ namespace GalleTra
             this.ADJUDICATARIA.PieVerSeparador = false;
             this.ADJUDICATARIA.ReadOnly = true;
             this.ADJUDICATARIA.TipoAplicacion = 0;
-            this.ADJUDICATARIA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Alfanumerico;
+            this.ADJUDICATARIA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.ADJUDICATARIA.VersionInvisible = false;
             // 
             // FECHA_ADJUDIC
@@ -890,7 +890,7 @@ namespace GalleTra
             this.FECHA_ADJUDIC.PieVerSeparador = false;
             this.FECHA_ADJUDIC.ReadOnly = true;
             this.FECHA_ADJUDIC.TipoAplicacion = 0;
-            this.FECHA_ADJUDIC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Alfanumerico;
+            this.FECHA_ADJUDIC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.FECHA_ADJUDIC.VersionInvisible = false;
             // 
             // IMPADJ_CI
@@ -916,7 +916,7 @@ namespace GalleTra
             this.IMPADJ_CI.PieVerSeparador = false;
             this.IMPADJ_CI.ReadOnly = true;
             this.IMPADJ_CI.TipoAplicacion = 0;
-            this.IMPADJ_CI.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Alfanumerico;
+            this.IMPADJ_CI.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IMPADJ_CI.VersionInvisible = false;
             // 
             // F_FORMALIZACION
@@ -941,7 +941,7 @@ namespace GalleTra
             this.F_FORMALIZACION.PieVerSeparador = false;
             this.F_FORMALIZACION.ReadOnly = true;
             this.F_FORMALIZACION.TipoAplicacion = 0;
-            this.F_FORMALIZACION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Alfanumerico;
+            this.F_FORMALIZACION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.F_FORMALIZACION.VersionInvisible = false;
             // 
             // OBSERVACIONES
@@ -964,7 +964,7 @@ namespace GalleTra
             this.OBSERVACIONES.PieVerSeparador = false;
             this.OBSERVACIONES.ReadOnly = true;
             this.OBSERVACIONES.TipoAplicacion = 0;
-            this.OBSERVACIONES.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Alfanumerico;
+            this.OBSERVACIONES.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.OBSERVACIONES.VersionInvisible = false;
             // 
             // PUBPERF
@@ -989,7 +989,7 @@ namespace GalleTra
             this.PUBPERF.PieVerSeparador = false;
             this.PUBPERF.ReadOnly = true;
             this.PUBPERF.TipoAplicacion = 0;
-            this.PUBPERF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Alfanumerico;
+            this.PUBPERF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.PUBPERF.VersionInvisible = false;
             // 
             // PUBBOCF
@@ -1014,7 +1014,7 @@ namespace GalleTra
             this.PUBBOCF.PieVerSeparador = false;
             this.PUBBOCF.ReadOnly = true;
             this.PUBBOCF.TipoAplicacion = 0;
-            this.PUBBOCF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Alfanumerico;
+            this.PUBBOCF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.PUBBOCF.VersionInvisible = false;
             // 
             // PUBBOEF
@@ -1039,7 +1039,7 @@ namespace GalleTra
             this.PUBBOEF.PieVerSeparador = false;
             this.PUBBOEF.ReadOnly = true;
             this.PUBBOEF.TipoAplicacion = 0;
-            this.PUBBOEF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Alfanumerico;
+            this.PUBBOEF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.PUBBOEF.VersionInvisible = false;
             // 
             // PUBDOCEF
@@ -1064,7 +1064,7 @@ namespace GalleTra
             this.PUBDOCEF.PieVerSeparador = false;
             this.PUBDOCEF.ReadOnly = true;
             this.PUBDOCEF.TipoAplicacion = 0;
-            this.PUBDOCEF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Alfanumerico;
+            this.PUBDOCEF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.PUBDOCEF.VersionInvisible = false;
             // 
             // NORMATIVA
@@ -1110,7 +1110,7 @@ namespace GalleTra
             this.CONMARCO.PieVerSeparador = false;
             this.CONMARCO.ReadOnly = true;
             this.CONMARCO.TipoAplicacion = 0;
-            this.CONMARCO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Alfanumerico;
+            this.CONMARCO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.CONMARCO.VersionInvisible = false;
             // 
             // groupBoxEx1
@@ -1123,7 +1123,7 @@ namespace GalleTra
             this.groupBoxEx1.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.groupBoxEx1.TabStop = false;
             this.groupBoxEx1.TipoAplicacion = 0;
-            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.SubGrupo;
+            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx1.TituloVisible = false;
             // 
             // frmImpContratosMant

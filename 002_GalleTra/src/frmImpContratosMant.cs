@@ -112,7 +112,7 @@ namespace GalleTra
                 TIPOCONTRATO.DisplayMember = TRAMITACION.DisplayMember = PROCADJ.DisplayMember = FORMAADJ.DisplayMember = NORMATIVA.DisplayMember = "Nombre";
                 TIPOCONTRATO.ValueMember = TRAMITACION.ValueMember = PROCADJ.ValueMember = FORMAADJ.ValueMember = NORMATIVA.ValueMember = "Ident";
                 ComboBoxHelper.CargaComboSiNo(ESMENOR, 2);
-                ESTADO.DataSource = new Tipos(Tipos.TipoaCargar.EstadosCAux).EstadosCAUX;
+                ESTADO.DataSource = new Tipos(Tipos.TipoaCargar.EstadosCAUX).EstadosCAUX;
                 ESTADO.DisplayMember = "Nombre";
                 ESTADO.ValueMember = "Ident";
             }

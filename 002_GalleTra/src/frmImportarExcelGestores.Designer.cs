@@ -92,7 +92,7 @@ namespace GalleTra {
 			this.FicheroLbl.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
 			this.FicheroLbl.TablaCampo = null;
 			this.FicheroLbl.TipoAplicacion = 0;
-			this.FicheroLbl.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Ninguno;
+			this.FicheroLbl.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
 			// 
 			// btnSalir
 			// 
@@ -140,7 +140,7 @@ namespace GalleTra {
 			this.lblInformacion.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
 			this.lblInformacion.TablaCampo = null;
 			this.lblInformacion.TipoAplicacion = 0;
-			this.lblInformacion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Ninguno;
+			this.lblInformacion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
 			// 
 			// FicheroText
 			// 
@@ -239,7 +239,7 @@ namespace GalleTra {
 			this.lblGestor.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
 			this.lblGestor.TablaCampo = null;
 			this.lblGestor.TipoAplicacion = 0;
-			this.lblGestor.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Ninguno;
+			this.lblGestor.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
 			// 
 			// uscGestorPrograma1
 			// 
@@ -274,7 +274,7 @@ namespace GalleTra {
 			this.TipoImportacionLbl.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
 			this.TipoImportacionLbl.TablaCampo = null;
 			this.TipoImportacionLbl.TipoAplicacion = 0;
-			this.TipoImportacionLbl.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Ninguno;
+			this.TipoImportacionLbl.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
 			// 
 			// TipoImportacion
 			// 
@@ -303,7 +303,7 @@ namespace GalleTra {
 			this.TipoImportacion.StartIndex = 0;
 			this.TipoImportacion.TablaCampo = "";
 			this.TipoImportacion.TipoAplicacion = 0;
-			this.TipoImportacion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+			this.TipoImportacion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 			this.TipoImportacion.ValorEx = resources.GetObject("TipoImportacion.ValorEx");
 			this.TipoImportacion.ValorInicial = -1;
 			// 
@@ -359,7 +359,7 @@ namespace GalleTra {
 			this.labelEx1.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
 			this.labelEx1.TablaCampo = null;
 			this.labelEx1.TipoAplicacion = 0;
-			this.labelEx1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Ninguno;
+			this.labelEx1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
 			// 
 			// progressBarEx1
 			// 
@@ -400,7 +400,7 @@ namespace GalleTra {
 			this.lblFase.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
 			this.lblFase.TablaCampo = null;
 			this.lblFase.TipoAplicacion = 0;
-			this.lblFase.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Ninguno;
+			this.lblFase.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
 			// 
 			// pageResultado
 			// 

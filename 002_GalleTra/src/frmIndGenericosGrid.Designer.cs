@@ -420,7 +420,7 @@ namespace GalleTra
             this.Name = "frmIndGenericosGrid";
             this.NumProceso = 75;
             this.Opacity = 0.7D;
-            this.TipoVentana = SYRIVO.TELVANOR.Plataforma.BasesUI.TipoVentataGrid.Backend;
+            this.TipoVentana = SYRIVO.TELVANOR.Plataforma.BasesUI.TipoVentataGrid.Mantenimiento;
             this.Load += new System.EventHandler(this.frmIndGenericosGrid_Load);
             this.pnDetalleBase.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvGrid)).EndInit();

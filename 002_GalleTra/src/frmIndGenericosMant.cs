@@ -155,7 +155,7 @@ namespace GalleTra
                         // Units are mandatory only when the milestone type is Indicador and the
                         // selected type is the percentage one. In every other case, empty units
                         // are accepted.
-                        if (_tipoHito == TipoHito.Indicador && Utilidades.ObjAEntero(cboTipoCID.SelectedValue) == (int)TipoCID.porcentaje && txtUnidades.Text.Trim().Length == 0)
+                        if (_tipoHito == TipoHito.CID && Utilidades.ObjAEntero(cboTipoCID.SelectedValue) == (int)TipoCID.porcentaje && txtUnidades.Text.Trim().Length == 0)
                         {
                             error = REuropa2020.Instance.GetString("TextoUnidades") + REuropa2020.Instance.GetString("TextoEsObligatorio");
                         }
@@ -178,7 +178,7 @@ namespace GalleTra
                 VaciaCampoValorInicial();
 
                 // Obtenemos los documentos anexos
-                if (1 <= Utilidades.ContarRegistros(TipoTablaContar.DocAnexos, _idIndGen.ToString(), Utilidades.ObjAEntero(TipoInformacion.IndicGenericos), this))
+                if (1 <= Utilidades.ContarRegistros(TipoTablaContar.Documentos, _idIndGen.ToString(), Utilidades.ObjAEntero(TipoInformacion.IndicGenericos), this))
                 {
                     _docAnexos = _docAnexosRepository.ConsultarIDOCANEXOSPaginado(_idIndGen.ToString(), Utilidades.ObjAEntero(TipoInformacion.IndicGenericos), VarGlobal.nGRol);
                 }
@@ -270,11 +270,11 @@ namespace GalleTra
                     ZalviroUtilidades.LoadFromList(dtestruc, lstestru);
                     tablaAsigMultiple.mDataGridView.LoadFromDataTable(dtestruc);
 
-                    btnAnexos.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.DocAnexos,
+                    btnAnexos.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Documentos,
                                                                         _idIndGen.ToString(),
                                                                         Utilidades.ObjAEntero(TipoInformacion.IndicGenericos),
                                                                         this);
-                    btnListasComp.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.ListasComprobacion,
+                    btnListasComp.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Listas,
                                                                             _idIndGen.ToString(),
                                                                             Utilidades.ObjAEntero(TipoInformacion.IndicGenericos),
                                                                             this);
@@ -477,7 +477,7 @@ namespace GalleTra
 
                 // The count is refreshed after the dialog closes, because the user may have added
                 // or removed documents.
-                btnAnexos.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.DocAnexos,
+                btnAnexos.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Documentos,
                                                                     _idIndGen.ToString(),
                                                                     Utilidades.ObjAEntero(TipoInformacion.IndicGenericos),
                                                                     this);
@@ -548,9 +548,9 @@ namespace GalleTra
         private void tablaAsigMultiple_AbreMantTabla()
         {
             frmEstructuraProgramaGrid dlgNuevo = new frmEstructuraProgramaGrid();
-            dlgNuevo.TipoBotonSeleccionar = TipoBotonSeleccionar.Normal;
+            dlgNuevo.TipoBotonSeleccionar = TipoBotonSeleccionar.Seleccionar;
             dlgNuevo.Seleccion = TipoSeleccion.Multiple;
-            dlgNuevo.TipoVentana = TipoVentataGrid.Reducida;
+            dlgNuevo.TipoVentana = TipoVentataGrid.Seleccion;
             // The ids already assigned are passed to the selector as an external filter.
             dlgNuevo.FiltroExternoList = tablaAsigMultiple.DevuelveClaveRegistrosList("IDTESTRUCTURA");
             dlgNuevo.FiltroExternoNivel = 2;
@@ -697,7 +697,7 @@ namespace GalleTra
             this.groupBoxEx1.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.groupBoxEx1.TabStop = false;
             this.groupBoxEx1.TipoAplicacion = 0;
-            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Secundario;
+            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx1.TituloVisible = false;
             // 
             // txtAlerta
@@ -748,7 +748,7 @@ namespace GalleTra
             this.lstClase.SelectedItem = null;
             this.lstClase.TablaCampo = "";
             this.lstClase.TipoAplicacion = 0;
-            this.lstClase.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ListBoxEx.LSTTipoBusq.Diccionario;
+            this.lstClase.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ListBoxEx.LSTTipoBusq.Value;
             this.lstClase.ValorEx = resources.GetObject("lstClase.ValorEx");
             this.lstClase.ValorInicial = -1;
             // 
@@ -955,7 +955,7 @@ namespace GalleTra
             this.cboTipoCID.StartIndex = 0;
             this.cboTipoCID.TablaCampo = "tiid";
             this.cboTipoCID.TipoAplicacion = 0;
-            this.cboTipoCID.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Diccionario;
+            this.cboTipoCID.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipoCID.ValorEx = resources.GetObject("cboTipoCID.ValorEx");
             this.cboTipoCID.ValorInicial = resources.GetObject("cboTipoCID.ValorInicial");
             // 
@@ -1046,7 +1046,7 @@ namespace GalleTra
             this.cboAplicacion.StartIndex = 0;
             this.cboAplicacion.TablaCampo = "APLICACION";
             this.cboAplicacion.TipoAplicacion = 0;
-            this.cboAplicacion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Diccionario;
+            this.cboAplicacion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboAplicacion.ValorEx = resources.GetObject("cboAplicacion.ValorEx");
             this.cboAplicacion.ValorInicial = resources.GetObject("cboAplicacion.ValorInicial");
             // 
@@ -1131,7 +1131,7 @@ namespace GalleTra
             this.cboAgrupar.StartIndex = 0;
             this.cboAgrupar.TablaCampo = "INGNCALCULO";
             this.cboAgrupar.TipoAplicacion = 0;
-            this.cboAgrupar.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Diccionario;
+            this.cboAgrupar.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboAgrupar.ValorEx = resources.GetObject("cboAgrupar.ValorEx");
             this.cboAgrupar.ValorInicial = resources.GetObject("cboAgrupar.ValorInicial");
             // 
@@ -1162,7 +1162,7 @@ namespace GalleTra
             this.cboDesagregar.StartIndex = 0;
             this.cboDesagregar.TablaCampo = "INGNDESHM";
             this.cboDesagregar.TipoAplicacion = 0;
-            this.cboDesagregar.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Diccionario;
+            this.cboDesagregar.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboDesagregar.ValorEx = resources.GetObject("cboDesagregar.ValorEx");
             this.cboDesagregar.ValorInicial = resources.GetObject("cboDesagregar.ValorInicial");
             // 

@@ -81,7 +81,7 @@ namespace GalleTra
             this.groupBoxEx1.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.groupBoxEx1.TabStop = false;
             this.groupBoxEx1.TipoAplicacion = 0;
-            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Normal;
+            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx1.TituloVisible = false;
             // 
             // txtAlerta
@@ -132,7 +132,7 @@ namespace GalleTra
             this.lstClase.SelectedItem = null;
             this.lstClase.TablaCampo = "";
             this.lstClase.TipoAplicacion = 0;
-            this.lstClase.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ListBoxEx.LSTTipoBusq.Codigo;
+            this.lstClase.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ListBoxEx.LSTTipoBusq.Value;
             this.lstClase.ValorEx = resources.GetObject("lstClase.ValorEx");
             this.lstClase.ValorInicial = -1;
             // 
@@ -273,7 +273,7 @@ namespace GalleTra
             this.cboTipo.StartIndex = 0;
             this.cboTipo.TablaCampo = "TIPOGESTION";
             this.cboTipo.TipoAplicacion = 0;
-            this.cboTipo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Codigo;
+            this.cboTipo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipo.ValorEx = resources.GetObject("cboTipo.ValorEx");
             this.cboTipo.ValorInicial = resources.GetObject("cboTipo.ValorInicial");
             // 
@@ -304,7 +304,7 @@ namespace GalleTra
             this.cboClasificacion.StartIndex = 0;
             this.cboClasificacion.TablaCampo = "CLASIFICACION";
             this.cboClasificacion.TipoAplicacion = 0;
-            this.cboClasificacion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Codigo;
+            this.cboClasificacion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboClasificacion.ValorEx = resources.GetObject("cboClasificacion.ValorEx");
             this.cboClasificacion.ValorInicial = resources.GetObject("cboClasificacion.ValorInicial");
             // 
@@ -395,7 +395,7 @@ namespace GalleTra
             this.cboTipoCID.StartIndex = 0;
             this.cboTipoCID.TablaCampo = "tiid";
             this.cboTipoCID.TipoAplicacion = 0;
-            this.cboTipoCID.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Codigo;
+            this.cboTipoCID.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipoCID.ValorEx = resources.GetObject("cboTipoCID.ValorEx");
             this.cboTipoCID.ValorInicial = resources.GetObject("cboTipoCID.ValorInicial");
             this.cboTipoCID.SelectedIndexChanged += new System.EventHandler(this.cboTipoCID_SelectedIndexChanged);
@@ -427,7 +427,7 @@ namespace GalleTra
             this.cboRealizacion.StartIndex = 0;
             this.cboRealizacion.TablaCampo = "INDREALIZACIONBASE";
             this.cboRealizacion.TipoAplicacion = 0;
-            this.cboRealizacion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Codigo;
+            this.cboRealizacion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboRealizacion.ValorEx = resources.GetObject("cboRealizacion.ValorEx");
             this.cboRealizacion.ValorInicial = resources.GetObject("cboRealizacion.ValorInicial");
             // 
@@ -518,7 +518,7 @@ namespace GalleTra
             this.cboAplicacion.StartIndex = 0;
             this.cboAplicacion.TablaCampo = "APLICACION";
             this.cboAplicacion.TipoAplicacion = 0;
-            this.cboAplicacion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Codigo;
+            this.cboAplicacion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboAplicacion.ValorEx = resources.GetObject("cboAplicacion.ValorEx");
             this.cboAplicacion.ValorInicial = resources.GetObject("cboAplicacion.ValorInicial");
             // 
@@ -603,7 +603,7 @@ namespace GalleTra
             this.cboAgrupar.StartIndex = 0;
             this.cboAgrupar.TablaCampo = "INGNCALCULO";
             this.cboAgrupar.TipoAplicacion = 0;
-            this.cboAgrupar.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Codigo;
+            this.cboAgrupar.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboAgrupar.ValorEx = resources.GetObject("cboAgrupar.ValorEx");
             this.cboAgrupar.ValorInicial = resources.GetObject("cboAgrupar.ValorInicial");
             // 
@@ -634,7 +634,7 @@ namespace GalleTra
             this.cboDesagregar.StartIndex = 0;
             this.cboDesagregar.TablaCampo = "INGNDESHM";
             this.cboDesagregar.TipoAplicacion = 0;
-            this.cboDesagregar.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Codigo;
+            this.cboDesagregar.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboDesagregar.ValorEx = resources.GetObject("cboDesagregar.ValorEx");
             this.cboDesagregar.ValorInicial = resources.GetObject("cboDesagregar.ValorInicial");
             // 

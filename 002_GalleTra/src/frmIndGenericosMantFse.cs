@@ -122,7 +122,7 @@ namespace GalleTra
                     case "txtUnidades":
                         // Units are required only for FSE milestones whose classification is
                         // quantitative. In every other case the field may stay empty.
-                        if (_tipoHito == TipoHito.FSE && Utilidades.ObjAEntero(cboTipoCID.SelectedValue) == (int)eTipoIndicador.Cuantitativo && txtUnidades.Text.Trim().Length==0)
+                        if (_tipoHito == TipoHito.CID && Utilidades.ObjAEntero(cboTipoCID.SelectedValue) == (int)eTipoIndicador.Cuantitativo && txtUnidades.Text.Trim().Length==0)
                             tMen = REuropa2020.Instance.GetString("TextoUnidades") + REuropa2020.Instance.GetString("TextoEsObligatorio");
                         break;
                 }
@@ -141,7 +141,7 @@ namespace GalleTra
                 VaciaCampoValorInicial();
 
                 // Annexes are read only when the original record has at least one.
-                if (1 <= Utilidades.ContarRegistros(TipoTablaContar.Indicador_Anexos, _idIndGen.ToString(), (int)TipoInformacion.Indicadores, this))
+                if (1 <= Utilidades.ContarRegistros(TipoTablaContar.Documentos, _idIndGen.ToString(), (int)TipoInformacion.Indicadores, this))
                 {
                     _docAnexos = _docAnexosRepository.ConsultarIDOCANEXOSPaginado(_idIndGen.ToString(), (int)TipoInformacion.Indicadores, VarGlobal.nGRol);
                 }
@@ -423,7 +423,7 @@ namespace GalleTra
                 miGrid.Dispose();
                 // The count is refreshed after the dialog, because annexes may have been added or
                 // removed there.
-                btnAnexos.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Indicador_Anexos, _idIndGen.ToString(), (int)TipoInformacion.Indicadores, this);
+                btnAnexos.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Documentos, _idIndGen.ToString(), (int)TipoInformacion.Indicadores, this);
             }
             catch (Exception ex)
             {
@@ -529,8 +529,8 @@ namespace GalleTra
                     ZalviroUtilidades.LoadFromList<Estructura>(dtSelector, _lstStructura);
 
                     tablaAsigMultiple.mDataGridView.LoadFromDataTable(dtSelector, 0);
-                    btnAnexos.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Indicador_Anexos, _idIndGen.ToString(), (int)TipoInformacion.Indicadores, this);
-                    btnListasComp.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Indicador_ListasComp, _idIndGen.ToString(), (int)TipoInformacion.Indicadores, this);
+                    btnAnexos.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Documentos, _idIndGen.ToString(), (int)TipoInformacion.Indicadores, this);
+                    btnListasComp.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Listas, _idIndGen.ToString(), (int)TipoInformacion.Indicadores, this);
                 }
             }
             catch (Exception ex)
@@ -555,7 +555,7 @@ namespace GalleTra
             frmEstructuraProgramaGrid frmGrid = new frmEstructuraProgramaGrid();
             frmGrid.TipoBotonSeleccionar = TipoBotonSeleccionar.Seleccionar;
             frmGrid.Seleccion = TipoSeleccion.Multiple;
-            frmGrid.TipoVentana = TipoVentataGrid.SeleccionLibre;
+            frmGrid.TipoVentana = TipoVentataGrid.Seleccion;
             // Structure elements already in the grid are filtered out of the picker, so the same
             // element cannot be added twice. Only level 2 is offered.
             frmGrid.FiltroExternoList = this.tablaAsigMultiple.DevuelveClaveRegistrosList("IDTESTRUCTURA");

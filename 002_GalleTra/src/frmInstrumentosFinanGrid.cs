@@ -227,7 +227,7 @@ namespace GalleTra
             this.IDIFINAN.PieVerSeparador = false;
             this.IDIFINAN.ReadOnly = true;
             this.IDIFINAN.TipoAplicacion = 0;
-            this.IDIFINAN.TipoDatoEdicion = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.NORMAL;
+            this.IDIFINAN.TipoDatoEdicion = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDIFINAN.VersionInvisible = false;
             // 
             // COD_FONDOS
@@ -250,7 +250,7 @@ namespace GalleTra
             this.COD_FONDOS.PieVerSeparador = false;
             this.COD_FONDOS.ReadOnly = true;
             this.COD_FONDOS.TipoAplicacion = 0;
-            this.COD_FONDOS.TipoDatoEdicion = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.NORMAL;
+            this.COD_FONDOS.TipoDatoEdicion = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.COD_FONDOS.VersionInvisible = false;
             // 
             // NOMBRE
@@ -273,7 +273,7 @@ namespace GalleTra
             this.NOMBRE.PieVerSeparador = false;
             this.NOMBRE.ReadOnly = true;
             this.NOMBRE.TipoAplicacion = 0;
-            this.NOMBRE.TipoDatoEdicion = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.NORMAL;
+            this.NOMBRE.TipoDatoEdicion = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.NOMBRE.VersionInvisible = false;
             // 
             // TIPO
@@ -320,7 +320,7 @@ namespace GalleTra
             this.I_EJE.PieVerSeparador = false;
             this.I_EJE.ReadOnly = true;
             this.I_EJE.TipoAplicacion = 0;
-            this.I_EJE.TipoDatoEdicion = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.NORMAL;
+            this.I_EJE.TipoDatoEdicion = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.I_EJE.VersionInvisible = false;
             // 
             // $this
@@ -329,7 +329,7 @@ namespace GalleTra
             this.ColumnaIdGrid = "IDIFINAN";
             this.Name = "frmInstrumentosFinanGrid";
             this.NumProceso = 142;
-            this.Seleccion = SYRIVO.TELVANOR.Plataforma.BasesUI.TipoSeleccion.MULTI_REGISTRO;
+            this.Seleccion = SYRIVO.TELVANOR.Plataforma.BasesUI.TipoSeleccion.Multiple;
             this.Load += new System.EventHandler(this.frmInstrumentosFinanGrid_Load);
             this.pnPieBase.ResumeLayout(false);
             this.pnDetalleBase.ResumeLayout(false);

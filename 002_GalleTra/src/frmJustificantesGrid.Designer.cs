@@ -220,7 +220,7 @@ namespace GalleTra
             this.IDJUST.PieVerSeparador = false;
             this.IDJUST.ReadOnly = true;
             this.IDJUST.TipoAplicacion = 0;
-            this.IDJUST.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Todos;
+            this.IDJUST.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDJUST.VersionInvisible = false;
             // 
             // GASTOID
@@ -243,7 +243,7 @@ namespace GalleTra
             this.GASTOID.PieVerSeparador = false;
             this.GASTOID.ReadOnly = true;
             this.GASTOID.TipoAplicacion = 0;
-            this.GASTOID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Todos;
+            this.GASTOID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.GASTOID.VersionInvisible = false;
             // 
             // CODOPERACION
@@ -266,7 +266,7 @@ namespace GalleTra
             this.CODOPERACION.PieVerSeparador = false;
             this.CODOPERACION.ReadOnly = true;
             this.CODOPERACION.TipoAplicacion = 0;
-            this.CODOPERACION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Todos;
+            this.CODOPERACION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.CODOPERACION.VersionInvisible = false;
             // 
             // codproyecto
@@ -289,7 +289,7 @@ namespace GalleTra
             this.codproyecto.PieVerSeparador = false;
             this.codproyecto.ReadOnly = true;
             this.codproyecto.TipoAplicacion = 0;
-            this.codproyecto.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Todos;
+            this.codproyecto.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.codproyecto.VersionInvisible = false;
             // 
             // GANUMERO
@@ -312,7 +312,7 @@ namespace GalleTra
             this.GANUMERO.PieVerSeparador = false;
             this.GANUMERO.ReadOnly = true;
             this.GANUMERO.TipoAplicacion = 0;
-            this.GANUMERO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Todos;
+            this.GANUMERO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.GANUMERO.VersionInvisible = false;
             // 
             // GABAJA
@@ -359,7 +359,7 @@ namespace GalleTra
             this.NUMFACTURA.ReadOnly = true;
             this.NUMFACTURA.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.NUMFACTURA.TipoAplicacion = 0;
-            this.NUMFACTURA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Todos;
+            this.NUMFACTURA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.NUMFACTURA.VersionInvisible = false;
             // 
             // CONCEPTOGASTO
@@ -382,7 +382,7 @@ namespace GalleTra
             this.CONCEPTOGASTO.PieVerSeparador = false;
             this.CONCEPTOGASTO.ReadOnly = true;
             this.CONCEPTOGASTO.TipoAplicacion = 0;
-            this.CONCEPTOGASTO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Todos;
+            this.CONCEPTOGASTO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.CONCEPTOGASTO.VersionInvisible = false;
             // 
             // BENEFNOMBRE
@@ -405,7 +405,7 @@ namespace GalleTra
             this.BENEFNOMBRE.PieVerSeparador = false;
             this.BENEFNOMBRE.ReadOnly = true;
             this.BENEFNOMBRE.TipoAplicacion = 0;
-            this.BENEFNOMBRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Todos;
+            this.BENEFNOMBRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.BENEFNOMBRE.VersionInvisible = false;
             // 
             // BENEFCIF
@@ -428,7 +428,7 @@ namespace GalleTra
             this.BENEFCIF.PieVerSeparador = false;
             this.BENEFCIF.ReadOnly = true;
             this.BENEFCIF.TipoAplicacion = 0;
-            this.BENEFCIF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Todos;
+            this.BENEFCIF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.BENEFCIF.VersionInvisible = false;
             // 
             // IMPORTEFACTURA
@@ -456,7 +456,7 @@ namespace GalleTra
             this.IMPORTEFACTURA.ReadOnly = true;
             this.IMPORTEFACTURA.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.IMPORTEFACTURA.TipoAplicacion = 0;
-            this.IMPORTEFACTURA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.SoloNumeros;
+            this.IMPORTEFACTURA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.IMPORTEFACTURA.VersionInvisible = false;
             // 
             // FECHAPAGO
@@ -481,7 +481,7 @@ namespace GalleTra
             this.FECHAPAGO.PieVerSeparador = false;
             this.FECHAPAGO.ReadOnly = true;
             this.FECHAPAGO.TipoAplicacion = 0;
-            this.FECHAPAGO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Data;
+            this.FECHAPAGO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Fecha;
             this.FECHAPAGO.VersionInvisible = false;
             // 
             // IMPORTEIMPUTADO
@@ -508,7 +508,7 @@ namespace GalleTra
             this.IMPORTEIMPUTADO.PieVerSeparador = false;
             this.IMPORTEIMPUTADO.ReadOnly = true;
             this.IMPORTEIMPUTADO.TipoAplicacion = 0;
-            this.IMPORTEIMPUTADO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.SoloNumeros;
+            this.IMPORTEIMPUTADO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.IMPORTEIMPUTADO.VersionInvisible = false;
             // 
             // TGEAUTOMATICO

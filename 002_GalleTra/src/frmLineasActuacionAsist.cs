@@ -377,7 +377,7 @@ namespace GalleTra
 		{
 
             frmGestoresGrid formularioOrgano = new frmGestoresGrid();
-            formularioOrgano.TipoBotonSeleccionar = TipoBotonSeleccionar.MultiSelected;
+            formularioOrgano.TipoBotonSeleccionar = TipoBotonSeleccionar.Seleccionar;
             formularioOrgano.Seleccion = TipoSeleccion.Multiple;
             formularioOrgano.TipoVentana = TipoVentataGrid.Consulta;
             // Ids already in the grid are passed as a filter so the dialog does not offer bodies
@@ -468,7 +468,7 @@ namespace GalleTra
             formularioMantenimiento.datosTabla = datosTablaDiccionario;
             //para saber si es este u otro mantenimiento
             formularioMantenimiento.TipoTablaDiccionario = idTipo;
-            formularioMantenimiento.TipoBotonSeleccionar = TipoBotonSeleccionar.MultiSelected;
+            formularioMantenimiento.TipoBotonSeleccionar = TipoBotonSeleccionar.Seleccionar;
             formularioMantenimiento.Seleccion = TipoSeleccion.Multiple;
             formularioMantenimiento.TipoVentana = TipoVentataGrid.Consulta;
             formularioMantenimiento.DataGridViewSelectionMode = DataGridViewSelectionMode.FullRowSelect;

@@ -353,7 +353,7 @@ namespace GalleTra
             this.cboPrioridad.StartIndex = 0;
             this.cboPrioridad.TablaCampo = "intestruc";
             this.cboPrioridad.TipoAplicacion = 0;
-            this.cboPrioridad.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboPrioridad.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboPrioridad.ValorEx = resources.GetObject("cboPrioridad.ValorEx");
             this.cboPrioridad.ValorInicial = resources.GetObject("cboPrioridad.ValorInicial");
             this.cboPrioridad.SelectedIndexChanged += new System.EventHandler(this.cboPrioridad_SelectedIndexChanged);
@@ -413,7 +413,7 @@ namespace GalleTra
             this.txtTasa.TablaCampo = "METASACOFINAN";
             this.txtTasa.TextObserv = null;
             this.txtTasa.TipoAplicacion = 0;
-            this.txtTasa.TipoDato = eTipoDato.Porcentaje;
+            this.txtTasa.TipoDato = eTipoDato.PorcentajeIncremento;
             this.txtTasa.UseSystemPasswordChar = false;
             this.txtTasa.ValorEx = resources.GetObject("txtTasa.ValorEx");
             this.txtTasa.ValorInicial = "";

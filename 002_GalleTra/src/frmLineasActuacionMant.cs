@@ -671,24 +671,24 @@ namespace GalleTra
         #region Clasificadores - eventos
         private void tam_AbreMantAddAtlantica()
         {
-            MontaTablaMant(tamAtlantica, 42, "TextoEstrategiaAtlantica", TipoVentataGrid.Multiple);
+            MontaTablaMant(tamAtlantica, 42, "TextoEstrategiaAtlantica", TipoVentataGrid.SeleccionMantenimiento);
         }
         private void tam_AbreMantAddSecundario()
         {
-            MontaTablaMant(tamSecundario, 31, "TextoTemaSecundario", TipoVentataGrid.Multiple);
+            MontaTablaMant(tamSecundario, 31, "TextoTemaSecundario", TipoVentataGrid.SeleccionMantenimiento);
         }
 
 
 
         private void tam_AbreMantAddActEcon()
         {
-            MontaTablaMant(tamActEcon, 16, "TextoActividadEco", TipoVentataGrid.Multiple);
+            MontaTablaMant(tamActEcon, 16, "TextoActividadEco", TipoVentataGrid.SeleccionMantenimiento);
         }
 
 
         private void tam_AbreMantAddCampoInter()
         {
-            MontaTablaMant(tamCampoInter, 2, "TextoCampoIntervencion", TipoVentataGrid.Multiple);
+            MontaTablaMant(tamCampoInter, 2, "TextoCampoIntervencion", TipoVentataGrid.SeleccionMantenimiento);
         }
         /// <summary>
         /// Adds executing bodies with profile 1, the same profile PCargarLinea shows. Bodies
@@ -697,9 +697,9 @@ namespace GalleTra
         private void tam_AbreMantAddOrganoEjecutor()
         {
             frmGestoresGrid form = new frmGestoresGrid();
-            form.TipoBotonSeleccionar = TipoBotonSeleccionar.Nuevo;
+            form.TipoBotonSeleccionar = TipoBotonSeleccionar.Asignar;
             form.Seleccion = TipoSeleccion.Multiple;
-            form.TipoVentana = TipoVentataGrid.Multiple;
+            form.TipoVentana = TipoVentataGrid.SeleccionMantenimiento;
             form.FiltroPerfilList = tamOrganoEjecutor.DevuelveClaveRegistrosList("idgestor");
             form.FiltroPerfil = 1.ToString();
 
@@ -751,23 +751,23 @@ namespace GalleTra
         }
         private void tam_AbreMantAddTFinan()
         {
-            MontaTablaMant(tamTFinan, 1, "TextoTiposFinanciacion", TipoVentataGrid.Multiple);
+            MontaTablaMant(tamTFinan, 1, "TextoTiposFinanciacion", TipoVentataGrid.SeleccionMantenimiento);
 
         }
         private void tam_AbreMantAddTipoTerr()
         {
-            MontaTablaMant(tamTipoTerr, 3, "TextoTipoTerritorio", TipoVentataGrid.Multiple);
+            MontaTablaMant(tamTipoTerr, 3, "TextoTipoTerritorio", TipoVentataGrid.SeleccionMantenimiento);
         }
         private void tam_AbreMantAddIntervTerr()
         {
-            MontaTablaMant(tamIntervTerr, 5, "TextoIntervTerr", TipoVentataGrid.Multiple);
+            MontaTablaMant(tamIntervTerr, 5, "TextoIntervTerr", TipoVentataGrid.SeleccionMantenimiento);
         }
         private void tam_AbreMantAddObjetivoEspecifico()
         {
             frmEstructuraProgramaGrid form = new frmEstructuraProgramaGrid();
-            form.TipoBotonSeleccionar = TipoBotonSeleccionar.Nuevo;
+            form.TipoBotonSeleccionar = TipoBotonSeleccionar.Asignar;
             form.Seleccion = TipoSeleccion.Multiple;
-            form.TipoVentana = TipoVentataGrid.Multiple;
+            form.TipoVentana = TipoVentataGrid.SeleccionMantenimiento;
             // This needs a priority to be chosen. The objectives grid is only enabled once one is,
             // and SelectedValue is parsed as an int.
             form.FiltroExternoIdHijo = int.Parse(cboPrioridad.SelectedValue.ToString());
@@ -824,21 +824,21 @@ namespace GalleTra
         }
         private void tam_AbreMantConsultaAtlantica()
         {
-            MontaTablaMant(tamAtlantica, 42, "TextoEstrategiaAtlantica", TipoVentataGrid.Simple);
+            MontaTablaMant(tamAtlantica, 42, "TextoEstrategiaAtlantica", TipoVentataGrid.Seleccion);
         }
         private void tam_AbreMantConsultaSecundario()
         {
-            MontaTablaMant(tamSecundario, 31, "TextoTemaSecundario", TipoVentataGrid.Simple);
+            MontaTablaMant(tamSecundario, 31, "TextoTemaSecundario", TipoVentataGrid.Seleccion);
         }
         private void tam_AbreMantConsultaActEcon()
         {
-            MontaTablaMant(tamActEcon, 16, "TextoActividadEco", TipoVentataGrid.Simple);
+            MontaTablaMant(tamActEcon, 16, "TextoActividadEco", TipoVentataGrid.Seleccion);
         }
 
 
         private void tam_AbreMantConsultaCampoInter()
         {
-            MontaTablaMant(tamCampoInter, 2, "TextoCampoIntervencion", TipoVentataGrid.Simple);
+            MontaTablaMant(tamCampoInter, 2, "TextoCampoIntervencion", TipoVentataGrid.Seleccion);
         }
         private void tam_AbreMantConsultaOrganoEjecutor()
         {
@@ -855,15 +855,15 @@ namespace GalleTra
 
         private void tam_AbreMantConsultaTFinan()
         {
-            MontaTablaMant(tamTFinan, 1, "TextoTiposFinanciacion", TipoVentataGrid.Simple);
+            MontaTablaMant(tamTFinan, 1, "TextoTiposFinanciacion", TipoVentataGrid.Seleccion);
         }
         private void tam_AbreMantConsultaTipoTerr()
         {
-            MontaTablaMant(tamTipoTerr, 3, "TextoTipoTerritorio", TipoVentataGrid.Simple);
+            MontaTablaMant(tamTipoTerr, 3, "TextoTipoTerritorio", TipoVentataGrid.Seleccion);
         }
         private void tam_AbreMantConsultaIntervTerr()
         {
-            MontaTablaMant(tamIntervTerr, 5, "TextoIntervTerr", TipoVentataGrid.Simple);
+            MontaTablaMant(tamIntervTerr, 5, "TextoIntervTerr", TipoVentataGrid.Seleccion);
 
         }
         private void tam_AbreMantConsultaObjetivoEspecifico()
@@ -916,12 +916,12 @@ namespace GalleTra
 
             switch (tvg)
             {
-                case TipoVentataGrid.Simple:
+                case TipoVentataGrid.Seleccion:
                     // Simple mode does nothing unless exactly one row is selected.
                     if (tam.Visible && tam.mDataGridView != null && tam.mDataGridView.SelectedRows.Count == 1)
                     {
                         frmMAnt.FiltroExternoList = tam.DevuelveClaveRegistrosList("iddiccionario");
-                        frmMAnt.TipoVentana = TipoVentataGrid.Simple;
+                        frmMAnt.TipoVentana = TipoVentataGrid.Seleccion;
 
                         if (frmMAnt.ShowDialog(this) == DialogResult.OK)
                         {
@@ -932,12 +932,12 @@ namespace GalleTra
                     }
 
                     break;
-                case TipoVentataGrid.Multiple:
+                case TipoVentataGrid.SeleccionMantenimiento:
 
 
-                    frmMAnt.TipoBotonSeleccionar = TipoBotonSeleccionar.Nuevo;
+                    frmMAnt.TipoBotonSeleccionar = TipoBotonSeleccionar.Asignar;
                     frmMAnt.Seleccion = TipoSeleccion.Multiple;
-                    frmMAnt.TipoVentana = TipoVentataGrid.Multiple;
+                    frmMAnt.TipoVentana = TipoVentataGrid.SeleccionMantenimiento;
                     frmMAnt.DataGridViewSelectionMode = DataGridViewSelectionMode.FullRowSelect;
                     // Entries already in the grid are passed so the selector leaves them out,
                     // which keeps an entry from being added twice.

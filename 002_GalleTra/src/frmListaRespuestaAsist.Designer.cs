@@ -261,7 +261,7 @@ namespace GalleTra
             this.cboNoenviar.StartIndex = 0;
             this.cboNoenviar.TablaCampo = "NOENVIAR";
             this.cboNoenviar.TipoAplicacion = 0;
-            this.cboNoenviar.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Empieza;
+            this.cboNoenviar.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboNoenviar.ValorEx = resources.GetObject("cboNoenviar.ValorEx");
             this.cboNoenviar.ValorInicial = resources.GetObject("cboNoenviar.ValorInicial");
             // 
@@ -292,7 +292,7 @@ namespace GalleTra
             this.cboNoTransitar.StartIndex = 0;
             this.cboNoTransitar.TablaCampo = "NOTRANSITAR";
             this.cboNoTransitar.TipoAplicacion = 0;
-            this.cboNoTransitar.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Empieza;
+            this.cboNoTransitar.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboNoTransitar.ValorEx = resources.GetObject("cboNoTransitar.ValorEx");
             this.cboNoTransitar.ValorInicial = resources.GetObject("cboNoTransitar.ValorInicial");
             // 
@@ -323,7 +323,7 @@ namespace GalleTra
             this.cboEnviadoFondos.StartIndex = 0;
             this.cboEnviadoFondos.TablaCampo = "ENVIADOFONDOS";
             this.cboEnviadoFondos.TipoAplicacion = 0;
-            this.cboEnviadoFondos.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboEnviadoFondos.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboEnviadoFondos.ValorEx = resources.GetObject("cboEnviadoFondos.ValorEx");
             this.cboEnviadoFondos.ValorInicial = resources.GetObject("cboEnviadoFondos.ValorInicial");
             // 

@@ -136,7 +136,7 @@ namespace GalleTra
             cboEnviadoFondos.ValueMember = "Ident";
             cboEnviadoFondos.AutoCompletar = true;
             cboEnviadoFondos.Restringido = true;
-            cboEnviadoFondos.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Empieza;
+            cboEnviadoFondos.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 
             ComboBoxHelper.CargaComboMarcar(this.cboNoTransitar);
             ComboBoxHelper.CargaComboMarcar(this.cboNoenviar);

@@ -105,7 +105,7 @@ namespace GalleTra
                     // 100.
                     int anchoCombo = DropDownWidth(cboDetalle) + 10;
                     cboDetalle.Width = anchoCombo < 100 ? 100 : anchoCombo;
-                    cboDetalle.TipoBusqueda = ComboBoxEx.CMBTipoBusq.LongitudFija;
+                    cboDetalle.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
                     panRespuesta.Controls.Add(cboDetalle);
                     this.AddControl(cboDetalle);
                     cboDetalle.Name = "cboDetalle";
@@ -154,7 +154,7 @@ namespace GalleTra
                         txtRespuesta.MaxLength = 50;
                     }
                     else if ((_respCheckList.tipoRespuesta == 4))
-                        txtRespuesta.TipoDato = eTipoDato.FechaRelativa;
+                        txtRespuesta.TipoDato = eTipoDato.Fecha;
                 }
                 // Seeds the result with the stored answer, because Detalle_Leave only updates it
                 // when the answer control loses focus. An untouched field therefore returns the
@@ -269,7 +269,7 @@ namespace GalleTra
             this.gbRespuesta.SquareCorners = CornerStyles.None;
             this.gbRespuesta.TabStop = false;
             this.gbRespuesta.TipoAplicacion = 0;
-            this.gbRespuesta.TipoGB = GroupBoxEx.Tipo.Bajo;
+            this.gbRespuesta.TipoGB = GroupBoxEx.Tipo.ConTitulo;
             this.gbRespuesta.TituloVisible = false;
             // 
             // tlpRespuesta

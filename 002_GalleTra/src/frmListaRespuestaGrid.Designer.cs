@@ -168,7 +168,7 @@ namespace GalleTra
             this.btnCopiarListas.NoAccentTextColor = System.Drawing.Color.Empty;
             this.btnCopiarListas.NumElementos = 0;
             this.btnCopiarListas.NumProceso = 0;
-            this.btnCopiarListas.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
+            this.btnCopiarListas.TipoAplicacion = 0;
             this.btnCopiarListas.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnCopiarListas.UseAccentColor = false;
             this.btnCopiarListas.UseVisualStyleBackColor = false;
@@ -195,7 +195,7 @@ namespace GalleTra
             this.btnVerLista.NoAccentTextColor = System.Drawing.Color.Empty;
             this.btnVerLista.NumElementos = 0;
             this.btnVerLista.NumProceso = 0;
-            this.btnVerLista.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
+            this.btnVerLista.TipoAplicacion = 0;
             this.btnVerLista.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnVerLista.UseAccentColor = false;
             this.btnVerLista.UseVisualStyleBackColor = false;
@@ -222,7 +222,7 @@ namespace GalleTra
             this.btnHistorial.NoAccentTextColor = System.Drawing.Color.Empty;
             this.btnHistorial.NumElementos = 0;
             this.btnHistorial.NumProceso = 110;
-            this.btnHistorial.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
+            this.btnHistorial.TipoAplicacion = 0;
             this.btnHistorial.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnHistorial.UseAccentColor = false;
             this.btnHistorial.UseVisualStyleBackColor = false;
@@ -249,7 +249,7 @@ namespace GalleTra
             this.btnAsist.NoAccentTextColor = System.Drawing.Color.Empty;
             this.btnAsist.NumElementos = 0;
             this.btnAsist.NumProceso = 0;
-            this.btnAsist.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
+            this.btnAsist.TipoAplicacion = 0;
             this.btnAsist.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnAsist.UseAccentColor = false;
             this.btnAsist.UseVisualStyleBackColor = false;
@@ -275,8 +275,8 @@ namespace GalleTra
             this.IDPOLITICA.PieVerSeparador = false;
             this.IDPOLITICA.ReadOnly = true;
             this.IDPOLITICA.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.IDPOLITICA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
-            this.IDPOLITICA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.DatoLibre;
+            this.IDPOLITICA.TipoAplicacion = 0;
+            this.IDPOLITICA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDPOLITICA.VersionInvisible = false;
             // 
             // IDLISTA
@@ -299,8 +299,8 @@ namespace GalleTra
             this.IDLISTA.PieVerSeparador = false;
             this.IDLISTA.ReadOnly = true;
             this.IDLISTA.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.IDLISTA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
-            this.IDLISTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.DatoLibre;
+            this.IDLISTA.TipoAplicacion = 0;
+            this.IDLISTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDLISTA.VersionInvisible = false;
             // 
             // IDVERSION
@@ -323,8 +323,8 @@ namespace GalleTra
             this.IDVERSION.PieVerSeparador = false;
             this.IDVERSION.ReadOnly = true;
             this.IDVERSION.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.IDVERSION.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
-            this.IDVERSION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.DatoLibre;
+            this.IDVERSION.TipoAplicacion = 0;
+            this.IDVERSION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDVERSION.VersionInvisible = false;
             // 
             // NOMLISTA
@@ -347,8 +347,8 @@ namespace GalleTra
             this.NOMLISTA.PieVerSeparador = false;
             this.NOMLISTA.ReadOnly = true;
             this.NOMLISTA.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.NOMLISTA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
-            this.NOMLISTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.DatoLibre;
+            this.NOMLISTA.TipoAplicacion = 0;
+            this.NOMLISTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.NOMLISTA.VersionInvisible = false;
             // 
             // FECHAVERSION
@@ -371,8 +371,8 @@ namespace GalleTra
             this.FECHAVERSION.PieVerSeparador = false;
             this.FECHAVERSION.ReadOnly = true;
             this.FECHAVERSION.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.FECHAVERSION.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
-            this.FECHAVERSION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.DatoLibre;
+            this.FECHAVERSION.TipoAplicacion = 0;
+            this.FECHAVERSION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.FECHAVERSION.VersionInvisible = false;
             // 
             // IDTIPOINF
@@ -395,8 +395,8 @@ namespace GalleTra
             this.IDTIPOINF.PieVerSeparador = false;
             this.IDTIPOINF.ReadOnly = true;
             this.IDTIPOINF.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.IDTIPOINF.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
-            this.IDTIPOINF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.DatoLibre;
+            this.IDTIPOINF.TipoAplicacion = 0;
+            this.IDTIPOINF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDTIPOINF.VersionInvisible = false;
             // 
             // IDASIG
@@ -419,8 +419,8 @@ namespace GalleTra
             this.IDASIG.PieVerSeparador = false;
             this.IDASIG.ReadOnly = true;
             this.IDASIG.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.IDASIG.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
-            this.IDASIG.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.DatoLibre;
+            this.IDASIG.TipoAplicacion = 0;
+            this.IDASIG.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDASIG.VersionInvisible = false;
             // 
             // IDACTUACION
@@ -443,8 +443,8 @@ namespace GalleTra
             this.IDACTUACION.PieVerSeparador = false;
             this.IDACTUACION.ReadOnly = true;
             this.IDACTUACION.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.IDACTUACION.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
-            this.IDACTUACION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.DatoLibre;
+            this.IDACTUACION.TipoAplicacion = 0;
+            this.IDACTUACION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDACTUACION.VersionInvisible = false;
             // 
             // IDTIPOLOGIA
@@ -467,8 +467,8 @@ namespace GalleTra
             this.IDTIPOLOGIA.PieVerSeparador = false;
             this.IDTIPOLOGIA.ReadOnly = true;
             this.IDTIPOLOGIA.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.IDTIPOLOGIA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
-            this.IDTIPOLOGIA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.DatoLibre;
+            this.IDTIPOLOGIA.TipoAplicacion = 0;
+            this.IDTIPOLOGIA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDTIPOLOGIA.VersionInvisible = false;
             // 
             // FECHA
@@ -490,8 +490,8 @@ namespace GalleTra
             this.FECHA.PieVerBorde = false;
             this.FECHA.PieVerSeparador = false;
             this.FECHA.ReadOnly = true;
-            this.FECHA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
-            this.FECHA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.DatoLibre;
+            this.FECHA.TipoAplicacion = 0;
+            this.FECHA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.FECHA.VersionInvisible = false;
             // 
             // CODIFICACIONLISTA
@@ -513,8 +513,8 @@ namespace GalleTra
             this.CODIFICACIONLISTA.PieVerBorde = false;
             this.CODIFICACIONLISTA.PieVerSeparador = false;
             this.CODIFICACIONLISTA.ReadOnly = true;
-            this.CODIFICACIONLISTA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
-            this.CODIFICACIONLISTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.DatoLibre;
+            this.CODIFICACIONLISTA.TipoAplicacion = 0;
+            this.CODIFICACIONLISTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.CODIFICACIONLISTA.VersionInvisible = false;
             // 
             // ESTADO
@@ -537,8 +537,8 @@ namespace GalleTra
             this.ESTADO.PieVerSeparador = false;
             this.ESTADO.ReadOnly = true;
             this.ESTADO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.ESTADO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
-            this.ESTADO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.DatoLibre;
+            this.ESTADO.TipoAplicacion = 0;
+            this.ESTADO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.ESTADO.VersionInvisible = false;
             // 
             // NOMESTADO
@@ -560,8 +560,8 @@ namespace GalleTra
             this.NOMESTADO.PieVerBorde = false;
             this.NOMESTADO.PieVerSeparador = false;
             this.NOMESTADO.ReadOnly = true;
-            this.NOMESTADO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
-            this.NOMESTADO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.DatoLibre;
+            this.NOMESTADO.TipoAplicacion = 0;
+            this.NOMESTADO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.NOMESTADO.VersionInvisible = false;
             // 
             // REVISADO
@@ -584,7 +584,7 @@ namespace GalleTra
             this.REVISADO.PieVerSeparador = false;
             this.REVISADO.ReadOnly = true;
             this.REVISADO.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.REVISADO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
+            this.REVISADO.TipoAplicacion = 0;
             this.REVISADO.VersionInvisible = false;
             // 
             // ESTLISTA
@@ -606,8 +606,8 @@ namespace GalleTra
             this.ESTLISTA.PieVerBorde = false;
             this.ESTLISTA.PieVerSeparador = false;
             this.ESTLISTA.ReadOnly = true;
-            this.ESTLISTA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
-            this.ESTLISTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.DatoLibre;
+            this.ESTLISTA.TipoAplicacion = 0;
+            this.ESTLISTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.ESTLISTA.VersionInvisible = false;
             // 
             // PERMISO
@@ -630,8 +630,8 @@ namespace GalleTra
             this.PERMISO.PieVerSeparador = false;
             this.PERMISO.ReadOnly = true;
             this.PERMISO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.PERMISO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
-            this.PERMISO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.DatoLibre;
+            this.PERMISO.TipoAplicacion = 0;
+            this.PERMISO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.PERMISO.VersionInvisible = false;
             // 
             // IDPROCESO
@@ -654,8 +654,8 @@ namespace GalleTra
             this.IDPROCESO.PieVerSeparador = false;
             this.IDPROCESO.ReadOnly = true;
             this.IDPROCESO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.IDPROCESO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
-            this.IDPROCESO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.DatoLibre;
+            this.IDPROCESO.TipoAplicacion = 0;
+            this.IDPROCESO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDPROCESO.VersionInvisible = false;
             // 
             // PERMITEVARIAS
@@ -678,8 +678,8 @@ namespace GalleTra
             this.PERMITEVARIAS.PieVerSeparador = false;
             this.PERMITEVARIAS.ReadOnly = true;
             this.PERMITEVARIAS.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.PERMITEVARIAS.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
-            this.PERMITEVARIAS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.DatoLibre;
+            this.PERMITEVARIAS.TipoAplicacion = 0;
+            this.PERMITEVARIAS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.PERMITEVARIAS.VersionInvisible = false;
             // 
             // COPIARLISTA
@@ -702,8 +702,8 @@ namespace GalleTra
             this.COPIARLISTA.PieVerSeparador = false;
             this.COPIARLISTA.ReadOnly = true;
             this.COPIARLISTA.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.COPIARLISTA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
-            this.COPIARLISTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.DatoLibre;
+            this.COPIARLISTA.TipoAplicacion = 0;
+            this.COPIARLISTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.COPIARLISTA.VersionInvisible = false;
             // 
             // ACTIVO
@@ -726,8 +726,8 @@ namespace GalleTra
             this.ACTIVO.PieVerSeparador = false;
             this.ACTIVO.ReadOnly = true;
             this.ACTIVO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.ACTIVO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
-            this.ACTIVO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.DatoLibre;
+            this.ACTIVO.TipoAplicacion = 0;
+            this.ACTIVO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.ACTIVO.VersionInvisible = false;
             // 
             // FILTRO
@@ -749,8 +749,8 @@ namespace GalleTra
             this.FILTRO.PieVerBorde = false;
             this.FILTRO.PieVerSeparador = false;
             this.FILTRO.ReadOnly = true;
-            this.FILTRO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
-            this.FILTRO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.DatoLibre;
+            this.FILTRO.TipoAplicacion = 0;
+            this.FILTRO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.FILTRO.VersionInvisible = false;
             // 
             // IDASIG2
@@ -772,8 +772,8 @@ namespace GalleTra
             this.IDASIG2.PieVerBorde = false;
             this.IDASIG2.PieVerSeparador = false;
             this.IDASIG2.ReadOnly = true;
-            this.IDASIG2.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
-            this.IDASIG2.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.DatoLibre;
+            this.IDASIG2.TipoAplicacion = 0;
+            this.IDASIG2.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDASIG2.VersionInvisible = false;
             // 
             // NOTRANSITAR
@@ -795,7 +795,7 @@ namespace GalleTra
             this.NOTRANSITAR.PieVerSeparador = false;
             this.NOTRANSITAR.ReadOnly = true;
             this.NOTRANSITAR.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.NOTRANSITAR.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
+            this.NOTRANSITAR.TipoAplicacion = 0;
             this.NOTRANSITAR.TrueValue = "1";
             this.NOTRANSITAR.VersionInvisible = false;
             // 
@@ -817,7 +817,7 @@ namespace GalleTra
             this.NOENVIAR.PieVerSeparador = false;
             this.NOENVIAR.ReadOnly = true;
             this.NOENVIAR.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.NOENVIAR.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
+            this.NOENVIAR.TipoAplicacion = 0;
             this.NOENVIAR.VersionInvisible = false;
             // 
             // ENVIADOFONDOS
@@ -839,7 +839,7 @@ namespace GalleTra
             this.ENVIADOFONDOS.PieVerSeparador = false;
             this.ENVIADOFONDOS.ReadOnly = true;
             this.ENVIADOFONDOS.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.ENVIADOFONDOS.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
+            this.ENVIADOFONDOS.TipoAplicacion = 0;
             this.ENVIADOFONDOS.VersionInvisible = false;
             // 
             // DEVUELTO
@@ -863,7 +863,7 @@ namespace GalleTra
             this.DEVUELTO.ReadOnly = true;
             this.DEVUELTO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.DEVUELTO.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.DEVUELTO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
+            this.DEVUELTO.TipoAplicacion = 0;
             this.DEVUELTO.VersionInvisible = false;
             // 
             // COMENT1
@@ -885,8 +885,8 @@ namespace GalleTra
             this.COMENT1.PieVerBorde = false;
             this.COMENT1.PieVerSeparador = false;
             this.COMENT1.ReadOnly = true;
-            this.COMENT1.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.SGP;
-            this.COMENT1.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.DatoLibre;
+            this.COMENT1.TipoAplicacion = 0;
+            this.COMENT1.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.COMENT1.VersionInvisible = false;
             // 
             // flowLayoutPanelEx1

@@ -944,8 +944,8 @@ namespace GalleTra
                         
                         if (form != null)
                         {
-                            form.Seleccion = TipoSeleccion.Multi;
-                            form.TipoVentana = TipoVentataGrid.SoloSeleccion;
+                            form.Seleccion = TipoSeleccion.Multiple;
+                            form.TipoVentana = TipoVentataGrid.Seleccion;
                             form.FiltroExterno = filtro;
 
                             if (form.ShowDialog() == DialogResult.OK)

@@ -63,7 +63,7 @@ namespace GalleTra
                         // over it.
                         control.Tag = dgvLista.CurrentCell;
 
-                        control.TipoBusqueda = ComboBoxEx.CMBTipoBusq.SoloLetras;
+                        control.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
                         control.Restringido = true;
                         control.DropDownStyle = ComboBoxStyle.DropDownList;
                         control.EndUpdate();
@@ -105,7 +105,7 @@ namespace GalleTra
                         switch (dgvLista.Rows[e.RowIndex].Cells["TIPORESPUESTA"].Value.ToString())
                         {
                             case "1": //Texto
-                                firstColumn.TipoDato = eTipoDato.Cadena;
+                                firstColumn.TipoDato = eTipoDato.Texto;
                                 // A text answer without a positive TAMANOCAMPO is shown read-only;
                                 // otherwise it becomes the maximum length.
                                 if (dgvLista.CurrentRow.Cells["TAMANOCAMPO"].Value != null && dgvLista.CurrentRow.Cells["TAMANOCAMPO"].Value.ToString().Trim().Length > 0 && Convert.ToInt32(dgvLista.CurrentRow.Cells["TAMANOCAMPO"].Value.ToString().Trim()) > 0)
@@ -119,14 +119,14 @@ namespace GalleTra
                                 break;
 
                             case "3": //Numerico
-                                firstColumn.TipoDato = eTipoDato.Decimal;
+                                firstColumn.TipoDato = eTipoDato.Numerico;
                                 // For numeric answers TAMANOCAMPO is used as the number of
                                 // decimals, not as a length.
                                 firstColumn.NumDecimales = Utilidades.ObjAEntero(dgvLista.CurrentRow.Cells["TAMANOCAMPO"].Value);
                                 firstColumn.MaxLength = 50;  //ponemos maximo 50 para permitir miles
                                 break;
                             case "4":
-                                firstColumn.TipoDato = eTipoDato.Entero;
+                                firstColumn.TipoDato = eTipoDato.NumericoPlano;
                                 break;
                         }
 

@@ -181,7 +181,7 @@ namespace GalleTra
             this.dgvLista.SelectedCellInsideBorder = true;
             this.dgvLista.SelectedCellInsideBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(109)))), ((int)(((byte)(101)))));
             this.dgvLista.TablaCampoGrid = "";
-            this.dgvLista.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
+            this.dgvLista.TipoAplicacion = 0;
             this.dgvLista.VerBordePrimeraLinea = false;
             this.dgvLista.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvLista_CellClick);
             this.dgvLista.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvLista_CellContentClick);
@@ -212,8 +212,8 @@ namespace GalleTra
             this.IDPOLITICA.PieVerSeparador = false;
             this.IDPOLITICA.ReadOnly = true;
             this.IDPOLITICA.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.IDPOLITICA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.IDPOLITICA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.IDPOLITICA.TipoAplicacion = 0;
+            this.IDPOLITICA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDPOLITICA.VersionInvisible = false;
             // 
             // IDLISTA
@@ -236,8 +236,8 @@ namespace GalleTra
             this.IDLISTA.PieVerSeparador = false;
             this.IDLISTA.ReadOnly = true;
             this.IDLISTA.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.IDLISTA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.IDLISTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.IDLISTA.TipoAplicacion = 0;
+            this.IDLISTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDLISTA.VersionInvisible = false;
             // 
             // IDITEM
@@ -260,8 +260,8 @@ namespace GalleTra
             this.IDITEM.PieVerSeparador = false;
             this.IDITEM.ReadOnly = true;
             this.IDITEM.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.IDITEM.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.IDITEM.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.IDITEM.TipoAplicacion = 0;
+            this.IDITEM.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDITEM.VersionInvisible = false;
             // 
             // NPREGUNTA
@@ -283,8 +283,8 @@ namespace GalleTra
             this.NPREGUNTA.PieVerBorde = false;
             this.NPREGUNTA.PieVerSeparador = false;
             this.NPREGUNTA.ReadOnly = true;
-            this.NPREGUNTA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.NPREGUNTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.NPREGUNTA.TipoAplicacion = 0;
+            this.NPREGUNTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.NPREGUNTA.VersionInvisible = false;
             // 
             // IDFONDOS
@@ -307,8 +307,8 @@ namespace GalleTra
             this.IDFONDOS.PieVerSeparador = false;
             this.IDFONDOS.ReadOnly = true;
             this.IDFONDOS.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.IDFONDOS.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.IDFONDOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.IDFONDOS.TipoAplicacion = 0;
+            this.IDFONDOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDFONDOS.VersionInvisible = false;
             // 
             // TEXTO
@@ -332,8 +332,8 @@ namespace GalleTra
             this.TEXTO.PieVerSeparador = false;
             this.TEXTO.ReadOnly = true;
             this.TEXTO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.TEXTO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.TEXTO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.TEXTO.TipoAplicacion = 0;
+            this.TEXTO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.TEXTO.VersionInvisible = false;
             // 
             // ESTITULO
@@ -356,8 +356,8 @@ namespace GalleTra
             this.ESTITULO.PieVerSeparador = false;
             this.ESTITULO.ReadOnly = true;
             this.ESTITULO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.ESTITULO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.ESTITULO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.ESTITULO.TipoAplicacion = 0;
+            this.ESTITULO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.ESTITULO.VersionInvisible = false;
             // 
             // TIPORESPUESTA
@@ -380,8 +380,8 @@ namespace GalleTra
             this.TIPORESPUESTA.PieVerSeparador = false;
             this.TIPORESPUESTA.ReadOnly = true;
             this.TIPORESPUESTA.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.TIPORESPUESTA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.TIPORESPUESTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.TIPORESPUESTA.TipoAplicacion = 0;
+            this.TIPORESPUESTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.TIPORESPUESTA.VersionInvisible = false;
             // 
             // DETALLE
@@ -404,8 +404,8 @@ namespace GalleTra
             this.DETALLE.PieVerSeparador = false;
             this.DETALLE.ReadOnly = true;
             this.DETALLE.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.DETALLE.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.DETALLE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.DETALLE.TipoAplicacion = 0;
+            this.DETALLE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.DETALLE.VersionInvisible = false;
             // 
             // TAMANOCAMPO
@@ -428,8 +428,8 @@ namespace GalleTra
             this.TAMANOCAMPO.PieVerSeparador = false;
             this.TAMANOCAMPO.ReadOnly = true;
             this.TAMANOCAMPO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.TAMANOCAMPO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.TAMANOCAMPO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.TAMANOCAMPO.TipoAplicacion = 0;
+            this.TAMANOCAMPO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.TAMANOCAMPO.VersionInvisible = false;
             // 
             // VPORDEFECTO
@@ -452,8 +452,8 @@ namespace GalleTra
             this.VPORDEFECTO.PieVerSeparador = false;
             this.VPORDEFECTO.ReadOnly = true;
             this.VPORDEFECTO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.VPORDEFECTO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.VPORDEFECTO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.VPORDEFECTO.TipoAplicacion = 0;
+            this.VPORDEFECTO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.VPORDEFECTO.VersionInvisible = false;
             // 
             // VALOR
@@ -475,8 +475,8 @@ namespace GalleTra
             this.VALOR.PieVerBorde = false;
             this.VALOR.PieVerSeparador = false;
             this.VALOR.ReadOnly = true;
-            this.VALOR.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.VALOR.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.VALOR.TipoAplicacion = 0;
+            this.VALOR.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.VALOR.VersionInvisible = false;
             // 
             // OBSBOTON
@@ -498,7 +498,7 @@ namespace GalleTra
             this.OBSBOTON.PieVerSeparador = false;
             this.OBSBOTON.ReadOnly = true;
             this.OBSBOTON.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.OBSBOTON.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
+            this.OBSBOTON.TipoAplicacion = 0;
             this.OBSBOTON.TrueValue = "1";
             this.OBSBOTON.VersionInvisible = false;
             // 
@@ -522,8 +522,8 @@ namespace GalleTra
             this.OBSERVACIONES.PieVerSeparador = false;
             this.OBSERVACIONES.ReadOnly = true;
             this.OBSERVACIONES.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.OBSERVACIONES.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.OBSERVACIONES.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.OBSERVACIONES.TipoAplicacion = 0;
+            this.OBSERVACIONES.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.OBSERVACIONES.VersionInvisible = false;
             // 
             // OBLIGATORIA
@@ -546,7 +546,7 @@ namespace GalleTra
             this.OBLIGATORIA.ReadOnly = true;
             this.OBLIGATORIA.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.OBLIGATORIA.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.OBLIGATORIA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
+            this.OBLIGATORIA.TipoAplicacion = 0;
             this.OBLIGATORIA.TrueValue = "1";
             this.OBLIGATORIA.VersionInvisible = false;
             // 
@@ -570,8 +570,8 @@ namespace GalleTra
             this.OBSGRID.PieVerSeparador = false;
             this.OBSGRID.ReadOnly = true;
             this.OBSGRID.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.OBSGRID.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.OBSGRID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.OBSGRID.TipoAplicacion = 0;
+            this.OBSGRID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.OBSGRID.VersionInvisible = false;
             // 
             // CONTESTAR
@@ -602,8 +602,8 @@ namespace GalleTra
             this.NIVEL.PieVerSeparador = false;
             this.NIVEL.ReadOnly = true;
             this.NIVEL.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.NIVEL.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.NIVEL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.NIVEL.TipoAplicacion = 0;
+            this.NIVEL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.NIVEL.VersionInvisible = false;
             // 
             // ACTIVA
@@ -626,7 +626,7 @@ namespace GalleTra
             this.ACTIVA.ReadOnly = true;
             this.ACTIVA.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.ACTIVA.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.ACTIVA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
+            this.ACTIVA.TipoAplicacion = 0;
             this.ACTIVA.TrueValue = "1";
             this.ACTIVA.VersionInvisible = false;
             // 
@@ -650,8 +650,8 @@ namespace GalleTra
             this.ACTIVO.PieVerSeparador = false;
             this.ACTIVO.ReadOnly = true;
             this.ACTIVO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.ACTIVO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.ACTIVO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.ACTIVO.TipoAplicacion = 0;
+            this.ACTIVO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.ACTIVO.VersionInvisible = false;
             // 
             // EVALUABLE
@@ -674,8 +674,8 @@ namespace GalleTra
             this.EVALUABLE.PieVerSeparador = false;
             this.EVALUABLE.ReadOnly = true;
             this.EVALUABLE.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.EVALUABLE.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.EVALUABLE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.EVALUABLE.TipoAplicacion = 0;
+            this.EVALUABLE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.EVALUABLE.VersionInvisible = false;
             // 
             // VALOR_SI_CUMPLE
@@ -698,8 +698,8 @@ namespace GalleTra
             this.VALOR_SI_CUMPLE.PieVerSeparador = false;
             this.VALOR_SI_CUMPLE.ReadOnly = true;
             this.VALOR_SI_CUMPLE.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.VALOR_SI_CUMPLE.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.VALOR_SI_CUMPLE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.VALOR_SI_CUMPLE.TipoAplicacion = 0;
+            this.VALOR_SI_CUMPLE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.VALOR_SI_CUMPLE.VersionInvisible = false;
             // 
             // txtResp
@@ -726,8 +726,8 @@ namespace GalleTra
             this.txtResp.PIToolTipVisible = true;
             this.txtResp.TablaCampo = "FIRMA";
             this.txtResp.TextObserv = null;
-            this.txtResp.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.txtResp.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TDString;
+            this.txtResp.TipoAplicacion = 0;
+            this.txtResp.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtResp.UseSystemPasswordChar = false;
             this.txtResp.ValorEx = ((object)(resources.GetObject("txtResp.ValorEx")));
             this.txtResp.ValorInicial = "";
@@ -787,7 +787,7 @@ namespace GalleTra
             this.dgvPadres.SelectedCellInsideBorder = true;
             this.dgvPadres.SelectedCellInsideBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(109)))), ((int)(((byte)(101)))));
             this.dgvPadres.TablaCampoGrid = "";
-            this.dgvPadres.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
+            this.dgvPadres.TipoAplicacion = 0;
             this.dgvPadres.VerBordePrimeraLinea = false;
             // 
             // IDLISTAPADRE
@@ -810,8 +810,8 @@ namespace GalleTra
             this.IDLISTAPADRE.PieVerSeparador = false;
             this.IDLISTAPADRE.ReadOnly = true;
             this.IDLISTAPADRE.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.IDLISTAPADRE.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.IDLISTAPADRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.IDLISTAPADRE.TipoAplicacion = 0;
+            this.IDLISTAPADRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDLISTAPADRE.VersionInvisible = false;
             // 
             // PREGUNTA
@@ -834,8 +834,8 @@ namespace GalleTra
             this.PREGUNTA.PieVerSeparador = false;
             this.PREGUNTA.ReadOnly = true;
             this.PREGUNTA.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.PREGUNTA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.PREGUNTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.PREGUNTA.TipoAplicacion = 0;
+            this.PREGUNTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.PREGUNTA.VersionInvisible = false;
             // 
             // IDITEMPADRE
@@ -858,8 +858,8 @@ namespace GalleTra
             this.IDITEMPADRE.PieVerSeparador = false;
             this.IDITEMPADRE.ReadOnly = true;
             this.IDITEMPADRE.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.IDITEMPADRE.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.IDITEMPADRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.IDITEMPADRE.TipoAplicacion = 0;
+            this.IDITEMPADRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDITEMPADRE.VersionInvisible = false;
             // 
             // ORDENPADRE
@@ -881,8 +881,8 @@ namespace GalleTra
             this.ORDENPADRE.PieVerBorde = false;
             this.ORDENPADRE.PieVerSeparador = false;
             this.ORDENPADRE.ReadOnly = true;
-            this.ORDENPADRE.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.ORDENPADRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.ORDENPADRE.TipoAplicacion = 0;
+            this.ORDENPADRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.ORDENPADRE.VersionInvisible = false;
             // 
             // TEXTOPADRE
@@ -905,8 +905,8 @@ namespace GalleTra
             this.TEXTOPADRE.PieVerSeparador = false;
             this.TEXTOPADRE.ReadOnly = true;
             this.TEXTOPADRE.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.TEXTOPADRE.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.TEXTOPADRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.TEXTOPADRE.TipoAplicacion = 0;
+            this.TEXTOPADRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.TEXTOPADRE.VersionInvisible = false;
             // 
             // RESPUESTAACTUAL
@@ -928,8 +928,8 @@ namespace GalleTra
             this.RESPUESTAACTUAL.PieVerBorde = false;
             this.RESPUESTAACTUAL.PieVerSeparador = false;
             this.RESPUESTAACTUAL.ReadOnly = true;
-            this.RESPUESTAACTUAL.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.RESPUESTAACTUAL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.RESPUESTAACTUAL.TipoAplicacion = 0;
+            this.RESPUESTAACTUAL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.RESPUESTAACTUAL.VersionInvisible = false;
             // 
             // RESPUESTAESPERADA
@@ -951,8 +951,8 @@ namespace GalleTra
             this.RESPUESTAESPERADA.PieVerBorde = false;
             this.RESPUESTAESPERADA.PieVerSeparador = false;
             this.RESPUESTAESPERADA.ReadOnly = true;
-            this.RESPUESTAESPERADA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.RESPUESTAESPERADA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.RESPUESTAESPERADA.TipoAplicacion = 0;
+            this.RESPUESTAESPERADA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.RESPUESTAESPERADA.VersionInvisible = false;
             // 
             // btnDeshacerTrans
@@ -977,7 +977,7 @@ namespace GalleTra
             this.btnDeshacerTrans.NumElementos = 0;
             this.btnDeshacerTrans.NumProceso = 112;
             this.btnDeshacerTrans.Tag = "BotonExtra";
-            this.btnDeshacerTrans.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
+            this.btnDeshacerTrans.TipoAplicacion = 0;
             this.toolTip1.SetToolTip(this.btnDeshacerTrans, resources.GetString("btnDeshacerTrans.ToolTip"));
             this.btnDeshacerTrans.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnDeshacerTrans.UseAccentColor = false;
@@ -1006,7 +1006,7 @@ namespace GalleTra
             this.btnRehacerTrans.NumElementos = 0;
             this.btnRehacerTrans.NumProceso = 0;
             this.btnRehacerTrans.Tag = "BotonExtra";
-            this.btnRehacerTrans.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
+            this.btnRehacerTrans.TipoAplicacion = 0;
             this.toolTip1.SetToolTip(this.btnRehacerTrans, resources.GetString("btnRehacerTrans.ToolTip"));
             this.btnRehacerTrans.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnRehacerTrans.UseAccentColor = false;
@@ -1035,7 +1035,7 @@ namespace GalleTra
             this.btnValidaciones.NumElementos = 0;
             this.btnValidaciones.NumProceso = 0;
             this.btnValidaciones.Tag = "BotonExtra";
-            this.btnValidaciones.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
+            this.btnValidaciones.TipoAplicacion = 0;
             this.toolTip1.SetToolTip(this.btnValidaciones, resources.GetString("btnValidaciones.ToolTip"));
             this.btnValidaciones.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnValidaciones.UseAccentColor = false;
@@ -1063,7 +1063,7 @@ namespace GalleTra
             this.btnAnexos.NumElementos = 0;
             this.btnAnexos.NumProceso = 0;
             this.btnAnexos.Tag = "BotonExtra";
-            this.btnAnexos.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
+            this.btnAnexos.TipoAplicacion = 0;
             this.btnAnexos.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnAnexos.UseAccentColor = false;
             this.btnAnexos.UseVisualStyleBackColor = false;
@@ -1093,8 +1093,8 @@ namespace GalleTra
             this.txtLogRespuestas.PIToolTipVisible = false;
             this.txtLogRespuestas.TablaCampo = "LOGRESPUESTAS";
             this.txtLogRespuestas.TextObserv = null;
-            this.txtLogRespuestas.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.txtLogRespuestas.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TDString;
+            this.txtLogRespuestas.TipoAplicacion = 0;
+            this.txtLogRespuestas.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtLogRespuestas.UseSystemPasswordChar = false;
             this.txtLogRespuestas.ValorEx = ((object)(resources.GetObject("txtLogRespuestas.ValorEx")));
             this.txtLogRespuestas.ValorInicial = "";
@@ -1121,7 +1121,7 @@ namespace GalleTra
             this.btnVerLista.NumElementos = 0;
             this.btnVerLista.NumProceso = 0;
             this.btnVerLista.Tag = "BotonExtra";
-            this.btnVerLista.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
+            this.btnVerLista.TipoAplicacion = 0;
             this.btnVerLista.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnVerLista.UseAccentColor = false;
             this.btnVerLista.UseVisualStyleBackColor = false;
@@ -1148,7 +1148,7 @@ namespace GalleTra
             this.btnVer.NumElementos = 0;
             this.btnVer.NumProceso = 0;
             this.btnVer.Tag = "BotonExtra";
-            this.btnVer.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
+            this.btnVer.TipoAplicacion = 0;
             this.btnVer.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnVer.UseAccentColor = false;
             this.btnVer.UseVisualStyleBackColor = false;
@@ -1194,8 +1194,8 @@ namespace GalleTra
             this.textBoxEx3.PIToolTipVisible = true;
             this.textBoxEx3.TablaCampo = "SUPERVISOR";
             this.textBoxEx3.TextObserv = null;
-            this.textBoxEx3.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.textBoxEx3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TDString;
+            this.textBoxEx3.TipoAplicacion = 0;
+            this.textBoxEx3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.textBoxEx3.UseSystemPasswordChar = false;
             this.textBoxEx3.ValorEx = ((object)(resources.GetObject("textBoxEx3.ValorEx")));
             this.textBoxEx3.ValorInicial = "";
@@ -1231,8 +1231,8 @@ namespace GalleTra
             this.textBoxEx2.PIToolTipVisible = true;
             this.textBoxEx2.TablaCampo = "FIRMA_CARGO";
             this.textBoxEx2.TextObserv = null;
-            this.textBoxEx2.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.textBoxEx2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TDString;
+            this.textBoxEx2.TipoAplicacion = 0;
+            this.textBoxEx2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.textBoxEx2.UseSystemPasswordChar = false;
             this.textBoxEx2.ValorEx = ((object)(resources.GetObject("textBoxEx2.ValorEx")));
             this.textBoxEx2.ValorInicial = "";
@@ -1268,8 +1268,8 @@ namespace GalleTra
             this.textBoxEx4.PIToolTipVisible = true;
             this.textBoxEx4.TablaCampo = "SUPERVISOR_CARGO";
             this.textBoxEx4.TextObserv = null;
-            this.textBoxEx4.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.textBoxEx4.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TDString;
+            this.textBoxEx4.TipoAplicacion = 0;
+            this.textBoxEx4.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.textBoxEx4.UseSystemPasswordChar = false;
             this.textBoxEx4.ValorEx = ((object)(resources.GetObject("textBoxEx4.ValorEx")));
             this.textBoxEx4.ValorInicial = "";
@@ -1301,7 +1301,7 @@ namespace GalleTra
             this.btnCopiarRespuestas.NoAccentTextColor = System.Drawing.Color.Empty;
             this.btnCopiarRespuestas.NumElementos = 0;
             this.btnCopiarRespuestas.NumProceso = 0;
-            this.btnCopiarRespuestas.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
+            this.btnCopiarRespuestas.TipoAplicacion = 0;
             this.btnCopiarRespuestas.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnCopiarRespuestas.UseAccentColor = false;
             this.btnCopiarRespuestas.UseVisualStyleBackColor = false;
@@ -1368,8 +1368,8 @@ namespace GalleTra
             this.textBoxEx1.PIToolTipVisible = false;
             this.textBoxEx1.TablaCampo = "COMENT1";
             this.textBoxEx1.TextObserv = null;
-            this.textBoxEx1.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.textBoxEx1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TDString;
+            this.textBoxEx1.TipoAplicacion = 0;
+            this.textBoxEx1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.textBoxEx1.UseSystemPasswordChar = false;
             this.textBoxEx1.ValorEx = ((object)(resources.GetObject("textBoxEx1.ValorEx")));
             this.textBoxEx1.ValorInicial = "";
@@ -1398,8 +1398,8 @@ namespace GalleTra
             this.txtFecha.PIToolTipVisible = false;
             this.txtFecha.TablaCampo = "FECHA";
             this.txtFecha.TextObserv = null;
-            this.txtFecha.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.txtFecha.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TDFecha;
+            this.txtFecha.TipoAplicacion = 0;
+            this.txtFecha.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
             this.txtFecha.UseSystemPasswordChar = false;
             this.txtFecha.ValorEx = ((object)(resources.GetObject("txtFecha.ValorEx")));
             this.txtFecha.ValorInicial = "";
@@ -1428,8 +1428,8 @@ namespace GalleTra
             this.txtLista.PIToolTipVisible = false;
             this.txtLista.TablaCampo = "";
             this.txtLista.TextObserv = null;
-            this.txtLista.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.txtLista.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TDString;
+            this.txtLista.TipoAplicacion = 0;
+            this.txtLista.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtLista.UseSystemPasswordChar = false;
             this.txtLista.ValorEx = ((object)(resources.GetObject("txtLista.ValorEx")));
             this.txtLista.ValorInicial = "";
@@ -1458,8 +1458,8 @@ namespace GalleTra
             this.txtDescripcion.PIToolTipVisible = false;
             this.txtDescripcion.TablaCampo = "DESCRIPCION";
             this.txtDescripcion.TextObserv = null;
-            this.txtDescripcion.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.txtDescripcion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TDString;
+            this.txtDescripcion.TipoAplicacion = 0;
+            this.txtDescripcion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtDescripcion.UseSystemPasswordChar = false;
             this.txtDescripcion.ValorEx = ((object)(resources.GetObject("txtDescripcion.ValorEx")));
             this.txtDescripcion.ValorInicial = "";
@@ -1488,8 +1488,8 @@ namespace GalleTra
             this.txtCodif.PIToolTipVisible = false;
             this.txtCodif.TablaCampo = "CODIFICACIONLISTA";
             this.txtCodif.TextObserv = null;
-            this.txtCodif.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Normal;
-            this.txtCodif.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TDString;
+            this.txtCodif.TipoAplicacion = 0;
+            this.txtCodif.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtCodif.UseSystemPasswordChar = false;
             this.txtCodif.ValorEx = ((object)(resources.GetObject("txtCodif.ValorEx")));
             this.txtCodif.ValorInicial = "";

@@ -289,7 +289,7 @@ namespace GalleTra
                     dt.LoadFromList(enviadoFondos);
                     ComboBoxHelper.CargaComboBackend(cbEnviadoFondos, dt, null, "Ident", "Nombre");
                     cbEnviadoFondos.AutoCompletar = true;
-                    cbEnviadoFondos.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+                    cbEnviadoFondos.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
                 }
 
                 // Only active answer-type details are loaded. This table is later used to resolve

@@ -313,8 +313,8 @@ namespace GalleTra
             this.IDLISTA.PieVerSeparador = false;
             this.IDLISTA.ReadOnly = true;
             this.IDLISTA.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.IDLISTA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Todas;
-            this.IDLISTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.nTexto;
+            this.IDLISTA.TipoAplicacion = 0;
+            this.IDLISTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDLISTA.VersionInvisible = false;
             // 
             // CODIGO
@@ -338,8 +338,8 @@ namespace GalleTra
             this.CODIGO.PieVerBorde = false;
             this.CODIGO.PieVerSeparador = false;
             this.CODIGO.ReadOnly = true;
-            this.CODIGO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Todas;
-            this.CODIGO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.nTexto;
+            this.CODIGO.TipoAplicacion = 0;
+            this.CODIGO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.CODIGO.VersionInvisible = false;
             // 
             // idfondos
@@ -361,8 +361,8 @@ namespace GalleTra
             this.idfondos.PieVerBorde = false;
             this.idfondos.PieVerSeparador = false;
             this.idfondos.ReadOnly = true;
-            this.idfondos.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Todas;
-            this.idfondos.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.nTexto;
+            this.idfondos.TipoAplicacion = 0;
+            this.idfondos.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.idfondos.VersionInvisible = false;
             // 
             // clave
@@ -384,8 +384,8 @@ namespace GalleTra
             this.clave.PieVerBorde = false;
             this.clave.PieVerSeparador = false;
             this.clave.ReadOnly = true;
-            this.clave.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Todas;
-            this.clave.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.nTexto;
+            this.clave.TipoAplicacion = 0;
+            this.clave.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.clave.VersionInvisible = false;
             // 
             // NOMLISTA
@@ -409,8 +409,8 @@ namespace GalleTra
             this.NOMLISTA.PieVerSeparador = false;
             this.NOMLISTA.ReadOnly = true;
             this.NOMLISTA.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.NOMLISTA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Todas;
-            this.NOMLISTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.nTexto;
+            this.NOMLISTA.TipoAplicacion = 0;
+            this.NOMLISTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.NOMLISTA.VersionInvisible = false;
             // 
             // ACTIVO
@@ -433,7 +433,7 @@ namespace GalleTra
             this.ACTIVO.ReadOnly = true;
             this.ACTIVO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.ACTIVO.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.ACTIVO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Todas;
+            this.ACTIVO.TipoAplicacion = 0;
             this.ACTIVO.TrueValue = "1";
             this.ACTIVO.VersionInvisible = false;
             // 
@@ -456,7 +456,7 @@ namespace GalleTra
             this.PERMITEVARIAS.PieVerSeparador = false;
             this.PERMITEVARIAS.ReadOnly = true;
             this.PERMITEVARIAS.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.PERMITEVARIAS.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Todas;
+            this.PERMITEVARIAS.TipoAplicacion = 0;
             this.PERMITEVARIAS.TrueValue = "1";
             this.PERMITEVARIAS.VersionInvisible = false;
             // 
@@ -480,8 +480,8 @@ namespace GalleTra
             this.VERSION.PieVerSeparador = false;
             this.VERSION.ReadOnly = true;
             this.VERSION.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.VERSION.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Todas;
-            this.VERSION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.nTexto;
+            this.VERSION.TipoAplicacion = 0;
+            this.VERSION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.VERSION.VersionInvisible = false;
             // 
             // idproceso
@@ -504,8 +504,8 @@ namespace GalleTra
             this.idproceso.PieVerSeparador = false;
             this.idproceso.ReadOnly = true;
             this.idproceso.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.idproceso.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Todas;
-            this.idproceso.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.nTexto;
+            this.idproceso.TipoAplicacion = 0;
+            this.idproceso.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.idproceso.VersionInvisible = false;
             // 
             // frmListasGrid

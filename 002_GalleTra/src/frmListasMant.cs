@@ -366,13 +366,13 @@ namespace GalleTra
             {
                 switch (_tipoLista)
                 {
-                    case TipoLista.QUESTIONS:
+                    case TipoLista.Lista:
                         this.Text = REuropa2020.Instance.GetString("TextoListaComprobacionDetalle",REuropa2020.Instance.GetString("ColumnDetalle2"));
                         break;
-                    case TipoLista.SELECTION:
+                    case TipoLista.CSO:
                         this.Text = REuropa2020.Instance.GetString("TextoListaCriteriosSeleccionDetalle");
                         break;
-                    case TipoLista.PRIORITIZATION:
+                    case TipoLista.CPO:
                         this.Text = REuropa2020.Instance.GetString("TextoListaCriteriosPriorizacionDetalle");
                         break;
                 }
@@ -463,19 +463,19 @@ namespace GalleTra
                     // A name and location are prefilled only for selection and prioritization
                     // lists opened with a measure id above 0. Checklists and calls without a
                     // measure keep the blank defaults.
-                    if(_tipoLista == TipoLista.SELECTION || _tipoLista == TipoLista.PRIORITIZATION)
+                    if(_tipoLista == TipoLista.CSO || _tipoLista == TipoLista.CPO)
                     {
                         if(_idMedida > 0)
                         {
                             // Throws if the measure id does not load an entity. The error is shown
                             // by the catch below.
                             string lin = _medidaRepository.CargarbyID(_idMedida.ToString()).mecodt;
-                            txtNombre.Text = REuropa2020.Instance.GetString("TextoCriteriosDe") + (_tipoLista == TipoLista.SELECTION ?
+                            txtNombre.Text = REuropa2020.Instance.GetString("TextoCriteriosDe") + (_tipoLista == TipoLista.CSO ?
                                 REuropa2020.Instance.GetString("TextoSeleccion") : REuropa2020.Instance.GetString("TextoPriorizacion")) + "." + REuropa2020.Instance.GetString("TextoLinea") + " " + lin;
                             // The location is picked by dictionary value according to the list
                             // type. This has to run after Load has filled cboUbicacion, which is
                             // why it lives in Shown.
-                            cboUbicacion.ValorEx = _tipoLista == TipoLista.SELECTION ? 425 : 426;
+                            cboUbicacion.ValorEx = _tipoLista == TipoLista.CSO ? 425 : 426;
 
                             _filtro = "SELECT * FROM PROYECTOS WHERE PRMED = " + _idMedida.ToString() + " <FILTRO>AND PRID= ''{ID}''";
 
@@ -630,7 +630,7 @@ namespace GalleTra
             this.txtCodigo.TablaCampo = "CODIGO";
             this.txtCodigo.TextObserv = null;
             this.txtCodigo.TipoAplicacion = 0;
-            this.txtCodigo.TipoDato = eTipoDato.Entero;
+            this.txtCodigo.TipoDato = eTipoDato.NumericoPlano;
             this.txtCodigo.UseSystemPasswordChar = false;
             this.txtCodigo.ValorEx = "0";
             this.txtCodigo.ValorInicial = "0";
@@ -663,7 +663,7 @@ namespace GalleTra
             this.cboUbicacion.StartIndex = 0;
             this.cboUbicacion.TablaCampo = "ubicacion_idtdiccionario";
             this.cboUbicacion.TipoAplicacion = 0;
-            this.cboUbicacion.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboUbicacion.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboUbicacion.ValorEx = resources.GetObject("cboUbicacion.ValorEx");
             this.cboUbicacion.ValorInicial = resources.GetObject("cboUbicacion.ValorInicial");
             this.cboUbicacion.ValueMember = "Ident";
@@ -744,7 +744,7 @@ namespace GalleTra
             this.cboLista.StartIndex = 0;
             this.cboLista.TablaCampo = "";
             this.cboLista.TipoAplicacion = 0;
-            this.cboLista.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboLista.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboLista.ValorEx = resources.GetObject("cboLista.ValorEx");
             this.cboLista.ValorInicial = resources.GetObject("cboLista.ValorInicial");
             // 
@@ -862,7 +862,7 @@ namespace GalleTra
             this.grpFondos.SquareCorners = CornerStyles.None;
             this.grpFondos.TabStop = false;
             this.grpFondos.TipoAplicacion = 0;
-            this.grpFondos.TipoGB = GroupBoxEx.Tipo.Normal;
+            this.grpFondos.TipoGB = GroupBoxEx.Tipo.ConTitulo;
             this.grpFondos.TituloVisible = false;
             // 
             // txtNomFondos

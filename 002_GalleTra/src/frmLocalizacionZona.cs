@@ -318,7 +318,7 @@ namespace GalleTra
             this.cboZonas.StartIndex = 0;
             this.cboZonas.TablaCampo = "ID";
             this.cboZonas.TipoAplicacion = 0;
-            this.cboZonas.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.StartsWith;
+            this.cboZonas.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboZonas.ValorEx = resources.GetObject("cboZonas.ValorEx");
             this.cboZonas.ValorInicial = resources.GetObject("cboZonas.ValorInicial");
             this.cboZonas.SelectedIndexChanged += new System.EventHandler(this.cboZonas_SelectedIndexChanged);
@@ -378,7 +378,7 @@ namespace GalleTra
             this.txtPorcentaje.TablaCampo = "ING_PORCENTAJE_615";
             this.txtPorcentaje.TextObserv = null;
             this.txtPorcentaje.TipoAplicacion = 0;
-            this.txtPorcentaje.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Real;
+            this.txtPorcentaje.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtPorcentaje.UseSystemPasswordChar = false;
             this.txtPorcentaje.ValorEx = "0,00";
             this.txtPorcentaje.ValorInicial = "0,00";
@@ -398,7 +398,7 @@ namespace GalleTra
             this.groupBoxEx1.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.groupBoxEx1.TabStop = false;
             this.groupBoxEx1.TipoAplicacion = 0;
-            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Informacion;
+            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx1.TituloVisible = false;
             // 
             // frmLocalizacionZona

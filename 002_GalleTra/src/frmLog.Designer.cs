@@ -178,7 +178,7 @@ namespace GalleTra
             this.dgvLog.SelectedCellInsideBorder = true;
             this.dgvLog.SelectedCellInsideBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(200)))));
             this.dgvLog.TablaCampoGrid = "";
-            this.dgvLog.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
+            this.dgvLog.TipoAplicacion = 0;
             this.dgvLog.VerBordePrimeraLinea = false;
             this.dgvLog.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DgvLog_CellClick);
             this.dgvLog.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvLog_CellEnter);
@@ -203,8 +203,8 @@ namespace GalleTra
             this.IDREGISTRO.PieVerSeparador = false;
             this.IDREGISTRO.ReadOnly = true;
             this.IDREGISTRO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.IDREGISTRO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
-            this.IDREGISTRO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cualquiera;
+            this.IDREGISTRO.TipoAplicacion = 0;
+            this.IDREGISTRO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDREGISTRO.VersionInvisible = false;
             // 
             // IDUSUARIO
@@ -227,8 +227,8 @@ namespace GalleTra
             this.IDUSUARIO.PieVerSeparador = false;
             this.IDUSUARIO.ReadOnly = true;
             this.IDUSUARIO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.IDUSUARIO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
-            this.IDUSUARIO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cualquiera;
+            this.IDUSUARIO.TipoAplicacion = 0;
+            this.IDUSUARIO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDUSUARIO.VersionInvisible = false;
             // 
             // TIPOACCION
@@ -251,8 +251,8 @@ namespace GalleTra
             this.TIPOACCION.PieVerSeparador = false;
             this.TIPOACCION.ReadOnly = true;
             this.TIPOACCION.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.TIPOACCION.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
-            this.TIPOACCION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cualquiera;
+            this.TIPOACCION.TipoAplicacion = 0;
+            this.TIPOACCION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.TIPOACCION.VersionInvisible = false;
             // 
             // TABLA
@@ -275,8 +275,8 @@ namespace GalleTra
             this.TABLA.PieVerSeparador = false;
             this.TABLA.ReadOnly = true;
             this.TABLA.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.TABLA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
-            this.TABLA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cualquiera;
+            this.TABLA.TipoAplicacion = 0;
+            this.TABLA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.TABLA.VersionInvisible = false;
             // 
             // FECHA
@@ -302,8 +302,8 @@ namespace GalleTra
             this.FECHA.PieVerBorde = false;
             this.FECHA.PieVerSeparador = false;
             this.FECHA.ReadOnly = true;
-            this.FECHA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
-            this.FECHA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cualquiera;
+            this.FECHA.TipoAplicacion = 0;
+            this.FECHA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.FECHA.VersionInvisible = false;
             // 
             // TUNOMBRE
@@ -326,8 +326,8 @@ namespace GalleTra
             this.TUNOMBRE.PieVerBorde = false;
             this.TUNOMBRE.PieVerSeparador = false;
             this.TUNOMBRE.ReadOnly = true;
-            this.TUNOMBRE.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
-            this.TUNOMBRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cualquiera;
+            this.TUNOMBRE.TipoAplicacion = 0;
+            this.TUNOMBRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.TUNOMBRE.VersionInvisible = false;
             // 
             // ACCIONTEXTO
@@ -352,7 +352,7 @@ namespace GalleTra
             this.ACCIONTEXTO.ReadOnly = true;
             this.ACCIONTEXTO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.ACCIONTEXTO.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.ACCIONTEXTO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
+            this.ACCIONTEXTO.TipoAplicacion = 0;
             this.ACCIONTEXTO.VersionInvisible = false;
             // 
             // SENTENCIASQL_BLOB
@@ -375,8 +375,8 @@ namespace GalleTra
             this.SENTENCIASQL_BLOB.PieVerSeparador = false;
             this.SENTENCIASQL_BLOB.ReadOnly = true;
             this.SENTENCIASQL_BLOB.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.SENTENCIASQL_BLOB.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
-            this.SENTENCIASQL_BLOB.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cualquiera;
+            this.SENTENCIASQL_BLOB.TipoAplicacion = 0;
+            this.SENTENCIASQL_BLOB.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.SENTENCIASQL_BLOB.VersionInvisible = false;
             // 
             // CLAVETABLA
@@ -398,8 +398,8 @@ namespace GalleTra
             this.CLAVETABLA.PieVerBorde = false;
             this.CLAVETABLA.PieVerSeparador = false;
             this.CLAVETABLA.ReadOnly = true;
-            this.CLAVETABLA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
-            this.CLAVETABLA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cualquiera;
+            this.CLAVETABLA.TipoAplicacion = 0;
+            this.CLAVETABLA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.CLAVETABLA.VersionInvisible = false;
             // 
             // btnSalir
@@ -422,7 +422,7 @@ namespace GalleTra
             this.btnSalir.NoAccentTextColor = System.Drawing.Color.Empty;
             this.btnSalir.NumElementos = 0;
             this.btnSalir.NumProceso = 0;
-            this.btnSalir.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
+            this.btnSalir.TipoAplicacion = 0;
             this.btnSalir.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnSalir.UseAccentColor = false;
             this.btnSalir.UseVisualStyleBackColor = false;
@@ -494,7 +494,7 @@ namespace GalleTra
             this.dgvDetalle.SelectedCellInsideBorder = true;
             this.dgvDetalle.SelectedCellInsideBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(200)))));
             this.dgvDetalle.TablaCampoGrid = "";
-            this.dgvDetalle.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
+            this.dgvDetalle.TipoAplicacion = 0;
             this.dgvDetalle.VerBordePrimeraLinea = false;
             // 
             // IDREGISTRODET
@@ -517,8 +517,8 @@ namespace GalleTra
             this.IDREGISTRODET.PieVerSeparador = false;
             this.IDREGISTRODET.ReadOnly = true;
             this.IDREGISTRODET.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.IDREGISTRODET.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
-            this.IDREGISTRODET.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cualquiera;
+            this.IDREGISTRODET.TipoAplicacion = 0;
+            this.IDREGISTRODET.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDREGISTRODET.VersionInvisible = false;
             // 
             // CAMPO
@@ -541,8 +541,8 @@ namespace GalleTra
             this.CAMPO.PieVerBorde = false;
             this.CAMPO.PieVerSeparador = false;
             this.CAMPO.ReadOnly = true;
-            this.CAMPO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
-            this.CAMPO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cualquiera;
+            this.CAMPO.TipoAplicacion = 0;
+            this.CAMPO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.CAMPO.VersionInvisible = false;
             // 
             // VALORANTERIOR
@@ -565,8 +565,8 @@ namespace GalleTra
             this.VALORANTERIOR.PieVerBorde = false;
             this.VALORANTERIOR.PieVerSeparador = false;
             this.VALORANTERIOR.ReadOnly = true;
-            this.VALORANTERIOR.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
-            this.VALORANTERIOR.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cualquiera;
+            this.VALORANTERIOR.TipoAplicacion = 0;
+            this.VALORANTERIOR.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.VALORANTERIOR.VersionInvisible = false;
             // 
             // VALORACTUAL
@@ -589,8 +589,8 @@ namespace GalleTra
             this.VALORACTUAL.PieVerBorde = false;
             this.VALORACTUAL.PieVerSeparador = false;
             this.VALORACTUAL.ReadOnly = true;
-            this.VALORACTUAL.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
-            this.VALORACTUAL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cualquiera;
+            this.VALORACTUAL.TipoAplicacion = 0;
+            this.VALORACTUAL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.VALORACTUAL.VersionInvisible = false;
             // 
             // lblLog
@@ -611,8 +611,8 @@ namespace GalleTra
             this.lblLog.ReadOnly = false;
             this.lblLog.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblLog.TablaCampo = null;
-            this.lblLog.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
-            this.lblLog.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Nada;
+            this.lblLog.TipoAplicacion = 0;
+            this.lblLog.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.lblLog.Click += new System.EventHandler(this.LblLog_Click);
             // 
             // lblHist
@@ -633,8 +633,8 @@ namespace GalleTra
             this.lblHist.ReadOnly = false;
             this.lblHist.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblHist.TablaCampo = null;
-            this.lblHist.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
-            this.lblHist.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Nada;
+            this.lblHist.TipoAplicacion = 0;
+            this.lblHist.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // dgvEstados
             // 
@@ -706,7 +706,7 @@ namespace GalleTra
             this.dgvEstados.SelectedCellInsideBorder = true;
             this.dgvEstados.SelectedCellInsideBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(200)))));
             this.dgvEstados.TablaCampoGrid = "";
-            this.dgvEstados.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
+            this.dgvEstados.TipoAplicacion = 0;
             this.dgvEstados.VerBordePrimeraLinea = false;
             this.dgvEstados.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvEstados_CellEnter);
             // 
@@ -729,8 +729,8 @@ namespace GalleTra
             this.ID.PieVerBorde = false;
             this.ID.PieVerSeparador = false;
             this.ID.ReadOnly = true;
-            this.ID.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
-            this.ID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cualquiera;
+            this.ID.TipoAplicacion = 0;
+            this.ID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.ID.VersionInvisible = false;
             // 
             // FECHAHIST
@@ -756,8 +756,8 @@ namespace GalleTra
             this.FECHAHIST.PieVerBorde = false;
             this.FECHAHIST.PieVerSeparador = false;
             this.FECHAHIST.ReadOnly = true;
-            this.FECHAHIST.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
-            this.FECHAHIST.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cualquiera;
+            this.FECHAHIST.TipoAplicacion = 0;
+            this.FECHAHIST.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.FECHAHIST.VersionInvisible = false;
             // 
             // USUARIOHIST
@@ -780,8 +780,8 @@ namespace GalleTra
             this.USUARIOHIST.PieVerBorde = false;
             this.USUARIOHIST.PieVerSeparador = false;
             this.USUARIOHIST.ReadOnly = true;
-            this.USUARIOHIST.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
-            this.USUARIOHIST.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cualquiera;
+            this.USUARIOHIST.TipoAplicacion = 0;
+            this.USUARIOHIST.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.USUARIOHIST.VersionInvisible = false;
             // 
             // ESTINI
@@ -804,8 +804,8 @@ namespace GalleTra
             this.ESTINI.PieVerBorde = false;
             this.ESTINI.PieVerSeparador = false;
             this.ESTINI.ReadOnly = true;
-            this.ESTINI.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
-            this.ESTINI.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cualquiera;
+            this.ESTINI.TipoAplicacion = 0;
+            this.ESTINI.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.ESTINI.VersionInvisible = false;
             // 
             // ESTFIN
@@ -828,8 +828,8 @@ namespace GalleTra
             this.ESTFIN.PieVerBorde = false;
             this.ESTFIN.PieVerSeparador = false;
             this.ESTFIN.ReadOnly = true;
-            this.ESTFIN.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
-            this.ESTFIN.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cualquiera;
+            this.ESTFIN.TipoAplicacion = 0;
+            this.ESTFIN.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.ESTFIN.VersionInvisible = false;
             // 
             // NUMERO
@@ -852,8 +852,8 @@ namespace GalleTra
             this.NUMERO.PieVerBorde = false;
             this.NUMERO.PieVerSeparador = false;
             this.NUMERO.ReadOnly = true;
-            this.NUMERO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
-            this.NUMERO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cualquiera;
+            this.NUMERO.TipoAplicacion = 0;
+            this.NUMERO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.NUMERO.VersionInvisible = false;
             // 
             // EST_OBSGRID
@@ -876,8 +876,8 @@ namespace GalleTra
             this.EST_OBSGRID.PieVerBorde = false;
             this.EST_OBSGRID.PieVerSeparador = false;
             this.EST_OBSGRID.ReadOnly = true;
-            this.EST_OBSGRID.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
-            this.EST_OBSGRID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cualquiera;
+            this.EST_OBSGRID.TipoAplicacion = 0;
+            this.EST_OBSGRID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.EST_OBSGRID.VersionInvisible = false;
             // 
             // dgvTipo
@@ -948,7 +948,7 @@ namespace GalleTra
             this.dgvTipo.SelectedCellInsideBorder = true;
             this.dgvTipo.SelectedCellInsideBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(200)))));
             this.dgvTipo.TablaCampoGrid = "";
-            this.dgvTipo.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
+            this.dgvTipo.TipoAplicacion = 0;
             this.dgvTipo.VerBordePrimeraLinea = false;
             this.dgvTipo.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvTipo_CellClick);
             // 
@@ -973,8 +973,8 @@ namespace GalleTra
             this.TIPO.PieVerSeparador = false;
             this.TIPO.ReadOnly = true;
             this.TIPO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.TIPO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
-            this.TIPO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cualquiera;
+            this.TIPO.TipoAplicacion = 0;
+            this.TIPO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.TIPO.VersionInvisible = false;
             // 
             // IDTIPO
@@ -997,8 +997,8 @@ namespace GalleTra
             this.IDTIPO.PieVerSeparador = false;
             this.IDTIPO.ReadOnly = true;
             this.IDTIPO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.IDTIPO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
-            this.IDTIPO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cualquiera;
+            this.IDTIPO.TipoAplicacion = 0;
+            this.IDTIPO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDTIPO.VersionInvisible = false;
             // 
             // IDTRANS
@@ -1020,8 +1020,8 @@ namespace GalleTra
             this.IDTRANS.PieVerBorde = false;
             this.IDTRANS.PieVerSeparador = false;
             this.IDTRANS.ReadOnly = true;
-            this.IDTRANS.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
-            this.IDTRANS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cualquiera;
+            this.IDTRANS.TipoAplicacion = 0;
+            this.IDTRANS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDTRANS.VersionInvisible = false;
             // 
             // NUMDOC
@@ -1046,8 +1046,8 @@ namespace GalleTra
             this.NUMDOC.PieVerBorde = false;
             this.NUMDOC.PieVerSeparador = false;
             this.NUMDOC.ReadOnly = true;
-            this.NUMDOC.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
-            this.NUMDOC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cualquiera;
+            this.NUMDOC.TipoAplicacion = 0;
+            this.NUMDOC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.NUMDOC.VersionInvisible = false;
             // 
             // IR
@@ -1079,8 +1079,8 @@ namespace GalleTra
             this.IDENTIFICADOR.PieVerBorde = false;
             this.IDENTIFICADOR.PieVerSeparador = false;
             this.IDENTIFICADOR.ReadOnly = true;
-            this.IDENTIFICADOR.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacionColeccion.Nada;
-            this.IDENTIFICADOR.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cualquiera;
+            this.IDENTIFICADOR.TipoAplicacion = 0;
+            this.IDENTIFICADOR.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDENTIFICADOR.VersionInvisible = false;
             // 
             // frmLog

@@ -13,16 +13,6 @@ namespace GalleTra
     public partial class frmMain : WinBase
     {
         /// <summary>
-        /// Start mode for the main window: Normal starts as usual, SoloConexion only connects to
-        /// the data source.
-        /// </summary>
-        public enum eOpcionEntrada
-        {
-            Normal,
-            SoloConexion
-        }
-
-        /// <summary>
         /// Tells which selector raised a change; values are fixed at 1 and 2, so none is 0 and the
         /// default value matches neither member.
         /// </summary>

@@ -23,7 +23,7 @@ namespace GalleTra
                 this.Show();
                 this.stlblEstado.Text = string.Empty;
 
-                if (_opcionEntrada == eOpcionEntrada.Todos)
+                if (_opcionEntrada == eOpcionEntrada.Normal)
                 {
                     VarGlobal.cGNomApli = RGlobal.Instance.GetString("TituloAPP");
                     this.Text = "              " + VarGlobal.cGNomApli + " (v. " + this.ProductVersion + ")";
@@ -123,7 +123,7 @@ namespace GalleTra
                         this.cboPrograma.DataSource = dsProgFondoRol.Tables["PROGRAMAS"];
                         this.cboPrograma.DisplayMember = "PRNOMBRE";
                         this.cboPrograma.ValueMember = "CP";
-                        this.cboPrograma.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Columns;
+                        this.cboPrograma.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
                         cboPrograma.ValorInicial = VarGlobal.nGPrograma;
                         cboPrograma.ValorEx = VarGlobal.nGPrograma;
                         this.cboPrograma.Visible = true;
@@ -137,7 +137,7 @@ namespace GalleTra
                         this.cboRol.DataSource = viLista;
                         this.cboRol.DisplayMember = "DESCRIPCION";
                         this.cboRol.ValueMember = "IDROL";
-                        this.cboRol.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Columns;
+                        this.cboRol.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
                         cboRol.ValorInicial = VarGlobal.nGRol;
                         cboRol.ValorEx = VarGlobal.nGRol;
                         this.cboRol.Visible = true;
@@ -151,7 +151,7 @@ namespace GalleTra
                         this.cboNodo.DataSource = viLista;
                         this.cboNodo.DisplayMember = "GENOMBRE";
                         this.cboNodo.ValueMember = "GEID";
-                        this.cboNodo.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Columns;
+                        this.cboNodo.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
                         cboNodo.ValorInicial = VarGlobal.nGNodo;
                         cboNodo.ValorEx = VarGlobal.nGNodo;
                         this.cboNodo.Visible = true;
@@ -167,7 +167,7 @@ namespace GalleTra
                             this.cboCA.DisplayMember = "Nombre";
                             this.cboCA.ValueMember = "Ident";
                             string sComunidad = VarGlobal.numComunidad.ToString();
-                            this.cboCA.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Columns;
+                            this.cboCA.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
                             cboCA.ValorInicial = sComunidad;
                             cboCA.ValorEx = sComunidad;
                             this.cboCA.Visible = true;
@@ -322,7 +322,7 @@ namespace GalleTra
         {
             Codec codec = new Codec();
 
-            if (_opcionEntrada == eOpcionEntrada.Todos)
+            if (_opcionEntrada == eOpcionEntrada.Normal)
             {
                 dsProgFondoRol.Dispose();
             }

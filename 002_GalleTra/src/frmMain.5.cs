@@ -71,7 +71,7 @@ namespace GalleTra
                 IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("WarningCrearProgramaOperativo"), eIconIAMessage.Information);
                 return;
             }
-            frmIndGenericosGrid MIndGenericos = new frmIndGenericosGrid{ TipoVentana = TipoVentataGrid.IndicadoresGenericos };
+            frmIndGenericosGrid MIndGenericos = new frmIndGenericosGrid{ TipoVentana = TipoVentataGrid.Mantenimiento };
             MIndGenericos.Show(this);
         }
         #endregion
@@ -106,7 +106,7 @@ namespace GalleTra
         private void mnuArcLisPreguntas_Click(object sender, EventArgs e)
         {
             // The question grid opens with 0 as its first argument and the Seguimiento list type.
-            frmPreguntaGrid MPreguntaGrid = new frmPreguntaGrid(0, TipoLista.Seguimiento);
+            frmPreguntaGrid MPreguntaGrid = new frmPreguntaGrid(0, TipoLista.Lista);
             MPreguntaGrid.Show(this);
         }
         #endregion

@@ -86,7 +86,7 @@ namespace GalleTra
                 // The provinces screen is the only one here that uses the advanced grid. It also
                 // blocks deletion, so rows can be viewed and edited but not removed from this
                 // screen.
-                f.TipoVentana = TipoVentataGrid.Avanzada;
+                f.TipoVentana = TipoVentataGrid.Mantenimiento;
                 f.NoBorrar = true;
                 f.ShowDialog(this);
                 f.Dispose();

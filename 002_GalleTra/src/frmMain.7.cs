@@ -152,7 +152,7 @@ namespace GalleTra
                 frmPerOrg.datosTabla = DatosTabla;
                 // This screen opens in EDITABLE mode, while the autonomous-community screen uses
                 // GESTIONABLE.
-                frmPerOrg.TipoVentana = TipoVentataGrid.EDITABLE;
+                frmPerOrg.TipoVentana = TipoVentataGrid.Edicion;
 
                 frmPerOrg.ShowDialog(this);
                 frmPerOrg.Dispose();
@@ -246,7 +246,7 @@ namespace GalleTra
                 CampoTabla campoCofinanciacion = TablaMantHelper.AddCampoTablaMant("cofinanciacion", REuropa2020.Instance.GetString("ColumnCOFINANCIACION"));
                 // Set as a decimal column so cofinancing accepts fractional values rather than
                 // plain text.
-                campoCofinanciacion.TipoDato = eTipoDatoColTextBoxEX.DECIMAL;
+                campoCofinanciacion.TipoDato = eTipoDatoColTextBoxEX.Numerico;
                 campos.Add(campoCofinanciacion);
                 campos.Add(TablaMantHelper.AddCampoTablaMant("ABREV", REuropa2020.Instance.GetString("ColumnAbrev")));
 
@@ -310,7 +310,7 @@ namespace GalleTra
                 DatosTabla.Campos = campos;
 
                 frmComunidad.datosTabla = DatosTabla;
-                frmComunidad.TipoVentana = TipoVentataGrid.GESTIONABLE;
+                frmComunidad.TipoVentana = TipoVentataGrid.Mantenimiento;
                 // NoBorrar is set on this screen only, so rows of this table are not deleted from
                 // here.
                 frmComunidad.NoBorrar = true;

@@ -718,7 +718,7 @@ namespace GalleTra
                 // Opens the named .dotx template in editable format. The interface is disposed
                 // only when MostrarDocumento returns normally.
                 AsposeInterfaz asposeInterfaz = new AsposeInterfaz("C15_SolicitudFinanciacionConvAyudasADER.dotx");
-                asposeInterfaz.MostrarDocumento(TipoFormato.Editable);
+                asposeInterfaz.MostrarDocumento(TipoFormato.DOCX);
                 asposeInterfaz.Dispose();
             }
             catch (Exception ex)
@@ -732,7 +732,7 @@ namespace GalleTra
             try
             {
                 AsposeInterfaz asposeInterfaz = new AsposeInterfaz("C15_ListavaloracionAyudasOCP.dotx");
-                asposeInterfaz.MostrarDocumento(TipoFormato.Editable);
+                asposeInterfaz.MostrarDocumento(TipoFormato.DOCX);
                 asposeInterfaz.Dispose();
             }
             catch (Exception ex)

@@ -276,9 +276,9 @@ namespace GalleTra
                 // indicators of another type.
                 using (frmIndGenericosGrid f = new frmIndGenericosGrid
                 {
-                    TipoHito = TipoHito.PropuestaGAFI,
-                    FiltroExterno = "I.TIPOHITO = " + ((int)TipoHito.PropuestaGAFI).ToString(),
-                    TipoVentana = TipoVentataGrid.EnIndGenericosGrid,
+                    TipoHito = TipoHito.CID,
+                    FiltroExterno = "I.TIPOHITO = " + ((int)TipoHito.CID).ToString(),
+                    TipoVentana = TipoVentataGrid.Mantenimiento,
                 })
                 {
                     f.ShowDialog(this);
@@ -298,9 +298,9 @@ namespace GalleTra
                 // Same grid as mnuArcProIndCID_Click, restricted to TipoHito.FormulaGAFI.
                 using (frmIndGenericosGrid f = new frmIndGenericosGrid
                 {
-                    TipoHito = TipoHito.FormulaGAFI,
-                    FiltroExterno = "I.TIPOHITO = " + ((int)TipoHito.FormulaGAFI).ToString(),
-                    TipoVentana = TipoVentataGrid.EnIndGenericosGrid,
+                    TipoHito = TipoHito.Gestion,
+                    FiltroExterno = "I.TIPOHITO = " + ((int)TipoHito.Gestion).ToString(),
+                    TipoVentana = TipoVentataGrid.Mantenimiento,
                 })
                 {
                     f.ShowDialog(this);
@@ -403,9 +403,9 @@ namespace GalleTra
                 // Same grid, restricted to TipoHito.ReasignacionGAFI.
                 using (frmIndGenericosGrid f = new frmIndGenericosGrid
                 {
-                    TipoHito = TipoHito.ReasignacionGAFI,
-                    FiltroExterno = "I.TIPOHITO = " + ((int)TipoHito.ReasignacionGAFI).ToString(),
-                    TipoVentana = TipoVentataGrid.EnIndGenericosGrid,
+                    TipoHito = TipoHito.OA,
+                    FiltroExterno = "I.TIPOHITO = " + ((int)TipoHito.OA).ToString(),
+                    TipoVentana = TipoVentataGrid.Mantenimiento,
                 })
                 {
                     f.ShowDialog(this);

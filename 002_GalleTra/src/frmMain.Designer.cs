@@ -1452,7 +1452,7 @@ namespace GalleTra
             cboPrograma.StartIndex = 0;
             cboPrograma.TablaCampo = "";
             cboPrograma.TipoAplicacion = 0;
-            cboPrograma.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.TipoA;
+            cboPrograma.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             cboPrograma.ValorEx = resources.GetObject("cboPrograma.ValorEx");
             cboPrograma.ValorInicial = -1;
             cboPrograma.SelectionChangeCommitted += cmbBarra_SelectionChangeCommitted;
@@ -1484,7 +1484,7 @@ namespace GalleTra
             cboRol.StartIndex = 0;
             cboRol.TablaCampo = "";
             cboRol.TipoAplicacion = 0;
-            cboRol.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.TipoA;
+            cboRol.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             cboRol.ValorEx = resources.GetObject("cboRol.ValorEx");
             cboRol.ValorInicial = -1;
             cboRol.SelectionChangeCommitted += cmbBarra_SelectionChangeCommitted;
@@ -1516,7 +1516,7 @@ namespace GalleTra
             cboNodo.StartIndex = 0;
             cboNodo.TablaCampo = "";
             cboNodo.TipoAplicacion = 0;
-            cboNodo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.TipoA;
+            cboNodo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             cboNodo.ValorEx = resources.GetObject("cboNodo.ValorEx");
             cboNodo.ValorInicial = -1;
             cboNodo.SelectionChangeCommitted += cmbBarra_SelectionChangeCommitted;
@@ -1548,7 +1548,7 @@ namespace GalleTra
             cboCA.StartIndex = 0;
             cboCA.TablaCampo = "";
             cboCA.TipoAplicacion = 0;
-            cboCA.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.TipoA;
+            cboCA.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             cboCA.ValorEx = resources.GetObject("cboCA.ValorEx");
             cboCA.ValorInicial = -1;
             cboCA.SelectionChangeCommitted += cmbBarra_SelectionChangeCommitted;

@@ -219,7 +219,7 @@ namespace GalleTra
                     }
                     foreach (CampoTabla r in campos)
                     {
-                        if (r.NombreBD.Equals(nombreColumna) && r.TipoDato == eTipoDatoColTextBoxEX.Decimal)
+                        if (r.NombreBD.Equals(nombreColumna) && r.TipoDato == eTipoDatoColTextBoxEX.Numerico)
                         {
                                 // Every decimal column is gated on the cofinanciacion cell of the
                                 // first selected row, not the edited cell. This needs a selected

@@ -72,7 +72,7 @@ namespace GalleTra
             InitializeComponent();
 
             // Valores por defecto de las propiedades
-            _tVentana = TipoVentataGrid.Flotante;
+            _tVentana = TipoVentataGrid.Edicion;
             // The sent tab is the initial one, so its modify button starts as the current one.
             _btnModificarActual = btnModificarSal;
         }
@@ -88,8 +88,8 @@ namespace GalleTra
                 // Tipo Notificación
                 List<TipoCargaCombo> ocargaTipoNotificacion = new List<TipoCargaCombo>()
                 {
-                    new TipoCargaCombo(TipoAviso.Aviso.GetHashCode(), TipoAviso.Aviso.ToString()),
-                    new TipoCargaCombo(TipoAviso.Alerta.GetHashCode(), TipoAviso.Alerta.ToString())
+                    new TipoCargaCombo(TipoAviso.AVIS.GetHashCode(), TipoAviso.AVIS.ToString()),
+                    new TipoCargaCombo(TipoAviso.ALER.GetHashCode(), TipoAviso.ALER.ToString())
                 };
 
                 // Salidas
@@ -127,8 +127,8 @@ namespace GalleTra
                 TIPODESTEnt.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
 
                 // Detalle Notificación
-                Utilidades.CargaCombo(IDDETALLESal, "SELECT NOMDETALLE, IDDETALLE FROM TIPONOTIFICACION_DETALLE WHERE IDTIPO = " + TipoAviso.Aviso.GetHashCode().ToString());
-                Utilidades.CargaCombo(IDDETALLEEnt, "SELECT NOMDETALLE, IDDETALLE FROM TIPONOTIFICACION_DETALLE WHERE IDTIPO = " + TipoAviso.Aviso.GetHashCode().ToString());
+                Utilidades.CargaCombo(IDDETALLESal, "SELECT NOMDETALLE, IDDETALLE FROM TIPONOTIFICACION_DETALLE WHERE IDTIPO = " + TipoAviso.AVIS.GetHashCode().ToString());
+                Utilidades.CargaCombo(IDDETALLEEnt, "SELECT NOMDETALLE, IDDETALLE FROM TIPONOTIFICACION_DETALLE WHERE IDTIPO = " + TipoAviso.AVIS.GetHashCode().ToString());
 
                 // Respuesta
                 ComboBoxHelper.CargaComboSiNo(RESPUESTASal, TipoOrdenCargaEnum.TodosSi);
@@ -154,7 +154,7 @@ namespace GalleTra
             // AB: NUMERO entries, LEIDAS read, RESPONDIDAS with a non-empty answer. With three
             // recipients of whom two have read, every row of that notification has NUMERO 3,
             // LEIDAS 2.
-            _sqlFrom = " FROM NOTIFICACIONES A \r\n                        INNER JOIN ( \r\n                            SELECT AA.IDNOTIFDEST, AA.IDNOTIFICACION, AA.IDUSUARIO, AA.IDGESTOR, AA.IDROL, AA.LEIDO, AA.RESPUESTA, \r\n                            CASE WHEN AB.NUMERO > 1 THEN CASE WHEN AA.IDUSUARIO IS NULL THEN NULL ELSE 'Varios' END ELSE AC.TUNOMBRE END UsuarioDto, \r\n                            CASE WHEN AB.NUMERO > 1 THEN CASE WHEN AA.IDGESTOR IS NULL THEN NULL ELSE 'Varios' END ELSE AD.GENOMBRE END GESTOR, \r\n                            CASE WHEN AB.NUMERO > 1 THEN CASE WHEN AA.IDROL IS NULL THEN NULL ELSE 'Varios' END ELSE AF.DESCRIPCION END ROL, AB.LEIDAS, AB.NUMERO, AB.RESPONDIDAS \r\n                            FROM NOTIF_DESTINATARIO AA \r\n                            INNER JOIN(SELECT IDNOTIFICACION, COUNT(IDNOTIFDEST) NUMERO, SUM(LEIDO) LEIDAS, SUM (CASE WHEN (RESPUESTA IS NULL) OR (RESPUESTA = '') THEN 0 ELSE 1 END) RESPONDIDAS FROM NOTIF_DESTINATARIO GROUP BY IDNOTIFICACION) AB ON AA.IDNOTIFICACION = AB.IDNOTIFICACION \r\n                            LEFT JOIN TUSUARIOS AC ON AA.IDUSUARIO = AC.TUID \r\n                            LEFT JOIN GESTORES AD ON AA.IDGESTOR = AD.GEID \r\n                            LEFT JOIN TROLES AF ON AA.IDROL = AF.IDROL \r\n                            GROUP BY AA.IDNOTIFDEST, AA.IDNOTIFICACION, AA.IDUSUARIO, AA.IDGESTOR, AA.IDROL, AA.LEIDO, AA.RESPUESTA, AC.TUNOMBRE, AD.GENOMBRE, AF.DESCRIPCION, AB.NUMERO, AB.LEIDAS, AB.RESPONDIDAS \r\n                        ) B ON A.IDNOTIFICACION = B.IDNOTIFICACION \r\n                        LEFT JOIN ( \r\n                            SELECT BA.IDDETALLE, BB.IDNOTIFICACION \r\n                            FROM TIPONOTIFICACION_DETALLE BA \r\n                            INNER JOIN NOTIFICACIONESTIPOS BB ON BA.IDDETALLE = BB.IDDETALLE \r\n                            WHERE BA.IDTIPO = " + TipoAviso.Aviso.GetHashCode().ToString() + " \r\n                        ) C ON A.IDNOTIFICACION = C.IDNOTIFICACION \r\n                        LEFT JOIN TUSUARIOS D ON A.IDUSUARIO = D.TUID ";
+            _sqlFrom = " FROM NOTIFICACIONES A \r\n                        INNER JOIN ( \r\n                            SELECT AA.IDNOTIFDEST, AA.IDNOTIFICACION, AA.IDUSUARIO, AA.IDGESTOR, AA.IDROL, AA.LEIDO, AA.RESPUESTA, \r\n                            CASE WHEN AB.NUMERO > 1 THEN CASE WHEN AA.IDUSUARIO IS NULL THEN NULL ELSE 'Varios' END ELSE AC.TUNOMBRE END UsuarioDto, \r\n                            CASE WHEN AB.NUMERO > 1 THEN CASE WHEN AA.IDGESTOR IS NULL THEN NULL ELSE 'Varios' END ELSE AD.GENOMBRE END GESTOR, \r\n                            CASE WHEN AB.NUMERO > 1 THEN CASE WHEN AA.IDROL IS NULL THEN NULL ELSE 'Varios' END ELSE AF.DESCRIPCION END ROL, AB.LEIDAS, AB.NUMERO, AB.RESPONDIDAS \r\n                            FROM NOTIF_DESTINATARIO AA \r\n                            INNER JOIN(SELECT IDNOTIFICACION, COUNT(IDNOTIFDEST) NUMERO, SUM(LEIDO) LEIDAS, SUM (CASE WHEN (RESPUESTA IS NULL) OR (RESPUESTA = '') THEN 0 ELSE 1 END) RESPONDIDAS FROM NOTIF_DESTINATARIO GROUP BY IDNOTIFICACION) AB ON AA.IDNOTIFICACION = AB.IDNOTIFICACION \r\n                            LEFT JOIN TUSUARIOS AC ON AA.IDUSUARIO = AC.TUID \r\n                            LEFT JOIN GESTORES AD ON AA.IDGESTOR = AD.GEID \r\n                            LEFT JOIN TROLES AF ON AA.IDROL = AF.IDROL \r\n                            GROUP BY AA.IDNOTIFDEST, AA.IDNOTIFICACION, AA.IDUSUARIO, AA.IDGESTOR, AA.IDROL, AA.LEIDO, AA.RESPUESTA, AC.TUNOMBRE, AD.GENOMBRE, AF.DESCRIPCION, AB.NUMERO, AB.LEIDAS, AB.RESPONDIDAS \r\n                        ) B ON A.IDNOTIFICACION = B.IDNOTIFICACION \r\n                        LEFT JOIN ( \r\n                            SELECT BA.IDDETALLE, BB.IDNOTIFICACION \r\n                            FROM TIPONOTIFICACION_DETALLE BA \r\n                            INNER JOIN NOTIFICACIONESTIPOS BB ON BA.IDDETALLE = BB.IDDETALLE \r\n                            WHERE BA.IDTIPO = " + TipoAviso.AVIS.GetHashCode().ToString() + " \r\n                        ) C ON A.IDNOTIFICACION = C.IDNOTIFICACION \r\n                        LEFT JOIN TUSUARIOS D ON A.IDUSUARIO = D.TUID ";
 
             // A NULL CP counts as the current program, so notifications with no CP appear in every
             // program.
@@ -271,9 +271,9 @@ namespace GalleTra
             // state must not be touched.
             if (DesignMode == false)
             {
-                bool bolMantenimiento = TipoVentana == TipoVentataGrid.Maestro;
-                bool bolSoloLectura = TipoVentana == TipoVentataGrid.MaestroSoloLectura || TipoVentana == TipoVentataGrid.FlotanteSoloLectura;
-                bool bolGridEditable = TipoVentana == TipoVentataGrid.Flotante || TipoVentana == TipoVentataGrid.FlotanteSoloLectura;
+                bool bolMantenimiento = TipoVentana == TipoVentataGrid.Mantenimiento;
+                bool bolSoloLectura = TipoVentana == TipoVentataGrid.Consulta || TipoVentana == TipoVentataGrid.Consulta;
+                bool bolGridEditable = TipoVentana == TipoVentataGrid.Edicion || TipoVentana == TipoVentataGrid.Consulta;
 
                 if (bolMantenimiento == true)
                 {
@@ -373,7 +373,7 @@ namespace GalleTra
         {
             try
             {
-                bool esPantallaSalidas = pantallaAvisoActual == TipoPantallaAviso.Salida;
+                bool esPantallaSalidas = pantallaAvisoActual == TipoPantallaAviso.SALIDAS;
                 var dataGridViewEX = esPantallaSalidas ? dgvGridSal : dgvGridEnt;
                 // The GROUP BY is kept apart here so a WHERE condition for the edited notification
                 // can be added before it when refreshing.
@@ -391,8 +391,8 @@ namespace GalleTra
                 {
                     // Solo el botón modificar de la pantalla de avisos de salida es el que controla
                     // si tiene o no permisos de edición en función de si esa fila ha sido leída o respondida
-                    bool tieneFilaPermisosEntCons = (pantallaAvisoActual == TipoPantallaAviso.Entrada) ||
-                        (pantallaAvisoActual == TipoPantallaAviso.Salida && !_esFilaActualModificableBorrable);
+                    bool tieneFilaPermisosEntCons = (pantallaAvisoActual == TipoPantallaAviso.ENTRADAS) ||
+                        (pantallaAvisoActual == TipoPantallaAviso.SALIDAS && !_esFilaActualModificableBorrable);
 
                     // Only the received tab has a recipient entry id; the sent tab passes null.
                     string idDestinatarioActual = esPantallaSalidas ? null : dgvGridEnt.CurrentRow.Cells["IDNOTIFDESTEnt"].Value.ToString();
@@ -475,8 +475,8 @@ namespace GalleTra
                         // Two statements are added per notification: NOTIFICACIONESTIPOS rows
                         // first, then the NOTIFICACIONES row.
                         Array.Resize(ref sentenciasSQL, sentenciasSQL.Length + 2);
-                        sentenciasSQL[sentenciasSQL.Length - 2] = new SentenciaSQL(Log.eTipoLineaLog.Comandos, "DELETE FROM NOTIFICACIONESTIPOS WHERE IDNOTIFICACION = '" + idNotificacion + "'", "NOTIFICACIONESTIPOS");
-                        sentenciasSQL[sentenciasSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Comandos, "DELETE FROM NOTIFICACIONES WHERE IDNOTIFICACION = '" + idNotificacion + "'", "NOTIFICACIONES");
+                        sentenciasSQL[sentenciasSQL.Length - 2] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM NOTIFICACIONESTIPOS WHERE IDNOTIFICACION = '" + idNotificacion + "'", "NOTIFICACIONESTIPOS");
+                        sentenciasSQL[sentenciasSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM NOTIFICACIONES WHERE IDNOTIFICACION = '" + idNotificacion + "'", "NOTIFICACIONES");
                     }
                     else
                     {
@@ -600,7 +600,7 @@ namespace GalleTra
         private void btnAnadirSal_Click(object sender, EventArgs e)
         {
             _ultimoEsNuevo = true;
-            Editar(_ultimoEsNuevo, TipoPantallaAviso.Salida);
+            Editar(_ultimoEsNuevo, TipoPantallaAviso.SALIDAS);
         }
 
         private void btnModificarSal_Click(object sender, EventArgs e)
@@ -610,7 +610,7 @@ namespace GalleTra
 
             if (dgvGridSal.RowCount > 0 && dgvGridSal.CurrentRow != null)
             {
-                Editar(_ultimoEsNuevo, TipoPantallaAviso.Salida);
+                Editar(_ultimoEsNuevo, TipoPantallaAviso.SALIDAS);
             }
         }
 
@@ -622,7 +622,7 @@ namespace GalleTra
             // permissions as the button.
             if (e.RowIndex >= 0 && dgvGridSal.Rows.Count > 0 && btnModificarSal.Visible == true)
             {
-                Editar(_ultimoEsNuevo, TipoPantallaAviso.Salida);
+                Editar(_ultimoEsNuevo, TipoPantallaAviso.SALIDAS);
             }
         }
 
@@ -647,7 +647,7 @@ namespace GalleTra
 
             if (dgvGridEnt.RowCount > 0 && dgvGridEnt.CurrentRow != null)
             {
-                Editar(_ultimoEsNuevo, TipoPantallaAviso.Entrada);
+                Editar(_ultimoEsNuevo, TipoPantallaAviso.ENTRADAS);
             }
         }
 
@@ -658,7 +658,7 @@ namespace GalleTra
             // The same rule applies to the received tab and its modify button.
             if (e.RowIndex >= 0 && dgvGridEnt.Rows.Count > 0 && btnModificarEnt.Visible == true)
             {
-                Editar(_ultimoEsNuevo, TipoPantallaAviso.Entrada);
+                Editar(_ultimoEsNuevo, TipoPantallaAviso.ENTRADAS);
             }
         }
 
@@ -823,7 +823,7 @@ namespace GalleTra
             this.tabAvisos.Controls.Add(this.tabSalidas);
             this.tabAvisos.Controls.Add(this.tabEntradas);
             this.tabAvisos.Depth = 0;
-            this.tabAvisos.Estilo = eEstilo.Material;
+            this.tabAvisos.Estilo = eEstilo.IPublica;
             this.tabAvisos.ForeColor = System.Drawing.Color.FromArgb(222, 0, 0, 0);
             this.tabAvisos.ImageList = this.imageList1;
             this.tabAvisos.MouseState = MaterialSkin.MouseState.HOVER;

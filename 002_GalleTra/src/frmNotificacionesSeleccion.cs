@@ -25,7 +25,7 @@ namespace GalleTra
     public class frmNotificacionesSeleccion : WinBase
     {
         private int _idDetalle = 0;
-        private TipoNotificacionSeleccion _tipoSeleccion = TipoNotificacionSeleccion.ETIQUETA;
+        private TipoNotificacionSeleccion _tipoSeleccion = TipoNotificacionSeleccion.Etiqueta;
         private string _tiposSeleccionados = "";
         private string _idRol = "";
 
@@ -72,9 +72,9 @@ namespace GalleTra
             {
                 switch (_tipoSeleccion)
                 {
-                    case TipoNotificacionSeleccion.USUARIO:
+                    case TipoNotificacionSeleccion.Usuarios:
                         return dgvUsuarios.SelectedRows;
-                    case TipoNotificacionSeleccion.ROL:
+                    case TipoNotificacionSeleccion.Rol:
                         return dgvGestor.SelectedRows;
                     default:
                         return null;
@@ -103,7 +103,7 @@ namespace GalleTra
         }
         private void frmNotificacionesSeleccion_Load(object sender, EventArgs e)
         {
-            Text = _tipoSeleccion == TipoNotificacionSeleccion.ETIQUETA ? REuropa2020.Instance.GetString("TituloAvisoSeleccionarEtiqueta") : REuropa2020.Instance.GetString("TituloAvisoSeleccionarDestinatario");
+            Text = _tipoSeleccion == TipoNotificacionSeleccion.Etiqueta ? REuropa2020.Instance.GetString("TituloAvisoSeleccionarEtiqueta") : REuropa2020.Instance.GetString("TituloAvisoSeleccionarDestinatario");
 
             ASIGNAR.HeaderText = REuropa2020.Instance.GetString("TextoPrecisa", VarGlobal.TextoGestor);
             GENOMBRE.HeaderText = VarGlobal.TextoGestor;
@@ -143,7 +143,7 @@ namespace GalleTra
             {
                 if (Validar())
                 {
-                    if (_tipoSeleccion == TipoNotificacionSeleccion.ETIQUETA)
+                    if (_tipoSeleccion == TipoNotificacionSeleccion.Etiqueta)
                     {
                         // The tag id is stored only in ETIQUETA mode. In the other modes
                         // IdEtiqueta stays 0.
@@ -207,19 +207,19 @@ namespace GalleTra
                 string mensaje = "";
                 switch (_tipoSeleccion)
                 {
-                    case TipoNotificacionSeleccion.ETIQUETA:
+                    case TipoNotificacionSeleccion.Etiqueta:
                         if (Utilidades.ObjAEntero(cboEtiqueta.ValorEx) == 0)
                         {
                             mensaje = REuropa2020.Instance.GetString("TextoDebeSeleccionarFemenino", REuropa2020.Instance.GetString("TextoEtiqueta").ToLower());
                         }
                         break;
-                    case TipoNotificacionSeleccion.USUARIO:
+                    case TipoNotificacionSeleccion.Usuarios:
                         if (dgvUsuarios.SelectedRows.Count == 0)
                         {
                             mensaje = REuropa2020.Instance.GetString("TextoDebeSeleccionarMasculino", REuropa2020.Instance.GetString("TextoUsuario").ToLower());
                         }
                         break;      
-                    case TipoNotificacionSeleccion.ROL:
+                    case TipoNotificacionSeleccion.Rol:
                         if (dgvRol.SelectedRows.Count == 0)
                         {
                             mensaje = REuropa2020.Instance.GetString("TextoDebeSeleccionarMasculino", REuropa2020.Instance.GetString("TextoRol").ToLower());
@@ -255,7 +255,7 @@ namespace GalleTra
                 GroupBox gb = null;
                 switch (_tipoSeleccion)
                 {
-                    case TipoNotificacionSeleccion.ETIQUETA:
+                    case TipoNotificacionSeleccion.Etiqueta:
                         gb = gbEtiqueta;
                         // Without any tag types there is nothing to pick, so Select stays
                         // disabled.
@@ -264,12 +264,12 @@ namespace GalleTra
                         this.FormBorderStyle = FormBorderStyle.FixedSingle;
                         this.Size = new System.Drawing.Size(gb.Width + 30, gb.Height + 150);
                         break;
-                    case TipoNotificacionSeleccion.USUARIO:
+                    case TipoNotificacionSeleccion.Usuarios:
                         gb = gbUsuarios;
                         btnSeleccionar.Enabled = dgvUsuarios.Rows.Count > 0;
                         this.Size = new System.Drawing.Size(gb.Width + 40, gb.Height + 150);
                         break;
-                    case TipoNotificacionSeleccion.ROL:
+                    case TipoNotificacionSeleccion.Rol:
                         gb = gbRol;
                         btnSeleccionar.Enabled = dgvRol.Rows.Count > 0;
                         this.Size = new System.Drawing.Size(gb.Width + 40, gb.Height + 150);
@@ -297,13 +297,13 @@ namespace GalleTra
                 string sql = "";
                 switch (_tipoSeleccion)
                 {
-                    case TipoNotificacionSeleccion.ETIQUETA:
+                    case TipoNotificacionSeleccion.Etiqueta:
                         // Offers only types that are not FIJO, are active, and belong to this
                         // programme or to none. Types the caller already holds are left out.
                         Utilidades.CargaCombo(cboTipo, "SELECT NOMTIPO, IDTIPO FROM TIPONOTIFICACION WHERE NVL(FIJO, 0) = 0 AND NVL(ACTIVO, 0) = 1 AND NVL(CP," + VarGlobal.nGPrograma.ToString() + ") = "
                             + VarGlobal.nGPrograma.ToString() + (_tiposSeleccionados.Trim().Length == 0 ? "" : " AND IDTIPO NOT IN(" + _tiposSeleccionados + ") "));
                         break;
-                    case TipoNotificacionSeleccion.USUARIO:
+                    case TipoNotificacionSeleccion.Usuarios:
                         sql = "SELECT TUID, TUNOMBRE FROM TUSUARIOS A INNER JOIN TUSUROLES B ON A.TUID = B.IDUSUARIO WHERE B.CP = " + VarGlobal.nGPrograma.ToString()
                             + (_tiposSeleccionados.Trim().Length == 0 ? "" : " AND TUID NOT IN(" + _tiposSeleccionados + ") ");
                         // A user counts as active when TUFFINAL is null or still in the future.
@@ -331,7 +331,7 @@ namespace GalleTra
                         dgvUsuarios.DataSource = oInterprete.RecuperaDatos(sql).Tables[0];
                         dgvUsuarios.Columns["TUID"].Visible = false;
                         break;                   
-                    case TipoNotificacionSeleccion.ROL:
+                    case TipoNotificacionSeleccion.Rol:
                         sql = "SELECT IDROL, DESCRIPCION, NVL(ASIGNAR,0) ASIGNAR FROM TROLES";
                         dgvRol.DataSource = oInterprete.RecuperaDatos(sql).Tables[0];
                         if (_idRol.Trim().Length > 0)
@@ -749,7 +749,7 @@ namespace GalleTra
             this.gbEtiqueta.SquareCorners = CornerStyles.None;
             this.gbEtiqueta.TabStop = false;
             this.gbEtiqueta.TipoAplicacion = 0;
-            this.gbEtiqueta.TipoGB = GroupBoxEx.Tipo.Plano;
+            this.gbEtiqueta.TipoGB = GroupBoxEx.Tipo.Sencillo;
             this.gbEtiqueta.TituloVisible = false;
             // 
             // cboEtiqueta
@@ -778,7 +778,7 @@ namespace GalleTra
             this.cboEtiqueta.StartIndex = 0;
             this.cboEtiqueta.TablaCampo = "";
             this.cboEtiqueta.TipoAplicacion = 0;
-            this.cboEtiqueta.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboEtiqueta.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboEtiqueta.ValorEx = resources.GetObject("cboEtiqueta.ValorEx");
             this.cboEtiqueta.ValorInicial = -1;
             // 
@@ -808,7 +808,7 @@ namespace GalleTra
             this.cboTipo.StartIndex = 0;
             this.cboTipo.TablaCampo = "";
             this.cboTipo.TipoAplicacion = 0;
-            this.cboTipo.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboTipo.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipo.ValorEx = resources.GetObject("cboTipo.ValorEx");
             this.cboTipo.ValorInicial = -1;
             this.cboTipo.SelectionChangeCommitted += new EventHandler(this.cboTipo_SelectionChangeCommitted);
@@ -876,7 +876,7 @@ namespace GalleTra
             this.gbUsuarios.SquareCorners = CornerStyles.None;
             this.gbUsuarios.TabStop = false;
             this.gbUsuarios.TipoAplicacion = 0;
-            this.gbUsuarios.TipoGB = GroupBoxEx.Tipo.Plano;
+            this.gbUsuarios.TipoGB = GroupBoxEx.Tipo.Sencillo;
             this.gbUsuarios.TituloVisible = false;
             // 
             // filtroUsuarios
@@ -1008,7 +1008,7 @@ namespace GalleTra
             this.gbRol.SquareCorners = CornerStyles.None;
             this.gbRol.TabStop = false;
             this.gbRol.TipoAplicacion = 0;
-            this.gbRol.TipoGB = GroupBoxEx.Tipo.Plano;
+            this.gbRol.TipoGB = GroupBoxEx.Tipo.Sencillo;
             this.gbRol.TituloVisible = false;
             // 
             // frmNotificacionesSeleccion

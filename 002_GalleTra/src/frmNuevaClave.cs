@@ -178,11 +178,11 @@ namespace GalleTra
 
                 if (txtAnt.Enabled)
                 {
-                    lErr = Utilidades.ValidaControl(txtAnt, TipoValidacion.Obligatorio, errDatos);
+                    lErr = Utilidades.ValidaControl(txtAnt, TipoValidacion.TextoVacio, errDatos);
                 }
 
-                lErr |= Utilidades.ValidaControl(txtNueva, TipoValidacion.Obligatorio, errDatos);
-                lErr |= Utilidades.ValidaControl(txtConfirm, TipoValidacion.Obligatorio, errDatos);
+                lErr |= Utilidades.ValidaControl(txtNueva, TipoValidacion.TextoVacio, errDatos);
+                lErr |= Utilidades.ValidaControl(txtConfirm, TipoValidacion.TextoVacio, errDatos);
 
                 lErr |= ErrorValidaClaves();
 
@@ -334,7 +334,7 @@ namespace GalleTra
 
         private void txtClave_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            Utilidades.ValidaControl((TextBoxEx)sender, TipoValidacion.Obligatorio, errDatos);
+            Utilidades.ValidaControl((TextBoxEx)sender, TipoValidacion.TextoVacio, errDatos);
         }
 
         private void txtClave_TextChanged(object sender, EventArgs e)

@@ -263,7 +263,7 @@ namespace GalleTra
             this.cboTipo.StartIndex = 0;
             this.cboTipo.TablaCampo = "";
             this.cboTipo.TipoAplicacion = 0;
-            this.cboTipo.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboTipo.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipo.ValorEx = resources.GetObject("cboTipo.ValorEx");
             this.cboTipo.ValorInicial = resources.GetObject("cboTipo.ValorInicial");
             this.cboTipo.SelectedIndexChanged += new System.EventHandler(this.RecargarGrid);
@@ -309,7 +309,7 @@ namespace GalleTra
             this.cboEstado.StartIndex = 0;
             this.cboEstado.TablaCampo = "";
             this.cboEstado.TipoAplicacion = 0;
-            this.cboEstado.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboEstado.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboEstado.ValorEx = resources.GetObject("cboEstado.ValorEx");
             this.cboEstado.ValorInicial = -1;
             this.cboEstado.SelectedIndexChanged += new System.EventHandler(this.RecargarGrid);
@@ -875,7 +875,7 @@ namespace GalleTra
             this.ACUMULADO.PieVerSeparador = false;
             this.ACUMULADO.ReadOnly = true;
             this.ACUMULADO.TipoAplicacion = 0;
-            this.ACUMULADO.TipoDatoEdicion = eTipoDatoColTextBoxEX.Numero;
+            this.ACUMULADO.TipoDatoEdicion = eTipoDatoColTextBoxEX.Numerico;
             this.ACUMULADO.VersionInvisible = false;
             // 
             // ACUMULADOH
@@ -898,7 +898,7 @@ namespace GalleTra
             this.ACUMULADOH.PieVerSeparador = false;
             this.ACUMULADOH.ReadOnly = true;
             this.ACUMULADOH.TipoAplicacion = 0;
-            this.ACUMULADOH.TipoDatoEdicion = eTipoDatoColTextBoxEX.Numero;
+            this.ACUMULADOH.TipoDatoEdicion = eTipoDatoColTextBoxEX.Numerico;
             this.ACUMULADOH.VersionInvisible = false;
             // 
             // ACUMULADOM
@@ -921,7 +921,7 @@ namespace GalleTra
             this.ACUMULADOM.PieVerSeparador = false;
             this.ACUMULADOM.ReadOnly = true;
             this.ACUMULADOM.TipoAplicacion = 0;
-            this.ACUMULADOM.TipoDatoEdicion = eTipoDatoColTextBoxEX.Numero;
+            this.ACUMULADOM.TipoDatoEdicion = eTipoDatoColTextBoxEX.Numerico;
             this.ACUMULADOM.VersionInvisible = false;
             // 
             // INGNUNIDADES

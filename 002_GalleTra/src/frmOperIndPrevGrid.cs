@@ -174,7 +174,7 @@ namespace GalleTra
 
                     // Confirmation is requested only when the forecast has attached documents,
                     // since deleting it loses them.
-                    if (Utilidades.ContarRegistros(TipoTablaContar.variosWhere, seleccion[0].Cells[PIPID.Name].Value.ToString(), Utilidades.ObjAEntero(TipoInformacion.PrevIndicadorTrans), this) > 0)
+                    if (Utilidades.ContarRegistros(TipoTablaContar.Documentos, seleccion[0].Cells[PIPID.Name].Value.ToString(), Utilidades.ObjAEntero(TipoInformacion.PrevIndicadorTrans), this) > 0)
                     {
                         if (IAMessage.Show(this, REuropa2020.Instance.GetString("WarningPerdidaDocAnexados"), string.Empty, eButtonsIAMessage.OkCancel, eIconIAMessage.Question) == DialogResult.No) return;
                     }
@@ -604,7 +604,7 @@ namespace GalleTra
                 {
                     FiltroListEliminar = dgvGrid.SelectedRows.Cast<DataGridViewRow>().Select(x => x.Cells[CODOPERACION.Name].Value.ToString()).ToList(),
                     Seleccion = TipoSeleccion.Multiple,
-                    TipoVentana = TipoVentataGrid.Trans
+                    TipoVentana = TipoVentataGrid.Seleccion
                 };
 
                 if (Buscar.ShowDialog(this) == DialogResult.OK)

@@ -203,7 +203,7 @@ namespace GalleTra
             ucMarcasGenericas.cbEnviadoFondos.ValueMember = "Ident";
             ucMarcasGenericas.cbEnviadoFondos.AutoCompletar = true;
             ucMarcasGenericas.cbEnviadoFondos.Restringido = true;
-            ucMarcasGenericas.cbEnviadoFondos.TipoBusqueda = ComboBoxEx.CMBTipoBusq.POR_PALABRAS;
+            ucMarcasGenericas.cbEnviadoFondos.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
         }
         #endregion
 

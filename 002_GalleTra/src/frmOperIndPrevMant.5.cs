@@ -51,7 +51,7 @@ namespace GalleTra
         {
             try
             {
-                TipoFondo = (VarGlobal.nGFondo == 2) ? TiposFondo.Feder : TiposFondo.FSE;
+                TipoFondo = (VarGlobal.nGFondo == 2) ? TiposFondo.Otro : TiposFondo.FSE;
 
                 // An empty selection clears the indicator, its type, its value type and the units
                 // display.
@@ -81,7 +81,7 @@ namespace GalleTra
                         // caux2 takes precedence over caux1. Only the code "REA" gives a result
                         // indicator, and any other value or null counts as an operation indicator.
                         string tipo = Indicador.ingntipo?.caux2 ?? Indicador.ingntipo?.caux1;
-                        TipoIndicador = (tipo == "REA") ? TiposIndicador.Result : TiposIndicador.Operacion;
+                        TipoIndicador = (tipo == "REA") ? TiposIndicador.Resultado : TiposIndicador.Realizacion;
 
                         // A null ingndeshm counts as 0. The record is disaggregated only when the
                         // value is 1, and the same value is cast to TiposValor.
@@ -146,7 +146,7 @@ namespace GalleTra
                 if (control is TextBoxEx)
                 {
                     var t = (control as TextBoxEx);
-                    if (t.TipoDato == eTipoDato.EntDecimal)
+                    if (t.TipoDato == eTipoDato.Numerico)
                     {
                         t.NumDecimales = numDecimales;
                         // Assigning Text to itself makes the box reformat its current value with
@@ -161,7 +161,7 @@ namespace GalleTra
                 if (control is TextBoxEx)
                 {
                     var t = (control as TextBoxEx);
-                    if (t.TipoDato == eTipoDato.EntDecimal)
+                    if (t.TipoDato == eTipoDato.Numerico)
                     {
                         t.NumDecimales = numDecimales;
                         t.Text = t.Text;

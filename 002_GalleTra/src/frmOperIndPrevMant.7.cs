@@ -3539,7 +3539,7 @@ public partial class frmOperIndPrevMant : WinBaseMantMarcas
 		this.usIndicador.StartIndex = 0;
 		this.usIndicador.TablaCampo = "PIPIDIND";
 		this.usIndicador.TipoAplicacion = 0;
-		this.usIndicador.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ponEnLista;
+		this.usIndicador.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 		this.usIndicador.ValorEx = resources.GetObject("usIndicador.ValorEx");
 		this.usIndicador.ValorInicial = resources.GetObject("usIndicador.ValorInicial");
 		this.usIndicador.Validating += new System.ComponentModel.CancelEventHandler(combos_Validating);

@@ -402,7 +402,7 @@ namespace GalleTra
             this.rbLinea.TablaCampo = null;
             this.rbLinea.TabStop = true;
             this.rbLinea.Text = "Cambio de Actuación";
-            this.rbLinea.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.WinForms;
+            this.rbLinea.TipoAplicacion = 0;
             this.rbLinea.UseVisualStyleBackColor = false;
             this.rbLinea.ValorEx = null;
             this.rbLinea.ValorInicial = false;
@@ -433,7 +433,7 @@ namespace GalleTra
             this.rbGestor.TablaCampo = null;
             this.rbGestor.TabStop = true;
             this.rbGestor.Text = "Cambio de Gestor";
-            this.rbGestor.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.WinForms;
+            this.rbGestor.TipoAplicacion = 0;
             this.rbGestor.UseVisualStyleBackColor = false;
             this.rbGestor.ValorEx = null;
             this.rbGestor.ValorInicial = false;
@@ -478,8 +478,8 @@ namespace GalleTra
             this.cboLineaAnterior.StartIndex = 0;
             this.cboLineaAnterior.TabIndex = 45;
             this.cboLineaAnterior.TablaCampo = "";
-            this.cboLineaAnterior.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.WinForms;
-            this.cboLineaAnterior.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contenga;
+            this.cboLineaAnterior.TipoAplicacion = 0;
+            this.cboLineaAnterior.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboLineaAnterior.ValorEx = ((object)(resources.GetObject("cboLineaAnterior.ValorEx")));
             this.cboLineaAnterior.ValorInicial = ((object)(resources.GetObject("cboLineaAnterior.ValorInicial")));
             // 
@@ -521,8 +521,8 @@ namespace GalleTra
             this.cboGestorAnterior.StartIndex = 0;
             this.cboGestorAnterior.TabIndex = 46;
             this.cboGestorAnterior.TablaCampo = "";
-            this.cboGestorAnterior.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.WinForms;
-            this.cboGestorAnterior.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contenga;
+            this.cboGestorAnterior.TipoAplicacion = 0;
+            this.cboGestorAnterior.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboGestorAnterior.ValorEx = ((object)(resources.GetObject("cboGestorAnterior.ValorEx")));
             this.cboGestorAnterior.ValorInicial = ((object)(resources.GetObject("cboGestorAnterior.ValorInicial")));
             // 
@@ -564,8 +564,8 @@ namespace GalleTra
             this.cboLineaNueva.StartIndex = 0;
             this.cboLineaNueva.TabIndex = 47;
             this.cboLineaNueva.TablaCampo = "LINEANUEVA";
-            this.cboLineaNueva.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.WinForms;
-            this.cboLineaNueva.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contenga;
+            this.cboLineaNueva.TipoAplicacion = 0;
+            this.cboLineaNueva.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboLineaNueva.ValorEx = ((object)(resources.GetObject("cboLineaNueva.ValorEx")));
             this.cboLineaNueva.ValorInicial = ((object)(resources.GetObject("cboLineaNueva.ValorInicial")));
             // 
@@ -607,8 +607,8 @@ namespace GalleTra
             this.cboGestorNuevo.StartIndex = 0;
             this.cboGestorNuevo.TabIndex = 48;
             this.cboGestorNuevo.TablaCampo = "GESTORNUEVO";
-            this.cboGestorNuevo.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.WinForms;
-            this.cboGestorNuevo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contenga;
+            this.cboGestorNuevo.TipoAplicacion = 0;
+            this.cboGestorNuevo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboGestorNuevo.ValorEx = ((object)(resources.GetObject("cboGestorNuevo.ValorEx")));
             this.cboGestorNuevo.ValorInicial = ((object)(resources.GetObject("cboGestorNuevo.ValorInicial")));
             // 
@@ -630,12 +630,12 @@ namespace GalleTra
             this.lblNoLinea.NumProceso = 0;
             this.lblNoLinea.ReadOnly = false;
             this.lblNoLinea.Size = new System.Drawing.Size(327, 37);
-            this.lblNoLinea.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Medium;
+            this.lblNoLinea.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.lblNoLinea.TabIndex = 49;
             this.lblNoLinea.TablaCampo = null;
             this.lblNoLinea.Text = "Para usar esta opción seleccione un gestor en el formulario de operaciones";
             this.lblNoLinea.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblNoLinea.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.WinForms;
+            this.lblNoLinea.TipoAplicacion = 0;
             this.lblNoLinea.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.lblNoLinea.ValorEx = ((object)("Para usar esta opción seleccione un gestor en el formulario de operaciones"));
             this.lblNoLinea.ValorInicial = ((object)("Para usar esta opción seleccione un gestor en el formulario de operaciones"));
@@ -659,12 +659,12 @@ namespace GalleTra
             this.lblNoGestor.NumProceso = 0;
             this.lblNoGestor.ReadOnly = false;
             this.lblNoGestor.Size = new System.Drawing.Size(330, 43);
-            this.lblNoGestor.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Medium;
+            this.lblNoGestor.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.lblNoGestor.TabIndex = 50;
             this.lblNoGestor.TablaCampo = null;
             this.lblNoGestor.Text = "Para usar esta opción seleccione una actuación en el formulario de operaciones";
             this.lblNoGestor.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblNoGestor.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.WinForms;
+            this.lblNoGestor.TipoAplicacion = 0;
             this.lblNoGestor.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.lblNoGestor.ValorEx = ((object)("Para usar esta opción seleccione una actuación en el formulario de operaciones"));
             this.lblNoGestor.ValorInicial = ((object)("Para usar esta opción seleccione una actuación en el formulario de operaciones"));

@@ -115,7 +115,7 @@ namespace GalleTra
             this.txtName.TablaCampo = "PRNAME";
             this.txtName.TextObserv = null;
             this.txtName.TipoAplicacion = 0;
-            this.txtName.TipoDato = eTipoDato.TextoSimple;
+            this.txtName.TipoDato = eTipoDato.Texto;
             this.txtName.UseSystemPasswordChar = false;
             this.txtName.ValorEx = ((object)(resources.GetObject("txtName.ValorEx")));
             this.txtName.ValorInicial = "";
@@ -153,7 +153,7 @@ namespace GalleTra
             this.txtNombre.TablaCampo = "PRNOMBRE";
             this.txtNombre.TextObserv = null;
             this.txtNombre.TipoAplicacion = 0;
-            this.txtNombre.TipoDato = eTipoDato.TextoSimple;
+            this.txtNombre.TipoDato = eTipoDato.Texto;
             this.txtNombre.UseSystemPasswordChar = false;
             this.txtNombre.ValorEx = ((object)(resources.GetObject("txtNombre.ValorEx")));
             this.txtNombre.ValorInicial = "";
@@ -177,7 +177,7 @@ namespace GalleTra
             this.grpExpediente.TabStop = false;
             this.grpExpediente.Text = "Referencia";
             this.grpExpediente.TipoAplicacion = 0;
-            this.grpExpediente.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Normal;
+            this.grpExpediente.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.grpExpediente.TituloVisible = false;
             // 
             // chkVaciarSolicitud
@@ -244,7 +244,7 @@ namespace GalleTra
             this.txtProyInver.TablaCampo = "FONDOS_REFERENCIA";
             this.txtProyInver.TextObserv = null;
             this.txtProyInver.TipoAplicacion = 0;
-            this.txtProyInver.TipoDato = eTipoDato.TextoSimple;
+            this.txtProyInver.TipoDato = eTipoDato.Texto;
             this.txtProyInver.UseSystemPasswordChar = false;
             this.txtProyInver.ValorEx = ((object)(resources.GetObject("txtProyInver.ValorEx")));
             this.txtProyInver.ValorInicial = "";
@@ -282,7 +282,7 @@ namespace GalleTra
             this.txtExpGasto.TablaCampo = "EXP_GASTO";
             this.txtExpGasto.TextObserv = null;
             this.txtExpGasto.TipoAplicacion = 0;
-            this.txtExpGasto.TipoDato = eTipoDato.TextoSimple;
+            this.txtExpGasto.TipoDato = eTipoDato.Texto;
             this.txtExpGasto.UseSystemPasswordChar = false;
             this.txtExpGasto.ValorEx = ((object)(resources.GetObject("txtExpGasto.ValorEx")));
             this.txtExpGasto.ValorInicial = "";
@@ -352,7 +352,7 @@ namespace GalleTra
             this.txtExpGestor.TablaCampo = "EXP_GESTOR";
             this.txtExpGestor.TextObserv = null;
             this.txtExpGestor.TipoAplicacion = 0;
-            this.txtExpGestor.TipoDato = eTipoDato.TextoSimple;
+            this.txtExpGestor.TipoDato = eTipoDato.Texto;
             this.txtExpGestor.UseSystemPasswordChar = false;
             this.txtExpGestor.ValorEx = ((object)(resources.GetObject("txtExpGestor.ValorEx")));
             this.txtExpGestor.ValorInicial = "";
@@ -395,7 +395,7 @@ namespace GalleTra
             this.cboSujExpCP.TabIndex = 7;
             this.cboSujExpCP.TablaCampo = "SUJETA_EXP_CPUBLICA";
             this.cboSujExpCP.TipoAplicacion = 0;
-            this.cboSujExpCP.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Todas;
+            this.cboSujExpCP.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboSujExpCP.ValorEx = ((object)(resources.GetObject("cboSujExpCP.ValorEx")));
             this.cboSujExpCP.ValorInicial = resources.GetObject("cboSujExpCP.ValorInicial");
             // 
@@ -436,7 +436,7 @@ namespace GalleTra
             this.cboMetodo.TabIndex = 4;
             this.cboMetodo.TablaCampo = "IDMETODOGESTION";
             this.cboMetodo.TipoAplicacion = 0;
-            this.cboMetodo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Todas;
+            this.cboMetodo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboMetodo.ValorEx = ((object)(resources.GetObject("cboMetodo.ValorEx")));
             this.cboMetodo.ValorInicial = resources.GetObject("cboMetodo.ValorInicial");
             // 
@@ -493,7 +493,7 @@ namespace GalleTra
             this.grpDimension.TabStop = false;
             this.grpDimension.Text = "Datos sobre Categorías";
             this.grpDimension.TipoAplicacion = 0;
-            this.grpDimension.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Claro;
+            this.grpDimension.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.grpDimension.TituloVisible = false;
             // 
             // cboVaciarCategorias
@@ -673,7 +673,7 @@ namespace GalleTra
             this.IDITEM.PieVerBorde = false;
             this.IDITEM.PieVerSeparador = false;
             this.IDITEM.TipoAplicacion = 0;
-            this.IDITEM.TipoDatoEdicion = eTipoDatoColTextBoxEX.Ninguno;
+            this.IDITEM.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.IDITEM.VersionInvisible = false;
             this.IDITEM.Visible = false;
             // 
@@ -720,7 +720,7 @@ namespace GalleTra
             this.IDCODN.PieVerBorde = false;
             this.IDCODN.PieVerSeparador = false;
             this.IDCODN.TipoAplicacion = 0;
-            this.IDCODN.TipoDatoEdicion = eTipoDatoColTextBoxEX.Ninguno;
+            this.IDCODN.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.IDCODN.VersionInvisible = false;
             this.IDCODN.Visible = false;
             // 
@@ -747,7 +747,7 @@ namespace GalleTra
             this.CODIGOT.PieVerSeparador = false;
             this.CODIGOT.ReadOnly = true;
             this.CODIGOT.TipoAplicacion = 0;
-            this.CODIGOT.TipoDatoEdicion = eTipoDatoColTextBoxEX.Ninguno;
+            this.CODIGOT.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.CODIGOT.VersionInvisible = false;
             this.CODIGOT.Width = 40;
             // 
@@ -782,7 +782,7 @@ namespace GalleTra
             this.DESCRIPCION.ReadOnly = true;
             this.DESCRIPCION.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.DESCRIPCION.TipoAplicacion = 0;
-            this.DESCRIPCION.TipoDatoEdicion = eTipoDatoColTextBoxEX.Ninguno;
+            this.DESCRIPCION.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.DESCRIPCION.VersionInvisible = false;
             // 
             // PORCENTAJE
@@ -810,7 +810,7 @@ namespace GalleTra
             this.PORCENTAJE.PieVerBorde = false;
             this.PORCENTAJE.PieVerSeparador = false;
             this.PORCENTAJE.TipoAplicacion = 0;
-            this.PORCENTAJE.TipoDatoEdicion = eTipoDatoColTextBoxEX.Ninguno;
+            this.PORCENTAJE.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.PORCENTAJE.VersionInvisible = false;
             this.PORCENTAJE.Width = 43;
             // 
@@ -854,7 +854,7 @@ namespace GalleTra
             this.grpFinanciacion.TabStop = false;
             this.grpFinanciacion.Text = "Financiación";
             this.grpFinanciacion.TipoAplicacion = 0;
-            this.grpFinanciacion.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Claro;
+            this.grpFinanciacion.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.grpFinanciacion.TituloVisible = false;
             // 
             // chkAsigCostePubSubv

@@ -146,7 +146,7 @@ namespace GalleTra
             this.cboTipoImporte.TabIndex = 11;
             this.cboTipoImporte.TablaCampo = "SINCAMPO";
             this.cboTipoImporte.TipoAplicacion = 0;
-            this.cboTipoImporte.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ReadYEscribir;
+            this.cboTipoImporte.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipoImporte.ValorEx = resources.GetObject("cboTipoImporte.ValorEx");
             this.cboTipoImporte.ValorInicial = resources.GetObject("cboTipoImporte.ValorInicial");
             this.rbtnPagos.AutoSize = true;
@@ -286,7 +286,7 @@ namespace GalleTra
             this.txtTasaP.TablaCampo = "TASA";
             this.txtTasaP.TextObserv = null;
             this.txtTasaP.TipoAplicacion = 0;
-            this.txtTasaP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtTasaP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtTasaP.UseSystemPasswordChar = false;
             this.txtTasaP.ValorEx = "0,00";
             this.txtTasaP.ValorInicial = "0,00";
@@ -304,12 +304,12 @@ namespace GalleTra
             this.grpEstados.Location = new System.Drawing.Point(3, 336);
             this.grpEstados.Name = "grpEstados";
             this.grpEstados.Size = new System.Drawing.Size(421, 295);
-            this.grpEstados.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Sin_Esquinas;
+            this.grpEstados.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.grpEstados.TabIndex = 1;
             this.grpEstados.TabStop = false;
             this.grpEstados.Text = "Estados";
             this.grpEstados.TipoAplicacion = 0;
-            this.grpEstados.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.GrupoSeccion;
+            this.grpEstados.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.grpEstados.TituloVisible = false;
             this.txtMotivoVersion.AaPIMultilinea = true;
             this.txtMotivoVersion.AcceptsReturn = false;
@@ -360,7 +360,7 @@ namespace GalleTra
             this.usMarcaRevisado1.Size = new System.Drawing.Size(321, 48);
             this.usMarcaRevisado1.TabIndex = 101;
             this.usMarcaRevisado1.TipoAplicacion = 0;
-            this.usMarcaRevisado1.ValorRevisado = SYRIVO.TELVANOR.Plataforma.Controles.eTipoRevisado.ND;
+            this.usMarcaRevisado1.ValorRevisado = SYRIVO.TELVANOR.Plataforma.Controles.eTipoRevisado.NoRevisado;
             this.cboNoTransitar.AutoCompletar = false;
             this.cboNoTransitar.AutoResize = false;
             this.cboNoTransitar.BackColor = System.Drawing.Color.FromArgb(242, 242, 242);
@@ -395,7 +395,7 @@ namespace GalleTra
             this.cboNoTransitar.TabIndex = 1;
             this.cboNoTransitar.TablaCampo = "NOTRANSITAR";
             this.cboNoTransitar.TipoAplicacion = 0;
-            this.cboNoTransitar.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ReadYEscribir;
+            this.cboNoTransitar.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboNoTransitar.ValorEx = resources.GetObject("cboNoTransitar.ValorEx");
             this.cboNoTransitar.ValorInicial = resources.GetObject("cboNoTransitar.ValorInicial");
             this.cboNoenviar.AutoCompletar = false;
@@ -432,7 +432,7 @@ namespace GalleTra
             this.cboNoenviar.TabIndex = 2;
             this.cboNoenviar.TablaCampo = "NOENVIAR";
             this.cboNoenviar.TipoAplicacion = 0;
-            this.cboNoenviar.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ReadYEscribir;
+            this.cboNoenviar.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboNoenviar.ValorEx = resources.GetObject("cboNoenviar.ValorEx");
             this.cboNoenviar.ValorInicial = resources.GetObject("cboNoenviar.ValorInicial");
             this.cboEnviadoFondos.AutoCompletar = false;
@@ -469,7 +469,7 @@ namespace GalleTra
             this.cboEnviadoFondos.TabIndex = 4;
             this.cboEnviadoFondos.TablaCampo = "ENVIADOFONDOS";
             this.cboEnviadoFondos.TipoAplicacion = 0;
-            this.cboEnviadoFondos.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SoloLectura;
+            this.cboEnviadoFondos.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboEnviadoFondos.ValorEx = resources.GetObject("cboEnviadoFondos.ValorEx");
             this.cboEnviadoFondos.ValorInicial = resources.GetObject("cboEnviadoFondos.ValorInicial");
             this.cboEnviadoFondos.OnCambiarEx += new System.EventHandler(this.cboEnviadoFondos_OnCambiarEx);
@@ -534,7 +534,7 @@ namespace GalleTra
             this.cboSelMedioAmb.TabIndex = 17;
             this.cboSelMedioAmb.TablaCampo = "SEL_MEDIOAMB";
             this.cboSelMedioAmb.TipoAplicacion = 0;
-            this.cboSelMedioAmb.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ReadYEscribir;
+            this.cboSelMedioAmb.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboSelMedioAmb.ValorEx = resources.GetObject("cboSelMedioAmb.ValorEx");
             this.cboSelMedioAmb.ValorInicial = resources.GetObject("cboSelMedioAmb.ValorInicial");
             this.cboSelMedioAmb.SelectedIndexChanged += new System.EventHandler(this.cboSelMedioAmb_SelectedIndexChanged);
@@ -547,12 +547,12 @@ namespace GalleTra
             this.groupBoxEx10.Location = new System.Drawing.Point(3, 1603);
             this.groupBoxEx10.Name = "groupBoxEx10";
             this.groupBoxEx10.Size = new System.Drawing.Size(583, 294);
-            this.groupBoxEx10.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Sin_Esquinas;
+            this.groupBoxEx10.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.groupBoxEx10.TabIndex = 8;
             this.groupBoxEx10.TabStop = false;
             this.groupBoxEx10.Text = "Fraude";
             this.groupBoxEx10.TipoAplicacion = 0;
-            this.groupBoxEx10.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.GrupoSeccion;
+            this.groupBoxEx10.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx10.TituloVisible = false;
             this.txtFConstatado.AaPIMultilinea = false;
             this.txtFConstatado.AcceptsReturn = false;
@@ -622,7 +622,7 @@ namespace GalleTra
             this.cboFraudeConstatado.TabIndex = 3;
             this.cboFraudeConstatado.TablaCampo = "FRAUDE_CONSTATADO";
             this.cboFraudeConstatado.TipoAplicacion = 0;
-            this.cboFraudeConstatado.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ReadYEscribir;
+            this.cboFraudeConstatado.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboFraudeConstatado.ValorEx = resources.GetObject("cboFraudeConstatado.ValorEx");
             this.cboFraudeConstatado.ValorInicial = resources.GetObject("cboFraudeConstatado.ValorInicial");
             this.cboFraudeConstatado.SelectedIndexChanged += new System.EventHandler(this.cboFraudeConstatado_SelectedIndexChanged);
@@ -694,7 +694,7 @@ namespace GalleTra
             this.cboFraudeSospecha.TabIndex = 1;
             this.cboFraudeSospecha.TablaCampo = "FRAUDE_SOSPECHA";
             this.cboFraudeSospecha.TipoAplicacion = 0;
-            this.cboFraudeSospecha.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ReadYEscribir;
+            this.cboFraudeSospecha.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboFraudeSospecha.ValorEx = resources.GetObject("cboFraudeSospecha.ValorEx");
             this.cboFraudeSospecha.ValorInicial = resources.GetObject("cboFraudeSospecha.ValorInicial");
             this.cboFraudeSospecha.SelectedIndexChanged += new System.EventHandler(this.cboFraudeSospecha_SelectedIndexChanged);
@@ -724,12 +724,12 @@ namespace GalleTra
             this.grpCTerrenos.MinimumSize = new System.Drawing.Size(433, 777);
             this.grpCTerrenos.Name = "grpCTerrenos";
             this.grpCTerrenos.Size = new System.Drawing.Size(433, 777);
-            this.grpCTerrenos.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Sin_Esquinas;
+            this.grpCTerrenos.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.grpCTerrenos.TabIndex = 5;
             this.grpCTerrenos.TabStop = false;
             this.grpCTerrenos.Text = "Terrenos";
             this.grpCTerrenos.TipoAplicacion = 0;
-            this.grpCTerrenos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.GrupoSeccion;
+            this.grpCTerrenos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.grpCTerrenos.TituloVisible = false;
             this.encabezadoPestaña1.Location = new System.Drawing.Point(6, 164);
             this.encabezadoPestaña1.Name = "encabezadoPestaña1";

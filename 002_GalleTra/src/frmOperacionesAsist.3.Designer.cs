@@ -31,7 +31,7 @@ namespace GalleTra
 			this.txtValorMercadoEdificacion.TablaCampo = "VALOR_MERCADO_EDIF";
 			this.txtValorMercadoEdificacion.TextObserv = null;
 			this.txtValorMercadoEdificacion.TipoAplicacion = 0;
-			this.txtValorMercadoEdificacion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Monetario;
+			this.txtValorMercadoEdificacion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
 			this.txtValorMercadoEdificacion.UseSystemPasswordChar = false;
 			this.txtValorMercadoEdificacion.ValorEx = "0,00";
 			this.txtValorMercadoEdificacion.ValorInicial = "0,00";
@@ -69,7 +69,7 @@ namespace GalleTra
 			this.txtValorMercadoSuelo.TablaCampo = "VALOR_MERCADO_SUELO";
 			this.txtValorMercadoSuelo.TextObserv = null;
 			this.txtValorMercadoSuelo.TipoAplicacion = 0;
-			this.txtValorMercadoSuelo.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Monetario;
+			this.txtValorMercadoSuelo.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
 			this.txtValorMercadoSuelo.UseSystemPasswordChar = false;
 			this.txtValorMercadoSuelo.ValorEx = "0,00";
 			this.txtValorMercadoSuelo.ValorInicial = "0,00";
@@ -157,7 +157,7 @@ namespace GalleTra
 			this.lblTerrenosLimitePorc.Text = "%";
 			this.lblTerrenosLimitePorc.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.lblTerrenosLimitePorc.TipoAplicacion = 0;
-			this.lblTerrenosLimitePorc.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Caracteres;
+			this.lblTerrenosLimitePorc.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
 			this.lblTerrenosLimitePorc.ValorEx = "%";
 			this.lblTerrenosLimitePorc.ValorInicial = "%";
 			this.lblTerrenosLimitePorc.Visible = false;
@@ -194,7 +194,7 @@ namespace GalleTra
 			this.txtTerrenosLimite.TablaCampo = "TERR_TERRENOS_LIMITE";
 			this.txtTerrenosLimite.TextObserv = null;
 			this.txtTerrenosLimite.TipoAplicacion = 0;
-			this.txtTerrenosLimite.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Monetario;
+			this.txtTerrenosLimite.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
 			this.txtTerrenosLimite.UseSystemPasswordChar = false;
 			this.txtTerrenosLimite.ValorEx = "0,00";
 			this.txtTerrenosLimite.ValorInicial = "0,00";
@@ -322,7 +322,7 @@ namespace GalleTra
 			this.cboContrEspecie.TabIndex = 25;
 			this.cboContrEspecie.TablaCampo = "contr_especie";
 			this.cboContrEspecie.TipoAplicacion = 0;
-			this.cboContrEspecie.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.StartsWith;
+			this.cboContrEspecie.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 			this.cboContrEspecie.ValorEx = resources.GetObject("cboContrEspecie.ValorEx");
 			this.cboContrEspecie.ValorInicial = resources.GetObject("cboContrEspecie.ValorInicial");
 			// 
@@ -399,7 +399,7 @@ namespace GalleTra
 			this.cboAutCompraTerrenos.TabIndex = 21;
 			this.cboAutCompraTerrenos.TablaCampo = "aut_compra_terrenos";
 			this.cboAutCompraTerrenos.TipoAplicacion = 0;
-			this.cboAutCompraTerrenos.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.StartsWith;
+			this.cboAutCompraTerrenos.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 			this.cboAutCompraTerrenos.ValorEx = resources.GetObject("cboAutCompraTerrenos.ValorEx");
 			this.cboAutCompraTerrenos.ValorInicial = resources.GetObject("cboAutCompraTerrenos.ValorInicial");
 			// 
@@ -464,7 +464,7 @@ namespace GalleTra
 			this.labelEx50.Text = "¿Existen contribuciones en especie subvencionables distintas de los terrenos?";
 			this.labelEx50.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.labelEx50.TipoAplicacion = 0;
-			this.labelEx50.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Caracteres;
+			this.labelEx50.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
 			this.labelEx50.ValorEx = "¿Existen contribuciones en especie subvencionables distintas de los terrenos?";
 			this.labelEx50.ValorInicial = "¿Existen contribuciones en especie subvencionables distintas de los terrenos?";
 			// 
@@ -500,7 +500,7 @@ namespace GalleTra
 			this.txtImpMaxCT.TablaCampo = "TERRENOS";
 			this.txtImpMaxCT.TextObserv = null;
 			this.txtImpMaxCT.TipoAplicacion = 0;
-			this.txtImpMaxCT.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Monetario;
+			this.txtImpMaxCT.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
 			this.txtImpMaxCT.UseSystemPasswordChar = false;
 			this.txtImpMaxCT.ValorEx = "0,00";
 			this.txtImpMaxCT.ValorInicial = "0,00";
@@ -541,7 +541,7 @@ namespace GalleTra
 			this.cboCompraTerrenos.TabIndex = 1;
 			this.cboCompraTerrenos.TablaCampo = "Compra_Terrenos";
 			this.cboCompraTerrenos.TipoAplicacion = 0;
-			this.cboCompraTerrenos.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.StartsWith;
+			this.cboCompraTerrenos.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 			this.cboCompraTerrenos.ValorEx = resources.GetObject("cboCompraTerrenos.ValorEx");
 			this.cboCompraTerrenos.ValorInicial = resources.GetObject("cboCompraTerrenos.ValorInicial");
 			// 
@@ -568,7 +568,7 @@ namespace GalleTra
 			this.groupBoxEx6.TabStop = false;
 			this.groupBoxEx6.Text = "Instrumentos financieros";
 			this.groupBoxEx6.TipoAplicacion = 0;
-			this.groupBoxEx6.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Secundario;
+			this.groupBoxEx6.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
 			this.groupBoxEx6.TituloVisible = false;
 			// 
 			// chkVaciaCodInstrumento
@@ -632,7 +632,7 @@ namespace GalleTra
 			this.txtInstrumento.TablaCampo = "cod_instrumento";
 			this.txtInstrumento.TextObserv = null;
 			this.txtInstrumento.TipoAplicacion = 0;
-			this.txtInstrumento.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Caracteres;
+			this.txtInstrumento.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
 			this.txtInstrumento.UseSystemPasswordChar = false;
 			this.txtInstrumento.ValorEx = resources.GetObject("txtInstrumento.ValorEx");
 			this.txtInstrumento.ValorInicial = "";
@@ -741,7 +741,7 @@ namespace GalleTra
 			this.cboIFEsFinanciero.TabIndex = 1;
 			this.cboIFEsFinanciero.TablaCampo = "instrumento_finan";
 			this.cboIFEsFinanciero.TipoAplicacion = 0;
-			this.cboIFEsFinanciero.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.StartsWith;
+			this.cboIFEsFinanciero.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 			this.cboIFEsFinanciero.ValorEx = resources.GetObject("cboIFEsFinanciero.ValorEx");
 			this.cboIFEsFinanciero.ValorInicial = resources.GetObject("cboIFEsFinanciero.ValorInicial");
 			// 
@@ -769,7 +769,7 @@ namespace GalleTra
 			this.labelEx3.Text = "¿Es instrumento financiero?:";
 			this.labelEx3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.labelEx3.TipoAplicacion = 0;
-			this.labelEx3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Caracteres;
+			this.labelEx3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
 			this.labelEx3.ValorEx = "¿Es instrumento financiero?:";
 			this.labelEx3.ValorInicial = "¿Es instrumento financiero?:";
 			this.labelEx3.WordWrap = false;

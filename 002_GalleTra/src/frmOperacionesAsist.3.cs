@@ -279,27 +279,27 @@ namespace GalleTra
 					if (cboVaciarCategorias.Checked)
 					{
 						Array.Resize(ref array2, array2.Length + 1);
-						array2[array2.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Deleting, "DELETE FROM PROYCLASIF WHERE IDPROY = '" + dataRow7["PRID"]?.ToString() + "' AND IDTIPO < 100", "PROYCLASIF");
+						array2[array2.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PROYCLASIF WHERE IDPROY = '" + dataRow7["PRID"]?.ToString() + "' AND IDTIPO < 100", "PROYCLASIF");
 					}
 					if (dgvLocalizacion.Rows.Count > 0 || chkAsignarLocalizacionTercero.Checked)
 					{
 						Array.Resize(ref array2, array2.Length + 1);
-						array2[array2.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Deleting, "DELETE FROM PROYCLASIF WHERE IDPROY = '" + dataRow7["PRID"]?.ToString() + "' AND IDTIPO = 100", "PROYCLASIF");
+						array2[array2.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PROYCLASIF WHERE IDPROY = '" + dataRow7["PRID"]?.ToString() + "' AND IDTIPO = 100", "PROYCLASIF");
 					}
 					if (chkVaciarDoc.Checked)
 					{
 						Array.Resize(ref array2, array2.Length + 1);
-						array2[array2.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Deleting, "DELETE FROM PROYCLASIF WHERE IDPROY = '" + dataRow7["PRID"]?.ToString() + "' AND IDTIPO = 101", "PROYCLASIF");
+						array2[array2.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PROYCLASIF WHERE IDPROY = '" + dataRow7["PRID"]?.ToString() + "' AND IDTIPO = 101", "PROYCLASIF");
 					}
 					if (chkVaciarMediosPubDIA.Checked)
 					{
 						Array.Resize(ref array2, array2.Length + 1);
-						array2[array2.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Deleting, "DELETE FROM PROYCLASIF WHERE IDPROY = '" + dataRow7["PRID"]?.ToString() + "' AND IDTIPO = 104", "PROYCLASIF");
+						array2[array2.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PROYCLASIF WHERE IDPROY = '" + dataRow7["PRID"]?.ToString() + "' AND IDTIPO = 104", "PROYCLASIF");
 					}
 					if (chkVaciarPrestamos.Checked)
 					{
 						Array.Resize(ref array2, array2.Length + 1);
-						array2[array2.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Deleting, "DELETE FROM PROYCLASIF WHERE IDPROY = '" + dataRow7["PRID"]?.ToString() + "' AND IDTIPO = 105", "PROYCLASIF");
+						array2[array2.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PROYCLASIF WHERE IDPROY = '" + dataRow7["PRID"]?.ToString() + "' AND IDTIPO = 105", "PROYCLASIF");
 					}
 					if (dataRow7["COD_BASE_CALCULO"].ToString().Equals("S"))
 					{

@@ -10,7 +10,7 @@ namespace GalleTra
             this.cboIFCtaCC.TabIndex = 7;
             this.cboIFCtaCC.TablaCampo = "certificado_apertura";
             this.cboIFCtaCC.TipoAplicacion = 0;
-            this.cboIFCtaCC.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Igual;
+            this.cboIFCtaCC.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboIFCtaCC.ValorEx = resources.GetObject("cboIFCtaCC.ValorEx");
             this.cboIFCtaCC.ValorInicial = resources.GetObject("cboIFCtaCC.ValorInicial");
             // 
@@ -358,7 +358,7 @@ namespace GalleTra
             this.cboIVARec.TabIndex = 15;
             this.cboIVARec.TablaCampo = "IVA_RECUPERABLE";
             this.cboIVARec.TipoAplicacion = 0;
-            this.cboIVARec.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Igual;
+            this.cboIVARec.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboIVARec.ValorEx = resources.GetObject("cboIVARec.ValorEx");
             this.cboIVARec.ValorInicial = resources.GetObject("cboIVARec.ValorInicial");
             // 
@@ -680,7 +680,7 @@ namespace GalleTra
             this.cboGeneraIngresosNetos.TabIndex = 9;
             this.cboGeneraIngresosNetos.TablaCampo = "GENERA_INGRESOS_NETOS";
             this.cboGeneraIngresosNetos.TipoAplicacion = 0;
-            this.cboGeneraIngresosNetos.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Igual;
+            this.cboGeneraIngresosNetos.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboGeneraIngresosNetos.ValorEx = resources.GetObject("cboGeneraIngresosNetos.ValorEx");
             this.cboGeneraIngresosNetos.ValorInicial = resources.GetObject("cboGeneraIngresosNetos.ValorInicial");
             // 
@@ -747,7 +747,7 @@ namespace GalleTra
             this.cboIng65.TabIndex = 5;
             this.cboIng65.TablaCampo = "genera_ingresos_65";
             this.cboIng65.TipoAplicacion = 0;
-            this.cboIng65.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Igual;
+            this.cboIng65.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboIng65.ValorEx = resources.GetObject("cboIng65.ValorEx");
             this.cboIng65.ValorInicial = resources.GetObject("cboIng65.ValorInicial");
             this.cboIng65.SelectedIndexChanged += new System.EventHandler(this.cboIng65_SelectedIndexChanged);
@@ -815,7 +815,7 @@ namespace GalleTra
             this.cboIng61.TabIndex = 3;
             this.cboIng61.TablaCampo = "genera_ingresos_61";
             this.cboIng61.TipoAplicacion = 0;
-            this.cboIng61.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Igual;
+            this.cboIng61.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboIng61.ValorEx = resources.GetObject("cboIng61.ValorEx");
             this.cboIng61.ValorInicial = resources.GetObject("cboIng61.ValorInicial");
             this.cboIng61.SelectedIndexChanged += new System.EventHandler(this.cboIng61_SelectedIndexChanged);

@@ -143,7 +143,7 @@ namespace GalleTra
             VarGlobal.nGPrograma + " ORDER BY IDMETODO");
 
         //'Cargamos el combo TIPO DE CATEGORIA
-        var tipoCargaCombo = new Tipos(Tipos.TipoaCargar.tPCategoria).TipoCategoria;
+        var tipoCargaCombo = new Tipos(Tipos.TipoaCargar.TipoCategoria).TipoCategoria;
         ((DataGridViewComboBoxColumnEX)dgvCategorias.Columns["IDTIPO"]).DataSource = tipoCargaCombo;
         ((DataGridViewComboBoxColumnEX)dgvCategorias.Columns["IDTIPO"]).DisplayMember = "Nombre";
         ((DataGridViewComboBoxColumnEX)dgvCategorias.Columns["IDTIPO"]).ValueMember = "Ident";
@@ -199,7 +199,7 @@ namespace GalleTra
         cboEsAyuda.ValueMember = "Ident";
         cboEsAyuda.AutoCompletar = true;
         cboEsAyuda.Restringido = true;
-        cboEsAyuda.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+        cboEsAyuda.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
         ComboBoxHelper.CargaComboSiNo(cboEsPLAC);
         ComboBoxHelper.CargaComboSiNo(cboEstrPP);
 
@@ -218,7 +218,7 @@ namespace GalleTra
         cboIVARec.ValueMember = "Ident";
         cboIVARec.AutoCompletar = true;
         cboIVARec.Restringido = true;
-        cboIVARec.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+        cboIVARec.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
         ComboBoxHelper.CargaComboSiNo(cboIng61);
         ComboBoxHelper.CargaComboSiNo(cboIng65);
         ComboBoxHelper.CargaComboSiNo(cboUsaOCS);
@@ -243,7 +243,7 @@ namespace GalleTra
         cboManeraTipofijo.ValueMember = "Ident";
         cboManeraTipofijo.AutoCompletar = true;
         cboManeraTipofijo.Restringido = true;
-        cboManeraTipofijo.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+        cboManeraTipofijo.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 
         // A row with no programme (null CP) is treated as belonging to the current one, so shared
         // entries show up next to this programme's own entries; only active entries are listed.
@@ -264,7 +264,7 @@ namespace GalleTra
         cboEnviadoFondos.ValueMember = "Ident";
         cboEnviadoFondos.AutoCompletar = true;
         cboEnviadoFondos.Restringido = true;
-        cboEnviadoFondos.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+        cboEnviadoFondos.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 
 
         ComboBoxHelper.CargaComboMarcar(cboNoTransitar);
@@ -315,7 +315,7 @@ namespace GalleTra
         cboProcedimientoEIA.ValueMember = "Ident";
         cboProcedimientoEIA.AutoCompletar = true;
         cboProcedimientoEIA.Restringido = true;
-        cboProcedimientoEIA.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+        cboProcedimientoEIA.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
         ComboBoxHelper.CargaComboSiNo(cboDiaFavorableEjec);
         ComboBoxHelper.CargaComboSiNo(cboCoherenciaIIA1);
         ComboBoxHelper.CargaComboSiNo(cboIIAFavorable);
@@ -333,7 +333,7 @@ namespace GalleTra
         cboCodIaf.ValueMember = "Ident";
         cboCodIaf.AutoCompletar = true;
         cboCodIaf.Restringido = true;
-        cboCodIaf.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+        cboCodIaf.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 
         var lstTiposSelMedioAmb = new List<TipoCargaCombo>();
         // Unlike most combos here, the blank choice is -1 rather than null, so "not chosen" is
@@ -346,7 +346,7 @@ namespace GalleTra
         cboSelMedioAmb.ValueMember = "Ident";
         cboSelMedioAmb.AutoCompletar = true;
         cboSelMedioAmb.Restringido = true;
-        cboSelMedioAmb.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+        cboSelMedioAmb.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 
 
         // The extra argument 2 is passed only for this combo; its effect depends on the helper.

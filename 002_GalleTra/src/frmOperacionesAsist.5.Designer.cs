@@ -29,8 +29,8 @@ namespace GalleTra
             this.cboGeneraIngresos.StartIndex = 0;
             this.cboGeneraIngresos.TabIndex = 1;
             this.cboGeneraIngresos.TablaCampo = "GENERA_INGRESOS";
-            this.cboGeneraIngresos.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
-            this.cboGeneraIngresos.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SOLOLIST;
+            this.cboGeneraIngresos.TipoAplicacion = 0;
+            this.cboGeneraIngresos.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboGeneraIngresos.ValorEx = ((object)(resources.GetObject("cboGeneraIngresos.ValorEx")));
             this.cboGeneraIngresos.ValorInicial = ((object)(resources.GetObject("cboGeneraIngresos.ValorInicial")));
             this.cboGeneraIngresos.SelectionChangeCommitted += new System.EventHandler(this.cboGeneraIngresos_SelectionChangeCommitted);
@@ -63,12 +63,12 @@ namespace GalleTra
             this.grpMedioamb.Location = new System.Drawing.Point(3, 614);
             this.grpMedioamb.Name = "grpMedioamb";
             this.grpMedioamb.Size = new System.Drawing.Size(457, 983);
-            this.grpMedioamb.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Ninguno;
+            this.grpMedioamb.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.grpMedioamb.TabIndex = 0;
             this.grpMedioamb.TabStop = false;
             this.grpMedioamb.Text = "Características";
-            this.grpMedioamb.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
-            this.grpMedioamb.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Normal;
+            this.grpMedioamb.TipoAplicacion = 0;
+            this.grpMedioamb.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.grpMedioamb.TituloVisible = false;
             // 
             // cboCodIaf
@@ -106,8 +106,8 @@ namespace GalleTra
             this.cboCodIaf.StartIndex = 0;
             this.cboCodIaf.TabIndex = 41;
             this.cboCodIaf.TablaCampo = "COD_IAF";
-            this.cboCodIaf.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
-            this.cboCodIaf.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SOLOLIST;
+            this.cboCodIaf.TipoAplicacion = 0;
+            this.cboCodIaf.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboCodIaf.ValorEx = ((object)(resources.GetObject("cboCodIaf.ValorEx")));
             this.cboCodIaf.ValorInicial = ((object)(resources.GetObject("cboCodIaf.ValorInicial")));
             // 
@@ -133,7 +133,7 @@ namespace GalleTra
             this.chkVaciarFechaAprobacion.TabIndex = 35;
             this.chkVaciarFechaAprobacion.TablaCampo = null;
             this.chkVaciarFechaAprobacion.Text = "Vaciar";
-            this.chkVaciarFechaAprobacion.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
+            this.chkVaciarFechaAprobacion.TipoAplicacion = 0;
             this.chkVaciarFechaAprobacion.UseVisualStyleBackColor = false;
             this.chkVaciarFechaAprobacion.ValorEx = null;
             this.chkVaciarFechaAprobacion.ValorInicial = System.Windows.Forms.CheckState.Unchecked;
@@ -175,8 +175,8 @@ namespace GalleTra
             this.txtTextoGP.TabIndex = 40;
             this.txtTextoGP.TablaCampo = "TEXTO_GP";
             this.txtTextoGP.TextObserv = null;
-            this.txtTextoGP.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
-            this.txtTextoGP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TXT;
+            this.txtTextoGP.TipoAplicacion = 0;
+            this.txtTextoGP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtTextoGP.UseSystemPasswordChar = false;
             this.txtTextoGP.ValorEx = ((object)(resources.GetObject("txtTextoGP.ValorEx")));
             this.txtTextoGP.ValorInicial = "";
@@ -203,7 +203,7 @@ namespace GalleTra
             this.chkVaciarCodAprobacion.TabIndex = 34;
             this.chkVaciarCodAprobacion.TablaCampo = null;
             this.chkVaciarCodAprobacion.Text = "Vaciar";
-            this.chkVaciarCodAprobacion.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
+            this.chkVaciarCodAprobacion.TipoAplicacion = 0;
             this.chkVaciarCodAprobacion.UseVisualStyleBackColor = false;
             this.chkVaciarCodAprobacion.ValorEx = null;
             this.chkVaciarCodAprobacion.ValorInicial = System.Windows.Forms.CheckState.Unchecked;
@@ -246,8 +246,8 @@ namespace GalleTra
             this.cboGranProyecto.StartIndex = 0;
             this.cboGranProyecto.TabIndex = 37;
             this.cboGranProyecto.TablaCampo = "GPROYECTO";
-            this.cboGranProyecto.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
-            this.cboGranProyecto.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SOLOLIST;
+            this.cboGranProyecto.TipoAplicacion = 0;
+            this.cboGranProyecto.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboGranProyecto.ValorEx = ((object)(resources.GetObject("cboGranProyecto.ValorEx")));
             this.cboGranProyecto.ValorInicial = ((object)(resources.GetObject("cboGranProyecto.ValorInicial")));
             this.cboGranProyecto.SelectedIndexChanged += new System.EventHandler(this.cboGranProyecto_SelectedIndexChanged);
@@ -285,8 +285,8 @@ namespace GalleTra
             this.txtCodAprobacion.TabIndex = 31;
             this.txtCodAprobacion.TablaCampo = "CODIGO_APROBACION";
             this.txtCodAprobacion.TextObserv = null;
-            this.txtCodAprobacion.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
-            this.txtCodAprobacion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TXT;
+            this.txtCodAprobacion.TipoAplicacion = 0;
+            this.txtCodAprobacion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtCodAprobacion.UseSystemPasswordChar = false;
             this.txtCodAprobacion.ValorEx = ((object)(resources.GetObject("txtCodAprobacion.ValorEx")));
             this.txtCodAprobacion.ValorInicial = "";
@@ -323,8 +323,8 @@ namespace GalleTra
             this.txtFechaAprobacion.TabIndex = 33;
             this.txtFechaAprobacion.TablaCampo = "FECHA_APROBACION";
             this.txtFechaAprobacion.TextObserv = null;
-            this.txtFechaAprobacion.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
-            this.txtFechaAprobacion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.FECHA;
+            this.txtFechaAprobacion.TipoAplicacion = 0;
+            this.txtFechaAprobacion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
             this.txtFechaAprobacion.UseSystemPasswordChar = false;
             this.txtFechaAprobacion.ValorEx = ((object)(resources.GetObject("txtFechaAprobacion.ValorEx")));
             this.txtFechaAprobacion.ValorInicial = "";
@@ -364,8 +364,8 @@ namespace GalleTra
             this.cboOperacion2007.StartIndex = 0;
             this.cboOperacion2007.TabIndex = 25;
             this.cboOperacion2007.TablaCampo = "OPERACION2007";
-            this.cboOperacion2007.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
-            this.cboOperacion2007.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SOLOLIST;
+            this.cboOperacion2007.TipoAplicacion = 0;
+            this.cboOperacion2007.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboOperacion2007.ValorEx = ((object)(resources.GetObject("cboOperacion2007.ValorEx")));
             this.cboOperacion2007.ValorInicial = ((object)(resources.GetObject("cboOperacion2007.ValorInicial")));
             // 
@@ -403,8 +403,8 @@ namespace GalleTra
             this.cboFueraUe.StartIndex = 0;
             this.cboFueraUe.TabIndex = 28;
             this.cboFueraUe.TablaCampo = "GASTOS_FUERA_UE";
-            this.cboFueraUe.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
-            this.cboFueraUe.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SOLOLIST;
+            this.cboFueraUe.TipoAplicacion = 0;
+            this.cboFueraUe.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboFueraUe.ValorEx = ((object)(resources.GetObject("cboFueraUe.ValorEx")));
             this.cboFueraUe.ValorInicial = ((object)(resources.GetObject("cboFueraUe.ValorInicial")));
             // 
@@ -431,8 +431,8 @@ namespace GalleTra
             this.labelEx28.TablaCampo = null;
             this.labelEx28.Text = "¿La operación conlleva gastos fuera de la zona del programa,\r\nfuera de la UE?:";
             this.labelEx28.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.labelEx28.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
-            this.labelEx28.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TXT;
+            this.labelEx28.TipoAplicacion = 0;
+            this.labelEx28.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.labelEx28.ValorEx = "¿La operación conlleva gastos fuera de la zona del programa,\r\nfuera de la UE?:";
             this.labelEx28.ValorInicial = "¿La operación conlleva gastos fuera de la zona del programa,\r\nfuera de la UE?:";
             this.labelEx28.WordWrap = false;
@@ -471,8 +471,8 @@ namespace GalleTra
             this.cboFueraZona.StartIndex = 0;
             this.cboFueraZona.TabIndex = 26;
             this.cboFueraZona.TablaCampo = "GASTOS_FUERA_ZONA";
-            this.cboFueraZona.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
-            this.cboFueraZona.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SOLOLIST;
+            this.cboFueraZona.TipoAplicacion = 0;
+            this.cboFueraZona.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboFueraZona.ValorEx = ((object)(resources.GetObject("cboFueraZona.ValorEx")));
             this.cboFueraZona.ValorInicial = ((object)(resources.GetObject("cboFueraZona.ValorInicial")));
             // 
@@ -500,8 +500,8 @@ namespace GalleTra
             this.labelEx25.Text = "¿La operación conlleva gastos fuera de la zona del programa,\r\npero dentro de la U" +
     "E? (art. 70.2 RDC):";
             this.labelEx25.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.labelEx25.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
-            this.labelEx25.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TXT;
+            this.labelEx25.TipoAplicacion = 0;
+            this.labelEx25.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.labelEx25.ValorEx = "¿La operación conlleva gastos fuera de la zona del programa,\r\npero dentro de la U" +
     "E? (art. 70.2 RDC):";
             this.labelEx25.ValorInicial = "¿La operación conlleva gastos fuera de la zona del programa,\r\npero dentro de la U" +
@@ -540,8 +540,8 @@ namespace GalleTra
             this.txtCodGranProyecto.TabIndex = 39;
             this.txtCodGranProyecto.TablaCampo = "COD_GPROYECTO";
             this.txtCodGranProyecto.TextObserv = null;
-            this.txtCodGranProyecto.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
-            this.txtCodGranProyecto.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TXT;
+            this.txtCodGranProyecto.TipoAplicacion = 0;
+            this.txtCodGranProyecto.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtCodGranProyecto.UseSystemPasswordChar = false;
             this.txtCodGranProyecto.ValorEx = ((object)(resources.GetObject("txtCodGranProyecto.ValorEx")));
             this.txtCodGranProyecto.ValorInicial = "";
@@ -577,8 +577,8 @@ namespace GalleTra
             this.txtPorcComunicacion.TabIndex = 21;
             this.txtPorcComunicacion.TablaCampo = "PORC_COMUNICACION";
             this.txtPorcComunicacion.TextObserv = null;
-            this.txtPorcComunicacion.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
-            this.txtPorcComunicacion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.ENTERO;
+            this.txtPorcComunicacion.TipoAplicacion = 0;
+            this.txtPorcComunicacion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NumericoPlano;
             this.txtPorcComunicacion.UseSystemPasswordChar = false;
             this.txtPorcComunicacion.ValorEx = "0,00";
             this.txtPorcComunicacion.ValorInicial = "0,00";
@@ -618,8 +618,8 @@ namespace GalleTra
             this.cboBuenaPractica.StartIndex = 0;
             this.cboBuenaPractica.TabIndex = 19;
             this.cboBuenaPractica.TablaCampo = "BUENAPRACTICA";
-            this.cboBuenaPractica.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
-            this.cboBuenaPractica.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SOLOLIST;
+            this.cboBuenaPractica.TipoAplicacion = 0;
+            this.cboBuenaPractica.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboBuenaPractica.ValorEx = ((object)(resources.GetObject("cboBuenaPractica.ValorEx")));
             this.cboBuenaPractica.ValorInicial = ((object)(resources.GetObject("cboBuenaPractica.ValorInicial")));
             // 
@@ -658,8 +658,8 @@ namespace GalleTra
             this.cboRedNatura.StartIndex = 0;
             this.cboRedNatura.TabIndex = 17;
             this.cboRedNatura.TablaCampo = "REDNATURA";
-            this.cboRedNatura.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
-            this.cboRedNatura.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SOLOLIST;
+            this.cboRedNatura.TipoAplicacion = 0;
+            this.cboRedNatura.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboRedNatura.ValorEx = ((object)(resources.GetObject("cboRedNatura.ValorEx")));
             this.cboRedNatura.ValorInicial = ((object)(resources.GetObject("cboRedNatura.ValorInicial")));
             // 
@@ -701,8 +701,8 @@ namespace GalleTra
             this.cboCatRegion.StartIndex = 0;
             this.cboCatRegion.TabIndex = 9;
             this.cboCatRegion.TablaCampo = "CATEGORIAREGION";
-            this.cboCatRegion.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
-            this.cboCatRegion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SOLOLIST;
+            this.cboCatRegion.TipoAplicacion = 0;
+            this.cboCatRegion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboCatRegion.ValorEx = ((object)(resources.GetObject("cboCatRegion.ValorEx")));
             this.cboCatRegion.ValorInicial = ((object)(resources.GetObject("cboCatRegion.ValorInicial")));
             // 
@@ -737,8 +737,8 @@ namespace GalleTra
             this.txtCodEstruct.TabIndex = 7;
             this.txtCodEstruct.TablaCampo = "ASOCPUBLPRIV_COD";
             this.txtCodEstruct.TextObserv = null;
-            this.txtCodEstruct.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
-            this.txtCodEstruct.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TXT;
+            this.txtCodEstruct.TipoAplicacion = 0;
+            this.txtCodEstruct.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtCodEstruct.UseSystemPasswordChar = false;
             this.txtCodEstruct.ValorEx = ((object)(resources.GetObject("txtCodEstruct.ValorEx")));
             this.txtCodEstruct.ValorInicial = "";
@@ -774,8 +774,8 @@ namespace GalleTra
             this.txtCodPLAC.TabIndex = 3;
             this.txtCodPLAC.TablaCampo = "PlanAccion_Cod";
             this.txtCodPLAC.TextObserv = null;
-            this.txtCodPLAC.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
-            this.txtCodPLAC.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TXT;
+            this.txtCodPLAC.TipoAplicacion = 0;
+            this.txtCodPLAC.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtCodPLAC.UseSystemPasswordChar = false;
             this.txtCodPLAC.ValorEx = ((object)(resources.GetObject("txtCodPLAC.ValorEx")));
             this.txtCodPLAC.ValorInicial = "";
@@ -815,8 +815,8 @@ namespace GalleTra
             this.cboEstrPP.StartIndex = 0;
             this.cboEstrPP.TabIndex = 5;
             this.cboEstrPP.TablaCampo = "EXISTE_ASOCPUBLPRIV";
-            this.cboEstrPP.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoApl.CONSULTA;
-            this.cboEstrPP.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SOLOLIST;
+            this.cboEstrPP.TipoAplicacion = 0;
+            this.cboEstrPP.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboEstrPP.ValorEx = ((object)(resources.GetObject("cboEstrPP.ValorEx")));
             this.cboEstrPP.ValorInicial = ((object)(resources.GetObject("cboEstrPP.ValorInicial")));
             // 

@@ -10,52 +10,6 @@ namespace GalleTra
     public partial class frmOperacionesAsist : SYRIVO.TELVANOR.Plataforma.BasesUI.WinBaseMant
     {
         /// <summary>
-        /// Selects which table ContarRegistros counts for the current _strIdentificador.
-        /// </summary>
-        private enum TipoTablaContar
-        {
-            /// <summary>
-            /// Cuenta los registros de la tabla de gastos.
-            /// </summary>
-            Gastos,
-
-            /// <summary>
-            /// Cuenta los registros de la tabla de controles de proyectos.
-            /// </summary>
-            Controles,
-
-            /// <summary>
-            /// Cuenta los registros de la tabla de indicadores.
-            /// </summary>
-            Indicadores,
-
-            /// <summary>
-            /// Cuenta los registros de la tabla de listas.
-            /// </summary>
-            Listas,
-
-            /// <summary>
-            /// Cuenta los registros de la tabla de documentos.
-            /// </summary>
-            Documentos,
-
-            /// <summary>
-            /// Cuenta los registros de la tabla de gastos de proyectos.
-            /// </summary>
-            Proyectos,
-
-            /// <summary>
-            /// Cuenta los registros del CSO.
-            /// </summary>
-            CSO,
-
-            /// <summary>
-            /// Cuenta los registros del CPO.
-            /// </summary>
-            CPO
-        }
-
-        /// <summary>
         /// Cuenta los registros de la tabla especificada para el identificador pasado en la variable
         /// _strIdentificador. (Gastos, Controles, Indicadores, Listas o Documentos).
         /// </summary>
@@ -337,7 +291,7 @@ namespace GalleTra
                         f.datosTabla = dt;
 
                         // Tipo-Ventana
-                        f.TipoVentana = SYRIVO.TELVANOR.Plataforma.BasesUI.TipoVentataGrid.Sencilla;
+                        f.TipoVentana = SYRIVO.TELVANOR.Plataforma.BasesUI.TipoVentataGrid.Seleccion;
 
                         // Only the first selected row is applied to the grid cell.
                         if (f.ShowDialog(this) == DialogResult.OK && f.TraeSeleccion().Count > 0)

@@ -33,7 +33,7 @@ namespace GalleTra
 			this.cboEsPLAC.TabIndex = 1;
 			this.cboEsPLAC.TablaCampo = "existe_PlanAccion";
 			this.cboEsPLAC.TipoAplicacion = 0;
-			this.cboEsPLAC.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Valor;
+			this.cboEsPLAC.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 			this.cboEsPLAC.ValorEx = componentResourceManager.GetObject("cboEsPLAC.ValorEx");
 			this.cboEsPLAC.ValorInicial = componentResourceManager.GetObject("cboEsPLAC.ValorInicial");
 			this.groupBoxEx5.ColorBorde = VarGlobal.PrimaryColor;
@@ -57,7 +57,7 @@ namespace GalleTra
 			this.groupBoxEx5.TabStop = false;
 			this.groupBoxEx5.Text = "Costes simplificados";
 			this.groupBoxEx5.TipoAplicacion = 0;
-			this.groupBoxEx5.TipoGB = GroupBoxEx.Tipo.GBMaterial;
+			this.groupBoxEx5.TipoGB = GroupBoxEx.Tipo.ConTitulo;
 			this.groupBoxEx5.TituloVisible = false;
 			this.cboBaseOCS4.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
 			this.cboBaseOCS4.AutoCompletar = false;
@@ -94,7 +94,7 @@ namespace GalleTra
 			this.cboBaseOCS4.TabIndex = 27;
 			this.cboBaseOCS4.TablaCampo = "cod_base_calculo4";
 			this.cboBaseOCS4.TipoAplicacion = 0;
-			this.cboBaseOCS4.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Valor;
+			this.cboBaseOCS4.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 			this.cboBaseOCS4.ValorEx = componentResourceManager.GetObject("cboBaseOCS4.ValorEx");
 			this.cboBaseOCS4.ValorInicial = componentResourceManager.GetObject("cboBaseOCS4.ValorInicial");
 			this.cboBaseOCS3.AutoCompletar = false;
@@ -131,7 +131,7 @@ namespace GalleTra
 			this.cboBaseOCS3.TabIndex = 25;
 			this.cboBaseOCS3.TablaCampo = "cod_base_calculo3";
 			this.cboBaseOCS3.TipoAplicacion = 0;
-			this.cboBaseOCS3.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Valor;
+			this.cboBaseOCS3.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 			this.cboBaseOCS3.ValorEx = componentResourceManager.GetObject("cboBaseOCS3.ValorEx");
 			this.cboBaseOCS3.ValorInicial = componentResourceManager.GetObject("cboBaseOCS3.ValorInicial");
 			this.cboBaseOCS2.AutoCompletar = false;
@@ -168,7 +168,7 @@ namespace GalleTra
 			this.cboBaseOCS2.TabIndex = 23;
 			this.cboBaseOCS2.TablaCampo = "cod_base_calculo2";
 			this.cboBaseOCS2.TipoAplicacion = 0;
-			this.cboBaseOCS2.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Valor;
+			this.cboBaseOCS2.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 			this.cboBaseOCS2.ValorEx = componentResourceManager.GetObject("cboBaseOCS2.ValorEx");
 			this.cboBaseOCS2.ValorInicial = componentResourceManager.GetObject("cboBaseOCS2.ValorInicial");
 			this.cboOCSTF966.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
@@ -206,7 +206,7 @@ namespace GalleTra
 			this.cboOCSTF966.TabIndex = 15;
 			this.cboOCSTF966.TablaCampo = "FINAN_TIPOFIJO_LIFE";
 			this.cboOCSTF966.TipoAplicacion = 0;
-			this.cboOCSTF966.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Valor;
+			this.cboOCSTF966.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 			this.cboOCSTF966.ValorEx = componentResourceManager.GetObject("cboOCSTF966.ValorEx");
 			this.cboOCSTF966.ValorInicial = componentResourceManager.GetObject("cboOCSTF966.ValorInicial");
 			this.cboOCSTF1290.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
@@ -244,7 +244,7 @@ namespace GalleTra
 			this.cboOCSTF1290.TabIndex = 13;
 			this.cboOCSTF1290.TablaCampo = "FINAN_TIPOFIJO_HORIZONTE";
 			this.cboOCSTF1290.TipoAplicacion = 0;
-			this.cboOCSTF1290.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Valor;
+			this.cboOCSTF1290.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 			this.cboOCSTF1290.ValorEx = componentResourceManager.GetObject("cboOCSTF1290.ValorEx");
 			this.cboOCSTF1290.ValorInicial = componentResourceManager.GetObject("cboOCSTF1290.ValorInicial");
 			this.textBoxEx3.AaPIMultilinea = false;
@@ -277,7 +277,7 @@ namespace GalleTra
 			this.textBoxEx3.TablaCampo = "porc_tipofijo";
 			this.textBoxEx3.TextObserv = null;
 			this.textBoxEx3.TipoAplicacion = 0;
-			this.textBoxEx3.TipoDato = eTipoDato.ValorDecimalGeneral;
+			this.textBoxEx3.TipoDato = eTipoDato.Numerico;
 			this.textBoxEx3.UseSystemPasswordChar = false;
 			this.textBoxEx3.ValorEx = "0,00";
 			this.textBoxEx3.ValorInicial = "0,00";
@@ -316,7 +316,7 @@ namespace GalleTra
 			this.cboManeraTipofijo.TabIndex = 9;
 			this.cboManeraTipofijo.TablaCampo = "cod_manera_tipofijo";
 			this.cboManeraTipofijo.TipoAplicacion = 0;
-			this.cboManeraTipofijo.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Valor;
+			this.cboManeraTipofijo.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 			this.cboManeraTipofijo.ValorEx = componentResourceManager.GetObject("cboManeraTipofijo.ValorEx");
 			this.cboManeraTipofijo.ValorInicial = componentResourceManager.GetObject("cboManeraTipofijo.ValorInicial");
 			this.cboUsaTarifa.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
@@ -354,7 +354,7 @@ namespace GalleTra
 			this.cboUsaTarifa.TabIndex = 7;
 			this.cboUsaTarifa.TablaCampo = "calculo_hora";
 			this.cboUsaTarifa.TipoAplicacion = 0;
-			this.cboUsaTarifa.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Valor;
+			this.cboUsaTarifa.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 			this.cboUsaTarifa.ValorEx = componentResourceManager.GetObject("cboUsaTarifa.ValorEx");
 			this.cboUsaTarifa.ValorInicial = componentResourceManager.GetObject("cboUsaTarifa.ValorInicial");
 			this.cboUsaOCS.AutoCompletar = false;
@@ -391,7 +391,7 @@ namespace GalleTra
 			this.cboUsaOCS.TabIndex = 1;
 			this.cboUsaOCS.TablaCampo = "utilizacion_ocs";
 			this.cboUsaOCS.TipoAplicacion = 0;
-			this.cboUsaOCS.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Valor;
+			this.cboUsaOCS.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 			this.cboUsaOCS.ValorEx = componentResourceManager.GetObject("cboUsaOCS.ValorEx");
 			this.cboUsaOCS.ValorInicial = componentResourceManager.GetObject("cboUsaOCS.ValorInicial");
 			this.cboUsaOCS.SelectedIndexChanged += new System.EventHandler(this.cboUsaOCS_SelectedIndexChanged);
@@ -430,7 +430,7 @@ namespace GalleTra
 			this.cboUsaFijo.TabIndex = 5;
 			this.cboUsaFijo.TablaCampo = "finan_costeind";
 			this.cboUsaFijo.TipoAplicacion = 0;
-			this.cboUsaFijo.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Valor;
+			this.cboUsaFijo.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 			this.cboUsaFijo.ValorEx = componentResourceManager.GetObject("cboUsaFijo.ValorEx");
 			this.cboUsaFijo.ValorInicial = componentResourceManager.GetObject("cboUsaFijo.ValorInicial");
 			this.cboBaseOCS.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
@@ -468,7 +468,7 @@ namespace GalleTra
 			this.cboBaseOCS.TabIndex = 3;
 			this.cboBaseOCS.TablaCampo = "cod_base_calculo";
 			this.cboBaseOCS.TipoAplicacion = 0;
-			this.cboBaseOCS.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Valor;
+			this.cboBaseOCS.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 			this.cboBaseOCS.ValorEx = componentResourceManager.GetObject("cboBaseOCS.ValorEx");
 			this.cboBaseOCS.ValorInicial = componentResourceManager.GetObject("cboBaseOCS.ValorInicial");
 			this.gbSelMedioAmb.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
@@ -484,7 +484,7 @@ namespace GalleTra
 			this.gbSelMedioAmb.TabStop = false;
 			this.gbSelMedioAmb.Text = "Selección Módulo de Medio ambiente";
 			this.gbSelMedioAmb.TipoAplicacion = 0;
-			this.gbSelMedioAmb.TipoGB = GroupBoxEx.Tipo.GBMaterial;
+			this.gbSelMedioAmb.TipoGB = GroupBoxEx.Tipo.ConTitulo;
 			this.gbSelMedioAmb.TituloVisible = false;
 			this.gbImpactoAmb.ColorBorde = System.Drawing.SystemColors.ActiveCaptionText;
 			this.gbImpactoAmb.ColorCabecera = System.Drawing.Color.Blue;
@@ -505,7 +505,7 @@ namespace GalleTra
 			this.gbImpactoAmb.TabStop = false;
 			this.gbImpactoAmb.Text = "Evaluación del Impacto Ambiental";
 			this.gbImpactoAmb.TipoAplicacion = 0;
-			this.gbImpactoAmb.TipoGB = GroupBoxEx.Tipo.GBRoundEdge;
+			this.gbImpactoAmb.TipoGB = GroupBoxEx.Tipo.ConTitulo;
 			this.gbImpactoAmb.TituloVisible = false;
 			this.txtFDiaInt.AaPIMultilinea = false;
 			this.txtFDiaInt.AcceptsReturn = false;
@@ -537,7 +537,7 @@ namespace GalleTra
 			this.txtFDiaInt.TablaCampo = "F_AUT_AMB_INT";
 			this.txtFDiaInt.TextObserv = null;
 			this.txtFDiaInt.TipoAplicacion = 0;
-			this.txtFDiaInt.TipoDato = eTipoDato.FechayTexto;
+			this.txtFDiaInt.TipoDato = eTipoDato.Fecha;
 			this.txtFDiaInt.UseSystemPasswordChar = false;
 			this.txtFDiaInt.ValorEx = componentResourceManager.GetObject("txtFDiaInt.ValorEx");
 			this.txtFDiaInt.ValorInicial = "";
@@ -575,7 +575,7 @@ namespace GalleTra
 			this.cboDiaInt.TabIndex = 43;
 			this.cboDiaInt.TablaCampo = "AUT_AMB_INT";
 			this.cboDiaInt.TipoAplicacion = 0;
-			this.cboDiaInt.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Descripcion;
+			this.cboDiaInt.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Text;
 			this.cboDiaInt.ValorEx = componentResourceManager.GetObject("cboDiaInt.ValorEx");
 			this.cboDiaInt.ValorInicial = componentResourceManager.GetObject("cboDiaInt.ValorInicial");
 			this.cboDiaInt.SelectedIndexChanged += new System.EventHandler(this.cboDiaInt_SelectedIndexChanged);
@@ -609,7 +609,7 @@ namespace GalleTra
 			this.txtFNoDia.TablaCampo = "F_NO_DIA";
 			this.txtFNoDia.TextObserv = null;
 			this.txtFNoDia.TipoAplicacion = 0;
-			this.txtFNoDia.TipoDato = eTipoDato.FechayTexto;
+			this.txtFNoDia.TipoDato = eTipoDato.Fecha;
 			this.txtFNoDia.UseSystemPasswordChar = false;
 			this.txtFNoDia.ValorEx = componentResourceManager.GetObject("txtFNoDia.ValorEx");
 			this.txtFNoDia.ValorInicial = "";
@@ -643,7 +643,7 @@ namespace GalleTra
 			this.txtFDia.TablaCampo = "F_DECLARACION_IMPACTO";
 			this.txtFDia.TextObserv = null;
 			this.txtFDia.TipoAplicacion = 0;
-			this.txtFDia.TipoDato = eTipoDato.FechayTexto;
+			this.txtFDia.TipoDato = eTipoDato.Fecha;
 			this.txtFDia.UseSystemPasswordChar = false;
 			this.txtFDia.ValorEx = componentResourceManager.GetObject("txtFDia.ValorEx");
 			this.txtFDia.ValorInicial = "";
@@ -682,7 +682,7 @@ namespace GalleTra
 			this.cboMedioambiental.TabIndex = 33;
 			this.cboMedioambiental.TablaCampo = "SUJ_AUT_AMBIENTAL";
 			this.cboMedioambiental.TipoAplicacion = 0;
-			this.cboMedioambiental.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Valor;
+			this.cboMedioambiental.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 			this.cboMedioambiental.ValorEx = componentResourceManager.GetObject("cboMedioambiental.ValorEx");
 			this.cboMedioambiental.ValorInicial = componentResourceManager.GetObject("cboMedioambiental.ValorInicial");
 			this.cboMedioambiental.SelectedIndexChanged += new System.EventHandler(this.cboMedioambiental_SelectedIndexChanged);
@@ -720,7 +720,7 @@ namespace GalleTra
 			this.cboDia.TabIndex = 35;
 			this.cboDia.TablaCampo = "EXISTE_DECLA_IMPACTO";
 			this.cboDia.TipoAplicacion = 0;
-			this.cboDia.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Descripcion;
+			this.cboDia.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Text;
 			this.cboDia.ValorEx = componentResourceManager.GetObject("cboDia.ValorEx");
 			this.cboDia.ValorInicial = componentResourceManager.GetObject("cboDia.ValorInicial");
 			this.cboDia.SelectedIndexChanged += new System.EventHandler(this.cboDia_SelectedIndexChanged);
@@ -754,7 +754,7 @@ namespace GalleTra
 			this.txtFInicioDIA.TablaCampo = "f_proc_amb";
 			this.txtFInicioDIA.TextObserv = null;
 			this.txtFInicioDIA.TipoAplicacion = 0;
-			this.txtFInicioDIA.TipoDato = eTipoDato.FechayTexto;
+			this.txtFInicioDIA.TipoDato = eTipoDato.Fecha;
 			this.txtFInicioDIA.UseSystemPasswordChar = false;
 			this.txtFInicioDIA.ValorEx = componentResourceManager.GetObject("txtFInicioDIA.ValorEx");
 			this.txtFInicioDIA.ValorInicial = "";

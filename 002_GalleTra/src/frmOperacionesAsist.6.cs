@@ -643,9 +643,9 @@ namespace GalleTra
             try
             {
                 frmInstrumentosFinanGrid frmVentana = new frmInstrumentosFinanGrid();
-                frmVentana.TipoBotonSeleccionar = TipoBotonSeleccionar.ConfirmarSeleccion;
-                frmVentana.TipoVentana = TipoVentataGrid.Seleccionar;
-                frmVentana.Seleccion = TipoSeleccion.UnicaFila;
+                frmVentana.TipoBotonSeleccionar = TipoBotonSeleccionar.Seleccionar;
+                frmVentana.TipoVentana = TipoVentataGrid.Seleccion;
+                frmVentana.Seleccion = TipoSeleccion.Sencilla;
 
                 if (frmVentana.ShowDialog(this.ParentForm) == DialogResult.OK)
                 {

@@ -31,7 +31,7 @@ namespace GalleTra
             this.gbMedioAmbiente.TabStop = false;
             this.gbMedioAmbiente.Text = "Medioambiente";
             this.gbMedioAmbiente.TipoAplicacion = 0;
-            this.gbMedioAmbiente.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Blanco;
+            this.gbMedioAmbiente.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbMedioAmbiente.TituloVisible = false;
             // 
             // txtFVerIIA
@@ -107,7 +107,7 @@ namespace GalleTra
             this.cboIIAFavorable.TabIndex = 31;
             this.cboIIAFavorable.TablaCampo = "IIA_FAVORABLE";
             this.cboIIAFavorable.TipoAplicacion = 0;
-            this.cboIIAFavorable.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.As_Contains;
+            this.cboIIAFavorable.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboIIAFavorable.ValorEx = resources.GetObject("cboIIAFavorable.ValorEx");
             this.cboIIAFavorable.ValorInicial = resources.GetObject("cboIIAFavorable.ValorInicial");
             // 
@@ -183,7 +183,7 @@ namespace GalleTra
             this.cboCoherenciaIIA1.TabIndex = 27;
             this.cboCoherenciaIIA1.TablaCampo = "COHERENCIA_IIA_1";
             this.cboCoherenciaIIA1.TipoAplicacion = 0;
-            this.cboCoherenciaIIA1.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.As_Contains;
+            this.cboCoherenciaIIA1.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboCoherenciaIIA1.ValorEx = resources.GetObject("cboCoherenciaIIA1.ValorEx");
             this.cboCoherenciaIIA1.ValorInicial = resources.GetObject("cboCoherenciaIIA1.ValorInicial");
             // 
@@ -253,7 +253,7 @@ namespace GalleTra
             this.cboDiaFavorableEjec.TabIndex = 25;
             this.cboDiaFavorableEjec.TablaCampo = "DIA_FAVORABLE_EJECUCION";
             this.cboDiaFavorableEjec.TipoAplicacion = 0;
-            this.cboDiaFavorableEjec.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.As_Contains;
+            this.cboDiaFavorableEjec.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboDiaFavorableEjec.ValorEx = resources.GetObject("cboDiaFavorableEjec.ValorEx");
             this.cboDiaFavorableEjec.ValorInicial = resources.GetObject("cboDiaFavorableEjec.ValorInicial");
             // 
@@ -325,7 +325,7 @@ namespace GalleTra
             this.cboProcedimientoEIA.TabIndex = 23;
             this.cboProcedimientoEIA.TablaCampo = "PROCEDIMIENTO_EIA";
             this.cboProcedimientoEIA.TipoAplicacion = 0;
-            this.cboProcedimientoEIA.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.As_Contains;
+            this.cboProcedimientoEIA.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboProcedimientoEIA.ValorEx = resources.GetObject("cboProcedimientoEIA.ValorEx");
             this.cboProcedimientoEIA.ValorInicial = resources.GetObject("cboProcedimientoEIA.ValorInicial");
             this.cboProcedimientoEIA.SelectedIndexChanged += new System.EventHandler(this.cboProcedimientoEIA_SelectedIndexChanged);
@@ -365,7 +365,7 @@ namespace GalleTra
             this.cboEiaArticulo7212013.TabIndex = 5;
             this.cboEiaArticulo7212013.TablaCampo = "EIA_ARTICULO7_21_2013";
             this.cboEiaArticulo7212013.TipoAplicacion = 0;
-            this.cboEiaArticulo7212013.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.As_Contains;
+            this.cboEiaArticulo7212013.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboEiaArticulo7212013.ValorEx = resources.GetObject("cboEiaArticulo7212013.ValorEx");
             this.cboEiaArticulo7212013.ValorInicial = resources.GetObject("cboEiaArticulo7212013.ValorInicial");
             this.cboEiaArticulo7212013.SelectedIndexChanged += new System.EventHandler(this.cboEiaArticulo7212013_SelectedIndexChanged);
@@ -433,7 +433,7 @@ namespace GalleTra
             this.cboArt53BLey212013.TabIndex = 3;
             this.cboArt53BLey212013.TablaCampo = "ART_53B_LEY_21_2013";
             this.cboArt53BLey212013.TipoAplicacion = 0;
-            this.cboArt53BLey212013.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.As_Contains;
+            this.cboArt53BLey212013.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboArt53BLey212013.ValorEx = resources.GetObject("cboArt53BLey212013.ValorEx");
             this.cboArt53BLey212013.ValorInicial = resources.GetObject("cboArt53BLey212013.ValorInicial");
             this.cboArt53BLey212013.SelectedIndexChanged += new System.EventHandler(this.cboArt53BLey212013_SelectedIndexChanged);
@@ -485,7 +485,7 @@ namespace GalleTra
             this.gbMediosPubDIA.TabStop = false;
             this.gbMediosPubDIA.Text = "Medios de publicación de la DIA o IIA";
             this.gbMediosPubDIA.TipoAplicacion = 0;
-            this.gbMediosPubDIA.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Blanco;
+            this.gbMediosPubDIA.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbMediosPubDIA.TituloVisible = false;
             // 
             // btnEliminarMediosPubDIA
@@ -742,7 +742,7 @@ namespace GalleTra
             this.cboCoherenciaIIA2.TabIndex = 33;
             this.cboCoherenciaIIA2.TablaCampo = "COHERENCIA_IIA_2";
             this.cboCoherenciaIIA2.TipoAplicacion = 0;
-            this.cboCoherenciaIIA2.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.As_Contains;
+            this.cboCoherenciaIIA2.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboCoherenciaIIA2.ValorEx = resources.GetObject("cboCoherenciaIIA2.ValorEx");
             this.cboCoherenciaIIA2.ValorInicial = resources.GetObject("cboCoherenciaIIA2.ValorInicial");
             // 

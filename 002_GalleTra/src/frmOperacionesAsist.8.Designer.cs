@@ -18,8 +18,8 @@ namespace GalleTra
             this.gbAfectaRN2000.TabIndex = 44;
             this.gbAfectaRN2000.TabStop = false;
             this.gbAfectaRN2000.Text = "Aunque la operación no requiere de EIA, se ha verificado:";
-            this.gbAfectaRN2000.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.LineasGenericas.eTipoAplicacion.Formularios;
-            this.gbAfectaRN2000.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.YesNo;
+            this.gbAfectaRN2000.TipoAplicacion = 0;
+            this.gbAfectaRN2000.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbAfectaRN2000.TituloVisible = false;
             // 
             // rbAfectaRN2000Si
@@ -46,7 +46,7 @@ namespace GalleTra
             this.rbAfectaRN2000Si.TabStop = true;
             this.rbAfectaRN2000Si.Text = "Que el proyecto tiene relación directa con la gestión de algún lugar o es necesar" +
     "io para la misma";
-            this.rbAfectaRN2000Si.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.LineasGenericas.eTipoAplicacion.Formularios;
+            this.rbAfectaRN2000Si.TipoAplicacion = 0;
             this.rbAfectaRN2000Si.UseVisualStyleBackColor = false;
             this.rbAfectaRN2000Si.ValorEx = null;
             this.rbAfectaRN2000Si.ValorInicial = false;
@@ -76,7 +76,7 @@ namespace GalleTra
             this.rbAfectaRN2000No.TabStop = true;
             this.rbAfectaRN2000No.Text = "Que el proyecto no puede afectar, directa o indirectamente a ningún lugar Red Nat" +
     "ura 2000";
-            this.rbAfectaRN2000No.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.LineasGenericas.eTipoAplicacion.Formularios;
+            this.rbAfectaRN2000No.TipoAplicacion = 0;
             this.rbAfectaRN2000No.UseVisualStyleBackColor = false;
             this.rbAfectaRN2000No.ValorEx = null;
             this.rbAfectaRN2000No.ValorInicial = false;
@@ -124,7 +124,7 @@ namespace GalleTra
             this.btnDeshacerTrans.NumProceso = 112;
             this.btnDeshacerTrans.Size = new System.Drawing.Size(64, 36);
             this.btnDeshacerTrans.TabIndex = 25;
-            this.btnDeshacerTrans.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.LineasGenericas.eTipoAplicacion.Formularios;
+            this.btnDeshacerTrans.TipoAplicacion = 0;
             this.toolTip1.SetToolTip(this.btnDeshacerTrans, "Devolver la operación al estado anterior");
             this.btnDeshacerTrans.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Contained;
             this.btnDeshacerTrans.UseAccentColor = false;
@@ -157,7 +157,7 @@ namespace GalleTra
             this.btnAsistInd.Size = new System.Drawing.Size(157, 36);
             this.btnAsistInd.TabIndex = 26;
             this.btnAsistInd.Text = "Transacciones IP";
-            this.btnAsistInd.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.LineasGenericas.eTipoAplicacion.Formularios;
+            this.btnAsistInd.TipoAplicacion = 0;
             this.btnAsistInd.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnAsistInd.UseAccentColor = false;
             this.btnAsistInd.UseVisualStyleBackColor = false;
@@ -189,7 +189,7 @@ namespace GalleTra
             this.btnCondicionesExclusion.Size = new System.Drawing.Size(264, 36);
             this.btnCondicionesExclusion.TabIndex = 122;
             this.btnCondicionesExclusion.Text = "Acciones que pueden excluirse";
-            this.btnCondicionesExclusion.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.LineasGenericas.eTipoAplicacion.Formularios;
+            this.btnCondicionesExclusion.TipoAplicacion = 0;
             this.btnCondicionesExclusion.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnCondicionesExclusion.UseAccentColor = false;
             this.btnCondicionesExclusion.UseVisualStyleBackColor = false;
@@ -221,7 +221,7 @@ namespace GalleTra
             this.btnAccionesExcluidas.Size = new System.Drawing.Size(292, 36);
             this.btnAccionesExcluidas.TabIndex = 121;
             this.btnAccionesExcluidas.Text = "Acciones que se están excluyendo";
-            this.btnAccionesExcluidas.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.LineasGenericas.eTipoAplicacion.Formularios;
+            this.btnAccionesExcluidas.TipoAplicacion = 0;
             this.btnAccionesExcluidas.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnAccionesExcluidas.UseAccentColor = false;
             this.btnAccionesExcluidas.UseVisualStyleBackColor = false;
@@ -258,8 +258,8 @@ namespace GalleTra
             this.txtCambiosVentana.TabIndex = 123;
             this.txtCambiosVentana.TablaCampo = "CAMBIOSVENTANA";
             this.txtCambiosVentana.TextObserv = null;
-            this.txtCambiosVentana.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.LineasGenericas.eTipoAplicacion.Formularios;
-            this.txtCambiosVentana.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Caracter;
+            this.txtCambiosVentana.TipoAplicacion = 0;
+            this.txtCambiosVentana.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtCambiosVentana.UseSystemPasswordChar = false;
             this.txtCambiosVentana.ValorEx = resources.GetObject("txtCambiosVentana.ValorEx");
             this.txtCambiosVentana.ValorInicial = "";

@@ -25,7 +25,7 @@ namespace GalleTra
             this.chkVaciarDoc.TabIndex = 7;
             this.chkVaciarDoc.TablaCampo = "SINCAMPO";
             this.chkVaciarDoc.Text = "Vaciar datos actuales de cada operación";
-            this.chkVaciarDoc.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoAplicacio.WinForms;
+            this.chkVaciarDoc.TipoAplicacion = 0;
             this.chkVaciarDoc.UseVisualStyleBackColor = false;
             this.chkVaciarDoc.ValorEx = null;
             this.chkVaciarDoc.ValorInicial = System.Windows.Forms.CheckState.Unchecked;
@@ -49,8 +49,8 @@ namespace GalleTra
             this.groupBoxEx2.TabIndex = 15;
             this.groupBoxEx2.TabStop = false;
             this.groupBoxEx2.Text = "Custodia documentación";
-            this.groupBoxEx2.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoAplicacio.WinForms;
-            this.groupBoxEx2.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Administracion;
+            this.groupBoxEx2.TipoAplicacion = 0;
+            this.groupBoxEx2.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx2.TituloVisible = false;
             // 
             // btnEliminarDoc
@@ -79,7 +79,7 @@ namespace GalleTra
             this.btnEliminarDoc.NumProceso = 0;
             this.btnEliminarDoc.Size = new System.Drawing.Size(39, 36);
             this.btnEliminarDoc.TabIndex = 6;
-            this.btnEliminarDoc.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoAplicacio.WinForms;
+            this.btnEliminarDoc.TipoAplicacion = 0;
             this.btnEliminarDoc.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnEliminarDoc.UseAccentColor = false;
             this.btnEliminarDoc.UseVisualStyleBackColor = false;
@@ -111,7 +111,7 @@ namespace GalleTra
             this.btnAnadirDoc.NumProceso = 0;
             this.btnAnadirDoc.Size = new System.Drawing.Size(39, 36);
             this.btnAnadirDoc.TabIndex = 5;
-            this.btnAnadirDoc.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoAplicacio.WinForms;
+            this.btnAnadirDoc.TipoAplicacion = 0;
             this.btnAnadirDoc.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnAnadirDoc.UseAccentColor = false;
             this.btnAnadirDoc.UseVisualStyleBackColor = false;
@@ -172,7 +172,7 @@ namespace GalleTra
             this.dgvDocumentacion.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvDocumentacion.Size = new System.Drawing.Size(428, 150);
             this.dgvDocumentacion.TabIndex = 0;
-            this.dgvDocumentacion.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoAplicacio.WinForms;
+            this.dgvDocumentacion.TipoAplicacion = 0;
             this.dgvDocumentacion.VerBordePrimeraLinea = false;
             // 
             // DOCIDCODT
@@ -197,7 +197,7 @@ namespace GalleTra
             this.DOCIDCODT.PieVerSeparador = false;
             this.DOCIDCODT.ReadOnly = true;
             this.DOCIDCODT.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.DOCIDCODT.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoAplicacio.WinForms;
+            this.DOCIDCODT.TipoAplicacion = 0;
             this.DOCIDCODT.VersionInvisible = false;
             // 
             // DOCPROVINCIA
@@ -222,7 +222,7 @@ namespace GalleTra
             this.DOCPROVINCIA.PieVerSeparador = false;
             this.DOCPROVINCIA.ReadOnly = true;
             this.DOCPROVINCIA.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.DOCPROVINCIA.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoAplicacio.WinForms;
+            this.DOCPROVINCIA.TipoAplicacion = 0;
             this.DOCPROVINCIA.VersionInvisible = false;
             this.DOCPROVINCIA.Width = 75;
             // 
@@ -257,7 +257,7 @@ namespace GalleTra
             this.txtFOperFinalizada.TabIndex = 39;
             this.txtFOperFinalizada.TablaCampo = "F_OPER_FINALIZADA";
             this.txtFOperFinalizada.TextObserv = null;
-            this.txtFOperFinalizada.TipoAplicacion = TipoAplicacio.WinForms;
+            this.txtFOperFinalizada.TipoAplicacion = 0;
             this.txtFOperFinalizada.TipoDato = eTipoDato.Fecha;
             this.txtFOperFinalizada.UseSystemPasswordChar = false;
             this.txtFOperFinalizada.ValorEx = resources.GetObject("txtFOperFinalizada.ValorEx");
@@ -296,7 +296,7 @@ namespace GalleTra
             this.txtEmplazamiento.TabIndex = 13;
             this.txtEmplazamiento.TablaCampo = "LUGAR_DOCUMENTACION";
             this.txtEmplazamiento.TextObserv = null;
-            this.txtEmplazamiento.TipoAplicacion = TipoAplicacio.WinForms;
+            this.txtEmplazamiento.TipoAplicacion = 0;
             this.txtEmplazamiento.TipoDato = eTipoDato.Texto;
             this.txtEmplazamiento.UseSystemPasswordChar = false;
             this.txtEmplazamiento.ValorEx = resources.GetObject("txtEmplazamiento.ValorEx");
@@ -333,7 +333,7 @@ namespace GalleTra
             this.txtFDecAprob.TabIndex = 33;
             this.txtFDecAprob.TablaCampo = "f_inicio_real";
             this.txtFDecAprob.TextObserv = null;
-            this.txtFDecAprob.TipoAplicacion = TipoAplicacio.WinForms;
+            this.txtFDecAprob.TipoAplicacion = 0;
             this.txtFDecAprob.TipoDato = eTipoDato.Fecha;
             this.txtFDecAprob.UseSystemPasswordChar = false;
             this.txtFDecAprob.ValorEx = resources.GetObject("txtFDecAprob.ValorEx");
@@ -372,7 +372,7 @@ namespace GalleTra
             this.txtFechaSolicitud.TabIndex = 29;
             this.txtFechaSolicitud.TablaCampo = "FechaSolicitud";
             this.txtFechaSolicitud.TextObserv = null;
-            this.txtFechaSolicitud.TipoAplicacion = TipoAplicacio.WinForms;
+            this.txtFechaSolicitud.TipoAplicacion = 0;
             this.txtFechaSolicitud.TipoDato = eTipoDato.Fecha;
             this.toolTip1.SetToolTip(this.txtFechaSolicitud, "Este e sel toolip que tiene qu salir en la fecha");
             this.txtFechaSolicitud.UseSystemPasswordChar = false;
@@ -410,7 +410,7 @@ namespace GalleTra
             this.txtFinReal.TabIndex = 37;
             this.txtFinReal.TablaCampo = "PRFFINAL";
             this.txtFinReal.TextObserv = null;
-            this.txtFinReal.TipoAplicacion = TipoAplicacio.WinForms;
+            this.txtFinReal.TipoAplicacion = 0;
             this.txtFinReal.TipoDato = eTipoDato.Fecha;
             this.txtFinReal.UseSystemPasswordChar = false;
             this.txtFinReal.ValorEx = resources.GetObject("txtFinReal.ValorEx");
@@ -449,7 +449,7 @@ namespace GalleTra
             this.txtFinPrev.TabIndex = 35;
             this.txtFinPrev.TablaCampo = "F_FIN_PREVISTA";
             this.txtFinPrev.TextObserv = null;
-            this.txtFinPrev.TipoAplicacion = TipoAplicacio.WinForms;
+            this.txtFinPrev.TipoAplicacion = 0;
             this.txtFinPrev.TipoDato = eTipoDato.Fecha;
             this.txtFinPrev.UseSystemPasswordChar = false;
             this.txtFinPrev.ValorEx = resources.GetObject("txtFinPrev.ValorEx");
@@ -486,7 +486,7 @@ namespace GalleTra
             this.txtFinicio.TabIndex = 31;
             this.txtFinicio.TablaCampo = "PRFINICIO";
             this.txtFinicio.TextObserv = null;
-            this.txtFinicio.TipoAplicacion = TipoAplicacio.WinForms;
+            this.txtFinicio.TipoAplicacion = 0;
             this.txtFinicio.TipoDato = eTipoDato.Fecha;
             this.txtFinicio.UseSystemPasswordChar = false;
             this.txtFinicio.ValorEx = resources.GetObject("txtFinicio.ValorEx");
@@ -525,7 +525,7 @@ namespace GalleTra
             this.txtFechaDECA.TabIndex = 38;
             this.txtFechaDECA.TablaCampo = "FechaDECA";
             this.txtFechaDECA.TextObserv = null;
-            this.txtFechaDECA.TipoAplicacion = TipoAplicacio.WinForms;
+            this.txtFechaDECA.TipoAplicacion = 0;
             this.txtFechaDECA.TipoDato = eTipoDato.Fecha;
             this.txtFechaDECA.UseSystemPasswordChar = false;
             this.txtFechaDECA.ValorEx = resources.GetObject("txtFechaDECA.ValorEx");
@@ -561,15 +561,15 @@ namespace GalleTra
             this.cboDocBenef.NoBloquear = false;
             this.cboDocBenef.NumProceso = 0;
             this.cboDocBenef.PIPlaceHolder = "Documentación en la sede del beneficiario:";
-            this.cboDocBenef.PosicionEnCampo = SYRIVO.TELVANOR.Plataforma.Global.Tabla_PosicionCampo.Principal;
+            this.cboDocBenef.PosicionEnCampo = 0;
             this.cboDocBenef.ReadOnly = false;
             this.cboDocBenef.Restringido = true;
             this.cboDocBenef.Size = new System.Drawing.Size(440, 49);
             this.cboDocBenef.StartIndex = 0;
             this.cboDocBenef.TabIndex = 27;
             this.cboDocBenef.TablaCampo = "DOC_EN_BENEFICIARIO";
-            this.cboDocBenef.TipoAplicacion = TipoAplicacio.WinForms;
-            this.cboDocBenef.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Texto;
+            this.cboDocBenef.TipoAplicacion = 0;
+            this.cboDocBenef.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Text;
             this.cboDocBenef.ValorEx = resources.GetObject("cboDocBenef.ValorEx");
             this.cboDocBenef.ValorInicial = resources.GetObject("cboDocBenef.ValorInicial");
             this.cboDocBenef.SelectedIndexChanged += new System.EventHandler(this.cboDocBenef_SelectedIndexChanged);
@@ -605,8 +605,8 @@ namespace GalleTra
             this.gbFechasProyectoFuncional.TabIndex = 39;
             this.gbFechasProyectoFuncional.TabStop = false;
             this.gbFechasProyectoFuncional.Text = "Fechas de finalización";
-            this.gbFechasProyectoFuncional.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoAplicacio.WinForms;
-            this.gbFechasProyectoFuncional.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Administracion;
+            this.gbFechasProyectoFuncional.TipoAplicacion = 0;
+            this.gbFechasProyectoFuncional.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbFechasProyectoFuncional.TituloVisible = false;
             this.gbFechasProyectoFuncional.Visible = false;
             // 
@@ -641,7 +641,7 @@ namespace GalleTra
             this.txtFechaProyectoFuncional.TabIndex = 5;
             this.txtFechaProyectoFuncional.TablaCampo = "F_PROY_FUNCIONAL";
             this.txtFechaProyectoFuncional.TextObserv = null;
-            this.txtFechaProyectoFuncional.TipoAplicacion = TipoAplicacio.WinForms;
+            this.txtFechaProyectoFuncional.TipoAplicacion = 0;
             this.txtFechaProyectoFuncional.TipoDato = eTipoDato.Fecha;
             this.txtFechaProyectoFuncional.UseSystemPasswordChar = false;
             this.txtFechaProyectoFuncional.ValorEx = resources.GetObject("txtFechaProyectoFuncional.ValorEx");
@@ -678,7 +678,7 @@ namespace GalleTra
             this.txtFechaFinalizacionFisica.TabIndex = 7;
             this.txtFechaFinalizacionFisica.TablaCampo = "F_FIN_FISICO";
             this.txtFechaFinalizacionFisica.TextObserv = null;
-            this.txtFechaFinalizacionFisica.TipoAplicacion = TipoAplicacio.WinForms;
+            this.txtFechaFinalizacionFisica.TipoAplicacion = 0;
             this.txtFechaFinalizacionFisica.TipoDato = eTipoDato.Fecha;
             this.txtFechaFinalizacionFisica.UseSystemPasswordChar = false;
             this.txtFechaFinalizacionFisica.ValorEx = resources.GetObject("txtFechaFinalizacionFisica.ValorEx");
@@ -704,8 +704,8 @@ namespace GalleTra
             this.gbAyudas.TabIndex = 1;
             this.gbAyudas.TabStop = false;
             this.gbAyudas.Text = "Ay. / Conv.";
-            this.gbAyudas.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoAplicacio.WinForms;
-            this.gbAyudas.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Tramitacion;
+            this.gbAyudas.TipoAplicacion = 0;
+            this.gbAyudas.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbAyudas.TituloVisible = false;
             // 
             // usselProyCoop
@@ -756,13 +756,13 @@ namespace GalleTra
             this.chkAsignaBenefPago.Name = "chkAsignaBenefPago";
             this.chkAsignaBenefPago.NoBloquear = false;
             this.chkAsignaBenefPago.NumProceso = 0;
-            this.chkAsignaBenefPago.PosicionEnCampo = SYRIVO.TELVANOR.Plataforma.Global.Tabla_PosicionCampo.Principal;
+            this.chkAsignaBenefPago.PosicionEnCampo = 0;
             this.chkAsignaBenefPago.Ripple = true;
             this.chkAsignaBenefPago.Size = new System.Drawing.Size(396, 25);
             this.chkAsignaBenefPago.TabIndex = 9;
             this.chkAsignaBenefPago.TablaCampo = "SINCAMPO";
             this.chkAsignaBenefPago.Text = "Asignar el tercero del primer pago como Beneficiario";
-            this.chkAsignaBenefPago.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Global.TipoAplicacio.WinForms;
+            this.chkAsignaBenefPago.TipoAplicacion = 0;
             this.chkAsignaBenefPago.UseVisualStyleBackColor = false;
             this.chkAsignaBenefPago.ValorEx = null;
             this.chkAsignaBenefPago.ValorInicial = System.Windows.Forms.CheckState.Unchecked;
@@ -801,15 +801,15 @@ namespace GalleTra
             this.cboCooperacion.NoBloquear = false;
             this.cboCooperacion.NumProceso = 0;
             this.cboCooperacion.PIPlaceHolder = "¿Es un Proyecto de Cooperación?:";
-            this.cboCooperacion.PosicionEnCampo = SYRIVO.TELVANOR.Plataforma.Global.Tabla_PosicionCampo.Principal;
+            this.cboCooperacion.PosicionEnCampo = 0;
             this.cboCooperacion.ReadOnly = false;
             this.cboCooperacion.Restringido = true;
             this.cboCooperacion.Size = new System.Drawing.Size(390, 49);
             this.cboCooperacion.StartIndex = 0;
             this.cboCooperacion.TabIndex = 6;
             this.cboCooperacion.TablaCampo = "COOPERACION";
-            this.cboCooperacion.TipoAplicacion = TipoAplicacio.WinForms;
-            this.cboCooperacion.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Texto;
+            this.cboCooperacion.TipoAplicacion = 0;
+            this.cboCooperacion.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Text;
             this.cboCooperacion.ValorEx = resources.GetObject("cboCooperacion.ValorEx");
             this.cboCooperacion.ValorInicial = resources.GetObject("cboCooperacion.ValorInicial");
             this.cboCooperacion.SelectedIndexChanged += new System.EventHandler(this.cboCooperacion_SelectedIndexChanged);

@@ -66,7 +66,7 @@ namespace GalleTra
 			cboEsAyuda.TabIndex =  5;
 			cboEsAyuda.TablaCampo =  "ES_DE_AYUDAS";
 			cboEsAyuda.TipoAplicacion =  0;
-			cboEsAyuda.TipoBusqueda =  ComboBoxEx.CMBTipoBusq.ComienzaPor;
+			cboEsAyuda.TipoBusqueda =  ComboBoxEx.CMBTipoBusq.Value;
 			cboEsAyuda.ValorEx = ((System.Object)(resources.GetObject("cboEsAyuda.ValorEx")));
 			cboEsAyuda.ValorInicial = ((System.Object)(resources.GetObject("cboEsAyuda.ValorInicial")));
 			cboEsAyuda.SelectedIndexChanged += new System.EventHandler(this.cboEsAyuda_SelectedIndexChanged);
@@ -81,12 +81,12 @@ namespace GalleTra
 			grpIdentificacion.Location = new System.Drawing.Point(3, 3);
 			grpIdentificacion.Name = "grpIdentificacion";
 			grpIdentificacion.Size = new System.Drawing.Size(859, 944);
-			grpIdentificacion.SquareCorners =  CornerStyles.Top;
+			grpIdentificacion.SquareCorners =  CornerStyles.TopLeft | CornerStyles.TopRight;
 			grpIdentificacion.TabIndex = 0;
 			grpIdentificacion.TabStop = false;
 			grpIdentificacion.Text = "Datos de la operación";
 			grpIdentificacion.TipoAplicacion =  0;
-			grpIdentificacion.TipoGB =  GroupBoxEx.Tipo.Cabecera;
+			grpIdentificacion.TipoGB =  GroupBoxEx.Tipo.ConTitulo;
 			grpIdentificacion.TituloVisible =  false;
 			// 
 			//tlpIdent
@@ -167,7 +167,7 @@ namespace GalleTra
 			cboBaja.TabIndex =  124;
 			cboBaja.TablaCampo =  "PRBAJA";
 			cboBaja.TipoAplicacion =  0;
-			cboBaja.TipoBusqueda =  ComboBoxEx.CMBTipoBusq.ComienzaPor;
+			cboBaja.TipoBusqueda =  ComboBoxEx.CMBTipoBusq.Value;
             cboBaja.ValorEx =  ((System.Object)(resources.GetObject("cboBaja.ValorEx")));
 			cboBaja.ValorInicial =  ((System.Object)(resources.GetObject("cboBaja.ValorInicial")));
 			//
@@ -186,12 +186,12 @@ namespace GalleTra
 			gbPrestamos.MinimumSize = new System.Drawing.Size(372, 285);
 			gbPrestamos.Name = "gbPrestamos";
 			gbPrestamos.Size = new System.Drawing.Size(372, 285);
-			gbPrestamos.SquareCorners =  CornerStyles.Top;
+			gbPrestamos.SquareCorners =  CornerStyles.TopLeft | CornerStyles.TopRight;
 			gbPrestamos.TabIndex = 49;
 			gbPrestamos.TabStop = false;
 			gbPrestamos.Text = "Préstamos";
 			gbPrestamos.TipoAplicacion =  0;
-			gbPrestamos.TipoGB =  GroupBoxEx.Tipo.GrupoMaterial;
+			gbPrestamos.TipoGB =  GroupBoxEx.Tipo.ConTitulo;
 			gbPrestamos.TituloVisible =  false;
 			//
 			// chkVaciarPrestamos
@@ -410,7 +410,7 @@ namespace GalleTra
 			cboEtiqueta.TabIndex = 48;
 			cboEtiqueta.TablaCampo = "ETIQUETA";
 			cboEtiqueta.TipoAplicacion =  0;
-			cboEtiqueta.TipoBusqueda =  ComboBoxEx.CMBTipoBusq.ComienzaPor;
+			cboEtiqueta.TipoBusqueda =  ComboBoxEx.CMBTipoBusq.Value;
 			cboEtiqueta.ValorEx = ((System.Object)(resources.GetObject("cboEtiqueta.ValorEx")));
 			cboEtiqueta.ValorInicial = ((System.Object)(resources.GetObject("cboEtiqueta.ValorInicial")));
 			//
@@ -453,7 +453,7 @@ namespace GalleTra
 			cboFinanAnticipos.TabIndex = 44;
 			cboFinanAnticipos.TablaCampo = "FINAN_ANTICIPOS";
 			cboFinanAnticipos.TipoAplicacion =  0;
-			cboFinanAnticipos.TipoBusqueda = ComboBoxEx.CMBTipoBusq.ComienzaPor;
+			cboFinanAnticipos.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 			cboFinanAnticipos.ValorEx = ((System.Object)(resources.GetObject("cboFinanAnticipos.ValorEx")));
 			cboFinanAnticipos.ValorInicial = ((System.Object)(resources.GetObject("cboFinanAnticipos.ValorInicial")));
 			cboFinanAnticipos.SelectedIndexChanged += new System.EventHandler(this.cboFinanAnticipos_SelectedIndexChanged);
@@ -492,7 +492,7 @@ namespace GalleTra
 			this.textBoxEx1.TablaCampo =  "PROBSERV_ENG";
 			this.textBoxEx1.TextObserv =  null;
 			this.textBoxEx1.TipoAplicacion =  0;
-			this.textBoxEx1.TipoDato = eTipoDato.PITextoMultilinea;
+			this.textBoxEx1.TipoDato = eTipoDato.Texto;
 			this.textBoxEx1.UseSystemPasswordChar = false;
 			this.textBoxEx1.ValorEx = ((System.Object)(resources.GetObject("textBoxEx1.ValorEx")));
 			this.textBoxEx1.ValorInicial =  "";
@@ -531,7 +531,7 @@ namespace GalleTra
 			txtDesc.TablaCampo =  "PROBSERV";
 			txtDesc.TextObserv =  null;
 			txtDesc.TipoAplicacion =  0;
-			txtDesc.TipoDato = eTipoDato.PITextoMultilinea;
+			txtDesc.TipoDato = eTipoDato.Texto;
 			txtDesc.UseSystemPasswordChar = false;
 			txtDesc.ValorEx = ((System.Object)(resources.GetObject("txtDesc.ValorEx")));
 			txtDesc.ValorInicial =  "";
@@ -550,12 +550,12 @@ namespace GalleTra
 			this.gbLocalizacion.Location = new System.Drawing.Point(384, 349);
 			this.gbLocalizacion.Name = "gbLocalizacion";
 			this.gbLocalizacion.Size = new System.Drawing.Size(469, 407);
-            this.gbLocalizacion.SquareCorners = CornerStyles.Top;
+            this.gbLocalizacion.SquareCorners = CornerStyles.TopLeft | CornerStyles.TopRight;
 			this.gbLocalizacion.TabIndex = 11;
 			this.gbLocalizacion.TabStop = false;
 			this.gbLocalizacion.Text =  "Localización de la operación [30]";
 			this.gbLocalizacion.TipoAplicacion =  0;
-			this.gbLocalizacion.TipoGB = GroupBoxEx.Tipo.GrupoMaterial;
+			this.gbLocalizacion.TipoGB = GroupBoxEx.Tipo.ConTitulo;
 			this.gbLocalizacion.TituloVisible =  false;
 			//
 			// txtCodPostal
@@ -590,7 +590,7 @@ namespace GalleTra
 			this.txtCodPostal.TablaCampo =  "COD_POSTAL";
 			this.txtCodPostal.TextObserv =  null;
 			this.txtCodPostal.TipoAplicacion =  0;
-			this.txtCodPostal.TipoDato = eTipoDato.PITextoMultilinea;
+			this.txtCodPostal.TipoDato = eTipoDato.Texto;
 			this.txtCodPostal.UseSystemPasswordChar = false;
 			this.txtCodPostal.ValorEx = ((System.Object)(resources.GetObject("txtCodPostal.ValorEx")));
 			this.txtCodPostal.ValorInicial =  "";

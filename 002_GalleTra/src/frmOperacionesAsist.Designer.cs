@@ -372,7 +372,7 @@ namespace GalleTra
             this.tabOperacion.Controls.Add(this.tpgDatGen);
             this.tabOperacion.Controls.Add(this.tpgNormativa);
             this.tabOperacion.Depth = 0;
-            this.tabOperacion.Estilo = SYRIVO.TELVANOR.Plataforma.Controles.eEstilo.Tab_B;
+            this.tabOperacion.Estilo = SYRIVO.TELVANOR.Plataforma.Controles.eEstilo.Europa;
             this.tabOperacion.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.tabOperacion.ImageList = this.imageList1;
             this.tabOperacion.ItemSize = new System.Drawing.Size(1, 1);
@@ -442,12 +442,12 @@ namespace GalleTra
             this.grpOtraInf.Location = new System.Drawing.Point(3, 2369);
             this.grpOtraInf.Name = "grpOtraInf";
             this.grpOtraInf.Size = new System.Drawing.Size(859, 486);
-            this.grpOtraInf.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Rounded;
+            this.grpOtraInf.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.grpOtraInf.TabIndex = 7;
             this.grpOtraInf.TabStop = false;
             this.grpOtraInf.Text = "Información ampliada";
             this.grpOtraInf.TipoAplicacion = 0;
-            this.grpOtraInf.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Dimension;
+            this.grpOtraInf.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.grpOtraInf.TituloVisible = false;
             // 
             // tableLayoutPanel3
@@ -512,7 +512,7 @@ namespace GalleTra
             this.txtOtra1.TablaCampo = "OtraInf1";
             this.txtOtra1.TextObserv = null;
             this.txtOtra1.TipoAplicacion = 0;
-            this.txtOtra1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Alfanumerico;
+            this.txtOtra1.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtOtra1.UseSystemPasswordChar = false;
             this.txtOtra1.ValorEx = ((object)(resources.GetObject("txtOtra1.ValorEx")));
             this.txtOtra1.ValorInicial = ((object)(""));
@@ -552,7 +552,7 @@ namespace GalleTra
             this.txtOtra2.TablaCampo = "OtraInf2";
             this.txtOtra2.TextObserv = null;
             this.txtOtra2.TipoAplicacion = 0;
-            this.txtOtra2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Alfanumerico;
+            this.txtOtra2.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtOtra2.UseSystemPasswordChar = false;
             this.txtOtra2.ValorEx = ((object)(resources.GetObject("txtOtra2.ValorEx")));
             this.txtOtra2.ValorInicial = ((object)(""));
@@ -592,7 +592,7 @@ namespace GalleTra
             this.txtOtra3.TablaCampo = "OtraInf3";
             this.txtOtra3.TextObserv = null;
             this.txtOtra3.TipoAplicacion = 0;
-            this.txtOtra3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Alfanumerico;
+            this.txtOtra3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtOtra3.UseSystemPasswordChar = false;
             this.txtOtra3.ValorEx = ((object)(resources.GetObject("txtOtra3.ValorEx")));
             this.txtOtra3.ValorInicial = ((object)(""));
@@ -614,7 +614,7 @@ namespace GalleTra
             this.chkVaciarOtra1.Name = "chkVaciarOtra1";
             this.chkVaciarOtra1.NoBloquear = false;
             this.chkVaciarOtra1.NumProceso = 0;
-            this.chkVaciarOtra1.PosicionEnCampo = SYRIVO.TELVANOR.Plataforma.Controles.CampoEx.PosicionCampo.OARriba;
+            this.chkVaciarOtra1.PosicionEnCampo = 0;
             this.chkVaciarOtra1.Ripple = true;
             this.chkVaciarOtra1.Size = new System.Drawing.Size(103, 37);
             this.chkVaciarOtra1.TabIndex = 8;
@@ -663,7 +663,7 @@ namespace GalleTra
             this.txtOtra4.TablaCampo = "OtraInf4";
             this.txtOtra4.TextObserv = null;
             this.txtOtra4.TipoAplicacion = 0;
-            this.txtOtra4.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Alfanumerico;
+            this.txtOtra4.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtOtra4.UseSystemPasswordChar = false;
             this.txtOtra4.ValorEx = ((object)(resources.GetObject("txtOtra4.ValorEx")));
             this.txtOtra4.ValorInicial = ((object)(""));
@@ -685,7 +685,7 @@ namespace GalleTra
             this.chkVaciarOtra4.Name = "chkVaciarOtra4";
             this.chkVaciarOtra4.NoBloquear = false;
             this.chkVaciarOtra4.NumProceso = 0;
-            this.chkVaciarOtra4.PosicionEnCampo = SYRIVO.TELVANOR.Plataforma.Controles.CampoEx.PosicionCampo.OARriba;
+            this.chkVaciarOtra4.PosicionEnCampo = 0;
             this.chkVaciarOtra4.Ripple = true;
             this.chkVaciarOtra4.Size = new System.Drawing.Size(103, 37);
             this.chkVaciarOtra4.TabIndex = 11;
@@ -715,7 +715,7 @@ namespace GalleTra
             this.chkVaciarOtra2.Name = "chkVaciarOtra2";
             this.chkVaciarOtra2.NoBloquear = false;
             this.chkVaciarOtra2.NumProceso = 0;
-            this.chkVaciarOtra2.PosicionEnCampo = SYRIVO.TELVANOR.Plataforma.Controles.CampoEx.PosicionCampo.OARriba;
+            this.chkVaciarOtra2.PosicionEnCampo = 0;
             this.chkVaciarOtra2.Ripple = true;
             this.chkVaciarOtra2.Size = new System.Drawing.Size(110, 37);
             this.chkVaciarOtra2.TabIndex = 9;
@@ -746,7 +746,7 @@ namespace GalleTra
             this.chkVaciarOtra3.Name = "chkVaciarOtra3";
             this.chkVaciarOtra3.NoBloquear = false;
             this.chkVaciarOtra3.NumProceso = 0;
-            this.chkVaciarOtra3.PosicionEnCampo = SYRIVO.TELVANOR.Plataforma.Controles.CampoEx.PosicionCampo.OARriba;
+            this.chkVaciarOtra3.PosicionEnCampo = 0;
             this.chkVaciarOtra3.Ripple = true;
             this.chkVaciarOtra3.Size = new System.Drawing.Size(103, 37);
             this.chkVaciarOtra3.TabIndex = 10;
@@ -799,12 +799,12 @@ namespace GalleTra
             this.grpSeguimiento.Location = new System.Drawing.Point(3, 3);
             this.grpSeguimiento.Name = "grpSeguimiento";
             this.grpSeguimiento.Size = new System.Drawing.Size(451, 770);
-            this.grpSeguimiento.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Rounded;
+            this.grpSeguimiento.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.grpSeguimiento.TabIndex = 0;
             this.grpSeguimiento.TabStop = false;
             this.grpSeguimiento.Text = "Seguimiento";
             this.grpSeguimiento.TipoAplicacion = 0;
-            this.grpSeguimiento.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Dimension;
+            this.grpSeguimiento.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.grpSeguimiento.TituloVisible = false;
             // 
             // chkVaciarDoc
@@ -824,7 +824,7 @@ namespace GalleTra
             this.chkVaciarDoc.Name = "chkVaciarDoc";
             this.chkVaciarDoc.NoBloquear = false;
             this.chkVaciarDoc.NumProceso = 0;
-            this.chkVaciarDoc.PosicionEnCampo = SYRIVO.TELVANOR.Plataforma.Controles.CampoEx.PosicionCampo.OARriba;
+            this.chkVaciarDoc.PosicionEnCampo = 0;
             this.chkVaciarDoc.Ripple = true;
             this.chkVaciarDoc.Size = new System.Drawing.Size(345, 37);
             this.InitializeComponentPart2();

@@ -186,7 +186,7 @@ namespace GalleTra
             this.lblUnidades.NumProceso = 0;
             this.lblUnidades.ReadOnly = false;
             this.lblUnidades.Size = new System.Drawing.Size(444, 22);
-            this.lblUnidades.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Sharp;
+            this.lblUnidades.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblUnidades.TabIndex = 221;
             this.lblUnidades.TablaCampo = null;
             this.lblUnidades.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -246,7 +246,7 @@ namespace GalleTra
             this.lblEdicionValores.NumProceso = 0;
             this.lblEdicionValores.ReadOnly = false;
             this.lblEdicionValores.Size = new System.Drawing.Size(107, 30);
-            this.lblEdicionValores.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Sharp;
+            this.lblEdicionValores.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblEdicionValores.TabIndex = 218;
             this.lblEdicionValores.TablaCampo = null;
             this.lblEdicionValores.Text = "Editar valores:";
@@ -336,7 +336,7 @@ namespace GalleTra
             this.groupBoxEx2.TabStop = false;
             this.groupBoxEx2.Text = "Mujeres";
             this.groupBoxEx2.TipoAplicacion = 0;
-            this.groupBoxEx2.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.General;
+            this.groupBoxEx2.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx2.TituloVisible = false;
             // 
             // txt2014M
@@ -371,7 +371,7 @@ namespace GalleTra
             this.txt2014M.TablaCampo = "A01M";
             this.txt2014M.TextObserv = null;
             this.txt2014M.TipoAplicacion = 0;
-            this.txt2014M.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2014M.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2014M.UseSystemPasswordChar = false;
             this.txt2014M.ValorEx = "0,00";
             this.txt2014M.ValorInicial = "0,00";
@@ -409,7 +409,7 @@ namespace GalleTra
             this.txt2015M.TablaCampo = "A02M";
             this.txt2015M.TextObserv = null;
             this.txt2015M.TipoAplicacion = 0;
-            this.txt2015M.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2015M.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2015M.UseSystemPasswordChar = false;
             this.txt2015M.ValorEx = "0,00";
             this.txt2015M.ValorInicial = "0,00";
@@ -447,7 +447,7 @@ namespace GalleTra
             this.txt2016M.TablaCampo = "A03M";
             this.txt2016M.TextObserv = null;
             this.txt2016M.TipoAplicacion = 0;
-            this.txt2016M.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2016M.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2016M.UseSystemPasswordChar = false;
             this.txt2016M.ValorEx = "0,00";
             this.txt2016M.ValorInicial = "0,00";
@@ -485,7 +485,7 @@ namespace GalleTra
             this.txt2017M.TablaCampo = "A04M";
             this.txt2017M.TextObserv = null;
             this.txt2017M.TipoAplicacion = 0;
-            this.txt2017M.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2017M.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2017M.UseSystemPasswordChar = false;
             this.txt2017M.ValorEx = "0,00";
             this.txt2017M.ValorInicial = "0,00";
@@ -523,7 +523,7 @@ namespace GalleTra
             this.txt2018M.TablaCampo = "A05M";
             this.txt2018M.TextObserv = null;
             this.txt2018M.TipoAplicacion = 0;
-            this.txt2018M.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2018M.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2018M.UseSystemPasswordChar = false;
             this.txt2018M.ValorEx = "0,00";
             this.txt2018M.ValorInicial = "0,00";
@@ -561,7 +561,7 @@ namespace GalleTra
             this.txt2019M.TablaCampo = "A06M";
             this.txt2019M.TextObserv = null;
             this.txt2019M.TipoAplicacion = 0;
-            this.txt2019M.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2019M.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2019M.UseSystemPasswordChar = false;
             this.txt2019M.ValorEx = "0,00";
             this.txt2019M.ValorInicial = "0,00";
@@ -599,7 +599,7 @@ namespace GalleTra
             this.txt2020M.TablaCampo = "A07M";
             this.txt2020M.TextObserv = null;
             this.txt2020M.TipoAplicacion = 0;
-            this.txt2020M.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2020M.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2020M.UseSystemPasswordChar = false;
             this.txt2020M.ValorEx = "0,00";
             this.txt2020M.ValorInicial = "0,00";
@@ -637,7 +637,7 @@ namespace GalleTra
             this.txt2021M.TablaCampo = "A08M";
             this.txt2021M.TextObserv = null;
             this.txt2021M.TipoAplicacion = 0;
-            this.txt2021M.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2021M.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2021M.UseSystemPasswordChar = false;
             this.txt2021M.ValorEx = "0,00";
             this.txt2021M.ValorInicial = "0,00";
@@ -675,7 +675,7 @@ namespace GalleTra
             this.txt2022M.TablaCampo = "A09M";
             this.txt2022M.TextObserv = null;
             this.txt2022M.TipoAplicacion = 0;
-            this.txt2022M.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2022M.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2022M.UseSystemPasswordChar = false;
             this.txt2022M.ValorEx = "0,00";
             this.txt2022M.ValorInicial = "0,00";
@@ -713,7 +713,7 @@ namespace GalleTra
             this.txt2023MA.TablaCampo = "IGVMUJ";
             this.txt2023MA.TextObserv = null;
             this.txt2023MA.TipoAplicacion = 0;
-            this.txt2023MA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2023MA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2023MA.UseSystemPasswordChar = false;
             this.txt2023MA.ValorEx = "0,00";
             this.txt2023MA.ValorInicial = "0,00";
@@ -752,7 +752,7 @@ namespace GalleTra
             this.txt2022MA.TablaCampo = "";
             this.txt2022MA.TextObserv = null;
             this.txt2022MA.TipoAplicacion = 0;
-            this.txt2022MA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2022MA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2022MA.UseSystemPasswordChar = false;
             this.txt2022MA.ValorEx = "0,00";
             this.txt2022MA.ValorInicial = "0,00";
@@ -791,7 +791,7 @@ namespace GalleTra
             this.txt2021MA.TablaCampo = "";
             this.txt2021MA.TextObserv = null;
             this.txt2021MA.TipoAplicacion = 0;
-            this.txt2021MA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2021MA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2021MA.UseSystemPasswordChar = false;
             this.txt2021MA.ValorEx = "0,00";
             this.txt2021MA.ValorInicial = "0,00";
@@ -830,7 +830,7 @@ namespace GalleTra
             this.txt2020MA.TablaCampo = "";
             this.txt2020MA.TextObserv = null;
             this.txt2020MA.TipoAplicacion = 0;
-            this.txt2020MA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2020MA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2020MA.UseSystemPasswordChar = false;
             this.txt2020MA.ValorEx = "0,00";
             this.txt2020MA.ValorInicial = "0,00";
@@ -869,7 +869,7 @@ namespace GalleTra
             this.txt2019MA.TablaCampo = "";
             this.txt2019MA.TextObserv = null;
             this.txt2019MA.TipoAplicacion = 0;
-            this.txt2019MA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2019MA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2019MA.UseSystemPasswordChar = false;
             this.txt2019MA.ValorEx = "0,00";
             this.txt2019MA.ValorInicial = "0,00";
@@ -908,7 +908,7 @@ namespace GalleTra
             this.txt2018MA.TablaCampo = "";
             this.txt2018MA.TextObserv = null;
             this.txt2018MA.TipoAplicacion = 0;
-            this.txt2018MA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2018MA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2018MA.UseSystemPasswordChar = false;
             this.txt2018MA.ValorEx = "0,00";
             this.txt2018MA.ValorInicial = "0,00";
@@ -947,7 +947,7 @@ namespace GalleTra
             this.txt2017MA.TablaCampo = "";
             this.txt2017MA.TextObserv = null;
             this.txt2017MA.TipoAplicacion = 0;
-            this.txt2017MA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2017MA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2017MA.UseSystemPasswordChar = false;
             this.txt2017MA.ValorEx = "0,00";
             this.txt2017MA.ValorInicial = "0,00";
@@ -986,7 +986,7 @@ namespace GalleTra
             this.txt2016MA.TablaCampo = "";
             this.txt2016MA.TextObserv = null;
             this.txt2016MA.TipoAplicacion = 0;
-            this.txt2016MA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2016MA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2016MA.UseSystemPasswordChar = false;
             this.txt2016MA.ValorEx = "0,00";
             this.txt2016MA.ValorInicial = "0,00";
@@ -1025,7 +1025,7 @@ namespace GalleTra
             this.txt2015MA.TablaCampo = "";
             this.txt2015MA.TextObserv = null;
             this.txt2015MA.TipoAplicacion = 0;
-            this.txt2015MA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2015MA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2015MA.UseSystemPasswordChar = false;
             this.txt2015MA.ValorEx = "0,00";
             this.txt2015MA.ValorInicial = "0,00";
@@ -1064,7 +1064,7 @@ namespace GalleTra
             this.txt2014MA.TablaCampo = "";
             this.txt2014MA.TextObserv = null;
             this.txt2014MA.TipoAplicacion = 0;
-            this.txt2014MA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2014MA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2014MA.UseSystemPasswordChar = false;
             this.txt2014MA.ValorEx = "0,00";
             this.txt2014MA.ValorInicial = "0,00";
@@ -1103,7 +1103,7 @@ namespace GalleTra
             this.txt2023M.TablaCampo = "A10M";
             this.txt2023M.TextObserv = null;
             this.txt2023M.TipoAplicacion = 0;
-            this.txt2023M.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2023M.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2023M.UseSystemPasswordChar = false;
             this.txt2023M.ValorEx = "0,00";
             this.txt2023M.ValorInicial = "0,00";
@@ -1142,7 +1142,7 @@ namespace GalleTra
             this.groupBoxEx1.TabStop = false;
             this.groupBoxEx1.Text = "Hombres";
             this.groupBoxEx1.TipoAplicacion = 0;
-            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.General;
+            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx1.TituloVisible = false;
             // 
             // txt2014H
@@ -1177,7 +1177,7 @@ namespace GalleTra
             this.txt2014H.TablaCampo = "A01H";
             this.txt2014H.TextObserv = null;
             this.txt2014H.TipoAplicacion = 0;
-            this.txt2014H.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2014H.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2014H.UseSystemPasswordChar = false;
             this.txt2014H.ValorEx = "0,00";
             this.txt2014H.ValorInicial = "0,00";
@@ -1215,7 +1215,7 @@ namespace GalleTra
             this.txt2014HA.TablaCampo = "";
             this.txt2014HA.TextObserv = null;
             this.txt2014HA.TipoAplicacion = 0;
-            this.txt2014HA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2014HA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2014HA.UseSystemPasswordChar = false;
             this.txt2014HA.ValorEx = "0,00";
             this.txt2014HA.ValorInicial = "0,00";
@@ -1254,7 +1254,7 @@ namespace GalleTra
             this.txt2015H.TablaCampo = "A02H";
             this.txt2015H.TextObserv = null;
             this.txt2015H.TipoAplicacion = 0;
-            this.txt2015H.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2015H.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2015H.UseSystemPasswordChar = false;
             this.txt2015H.ValorEx = "0,00";
             this.txt2015H.ValorInicial = "0,00";
@@ -1292,7 +1292,7 @@ namespace GalleTra
             this.txt2015HA.TablaCampo = "";
             this.txt2015HA.TextObserv = null;
             this.txt2015HA.TipoAplicacion = 0;
-            this.txt2015HA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2015HA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2015HA.UseSystemPasswordChar = false;
             this.txt2015HA.ValorEx = "0,00";
             this.txt2015HA.ValorInicial = "0,00";
@@ -1331,7 +1331,7 @@ namespace GalleTra
             this.txt2016HA.TablaCampo = "";
             this.txt2016HA.TextObserv = null;
             this.txt2016HA.TipoAplicacion = 0;
-            this.txt2016HA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2016HA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2016HA.UseSystemPasswordChar = false;
             this.txt2016HA.ValorEx = "0,00";
             this.txt2016HA.ValorInicial = "0,00";
@@ -1370,7 +1370,7 @@ namespace GalleTra
             this.txt2017HA.TablaCampo = "";
             this.txt2017HA.TextObserv = null;
             this.txt2017HA.TipoAplicacion = 0;
-            this.txt2017HA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2017HA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2017HA.UseSystemPasswordChar = false;
             this.txt2017HA.ValorEx = "0,00";
             this.txt2017HA.ValorInicial = "0,00";
@@ -1409,7 +1409,7 @@ namespace GalleTra
             this.txt2018HA.TablaCampo = "";
             this.txt2018HA.TextObserv = null;
             this.txt2018HA.TipoAplicacion = 0;
-            this.txt2018HA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2018HA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2018HA.UseSystemPasswordChar = false;
             this.txt2018HA.ValorEx = "0,00";
             this.txt2018HA.ValorInicial = "0,00";
@@ -1448,7 +1448,7 @@ namespace GalleTra
             this.txt2023H.TablaCampo = "A10H";
             this.txt2023H.TextObserv = null;
             this.txt2023H.TipoAplicacion = 0;
-            this.txt2023H.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2023H.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2023H.UseSystemPasswordChar = false;
             this.txt2023H.ValorEx = "0,00";
             this.txt2023H.ValorInicial = "0,00";
@@ -1486,7 +1486,7 @@ namespace GalleTra
             this.txt2022H.TablaCampo = "A09H";
             this.txt2022H.TextObserv = null;
             this.txt2022H.TipoAplicacion = 0;
-            this.txt2022H.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2022H.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2022H.UseSystemPasswordChar = false;
             this.txt2022H.ValorEx = "0,00";
             this.txt2022H.ValorInicial = "0,00";
@@ -1524,7 +1524,7 @@ namespace GalleTra
             this.txt2021H.TablaCampo = "A08H";
             this.txt2021H.TextObserv = null;
             this.txt2021H.TipoAplicacion = 0;
-            this.txt2021H.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2021H.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2021H.UseSystemPasswordChar = false;
             this.txt2021H.ValorEx = "0,00";
             this.txt2021H.ValorInicial = "0,00";
@@ -1562,7 +1562,7 @@ namespace GalleTra
             this.txt2020H.TablaCampo = "A07H";
             this.txt2020H.TextObserv = null;
             this.txt2020H.TipoAplicacion = 0;
-            this.txt2020H.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2020H.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2020H.UseSystemPasswordChar = false;
             this.txt2020H.ValorEx = "0,00";
             this.txt2020H.ValorInicial = "0,00";
@@ -1600,7 +1600,7 @@ namespace GalleTra
             this.txt2019H.TablaCampo = "A06H";
             this.txt2019H.TextObserv = null;
             this.txt2019H.TipoAplicacion = 0;
-            this.txt2019H.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2019H.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2019H.UseSystemPasswordChar = false;
             this.txt2019H.ValorEx = "0,00";
             this.txt2019H.ValorInicial = "0,00";
@@ -1638,7 +1638,7 @@ namespace GalleTra
             this.txt2018H.TablaCampo = "A05H";
             this.txt2018H.TextObserv = null;
             this.txt2018H.TipoAplicacion = 0;
-            this.txt2018H.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2018H.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2018H.UseSystemPasswordChar = false;
             this.txt2018H.ValorEx = "0,00";
             this.txt2018H.ValorInicial = "0,00";
@@ -1676,7 +1676,7 @@ namespace GalleTra
             this.txt2017H.TablaCampo = "A04H";
             this.txt2017H.TextObserv = null;
             this.txt2017H.TipoAplicacion = 0;
-            this.txt2017H.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2017H.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2017H.UseSystemPasswordChar = false;
             this.txt2017H.ValorEx = "0,00";
             this.txt2017H.ValorInicial = "0,00";
@@ -1714,7 +1714,7 @@ namespace GalleTra
             this.txt2016H.TablaCampo = "A03H";
             this.txt2016H.TextObserv = null;
             this.txt2016H.TipoAplicacion = 0;
-            this.txt2016H.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2016H.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2016H.UseSystemPasswordChar = false;
             this.txt2016H.ValorEx = "0,00";
             this.txt2016H.ValorInicial = "0,00";
@@ -1752,7 +1752,7 @@ namespace GalleTra
             this.txt2023HA.TablaCampo = "IGVHOM";
             this.txt2023HA.TextObserv = null;
             this.txt2023HA.TipoAplicacion = 0;
-            this.txt2023HA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2023HA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2023HA.UseSystemPasswordChar = false;
             this.txt2023HA.ValorEx = "0,00";
             this.txt2023HA.ValorInicial = "0,00";
@@ -1791,7 +1791,7 @@ namespace GalleTra
             this.txt2021HA.TablaCampo = "";
             this.txt2021HA.TextObserv = null;
             this.txt2021HA.TipoAplicacion = 0;
-            this.txt2021HA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2021HA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2021HA.UseSystemPasswordChar = false;
             this.txt2021HA.ValorEx = "0,00";
             this.txt2021HA.ValorInicial = "0,00";
@@ -1830,7 +1830,7 @@ namespace GalleTra
             this.txt2022HA.TablaCampo = "";
             this.txt2022HA.TextObserv = null;
             this.txt2022HA.TipoAplicacion = 0;
-            this.txt2022HA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2022HA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2022HA.UseSystemPasswordChar = false;
             this.txt2022HA.ValorEx = "0,00";
             this.txt2022HA.ValorInicial = "0,00";
@@ -1869,7 +1869,7 @@ namespace GalleTra
             this.txt2020HA.TablaCampo = "";
             this.txt2020HA.TextObserv = null;
             this.txt2020HA.TipoAplicacion = 0;
-            this.txt2020HA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2020HA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2020HA.UseSystemPasswordChar = false;
             this.txt2020HA.ValorEx = "0,00";
             this.txt2020HA.ValorInicial = "0,00";
@@ -1908,7 +1908,7 @@ namespace GalleTra
             this.txt2019HA.TablaCampo = "";
             this.txt2019HA.TextObserv = null;
             this.txt2019HA.TipoAplicacion = 0;
-            this.txt2019HA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2019HA.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2019HA.UseSystemPasswordChar = false;
             this.txt2019HA.ValorEx = "0,00";
             this.txt2019HA.ValorInicial = "0,00";
@@ -1934,7 +1934,7 @@ namespace GalleTra
             this.lblAcumuladoM.NumProceso = 0;
             this.lblAcumuladoM.ReadOnly = false;
             this.lblAcumuladoM.Size = new System.Drawing.Size(56, 17);
-            this.lblAcumuladoM.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Sharp;
+            this.lblAcumuladoM.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblAcumuladoM.TabIndex = 166;
             this.lblAcumuladoM.TablaCampo = null;
             this.lblAcumuladoM.Text = "Acumulado";
@@ -1964,7 +1964,7 @@ namespace GalleTra
             this.lblAnualM.NumProceso = 0;
             this.lblAnualM.ReadOnly = false;
             this.lblAnualM.Size = new System.Drawing.Size(46, 17);
-            this.lblAnualM.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Sharp;
+            this.lblAnualM.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblAnualM.TabIndex = 163;
             this.lblAnualM.TablaCampo = null;
             this.lblAnualM.Text = "Anual";
@@ -2018,7 +2018,7 @@ namespace GalleTra
             this.groupBoxEx3.TabStop = false;
             this.groupBoxEx3.Text = "Total";
             this.groupBoxEx3.TipoAplicacion = 0;
-            this.groupBoxEx3.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.General;
+            this.groupBoxEx3.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx3.TituloVisible = false;
             // 
             // txt2021
@@ -2053,7 +2053,7 @@ namespace GalleTra
             this.txt2021.TablaCampo = "A08";
             this.txt2021.TextObserv = null;
             this.txt2021.TipoAplicacion = 0;
-            this.txt2021.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2021.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2021.UseSystemPasswordChar = false;
             this.txt2021.ValorEx = "0,00";
             this.txt2021.ValorInicial = "0,00";
@@ -2091,7 +2091,7 @@ namespace GalleTra
             this.txt2017.TablaCampo = "A04";
             this.txt2017.TextObserv = null;
             this.txt2017.TipoAplicacion = 0;
-            this.txt2017.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2017.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2017.UseSystemPasswordChar = false;
             this.txt2017.ValorEx = "0,00";
             this.txt2017.ValorInicial = "0,00";
@@ -2129,7 +2129,7 @@ namespace GalleTra
             this.txt2018.TablaCampo = "A05";
             this.txt2018.TextObserv = null;
             this.txt2018.TipoAplicacion = 0;
-            this.txt2018.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2018.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2018.UseSystemPasswordChar = false;
             this.txt2018.ValorEx = "0,00";
             this.txt2018.ValorInicial = "0,00";
@@ -2167,7 +2167,7 @@ namespace GalleTra
             this.txt2019.TablaCampo = "A06";
             this.txt2019.TextObserv = null;
             this.txt2019.TipoAplicacion = 0;
-            this.txt2019.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2019.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2019.UseSystemPasswordChar = false;
             this.txt2019.ValorEx = "0,00";
             this.txt2019.ValorInicial = "0,00";
@@ -2205,7 +2205,7 @@ namespace GalleTra
             this.txt2020.TablaCampo = "A07";
             this.txt2020.TextObserv = null;
             this.txt2020.TipoAplicacion = 0;
-            this.txt2020.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2020.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2020.UseSystemPasswordChar = false;
             this.txt2020.ValorEx = "0,00";
             this.txt2020.ValorInicial = "0,00";
@@ -2243,7 +2243,7 @@ namespace GalleTra
             this.txt2016.TablaCampo = "A03";
             this.txt2016.TextObserv = null;
             this.txt2016.TipoAplicacion = 0;
-            this.txt2016.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2016.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2016.UseSystemPasswordChar = false;
             this.txt2016.ValorEx = "0,00";
             this.txt2016.ValorInicial = "0,00";
@@ -2281,7 +2281,7 @@ namespace GalleTra
             this.txt2022.TablaCampo = "A09";
             this.txt2022.TextObserv = null;
             this.txt2022.TipoAplicacion = 0;
-            this.txt2022.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2022.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2022.UseSystemPasswordChar = false;
             this.txt2022.ValorEx = "0,00";
             this.txt2022.ValorInicial = "0,00";
@@ -2319,7 +2319,7 @@ namespace GalleTra
             this.txt2015.TablaCampo = "A02";
             this.txt2015.TextObserv = null;
             this.txt2015.TipoAplicacion = 0;
-            this.txt2015.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2015.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2015.UseSystemPasswordChar = false;
             this.txt2015.ValorEx = "0,00";
             this.txt2015.ValorInicial = "0,00";
@@ -2357,7 +2357,7 @@ namespace GalleTra
             this.txt2014.TablaCampo = "A01";
             this.txt2014.TextObserv = null;
             this.txt2014.TipoAplicacion = 0;
-            this.txt2014.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2014.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2014.UseSystemPasswordChar = false;
             this.txt2014.ValorEx = "0,00";
             this.txt2014.ValorInicial = "0,00";
@@ -2396,7 +2396,7 @@ namespace GalleTra
             this.txt2023A.TablaCampo = "IGVNUM";
             this.txt2023A.TextObserv = null;
             this.txt2023A.TipoAplicacion = 0;
-            this.txt2023A.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2023A.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2023A.UseSystemPasswordChar = false;
             this.txt2023A.ValorEx = "0,00";
             this.txt2023A.ValorInicial = "0,00";
@@ -2436,7 +2436,7 @@ namespace GalleTra
             this.txt2022A.TablaCampo = "";
             this.txt2022A.TextObserv = null;
             this.txt2022A.TipoAplicacion = 0;
-            this.txt2022A.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2022A.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2022A.UseSystemPasswordChar = false;
             this.txt2022A.ValorEx = "0,00";
             this.txt2022A.ValorInicial = "0,00";
@@ -2476,7 +2476,7 @@ namespace GalleTra
             this.txt2021A.TablaCampo = "";
             this.txt2021A.TextObserv = null;
             this.txt2021A.TipoAplicacion = 0;
-            this.txt2021A.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2021A.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2021A.UseSystemPasswordChar = false;
             this.txt2021A.ValorEx = "0,00";
             this.txt2021A.ValorInicial = "0,00";
@@ -2516,7 +2516,7 @@ namespace GalleTra
             this.txt2020A.TablaCampo = "";
             this.txt2020A.TextObserv = null;
             this.txt2020A.TipoAplicacion = 0;
-            this.txt2020A.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2020A.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2020A.UseSystemPasswordChar = false;
             this.txt2020A.ValorEx = "0,00";
             this.txt2020A.ValorInicial = "0,00";
@@ -2556,7 +2556,7 @@ namespace GalleTra
             this.txt2019A.TablaCampo = "";
             this.txt2019A.TextObserv = null;
             this.txt2019A.TipoAplicacion = 0;
-            this.txt2019A.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2019A.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2019A.UseSystemPasswordChar = false;
             this.txt2019A.ValorEx = "0,00";
             this.txt2019A.ValorInicial = "0,00";
@@ -2596,7 +2596,7 @@ namespace GalleTra
             this.txt2018A.TablaCampo = "";
             this.txt2018A.TextObserv = null;
             this.txt2018A.TipoAplicacion = 0;
-            this.txt2018A.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2018A.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2018A.UseSystemPasswordChar = false;
             this.txt2018A.ValorEx = "0,00";
             this.txt2018A.ValorInicial = "0,00";
@@ -2636,7 +2636,7 @@ namespace GalleTra
             this.txt2017A.TablaCampo = "";
             this.txt2017A.TextObserv = null;
             this.txt2017A.TipoAplicacion = 0;
-            this.txt2017A.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2017A.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2017A.UseSystemPasswordChar = false;
             this.txt2017A.ValorEx = "0,00";
             this.txt2017A.ValorInicial = "0,00";
@@ -2676,7 +2676,7 @@ namespace GalleTra
             this.txt2016A.TablaCampo = "";
             this.txt2016A.TextObserv = null;
             this.txt2016A.TipoAplicacion = 0;
-            this.txt2016A.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2016A.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2016A.UseSystemPasswordChar = false;
             this.txt2016A.ValorEx = "0,00";
             this.txt2016A.ValorInicial = "0,00";
@@ -2716,7 +2716,7 @@ namespace GalleTra
             this.txt2015A.TablaCampo = "";
             this.txt2015A.TextObserv = null;
             this.txt2015A.TipoAplicacion = 0;
-            this.txt2015A.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2015A.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2015A.UseSystemPasswordChar = false;
             this.txt2015A.ValorEx = "0,00";
             this.txt2015A.ValorInicial = "0,00";
@@ -2756,7 +2756,7 @@ namespace GalleTra
             this.txt2014A.TablaCampo = "";
             this.txt2014A.TextObserv = null;
             this.txt2014A.TipoAplicacion = 0;
-            this.txt2014A.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2014A.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2014A.UseSystemPasswordChar = false;
             this.txt2014A.ValorEx = "0,00";
             this.txt2014A.ValorInicial = "0,00";
@@ -2795,7 +2795,7 @@ namespace GalleTra
             this.txt2023.TablaCampo = "A10";
             this.txt2023.TextObserv = null;
             this.txt2023.TipoAplicacion = 0;
-            this.txt2023.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+            this.txt2023.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txt2023.UseSystemPasswordChar = false;
             this.txt2023.ValorEx = "0,00";
             this.txt2023.ValorInicial = "0,00";
@@ -3009,7 +3009,7 @@ namespace GalleTra
             this.cboIndicador.TabIndex = 5;
             this.cboIndicador.TablaCampo = "IGCIND";
             this.cboIndicador.TipoAplicacion = 0;
-            this.cboIndicador.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.igualque;
+            this.cboIndicador.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboIndicador.ValorEx = resources.GetObject("cboIndicador.ValorEx");
             this.cboIndicador.ValorInicial = resources.GetObject("cboIndicador.ValorInicial");
             this.cboIndicador.OnCambiarEx += new System.EventHandler(this.cboIndicador_OnCambiarEx);
@@ -3090,7 +3090,7 @@ namespace GalleTra
             this.cboTipoFecha.TabIndex = 222;
             this.cboTipoFecha.TablaCampo = "";
             this.cboTipoFecha.TipoAplicacion = 0;
-            this.cboTipoFecha.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ninguna;
+            this.cboTipoFecha.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipoFecha.ValorEx = resources.GetObject("cboTipoFecha.ValorEx");
             this.cboTipoFecha.ValorInicial = resources.GetObject("cboTipoFecha.ValorInicial");
             this.cboTipoFecha.OnCambiarEx += new System.EventHandler(this.cboTipoFecha_OnCambiarEx);
@@ -3144,7 +3144,7 @@ namespace GalleTra
             this.lblValoresInfo.NumProceso = 0;
             this.lblValoresInfo.ReadOnly = false;
             this.lblValoresInfo.Size = new System.Drawing.Size(287, 17);
-            this.lblValoresInfo.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Sharp;
+            this.lblValoresInfo.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblValoresInfo.TabIndex = 225;
             this.lblValoresInfo.TablaCampo = null;
             this.lblValoresInfo.Text = "* Se sobreescribirán todos los valores";

@@ -32,14 +32,14 @@ namespace GalleTra
                     StringBuilder sbErrores = new StringBuilder();
                     // Falls back to discovering the data controls of the form when the cached list
                     // is not set.
-                    var cs = this.ControlesDato != null ? ControlesDato : Plataforma.Global.Utilidades.RecuperaControlesDato(this);
+                    var cs = this.ControlesDato != null ? ControlesDato : Utilidades.RecuperaControlesDato(this);
                     DataTable dtOpers = BD.RecuperaDatos("SELECT PRID, PRGES, ID_BENEF_AYUDA, PRFFINAL, COD_OPERACION FROM PROYECTOS", true).Tables[0];
                     DataTable dtOperCertif = BD.RecuperaDatos("SELECT * FROM OPER_CERTIF_INDIC ORDER BY FCOMUNICADO DESC", true).Tables[0];
-                    int idInd = Plataforma.Global.Utilidades.ObjAEntero(cboIndicador.ValorEx);
+                    int idInd = Utilidades.ObjAEntero(cboIndicador.ValorEx);
                     DataTable dtInd = BD.RecuperaDatos("SELECT * FROM IndGes WHERE IGCIND = " + idInd + " ORDER BY IGFECHA DESC", true).Tables[0];
                     DataTable dtIndAuto = BD.RecuperaDatos("SELECT * FROM INDGENERICOS").Tables[0];
                     DataTable dtGruposTrs = BD.RecuperaDatos("SELECT ID, IDTIPO, IDELEMENTO, IDTERCERO FROM GRUPO_TERCEROS WHERE IDTIPO = " + (int)eTIPOSEXTQUICK.e_Ind_Gest).Tables[0];
-                    bool indAuto = Funciones.IndicadorValorAuto(Plataforma.Global.Utilidades.ObjAEntero(cboIndicador.ValorEx), dtIndAuto, BD);
+                    bool indAuto = Funciones.IndicadorValorAuto(Utilidades.ObjAEntero(cboIndicador.ValorEx), dtIndAuto, BD);
                     // Both the manual-entry flag and an automatically calculated indicator: the
                     // user must confirm that the typed values will override the calculation, since
                     // VALOR_MANUAL is set to "S" at line 178.
@@ -67,9 +67,9 @@ namespace GalleTra
                     foreach (DataGridViewRow row in _filasAfectadas)
                     {
                         string fecha = "";
-                        if (Plataforma.Global.Utilidades.ObjAEntero(cboTipoFecha.SelectedValue) == 1)
+                        if (Utilidades.ObjAEntero(cboTipoFecha.SelectedValue) == 1)
                             fecha = (txtFecha.ValorEx).ToString();
-                        else if (Plataforma.Global.Utilidades.ObjAEntero(cboTipoFecha.SelectedValue) == 2)
+                        else if (Utilidades.ObjAEntero(cboTipoFecha.SelectedValue) == 2)
                         {
                             DataRow[] filasOpers = dtOpers.Select("PRID = '" + row.Cells["PRID"].Value.ToString() + "'");
                             if (filasOpers.Length > 0)
@@ -83,7 +83,7 @@ namespace GalleTra
                                 }
                             }
                         }
-                        else if (Plataforma.Global.Utilidades.ObjAEntero(cboTipoFecha.SelectedValue) == 3)
+                        else if (Utilidades.ObjAEntero(cboTipoFecha.SelectedValue) == 3)
                         {
                             DataRow[] filasOperCert = dtOperCertif.Select("IDOPER = '" + row.Cells["PRID"].Value.ToString() + "'");
                             if (filasOperCert.Length > 0)
@@ -107,11 +107,11 @@ namespace GalleTra
                         // Looks for a communication of this operation on exactly the chosen date.
                         // One found in a state other than edición blocks saving; one in edición is
                         // reused; otherwise one may be created below.
-                        DataRow[] filas = dtOperCertif.Select("IDOPER = '" + row.Cells["PRID"].Value.ToString() + "' AND FCOMUNICADO = #" + Plataforma.Global.Utilidades.ObjAFechaFEMP(fecha) + "#");
+                        DataRow[] filas = dtOperCertif.Select("IDOPER = '" + row.Cells["PRID"].Value.ToString() + "' AND FCOMUNICADO = #" + Utilidades.ObjAFechaFEMP(fecha) + "#");
                         String idOperCertif = "";
                         if (filas.Length > 0)
                         {
-                            if ( Plataforma.Global.Utilidades.ObjAEntero(filas[0]["ESTADO"]) != (int) VarGlobal.estadoEdicion)
+                            if ( Utilidades.ObjAEntero(filas[0]["ESTADO"]) != (int) VarGlobal.estadoEdicion)
                             {
                                 IAMessage.Show(this, String.Format(REuropa2020.Instance.GetString("YaExisteComunicacionAFecha"), row.Cells["COD_OPERACION"].Value.ToString()), "",
                                                eButtonsIAMessage.Ok, eIconIAMessage.Warning);
@@ -119,18 +119,18 @@ namespace GalleTra
                             }
                             idOperCertif = filas[0]["ID"].ToString();
                         }
-                        else if (chkCreaComunicado.Checked && Plataforma.Global.Utilidades.ObjAEntero(cboTipoFecha.SelectedValue) != 3)
+                        else if (chkCreaComunicado.Checked && Utilidades.ObjAEntero(cboTipoFecha.SelectedValue) != 3)
                         {
                             // The new row goes into dtOperCertif itself, so a later operation with
                             // the same PRID and date finds it through the Select at line 100
                             // instead of creating a duplicate.
                             var dc = dtOperCertif.NewRow();
-                            idOperCertif = Plataforma.Global.Utilidades.getGUIDString();
+                            idOperCertif = Utilidades.getGUIDString();
                             dc["ID"] = idOperCertif;
                             dc["IDOPER"] = row.Cells["PRID"].Value.ToString();
                             dc["CP"] = VarGlobal.nGPrograma;
                             dc["ESTADO"] = VarGlobal.estadoEdicion;
-                            dc["CODIGO"] = ((VarGlobal.nGFondo == (int)eGFondo.eG_ITI) && (VarGlobal.numComunidad != 11) ? REuropa2020.Instance.GetString("TextoTransIP") : REuropa2020.Instance.GetString("TextoComunicado")) + " " + Plataforma.Global.Utilidades.ObjAFechaCorta(fecha);
+                            dc["CODIGO"] = ((VarGlobal.nGFondo == (int)eGFondo.eG_ITI) && (VarGlobal.numComunidad != 11) ? REuropa2020.Instance.GetString("TextoTransIP") : REuropa2020.Instance.GetString("TextoComunicado")) + " " + Utilidades.ObjAFechaCorta(fecha);
                             dc["FCOMUNICADO"] = fecha;
                             dtOperCertif.Rows.Add(dc);
                         }
@@ -151,7 +151,7 @@ namespace GalleTra
                         if (indSel.Length == 0)
                         {
                             dr = dtInd.NewRow();
-                            dr["IGID"] = Plataforma.Global.Utilidades.getGUIDString();
+                            dr["IGID"] = Utilidades.getGUIDString();
                             dr["IGPROYECTO"] = row.Cells["PRID"].Value.ToString();
                             dr["IGCIND"] = cboIndicador.ValorEx;
                             dr["ID_OPER_CERTIF"] = idOperCertif;
@@ -246,38 +246,38 @@ namespace GalleTra
                             // Each total is the plain sum of the ten yearly values. Example: 2014
                             // = 3, 2015 = 5 and the rest 0 give IGVNUM = 8. The same holds for men
                             // (IGVHOM) and women (IGVMUJ).
-                            dr["IGVNUM"] = Plataforma.Global.Utilidades.ObjADecimal(txt2014.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2015.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2016.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2017.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2018.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2019.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2020.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2021.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2022.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2023.ValorEx);
+                            dr["IGVNUM"] = Utilidades.ObjADecimal(txt2014.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2015.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2016.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2017.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2018.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2019.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2020.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2021.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2022.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2023.ValorEx);
 
-                            dr["IGVHOM"] = Plataforma.Global.Utilidades.ObjADecimal(txt2014H.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2015H.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2016H.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2017H.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2018H.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2019H.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2020H.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2021H.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2022H.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2023H.ValorEx);
+                            dr["IGVHOM"] = Utilidades.ObjADecimal(txt2014H.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2015H.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2016H.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2017H.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2018H.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2019H.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2020H.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2021H.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2022H.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2023H.ValorEx);
 
-                            dr["IGVMUJ"] = Plataforma.Global.Utilidades.ObjADecimal(txt2014M.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2015M.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2016M.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2017M.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2018M.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2019M.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2020M.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2021M.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2022M.ValorEx) +
-                                          Plataforma.Global.Utilidades.ObjADecimal(txt2023M.ValorEx);
+                            dr["IGVMUJ"] = Utilidades.ObjADecimal(txt2014M.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2015M.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2016M.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2017M.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2018M.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2019M.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2020M.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2021M.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2022M.ValorEx) +
+                                          Utilidades.ObjADecimal(txt2023M.ValorEx);
                         }
                         else if (dr.RowState == DataRowState.Added)
                         {
@@ -430,7 +430,7 @@ namespace GalleTra
                 if (c is TextBoxEx)
                 {
                     TextBoxEx txt = (c) as TextBoxEx;
-                    if (txt.TipoDato == eTipoDato.Decimal)
+                    if (txt.TipoDato == eTipoDato.Numerico)
                     {
                         txt.NumDecimales = numDecimales;
                         txt.Text = "0";
@@ -445,7 +445,7 @@ namespace GalleTra
                 if (c is TextBoxEx)
                 {
                     TextBoxEx txt = (c) as TextBoxEx;
-                    if (txt.TipoDato == eTipoDato.Decimal)
+                    if (txt.TipoDato == eTipoDato.Numerico)
                     {
                         txt.NumDecimales = numDecimales;
                         txt.Text = "0";

@@ -157,7 +157,7 @@ namespace GalleTra
             // see ErroresControl.
             cboTipoFecha.SelectedIndex = 0;
             cboTipoFecha.DropDownStyle = ComboBoxStyle.DropDownList;
-            cboTipoFecha.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Empieza;
+            cboTipoFecha.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
         }
         void CargaIndicadores()
         {

@@ -140,7 +140,7 @@ namespace GalleTra
                     DataRow[] drws = dtProyectos.Select();
 
 
-                    Global.SentenciaSQL[] consultas = new Global.SentenciaSQL[0];
+                    SentenciaSQL[] consultas = new SentenciaSQL[0];
 
                     List<string> clasifCompleto = new List<string>();
                     List<string> clasifLocalizacion = new List<string>();
@@ -161,7 +161,7 @@ namespace GalleTra
                             aplicarEnviadoAFondos = true;
 
                             dtIndicadoresPlan = interprete.RecuperaDatos("SELECT PIPID, PIPIDPROY FROM PRINDPREV WHERE COALESCE(ENVIADOFONDOS,0) != 0 AND ESTADO = " + VarGlobal.estadoEdicion).Tables[0];
-                            dtPolitica = interprete.RecuperaDatos("SELECT IDPOLITICA, IDASIG FROM PRPOLITICA WHERE IDTIPOINF =" + Global.Utilidades.ObjAEntero(TipoInformacion.CriterioSeleccionOperacion) + " AND COALESCE(ENVIADOFONDOS,0) != 0 AND ESTADO = " + VarGlobal.estadoEdicion).Tables[0];
+                            dtPolitica = interprete.RecuperaDatos("SELECT IDPOLITICA, IDASIG FROM PRPOLITICA WHERE IDTIPOINF =" + Utilidades.ObjAEntero(TipoInformacion.CriterioSeleccionOperacion) + " AND COALESCE(ENVIADOFONDOS,0) != 0 AND ESTADO = " + VarGlobal.estadoEdicion).Tables[0];
                         }
 
                     }
@@ -175,11 +175,11 @@ namespace GalleTra
                         {
                             // New classification items continue after the highest existing one. If
                             // the highest IDITEM is 4, the first new row gets 5.
-                            idx = Global.Utilidades.ObjAEntero(drClasifAux[0]["IDITEM"]) + 1;
+                            idx = Utilidades.ObjAEntero(drClasifAux[0]["IDITEM"]) + 1;
                         }
 
                         // COMPROBAMOS ESTADOS
-                        if (Global.Utilidades.ObjAEntero(this.dtAntes.Select("PRID = '" + LiteralSQL(drwAux["PRID"]) + "'")[0]["ESTADO"]) != Global.Utilidades.ObjAEntero(drwAux["ESTADO"]))
+                        if (Utilidades.ObjAEntero(this.dtAntes.Select("PRID = '" + LiteralSQL(drwAux["PRID"]) + "'")[0]["ESTADO"]) != Utilidades.ObjAEntero(drwAux["ESTADO"]))
                         {
                             IAMessage.Show(this, REuropa2020.Instance.GetString("ErrorGuardarEstadoElementos"), "", eButtonsIAMessage.Ok, eIconIAMessage.Error);
                             return false;
@@ -196,9 +196,9 @@ namespace GalleTra
                             {
                                 // Grid rows with no province or with a 0 percentage are skipped
                                 // and use no item number.
-                                if (!(string.IsNullOrEmpty(fila.Cells["PROVIDCODT"].Value.ToString()) || Global.Utilidades.ObjADecimal(fila.Cells["PROVPORCENTAJE"].Value) == 0))
+                                if (!(string.IsNullOrEmpty(fila.Cells["PROVIDCODT"].Value.ToString()) || Utilidades.ObjADecimal(fila.Cells["PROVPORCENTAJE"].Value) == 0))
                                 {
-                                    clasifLocalizacion.Add("'" + LiteralSQL(drwAux["PRID"]) + "'," + idx + ", 100, '" + LiteralSQL(fila.Cells["PROVIDCODT"].Value) + "'," + Global.Utilidades.DarFormatoBD(fila.Cells["PROVPORCENTAJE"].Value.ToString(), Global.TipoCampo.NumeroDecimal));
+                                    clasifLocalizacion.Add("'" + LiteralSQL(drwAux["PRID"]) + "'," + idx + ", 100, '" + LiteralSQL(fila.Cells["PROVIDCODT"].Value) + "'," + Utilidades.DarFormatoBD(fila.Cells["PROVPORCENTAJE"].Value.ToString(), TipoCampo.NumeroDecimal));
                                     idx += 1;
                                 }
                             }
@@ -268,7 +268,7 @@ namespace GalleTra
                             {
                                 // Private investment is derived as subsidised total minus public.
                                 // For example, 1000 - 600 = 400.
-                                drwAux["IMPINVPRIVADA"] = Global.Utilidades.ObjADecimal(drwAux["COSTE_TOTAL_SUBV"]) - Global.Utilidades.ObjADecimal(drwAux["IMPINVPUBLICA"]);
+                                drwAux["IMPINVPRIVADA"] = Utilidades.ObjADecimal(drwAux["COSTE_TOTAL_SUBV"]) - Utilidades.ObjADecimal(drwAux["IMPINVPUBLICA"]);
                             }
                         }
 
@@ -279,7 +279,7 @@ namespace GalleTra
                             // The array grows by one slot for each statement so that the queue
                             // keeps its order.
                             Array.Resize(ref consultas, consultas.Length + 1);
-                            consultas[consultas.Length - 1] = new Global.SentenciaSQL(Global.Log.eTipoLineaLog.EliminarFilas, "DELETE FROM PROYCLASIF WHERE IDPROY = '" + LiteralSQL(drwAux["PRID"]) + "' AND IDTIPO = 100", "PROYCLASIF");
+                            consultas[consultas.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PROYCLASIF WHERE IDPROY = '" + LiteralSQL(drwAux["PRID"]) + "' AND IDTIPO = 100", "PROYCLASIF");
                         }
                     }
 
@@ -290,14 +290,14 @@ namespace GalleTra
 
                     // Builds the per-row changes of the edited rows against dtProyectos into
                     // id/columnas for the multi-row update.
-                    Global.Log.ComponerUpdateMultipleAsistente(drws.ToArray(), "PROYECTOS", VarGlobal.nGUsuario, new List<string>() { "PRID" }, dtProyectos, ref id, ref columnas);
-                    Global.Utilidades.UpdateMultiple("PROYECTOS", id, columnas, true, true, ref consultas);
-                    Global.Utilidades.InsertMultiple("PROYCLASIF", "IDPROY, IDITEM, IDTIPO, IDCODN, PORCENTAJE", clasifCompleto, true, "NULL", true, ref consultas);
-                    Global.Utilidades.InsertMultiple("PROYCLASIF", "IDPROY, IDITEM, IDTIPO, IDCODT, PORCENTAJE", clasifLocalizacion, true, "NULL", true, ref consultas);
+                    Log.ComponerUpdateMultipleAsistente(drws.ToArray(), "PROYECTOS", VarGlobal.nGUsuario, new List<string>() { "PRID" }, dtProyectos, ref id, ref columnas);
+                    Utilidades.UpdateMultiple("PROYECTOS", id, columnas, true, true, ref consultas);
+                    Utilidades.InsertMultiple("PROYCLASIF", "IDPROY, IDITEM, IDTIPO, IDCODN, PORCENTAJE", clasifCompleto, true, "NULL", true, ref consultas);
+                    Utilidades.InsertMultiple("PROYCLASIF", "IDPROY, IDITEM, IDTIPO, IDCODT, PORCENTAJE", clasifLocalizacion, true, "NULL", true, ref consultas);
                     if (aplicarEnviadoAFondos)
                     {
-                        Global.Utilidades.UpdateMultiple("PRINDPREV", insIndicadingPlan, idIndicadingPlan, true, true, ref consultas);
-                        Global.Utilidades.UpdateMultiple("PRPOLITICA", setPolitica, wherePolitica, true, true, ref consultas);
+                        Utilidades.UpdateMultiple("PRINDPREV", insIndicadingPlan, idIndicadingPlan, true, true, ref consultas);
+                        Utilidades.UpdateMultiple("PRPOLITICA", setPolitica, wherePolitica, true, true, ref consultas);
 
                     }
                     // Every queued statement runs in a single transaction, so projects,
@@ -450,12 +450,12 @@ namespace GalleTra
                 ComboBoxHelper.CargaComboSiNo(cboExpOtro, 0);
                 ComboBoxHelper.CargaComboSiNo(cboEsPLAC, 0);
                 ComboBoxHelper.CargaComboSiNo(cboEstrPP, 0);
-                List<Global.TipoCargaCombo> lstoptions = new List<Global.TipoCargaCombo>();
+                List<TipoCargaCombo> lstoptions = new List<TipoCargaCombo>();
                 // The DBNull first entry lets the combo stay blank, meaning no value is chosen.
-                lstoptions.Add(new Global.TipoCargaCombo(DBNull.Value, ""));
-                lstoptions.Add(new Global.TipoCargaCombo(0, REuropa2020.Instance.GetString("TextoTipoNoEnviado")));
-                lstoptions.Add(new Global.TipoCargaCombo(1, REuropa2020.Instance.GetString("TextoTipoEnviado")));
-                lstoptions.Add(new Global.TipoCargaCombo(2, REuropa2020.Instance.GetString("TextoTipoReenviar")));
+                lstoptions.Add(new TipoCargaCombo(DBNull.Value, ""));
+                lstoptions.Add(new TipoCargaCombo(0, REuropa2020.Instance.GetString("TextoTipoNoEnviado")));
+                lstoptions.Add(new TipoCargaCombo(1, REuropa2020.Instance.GetString("TextoTipoEnviado")));
+                lstoptions.Add(new TipoCargaCombo(2, REuropa2020.Instance.GetString("TextoTipoReenviar")));
 
 
                 cboEnviadoFondos.DataSource = lstoptions;
@@ -463,16 +463,16 @@ namespace GalleTra
                 cboEnviadoFondos.ValueMember = "Ident";
                 cboEnviadoFondos.AutoCompletar = true;
                 cboEnviadoFondos.Restringido = true;
-                cboEnviadoFondos.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+                cboEnviadoFondos.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 
                 ComboBoxHelper.CargaComboMarcar(cboNoTransitar);
                 ComboBoxHelper.CargaComboMarcar(cboNoenviar);
 
-                List<Global.TipoCargaCombo> lstoptionsGI = new List<Global.TipoCargaCombo>();
-                lstoptionsGI.Add(new Global.TipoCargaCombo(DBNull.Value, ""));
-                lstoptionsGI.Add(new Global.TipoCargaCombo(1, REuropa2020.Instance.GetString("EnumTiposImporteCosteTotal")));
-                lstoptionsGI.Add(new Global.TipoCargaCombo(2, REuropa2020.Instance.GetString("EnumTiposImporteCosteSub")));
-                lstoptionsGI.Add(new Global.TipoCargaCombo(3, REuropa2020.Instance.GetString("EnumTiposImporteInicial")));
+                List<TipoCargaCombo> lstoptionsGI = new List<TipoCargaCombo>();
+                lstoptionsGI.Add(new TipoCargaCombo(DBNull.Value, ""));
+                lstoptionsGI.Add(new TipoCargaCombo(1, REuropa2020.Instance.GetString("EnumTiposImporteCosteTotal")));
+                lstoptionsGI.Add(new TipoCargaCombo(2, REuropa2020.Instance.GetString("EnumTiposImporteCosteSub")));
+                lstoptionsGI.Add(new TipoCargaCombo(3, REuropa2020.Instance.GetString("EnumTiposImporteInicial")));
 
                 cboTipoImporte.DataSource = lstoptionsGI;
                 cboTipoImporte.ValueMember = "Ident";

@@ -71,7 +71,7 @@ namespace GalleTra
                 cboProvincia.CargaComboBackend(zonas, "Todas", "id", "nombre");
                 cboProvincia.AutoCompletar = true;
                 cboProvincia.Restringido = true;
-                cboProvincia.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+                cboProvincia.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
                 // The combo shows only when it holds more than two items, i.e. beyond the "Todas"
                 // entry there is a real choice.
                 cboProvincia.Visible = cboProvincia.Items.Count > 2;
@@ -95,7 +95,7 @@ namespace GalleTra
                 cboEstado.CargaComboBackend(lEstados, "Todas");
                 cboEstado.AutoCompletar = true;
                 cboEstado.Restringido = true;
-                cboEstado.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+                cboEstado.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
                 List<TipoCargaCombo> lTipoFecha = new List<TipoCargaCombo>() {
                     new TipoCargaCombo(1, RGlobal.Instance.GetString("EnumTipoFiltroGastosFechaFechaContabilidad"))
                 };
@@ -108,7 +108,7 @@ namespace GalleTra
                 cboSoloBaja.CargaComboBackend(lBanderas);
                 cboSoloBaja.AutoCompletar = true;
                 cboSoloBaja.Restringido = true;
-                cboSoloBaja.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+                cboSoloBaja.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
                 // This reloads the same state list already set on DEVUELTO a few lines above.
                 DEVUELTO.CargaComboColumnBackend(lEstados);
                 List<TipoCargaCombo> lVersion = new List<TipoCargaCombo>() { new TipoCargaCombo(DBNull.Value, ""), new TipoCargaCombo(0, REuropa2020.Instance.GetString("EnumEstadoVersion1")), new TipoCargaCombo(1, REuropa2020.Instance.GetString("EnumEstadoVersion2")) };

@@ -347,7 +347,7 @@ namespace GalleTra
             this.cboProvincia.StartIndex = 0;
             this.cboProvincia.TablaCampo = "";
             this.cboProvincia.TipoAplicacion = 0;
-            this.cboProvincia.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Tabla;
+            this.cboProvincia.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboProvincia.ValorEx = ((object)(resources.GetObject("cboProvincia.ValorEx")));
             this.cboProvincia.ValorInicial = -1;
             this.cboProvincia.SelectionChangeCommitted += new System.EventHandler(this.cboProvincia_SelectedValueChanged);
@@ -404,7 +404,7 @@ namespace GalleTra
             this.cboSoloBaja.StartIndex = 0;
             this.cboSoloBaja.TablaCampo = "";
             this.cboSoloBaja.TipoAplicacion = 0;
-            this.cboSoloBaja.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Tabla;
+            this.cboSoloBaja.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboSoloBaja.ValorEx = ((object)(resources.GetObject("cboSoloBaja.ValorEx")));
             this.cboSoloBaja.ValorInicial = -1;
             this.cboSoloBaja.SelectedIndexChanged += new System.EventHandler(this.cboSoloPagosBaja_SelectedIndexChanged);
@@ -478,7 +478,7 @@ namespace GalleTra
             this.cboEstado.StartIndex = 0;
             this.cboEstado.TablaCampo = "";
             this.cboEstado.TipoAplicacion = 0;
-            this.cboEstado.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Tabla;
+            this.cboEstado.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboEstado.ValorEx = ((object)(resources.GetObject("cboEstado.ValorEx")));
             this.cboEstado.ValorInicial = -1;
             this.cboEstado.SelectedIndexChanged += new System.EventHandler(this.cboEstado_SelectedIndexChanged);
@@ -578,7 +578,7 @@ namespace GalleTra
             this.cboTipoFecha.StartIndex = 0;
             this.cboTipoFecha.TablaCampo = "";
             this.cboTipoFecha.TipoAplicacion = 0;
-            this.cboTipoFecha.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ConsultaCampo;
+            this.cboTipoFecha.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipoFecha.ValorEx = ((object)(resources.GetObject("cboTipoFecha.ValorEx")));
             this.cboTipoFecha.ValorInicial = -1;
             this.cboTipoFecha.OnCambiarEx += new System.EventHandler(this.cboTipoFecha_OnCambiarEx);
@@ -871,7 +871,7 @@ namespace GalleTra
             this.IMPINVPUBLICA.PieVerSeparador = false;
             this.IMPINVPUBLICA.ReadOnly = true;
             this.IMPINVPUBLICA.TipoAplicacion = 0;
-            this.IMPINVPUBLICA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Divisa;
+            this.IMPINVPUBLICA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Moneda;
             this.IMPINVPUBLICA.VersionInvisible = false;
             // 
             // IMPINVPRIVADA
@@ -898,7 +898,7 @@ namespace GalleTra
             this.IMPINVPRIVADA.PieVerSeparador = false;
             this.IMPINVPRIVADA.ReadOnly = true;
             this.IMPINVPRIVADA.TipoAplicacion = 0;
-            this.IMPINVPRIVADA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Divisa;
+            this.IMPINVPRIVADA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Moneda;
             this.IMPINVPRIVADA.VersionInvisible = false;
             // 
             // COSTETOTALSUBVNETO
@@ -924,7 +924,7 @@ namespace GalleTra
             this.COSTETOTALSUBVNETO.PieVerSeparador = false;
             this.COSTETOTALSUBVNETO.ReadOnly = true;
             this.COSTETOTALSUBVNETO.TipoAplicacion = 0;
-            this.COSTETOTALSUBVNETO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Divisa;
+            this.COSTETOTALSUBVNETO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Moneda;
             this.COSTETOTALSUBVNETO.VersionInvisible = false;
             // 
             // IMPINVPUBLICANETO
@@ -950,7 +950,7 @@ namespace GalleTra
             this.IMPINVPUBLICANETO.PieVerSeparador = false;
             this.IMPINVPUBLICANETO.ReadOnly = true;
             this.IMPINVPUBLICANETO.TipoAplicacion = 0;
-            this.IMPINVPUBLICANETO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Divisa;
+            this.IMPINVPUBLICANETO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Moneda;
             this.IMPINVPUBLICANETO.VersionInvisible = false;
             // 
             // AYUDADECA
@@ -977,7 +977,7 @@ namespace GalleTra
             this.AYUDADECA.ReadOnly = true;
             this.AYUDADECA.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.AYUDADECA.TipoAplicacion = 0;
-            this.AYUDADECA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Divisa;
+            this.AYUDADECA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Moneda;
             this.AYUDADECA.VersionInvisible = false;
             // 
             // COSTETOTAL
@@ -1004,7 +1004,7 @@ namespace GalleTra
             this.COSTETOTAL.PieVerSeparador = false;
             this.COSTETOTAL.ReadOnly = true;
             this.COSTETOTAL.TipoAplicacion = 0;
-            this.COSTETOTAL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Divisa;
+            this.COSTETOTAL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Moneda;
             this.COSTETOTAL.VersionInvisible = false;
             // 
             // PNOMBRE
@@ -1079,7 +1079,7 @@ namespace GalleTra
             this.COSTETOTALSUBV.PieVerSeparador = false;
             this.COSTETOTALSUBV.ReadOnly = true;
             this.COSTETOTALSUBV.TipoAplicacion = 0;
-            this.COSTETOTALSUBV.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Divisa;
+            this.COSTETOTALSUBV.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Moneda;
             this.COSTETOTALSUBV.VersionInvisible = false;
             // 
             // GAInvPrivada
@@ -1106,7 +1106,7 @@ namespace GalleTra
             this.GAInvPrivada.PieVerSeparador = false;
             this.GAInvPrivada.ReadOnly = true;
             this.GAInvPrivada.TipoAplicacion = 0;
-            this.GAInvPrivada.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Divisa;
+            this.GAInvPrivada.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Moneda;
             this.GAInvPrivada.VersionInvisible = false;
             // 
             // TASA
@@ -1160,7 +1160,7 @@ namespace GalleTra
             this.PAGOS.PieVerSeparador = false;
             this.PAGOS.ReadOnly = true;
             this.PAGOS.TipoAplicacion = 0;
-            this.PAGOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Divisa;
+            this.PAGOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Moneda;
             this.PAGOS.VersionInvisible = false;
             // 
             // GAInvPublica
@@ -1187,7 +1187,7 @@ namespace GalleTra
             this.GAInvPublica.PieVerSeparador = false;
             this.GAInvPublica.ReadOnly = true;
             this.GAInvPublica.TipoAplicacion = 0;
-            this.GAInvPublica.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Divisa;
+            this.GAInvPublica.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Moneda;
             this.GAInvPublica.VersionInvisible = false;
             // 
             // SALDO
@@ -1214,7 +1214,7 @@ namespace GalleTra
             this.SALDO.PieVerSeparador = false;
             this.SALDO.ReadOnly = true;
             this.SALDO.TipoAplicacion = 0;
-            this.SALDO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Divisa;
+            this.SALDO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Moneda;
             this.SALDO.VersionInvisible = false;
             // 
             // ESDEAYUDAS
@@ -2176,7 +2176,7 @@ namespace GalleTra
             this.GACUENTA.PieVerSeparador = false;
             this.GACUENTA.ReadOnly = true;
             this.GACUENTA.TipoAplicacion = 0;
-            this.GACUENTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Enteros;
+            this.GACUENTA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GACUENTA.VersionInvisible = false;
             // 
             // ART53LEY212013

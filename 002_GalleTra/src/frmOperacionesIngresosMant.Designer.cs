@@ -119,7 +119,7 @@ namespace GalleTra
             this.gb3b.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gb3b.TabStop = false;
             this.gb3b.TipoAplicacion = 0;
-            this.gb3b.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.PersonalizadoOculto;
+            this.gb3b.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gb3b.TituloVisible = false;
             // 
             // tlpEstimacion
@@ -168,7 +168,7 @@ namespace GalleTra
             this.lblTDeficitImp.TablaCampo = "";
             this.lblTDeficitImp.TextObserv = null;
             this.lblTDeficitImp.TipoAplicacion = 0;
-            this.lblTDeficitImp.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.lblTDeficitImp.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.lblTDeficitImp.UseSystemPasswordChar = false;
             this.lblTDeficitImp.ValorEx = "0";
             this.lblTDeficitImp.ValorInicial = "0";
@@ -414,7 +414,7 @@ namespace GalleTra
             this.txtPeriodo.TablaCampo = "INGPERIODOANOS";
             this.txtPeriodo.TextObserv = null;
             this.txtPeriodo.TipoAplicacion = 0;
-            this.txtPeriodo.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtPeriodo.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtPeriodo.UseSystemPasswordChar = false;
             this.txtPeriodo.ValorEx = "0";
             this.txtPeriodo.ValorInicial = "0";
@@ -571,7 +571,7 @@ namespace GalleTra
             this.labelEx18.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight;
             this.labelEx18.TablaCampo = null;
             this.labelEx18.TipoAplicacion = 0;
-            this.labelEx18.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Cadena;
+            this.labelEx18.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.labelEx18.WordWrap = false;
             // 
             // chk3a
@@ -609,7 +609,7 @@ namespace GalleTra
             this.gb3a.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gb3a.TabStop = false;
             this.gb3a.TipoAplicacion = 0;
-            this.gb3a.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.PersonalizadoOculto;
+            this.gb3a.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gb3a.TituloVisible = false;
             // 
             // cboSector
@@ -639,7 +639,7 @@ namespace GalleTra
             this.cboSector.StartIndex = 0;
             this.cboSector.TablaCampo = "INGCODSECTOR";
             this.cboSector.TipoAplicacion = 0;
-            this.cboSector.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Exacta;
+            this.cboSector.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboSector.ValorEx = resources.GetObject("cboSector.ValorEx");
             this.cboSector.ValorInicial = resources.GetObject("cboSector.ValorInicial");
             // 
@@ -695,7 +695,7 @@ namespace GalleTra
             this.gb8.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gb8.TabStop = false;
             this.gb8.TipoAplicacion = 0;
-            this.gb8.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.PersonalizadoOculto;
+            this.gb8.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gb8.TituloVisible = false;
             // 
             // labelEx6
@@ -717,7 +717,7 @@ namespace GalleTra
             this.labelEx6.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight;
             this.labelEx6.TablaCampo = null;
             this.labelEx6.TipoAplicacion = 0;
-            this.labelEx6.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Cadena;
+            this.labelEx6.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // chk8
             // 
@@ -754,7 +754,7 @@ namespace GalleTra
             this.gb7.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gb7.TabStop = false;
             this.gb7.TipoAplicacion = 0;
-            this.gb7.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.PersonalizadoOculto;
+            this.gb7.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gb7.TituloVisible = false;
             // 
             // labelEx5
@@ -776,7 +776,7 @@ namespace GalleTra
             this.labelEx5.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight;
             this.labelEx5.TablaCampo = null;
             this.labelEx5.TipoAplicacion = 0;
-            this.labelEx5.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Cadena;
+            this.labelEx5.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // chk7
             // 
@@ -815,7 +815,7 @@ namespace GalleTra
             this.gb6.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gb6.TabStop = false;
             this.gb6.TipoAplicacion = 0;
-            this.gb6.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.PersonalizadoOculto;
+            this.gb6.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gb6.TituloVisible = false;
             // 
             // labelEx4
@@ -837,7 +837,7 @@ namespace GalleTra
             this.labelEx4.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight;
             this.labelEx4.TablaCampo = null;
             this.labelEx4.TipoAplicacion = 0;
-            this.labelEx4.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Cadena;
+            this.labelEx4.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // labelEx3
             // 
@@ -858,7 +858,7 @@ namespace GalleTra
             this.labelEx3.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight;
             this.labelEx3.TablaCampo = null;
             this.labelEx3.TipoAplicacion = 0;
-            this.labelEx3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Cadena;
+            this.labelEx3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // txtIngresosNetos616
             // 
@@ -925,7 +925,7 @@ namespace GalleTra
             this.gb5.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gb5.TabStop = false;
             this.gb5.TipoAplicacion = 0;
-            this.gb5.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.PersonalizadoOculto;
+            this.gb5.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gb5.TituloVisible = false;
             // 
             // txtPorcentaje615
@@ -1008,7 +1008,7 @@ namespace GalleTra
             this.txtOGI.TablaCampo = "INGOGIMETODO";
             this.txtOGI.TextObserv = null;
             this.txtOGI.TipoAplicacion = 0;
-            this.txtOGI.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Cadena;
+            this.txtOGI.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtOGI.UseSystemPasswordChar = false;
             this.txtOGI.ValorEx = resources.GetObject("txtOGI.ValorEx");
             this.txtOGI.ValorInicial = "";

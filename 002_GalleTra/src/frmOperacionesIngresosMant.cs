@@ -50,7 +50,7 @@ namespace GalleTra
                 cboSector.DataSource = tipocargas;
                 cboSector.DisplayMember = "Nombre";
                 cboSector.ValueMember = "Ident";
-                cboSector.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Exacta;
+                cboSector.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 
                 // Only the first row of the table passed in is read and written; the table must
                 // hold at least one row.

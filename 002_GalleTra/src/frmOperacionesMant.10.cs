@@ -23,7 +23,7 @@ namespace GalleTra
 			this.cboIVARec.StartIndex = 0;
 			this.cboIVARec.TablaCampo = "IVARECUPERABLE";
 			this.cboIVARec.TipoAplicacion = 0;
-			this.cboIVARec.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.NoBusqueda;
+			this.cboIVARec.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 			this.cboIVARec.ValorEx = resources.GetObject("cboIVARec.ValorEx");
 			this.cboIVARec.ValorInicial = resources.GetObject("cboIVARec.ValorInicial");
 			this.usSelOrgDECA.AnchoCodigo = 200;
@@ -130,10 +130,10 @@ namespace GalleTra
 			this.gbDatosSeguimiento.Controls.Add(this.txtFinPrev);
 			resources.ApplyResources(this.gbDatosSeguimiento, "gbDatosSeguimiento");
 			this.gbDatosSeguimiento.Name = "gbDatosSeguimiento";
-			this.gbDatosSeguimiento.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Standar;
+			this.gbDatosSeguimiento.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
 			this.gbDatosSeguimiento.TabStop = false;
 			this.gbDatosSeguimiento.TipoAplicacion = 0;
-			this.gbDatosSeguimiento.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Simple;
+			this.gbDatosSeguimiento.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Sencillo;
 			this.gbDatosSeguimiento.TituloVisible = false;
 			resources.ApplyResources(this.gbCustodiaDoc, "gbCustodiaDoc");
 			this.gbCustodiaDoc.ColorBorde = System.Drawing.Color.Black;
@@ -143,10 +143,10 @@ namespace GalleTra
 			this.gbCustodiaDoc.Controls.Add(this.btnAnadirDoc);
 			this.gbCustodiaDoc.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(105)))), ((int)(((byte)(35)))), ((int)(((byte)(92)))));
 			this.gbCustodiaDoc.Name = "gbCustodiaDoc";
-			this.gbCustodiaDoc.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Standar;
+			this.gbCustodiaDoc.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
 			this.gbCustodiaDoc.TabStop = false;
 			this.gbCustodiaDoc.TipoAplicacion = 0;
-			this.gbCustodiaDoc.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Cabecera;
+			this.gbCustodiaDoc.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
 			this.gbCustodiaDoc.TituloVisible = false;
 			resources.ApplyResources(this.btnEliminarDoc, "btnEliminarDoc");
 			this.btnEliminarDoc.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
@@ -245,7 +245,7 @@ namespace GalleTra
 			this.DOCIDCODT.ReadOnly = true;
 			this.DOCIDCODT.Resizable = System.Windows.Forms.DataGridViewTriState.True;
 			this.DOCIDCODT.TipoAplicacion = 0;
-			this.DOCIDCODT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Normal;
+			this.DOCIDCODT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
 			this.DOCIDCODT.VersionInvisible = false;
 			this.DOCMUNICIPIO.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
 			this.DOCMUNICIPIO.DataPropertyName = "docmunicipio";
@@ -266,7 +266,7 @@ namespace GalleTra
 			this.DOCMUNICIPIO.PieVerSeparador = false;
 			this.DOCMUNICIPIO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
 			this.DOCMUNICIPIO.TipoAplicacion = 0;
-			this.DOCMUNICIPIO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Normal;
+			this.DOCMUNICIPIO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
 			this.DOCMUNICIPIO.VersionInvisible = false;
 			this.DOCPROVINCIA.DataPropertyName = "DOCPROVINCIA";
 			this.DOCPROVINCIA.DisplayStyle = System.Windows.Forms.DataGridViewComboBoxDisplayStyle.Nothing;
@@ -335,7 +335,7 @@ namespace GalleTra
 			this.txtEmplazamiento.TablaCampo = "LUGARDOCUMENTACION";
 			this.txtEmplazamiento.TextObserv = null;
 			this.txtEmplazamiento.TipoAplicacion = 0;
-			this.txtEmplazamiento.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Alfanumerico;
+			this.txtEmplazamiento.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
 			this.txtEmplazamiento.UseSystemPasswordChar = false;
 			this.txtEmplazamiento.ValorEx = resources.GetObject("txtEmplazamiento.ValorEx");
 			this.txtEmplazamiento.ValorInicial = "";
@@ -364,7 +364,7 @@ namespace GalleTra
 			this.cboDocBenef.StartIndex = 0;
 			this.cboDocBenef.TablaCampo = "DOCENBENEFICIARIO";
 			this.cboDocBenef.TipoAplicacion = 0;
-			this.cboDocBenef.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Busqueda;
+			this.cboDocBenef.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 			this.cboDocBenef.ValorEx = resources.GetObject("cboDocBenef.ValorEx");
 			this.cboDocBenef.ValorInicial = resources.GetObject("cboDocBenef.ValorInicial");
 			this.txtFOperFinalizada.AaPIMultilinea = false;
@@ -563,7 +563,7 @@ namespace GalleTra
 			this.cboSujExpCP.StartIndex = 0;
 			this.cboSujExpCP.TablaCampo = "SUJETAEXPCPUBLICA";
 			this.cboSujExpCP.TipoAplicacion = 0;
-			this.cboSujExpCP.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Busqueda;
+			this.cboSujExpCP.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 			this.cboSujExpCP.ValorEx = resources.GetObject("cboSujExpCP.ValorEx");
 			this.cboSujExpCP.ValorInicial = resources.GetObject("cboSujExpCP.ValorInicial");
 			resources.ApplyResources(this.gbContratos, "gbContratos");
@@ -576,10 +576,10 @@ namespace GalleTra
 			this.gbContratos.Controls.Add(this.btnAnadirCont);
 			this.gbContratos.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(105)))), ((int)(((byte)(35)))), ((int)(((byte)(92)))));
 			this.gbContratos.Name = "gbContratos";
-			this.gbContratos.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Standar;
+			this.gbContratos.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
 			this.gbContratos.TabStop = false;
 			this.gbContratos.TipoAplicacion = 0;
-			this.gbContratos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Simple;
+			this.gbContratos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Sencillo;
 			this.gbContratos.TituloVisible = false;
 			this.dgvContratos.AllowUserToAddRows = false;
 			this.dgvContratos.AllowUserToDeleteRows = false;
@@ -649,7 +649,7 @@ namespace GalleTra
 			this.IDCONT.PieVerSeparador = false;
 			this.IDCONT.ReadOnly = true;
 			this.IDCONT.TipoAplicacion = 0;
-			this.IDCONT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Normal;
+			this.IDCONT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
 			this.IDCONT.VersionInvisible = false;
 			this.IDOPER.DataPropertyName = "IDOPER";
 			this.IDOPER.EsContadorJerarquia = false;
@@ -669,7 +669,7 @@ namespace GalleTra
 			this.IDOPER.PieVerSeparador = false;
 			this.IDOPER.ReadOnly = true;
 			this.IDOPER.TipoAplicacion = 0;
-			this.IDOPER.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Normal;
+			this.IDOPER.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
 			this.IDOPER.VersionInvisible = false;
 			this.CODIGOCONT.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
 			this.CODIGOCONT.DataPropertyName = "codigoCont";
@@ -690,7 +690,7 @@ namespace GalleTra
 			this.CODIGOCONT.PieVerSeparador = false;
 			this.CODIGOCONT.ReadOnly = true;
 			this.CODIGOCONT.TipoAplicacion = 0;
-			this.CODIGOCONT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Normal;
+			this.CODIGOCONT.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
 			this.CODIGOCONT.VersionInvisible = false;
 			resources.ApplyResources(this.btnElimCont, "btnElimCont");
 			this.btnElimCont.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
@@ -747,7 +747,7 @@ namespace GalleTra
 			this.cboEsAyuda.StartIndex = 0;
 			this.cboEsAyuda.TablaCampo = "ESDEAYUDAS";
 			this.cboEsAyuda.TipoAplicacion = 0;
-			this.cboEsAyuda.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Busqueda;
+			this.cboEsAyuda.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 			this.cboEsAyuda.ValorEx = resources.GetObject("cboEsAyuda.ValorEx");
 			this.cboEsAyuda.ValorInicial = resources.GetObject("cboEsAyuda.ValorInicial");
 			this.cboEsAyuda.SelectedIndexChanged += new System.EventHandler(this.cboEsAyuda_SelectedIndexChanged);
@@ -758,10 +758,10 @@ namespace GalleTra
 			this.gbAyudas.Controls.Add(this.cboCooperacion);
 			this.gbAyudas.Controls.Add(this.usSelAyuda);
 			this.gbAyudas.Name = "gbAyudas";
-			this.gbAyudas.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Standar;
+			this.gbAyudas.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
 			this.gbAyudas.TabStop = false;
 			this.gbAyudas.TipoAplicacion = 0;
-			this.gbAyudas.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Simple;
+			this.gbAyudas.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Sencillo;
 			this.gbAyudas.TituloVisible = false;
 			resources.ApplyResources(this.cboProyectoCooperacion, "cboProyectoCooperacion");
 			this.cboProyectoCooperacion.AutoCompletar = false;
@@ -788,7 +788,7 @@ namespace GalleTra
 			this.cboProyectoCooperacion.StartIndex = 0;
 			this.cboProyectoCooperacion.TablaCampo = "codcooperacion";
 			this.cboProyectoCooperacion.TipoAplicacion = 0;
-			this.cboProyectoCooperacion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Busqueda;
+			this.cboProyectoCooperacion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 			this.cboProyectoCooperacion.ValorEx = resources.GetObject("cboProyectoCooperacion.ValorEx");
 			this.cboProyectoCooperacion.ValorInicial = resources.GetObject("cboProyectoCooperacion.ValorInicial");
 			this.cboCooperacion.AutoCompletar = false;
@@ -816,7 +816,7 @@ namespace GalleTra
 			this.cboCooperacion.StartIndex = 0;
 			this.cboCooperacion.TablaCampo = "cooperacion";
 			this.cboCooperacion.TipoAplicacion = 0;
-			this.cboCooperacion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Busqueda;
+			this.cboCooperacion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 			this.cboCooperacion.ValorEx = resources.GetObject("cboCooperacion.ValorEx");
 			this.cboCooperacion.ValorInicial = resources.GetObject("cboCooperacion.ValorInicial");
 			this.cboCooperacion.SelectedIndexChanged += new System.EventHandler(this.cboCooperacion_SelectedIndexChanged);

@@ -28,7 +28,7 @@ namespace GalleTra
             this.groupBoxEx4.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.groupBoxEx4.TabStop = false;
 			this.groupBoxEx4.TipoAplicacion = 0;
-			this.groupBoxEx4.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Secundario_1;
+			this.groupBoxEx4.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx4.TituloVisible = false;
             // 
             // usSelMunicipio
@@ -159,7 +159,7 @@ namespace GalleTra
             this.PROVNUTZONA.ReadOnly = true;
             this.PROVNUTZONA.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.PROVNUTZONA.TipoAplicacion = 0;
-            this.PROVNUTZONA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.PROVNUTZONA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.PROVNUTZONA.VersionInvisible = false;
             // 
             // PROVPORCENTAJE
@@ -265,7 +265,7 @@ namespace GalleTra
             this.txtCodPostal.TablaCampo = "CODPOSTAL";
             this.txtCodPostal.TextObserv = null;
             this.txtCodPostal.TipoAplicacion = 0;
-            this.txtCodPostal.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.String;
+            this.txtCodPostal.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtCodPostal.UseSystemPasswordChar = false;
             this.txtCodPostal.ValorEx = ((object)(resources.GetObject("txtCodPostal.ValorEx")));
             this.txtCodPostal.ValorInicial = ((object)(""));
@@ -312,7 +312,7 @@ namespace GalleTra
             this.grpExpediente.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.grpExpediente.TabStop = false;
 			this.grpExpediente.TipoAplicacion = 0;
-			this.grpExpediente.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Secundario_1;
+			this.grpExpediente.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.grpExpediente.TituloVisible = false;
             // 
             // usSelSolicitud
@@ -365,7 +365,7 @@ namespace GalleTra
             this.txtExpGasto.TablaCampo = "EXPGASTO";
             this.txtExpGasto.TextObserv = null;
             this.txtExpGasto.TipoAplicacion = 0;
-            this.txtExpGasto.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.String;
+            this.txtExpGasto.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtExpGasto.UseSystemPasswordChar = false;
             this.txtExpGasto.ValorEx = ((object)(resources.GetObject("txtExpGasto.ValorEx")));
             this.txtExpGasto.ValorInicial = ((object)(""));
@@ -395,7 +395,7 @@ namespace GalleTra
             this.txtExpGestor.TablaCampo = "EXPGESTOR";
             this.txtExpGestor.TextObserv = null;
             this.txtExpGestor.TipoAplicacion = 0;
-            this.txtExpGestor.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.String;
+            this.txtExpGestor.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtExpGestor.UseSystemPasswordChar = false;
             this.txtExpGestor.ValorEx = ((object)(resources.GetObject("txtExpGestor.ValorEx")));
             this.txtExpGestor.ValorInicial = ((object)(""));
@@ -425,7 +425,7 @@ namespace GalleTra
             this.txtProyInver.TablaCampo = "FONDOSREFERENCIA";
             this.txtProyInver.TextObserv = null;
             this.txtProyInver.TipoAplicacion = 0;
-            this.txtProyInver.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.String;
+            this.txtProyInver.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtProyInver.UseSystemPasswordChar = false;
             this.txtProyInver.ValorEx = ((object)(resources.GetObject("txtProyInver.ValorEx")));
             this.txtProyInver.ValorInicial = ((object)(""));
@@ -457,7 +457,7 @@ namespace GalleTra
             this.gbDatosOperacion.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbDatosOperacion.TabStop = false;
 			this.gbDatosOperacion.TipoAplicacion = 0;
-			this.gbDatosOperacion.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Secundario_1;
+			this.gbDatosOperacion.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbDatosOperacion.TituloVisible = false;
             // 
             // cboTipologia
@@ -487,7 +487,7 @@ namespace GalleTra
             this.cboTipologia.StartIndex = 0;
             this.cboTipologia.TablaCampo = "PRTIPO_idtdiccionario";
             this.cboTipologia.TipoAplicacion = 0;
-            this.cboTipologia.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Diccionario;
+            this.cboTipologia.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 			this.cboTipologia.ValorEx = ((object)(resources.GetObject("cboTipologia.ValorEx")));
 			this.cboTipologia.ValorInicial = ((object)(resources.GetObject("cboTipologia.ValorInicial")));
 			// 
@@ -542,7 +542,7 @@ namespace GalleTra
             this.txtDesc.TablaCampo = "PROBSERV";
             this.txtDesc.TextObserv = null;
             this.txtDesc.TipoAplicacion = 0;
-            this.txtDesc.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.String;
+            this.txtDesc.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtDesc.UseSystemPasswordChar = false;
             this.txtDesc.ValorEx = ((object)(resources.GetObject("txtDesc.ValorEx")));
             this.txtDesc.ValorInicial = ((object)(""));
@@ -572,7 +572,7 @@ namespace GalleTra
             this.textBoxEx5.TablaCampo = "PROBSERVENG";
             this.textBoxEx5.TextObserv = null;
             this.textBoxEx5.TipoAplicacion = 0;
-            this.textBoxEx5.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.String;
+            this.textBoxEx5.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.textBoxEx5.UseSystemPasswordChar = false;
             this.textBoxEx5.ValorEx = ((object)(resources.GetObject("textBoxEx5.ValorEx")));
             this.textBoxEx5.ValorInicial = ((object)(""));
@@ -604,7 +604,7 @@ namespace GalleTra
             this.cboMetodo.StartIndex = 0;
             this.cboMetodo.TablaCampo = "IDMETODOGESTION_idmetodo";
             this.cboMetodo.TipoAplicacion = 0;
-            this.cboMetodo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Diccionario;
+            this.cboMetodo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 			this.cboMetodo.ValorEx = ((object)(resources.GetObject("cboMetodo.ValorEx")));
 			this.cboMetodo.ValorInicial = ((object)(resources.GetObject("cboMetodo.ValorInicial")));
             // 
@@ -634,7 +634,7 @@ namespace GalleTra
             this.txtName.TablaCampo = "PRNAME";
             this.txtName.TextObserv = null;
             this.txtName.TipoAplicacion = 0;
-            this.txtName.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.String;
+            this.txtName.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtName.UseSystemPasswordChar = false;
             this.txtName.ValorEx = ((object)(resources.GetObject("txtName.ValorEx")));
             this.txtName.ValorInicial = ((object)(""));
@@ -666,7 +666,7 @@ namespace GalleTra
             this.gbFinanPrev.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbFinanPrev.TabStop = false;
 			this.gbFinanPrev.TipoAplicacion = 0;
-			this.gbFinanPrev.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Secundario_1;
+			this.gbFinanPrev.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbFinanPrev.TituloVisible = false;
             // 
             // btnEliminarFinanPrev
@@ -802,7 +802,7 @@ namespace GalleTra
             this.CONCEPTO.PieVerBorde = false;
             this.CONCEPTO.PieVerSeparador = false;
             this.CONCEPTO.TipoAplicacion = 0;
-            this.CONCEPTO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.String;
+            this.CONCEPTO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.CONCEPTO.VersionInvisible = false;
             // 
             // A01

@@ -33,7 +33,7 @@ namespace GalleTra
             this.A08.PieVerBorde = false;
             this.A08.PieVerSeparador = false;
             this.A08.TipoAplicacion = 0;
-            this.A08.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numero;
+            this.A08.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.A08.VersionInvisible = false;
             // 
             // A09
@@ -58,7 +58,7 @@ namespace GalleTra
             this.A09.PieVerBorde = false;
             this.A09.PieVerSeparador = false;
             this.A09.TipoAplicacion = 0;
-            this.A09.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numero;
+            this.A09.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.A09.VersionInvisible = false;
             // 
             // A10
@@ -83,7 +83,7 @@ namespace GalleTra
             this.A10.PieVerBorde = false;
             this.A10.PieVerSeparador = false;
             this.A10.TipoAplicacion = 0;
-            this.A10.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numero;
+            this.A10.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.A10.VersionInvisible = false;
             // 
             // TOTAL
@@ -109,7 +109,7 @@ namespace GalleTra
             this.TOTAL.PieVerSeparador = false;
             this.TOTAL.ReadOnly = true;
             this.TOTAL.TipoAplicacion = 0;
-            this.TOTAL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numero;
+            this.TOTAL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.TOTAL.VersionInvisible = false;
             // 
             // separador6
@@ -130,7 +130,7 @@ namespace GalleTra
             this.groupBoxEx8.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.groupBoxEx8.TabStop = false;
             this.groupBoxEx8.TipoAplicacion = 0;
-            this.groupBoxEx8.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.PrincipalNeutro;
+            this.groupBoxEx8.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx8.TituloVisible = false;
             // 
             // groupBoxEx1
@@ -154,7 +154,7 @@ namespace GalleTra
             this.groupBoxEx1.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.groupBoxEx1.TabStop = false;
             this.groupBoxEx1.TipoAplicacion = 0;
-            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Secundario;
+            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx1.TituloVisible = false;
             // 
             // chkTerrenosLimite10
@@ -209,7 +209,7 @@ namespace GalleTra
             this.cboContrEspecie.StartIndex = 0;
             this.cboContrEspecie.TablaCampo = "contrespecie";
             this.cboContrEspecie.TipoAplicacion = 0;
-            this.cboContrEspecie.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ALineaBegin;
+            this.cboContrEspecie.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboContrEspecie.ValorEx = resources.GetObject("cboContrEspecie.ValorEx");
             this.cboContrEspecie.ValorInicial = resources.GetObject("cboContrEspecie.ValorInicial");
             // 
@@ -238,7 +238,7 @@ namespace GalleTra
             this.txtValorMercadoEdificacion.TablaCampo = "VALORMERCADOEDIF";
             this.txtValorMercadoEdificacion.TextObserv = null;
             this.txtValorMercadoEdificacion.TipoAplicacion = 0;
-            this.txtValorMercadoEdificacion.TipoDato = eTipoDato.Decimal;
+            this.txtValorMercadoEdificacion.TipoDato = eTipoDato.Numerico;
             this.txtValorMercadoEdificacion.UseSystemPasswordChar = false;
             this.txtValorMercadoEdificacion.ValorEx = "0,00";
             this.txtValorMercadoEdificacion.ValorInicial = "0,00";
@@ -325,7 +325,7 @@ namespace GalleTra
             this.cboAutCompraTerrenos.StartIndex = 0;
             this.cboAutCompraTerrenos.TablaCampo = "autcompraterrenos";
             this.cboAutCompraTerrenos.TipoAplicacion = 0;
-            this.cboAutCompraTerrenos.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ALineaBegin;
+            this.cboAutCompraTerrenos.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboAutCompraTerrenos.ValorEx = resources.GetObject("cboAutCompraTerrenos.ValorEx");
             this.cboAutCompraTerrenos.ValorInicial = resources.GetObject("cboAutCompraTerrenos.ValorInicial");
             // 
@@ -354,7 +354,7 @@ namespace GalleTra
             this.txtValorMercadoSuelo.TablaCampo = "VALORMERCADOSUELO";
             this.txtValorMercadoSuelo.TextObserv = null;
             this.txtValorMercadoSuelo.TipoAplicacion = 0;
-            this.txtValorMercadoSuelo.TipoDato = eTipoDato.Decimal;
+            this.txtValorMercadoSuelo.TipoDato = eTipoDato.Numerico;
             this.txtValorMercadoSuelo.UseSystemPasswordChar = false;
             this.txtValorMercadoSuelo.ValorEx = "0,00";
             this.txtValorMercadoSuelo.ValorInicial = "0,00";
@@ -409,7 +409,7 @@ namespace GalleTra
             this.txtTerrenosLimite.TablaCampo = "TERRTERRENOSLIMITE";
             this.txtTerrenosLimite.TextObserv = null;
             this.txtTerrenosLimite.TipoAplicacion = 0;
-            this.txtTerrenosLimite.TipoDato = eTipoDato.Decimal;
+            this.txtTerrenosLimite.TipoDato = eTipoDato.Numerico;
             this.txtTerrenosLimite.UseSystemPasswordChar = false;
             this.txtTerrenosLimite.ValorEx = "0,00";
             this.txtTerrenosLimite.ValorInicial = "0,00";
@@ -491,7 +491,7 @@ namespace GalleTra
             this.cboCompraTerrenos.StartIndex = 0;
             this.cboCompraTerrenos.TablaCampo = "CompraTerrenos";
             this.cboCompraTerrenos.TipoAplicacion = 0;
-            this.cboCompraTerrenos.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ALineaBegin;
+            this.cboCompraTerrenos.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboCompraTerrenos.ValorEx = resources.GetObject("cboCompraTerrenos.ValorEx");
             this.cboCompraTerrenos.ValorInicial = resources.GetObject("cboCompraTerrenos.ValorInicial");
             this.cboCompraTerrenos.SelectedIndexChanged += new System.EventHandler(this.cboCompraTerrenos_SelectedValueChanged);
@@ -521,7 +521,7 @@ namespace GalleTra
             this.textBoxEx1.TablaCampo = "TERRENOS";
             this.textBoxEx1.TextObserv = null;
             this.textBoxEx1.TipoAplicacion = 0;
-            this.textBoxEx1.TipoDato = eTipoDato.Decimal;
+            this.textBoxEx1.TipoDato = eTipoDato.Numerico;
             this.textBoxEx1.UseSystemPasswordChar = false;
             this.textBoxEx1.ValorEx = "0,00";
             this.textBoxEx1.ValorInicial = "0,00";
@@ -573,7 +573,7 @@ namespace GalleTra
             this.gbInstrumentosFinancieros.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbInstrumentosFinancieros.TabStop = false;
             this.gbInstrumentosFinancieros.TipoAplicacion = 0;
-            this.gbInstrumentosFinancieros.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.PrincipalNeutro;
+            this.gbInstrumentosFinancieros.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbInstrumentosFinancieros.TituloVisible = false;
             // 
             // usInstrumentoFinanciero
@@ -630,7 +630,7 @@ namespace GalleTra
             this.cboIFCtaCC.StartIndex = 0;
             this.cboIFCtaCC.TablaCampo = "";
             this.cboIFCtaCC.TipoAplicacion = 0;
-            this.cboIFCtaCC.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ALineaBegin;
+            this.cboIFCtaCC.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboIFCtaCC.ValorEx = resources.GetObject("cboIFCtaCC.ValorEx");
             this.cboIFCtaCC.ValorInicial = resources.GetObject("cboIFCtaCC.ValorInicial");
             // 
@@ -661,7 +661,7 @@ namespace GalleTra
             this.cboIFEsFinanciero.StartIndex = 0;
             this.cboIFEsFinanciero.TablaCampo = "";
             this.cboIFEsFinanciero.TipoAplicacion = 0;
-            this.cboIFEsFinanciero.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ALineaBegin;
+            this.cboIFEsFinanciero.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboIFEsFinanciero.ValorEx = resources.GetObject("cboIFEsFinanciero.ValorEx");
             this.cboIFEsFinanciero.ValorInicial = resources.GetObject("cboIFEsFinanciero.ValorInicial");
             // 
@@ -694,7 +694,7 @@ namespace GalleTra
             this.gbGeneradoraIngresos.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbGeneradoraIngresos.TabStop = false;
             this.gbGeneradoraIngresos.TipoAplicacion = 0;
-            this.gbGeneradoraIngresos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.PrincipalNeutro;
+            this.gbGeneradoraIngresos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbGeneradoraIngresos.TituloVisible = false;
             // 
             // grpEjecOGI
@@ -709,7 +709,7 @@ namespace GalleTra
             this.grpEjecOGI.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.grpEjecOGI.TabStop = false;
             this.grpEjecOGI.TipoAplicacion = 0;
-            this.grpEjecOGI.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Secundario;
+            this.grpEjecOGI.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.grpEjecOGI.TituloVisible = false;
             // 
             // lblInvPubENeto
@@ -737,7 +737,7 @@ namespace GalleTra
             this.lblInvPubENeto.TablaCampo = "";
             this.lblInvPubENeto.TextObserv = null;
             this.lblInvPubENeto.TipoAplicacion = 0;
-            this.lblInvPubENeto.TipoDato = eTipoDato.Decimal;
+            this.lblInvPubENeto.TipoDato = eTipoDato.Numerico;
             this.lblInvPubENeto.UseSystemPasswordChar = false;
             this.lblInvPubENeto.ValorEx = "0,00";
             this.lblInvPubENeto.ValorInicial = "0,00";
@@ -767,7 +767,7 @@ namespace GalleTra
             this.lblCTotalSubENeto.TablaCampo = "";
             this.lblCTotalSubENeto.TextObserv = null;
             this.lblCTotalSubENeto.TipoAplicacion = 0;
-            this.lblCTotalSubENeto.TipoDato = eTipoDato.Decimal;
+            this.lblCTotalSubENeto.TipoDato = eTipoDato.Numerico;
             this.lblCTotalSubENeto.UseSystemPasswordChar = false;
             this.lblCTotalSubENeto.ValorEx = "0,00";
             this.lblCTotalSubENeto.ValorInicial = "0,00";
@@ -785,7 +785,7 @@ namespace GalleTra
             this.groupBoxEx2.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.groupBoxEx2.TabStop = false;
             this.groupBoxEx2.TipoAplicacion = 0;
-            this.groupBoxEx2.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Secundario;
+            this.groupBoxEx2.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx2.TituloVisible = false;
             // 
             // txtCTotalSubIngresos
@@ -813,7 +813,7 @@ namespace GalleTra
             this.txtCTotalSubIngresos.TablaCampo = "COSTETOTALSUBVNETO";
             this.txtCTotalSubIngresos.TextObserv = null;
             this.txtCTotalSubIngresos.TipoAplicacion = 0;
-            this.txtCTotalSubIngresos.TipoDato = eTipoDato.Decimal;
+            this.txtCTotalSubIngresos.TipoDato = eTipoDato.Numerico;
             this.txtCTotalSubIngresos.UseSystemPasswordChar = false;
             this.txtCTotalSubIngresos.ValorEx = "0,00";
             this.txtCTotalSubIngresos.ValorInicial = "0,00";
@@ -844,7 +844,7 @@ namespace GalleTra
             this.txtDeficitFinanIngresos.TablaCampo = "INGDEFICITF";
             this.txtDeficitFinanIngresos.TextObserv = null;
             this.txtDeficitFinanIngresos.TipoAplicacion = 0;
-            this.txtDeficitFinanIngresos.TipoDato = eTipoDato.Decimal5;
+            this.txtDeficitFinanIngresos.TipoDato = eTipoDato.Numerico;
             this.txtDeficitFinanIngresos.UseSystemPasswordChar = false;
             this.txtDeficitFinanIngresos.ValorEx = "0,0000000000";
             this.txtDeficitFinanIngresos.ValorInicial = "0,0000000000";
@@ -875,7 +875,7 @@ namespace GalleTra
             this.txtCPubSubPIngresos.TablaCampo = "IMPINVPUBLICANETO";
             this.txtCPubSubPIngresos.TextObserv = null;
             this.txtCPubSubPIngresos.TipoAplicacion = 0;
-            this.txtCPubSubPIngresos.TipoDato = eTipoDato.Decimal;
+            this.txtCPubSubPIngresos.TipoDato = eTipoDato.Numerico;
             this.txtCPubSubPIngresos.UseSystemPasswordChar = false;
             this.txtCPubSubPIngresos.ValorEx = "0,00";
             this.txtCPubSubPIngresos.ValorInicial = "0,00";
@@ -896,7 +896,7 @@ namespace GalleTra
             this.grpGenera.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.grpGenera.TabStop = false;
             this.grpGenera.TipoAplicacion = 0;
-            this.grpGenera.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.PrincipalNeutro;
+            this.grpGenera.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.grpGenera.TituloVisible = false;
             // 
             // btnIngresos

@@ -114,11 +114,11 @@ namespace GalleTra
 
                     RecalculaGastos();
 
-                    mnuListasComp.Text = Utilidades.ActualizaCountMenu(@"TextoListasComprobacion", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.DOCUMENTOS)));
-                    mnuAnexos.Text = Utilidades.ActualizaCountMenu(@"TextoDocAnexos", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.DOCUMENTOS_ANEXOS)));
-                    mnuGastos.Text = Utilidades.ActualizaCountMenu("TextoGastosParam", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.GASTOSPORCATEGORIA)));
-                    mnuProyectos.Text = Utilidades.ActualizaCountMenu("TextoProyectosParam", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.PROYECTOSAUXILIARES)));
-                    mnuPrevIndicadores.Text = Utilidades.ActualizaCountMenu("TextoPrevisionIndicadores", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.PREVISIONINDICADORES)));
+                    mnuListasComp.Text = Utilidades.ActualizaCountMenu(@"TextoListasComprobacion", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.Listas)));
+                    mnuAnexos.Text = Utilidades.ActualizaCountMenu(@"TextoDocAnexos", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.Documentos)));
+                    mnuGastos.Text = Utilidades.ActualizaCountMenu("TextoGastosParam", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.Gastos)));
+                    mnuProyectos.Text = Utilidades.ActualizaCountMenu("TextoProyectosParam", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.Proyectos)));
+                    mnuPrevIndicadores.Text = Utilidades.ActualizaCountMenu("TextoPrevisionIndicadores", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.IndicadoresPrevistos)));
                 }
                 else
                 {
@@ -180,7 +180,7 @@ namespace GalleTra
 
                 if (!String.IsNullOrEmpty(IdSeleccionDuplicar))
                 {
-                    mnuListasComp.Text = Utilidades.ActualizaCountMenu("TextoListasComprobacion", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.DOCUMENTOS)));
+                    mnuListasComp.Text = Utilidades.ActualizaCountMenu("TextoListasComprobacion", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.Listas)));
                 }
 
                 _cargandoDatos = false;

@@ -12,7 +12,7 @@ namespace GalleTra
             this.txtReales.TablaCampo = "INGINGRESOSREALES";
             this.txtReales.TextObserv = null;
             this.txtReales.TipoAplicacion = 0;
-            this.txtReales.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtReales.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtReales.UseSystemPasswordChar = false;
             this.txtReales.ValorEx = "0,00";
             this.txtReales.ValorInicial = "0,00";
@@ -45,7 +45,7 @@ namespace GalleTra
             this.cboGeneraIngresosNetos.StartIndex = 0;
             this.cboGeneraIngresosNetos.TablaCampo = "GENERAINGRESOSNETOS";
             this.cboGeneraIngresosNetos.TipoAplicacion = 0;
-            this.cboGeneraIngresosNetos.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Exacta;
+            this.cboGeneraIngresosNetos.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboGeneraIngresosNetos.ValorEx = resources.GetObject("cboGeneraIngresosNetos.ValorEx");
             this.cboGeneraIngresosNetos.ValorInicial = resources.GetObject("cboGeneraIngresosNetos.ValorInicial");
             // 
@@ -76,7 +76,7 @@ namespace GalleTra
             this.cboIng65.StartIndex = 0;
             this.cboIng65.TablaCampo = "generaingresos65";
             this.cboIng65.TipoAplicacion = 0;
-            this.cboIng65.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Exacta;
+            this.cboIng65.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboIng65.ValorEx = resources.GetObject("cboIng65.ValorEx");
             this.cboIng65.ValorInicial = resources.GetObject("cboIng65.ValorInicial");
             this.cboIng65.SelectedIndexChanged += new System.EventHandler(this.cboIng65_SelectedIndexChanged);
@@ -108,7 +108,7 @@ namespace GalleTra
             this.cboIng61.StartIndex = 0;
             this.cboIng61.TablaCampo = "generaingresos61";
             this.cboIng61.TipoAplicacion = 0;
-            this.cboIng61.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Exacta;
+            this.cboIng61.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboIng61.ValorEx = resources.GetObject("cboIng61.ValorEx");
             this.cboIng61.ValorInicial = resources.GetObject("cboIng61.ValorInicial");
             this.cboIng61.SelectedIndexChanged += new System.EventHandler(this.cboIng61_SelectedIndexChanged);
@@ -140,7 +140,7 @@ namespace GalleTra
             this.cboGeneraIngresos.StartIndex = 0;
             this.cboGeneraIngresos.TablaCampo = "GENERAINGRESOS";
             this.cboGeneraIngresos.TipoAplicacion = 0;
-            this.cboGeneraIngresos.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Exacta;
+            this.cboGeneraIngresos.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboGeneraIngresos.ValorEx = resources.GetObject("cboGeneraIngresos.ValorEx");
             this.cboGeneraIngresos.ValorInicial = resources.GetObject("cboGeneraIngresos.ValorInicial");
             this.cboGeneraIngresos.SelectionChangeCommitted += new System.EventHandler(this.cboGeneraIngresos_SelectionChangeCommitted);
@@ -173,10 +173,10 @@ namespace GalleTra
             this.gbCostesSimplificados.Controls.Add(this.textBoxEx3);
             resources.ApplyResources(this.gbCostesSimplificados, "gbCostesSimplificados");
             this.gbCostesSimplificados.Name = "gbCostesSimplificados";
-            this.gbCostesSimplificados.SquareCorners = global::SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Left;
+            this.gbCostesSimplificados.SquareCorners = global::SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopLeft | global::SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomLeft;
             this.gbCostesSimplificados.TabStop = false;
             this.gbCostesSimplificados.TipoAplicacion = 0;
-            this.gbCostesSimplificados.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.SubSeccion;
+            this.gbCostesSimplificados.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbCostesSimplificados.TituloVisible = false;
             // 
             // checkBoxEx1
@@ -329,7 +329,7 @@ namespace GalleTra
             this.cboManeraTipofijo.StartIndex = 0;
             this.cboManeraTipofijo.TablaCampo = "codmaneratipofijo";
             this.cboManeraTipofijo.TipoAplicacion = 0;
-            this.cboManeraTipofijo.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Exacta;
+            this.cboManeraTipofijo.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboManeraTipofijo.ValorEx = resources.GetObject("cboManeraTipofijo.ValorEx");
             this.cboManeraTipofijo.ValorInicial = resources.GetObject("cboManeraTipofijo.ValorInicial");
             // 
@@ -360,7 +360,7 @@ namespace GalleTra
             this.cboUsaTarifa.StartIndex = 0;
             this.cboUsaTarifa.TablaCampo = "calculohora";
             this.cboUsaTarifa.TipoAplicacion = 0;
-            this.cboUsaTarifa.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Exacta;
+            this.cboUsaTarifa.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboUsaTarifa.ValorEx = resources.GetObject("cboUsaTarifa.ValorEx");
             this.cboUsaTarifa.ValorInicial = resources.GetObject("cboUsaTarifa.ValorInicial");
             // 
@@ -391,7 +391,7 @@ namespace GalleTra
             this.cboUsaFijo.StartIndex = 0;
             this.cboUsaFijo.TablaCampo = "financosteind";
             this.cboUsaFijo.TipoAplicacion = 0;
-            this.cboUsaFijo.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Exacta;
+            this.cboUsaFijo.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboUsaFijo.ValorEx = resources.GetObject("cboUsaFijo.ValorEx");
             this.cboUsaFijo.ValorInicial = resources.GetObject("cboUsaFijo.ValorInicial");
             this.cboUsaFijo.SelectedIndexChanged += new System.EventHandler(this.cmbColCategorias_SelectionChangeCommitted);
@@ -421,7 +421,7 @@ namespace GalleTra
             this.textBoxEx3.TablaCampo = "porctipofijo";
             this.textBoxEx3.TextObserv = null;
             this.textBoxEx3.TipoAplicacion = 0;
-            this.textBoxEx3.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.textBoxEx3.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.textBoxEx3.UseSystemPasswordChar = false;
             this.textBoxEx3.ValorEx = "0,00";
             this.textBoxEx3.ValorInicial = "0,00";
@@ -439,10 +439,10 @@ namespace GalleTra
             this.groupBoxEx9.Controls.Add(this.grpPrevista);
             resources.ApplyResources(this.groupBoxEx9, "groupBoxEx9");
             this.groupBoxEx9.Name = "groupBoxEx9";
-            this.groupBoxEx9.SquareCorners = global::SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Left;
+            this.groupBoxEx9.SquareCorners = global::SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopLeft | global::SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomLeft;
             this.groupBoxEx9.TabStop = false;
             this.groupBoxEx9.TipoAplicacion = 0;
-            this.groupBoxEx9.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.SubSeccion;
+            this.groupBoxEx9.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx9.TituloVisible = false;
             // 
             // grpEjec
@@ -457,10 +457,10 @@ namespace GalleTra
             this.grpEjec.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(105)))), ((int)(((byte)(35)))), ((int)(((byte)(92)))));
             resources.ApplyResources(this.grpEjec, "grpEjec");
             this.grpEjec.Name = "grpEjec";
-            this.grpEjec.SquareCorners = global::SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Left;
+            this.grpEjec.SquareCorners = global::SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopLeft | global::SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomLeft;
             this.grpEjec.TabStop = false;
             this.grpEjec.TipoAplicacion = 0;
-            this.grpEjec.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Seccion;
+            this.grpEjec.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.grpEjec.TituloVisible = false;
             // 
             // txtTasaE
@@ -488,7 +488,7 @@ namespace GalleTra
             this.txtTasaE.TablaCampo = "";
             this.txtTasaE.TextObserv = null;
             this.txtTasaE.TipoAplicacion = 0;
-            this.txtTasaE.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtTasaE.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtTasaE.UseSystemPasswordChar = false;
             this.txtTasaE.ValorEx = "0,00";
             this.txtTasaE.ValorInicial = "0,00";
@@ -518,7 +518,7 @@ namespace GalleTra
             this.txtCPrivSuvE.TablaCampo = "";
             this.txtCPrivSuvE.TextObserv = null;
             this.txtCPrivSuvE.TipoAplicacion = 0;
-            this.txtCPrivSuvE.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtCPrivSuvE.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtCPrivSuvE.UseSystemPasswordChar = false;
             this.txtCPrivSuvE.ValorEx = "0,00";
             this.txtCPrivSuvE.ValorInicial = "0,00";
@@ -548,7 +548,7 @@ namespace GalleTra
             this.txtInvPubE.TablaCampo = "";
             this.txtInvPubE.TextObserv = null;
             this.txtInvPubE.TipoAplicacion = 0;
-            this.txtInvPubE.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtInvPubE.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtInvPubE.UseSystemPasswordChar = false;
             this.txtInvPubE.ValorEx = "0,00";
             this.txtInvPubE.ValorInicial = "0,00";
@@ -578,7 +578,7 @@ namespace GalleTra
             this.txtCNoElegE.TablaCampo = "";
             this.txtCNoElegE.TextObserv = null;
             this.txtCNoElegE.TipoAplicacion = 0;
-            this.txtCNoElegE.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtCNoElegE.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtCNoElegE.UseSystemPasswordChar = false;
             this.txtCNoElegE.ValorEx = "0,00";
             this.txtCNoElegE.ValorInicial = "0,00";
@@ -608,7 +608,7 @@ namespace GalleTra
             this.txtCTotalSubE.TablaCampo = "";
             this.txtCTotalSubE.TextObserv = null;
             this.txtCTotalSubE.TipoAplicacion = 0;
-            this.txtCTotalSubE.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtCTotalSubE.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtCTotalSubE.UseSystemPasswordChar = false;
             this.txtCTotalSubE.ValorEx = "0,00";
             this.txtCTotalSubE.ValorInicial = "0,00";
@@ -631,10 +631,10 @@ namespace GalleTra
             resources.ApplyResources(this.grpPrevista, "grpPrevista");
             this.grpPrevista.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(105)))), ((int)(((byte)(35)))), ((int)(((byte)(92)))));
             this.grpPrevista.Name = "grpPrevista";
-            this.grpPrevista.SquareCorners = global::SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Left;
+            this.grpPrevista.SquareCorners = global::SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopLeft | global::SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomLeft;
             this.grpPrevista.TabStop = false;
             this.grpPrevista.TipoAplicacion = 0;
-            this.grpPrevista.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Seccion;
+            this.grpPrevista.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.grpPrevista.TituloVisible = false;
             // 
             // txtCTotalP
@@ -662,7 +662,7 @@ namespace GalleTra
             this.txtCTotalP.TablaCampo = "COSTETOTAL";
             this.txtCTotalP.TextObserv = null;
             this.txtCTotalP.TipoAplicacion = 0;
-            this.txtCTotalP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtCTotalP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtCTotalP.UseSystemPasswordChar = false;
             this.txtCTotalP.ValorEx = "0,00";
             this.txtCTotalP.ValorInicial = "0,00";
@@ -720,7 +720,7 @@ namespace GalleTra
             this.txtCTotalSubP.TablaCampo = "COSTETOTALSUBV";
             this.txtCTotalSubP.TextObserv = null;
             this.txtCTotalSubP.TipoAplicacion = 0;
-            this.txtCTotalSubP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtCTotalSubP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtCTotalSubP.UseSystemPasswordChar = false;
             this.txtCTotalSubP.ValorEx = "0,00";
             this.txtCTotalSubP.ValorInicial = "0,00";
@@ -751,7 +751,7 @@ namespace GalleTra
             this.txtAyudaUE.TablaCampo = "AYUDAUE";
             this.txtAyudaUE.TextObserv = null;
             this.txtAyudaUE.TipoAplicacion = 0;
-            this.txtAyudaUE.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtAyudaUE.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtAyudaUE.UseSystemPasswordChar = false;
             this.txtAyudaUE.ValorEx = "0,00";
             this.txtAyudaUE.ValorInicial = "0,00";
@@ -808,7 +808,7 @@ namespace GalleTra
             this.txtTasaP.TablaCampo = "TASA";
             this.txtTasaP.TextObserv = null;
             this.txtTasaP.TipoAplicacion = 0;
-            this.txtTasaP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtTasaP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtTasaP.UseSystemPasswordChar = false;
             this.txtTasaP.ValorEx = "0,00";
             this.txtTasaP.ValorInicial = "0,00";
@@ -839,7 +839,7 @@ namespace GalleTra
             this.txtCNoElegP.TablaCampo = "";
             this.txtCNoElegP.TextObserv = null;
             this.txtCNoElegP.TipoAplicacion = 0;
-            this.txtCNoElegP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtCNoElegP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtCNoElegP.UseSystemPasswordChar = false;
             this.txtCNoElegP.ValorEx = "0,00";
             this.txtCNoElegP.ValorInicial = "0,00";
@@ -896,7 +896,7 @@ namespace GalleTra
             this.txtCPubSubP.TablaCampo = "IMPINVPUBLICA";
             this.txtCPubSubP.TextObserv = null;
             this.txtCPubSubP.TipoAplicacion = 0;
-            this.txtCPubSubP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtCPubSubP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtCPubSubP.UseSystemPasswordChar = false;
             this.txtCPubSubP.ValorEx = "0,00";
             this.txtCPubSubP.ValorInicial = "0,00";
@@ -927,7 +927,7 @@ namespace GalleTra
             this.txtAyudaP.TablaCampo = "AYUDADECA";
             this.txtAyudaP.TextObserv = null;
             this.txtAyudaP.TipoAplicacion = 0;
-            this.txtAyudaP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtAyudaP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtAyudaP.UseSystemPasswordChar = false;
             this.txtAyudaP.ValorEx = "0,00";
             this.txtAyudaP.ValorInicial = "0,00";
@@ -957,7 +957,7 @@ namespace GalleTra
             this.txtInvPrivP.TablaCampo = "IMPINVPRIVADA";
             this.txtInvPrivP.TextObserv = null;
             this.txtInvPrivP.TipoAplicacion = 0;
-            this.txtInvPrivP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtInvPrivP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtInvPrivP.UseSystemPasswordChar = false;
             this.txtInvPrivP.ValorEx = "0,00";
             this.txtInvPrivP.ValorInicial = "0,00";

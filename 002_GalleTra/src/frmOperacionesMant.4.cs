@@ -143,7 +143,7 @@ namespace GalleTra
                             docidcodt = r["docidcodt"].ToString(),
                             docprovincia = r["docprovincia"].ToString(),
                             docmunicipio = r["docmunicipio"].ToString(),
-                            rowState = TipoRowState.Sin
+                            rowState = TipoRowState.Unchanged
                         }).ToList();
                     }
 
@@ -152,7 +152,7 @@ namespace GalleTra
                     // list, so an original row that was edited is also sent as deleted, next to
                     // its edited copy.
                     var custodiadocsExistentes = operacionFeder.listaCustodiaDoc.Where(x => !listIdsListaActual.Any(y => y.docidcodt == x.docidcodt)).ToList();
-                    custodiadocsExistentes.ForEach(r => r.rowState = TipoRowState.Borrado);
+                    custodiadocsExistentes.ForEach(r => r.rowState = TipoRowState.Deleted);
                     listaCustodiaDoc.AddRange(custodiadocsExistentes);
 
                     operacionMant.listaCustodiaDoc = listaCustodiaDoc;
@@ -193,7 +193,7 @@ namespace GalleTra
                             descripcion = r["descripcion"].ToString(),
                             porcentaje = Utilidades.ObjADecimal(r["porcentaje"]),
                             iditem = Utilidades.ObjAEntero(r["iditem"]),
-                            rowState = TipoRowState.Sin
+                            rowState = TipoRowState.Unchanged
                         }).ToList();
                     }
 
@@ -201,7 +201,7 @@ namespace GalleTra
                     // carry their real iditem, while new and edited rows go out with iditem 0, so
                     // an edited line is sent as a new line plus the deletion of the old one.
                     var lineasExistentes = operacionFeder.listaCategoriaOpe.Where(x => !listIdsListaActual2.Any(y => y.idcodn == x.idcodn && y.iditem == x.iditem)).ToList();
-                    lineasExistentes.ForEach(r => r.rowState = TipoRowState.Borrado);
+                    lineasExistentes.ForEach(r => r.rowState = TipoRowState.Deleted);
                     listaCategoriaOpe.AddRange(lineasExistentes);
                     operacionMant.listaCategoriaOpe = listaCategoriaOpe;
                     #endregion
@@ -237,7 +237,7 @@ namespace GalleTra
                             fecha = DateTime.Parse(Utilidades.ObjAFechaFEMP(r["fecha"])),
                             texto = r["texto"].ToString(),
                             iditem = Utilidades.ObjAEntero(r["iditem"]),
-                            rowState = TipoRowState.Sin
+                            rowState = TipoRowState.Unchanged
                         }).ToList();
                     }
 
@@ -245,7 +245,7 @@ namespace GalleTra
                     // lines. Any original entry that is not still Unchanged on screen is flagged
                     // Borrado and appended after the new and edited entries.
                     var pubDiaExistentes = operacionFeder.listaPublicacionDia.Where(x => !listIdsListaActual3.Any(y => y.idcodn == x.idcodn && y.iditem == x.iditem)).ToList();
-                    pubDiaExistentes.ForEach(r => r.rowState = TipoRowState.Borrado);
+                    pubDiaExistentes.ForEach(r => r.rowState = TipoRowState.Deleted);
                     listaPublicacionDia.AddRange(pubDiaExistentes);
                     operacionMant.listaPublicacionDia = listaPublicacionDia;
                     #endregion

@@ -182,7 +182,7 @@ namespace GalleTra
         {
             try
             {
-                frmCalculosOperacion frmC = new frmCalculosOperacion(Identificador, tipoCoste == 1 ? TipoImporteBase.TotalOperacion : TipoImporteBase.TotalSubvencionable);
+                frmCalculosOperacion frmC = new frmCalculosOperacion(Identificador, tipoCoste == 1 ? TipoImporteBase.Total : TipoImporteBase.Suvbencionable);
                 if (frmC.ShowDialog(this) == DialogResult.OK)
                 {
                     if (tipoCoste == 1)
@@ -504,7 +504,7 @@ namespace GalleTra
 
                 // The menu count is refreshed from the repository after the dialog closes, so
                 // additions made there are shown.
-                mnuPrevIndicadores.Text = Utilidades.ActualizaCountMenu("TextoPrevisionIndicadores", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.OperIndPrev)));
+                mnuPrevIndicadores.Text = Utilidades.ActualizaCountMenu("TextoPrevisionIndicadores", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.IndicadoresPrevistos)));
             }
         }
 

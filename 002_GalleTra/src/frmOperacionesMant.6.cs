@@ -241,9 +241,9 @@ namespace GalleTra
             try
             {
                 frmInstrumentosFinanGrid frm = new frmInstrumentosFinanGrid();
-                frm.TipoBotonSeleccionar = TipoBotonSeleccionar.Todos;
-                frm.TipoVentana = TipoVentataGrid.Otros;
-                frm.Seleccion = TipoSeleccion.UNICO;
+                frm.TipoBotonSeleccionar = TipoBotonSeleccionar.Seleccionar;
+                frm.TipoVentana = TipoVentataGrid.Seleccion;
+                frm.Seleccion = TipoSeleccion.Sencilla;
 
                 if (frm.ShowDialog((Form)(this.ParentForm)) == System.Windows.Forms.DialogResult.OK)
                 {

@@ -72,7 +72,7 @@ namespace GalleTra
                 ComboBoxHelper.CargaComboBackend(cboMetodo, ListadoMetodos, "");
 
                 //Categoría de Intervención
-                var arreglo = new Tipos(Tipos.TipoaCargar.Categoria, false).TipoCategoria;
+                var arreglo = new Tipos(Tipos.TipoaCargar.TipoCategoria, false).TipoCategoria;
                 ((DataGridViewComboBoxColumnEX)dgvCategorias.Columns["IDTIPO"]).DataSource = arreglo;
                 ((DataGridViewComboBoxColumnEX)dgvCategorias.Columns["IDTIPO"]).DisplayMember = "Nombre";
                 ((DataGridViewComboBoxColumnEX)dgvCategorias.Columns["IDTIPO"]).ValueMember = "Ident";
@@ -105,7 +105,7 @@ namespace GalleTra
                 // With Restringido and StartsWith search set, typing narrows to entries whose text
                 // begins with what was typed.
                 cboEsAyuda.Restringido = true;
-                cboEsAyuda.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.StartsWith;
+                cboEsAyuda.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 
                 //Estructura PP
                 ComboBoxHelper.CargaComboSiNo(cboEstrPP, 0);
@@ -134,7 +134,7 @@ namespace GalleTra
                 cboIVARec.ValueMember = "Ident";
                 cboIVARec.AutoCompletar = true;
                 cboIVARec.Restringido = true;
-                cboIVARec.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.StartsWith;
+                cboIVARec.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 
                 //¿Ingresos ¿Artículo 61?
                 ComboBoxHelper.CargaComboSiNo(cboIng61, 0);
@@ -172,7 +172,7 @@ namespace GalleTra
                 cboManeraTipofijo.ValueMember = "Ident";
                 cboManeraTipofijo.AutoCompletar = true;
                 cboManeraTipofijo.Restringido = true;
-                cboManeraTipofijo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.StartsWith;
+                cboManeraTipofijo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 
 
                 //Categoría de región
@@ -231,7 +231,7 @@ namespace GalleTra
                 cboProcedimientoEIA.ValueMember = "Ident";
                 cboProcedimientoEIA.AutoCompletar = true;
                 cboProcedimientoEIA.Restringido = true;
-                cboProcedimientoEIA.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.StartsWith;
+                cboProcedimientoEIA.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 
                 //Día de inicio de la fase A de ejecución física favorable
                 ComboBoxHelper.CargaComboSiNo(cboDiaFavorableEjec, 0);
@@ -261,7 +261,7 @@ namespace GalleTra
                 cboCodIaf.ValueMember = "Ident";
                 cboCodIaf.AutoCompletar = true;
                 cboCodIaf.Restringido = true;
-                cboCodIaf.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.StartsWith;
+                cboCodIaf.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
 
                 // This list's first entry uses DBNull.Value with a text instead of a blank, so
                 // that text stands for the null value. It is built but never bound here.

@@ -146,7 +146,7 @@ namespace GalleTra
                         // and any other state as Modificado. DataTable.Select returns an empty
                         // array when nothing matches, so indexing [0] throws, and the catch below
                         // reports it to the user.
-                        TipoRowState tipoRowState = ((DataTable)dgvCategorias.DataSource).Select("$RowId$ ='" + row[0].Cells["$ROWID$"].Value?.ToString() + "'")[0].RowState == DataRowState.Added ? TipoRowState.Insertado : TipoRowState.Modificado;
+                        TipoRowState tipoRowState = ((DataTable)dgvCategorias.DataSource).Select("$RowId$ ='" + row[0].Cells["$ROWID$"].Value?.ToString() + "'")[0].RowState == DataRowState.Added ? TipoRowState.Added : TipoRowState.Modified;
                         DataGridViewRow eRow = row[0];
                         frmSeleccion.CategoriaSeleccionada = new LineaCategoriaOpe
                         {

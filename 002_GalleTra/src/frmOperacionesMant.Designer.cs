@@ -424,7 +424,7 @@ namespace GalleTra
             this.txtFechaSolicitud.TablaCampo = "FechaSolicitud";
             this.txtFechaSolicitud.TextObserv = null;
             this.txtFechaSolicitud.TipoAplicacion = 0;
-            this.txtFechaSolicitud.TipoDato = eTipoDato.DateTime;
+            this.txtFechaSolicitud.TipoDato = eTipoDato.Fecha;
             this.toolTip1.SetToolTip(this.txtFechaSolicitud, resources.GetString("txtFechaSolicitud.ToolTip"));
             this.txtFechaSolicitud.UseSystemPasswordChar = false;
             this.txtFechaSolicitud.ValorEx = resources.GetObject("txtFechaSolicitud.ValorEx");
@@ -671,7 +671,7 @@ namespace GalleTra
             this.groupBoxEx3.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.groupBoxEx3.TabStop = false;
             this.groupBoxEx3.TipoAplicacion = 0;
-            this.groupBoxEx3.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Espacio;
+            this.groupBoxEx3.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx3.TituloVisible = false;
             this.usSelOrgFirma.AnchoCodigo = 200;
             resources.ApplyResources(this.usSelOrgFirma, "usSelOrgFirma");

@@ -98,7 +98,7 @@ namespace GalleTra
             this.BARAYUDA.PieVerBorde = false;
             this.BARAYUDA.PieVerSeparador = false;
             this.BARAYUDA.TipoAplicacion = 0;
-            this.BARAYUDA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Decimal;
+            this.BARAYUDA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.BARAYUDA.VersionInvisible = false;
             // 
             // BARTEXTO
@@ -147,7 +147,7 @@ namespace GalleTra
             this.BARIDCODN.PieVerSeparador = false;
             this.BARIDCODN.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.BARIDCODN.TipoAplicacion = 0;
-            this.BARIDCODN.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numero;
+            this.BARIDCODN.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.BARIDCODN.VersionInvisible = false;
             // 
             // enlaceContratacion

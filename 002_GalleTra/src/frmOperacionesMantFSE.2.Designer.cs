@@ -22,7 +22,7 @@ namespace GalleTra
       btnRecalcCT.NumElementos = 0;
       btnRecalcCT.NumProceso = 0;
       btnRecalcCT.TabStop = false;
-      btnRecalcCT.TipoAplicacion = eTipoAplicacion.mAdmon;
+      btnRecalcCT.TipoAplicacion = 0;
       btnRecalcCT.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
       btnRecalcCT.UseAccentColor = false;
       btnRecalcCT.UseVisualStyleBackColor = false;
@@ -52,8 +52,8 @@ namespace GalleTra
       this.txtTasaP.PIToolTipVisible = false;
       this.txtTasaP.TablaCampo = "TASA";
       this.txtTasaP.TextObserv = null;
-      this.txtTasaP.TipoAplicacion = eTipoAplicacion.mAdmon;
-      this.txtTasaP.TipoDato = eTipoDato.Decimal;
+      this.txtTasaP.TipoAplicacion = 0;
+      this.txtTasaP.TipoDato = eTipoDato.Numerico;
       this.txtTasaP.UseSystemPasswordChar = false;
       this.txtTasaP.ValorEx = "0,00";
       this.txtTasaP.ValorInicial = "0,00";
@@ -83,8 +83,8 @@ namespace GalleTra
       this.txtInvPrivP.PIToolTipVisible = false;
       this.txtInvPrivP.TablaCampo = "IMPINVPRIVADA";
       this.txtInvPrivP.TextObserv = null;
-      this.txtInvPrivP.TipoAplicacion = eTipoAplicacion.mAdmon;
-      this.txtInvPrivP.TipoDato = eTipoDato.Decimal;
+      this.txtInvPrivP.TipoAplicacion = 0;
+      this.txtInvPrivP.TipoDato = eTipoDato.Numerico;
       this.txtInvPrivP.UseSystemPasswordChar = false;
       this.txtInvPrivP.ValorEx = "0,00";
       this.txtInvPrivP.ValorInicial = "0,00";
@@ -113,8 +113,8 @@ namespace GalleTra
       this.txtCNoElegP.PIToolTipVisible = false;
       this.txtCNoElegP.TablaCampo = "";
       this.txtCNoElegP.TextObserv = null;
-      this.txtCNoElegP.TipoAplicacion = eTipoAplicacion.mAdmon;
-      this.txtCNoElegP.TipoDato = eTipoDato.Decimal;
+      this.txtCNoElegP.TipoAplicacion = 0;
+      this.txtCNoElegP.TipoDato = eTipoDato.Numerico;
       this.txtCNoElegP.UseSystemPasswordChar = false;
       this.txtCNoElegP.ValorEx = "0,00";
       this.txtCNoElegP.ValorInicial = "0,00";
@@ -143,8 +143,8 @@ namespace GalleTra
       this.txtCTotalSubP.PIToolTipVisible = false;
       this.txtCTotalSubP.TablaCampo = "costetotalsubv";
       this.txtCTotalSubP.TextObserv = null;
-      this.txtCTotalSubP.TipoAplicacion = eTipoAplicacion.mAdmon;
-      this.txtCTotalSubP.TipoDato = eTipoDato.Decimal;
+      this.txtCTotalSubP.TipoAplicacion = 0;
+      this.txtCTotalSubP.TipoDato = eTipoDato.Numerico;
       this.txtCTotalSubP.UseSystemPasswordChar = false;
       this.txtCTotalSubP.ValorEx = "0,00";
       this.txtCTotalSubP.ValorInicial = "0,00";
@@ -174,8 +174,8 @@ namespace GalleTra
       this.txtCTotalP.PIToolTipVisible = false;
       this.txtCTotalP.TablaCampo = "costetotal";
       this.txtCTotalP.TextObserv = null;
-      this.txtCTotalP.TipoAplicacion = eTipoAplicacion.mAdmon;
-      this.txtCTotalP.TipoDato = eTipoDato.Decimal;
+      this.txtCTotalP.TipoAplicacion = 0;
+      this.txtCTotalP.TipoDato = eTipoDato.Numerico;
       this.txtCTotalP.UseSystemPasswordChar = false;
       this.txtCTotalP.ValorEx = "0,00";
       this.txtCTotalP.ValorInicial = "0,00";
@@ -191,10 +191,10 @@ namespace GalleTra
       this.grpEjec.Controls.Add(this.txtAyudaReal);
       resources.ApplyResources(this.grpEjec, "grpEjec");
       this.grpEjec.Name = "grpEjec";
-      this.grpEjec.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Round;
+      this.grpEjec.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
       this.grpEjec.TabStop = false;
-      this.grpEjec.TipoAplicacion = eTipoAplicacion.mAdmon;
-      this.grpEjec.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Normal;
+      this.grpEjec.TipoAplicacion = 0;
+      this.grpEjec.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
       this.grpEjec.TituloVisible = false;
       // 
       // lblCPrivSuvE
@@ -221,8 +221,8 @@ namespace GalleTra
       this.lblCPrivSuvE.PIToolTipVisible = false;
       this.lblCPrivSuvE.TablaCampo = "";
       this.lblCPrivSuvE.TextObserv = null;
-      this.lblCPrivSuvE.TipoAplicacion = eTipoAplicacion.mAdmon;
-      this.lblCPrivSuvE.TipoDato = eTipoDato.Decimal;
+      this.lblCPrivSuvE.TipoAplicacion = 0;
+      this.lblCPrivSuvE.TipoDato = eTipoDato.Numerico;
       this.lblCPrivSuvE.UseSystemPasswordChar = false;
       this.lblCPrivSuvE.ValorEx = "0,00";
       this.lblCPrivSuvE.ValorInicial = "0,00";
@@ -251,8 +251,8 @@ namespace GalleTra
       this.lblCPubSubE.PIToolTipVisible = false;
       this.lblCPubSubE.TablaCampo = "";
       this.lblCPubSubE.TextObserv = null;
-      this.lblCPubSubE.TipoAplicacion = eTipoAplicacion.mAdmon;
-      this.lblCPubSubE.TipoDato = eTipoDato.Decimal;
+      this.lblCPubSubE.TipoAplicacion = 0;
+      this.lblCPubSubE.TipoDato = eTipoDato.Numerico;
       this.lblCPubSubE.UseSystemPasswordChar = false;
       this.lblCPubSubE.ValorEx = "0,00";
       this.lblCPubSubE.ValorInicial = "0,00";
@@ -281,8 +281,8 @@ namespace GalleTra
       this.lblCTotalSubE.PIToolTipVisible = false;
       this.lblCTotalSubE.TablaCampo = "";
       this.lblCTotalSubE.TextObserv = null;
-      this.lblCTotalSubE.TipoAplicacion = eTipoAplicacion.mAdmon;
-      this.lblCTotalSubE.TipoDato = eTipoDato.Decimal;
+      this.lblCTotalSubE.TipoAplicacion = 0;
+      this.lblCTotalSubE.TipoDato = eTipoDato.Numerico;
       this.lblCTotalSubE.UseSystemPasswordChar = false;
       this.lblCTotalSubE.ValorEx = "0,00";
       this.lblCTotalSubE.ValorInicial = "0,00";
@@ -311,8 +311,8 @@ namespace GalleTra
       this.txtAyudaReal.PIToolTipVisible = false;
       this.txtAyudaReal.TablaCampo = "AYUDA_UE";
       this.txtAyudaReal.TextObserv = null;
-      this.txtAyudaReal.TipoAplicacion = eTipoAplicacion.mAdmon;
-      this.txtAyudaReal.TipoDato = eTipoDato.Decimal;
+      this.txtAyudaReal.TipoAplicacion = 0;
+      this.txtAyudaReal.TipoDato = eTipoDato.Numerico;
       this.txtAyudaReal.UseSystemPasswordChar = false;
       this.txtAyudaReal.ValorEx = "0,00";
       this.txtAyudaReal.ValorInicial = "0,00";
@@ -341,10 +341,10 @@ namespace GalleTra
       this.grpDimension.Controls.Add(this.usSelTFinanc);
       this.grpDimension.Controls.Add(this.usCmpInterv);
       this.grpDimension.Name = "grpDimension";
-      this.grpDimension.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Round;
+      this.grpDimension.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
       this.grpDimension.TabStop = false;
-      this.grpDimension.TipoAplicacion = eTipoAplicacion.mAdmon;
-      this.grpDimension.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Cabecera;
+      this.grpDimension.TipoAplicacion = 0;
+      this.grpDimension.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
       this.grpDimension.TituloVisible = false;
       // 
       // usSelTemaSecundario
@@ -516,10 +516,10 @@ namespace GalleTra
       this.gbPublicacion.Controls.Add(this.panel13);
       this.gbPublicacion.Controls.Add(this.panel12);
       this.gbPublicacion.Name = "gbPublicacion";
-      this.gbPublicacion.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Round;
+      this.gbPublicacion.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
       this.gbPublicacion.TabStop = false;
-      this.gbPublicacion.TipoAplicacion = eTipoAplicacion.mAdmon;
-      this.gbPublicacion.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Cabecera;
+      this.gbPublicacion.TipoAplicacion = 0;
+      this.gbPublicacion.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
       this.gbPublicacion.TituloVisible = false;
       // 
       // panel13
@@ -552,8 +552,8 @@ namespace GalleTra
       this.txtDescBases.PIToolTipVisible = false;
       this.txtDescBases.TablaCampo = "PRCAUSAVERSION";
       this.txtDescBases.TextObserv = null;
-      this.txtDescBases.TipoAplicacion = eTipoAplicacion.mAdmon;
-      this.txtDescBases.TipoDato = eTipoDato.Cadena;
+      this.txtDescBases.TipoAplicacion = 0;
+      this.txtDescBases.TipoDato = eTipoDato.Texto;
       this.txtDescBases.UseSystemPasswordChar = false;
       this.txtDescBases.ValorEx = resources.GetObject("txtDescBases.ValorEx");
       this.txtDescBases.ValorInicial = "";
@@ -589,7 +589,7 @@ namespace GalleTra
       this.txtFechaPub.PIToolTipVisible = false;
       this.txtFechaPub.TablaCampo = "fautambiental";
       this.txtFechaPub.TextObserv = null;
-      this.txtFechaPub.TipoAplicacion = eTipoAplicacion.mAdmon;
+      this.txtFechaPub.TipoAplicacion = 0;
       this.txtFechaPub.TipoDato = eTipoDato.Fecha;
       this.txtFechaPub.UseSystemPasswordChar = false;
       this.txtFechaPub.ValorEx = resources.GetObject("txtFechaPub.ValorEx");
@@ -619,8 +619,8 @@ namespace GalleTra
       this.txtURLPub.PIToolTipVisible = false;
       this.txtURLPub.TablaCampo = "PRNAME";
       this.txtURLPub.TextObserv = null;
-      this.txtURLPub.TipoAplicacion = eTipoAplicacion.mAdmon;
-      this.txtURLPub.TipoDato = eTipoDato.Cadena;
+      this.txtURLPub.TipoAplicacion = 0;
+      this.txtURLPub.TipoDato = eTipoDato.Texto;
       this.txtURLPub.UseSystemPasswordChar = false;
       this.txtURLPub.ValorEx = resources.GetObject("txtURLPub.ValorEx");
       this.txtURLPub.ValorInicial = "";
@@ -639,10 +639,10 @@ namespace GalleTra
       this.groupBoxEx2.Controls.Add(this.panel11);
       this.groupBoxEx2.Controls.Add(this.usSelAyuda);
       this.groupBoxEx2.Name = "groupBoxEx2";
-      this.groupBoxEx2.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Round;
+      this.groupBoxEx2.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
       this.groupBoxEx2.TabStop = false;
-      this.groupBoxEx2.TipoAplicacion = eTipoAplicacion.mAdmon;
-      this.groupBoxEx2.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Cabecera;
+      this.groupBoxEx2.TipoAplicacion = 0;
+      this.groupBoxEx2.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
       this.groupBoxEx2.TituloVisible = false;
       // 
       // panel11
@@ -677,8 +677,8 @@ namespace GalleTra
       this.cboEstrPP.Restringido = true;
       this.cboEstrPP.StartIndex = 0;
       this.cboEstrPP.TablaCampo = "existeasocpublpriv";
-      this.cboEstrPP.TipoAplicacion = eTipoAplicacion.mAdmon;
-      this.cboEstrPP.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Codigo;
+      this.cboEstrPP.TipoAplicacion = 0;
+      this.cboEstrPP.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
       this.cboEstrPP.ValorEx = resources.GetObject("cboEstrPP.ValorEx");
       this.cboEstrPP.ValorInicial = resources.GetObject("cboEstrPP.ValorInicial");
       // 
@@ -706,8 +706,8 @@ namespace GalleTra
       this.txtCodEstruct.PIToolTipVisible = false;
       this.txtCodEstruct.TablaCampo = "asocpublprivcod";
       this.txtCodEstruct.TextObserv = null;
-      this.txtCodEstruct.TipoAplicacion = eTipoAplicacion.mAdmon;
-      this.txtCodEstruct.TipoDato = eTipoDato.Cadena;
+      this.txtCodEstruct.TipoAplicacion = 0;
+      this.txtCodEstruct.TipoDato = eTipoDato.Texto;
       this.txtCodEstruct.UseSystemPasswordChar = false;
       this.txtCodEstruct.ValorEx = resources.GetObject("txtCodEstruct.ValorEx");
       this.txtCodEstruct.ValorInicial = "";
@@ -756,10 +756,10 @@ namespace GalleTra
       this.grpOtraInf.Controls.Add(this.txtOtra4);
       resources.ApplyResources(this.grpOtraInf, "grpOtraInf");
       this.grpOtraInf.Name = "grpOtraInf";
-      this.grpOtraInf.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Round;
+      this.grpOtraInf.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
       this.grpOtraInf.TabStop = false;
-      this.grpOtraInf.TipoAplicacion = eTipoAplicacion.mAdmon;
-      this.grpOtraInf.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Cabecera;
+      this.grpOtraInf.TipoAplicacion = 0;
+      this.grpOtraInf.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
       this.grpOtraInf.TituloVisible = false;
       // 
       // txtOtra1
@@ -786,8 +786,8 @@ namespace GalleTra
       this.txtOtra1.PIToolTipVisible = false;
       this.txtOtra1.TablaCampo = "OtraInf1";
       this.txtOtra1.TextObserv = null;
-      this.txtOtra1.TipoAplicacion = eTipoAplicacion.mAdmon;
-      this.txtOtra1.TipoDato = eTipoDato.Cadena;
+      this.txtOtra1.TipoAplicacion = 0;
+      this.txtOtra1.TipoDato = eTipoDato.Texto;
       this.txtOtra1.UseSystemPasswordChar = false;
       this.txtOtra1.ValorEx = resources.GetObject("txtOtra1.ValorEx");
       this.txtOtra1.ValorInicial = "";
@@ -816,8 +816,8 @@ namespace GalleTra
       this.txtOtra2.PIToolTipVisible = false;
       this.txtOtra2.TablaCampo = "OtraInf2";
       this.txtOtra2.TextObserv = null;
-      this.txtOtra2.TipoAplicacion = eTipoAplicacion.mAdmon;
-      this.txtOtra2.TipoDato = eTipoDato.Cadena;
+      this.txtOtra2.TipoAplicacion = 0;
+      this.txtOtra2.TipoDato = eTipoDato.Texto;
       this.txtOtra2.UseSystemPasswordChar = false;
       this.txtOtra2.ValorEx = resources.GetObject("txtOtra2.ValorEx");
       this.txtOtra2.ValorInicial = "";
@@ -846,8 +846,8 @@ namespace GalleTra
       this.txtOtra3.PIToolTipVisible = false;
       this.txtOtra3.TablaCampo = "OtraInf3";
       this.txtOtra3.TextObserv = null;
-      this.txtOtra3.TipoAplicacion = eTipoAplicacion.mAdmon;
-      this.txtOtra3.TipoDato = eTipoDato.Cadena;
+      this.txtOtra3.TipoAplicacion = 0;
+      this.txtOtra3.TipoDato = eTipoDato.Texto;
       this.txtOtra3.UseSystemPasswordChar = false;
       this.txtOtra3.ValorEx = resources.GetObject("txtOtra3.ValorEx");
       this.txtOtra3.ValorInicial = "";
@@ -876,8 +876,8 @@ namespace GalleTra
       this.txtOtra4.PIToolTipVisible = false;
       this.txtOtra4.TablaCampo = "OtraInf4";
       this.txtOtra4.TextObserv = null;
-      this.txtOtra4.TipoAplicacion = eTipoAplicacion.mAdmon;
-      this.txtOtra4.TipoDato = eTipoDato.Cadena;
+      this.txtOtra4.TipoAplicacion = 0;
+      this.txtOtra4.TipoDato = eTipoDato.Texto;
       this.txtOtra4.UseSystemPasswordChar = false;
       this.txtOtra4.ValorEx = resources.GetObject("txtOtra4.ValorEx");
       this.txtOtra4.ValorInicial = "";
@@ -920,7 +920,7 @@ namespace GalleTra
       this.btnRehacerTrans.NumElementos = 0;
       this.btnRehacerTrans.NumProceso = 0;
       this.btnRehacerTrans.Tag = "BotonExtra";
-      this.btnRehacerTrans.TipoAplicacion = eTipoAplicacion.mAdmon;
+      this.btnRehacerTrans.TipoAplicacion = 0;
       this.toolTip1.SetToolTip(this.btnRehacerTrans, resources.GetString("btnRehacerTrans.ToolTip"));
       this.btnRehacerTrans.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
       this.btnRehacerTrans.UseAccentColor = false;
@@ -948,7 +948,7 @@ namespace GalleTra
       this.btnValidaciones.NumElementos = 0;
       this.btnValidaciones.NumProceso = 0;
       this.btnValidaciones.Tag = "BotonExtra";
-      this.btnValidaciones.TipoAplicacion = eTipoAplicacion.mAdmon;
+      this.btnValidaciones.TipoAplicacion = 0;
       this.toolTip1.SetToolTip(this.btnValidaciones, resources.GetString("btnValidaciones.ToolTip"));
       this.btnValidaciones.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
       this.btnValidaciones.UseAccentColor = false;
@@ -976,7 +976,7 @@ namespace GalleTra
       this.btnDeshacerTrans.NumElementos = 0;
       this.btnDeshacerTrans.NumProceso = 112;
       this.btnDeshacerTrans.Tag = "BotonExtra";
-      this.btnDeshacerTrans.TipoAplicacion = eTipoAplicacion.mAdmon;
+      this.btnDeshacerTrans.TipoAplicacion = 0;
       this.toolTip1.SetToolTip(this.btnDeshacerTrans, resources.GetString("btnDeshacerTrans.ToolTip"));
       this.btnDeshacerTrans.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
       this.btnDeshacerTrans.UseAccentColor = false;
@@ -1004,7 +1004,7 @@ namespace GalleTra
       this.btnHistorial.NumElementos = 0;
       this.btnHistorial.NumProceso = 110;
       this.btnHistorial.Tag = "BotonExtra";
-      this.btnHistorial.TipoAplicacion = eTipoAplicacion.mAdmon;
+      this.btnHistorial.TipoAplicacion = 0;
       this.toolTip1.SetToolTip(this.btnHistorial, resources.GetString("btnHistorial.ToolTip"));
       this.btnHistorial.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
       this.btnHistorial.UseAccentColor = false;
@@ -1044,8 +1044,8 @@ namespace GalleTra
       this.txtPrioridad.PIToolTipVisible = false;
       this.txtPrioridad.TablaCampo = "";
       this.txtPrioridad.TextObserv = null;
-      this.txtPrioridad.TipoAplicacion = eTipoAplicacion.mAdmon;
-      this.txtPrioridad.TipoDato = eTipoDato.Cadena;
+      this.txtPrioridad.TipoAplicacion = 0;
+      this.txtPrioridad.TipoDato = eTipoDato.Texto;
       this.txtPrioridad.UseSystemPasswordChar = false;
       this.txtPrioridad.ValorEx = resources.GetObject("txtPrioridad.ValorEx");
       this.txtPrioridad.ValorInicial = "";

@@ -146,7 +146,7 @@ namespace GalleTra
 
                 // The menu count is refreshed after the modal dialog closes, so it reflects rows
                 // added or removed there.
-                mnuPrevIndicadores.Text = Utilidades.ActualizaCountMenu("TextoPrevisionIndicadores", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.PrevIndicadores)));
+                mnuPrevIndicadores.Text = Utilidades.ActualizaCountMenu("TextoPrevisionIndicadores", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.IndicadoresPrevistos)));
 
                 frmGridPrevInd.Dispose();
 

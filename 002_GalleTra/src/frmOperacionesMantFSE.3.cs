@@ -1,3 +1,4 @@
+using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.Clases;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
@@ -428,7 +429,7 @@ namespace GalleTra
                 global::SYRIVO.TELVANOR.Plataforma.Global.ComboBoxHelper.CargaComboBackend(cboTipologia, list2, "");
                 cboTipologia.AutoCompletar = true;
                 cboTipologia.Restringido = true;
-                cboTipologia.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+                cboTipologia.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
                 global::SYRIVO.TELVANOR.Plataforma.Global.ComboBoxHelper.CargaComboSiNo(cboEstrPP, 0);
             }
             catch (Exception value)

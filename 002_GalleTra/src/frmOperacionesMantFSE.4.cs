@@ -253,7 +253,7 @@ namespace GalleTra
             {
                 // Type 1 asks for the total cost. Any other value asks for the subsidisable cost
                 // and fills the subsidisable box.
-                frmCalculosOperacion frm = new frmCalculosOperacion(this.Identificador, tipoCoste == 1 ? TipoImporteBase.CosteTotal : TipoImporteBase.CosteSubencionable);
+                frmCalculosOperacion frm = new frmCalculosOperacion(this.Identificador, tipoCoste == 1 ? TipoImporteBase.Total : TipoImporteBase.Suvbencionable);
                 if (frm.ShowDialog(this) == DialogResult.OK)
                 {
                     if (tipoCoste == 1)

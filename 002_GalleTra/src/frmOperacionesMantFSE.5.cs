@@ -300,10 +300,10 @@ namespace GalleTra
 
             resources.ApplyResources(this.gbContratos, "gbContratos");
             this.gbContratos.Name = "gbContratos";
-            this.gbContratos.SquareCorners = CornerStyles.NONE;
+            this.gbContratos.SquareCorners = CornerStyles.None;
             this.gbContratos.TabStop = false;
             this.gbContratos.TipoAplicacion = 0;
-            this.gbContratos.TipoGB = GroupBoxEx.Tipo.SUBTITULO;
+            this.gbContratos.TipoGB = GroupBoxEx.Tipo.ConTitulo;
             this.gbContratos.TituloVisible = false;
             // 
             // btnVer
@@ -448,7 +448,7 @@ namespace GalleTra
             this.IDCONT.PieVerSeparador = false;
             this.IDCONT.ReadOnly = true;
             this.IDCONT.TipoAplicacion = 0;
-            this.IDCONT.TipoDatoEdicion = eTipoDatoColTextBoxEX.STRING;
+            this.IDCONT.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.IDCONT.VersionInvisible = false;
 
             // 
@@ -472,7 +472,7 @@ namespace GalleTra
             this.IDOPER.PieVerSeparador = false;
             this.IDOPER.ReadOnly = true;
             this.IDOPER.TipoAplicacion = 0;
-            this.IDOPER.TipoDatoEdicion = eTipoDatoColTextBoxEX.STRING;
+            this.IDOPER.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.IDOPER.VersionInvisible = false;
             // 
             // CODIGOCONT
@@ -496,7 +496,7 @@ namespace GalleTra
             this.CODIGOCONT.PieVerSeparador = false;
             this.CODIGOCONT.ReadOnly = true;
             this.CODIGOCONT.TipoAplicacion = 0;
-            this.CODIGOCONT.TipoDatoEdicion = eTipoDatoColTextBoxEX.STRING;
+            this.CODIGOCONT.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.CODIGOCONT.VersionInvisible = false;
 
             // 
@@ -575,10 +575,10 @@ namespace GalleTra
             this.grpSeguimiento.Controls.Add(this.txtFinicio);
             resources.ApplyResources(this.grpSeguimiento, "grpSeguimiento");
             this.grpSeguimiento.Name = "grpSeguimiento";
-            this.grpSeguimiento.SquareCorners = CornerStyles.NONE;
+            this.grpSeguimiento.SquareCorners = CornerStyles.None;
             this.grpSeguimiento.TabStop = false;
             this.grpSeguimiento.TipoAplicacion = 0;
-            this.grpSeguimiento.TipoGB = GroupBoxEx.Tipo.SUBTITULO;
+            this.grpSeguimiento.TipoGB = GroupBoxEx.Tipo.ConTitulo;
             this.grpSeguimiento.TituloVisible = false;
             // 
             // textBoxEx2
@@ -606,7 +606,7 @@ namespace GalleTra
             this.textBoxEx2.TablaCampo = "FECHABAJA";
             this.textBoxEx2.TextObserv = null;
             this.textBoxEx2.TipoAplicacion = 0;
-            this.textBoxEx2.TipoDato = eTipoDato.FECHA;
+            this.textBoxEx2.TipoDato = eTipoDato.Fecha;
             this.textBoxEx2.UseSystemPasswordChar = false;
             this.textBoxEx2.ValorEx = resources.GetObject("textBoxEx2.ValorEx");
             this.textBoxEx2.ValorInicial = "";
@@ -636,7 +636,7 @@ namespace GalleTra
             this.txtFechaSolicitud.TablaCampo = "FechaSolicitud";
             this.txtFechaSolicitud.TextObserv = null;
             this.txtFechaSolicitud.TipoAplicacion = 0;
-            this.txtFechaSolicitud.TipoDato = eTipoDato.FECHA;
+            this.txtFechaSolicitud.TipoDato = eTipoDato.Fecha;
             this.toolTip1.SetToolTip(this.txtFechaSolicitud, resources.GetString("txtFechaSolicitud.ToolTip"));
             this.txtFechaSolicitud.UseSystemPasswordChar = false;
             this.txtFechaSolicitud.ValorEx = resources.GetObject("txtFechaSolicitud.ValorEx");
@@ -667,7 +667,7 @@ namespace GalleTra
             this.textBoxEx1.TablaCampo = "PRFFINAL";
             this.textBoxEx1.TextObserv = null;
             this.textBoxEx1.TipoAplicacion = 0;
-            this.textBoxEx1.TipoDato = eTipoDato.FECHA;
+            this.textBoxEx1.TipoDato = eTipoDato.Fecha;
             this.textBoxEx1.UseSystemPasswordChar = false;
             this.textBoxEx1.ValorEx = resources.GetObject("textBoxEx1.ValorEx");
             this.textBoxEx1.ValorInicial = "";
@@ -697,7 +697,7 @@ namespace GalleTra
             this.txtURLDECA.TablaCampo = "benefayuda";
             this.txtURLDECA.TextObserv = null;
             this.txtURLDECA.TipoAplicacion = 0;
-            this.txtURLDECA.TipoDato = eTipoDato.TEXTO;
+            this.txtURLDECA.TipoDato = eTipoDato.Texto;
             this.txtURLDECA.UseSystemPasswordChar = false;
             this.txtURLDECA.ValorEx = resources.GetObject("txtURLDECA.ValorEx");
             this.txtURLDECA.ValorInicial = "";
@@ -727,7 +727,7 @@ namespace GalleTra
             this.txtFechaDECA.TablaCampo = "FechaDECA";
             this.txtFechaDECA.TextObserv = null;
             this.txtFechaDECA.TipoAplicacion = 0;
-            this.txtFechaDECA.TipoDato = eTipoDato.FECHA;
+            this.txtFechaDECA.TipoDato = eTipoDato.Fecha;
             this.txtFechaDECA.UseSystemPasswordChar = false;
             this.txtFechaDECA.ValorEx = resources.GetObject("txtFechaDECA.ValorEx");
             this.txtFechaDECA.ValorInicial = "";
@@ -757,7 +757,7 @@ namespace GalleTra
             this.txtFDecAprob.TablaCampo = "faprobcomite";
             this.txtFDecAprob.TextObserv = null;
             this.txtFDecAprob.TipoAplicacion = 0;
-            this.txtFDecAprob.TipoDato = eTipoDato.FECHA;
+            this.txtFDecAprob.TipoDato = eTipoDato.Fecha;
             this.txtFDecAprob.UseSystemPasswordChar = false;
             this.txtFDecAprob.ValorEx = resources.GetObject("txtFDecAprob.ValorEx");
             this.txtFDecAprob.ValorInicial = "";
@@ -787,7 +787,7 @@ namespace GalleTra
             this.txtEmplazamiento.TablaCampo = "lugardocumentacion";
             this.txtEmplazamiento.TextObserv = null;
             this.txtEmplazamiento.TipoAplicacion = 0;
-            this.txtEmplazamiento.TipoDato = eTipoDato.TEXTO;
+            this.txtEmplazamiento.TipoDato = eTipoDato.Texto;
             this.txtEmplazamiento.UseSystemPasswordChar = false;
             this.txtEmplazamiento.ValorEx = resources.GetObject("txtEmplazamiento.ValorEx");
             this.txtEmplazamiento.ValorInicial = "";
@@ -817,7 +817,7 @@ namespace GalleTra
             this.txtFinReal.TablaCampo = "ffinprevista";
             this.txtFinReal.TextObserv = null;
             this.txtFinReal.TipoAplicacion = 0;
-            this.txtFinReal.TipoDato = eTipoDato.FECHA;
+            this.txtFinReal.TipoDato = eTipoDato.Fecha;
             this.txtFinReal.UseSystemPasswordChar = false;
             this.txtFinReal.ValorEx = resources.GetObject("txtFinReal.ValorEx");
             this.txtFinReal.ValorInicial = "";
@@ -847,7 +847,7 @@ namespace GalleTra
             this.txtFinicio.TablaCampo = "PRFINICIO";
             this.txtFinicio.TextObserv = null;
             this.txtFinicio.TipoAplicacion = 0;
-            this.txtFinicio.TipoDato = eTipoDato.FECHA;
+            this.txtFinicio.TipoDato = eTipoDato.Fecha;
             this.txtFinicio.UseSystemPasswordChar = false;
             this.txtFinicio.ValorEx = resources.GetObject("txtFinicio.ValorEx");
             this.txtFinicio.ValorInicial = "";
@@ -867,10 +867,10 @@ namespace GalleTra
 
             resources.ApplyResources(this.grpIdentificacion, "grpIdentificacion");
             this.grpIdentificacion.Name = "grpIdentificacion";
-            this.grpIdentificacion.SquareCorners = CornerStyles.NONE;
+            this.grpIdentificacion.SquareCorners = CornerStyles.None;
             this.grpIdentificacion.TabStop = false;
             this.grpIdentificacion.TipoAplicacion = 0;
-            this.grpIdentificacion.TipoGB = GroupBoxEx.Tipo.SUBTITULO;
+            this.grpIdentificacion.TipoGB = GroupBoxEx.Tipo.ConTitulo;
             this.grpIdentificacion.TituloVisible = false;
             // 
             // groupBoxEx1
@@ -887,10 +887,10 @@ namespace GalleTra
             
             resources.ApplyResources(this.groupBoxEx1, "groupBoxEx1");
             this.groupBoxEx1.Name = "groupBoxEx1";
-            this.groupBoxEx1.SquareCorners = CornerStyles.NONE;
+            this.groupBoxEx1.SquareCorners = CornerStyles.None;
             this.groupBoxEx1.TabStop = false;
             this.groupBoxEx1.TipoAplicacion = 0;
-            this.groupBoxEx1.TipoGB = GroupBoxEx.Tipo.TEXTO;
+            this.groupBoxEx1.TipoGB = GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx1.TituloVisible = false;
             // 
             // dgvLocalizacion

@@ -98,7 +98,7 @@ namespace GalleTra
             this.gbTiposCoste.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbTiposCoste.TabStop = false;
             this.gbTiposCoste.TipoAplicacion = 0;
-            this.gbTiposCoste.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.IncidenciaConTabla;
+            this.gbTiposCoste.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbTiposCoste.TituloVisible = false;
             // 
             // dgvTiposCosteProyecto
@@ -186,7 +186,7 @@ namespace GalleTra
             this.COSTES_ELEMENTO_PROYECTOS.ReadOnly = true;
             this.COSTES_ELEMENTO_PROYECTOS.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.COSTES_ELEMENTO_PROYECTOS.TipoAplicacion = 0;
-            this.COSTES_ELEMENTO_PROYECTOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Text;
+            this.COSTES_ELEMENTO_PROYECTOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.COSTES_ELEMENTO_PROYECTOS.VersionInvisible = false;
             // 
             // COSTES_REAL_PROYECTOS
@@ -208,7 +208,7 @@ namespace GalleTra
             this.COSTES_REAL_PROYECTOS.PieVerSeparador = false;
             this.COSTES_REAL_PROYECTOS.ReadOnly = true;
             this.COSTES_REAL_PROYECTOS.TipoAplicacion = 0;
-            this.COSTES_REAL_PROYECTOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Text;
+            this.COSTES_REAL_PROYECTOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.COSTES_REAL_PROYECTOS.VersionInvisible = false;
             // 
             // COSTES_UNITARIO_PROYECTOS
@@ -230,7 +230,7 @@ namespace GalleTra
             this.COSTES_UNITARIO_PROYECTOS.PieVerSeparador = false;
             this.COSTES_UNITARIO_PROYECTOS.ReadOnly = true;
             this.COSTES_UNITARIO_PROYECTOS.TipoAplicacion = 0;
-            this.COSTES_UNITARIO_PROYECTOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Text;
+            this.COSTES_UNITARIO_PROYECTOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.COSTES_UNITARIO_PROYECTOS.VersionInvisible = false;
             // 
             // COSTES_TFIJA_PROYECTOS
@@ -252,7 +252,7 @@ namespace GalleTra
             this.COSTES_TFIJA_PROYECTOS.PieVerSeparador = false;
             this.COSTES_TFIJA_PROYECTOS.ReadOnly = true;
             this.COSTES_TFIJA_PROYECTOS.TipoAplicacion = 0;
-            this.COSTES_TFIJA_PROYECTOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Text;
+            this.COSTES_TFIJA_PROYECTOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.COSTES_TFIJA_PROYECTOS.VersionInvisible = false;
             // 
             // COSTES_TALZADO_PROYECTOS
@@ -274,7 +274,7 @@ namespace GalleTra
             this.COSTES_TALZADO_PROYECTOS.PieVerSeparador = false;
             this.COSTES_TALZADO_PROYECTOS.ReadOnly = true;
             this.COSTES_TALZADO_PROYECTOS.TipoAplicacion = 0;
-            this.COSTES_TALZADO_PROYECTOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Text;
+            this.COSTES_TALZADO_PROYECTOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.COSTES_TALZADO_PROYECTOS.VersionInvisible = false;
             // 
             // dgvTiposCoste
@@ -363,7 +363,7 @@ namespace GalleTra
             this.COSTES_ELEMENTO.PieVerSeparador = false;
             this.COSTES_ELEMENTO.ReadOnly = true;
             this.COSTES_ELEMENTO.TipoAplicacion = 0;
-            this.COSTES_ELEMENTO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Text;
+            this.COSTES_ELEMENTO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.COSTES_ELEMENTO.VersionInvisible = false;
             // 
             // COSTE_REAL
@@ -388,7 +388,7 @@ namespace GalleTra
             this.COSTE_REAL.ReadOnly = true;
             this.COSTE_REAL.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.COSTE_REAL.TipoAplicacion = 0;
-            this.COSTE_REAL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Text;
+            this.COSTE_REAL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.COSTE_REAL.VersionInvisible = false;
             // 
             // COSTE_UNITARIO
@@ -413,7 +413,7 @@ namespace GalleTra
             this.COSTE_UNITARIO.ReadOnly = true;
             this.COSTE_UNITARIO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.COSTE_UNITARIO.TipoAplicacion = 0;
-            this.COSTE_UNITARIO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Text;
+            this.COSTE_UNITARIO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.COSTE_UNITARIO.VersionInvisible = false;
             // 
             // TASA_FIJA
@@ -438,7 +438,7 @@ namespace GalleTra
             this.TASA_FIJA.ReadOnly = true;
             this.TASA_FIJA.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.TASA_FIJA.TipoAplicacion = 0;
-            this.TASA_FIJA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Text;
+            this.TASA_FIJA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.TASA_FIJA.VersionInvisible = false;
             // 
             // TANTO_ALZADO
@@ -462,7 +462,7 @@ namespace GalleTra
             this.TANTO_ALZADO.ReadOnly = true;
             this.TANTO_ALZADO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.TANTO_ALZADO.TipoAplicacion = 0;
-            this.TANTO_ALZADO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Text;
+            this.TANTO_ALZADO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.TANTO_ALZADO.VersionInvisible = false;
             // 
             // dgvTiposCosteCSO
@@ -552,7 +552,7 @@ namespace GalleTra
             this.COSTES_ELEMENTO_CSO.ReadOnly = true;
             this.COSTES_ELEMENTO_CSO.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.COSTES_ELEMENTO_CSO.TipoAplicacion = 0;
-            this.COSTES_ELEMENTO_CSO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Text;
+            this.COSTES_ELEMENTO_CSO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.COSTES_ELEMENTO_CSO.VersionInvisible = false;
             // 
             // COSTE_REAL_CSO
@@ -661,7 +661,7 @@ namespace GalleTra
             this.grpFinanciacion.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.grpFinanciacion.TabStop = false;
             this.grpFinanciacion.TipoAplicacion = 0;
-            this.grpFinanciacion.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.IncidenciaConTabla;
+            this.grpFinanciacion.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.grpFinanciacion.TituloVisible = false;
             // 
             // grpPrevista
@@ -684,7 +684,7 @@ namespace GalleTra
             this.grpPrevista.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.grpPrevista.TabStop = false;
             this.grpPrevista.TipoAplicacion = 0;
-            this.grpPrevista.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Incidencia;
+            this.grpPrevista.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.grpPrevista.TituloVisible = false;
             // 
             // txtAyudaP
@@ -712,7 +712,7 @@ namespace GalleTra
             this.txtAyudaP.TablaCampo = "";
             this.txtAyudaP.TextObserv = null;
             this.txtAyudaP.TipoAplicacion = 0;
-            this.txtAyudaP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Contador;
+            this.txtAyudaP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NumericoPlano;
             this.txtAyudaP.UseSystemPasswordChar = false;
             this.txtAyudaP.ValorEx = "0,00";
             this.txtAyudaP.ValorInicial = "0,00";
@@ -742,7 +742,7 @@ namespace GalleTra
             this.txtCPubSubP.TablaCampo = "IMPINVPUBLICA";
             this.txtCPubSubP.TextObserv = null;
             this.txtCPubSubP.TipoAplicacion = 0;
-            this.txtCPubSubP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Contador;
+            this.txtCPubSubP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NumericoPlano;
             this.txtCPubSubP.UseSystemPasswordChar = false;
             this.txtCPubSubP.ValorEx = "0,00";
             this.txtCPubSubP.ValorInicial = "0,00";
@@ -762,7 +762,7 @@ namespace GalleTra
             this.grpBalFSE.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.grpBalFSE.TabStop = false;
             this.grpBalFSE.TipoAplicacion = 0;
-            this.grpBalFSE.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Incidencia;
+            this.grpBalFSE.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.grpBalFSE.TituloVisible = false;
             // 
             // lblAyudaEBalFSE
@@ -781,10 +781,10 @@ namespace GalleTra
             this.lblAyudaEBalFSE.NumDecimales = 0;
             this.lblAyudaEBalFSE.NumProceso = 0;
             this.lblAyudaEBalFSE.ReadOnly = false;
-            this.lblAyudaEBalFSE.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Right;
+            this.lblAyudaEBalFSE.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight;
             this.lblAyudaEBalFSE.TablaCampo = null;
             this.lblAyudaEBalFSE.TipoAplicacion = 0;
-            this.lblAyudaEBalFSE.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Contador;
+            this.lblAyudaEBalFSE.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NumericoPlano;
             this.lblAyudaEBalFSE.WordWrap = false;
             // 
             // lblNetoEBalFSE
@@ -803,10 +803,10 @@ namespace GalleTra
             this.lblNetoEBalFSE.NumDecimales = 0;
             this.lblNetoEBalFSE.NumProceso = 0;
             this.lblNetoEBalFSE.ReadOnly = false;
-            this.lblNetoEBalFSE.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Right;
+            this.lblNetoEBalFSE.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight;
             this.lblNetoEBalFSE.TablaCampo = null;
             this.lblNetoEBalFSE.TipoAplicacion = 0;
-            this.lblNetoEBalFSE.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Contador;
+            this.lblNetoEBalFSE.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NumericoPlano;
             this.lblNetoEBalFSE.WordWrap = false;
             // 
             // lblTotIngEBalFSE
@@ -825,10 +825,10 @@ namespace GalleTra
             this.lblTotIngEBalFSE.NumDecimales = 0;
             this.lblTotIngEBalFSE.NumProceso = 0;
             this.lblTotIngEBalFSE.ReadOnly = false;
-            this.lblTotIngEBalFSE.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Right;
+            this.lblTotIngEBalFSE.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight;
             this.lblTotIngEBalFSE.TablaCampo = null;
             this.lblTotIngEBalFSE.TipoAplicacion = 0;
-            this.lblTotIngEBalFSE.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Contador;
+            this.lblTotIngEBalFSE.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NumericoPlano;
             this.lblTotIngEBalFSE.WordWrap = false;
             // 
             // txtInvPrivEBalFSE
@@ -847,10 +847,10 @@ namespace GalleTra
             this.txtInvPrivEBalFSE.NumDecimales = 0;
             this.txtInvPrivEBalFSE.NumProceso = 0;
             this.txtInvPrivEBalFSE.ReadOnly = false;
-            this.txtInvPrivEBalFSE.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Right;
+            this.txtInvPrivEBalFSE.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight;
             this.txtInvPrivEBalFSE.TablaCampo = null;
             this.txtInvPrivEBalFSE.TipoAplicacion = 0;
-            this.txtInvPrivEBalFSE.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Contador;
+            this.txtInvPrivEBalFSE.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NumericoPlano;
             this.txtInvPrivEBalFSE.WordWrap = false;
             // 
             // txtCTotalSubEBalFSE
@@ -869,10 +869,10 @@ namespace GalleTra
             this.txtCTotalSubEBalFSE.NumDecimales = 0;
             this.txtCTotalSubEBalFSE.NumProceso = 0;
             this.txtCTotalSubEBalFSE.ReadOnly = false;
-            this.txtCTotalSubEBalFSE.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Right;
+            this.txtCTotalSubEBalFSE.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.TopRight | SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight;
             this.txtCTotalSubEBalFSE.TablaCampo = null;
             this.txtCTotalSubEBalFSE.TipoAplicacion = 0;
-            this.txtCTotalSubEBalFSE.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Contador;
+            this.txtCTotalSubEBalFSE.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NumericoPlano;
             this.txtCTotalSubEBalFSE.WordWrap = false;
             // 
             // btnRecalcCTS

@@ -33,11 +33,11 @@ namespace GalleTra
             try
             {
                 //Modo Consulta: caso de devolución de convocatorias con el motivo cerrando grid sin guardar
-                if (Global.Utilidades.ObtieneModo(this.GetType().Name) != Comunes.modoAlta)
+                if (Utilidades.ObtieneModo(this.GetType().Name) != Comunes.modoAlta)
                     return;
 
                 List<TipoCargaCombo> listadoModCon = new List<TipoCargaCombo>();
-                listadoModCon = OPlan.CargarComboRandomPlan(Global.TablaCombos.OPLAN, OPLAN.Col_tipo, OPLAN.tipo_MOD_CONC_PC).ConvertAll(x => new TipoCargaCombo(x.Valor, x.Valor));
+                listadoModCon = OPlan.CargarComboRandomPlan(TablaCombos.OPLAN, OPLAN.Col_tipo, OPLAN.tipo_MOD_CONC_PC).ConvertAll(x => new TipoCargaCombo(x.Valor, x.Valor));
                 Mod_Con.CargarCombo(listadoModCon, "TextCargaComboClave", "TextCargaComboValor", true, "Simple");
 
                 //E4141 Añadir provincias a Mantenimiento FSE de Convocatorias -Si es KK
@@ -118,7 +118,7 @@ namespace GalleTra
                         oLdp.AddColumnaAFiltrar("IDzona", System.Data.SqlDbType.Decimal, IdPista.ObtieneClaveDePista(),
                                                                 ocAND, ooIgual);
                         // Obtenemos el datatable
-                        DataTable dtZonas = Global.Utilidades.LdPlan(new GeneradorUI(), oLdp);
+                        DataTable dtZonas = Utilidades.LdPlan(new GeneradorUI(), oLdp);
 
                         // An empty query result hides the combo rather than showing only the
                         // placeholder row.

@@ -138,7 +138,7 @@ namespace GalleTra
             this.PROVPORCENTAJE.ReadOnly = true;
             this.PROVPORCENTAJE.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.PROVPORCENTAJE.TipoAplicacion = 0;
-            this.PROVPORCENTAJE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.NumEntero;
+            this.PROVPORCENTAJE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.PROVPORCENTAJE.VersionInvisible = false;
             // 
             // PROVidprovincefw3940
@@ -162,7 +162,7 @@ namespace GalleTra
             this.PROVidprovincefw3940.ReadOnly = true;
             this.PROVidprovincefw3940.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.PROVidprovincefw3940.TipoAplicacion = 0;
-            this.PROVidprovincefw3940.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.NumEntero;
+            this.PROVidprovincefw3940.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.PROVidprovincefw3940.VersionInvisible = false;
             // 
             // btnVerLocalizacion
@@ -324,7 +324,7 @@ namespace GalleTra
             this.grpExpediente.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.grpExpediente.TabStop = false;
             this.grpExpediente.TipoAplicacion = 0;
-            this.grpExpediente.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Doble;
+            this.grpExpediente.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.grpExpediente.TituloVisible = false;
             // 
             // usSelSolicitud
@@ -463,7 +463,7 @@ namespace GalleTra
             this.groupBoxEx3.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.groupBoxEx3.TabStop = false;
             this.groupBoxEx3.TipoAplicacion = 0;
-            this.groupBoxEx3.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Doble;
+            this.groupBoxEx3.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx3.TituloVisible = false;
             // 
             // txtDesc
@@ -524,7 +524,7 @@ namespace GalleTra
             this.cboTipologia.StartIndex = 0;
             this.cboTipologia.TablaCampo = "PRTIPO_idtdiccionario";
             this.cboTipologia.TipoAplicacion = 0;
-            this.cboTipologia.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Desc;
+            this.cboTipologia.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Text;
             this.cboTipologia.ValorEx = resources.GetObject("cboTipologia.ValorEx");
             this.cboTipologia.ValorInicial = resources.GetObject("cboTipologia.ValorInicial");
             // 
@@ -554,7 +554,7 @@ namespace GalleTra
             this.cboMetodo.StartIndex = 0;
             this.cboMetodo.TablaCampo = "idmetodogestion_idmetodo";
             this.cboMetodo.TipoAplicacion = 0;
-            this.cboMetodo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Desc;
+            this.cboMetodo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Text;
             this.cboMetodo.ValorEx = resources.GetObject("cboMetodo.ValorEx");
             this.cboMetodo.ValorInicial = resources.GetObject("cboMetodo.ValorInicial");
             this.cboMetodo.SelectedIndexChanged += new System.EventHandler(this.cboMetodo_SelectedIndexChanged);
@@ -609,7 +609,7 @@ namespace GalleTra
             this.gbFinanPrev.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbFinanPrev.TabStop = false;
             this.gbFinanPrev.TipoAplicacion = 0;
-            this.gbFinanPrev.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Expandible;
+            this.gbFinanPrev.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbFinanPrev.TituloVisible = false;
             // 
             // dgvFinanPrev
@@ -721,7 +721,7 @@ namespace GalleTra
             this.A01.PieVerSeparador = false;
             this.A01.ReadOnly = true;
             this.A01.TipoAplicacion = 0;
-            this.A01.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.NumDecimal;
+            this.A01.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.A01.VersionInvisible = false;
             // 
             // A02
@@ -748,7 +748,7 @@ namespace GalleTra
             this.A02.PieVerSeparador = false;
             this.A02.ReadOnly = true;
             this.A02.TipoAplicacion = 0;
-            this.A02.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.NumDecimal;
+            this.A02.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.A02.VersionInvisible = false;
             // 
             // A03
@@ -775,7 +775,7 @@ namespace GalleTra
             this.A03.PieVerSeparador = false;
             this.A03.ReadOnly = true;
             this.A03.TipoAplicacion = 0;
-            this.A03.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.NumDecimal;
+            this.A03.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.A03.VersionInvisible = false;
             // 
             // A04
@@ -802,7 +802,7 @@ namespace GalleTra
             this.A04.PieVerSeparador = false;
             this.A04.ReadOnly = true;
             this.A04.TipoAplicacion = 0;
-            this.A04.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.NumDecimal;
+            this.A04.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.A04.VersionInvisible = false;
             // 
             // A05
@@ -829,7 +829,7 @@ namespace GalleTra
             this.A05.PieVerSeparador = false;
             this.A05.ReadOnly = true;
             this.A05.TipoAplicacion = 0;
-            this.A05.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.NumDecimal;
+            this.A05.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.A05.VersionInvisible = false;
             // 
             // A06
@@ -856,7 +856,7 @@ namespace GalleTra
             this.A06.PieVerSeparador = false;
             this.A06.ReadOnly = true;
             this.A06.TipoAplicacion = 0;
-            this.A06.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.NumDecimal;
+            this.A06.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.A06.VersionInvisible = false;
             // 
             // A07
@@ -883,7 +883,7 @@ namespace GalleTra
             this.A07.PieVerSeparador = false;
             this.A07.ReadOnly = true;
             this.A07.TipoAplicacion = 0;
-            this.A07.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.NumDecimal;
+            this.A07.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.A07.VersionInvisible = false;
             // 
             // A08
@@ -910,7 +910,7 @@ namespace GalleTra
             this.A08.PieVerSeparador = false;
             this.A08.ReadOnly = true;
             this.A08.TipoAplicacion = 0;
-            this.A08.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.NumDecimal;
+            this.A08.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.A08.VersionInvisible = false;
             // 
             // A09
@@ -937,7 +937,7 @@ namespace GalleTra
             this.A09.PieVerSeparador = false;
             this.A09.ReadOnly = true;
             this.A09.TipoAplicacion = 0;
-            this.A09.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.NumDecimal;
+            this.A09.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.A09.VersionInvisible = false;
             // 
             // A10
@@ -964,7 +964,7 @@ namespace GalleTra
             this.A10.PieVerSeparador = false;
             this.A10.ReadOnly = true;
             this.A10.TipoAplicacion = 0;
-            this.A10.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.NumDecimal;
+            this.A10.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.A10.VersionInvisible = false;
             // 
             // TOTAL
@@ -991,7 +991,7 @@ namespace GalleTra
             this.TOTAL.PieVerSeparador = false;
             this.TOTAL.ReadOnly = true;
             this.TOTAL.TipoAplicacion = 0;
-            this.TOTAL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.NumDecimal;
+            this.TOTAL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.TOTAL.VersionInvisible = false;
             // 
             // btnEliminarFinanPrev

@@ -424,7 +424,7 @@ namespace GalleTra
                     f.Dispose();
                     // The menu counter is re-read after the dialog closes, since the dialog may
                     // have added or removed records.
-                    mnuAnexos.Text = Utilidades.ActualizaCountMenu("TextoDocAnexos", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.Anexos)));
+                    mnuAnexos.Text = Utilidades.ActualizaCountMenu("TextoDocAnexos", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.Documentos)));
                 }
             }
             catch (Exception ex)
@@ -440,7 +440,7 @@ namespace GalleTra
                 // Uses the same read-only rule as attachments.
                 var f = new frmListaRespuestaGrid(TipoInformacion.Operaciones, Identificador, txtOperacion.Text, PantallaEnConsulta || VarGlobal.estadoEdicion != Estado);
                 f.ShowDialog(this);
-                mnuListasComp.Text = Utilidades.ActualizaCountMenu("TextoListasComprobacion", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.ListasComprobacion)));
+                mnuListasComp.Text = Utilidades.ActualizaCountMenu("TextoListasComprobacion", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.Listas)));
                 f.Dispose();
             }
         }

@@ -38,7 +38,7 @@ namespace GalleTra
             this.cboTipoAccion.StartIndex = 0;
             this.cboTipoAccion.TablaCampo = "operacion_prmed";
             this.cboTipoAccion.TipoAplicacion = 0;
-            this.cboTipoAccion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Valor;
+            this.cboTipoAccion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipoAccion.ValorEx = resources.GetObject("cboTipoAccion.ValorEx");
             this.cboTipoAccion.ValorInicial = resources.GetObject("cboTipoAccion.ValorInicial");
             this.cboTipoAccion.SelectedIndexChanged += new System.EventHandler(this.cboTipoAccion_SelectedIndexChanged);

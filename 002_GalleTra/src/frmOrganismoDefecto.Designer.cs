@@ -61,7 +61,7 @@ namespace GalleTra
             this.cboPerfil.StartIndex = 0;
             this.cboPerfil.TablaCampo = "PERFE_ID";
             this.cboPerfil.TipoAplicacion = 0;
-            this.cboPerfil.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboPerfil.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboPerfil.ValorEx = resources.GetObject("cboPerfil.ValorEx");
             this.cboPerfil.ValorInicial = resources.GetObject("cboPerfil.ValorInicial");
             this.cboPerfil.SelectedIndexChanged += new System.EventHandler(this.cboPerfil_SelectedIndexChanged);
@@ -93,7 +93,7 @@ namespace GalleTra
             this.cboEntidad.StartIndex = 0;
             this.cboEntidad.TablaCampo = "GEID";
             this.cboEntidad.TipoAplicacion = 0;
-            this.cboEntidad.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboEntidad.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboEntidad.ValorEx = resources.GetObject("cboEntidad.ValorEx");
             this.cboEntidad.ValorInicial = resources.GetObject("cboEntidad.ValorInicial");
             this.cboEntidad.SelectedIndexChanged += new System.EventHandler(this.cboEntidad_SelectedIndexChanged);

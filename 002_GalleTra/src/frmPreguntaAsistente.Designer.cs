@@ -47,7 +47,7 @@ namespace GalleTra
             this.gbAsistente.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbAsistente.TabStop = false;
             this.gbAsistente.TipoAplicacion = 0;
-            this.gbAsistente.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Normal;
+            this.gbAsistente.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbAsistente.TituloVisible = false;
             // 
             // cboActiva
@@ -77,7 +77,7 @@ namespace GalleTra
             this.cboActiva.StartIndex = 0;
             this.cboActiva.TablaCampo = "ACTIVO";
             this.cboActiva.TipoAplicacion = 0;
-            this.cboActiva.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboActiva.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboActiva.ValorEx = resources.GetObject("cboActiva.ValorEx");
             this.cboActiva.ValorInicial = resources.GetObject("cboActiva.ValorInicial");
             // 
@@ -108,7 +108,7 @@ namespace GalleTra
             this.cboObligatoria.StartIndex = 0;
             this.cboObligatoria.TablaCampo = "OBLIGATORIA";
             this.cboObligatoria.TipoAplicacion = 0;
-            this.cboObligatoria.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboObligatoria.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboObligatoria.ValorEx = resources.GetObject("cboObligatoria.ValorEx");
             this.cboObligatoria.ValorInicial = resources.GetObject("cboObligatoria.ValorInicial");
             // 

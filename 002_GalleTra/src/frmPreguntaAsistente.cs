@@ -49,23 +49,23 @@ namespace GalleTra
         {
             switch (_tipoLista)
             {
-                case TipoLista.Verificación:
+                case TipoLista.Lista:
                     Text = REuropa2020.Instance.GetString("TextoListaVerificacion", REuropa2020.Instance.GetString("TextoAsistentePregunta"));
                     break;
-                case TipoLista.Selección:
+                case TipoLista.CSO:
                     Text = REuropa2020.Instance.GetString("TextoListaCriteriosSeleccion", REuropa2020.Instance.GetString("TextoAsistentePregunta"));
                     break;
-                case TipoLista.Priorización:
+                case TipoLista.CPO:
                     Text = REuropa2020.Instance.GetString("TextoListaCriteriosPriorizacion", REuropa2020.Instance.GetString("TextoAsistentePregunta"));
                     break;
             }
 
             // Each combo gets its own Tipos instance so the two selections stay independent.
-            cboActiva.DataSource = new Tipos(Tipos.TipoaCargar.Sino, true).SiNo;
+            cboActiva.DataSource = new Tipos(Tipos.TipoaCargar.SiNo, true).SiNo;
             cboActiva.DisplayMember = "Nombre";
             cboActiva.ValueMember = "Ident";
 
-            cboObligatoria.DataSource = new Tipos(Tipos.TipoaCargar.Sino, true).SiNo;
+            cboObligatoria.DataSource = new Tipos(Tipos.TipoaCargar.SiNo, true).SiNo;
             cboObligatoria.DisplayMember = "Nombre";
             cboObligatoria.ValueMember = "Ident";
         }

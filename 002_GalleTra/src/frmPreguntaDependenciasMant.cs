@@ -236,13 +236,13 @@ namespace GalleTra
         {
             switch (_tipoLista)
             {
-                case TipoLista.entrada:
+                case TipoLista.Lista:
                     this.Text = REuropa2020.Instance.GetString("TextoListaComprobacionDependenciasPregunta");
                     break;
-                case TipoLista.salida:
+                case TipoLista.CSO:
                     this.Text = REuropa2020.Instance.GetString("TextoListaCriteriosSeleccionDependencias");
                     break;
-                case TipoLista.estadisticas:
+                case TipoLista.CPO:
                     this.Text = REuropa2020.Instance.GetString("TextoListaCriteriosPriorizacon");
                     break;
             }
@@ -335,7 +335,7 @@ namespace GalleTra
                         // The Tag keeps the edited cell so that Detalle_Leave can find the row and
                         // write the value back.
                         cboDetalle.Tag = dgvSeleccion.CurrentCell;
-                        cboDetalle.TipoBusqueda = ComboBoxEx.CMBTipoBusq.StartWith;
+                        cboDetalle.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
 
                         cboDetalle.Leave += new EventHandler(Detalle_Leave);
 
@@ -373,7 +373,7 @@ namespace GalleTra
                         switch (dgvSeleccion.Rows[e.RowIndex].Cells["TIPORESPUESTASEL"].Value.ToString())
                         {
                             case "1": //TEXTO
-                                txtDetalle.TipoDato = eTipoDato.AlfaNumerico;
+                                txtDetalle.TipoDato = eTipoDato.Texto;
                                 // For text answers, TAMANOCAMPOSEL is the maximum length.
                                 txtDetalle.MaxLength = Convert.ToInt16(dgvSeleccion.CurrentRow.Cells["TAMANOCAMPOSEL"].Value);
                                 break;
@@ -381,14 +381,14 @@ namespace GalleTra
                                 txtDetalle.TipoDato = eTipoDato.Fecha;
                                 break;
                             case "3": //NUMERICO
-                                txtDetalle.TipoDato = eTipoDato.Decimal;
+                                txtDetalle.TipoDato = eTipoDato.Numerico;
                                 // For numeric answers, the same column holds the number of
                                 // decimals instead, with a fixed length of 50.
                                 txtDetalle.NumDecimales = Convert.ToInt16(dgvSeleccion.CurrentRow.Cells["TAMANOCAMPOSEL"].Value);
                                 txtDetalle.MaxLength = 50;
                                 break;
                             case "4": //HORA
-                                txtDetalle.TipoDato = eTipoDato.Hora;
+                                txtDetalle.TipoDato = eTipoDato.Texto;
                                 break;
                             default: //MEMO
                                 break;
@@ -563,7 +563,7 @@ namespace GalleTra
             this.lblPregunta.SquareCorners = CornerStyles.All;
             this.lblPregunta.TablaCampo = null;
             this.lblPregunta.TipoAplicacion = 0;
-            this.lblPregunta.TipoDato = eTipoDato.AlfaNumerico;
+            this.lblPregunta.TipoDato = eTipoDato.Texto;
             // 
             // gbDependencias
             // 
@@ -575,7 +575,7 @@ namespace GalleTra
             this.gbDependencias.SquareCorners = CornerStyles.None;
             this.gbDependencias.TabStop = false;
             this.gbDependencias.TipoAplicacion = 0;
-            this.gbDependencias.TipoGB = GroupBoxEx.Tipo.Normal;
+            this.gbDependencias.TipoGB = GroupBoxEx.Tipo.ConTitulo;
             this.gbDependencias.TituloVisible = false;
             // 
             // tlpTabla
@@ -829,7 +829,7 @@ namespace GalleTra
             this.IDLISTA.ReadOnly = true;
             this.IDLISTA.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.IDLISTA.TipoAplicacion = 0;
-            this.IDLISTA.TipoDatoEdicion = eTipoDatoColTextBoxEX.AlfaNumerico;
+            this.IDLISTA.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.IDLISTA.VersionInvisible = false;
             // 
             // IDITEM
@@ -853,7 +853,7 @@ namespace GalleTra
             this.IDITEM.ReadOnly = true;
             this.IDITEM.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.IDITEM.TipoAplicacion = 0;
-            this.IDITEM.TipoDatoEdicion = eTipoDatoColTextBoxEX.AlfaNumerico;
+            this.IDITEM.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.IDITEM.VersionInvisible = false;
             // 
             // ORDEN
@@ -876,7 +876,7 @@ namespace GalleTra
             this.ORDEN.PieVerSeparador = false;
             this.ORDEN.ReadOnly = true;
             this.ORDEN.TipoAplicacion = 0;
-            this.ORDEN.TipoDatoEdicion = eTipoDatoColTextBoxEX.AlfaNumerico;
+            this.ORDEN.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.ORDEN.VersionInvisible = false;
             // 
             // TEXTO
@@ -901,7 +901,7 @@ namespace GalleTra
             this.TEXTO.ReadOnly = true;
             this.TEXTO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.TEXTO.TipoAplicacion = 0;
-            this.TEXTO.TipoDatoEdicion = eTipoDatoColTextBoxEX.AlfaNumerico;
+            this.TEXTO.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.TEXTO.VersionInvisible = false;
             // 
             // TIPORESPUESTA
@@ -925,7 +925,7 @@ namespace GalleTra
             this.TIPORESPUESTA.ReadOnly = true;
             this.TIPORESPUESTA.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.TIPORESPUESTA.TipoAplicacion = 0;
-            this.TIPORESPUESTA.TipoDatoEdicion = eTipoDatoColTextBoxEX.AlfaNumerico;
+            this.TIPORESPUESTA.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.TIPORESPUESTA.VersionInvisible = false;
             // 
             // DETALLE
@@ -949,7 +949,7 @@ namespace GalleTra
             this.DETALLE.ReadOnly = true;
             this.DETALLE.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.DETALLE.TipoAplicacion = 0;
-            this.DETALLE.TipoDatoEdicion = eTipoDatoColTextBoxEX.AlfaNumerico;
+            this.DETALLE.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.DETALLE.VersionInvisible = false;
             // 
             // TAMANOCAMPO
@@ -973,7 +973,7 @@ namespace GalleTra
             this.TAMANOCAMPO.ReadOnly = true;
             this.TAMANOCAMPO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.TAMANOCAMPO.TipoAplicacion = 0;
-            this.TAMANOCAMPO.TipoDatoEdicion = eTipoDatoColTextBoxEX.AlfaNumerico;
+            this.TAMANOCAMPO.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.TAMANOCAMPO.VersionInvisible = false;
             // 
             // ID
@@ -997,7 +997,7 @@ namespace GalleTra
             this.ID.ReadOnly = true;
             this.ID.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.ID.TipoAplicacion = 0;
-            this.ID.TipoDatoEdicion = eTipoDatoColTextBoxEX.AlfaNumerico;
+            this.ID.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.ID.VersionInvisible = false;
             // 
             // IDLISTASEL
@@ -1021,7 +1021,7 @@ namespace GalleTra
             this.IDLISTASEL.ReadOnly = true;
             this.IDLISTASEL.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.IDLISTASEL.TipoAplicacion = 0;
-            this.IDLISTASEL.TipoDatoEdicion = eTipoDatoColTextBoxEX.AlfaNumerico;
+            this.IDLISTASEL.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.IDLISTASEL.VersionInvisible = false;
             // 
             // IDITEMSEL
@@ -1045,7 +1045,7 @@ namespace GalleTra
             this.IDITEMSEL.ReadOnly = true;
             this.IDITEMSEL.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.IDITEMSEL.TipoAplicacion = 0;
-            this.IDITEMSEL.TipoDatoEdicion = eTipoDatoColTextBoxEX.AlfaNumerico;
+            this.IDITEMSEL.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.IDITEMSEL.VersionInvisible = false;
             // 
             // dataGridViewTextBoxColumnEX1
@@ -1068,7 +1068,7 @@ namespace GalleTra
             this.dataGridViewTextBoxColumnEX1.PieVerSeparador = false;
             this.dataGridViewTextBoxColumnEX1.ReadOnly = true;
             this.dataGridViewTextBoxColumnEX1.TipoAplicacion = 0;
-            this.dataGridViewTextBoxColumnEX1.TipoDatoEdicion = eTipoDatoColTextBoxEX.AlfaNumerico;
+            this.dataGridViewTextBoxColumnEX1.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.dataGridViewTextBoxColumnEX1.VersionInvisible = false;
             // 
             // TEXTOSEL
@@ -1092,7 +1092,7 @@ namespace GalleTra
             this.TEXTOSEL.ReadOnly = true;
             this.TEXTOSEL.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.TEXTOSEL.TipoAplicacion = 0;
-            this.TEXTOSEL.TipoDatoEdicion = eTipoDatoColTextBoxEX.AlfaNumerico;
+            this.TEXTOSEL.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.TEXTOSEL.VersionInvisible = false;
             // 
             // VALORSEL
@@ -1115,7 +1115,7 @@ namespace GalleTra
             this.VALORSEL.PieVerSeparador = false;
             this.VALORSEL.ReadOnly = true;
             this.VALORSEL.TipoAplicacion = 0;
-            this.VALORSEL.TipoDatoEdicion = eTipoDatoColTextBoxEX.AlfaNumerico;
+            this.VALORSEL.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.VALORSEL.VersionInvisible = false;
             // 
             // TIPORESPUESTASEL
@@ -1139,7 +1139,7 @@ namespace GalleTra
             this.TIPORESPUESTASEL.ReadOnly = true;
             this.TIPORESPUESTASEL.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.TIPORESPUESTASEL.TipoAplicacion = 0;
-            this.TIPORESPUESTASEL.TipoDatoEdicion = eTipoDatoColTextBoxEX.AlfaNumerico;
+            this.TIPORESPUESTASEL.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.TIPORESPUESTASEL.VersionInvisible = false;
             // 
             // DETALLESEL
@@ -1163,7 +1163,7 @@ namespace GalleTra
             this.DETALLESEL.ReadOnly = true;
             this.DETALLESEL.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.DETALLESEL.TipoAplicacion = 0;
-            this.DETALLESEL.TipoDatoEdicion = eTipoDatoColTextBoxEX.AlfaNumerico;
+            this.DETALLESEL.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.DETALLESEL.VersionInvisible = false;
             // 
             // TAMANOCAMPOSEL
@@ -1187,7 +1187,7 @@ namespace GalleTra
             this.TAMANOCAMPOSEL.ReadOnly = true;
             this.TAMANOCAMPOSEL.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.TAMANOCAMPOSEL.TipoAplicacion = 0;
-            this.TAMANOCAMPOSEL.TipoDatoEdicion = eTipoDatoColTextBoxEX.AlfaNumerico;
+            this.TAMANOCAMPOSEL.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.TAMANOCAMPOSEL.VersionInvisible = false;
             // 
             // frmPreguntaDependenciasMant

@@ -138,7 +138,7 @@ namespace GalleTra
             this.cboLista.StartIndex = 0;
             this.cboLista.TablaCampo = "";
             this.cboLista.TipoAplicacion = 0;
-            this.cboLista.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboLista.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboLista.UseTallSize = false;
             this.cboLista.ValorEx = resources.GetObject("cboLista.ValorEx");
             this.cboLista.ValorInicial = -1;

@@ -161,13 +161,13 @@ namespace GalleTra
         {
             switch (_tipoLista)
             {
-                case TipoLista.ListaComprobacion:
+                case TipoLista.Lista:
                     this.Text = REuropa2020.Instance.GetString("TextoListaComprobacionParametro", REuropa2020.Instance.GetString("TextoPreguntas"));
                     break;
-                case TipoLista.ListaCriteriosSeleccion:
+                case TipoLista.CSO:
                     this.Text = REuropa2020.Instance.GetString("TextoListaCriteriosSeleccionPreguntas");
                     break;
-                case TipoLista.ListaCriteriosPriorizacion:
+                case TipoLista.CPO:
                     this.Text = REuropa2020.Instance.GetString("TextoListaCriteriosPriorizacionPreguntas");
                     break;
             }
@@ -236,11 +236,11 @@ namespace GalleTra
                 int _iTipoLista = _Lista.ubicacion.idtdiccionario;
 
                 if (_iTipoLista == Convert.ToInt16(TipoInformacion.ListasCriteriosSeleccionPreguntas))
-                    _tipoLista = TipoLista.ListaCriteriosSeleccion;
+                    _tipoLista = TipoLista.CSO;
                 else if (_iTipoLista == Convert.ToInt16(TipoInformacion.ListasCriteriosPriorizacionPreguntas))
-                    _tipoLista = TipoLista.ListaCriteriosPriorizacion;
+                    _tipoLista = TipoLista.CPO;
                 else
-                    _tipoLista = TipoLista.ListaComprobacion;
+                    _tipoLista = TipoLista.Lista;
             }
             catch (Exception ex)
             {

@@ -351,13 +351,13 @@ namespace GalleTra
             {               
                 switch (_tipoLista)
                 {    
-                    case TipoLista.COMPROBACION:
+                    case TipoLista.Lista:
                         this.Text = REuropa2020.Instance.GetString("TextoListaComprobacionPreguntaMant");
                         break;
-                    case TipoLista.SELECCION:
+                    case TipoLista.CSO:
                         this.Text = REuropa2020.Instance.GetString("TextoListaCriteriosSeleccion") + REuropa2020.Instance.GetString("TextoDetallePregunta");
                         break;
-                    case TipoLista.PRIORIZACION:
+                    case TipoLista.CPO:
                         this.Text = REuropa2020.Instance.GetString("TextoListaCriteriosPriorizacion") + REuropa2020.Instance.GetString("TextoDetallePregunta");
                         break;
                 }
@@ -454,25 +454,25 @@ namespace GalleTra
                                 this.txtTamano.MaxLength = 3;
                                 if (!this.EstaEnLoad) 
                                     txtTamano.Text = "0";
-                                this.txtValorDefecto.TipoDato = eTipoDato.PITextoLibre;
+                                this.txtValorDefecto.TipoDato = eTipoDato.Texto;
                                 this.txtValorDefecto.MaxLength = 50;
                                 break;
                             case 2: //Fecha
-                                this.txtValorDefecto.TipoDato = eTipoDato.PIDateBox;
+                                this.txtValorDefecto.TipoDato = eTipoDato.Fecha;
                                 break;
                             case 3: //Numérico
                                 this.txtTamano.PIPlaceHolder = REuropa2020.Instance.GetString("TextoDecimales");
                                 this.txtTamano.MaxLength = 2;
                                 if (!this.EstaEnLoad)
                                     txtTamano.Text = "0";
-                                this.txtValorDefecto.TipoDato = eTipoDato.PINumerico;
+                                this.txtValorDefecto.TipoDato = eTipoDato.Numerico;
                                 // Right after a user change txtTamano is "0", so the numeric
                                 // default starts with no decimals.
                                 this.txtValorDefecto.NumDecimales = Convert.ToInt16(txtTamano.Text);
                                 this.txtValorDefecto.MaxLength = 50;
                                 break;                           
                             case 4: //Sí/No
-                                this.txtValorDefecto.TipoDato = eTipoDato.PISiNo;
+                                this.txtValorDefecto.TipoDato = eTipoDato.Texto;
                                 break;
                             default:
                                 txtValorDefecto.Text = string.Empty;
@@ -512,7 +512,7 @@ namespace GalleTra
                                 this.txtTamano.Text = Utilidades.ObjAEntero(this.txtTamano.Text).ToString();
 
                        
-                            if (txtValorDefecto.TipoDato == eTipoDato.PITextoLibre)
+                            if (txtValorDefecto.TipoDato == eTipoDato.Texto)
                                 txtValorDefecto.MaxLength = Utilidades.ObjAEntero(this.txtTamano.Text);                            
                         }                       
                         break;
@@ -777,7 +777,7 @@ namespace GalleTra
             this.txtTexto.TablaCampo = "TEXTO";
             this.txtTexto.TextObserv = null;
             this.txtTexto.TipoAplicacion = 0;
-            this.txtTexto.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.PITextoLibre;
+            this.txtTexto.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtTexto.UseSystemPasswordChar = false;
             this.txtTexto.ValorEx = resources.GetObject("txtTexto.ValorEx");
             this.txtTexto.ValorInicial = "";
@@ -807,7 +807,7 @@ namespace GalleTra
             this.txtDescripcion.TablaCampo = "DESCRIPCION";
             this.txtDescripcion.TextObserv = null;
             this.txtDescripcion.TipoAplicacion = 0;
-            this.txtDescripcion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.PITextoLibre;
+            this.txtDescripcion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtDescripcion.UseSystemPasswordChar = false;
             this.txtDescripcion.ValorEx = resources.GetObject("txtDescripcion.ValorEx");
             this.txtDescripcion.ValorInicial = "";
@@ -837,7 +837,7 @@ namespace GalleTra
             this.txtNumPreg.TablaCampo = "NPREGUNTA";
             this.txtNumPreg.TextObserv = null;
             this.txtNumPreg.TipoAplicacion = 0;
-            this.txtNumPreg.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.PITextoLibre;
+            this.txtNumPreg.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtNumPreg.UseSystemPasswordChar = false;
             this.txtNumPreg.ValorEx = resources.GetObject("txtNumPreg.ValorEx");
             this.txtNumPreg.ValorInicial = "";
@@ -861,7 +861,7 @@ namespace GalleTra
             this.lblLista.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblLista.TablaCampo = null;
             this.lblLista.TipoAplicacion = 0;
-            this.lblLista.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.PITextoLibre;
+            this.lblLista.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // chkEsTitulo
             // 
@@ -931,7 +931,7 @@ namespace GalleTra
             this.gbRespuesta.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbRespuesta.TabStop = false;
             this.gbRespuesta.TipoAplicacion = 0;
-            this.gbRespuesta.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Panel;
+            this.gbRespuesta.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbRespuesta.TituloVisible = false;
             // 
             // lstValorCumple2
@@ -967,7 +967,7 @@ namespace GalleTra
             this.txtValorCumple.TablaCampo = "VALORSICUMPLE";
             this.txtValorCumple.TextObserv = null;
             this.txtValorCumple.TipoAplicacion = 0;
-            this.txtValorCumple.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.PITextoLibre;
+            this.txtValorCumple.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtValorCumple.UseSystemPasswordChar = false;
             this.txtValorCumple.ValorEx = resources.GetObject("txtValorCumple.ValorEx");
             this.txtValorCumple.ValorInicial = "";
@@ -991,7 +991,7 @@ namespace GalleTra
             this.lstValorCumple.SelectedItem = null;
             this.lstValorCumple.TablaCampo = "VALORSICUMPLE";
             this.lstValorCumple.TipoAplicacion = 0;
-            this.lstValorCumple.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ListBoxEx.LSTTipoBusq.Normal;
+            this.lstValorCumple.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ListBoxEx.LSTTipoBusq.Value;
             this.lstValorCumple.ValorEx = resources.GetObject("lstValorCumple.ValorEx");
             this.lstValorCumple.ValorInicial = -1;
             this.lstValorCumple.SelectedIndexChanged += new MaterialSkin.Controls.MaterialListBox.SelectedIndexChangedEventHandler(this.lstValorCumple_SelectedIndexChanged);
@@ -1023,7 +1023,7 @@ namespace GalleTra
             this.cboTipo.StartIndex = 0;
             this.cboTipo.TablaCampo = "IDTIPORESPUESTA";
             this.cboTipo.TipoAplicacion = 0;
-            this.cboTipo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Normal;
+            this.cboTipo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipo.ValorEx = resources.GetObject("cboTipo.ValorEx");
             this.cboTipo.ValorInicial = resources.GetObject("cboTipo.ValorInicial");
             this.cboTipo.OnCambiarEx += new System.EventHandler(this.cboTipo_OnCambiarEX);
@@ -1048,7 +1048,7 @@ namespace GalleTra
             this.lblEval.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lblEval.TablaCampo = null;
             this.lblEval.TipoAplicacion = 0;
-            this.lblEval.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.PITextoLibre;
+            this.lblEval.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.lblEval.Click += new System.EventHandler(this.lblEval_Click);
             // 
             // chkEvaluable
@@ -1102,7 +1102,7 @@ namespace GalleTra
             this.txtTamano.TablaCampo = "TAMANOCAMPO";
             this.txtTamano.TextObserv = null;
             this.txtTamano.TipoAplicacion = 0;
-            this.txtTamano.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.PITextoLibre;
+            this.txtTamano.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtTamano.UseSystemPasswordChar = false;
             this.txtTamano.ValorEx = "0";
             this.txtTamano.ValorInicial = "0";
@@ -1134,7 +1134,7 @@ namespace GalleTra
             this.txtValorDefecto.TablaCampo = "SINCAMPO";
             this.txtValorDefecto.TextObserv = null;
             this.txtValorDefecto.TipoAplicacion = 0;
-            this.txtValorDefecto.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.PITextoLibre;
+            this.txtValorDefecto.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtValorDefecto.UseSystemPasswordChar = false;
             this.txtValorDefecto.ValorEx = resources.GetObject("txtValorDefecto.ValorEx");
             this.txtValorDefecto.ValorInicial = "";
@@ -1167,7 +1167,7 @@ namespace GalleTra
             this.cboDefecto.StartIndex = 0;
             this.cboDefecto.TablaCampo = "SINCAMPO";
             this.cboDefecto.TipoAplicacion = 0;
-            this.cboDefecto.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Ninguna;
+            this.cboDefecto.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboDefecto.ValorEx = resources.GetObject("cboDefecto.ValorEx");
             this.cboDefecto.ValorInicial = resources.GetObject("cboDefecto.ValorInicial");
             this.cboDefecto.VisibleChanged += new System.EventHandler(this.Defecto_VisibleChanged);
@@ -1249,7 +1249,7 @@ namespace GalleTra
             this.txtOrden.TablaCampo = "ORDEN";
             this.txtOrden.TextObserv = null;
             this.txtOrden.TipoAplicacion = 0;
-            this.txtOrden.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.PIEntero;
+            this.txtOrden.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NumericoPlano;
             this.txtOrden.UseSystemPasswordChar = false;
             this.txtOrden.ValorEx = "0";
             this.txtOrden.ValorInicial = "0";
@@ -1279,7 +1279,7 @@ namespace GalleTra
             this.txtCodigoFondos.TablaCampo = "IDFONDOS";
             this.txtCodigoFondos.TextObserv = null;
             this.txtCodigoFondos.TipoAplicacion = 0;
-            this.txtCodigoFondos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.PITextoLibre;
+            this.txtCodigoFondos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtCodigoFondos.UseSystemPasswordChar = false;
             this.txtCodigoFondos.ValorEx = resources.GetObject("txtCodigoFondos.ValorEx");
             this.txtCodigoFondos.ValorInicial = "";

@@ -228,7 +228,7 @@ namespace GalleTra
                 // no assigned rows only the DELETE runs, leaving the programme with no zones.
                 SentenciaSQL[] bAccion = new SentenciaSQL[1];
                 // Borramos todas las provincias asociadas a este programa
-                bAccion[0] = new SentenciaSQL(Log.eTipoLineaLog.sBorraLinea, "DELETE FROM PRZONA WHERE CP = " + _numPrograma.ToString(), "PRZONA");
+                bAccion[0] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PRZONA WHERE CP = " + _numPrograma.ToString(), "PRZONA");
 
                 foreach (DataRow r in ((DataTable)(dgvZonasAsig.DataSource)).Rows)
                 {

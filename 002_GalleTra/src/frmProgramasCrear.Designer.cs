@@ -260,7 +260,7 @@ namespace GalleTra
             this.grpSeguridad.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.grpSeguridad.TabStop = false;
             this.grpSeguridad.TipoAplicacion = 0;
-            this.grpSeguridad.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.DosLineas;
+            this.grpSeguridad.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.grpSeguridad.TituloVisible = false;
             // 
             // chkUserHijoVerPadre
@@ -320,7 +320,7 @@ namespace GalleTra
             this.cboUserAccion.StartIndex = 0;
             this.cboUserAccion.TablaCampo = "useraccion";
             this.cboUserAccion.TipoAplicacion = 0;
-            this.cboUserAccion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Completo;
+            this.cboUserAccion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboUserAccion.ValorEx = resources.GetObject("cboUserAccion.ValorEx");
             this.cboUserAccion.ValorInicial = resources.GetObject("cboUserAccion.ValorInicial");
             // 
@@ -354,7 +354,7 @@ namespace GalleTra
             this.cboEsquema.StartIndex = 0;
             this.cboEsquema.TablaCampo = "idesquema";
             this.cboEsquema.TipoAplicacion = 0;
-            this.cboEsquema.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Completo;
+            this.cboEsquema.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboEsquema.ValorEx = resources.GetObject("cboEsquema.ValorEx");
             this.cboEsquema.ValorInicial = resources.GetObject("cboEsquema.ValorInicial");
             // 
@@ -450,7 +450,7 @@ namespace GalleTra
             this.cboCatRegion.StartIndex = 0;
             this.cboCatRegion.TablaCampo = "catregion";
             this.cboCatRegion.TipoAplicacion = 0;
-            this.cboCatRegion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Completo;
+            this.cboCatRegion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboCatRegion.ValorEx = resources.GetObject("cboCatRegion.ValorEx");
             this.cboCatRegion.ValorInicial = resources.GetObject("cboCatRegion.ValorInicial");
             // 
@@ -546,7 +546,7 @@ namespace GalleTra
             this.txtZona.TablaCampo = "zona";
             this.txtZona.TextObserv = null;
             this.txtZona.TipoAplicacion = 0;
-            this.txtZona.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Entero;
+            this.txtZona.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NumericoPlano;
             this.txtZona.UseSystemPasswordChar = false;
             this.txtZona.ValorEx = resources.GetObject("txtZona.ValorEx");
             this.txtZona.ValorInicial = "";

@@ -97,7 +97,7 @@ namespace GalleTra
                         Sentencias[7] = new SentenciaSQL("DELETE FROM EstadosProg WHERE CP = " + sCP);
                         // The PROGRAMAS row goes last, after the rows that refer to its CP, and
                         // this is the only statement written to the log as a DELETE on PROGRAMAS.
-                        Sentencias[8] = new SentenciaSQL(Log.eTipoLineaLog.DELETE, "DELETE FROM PROGRAMAS WHERE CP = " + sCP, "PROGRAMAS");
+                        Sentencias[8] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PROGRAMAS WHERE CP = " + sCP, "PROGRAMAS");
                         INTBD.EjecutaSentenciasEnTransaccion(Sentencias);
 
                         IAMessage.Show(this, eTipoIAMessage.IAMessageBoxDelete);

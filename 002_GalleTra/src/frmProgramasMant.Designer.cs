@@ -148,7 +148,7 @@ namespace GalleTra
             this.cboEstadoEnvioFondos.StartIndex = 0;
             this.cboEstadoEnvioFondos.TablaCampo = "CONFIGURACION";
             this.cboEstadoEnvioFondos.TipoAplicacion = 0;
-            this.cboEstadoEnvioFondos.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Diccionario;
+            this.cboEstadoEnvioFondos.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboEstadoEnvioFondos.ValorEx = resources.GetObject("cboEstadoEnvioFondos.ValorEx");
             this.cboEstadoEnvioFondos.ValorInicial = resources.GetObject("cboEstadoEnvioFondos.ValorInicial");
             // 
@@ -179,7 +179,7 @@ namespace GalleTra
             this.cboRevisado.StartIndex = 0;
             this.cboRevisado.TablaCampo = "CONFIGURACION";
             this.cboRevisado.TipoAplicacion = 0;
-            this.cboRevisado.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Diccionario;
+            this.cboRevisado.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboRevisado.ValorEx = resources.GetObject("cboRevisado.ValorEx");
             this.cboRevisado.ValorInicial = resources.GetObject("cboRevisado.ValorInicial");
             // 
@@ -258,7 +258,7 @@ namespace GalleTra
             this.cboFormatosInforme.StartIndex = 0;
             this.cboFormatosInforme.TablaCampo = "CONFIGURACION";
             this.cboFormatosInforme.TipoAplicacion = 0;
-            this.cboFormatosInforme.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Diccionario;
+            this.cboFormatosInforme.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboFormatosInforme.ValorEx = resources.GetObject("cboFormatosInforme.ValorEx");
             this.cboFormatosInforme.ValorInicial = resources.GetObject("cboFormatosInforme.ValorInicial");
             // 
@@ -347,7 +347,7 @@ namespace GalleTra
             this.gbRutas.SquareCorners = CornerStyles.None;
             this.gbRutas.TabStop = false;
             this.gbRutas.TipoAplicacion = 0;
-            this.gbRutas.TipoGB = GroupBoxEx.Tipo.Normal;
+            this.gbRutas.TipoGB = GroupBoxEx.Tipo.ConTitulo;
             this.gbRutas.TituloVisible = false;
             // 
             // btnRutaRec
@@ -617,7 +617,7 @@ namespace GalleTra
             this.groupBoxEx1.SquareCorners = CornerStyles.None;
             this.groupBoxEx1.TabStop = false;
             this.groupBoxEx1.TipoAplicacion = 0;
-            this.groupBoxEx1.TipoGB = GroupBoxEx.Tipo.Normal;
+            this.groupBoxEx1.TipoGB = GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx1.TituloVisible = false;
             // 
             // cbFirmaDigital
@@ -647,7 +647,7 @@ namespace GalleTra
             this.cbFirmaDigital.StartIndex = 0;
             this.cbFirmaDigital.TablaCampo = "CONFIGURACION";
             this.cbFirmaDigital.TipoAplicacion = 0;
-            this.cbFirmaDigital.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Diccionario;
+            this.cbFirmaDigital.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cbFirmaDigital.ValorEx = resources.GetObject("cbFirmaDigital.ValorEx");
             this.cbFirmaDigital.ValorInicial = resources.GetObject("cbFirmaDigital.ValorInicial");
             // 

@@ -536,8 +536,8 @@ namespace GalleTra
         private void usSelOper_BuscarClicked(object sender, EventArgs e)
         {
             frmOperacionesGrid g = new frmOperacionesGrid(0, _intGestor, false, true, 0, false);
-            g.Seleccion = TipoSeleccion.UnaFila;
-            g.TipoVentana = TipoVentataGrid.Ventana;
+            g.Seleccion = TipoSeleccion.Sencilla;
+            g.TipoVentana = TipoVentataGrid.Seleccion;
             usSelOper.Seleccionar(g, "");
             g.Dispose();
         }

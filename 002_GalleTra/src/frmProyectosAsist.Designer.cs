@@ -181,15 +181,15 @@ namespace GalleTra
             cboInformacionIVA.NumProceso = 0;
             cboInformacionIVA.NumValueSelected = 0;
             cboInformacionIVA.PIPlaceHolder = "IVA Recuperable:";
-            cboInformacionIVA.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            cboInformacionIVA.PosicionEnCampo = 0;
             cboInformacionIVA.ReadOnly = false;
             cboInformacionIVA.Restringido = true;
             cboInformacionIVA.Size = new global::System.Drawing.Size(175, 49);
             cboInformacionIVA.StartIndex = 0;
             cboInformacionIVA.TabIndex = 1;
             cboInformacionIVA.TablaCampo = "INFORMACION_IVA";
-            cboInformacionIVA.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            cboInformacionIVA.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ValorNulo;
+            cboInformacionIVA.TipoAplicacion = 0;
+            cboInformacionIVA.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             cboInformacionIVA.ValorEx = resources.GetObject("cboInformacionIVA.ValorEx");
             cboInformacionIVA.ValorInicial = resources.GetObject("cboInformacionIVA.ValorInicial");
             // 
@@ -208,8 +208,8 @@ namespace GalleTra
             gbBenef.TabIndex = 1;
             gbBenef.TabStop = false;
             gbBenef.Text = "Beneficiario";
-            gbBenef.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            gbBenef.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.GBSimpleConTitulo;
+            gbBenef.TipoAplicacion = 0;
+            gbBenef.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             gbBenef.TituloVisible = false;
             // 
             // chkAsignaBenefPago
@@ -228,13 +228,13 @@ namespace GalleTra
             chkAsignaBenefPago.Name = "chkAsignaBenefPago";
             chkAsignaBenefPago.NoBloquear = false;
             chkAsignaBenefPago.NumProceso = 0;
-            chkAsignaBenefPago.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            chkAsignaBenefPago.PosicionEnCampo = 0;
             chkAsignaBenefPago.Ripple = true;
             chkAsignaBenefPago.Size = new global::System.Drawing.Size(439, 39);
             chkAsignaBenefPago.TabIndex = 10;
             chkAsignaBenefPago.TablaCampo = "SINCAMPO";
             chkAsignaBenefPago.Text = "Asignar el tercero del primer pago como Beneficiario";
-            chkAsignaBenefPago.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            chkAsignaBenefPago.TipoAplicacion = 0;
             chkAsignaBenefPago.UseVisualStyleBackColor = false;
             chkAsignaBenefPago.ValorEx = null;
             chkAsignaBenefPago.ValorInicial = false;
@@ -301,8 +301,8 @@ namespace GalleTra
             gbGastos.TabIndex = 2;
             gbGastos.TabStop = false;
             gbGastos.Text = "Gastos";
-            gbGastos.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            gbGastos.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.GBSimpleConTitulo;
+            gbGastos.TipoAplicacion = 0;
+            gbGastos.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             gbGastos.TituloVisible = false;
             // 
             // chkVaciarFSReemb
@@ -322,13 +322,13 @@ namespace GalleTra
             chkVaciarFSReemb.Name = "chkVaciarFSReemb";
             chkVaciarFSReemb.NoBloquear = false;
             chkVaciarFSReemb.NumProceso = 0;
-            chkVaciarFSReemb.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            chkVaciarFSReemb.PosicionEnCampo = 0;
             chkVaciarFSReemb.Ripple = true;
             chkVaciarFSReemb.Size = new global::System.Drawing.Size(103, 37);
             chkVaciarFSReemb.TabIndex = 72;
             chkVaciarFSReemb.TablaCampo = null;
             chkVaciarFSReemb.Text = "Vaciar";
-            chkVaciarFSReemb.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            chkVaciarFSReemb.TipoAplicacion = 0;
             chkVaciarFSReemb.UseVisualStyleBackColor = false;
             chkVaciarFSReemb.ValorEx = null;
             chkVaciarFSReemb.ValorInicial = false;
@@ -353,13 +353,13 @@ namespace GalleTra
             chkVaciarFechaPago.Name = "chkVaciarFechaPago";
             chkVaciarFechaPago.NoBloquear = false;
             chkVaciarFechaPago.NumProceso = 0;
-            chkVaciarFechaPago.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            chkVaciarFechaPago.PosicionEnCampo = 0;
             chkVaciarFechaPago.Ripple = true;
             chkVaciarFechaPago.Size = new global::System.Drawing.Size(103, 37);
             chkVaciarFechaPago.TabIndex = 71;
             chkVaciarFechaPago.TablaCampo = null;
             chkVaciarFechaPago.Text = "Vaciar";
-            chkVaciarFechaPago.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            chkVaciarFechaPago.TipoAplicacion = 0;
             chkVaciarFechaPago.UseVisualStyleBackColor = false;
             chkVaciarFechaPago.ValorEx = null;
             chkVaciarFechaPago.ValorInicial = false;
@@ -398,7 +398,7 @@ namespace GalleTra
             textBoxEx2.TabIndex = 69;
             textBoxEx2.TablaCampo = "F_FIN";
             textBoxEx2.TextObserv = null;
-            textBoxEx2.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            textBoxEx2.TipoAplicacion = 0;
             textBoxEx2.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
             textBoxEx2.UseSystemPasswordChar = false;
             textBoxEx2.ValorEx = resources.GetObject("textBoxEx2.ValorEx");
@@ -435,7 +435,7 @@ namespace GalleTra
             textBoxEx3.TabIndex = 67;
             textBoxEx3.TablaCampo = "F_INICIO";
             textBoxEx3.TextObserv = null;
-            textBoxEx3.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            textBoxEx3.TipoAplicacion = 0;
             textBoxEx3.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
             textBoxEx3.UseSystemPasswordChar = false;
             textBoxEx3.ValorEx = resources.GetObject("textBoxEx3.ValorEx");
@@ -472,7 +472,7 @@ namespace GalleTra
             txtFSReemb.TabIndex = 66;
             txtFSReemb.TablaCampo = "F_SOL_PAGO_BENEF";
             txtFSReemb.TextObserv = null;
-            txtFSReemb.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            txtFSReemb.TipoAplicacion = 0;
             txtFSReemb.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
             txtFSReemb.UseSystemPasswordChar = false;
             txtFSReemb.ValorEx = resources.GetObject("txtFSReemb.ValorEx");
@@ -509,7 +509,7 @@ namespace GalleTra
             txtFechaPago.TabIndex = 64;
             txtFechaPago.TablaCampo = "FECHAPAGOEFECTIVO";
             txtFechaPago.TextObserv = null;
-            txtFechaPago.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            txtFechaPago.TipoAplicacion = 0;
             txtFechaPago.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
             txtFechaPago.UseSystemPasswordChar = false;
             txtFechaPago.ValorEx = resources.GetObject("txtFechaPago.ValorEx");
@@ -532,13 +532,13 @@ namespace GalleTra
             chkVaciarCertificacion.Name = "chkVaciarCertificacion";
             chkVaciarCertificacion.NoBloquear = false;
             chkVaciarCertificacion.NumProceso = 0;
-            chkVaciarCertificacion.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            chkVaciarCertificacion.PosicionEnCampo = 0;
             chkVaciarCertificacion.Ripple = true;
             chkVaciarCertificacion.Size = new global::System.Drawing.Size(103, 37);
             chkVaciarCertificacion.TabIndex = 62;
             chkVaciarCertificacion.TablaCampo = null;
             chkVaciarCertificacion.Text = "Vaciar";
-            chkVaciarCertificacion.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            chkVaciarCertificacion.TipoAplicacion = 0;
             chkVaciarCertificacion.UseVisualStyleBackColor = false;
             chkVaciarCertificacion.ValorEx = null;
             chkVaciarCertificacion.ValorInicial = false;
@@ -562,13 +562,13 @@ namespace GalleTra
             chkVaciarDeclaracion.Name = "chkVaciarDeclaracion";
             chkVaciarDeclaracion.NoBloquear = false;
             chkVaciarDeclaracion.NumProceso = 0;
-            chkVaciarDeclaracion.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            chkVaciarDeclaracion.PosicionEnCampo = 0;
             chkVaciarDeclaracion.Ripple = true;
             chkVaciarDeclaracion.Size = new global::System.Drawing.Size(103, 37);
             chkVaciarDeclaracion.TabIndex = 61;
             chkVaciarDeclaracion.TablaCampo = null;
             chkVaciarDeclaracion.Text = "Vaciar";
-            chkVaciarDeclaracion.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            chkVaciarDeclaracion.TipoAplicacion = 0;
             chkVaciarDeclaracion.UseVisualStyleBackColor = false;
             chkVaciarDeclaracion.ValorEx = null;
             chkVaciarDeclaracion.ValorInicial = false;
@@ -673,8 +673,8 @@ namespace GalleTra
             txtIngresosN.TabIndex = 4;
             txtIngresosN.TablaCampo = "IMP_INGRESOS_NETOS";
             txtIngresosN.TextObserv = null;
-            txtIngresosN.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            txtIngresosN.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Importe;
+            txtIngresosN.TipoAplicacion = 0;
+            txtIngresosN.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             txtIngresosN.UseSystemPasswordChar = false;
             txtIngresosN.ValorEx = "0,00";
             txtIngresosN.ValorInicial = "0,00";
@@ -694,8 +694,8 @@ namespace GalleTra
             groupBoxEx2.TabIndex = 3;
             groupBoxEx2.TabStop = false;
             groupBoxEx2.Text = "Coste real";
-            groupBoxEx2.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            groupBoxEx2.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.GBSimpleConTitulo;
+            groupBoxEx2.TipoAplicacion = 0;
+            groupBoxEx2.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             groupBoxEx2.TituloVisible = false;
             groupBoxEx2.Visible = false;
             // 
@@ -728,15 +728,15 @@ namespace GalleTra
             cboVCosteReal.NumProceso = 0;
             cboVCosteReal.NumValueSelected = 0;
             cboVCosteReal.PIPlaceHolder = "Existe coste real:";
-            cboVCosteReal.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            cboVCosteReal.PosicionEnCampo = 0;
             cboVCosteReal.ReadOnly = false;
             cboVCosteReal.Restringido = true;
             cboVCosteReal.Size = new global::System.Drawing.Size(430, 49);
             cboVCosteReal.StartIndex = 0;
             cboVCosteReal.TabIndex = 1;
             cboVCosteReal.TablaCampo = "EXISTE_CONTRATO";
-            cboVCosteReal.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            cboVCosteReal.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ValorNulo;
+            cboVCosteReal.TipoAplicacion = 0;
+            cboVCosteReal.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             cboVCosteReal.ValorEx = resources.GetObject("cboVCosteReal.ValorEx");
             cboVCosteReal.ValorInicial = resources.GetObject("cboVCosteReal.ValorInicial");
             cboVCosteReal.SelectedIndexChanged += new global::System.EventHandler(cboCambiaVisibilidad);
@@ -772,8 +772,8 @@ namespace GalleTra
             txtCRGP.TabIndex = 3;
             txtCRGP.TablaCampo = "REAL_GASTO_PUBLICO";
             txtCRGP.TextObserv = null;
-            txtCRGP.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            txtCRGP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Importe;
+            txtCRGP.TipoAplicacion = 0;
+            txtCRGP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             txtCRGP.UseSystemPasswordChar = false;
             txtCRGP.ValorEx = "0,00";
             txtCRGP.ValorInicial = "0,00";
@@ -809,8 +809,8 @@ namespace GalleTra
             txtCRS.TabIndex = 2;
             txtCRS.TablaCampo = "REAL_TOT_SUBV";
             txtCRS.TextObserv = null;
-            txtCRS.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            txtCRS.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Importe;
+            txtCRS.TipoAplicacion = 0;
+            txtCRS.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             txtCRS.UseSystemPasswordChar = false;
             txtCRS.ValorEx = "0,00";
             txtCRS.ValorInicial = "0,00";
@@ -830,8 +830,8 @@ namespace GalleTra
             groupBoxEx3.TabIndex = 4;
             groupBoxEx3.TabStop = false;
             groupBoxEx3.Text = "Coste unitario";
-            groupBoxEx3.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            groupBoxEx3.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.GBSimpleConTitulo;
+            groupBoxEx3.TipoAplicacion = 0;
+            groupBoxEx3.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             groupBoxEx3.TituloVisible = false;
             // 
             // cboVCosteUnitario
@@ -863,15 +863,15 @@ namespace GalleTra
             cboVCosteUnitario.NumProceso = 0;
             cboVCosteUnitario.NumValueSelected = 0;
             cboVCosteUnitario.PIPlaceHolder = "Existe coste unitario:";
-            cboVCosteUnitario.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            cboVCosteUnitario.PosicionEnCampo = 0;
             cboVCosteUnitario.ReadOnly = false;
             cboVCosteUnitario.Restringido = true;
             cboVCosteUnitario.Size = new global::System.Drawing.Size(199, 49);
             cboVCosteUnitario.StartIndex = 0;
             cboVCosteUnitario.TabIndex = 1;
             cboVCosteUnitario.TablaCampo = "EXISTE_COSTEUNITARIO";
-            cboVCosteUnitario.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            cboVCosteUnitario.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ValorNulo;
+            cboVCosteUnitario.TipoAplicacion = 0;
+            cboVCosteUnitario.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             cboVCosteUnitario.ValorEx = resources.GetObject("cboVCosteUnitario.ValorEx");
             cboVCosteUnitario.ValorInicial = resources.GetObject("cboVCosteUnitario.ValorInicial");
             cboVCosteUnitario.SelectedIndexChanged += new global::System.EventHandler(cboCambiaVisibilidad);
@@ -907,8 +907,8 @@ namespace GalleTra
             txtCUGP.TabIndex = 3;
             txtCUGP.TablaCampo = "UNIT_GASTO_PUBLICO";
             txtCUGP.TextObserv = null;
-            txtCUGP.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            txtCUGP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Importe;
+            txtCUGP.TipoAplicacion = 0;
+            txtCUGP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             txtCUGP.UseSystemPasswordChar = false;
             txtCUGP.ValorEx = "0,00";
             txtCUGP.ValorInicial = "0,00";
@@ -944,8 +944,8 @@ namespace GalleTra
             txtCUS.TabIndex = 2;
             txtCUS.TablaCampo = "UNIT_TOT_SUBV";
             txtCUS.TextObserv = null;
-            txtCUS.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            txtCUS.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Importe;
+            txtCUS.TipoAplicacion = 0;
+            txtCUS.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             txtCUS.UseSystemPasswordChar = false;
             txtCUS.ValorEx = "0,00";
             txtCUS.ValorInicial = "0,00";
@@ -965,8 +965,8 @@ namespace GalleTra
             groupBoxEx4.TabIndex = 5;
             groupBoxEx4.TabStop = false;
             groupBoxEx4.Text = "Tanto alzado";
-            groupBoxEx4.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            groupBoxEx4.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.GBSimpleConTitulo;
+            groupBoxEx4.TipoAplicacion = 0;
+            groupBoxEx4.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             groupBoxEx4.TituloVisible = false;
             // 
             // cboVTantoAlzado
@@ -998,15 +998,15 @@ namespace GalleTra
             cboVTantoAlzado.NumProceso = 0;
             cboVTantoAlzado.NumValueSelected = 0;
             cboVTantoAlzado.PIPlaceHolder = "Existe tanto alzado:";
-            cboVTantoAlzado.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            cboVTantoAlzado.PosicionEnCampo = 0;
             cboVTantoAlzado.ReadOnly = false;
             cboVTantoAlzado.Restringido = true;
             cboVTantoAlzado.Size = new global::System.Drawing.Size(197, 49);
             cboVTantoAlzado.StartIndex = 0;
             cboVTantoAlzado.TabIndex = 1;
             cboVTantoAlzado.TablaCampo = "EXISTE_TANTOALZADO";
-            cboVTantoAlzado.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            cboVTantoAlzado.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ValorNulo;
+            cboVTantoAlzado.TipoAplicacion = 0;
+            cboVTantoAlzado.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             cboVTantoAlzado.ValorEx = resources.GetObject("cboVTantoAlzado.ValorEx");
             cboVTantoAlzado.ValorInicial = resources.GetObject("cboVTantoAlzado.ValorInicial");
             cboVTantoAlzado.SelectedIndexChanged += new global::System.EventHandler(cboCambiaVisibilidad);
@@ -1042,8 +1042,8 @@ namespace GalleTra
             txtTAGP.TabIndex = 3;
             txtTAGP.TablaCampo = "T_ALZ_GASTO_PUBLICO";
             txtTAGP.TextObserv = null;
-            txtTAGP.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            txtTAGP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Importe;
+            txtTAGP.TipoAplicacion = 0;
+            txtTAGP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             txtTAGP.UseSystemPasswordChar = false;
             txtTAGP.ValorEx = "0,00";
             txtTAGP.ValorInicial = "0,00";
@@ -1079,8 +1079,8 @@ namespace GalleTra
             txtTAS.TabIndex = 2;
             txtTAS.TablaCampo = "T_ALZ_TOT_SUBV";
             txtTAS.TextObserv = null;
-            txtTAS.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            txtTAS.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Importe;
+            txtTAS.TipoAplicacion = 0;
+            txtTAS.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             txtTAS.UseSystemPasswordChar = false;
             txtTAS.ValorEx = "0,00";
             txtTAS.ValorInicial = "0,00";
@@ -1103,8 +1103,8 @@ namespace GalleTra
             groupBoxEx5.TabIndex = 6;
             groupBoxEx5.TabStop = false;
             groupBoxEx5.Text = "Tasa fija";
-            groupBoxEx5.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            groupBoxEx5.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.GBSimpleConTitulo;
+            groupBoxEx5.TipoAplicacion = 0;
+            groupBoxEx5.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             groupBoxEx5.TituloVisible = false;
             // 
             // chkTasaFijaCorrecta
@@ -1122,13 +1122,13 @@ namespace GalleTra
             chkTasaFijaCorrecta.Name = "chkTasaFijaCorrecta";
             chkTasaFijaCorrecta.NoBloquear = false;
             chkTasaFijaCorrecta.NumProceso = 0;
-            chkTasaFijaCorrecta.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            chkTasaFijaCorrecta.PosicionEnCampo = 0;
             chkTasaFijaCorrecta.Ripple = true;
             chkTasaFijaCorrecta.Size = new global::System.Drawing.Size(148, 20);
             chkTasaFijaCorrecta.TabIndex = 95;
             chkTasaFijaCorrecta.TablaCampo = null;
             chkTasaFijaCorrecta.Text = "Aplicar línea de tasa fija";
-            chkTasaFijaCorrecta.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            chkTasaFijaCorrecta.TipoAplicacion = 0;
             chkTasaFijaCorrecta.UseVisualStyleBackColor = false;
             chkTasaFijaCorrecta.ValorEx = null;
             chkTasaFijaCorrecta.ValorInicial = false;
@@ -1152,8 +1152,8 @@ namespace GalleTra
             gbTasaFijaCorrecta.SquareCorners = global::SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             gbTasaFijaCorrecta.TabIndex = 96;
             gbTasaFijaCorrecta.TabStop = false;
-            gbTasaFijaCorrecta.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            gbTasaFijaCorrecta.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.GBSimple;
+            gbTasaFijaCorrecta.TipoAplicacion = 0;
+            gbTasaFijaCorrecta.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Sencillo;
             gbTasaFijaCorrecta.TituloVisible = false;
             // 
             // txtTFObserv
@@ -1187,7 +1187,7 @@ namespace GalleTra
             txtTFObserv.TabIndex = 93;
             txtTFObserv.TablaCampo = "OBSERVACIONESTF";
             txtTFObserv.TextObserv = null;
-            txtTFObserv.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            txtTFObserv.TipoAplicacion = 0;
             txtTFObserv.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             txtTFObserv.UseSystemPasswordChar = false;
             txtTFObserv.ValorEx = resources.GetObject("txtTFObserv.ValorEx");
@@ -1224,8 +1224,8 @@ namespace GalleTra
             txtTFIT.TabIndex = 91;
             txtTFIT.TablaCampo = "TASAF_TOTAL";
             txtTFIT.TextObserv = null;
-            txtTFIT.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            txtTFIT.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            txtTFIT.TipoAplicacion = 0;
+            txtTFIT.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             txtTFIT.UseSystemPasswordChar = false;
             txtTFIT.ValorEx = "0,00";
             txtTFIT.ValorInicial = "0,00";
@@ -1261,8 +1261,8 @@ namespace GalleTra
             txtTFTA.TabIndex = 4;
             txtTFTA.TablaCampo = "TASAF_TIPOAPLICADO";
             txtTFTA.TextObserv = null;
-            txtTFTA.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            txtTFTA.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            txtTFTA.TipoAplicacion = 0;
+            txtTFTA.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             txtTFTA.UseSystemPasswordChar = false;
             txtTFTA.ValorEx = "0,00";
             txtTFTA.ValorInicial = "0,00";
@@ -1299,8 +1299,8 @@ namespace GalleTra
             txtTFBT.TabIndex = 5;
             txtTFBT.TablaCampo = "TASAF_BASE";
             txtTFBT.TextObserv = null;
-            txtTFBT.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            txtTFBT.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            txtTFBT.TipoAplicacion = 0;
+            txtTFBT.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             txtTFBT.UseSystemPasswordChar = false;
             txtTFBT.ValorEx = "0,00";
             txtTFBT.ValorInicial = "0,00";
@@ -1335,15 +1335,15 @@ namespace GalleTra
             cboVTasaFija.NumProceso = 0;
             cboVTasaFija.NumValueSelected = 0;
             cboVTasaFija.PIPlaceHolder = "Existe tasa fija:";
-            cboVTasaFija.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            cboVTasaFija.PosicionEnCampo = 0;
             cboVTasaFija.ReadOnly = false;
             cboVTasaFija.Restringido = true;
             cboVTasaFija.Size = new global::System.Drawing.Size(190, 49);
             cboVTasaFija.StartIndex = 0;
             cboVTasaFija.TabIndex = 1;
             cboVTasaFija.TablaCampo = "EXISTE_TASAFIJA";
-            cboVTasaFija.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            cboVTasaFija.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ValorNulo;
+            cboVTasaFija.TipoAplicacion = 0;
+            cboVTasaFija.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             cboVTasaFija.ValorEx = resources.GetObject("cboVTasaFija.ValorEx");
             cboVTasaFija.ValorInicial = resources.GetObject("cboVTasaFija.ValorInicial");
             cboVTasaFija.SelectedIndexChanged += new global::System.EventHandler(cboCambiaVisibilidad);
@@ -1379,8 +1379,8 @@ namespace GalleTra
             txtTFGP.TabIndex = 3;
             txtTFGP.TablaCampo = "TASAF_GASTO_PUBLICO";
             txtTFGP.TextObserv = "";
-            txtTFGP.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            txtTFGP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Importe;
+            txtTFGP.TipoAplicacion = 0;
+            txtTFGP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             txtTFGP.UseSystemPasswordChar = false;
             txtTFGP.ValorEx = "0,00";
             txtTFGP.ValorInicial = "0,00";
@@ -1416,8 +1416,8 @@ namespace GalleTra
             txtTFS.TabIndex = 2;
             txtTFS.TablaCampo = "TASAF_TOT_SUBV";
             txtTFS.TextObserv = null;
-            txtTFS.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            txtTFS.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Importe;
+            txtTFS.TipoAplicacion = 0;
+            txtTFS.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Moneda;
             txtTFS.UseSystemPasswordChar = false;
             txtTFS.ValorEx = "0,00";
             txtTFS.ValorInicial = "0,00";
@@ -1447,7 +1447,7 @@ namespace GalleTra
             btnDeshacerTrans.NumProceso = 112;
             btnDeshacerTrans.Size = new global::System.Drawing.Size(64, 36);
             btnDeshacerTrans.TabIndex = 112;
-            btnDeshacerTrans.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            btnDeshacerTrans.TipoAplicacion = 0;
             toolTip1.SetToolTip(btnDeshacerTrans, "Devolver los proyectos al estado anterior");
             btnDeshacerTrans.Type = global::MaterialSkin.Controls.MaterialButton.MaterialButtonType.Outlined;
             btnDeshacerTrans.UseAccentColor = false;
@@ -1485,7 +1485,7 @@ namespace GalleTra
             txtExpGestor.TabIndex = 76;
             txtExpGestor.TablaCampo = "EXP_GESTOR";
             txtExpGestor.TextObserv = null;
-            txtExpGestor.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            txtExpGestor.TipoAplicacion = 0;
             txtExpGestor.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             txtExpGestor.UseSystemPasswordChar = false;
             txtExpGestor.ValorEx = resources.GetObject("txtExpGestor.ValorEx");
@@ -1510,12 +1510,12 @@ namespace GalleTra
             labelEx35.NumProceso = 0;
             labelEx35.ReadOnly = false;
             labelEx35.Size = new global::System.Drawing.Size(396, 31);
-            labelEx35.SquareCorners = global::SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Bottom;
+            labelEx35.SquareCorners = global::SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomLeft | global::SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.BottomRight;
             labelEx35.TabIndex = 87;
             labelEx35.TablaCampo = null;
             labelEx35.Text = "* Los porcentajes negativos minoran los importes";
             labelEx35.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
-            labelEx35.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            labelEx35.TipoAplicacion = 0;
             labelEx35.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             labelEx35.ValorEx = "* Los porcentajes negativos minoran los importes";
             labelEx35.ValorInicial = "* Los porcentajes negativos minoran los importes";
@@ -1550,15 +1550,15 @@ namespace GalleTra
             cboEnviadoFondos.NumProceso = 125;
             cboEnviadoFondos.NumValueSelected = 0;
             cboEnviadoFondos.PIPlaceHolder = "Enviado a fondos";
-            cboEnviadoFondos.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            cboEnviadoFondos.PosicionEnCampo = 0;
             cboEnviadoFondos.ReadOnly = false;
             cboEnviadoFondos.Restringido = true;
             cboEnviadoFondos.Size = new global::System.Drawing.Size(164, 49);
             cboEnviadoFondos.StartIndex = 0;
             cboEnviadoFondos.TabIndex = 91;
             cboEnviadoFondos.TablaCampo = "ENVIADOFONDOS";
-            cboEnviadoFondos.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            cboEnviadoFondos.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ValorInicial;
+            cboEnviadoFondos.TipoAplicacion = 0;
+            cboEnviadoFondos.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             cboEnviadoFondos.ValorEx = resources.GetObject("cboEnviadoFondos.ValorEx");
             cboEnviadoFondos.ValorInicial = resources.GetObject("cboEnviadoFondos.ValorInicial");
             // 
@@ -1592,15 +1592,15 @@ namespace GalleTra
             cboNoenviar.NumProceso = 125;
             cboNoenviar.NumValueSelected = 0;
             cboNoenviar.PIPlaceHolder = "No enviar:";
-            cboNoenviar.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            cboNoenviar.PosicionEnCampo = 0;
             cboNoenviar.ReadOnly = false;
             cboNoenviar.Restringido = true;
             cboNoenviar.Size = new global::System.Drawing.Size(148, 49);
             cboNoenviar.StartIndex = 0;
             cboNoenviar.TabIndex = 109;
             cboNoenviar.TablaCampo = "NOENVIAR";
-            cboNoenviar.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            cboNoenviar.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ValorNulo;
+            cboNoenviar.TipoAplicacion = 0;
+            cboNoenviar.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             cboNoenviar.ValorEx = resources.GetObject("cboNoenviar.ValorEx");
             cboNoenviar.ValorInicial = resources.GetObject("cboNoenviar.ValorInicial");
             // 
@@ -1634,15 +1634,15 @@ namespace GalleTra
             cboNoTransitar.NumProceso = 0;
             cboNoTransitar.NumValueSelected = 0;
             cboNoTransitar.PIPlaceHolder = "No Transitar:";
-            cboNoTransitar.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            cboNoTransitar.PosicionEnCampo = 0;
             cboNoTransitar.ReadOnly = false;
             cboNoTransitar.Restringido = true;
             cboNoTransitar.Size = new global::System.Drawing.Size(148, 49);
             cboNoTransitar.StartIndex = 0;
             cboNoTransitar.TabIndex = 107;
             cboNoTransitar.TablaCampo = "NOTRANSITAR";
-            cboNoTransitar.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            cboNoTransitar.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ValorNulo;
+            cboNoTransitar.TipoAplicacion = 0;
+            cboNoTransitar.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             cboNoTransitar.ValorEx = resources.GetObject("cboNoTransitar.ValorEx");
             cboNoTransitar.ValorInicial = resources.GetObject("cboNoTransitar.ValorInicial");
             // 
@@ -1659,7 +1659,7 @@ namespace GalleTra
             usMarcaRevisado1.TabIndex = 111;
             usMarcaRevisado1.TablaCampoRevisado = "REVISADO";
             usMarcaRevisado1.TablaCampoRevisadoDescripcion = "REVISADO_DESC";
-            usMarcaRevisado1.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            usMarcaRevisado1.TipoAplicacion = 0;
             usMarcaRevisado1.ValorRevisado = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoRevisado.NoRevisado;
             // 
             // gbVerif
@@ -1685,8 +1685,8 @@ namespace GalleTra
             gbVerif.TabIndex = 114;
             gbVerif.TabStop = false;
             gbVerif.Text = "Verificación";
-            gbVerif.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            gbVerif.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.GBSimpleConTitulo;
+            gbVerif.TipoAplicacion = 0;
+            gbVerif.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             gbVerif.TituloVisible = false;
             // 
             // cboCodVerifInsituManual
@@ -1719,15 +1719,15 @@ namespace GalleTra
             cboCodVerifInsituManual.NumProceso = 78;
             cboCodVerifInsituManual.NumValueSelected = 0;
             cboCodVerifInsituManual.PIPlaceHolder = "Manual:";
-            cboCodVerifInsituManual.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            cboCodVerifInsituManual.PosicionEnCampo = 0;
             cboCodVerifInsituManual.ReadOnly = false;
             cboCodVerifInsituManual.Restringido = true;
             cboCodVerifInsituManual.Size = new global::System.Drawing.Size(103, 49);
             cboCodVerifInsituManual.StartIndex = 0;
             cboCodVerifInsituManual.TabIndex = 88;
             cboCodVerifInsituManual.TablaCampo = "CODVERIFINSITU_MANUAL";
-            cboCodVerifInsituManual.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            cboCodVerifInsituManual.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ValorNulo;
+            cboCodVerifInsituManual.TipoAplicacion = 0;
+            cboCodVerifInsituManual.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             cboCodVerifInsituManual.ValorEx = resources.GetObject("cboCodVerifInsituManual.ValorEx");
             cboCodVerifInsituManual.ValorInicial = resources.GetObject("cboCodVerifInsituManual.ValorInicial");
             cboCodVerifInsituManual.Visible = false;
@@ -1763,15 +1763,15 @@ namespace GalleTra
             cboFechaIniVerifManual.NumProceso = 78;
             cboFechaIniVerifManual.NumValueSelected = 0;
             cboFechaIniVerifManual.PIPlaceHolder = "Manual:";
-            cboFechaIniVerifManual.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            cboFechaIniVerifManual.PosicionEnCampo = 0;
             cboFechaIniVerifManual.ReadOnly = false;
             cboFechaIniVerifManual.Restringido = true;
             cboFechaIniVerifManual.Size = new global::System.Drawing.Size(111, 49);
             cboFechaIniVerifManual.StartIndex = 0;
             cboFechaIniVerifManual.TabIndex = 86;
             cboFechaIniVerifManual.TablaCampo = "FECHAINIVERIF_MANUAL";
-            cboFechaIniVerifManual.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            cboFechaIniVerifManual.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ValorNulo;
+            cboFechaIniVerifManual.TipoAplicacion = 0;
+            cboFechaIniVerifManual.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             cboFechaIniVerifManual.ValorEx = resources.GetObject("cboFechaIniVerifManual.ValorEx");
             cboFechaIniVerifManual.ValorInicial = resources.GetObject("cboFechaIniVerifManual.ValorInicial");
             cboFechaIniVerifManual.Visible = false;
@@ -1806,15 +1806,15 @@ namespace GalleTra
             cboCodVerifAdmManual.NumProceso = 78;
             cboCodVerifAdmManual.NumValueSelected = 0;
             cboCodVerifAdmManual.PIPlaceHolder = "Manual:";
-            cboCodVerifAdmManual.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            cboCodVerifAdmManual.PosicionEnCampo = 0;
             cboCodVerifAdmManual.ReadOnly = false;
             cboCodVerifAdmManual.Restringido = true;
             cboCodVerifAdmManual.Size = new global::System.Drawing.Size(104, 49);
             cboCodVerifAdmManual.StartIndex = 0;
             cboCodVerifAdmManual.TabIndex = 84;
             cboCodVerifAdmManual.TablaCampo = "CODVERIFADM_MANUAL";
-            cboCodVerifAdmManual.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            cboCodVerifAdmManual.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ValorNulo;
+            cboCodVerifAdmManual.TipoAplicacion = 0;
+            cboCodVerifAdmManual.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             cboCodVerifAdmManual.ValorEx = resources.GetObject("cboCodVerifAdmManual.ValorEx");
             cboCodVerifAdmManual.ValorInicial = resources.GetObject("cboCodVerifAdmManual.ValorInicial");
             cboCodVerifAdmManual.Visible = false;
@@ -1850,15 +1850,15 @@ namespace GalleTra
             cboVerifOI.NumProceso = 78;
             cboVerifOI.NumValueSelected = 0;
             cboVerifOI.PIPlaceHolder = "Verificado por el OI:";
-            cboVerifOI.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            cboVerifOI.PosicionEnCampo = 0;
             cboVerifOI.ReadOnly = false;
             cboVerifOI.Restringido = true;
             cboVerifOI.Size = new global::System.Drawing.Size(187, 49);
             cboVerifOI.StartIndex = 0;
             cboVerifOI.TabIndex = 83;
             cboVerifOI.TablaCampo = "VERIF_OI";
-            cboVerifOI.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            cboVerifOI.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ValorNulo;
+            cboVerifOI.TipoAplicacion = 0;
+            cboVerifOI.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             cboVerifOI.ValorEx = resources.GetObject("cboVerifOI.ValorEx");
             cboVerifOI.ValorInicial = resources.GetObject("cboVerifOI.ValorInicial");
             // 
@@ -1878,13 +1878,13 @@ namespace GalleTra
             chkVaciaVerifAdm.Name = "chkVaciaVerifAdm";
             chkVaciaVerifAdm.NoBloquear = false;
             chkVaciaVerifAdm.NumProceso = 0;
-            chkVaciaVerifAdm.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            chkVaciaVerifAdm.PosicionEnCampo = 0;
             chkVaciaVerifAdm.Ripple = true;
             chkVaciaVerifAdm.Size = new global::System.Drawing.Size(103, 37);
             chkVaciaVerifAdm.TabIndex = 2;
             chkVaciaVerifAdm.TablaCampo = null;
             chkVaciaVerifAdm.Text = "Vaciar";
-            chkVaciaVerifAdm.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            chkVaciaVerifAdm.TipoAplicacion = 0;
             chkVaciaVerifAdm.UseVisualStyleBackColor = false;
             chkVaciaVerifAdm.ValorEx = null;
             chkVaciaVerifAdm.ValorInicial = false;
@@ -1908,13 +1908,13 @@ namespace GalleTra
             chkVaciaFIniVerif.Name = "chkVaciaFIniVerif";
             chkVaciaFIniVerif.NoBloquear = false;
             chkVaciaFIniVerif.NumProceso = 0;
-            chkVaciaFIniVerif.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            chkVaciaFIniVerif.PosicionEnCampo = 0;
             chkVaciaFIniVerif.Ripple = true;
             chkVaciaFIniVerif.Size = new global::System.Drawing.Size(103, 37);
             chkVaciaFIniVerif.TabIndex = 4;
             chkVaciaFIniVerif.TablaCampo = null;
             chkVaciaFIniVerif.Text = "Vaciar";
-            chkVaciaFIniVerif.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            chkVaciaFIniVerif.TipoAplicacion = 0;
             chkVaciaFIniVerif.UseVisualStyleBackColor = false;
             chkVaciaFIniVerif.ValorEx = null;
             chkVaciaFIniVerif.ValorInicial = false;
@@ -1938,13 +1938,13 @@ namespace GalleTra
             chkVaciaVerifInSitu.Name = "chkVaciaVerifInSitu";
             chkVaciaVerifInSitu.NoBloquear = false;
             chkVaciaVerifInSitu.NumProceso = 0;
-            chkVaciaVerifInSitu.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            chkVaciaVerifInSitu.PosicionEnCampo = 0;
             chkVaciaVerifInSitu.Ripple = true;
             chkVaciaVerifInSitu.Size = new global::System.Drawing.Size(103, 37);
             chkVaciaVerifInSitu.TabIndex = 6;
             chkVaciaVerifInSitu.TablaCampo = null;
             chkVaciaVerifInSitu.Text = "Vaciar";
-            chkVaciaVerifInSitu.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            chkVaciaVerifInSitu.TipoAplicacion = 0;
             chkVaciaVerifInSitu.UseVisualStyleBackColor = false;
             chkVaciaVerifInSitu.ValorEx = null;
             chkVaciaVerifInSitu.ValorInicial = false;
@@ -1983,7 +1983,7 @@ namespace GalleTra
             txtVerifInSitu.TabIndex = 5;
             txtVerifInSitu.TablaCampo = "CODVERIFINSITU";
             txtVerifInSitu.TextObserv = null;
-            txtVerifInSitu.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            txtVerifInSitu.TipoAplicacion = 0;
             txtVerifInSitu.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             txtVerifInSitu.UseSystemPasswordChar = false;
             txtVerifInSitu.ValorEx = resources.GetObject("txtVerifInSitu.ValorEx");
@@ -2020,7 +2020,7 @@ namespace GalleTra
             txtVerifAdm.TabIndex = 1;
             txtVerifAdm.TablaCampo = "CODVERIFADM";
             txtVerifAdm.TextObserv = null;
-            txtVerifAdm.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            txtVerifAdm.TipoAplicacion = 0;
             txtVerifAdm.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             txtVerifAdm.UseSystemPasswordChar = false;
             txtVerifAdm.ValorEx = resources.GetObject("txtVerifAdm.ValorEx");
@@ -2057,7 +2057,7 @@ namespace GalleTra
             txtFIniVerif.TabIndex = 3;
             txtFIniVerif.TablaCampo = "FECHAINIVERIF";
             txtFIniVerif.TextObserv = null;
-            txtFIniVerif.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            txtFIniVerif.TipoAplicacion = 0;
             txtFIniVerif.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
             txtFIniVerif.UseSystemPasswordChar = false;
             txtFIniVerif.ValorEx = resources.GetObject("txtFIniVerif.ValorEx");
@@ -2092,15 +2092,15 @@ namespace GalleTra
             cboBaja.NumProceso = 0;
             cboBaja.NumValueSelected = 0;
             cboBaja.PIPlaceHolder = "De Baja:";
-            cboBaja.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            cboBaja.PosicionEnCampo = 0;
             cboBaja.ReadOnly = false;
             cboBaja.Restringido = true;
             cboBaja.Size = new global::System.Drawing.Size(175, 49);
             cboBaja.StartIndex = 0;
             cboBaja.TabIndex = 2;
             cboBaja.TablaCampo = "BAJA";
-            cboBaja.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            cboBaja.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ValorNulo;
+            cboBaja.TipoAplicacion = 0;
+            cboBaja.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             cboBaja.ValorEx = resources.GetObject("cboBaja.ValorEx");
             cboBaja.ValorInicial = resources.GetObject("cboBaja.ValorInicial");
             // 
@@ -2123,8 +2123,8 @@ namespace GalleTra
             gbDatos.TabIndex = 117;
             gbDatos.TabStop = false;
             gbDatos.Text = "Otros datos del proyecto";
-            gbDatos.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            gbDatos.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.GBSimpleConTitulo;
+            gbDatos.TipoAplicacion = 0;
+            gbDatos.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             gbDatos.TituloVisible = false;
             // 
             // txtCP
@@ -2158,7 +2158,7 @@ namespace GalleTra
             txtCP.TabIndex = 72;
             txtCP.TablaCampo = "COD_POSTAL";
             txtCP.TextObserv = null;
-            txtCP.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            txtCP.TipoAplicacion = 0;
             txtCP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             txtCP.UseSystemPasswordChar = false;
             txtCP.ValorEx = resources.GetObject("txtCP.ValorEx");
@@ -2195,7 +2195,7 @@ namespace GalleTra
             txtDireccion.TabIndex = 73;
             txtDireccion.TablaCampo = "DIRECCION_EJEC";
             txtDireccion.TextObserv = null;
-            txtDireccion.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            txtDireccion.TipoAplicacion = 0;
             txtDireccion.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             txtDireccion.UseSystemPasswordChar = false;
             txtDireccion.ValorEx = resources.GetObject("txtDireccion.ValorEx");
@@ -2267,7 +2267,7 @@ namespace GalleTra
             txtFPubAyuda.TabIndex = 61;
             txtFPubAyuda.TablaCampo = "Fecha_Pub_Concesion";
             txtFPubAyuda.TextObserv = null;
-            txtFPubAyuda.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            txtFPubAyuda.TipoAplicacion = 0;
             txtFPubAyuda.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
             txtFPubAyuda.UseSystemPasswordChar = false;
             txtFPubAyuda.ValorEx = resources.GetObject("txtFPubAyuda.ValorEx");
@@ -2306,7 +2306,7 @@ namespace GalleTra
             txtFResConcAyuda.TabIndex = 59;
             txtFResConcAyuda.TablaCampo = "Fecha_Res_Concesion";
             txtFResConcAyuda.TextObserv = null;
-            txtFResConcAyuda.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            txtFResConcAyuda.TipoAplicacion = 0;
             txtFResConcAyuda.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
             txtFResConcAyuda.UseSystemPasswordChar = false;
             txtFResConcAyuda.ValorEx = resources.GetObject("txtFResConcAyuda.ValorEx");
@@ -2351,8 +2351,8 @@ namespace GalleTra
             grpOtraInf.TabIndex = 118;
             grpOtraInf.TabStop = false;
             grpOtraInf.Text = "Información ampliada";
-            grpOtraInf.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            grpOtraInf.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.GBSimpleConTitulo;
+            grpOtraInf.TipoAplicacion = 0;
+            grpOtraInf.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             grpOtraInf.TituloVisible = false;
             // 
             // txtOtra1
@@ -2387,7 +2387,7 @@ namespace GalleTra
             txtOtra1.TabIndex = 0;
             txtOtra1.TablaCampo = "OtraInf1";
             txtOtra1.TextObserv = null;
-            txtOtra1.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            txtOtra1.TipoAplicacion = 0;
             txtOtra1.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             txtOtra1.UseSystemPasswordChar = false;
             txtOtra1.ValorEx = resources.GetObject("txtOtra1.ValorEx");
@@ -2425,7 +2425,7 @@ namespace GalleTra
             txtOtra2.TabIndex = 1;
             txtOtra2.TablaCampo = "OtraInf2";
             txtOtra2.TextObserv = null;
-            txtOtra2.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            txtOtra2.TipoAplicacion = 0;
             txtOtra2.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             txtOtra2.UseSystemPasswordChar = false;
             txtOtra2.ValorEx = resources.GetObject("txtOtra2.ValorEx");
@@ -2448,13 +2448,13 @@ namespace GalleTra
             chkVaciarOtra4.Name = "chkVaciarOtra4";
             chkVaciarOtra4.NoBloquear = false;
             chkVaciarOtra4.NumProceso = 0;
-            chkVaciarOtra4.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            chkVaciarOtra4.PosicionEnCampo = 0;
             chkVaciarOtra4.Ripple = true;
             chkVaciarOtra4.Size = new global::System.Drawing.Size(103, 37);
             chkVaciarOtra4.TabIndex = 23;
             chkVaciarOtra4.TablaCampo = null;
             chkVaciarOtra4.Text = "Vaciar";
-            chkVaciarOtra4.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            chkVaciarOtra4.TipoAplicacion = 0;
             chkVaciarOtra4.UseVisualStyleBackColor = false;
             chkVaciarOtra4.ValorEx = null;
             chkVaciarOtra4.ValorInicial = false;
@@ -2494,7 +2494,7 @@ namespace GalleTra
             txtOtra3.TabIndex = 2;
             txtOtra3.TablaCampo = "OtraInf3";
             txtOtra3.TextObserv = null;
-            txtOtra3.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            txtOtra3.TipoAplicacion = 0;
             txtOtra3.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             txtOtra3.UseSystemPasswordChar = false;
             txtOtra3.ValorEx = resources.GetObject("txtOtra3.ValorEx");
@@ -2517,13 +2517,13 @@ namespace GalleTra
             chkVaciarOtra3.Name = "chkVaciarOtra3";
             chkVaciarOtra3.NoBloquear = false;
             chkVaciarOtra3.NumProceso = 0;
-            chkVaciarOtra3.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            chkVaciarOtra3.PosicionEnCampo = 0;
             chkVaciarOtra3.Ripple = true;
             chkVaciarOtra3.Size = new global::System.Drawing.Size(103, 37);
             chkVaciarOtra3.TabIndex = 22;
             chkVaciarOtra3.TablaCampo = null;
             chkVaciarOtra3.Text = "Vaciar";
-            chkVaciarOtra3.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            chkVaciarOtra3.TipoAplicacion = 0;
             chkVaciarOtra3.UseVisualStyleBackColor = false;
             chkVaciarOtra3.ValorEx = null;
             chkVaciarOtra3.ValorInicial = false;
@@ -2563,7 +2563,7 @@ namespace GalleTra
             txtOtra4.TabIndex = 3;
             txtOtra4.TablaCampo = "OtraInf4";
             txtOtra4.TextObserv = null;
-            txtOtra4.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            txtOtra4.TipoAplicacion = 0;
             txtOtra4.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             txtOtra4.UseSystemPasswordChar = false;
             txtOtra4.ValorEx = resources.GetObject("txtOtra4.ValorEx");
@@ -2586,13 +2586,13 @@ namespace GalleTra
             chkVaciarOtra2.Name = "chkVaciarOtra2";
             chkVaciarOtra2.NoBloquear = false;
             chkVaciarOtra2.NumProceso = 0;
-            chkVaciarOtra2.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            chkVaciarOtra2.PosicionEnCampo = 0;
             chkVaciarOtra2.Ripple = true;
             chkVaciarOtra2.Size = new global::System.Drawing.Size(103, 37);
             chkVaciarOtra2.TabIndex = 21;
             chkVaciarOtra2.TablaCampo = null;
             chkVaciarOtra2.Text = "Vaciar";
-            chkVaciarOtra2.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            chkVaciarOtra2.TipoAplicacion = 0;
             chkVaciarOtra2.UseVisualStyleBackColor = false;
             chkVaciarOtra2.ValorEx = null;
             chkVaciarOtra2.ValorInicial = false;
@@ -2617,13 +2617,13 @@ namespace GalleTra
             chkVaciarOtra1.Name = "chkVaciarOtra1";
             chkVaciarOtra1.NoBloquear = false;
             chkVaciarOtra1.NumProceso = 0;
-            chkVaciarOtra1.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            chkVaciarOtra1.PosicionEnCampo = 0;
             chkVaciarOtra1.Ripple = true;
             chkVaciarOtra1.Size = new global::System.Drawing.Size(103, 37);
             chkVaciarOtra1.TabIndex = 20;
             chkVaciarOtra1.TablaCampo = null;
             chkVaciarOtra1.Text = "Vaciar";
-            chkVaciarOtra1.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            chkVaciarOtra1.TipoAplicacion = 0;
             chkVaciarOtra1.UseVisualStyleBackColor = false;
             chkVaciarOtra1.ValorEx = null;
             chkVaciarOtra1.ValorInicial = false;
@@ -2658,8 +2658,8 @@ namespace GalleTra
             gbModif.TabIndex = 119;
             gbModif.TabStop = false;
             gbModif.Text = "Datos del proyecto que modifica";
-            gbModif.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            gbModif.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.GBSimpleConTitulo;
+            gbModif.TipoAplicacion = 0;
+            gbModif.TipoGB = global::SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             gbModif.TituloVisible = false;
             // 
             // txtFechaModif
@@ -2693,7 +2693,7 @@ namespace GalleTra
             txtFechaModif.TabIndex = 42;
             txtFechaModif.TablaCampo = "DESCERT_FECHA";
             txtFechaModif.TextObserv = null;
-            txtFechaModif.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            txtFechaModif.TipoAplicacion = 0;
             txtFechaModif.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
             txtFechaModif.UseSystemPasswordChar = false;
             txtFechaModif.ValorEx = resources.GetObject("txtFechaModif.ValorEx");
@@ -2731,7 +2731,7 @@ namespace GalleTra
             txtMotivoModif.TabIndex = 40;
             txtMotivoModif.TablaCampo = "DESCERT_MOTIVO";
             txtMotivoModif.TextObserv = null;
-            txtMotivoModif.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            txtMotivoModif.TipoAplicacion = 0;
             txtMotivoModif.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             txtMotivoModif.UseSystemPasswordChar = false;
             txtMotivoModif.ValorEx = resources.GetObject("txtMotivoModif.ValorEx");
@@ -2763,7 +2763,7 @@ namespace GalleTra
             btnCondicionesExclusion.Size = new global::System.Drawing.Size(264, 36);
             btnCondicionesExclusion.TabIndex = 120;
             btnCondicionesExclusion.Text = "Acciones que pueden excluirse";
-            btnCondicionesExclusion.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            btnCondicionesExclusion.TipoAplicacion = 0;
             btnCondicionesExclusion.Type = global::MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             btnCondicionesExclusion.UseAccentColor = false;
             btnCondicionesExclusion.UseVisualStyleBackColor = false;
@@ -2795,7 +2795,7 @@ namespace GalleTra
             btnAccionesExcluidas.Size = new global::System.Drawing.Size(292, 36);
             btnAccionesExcluidas.TabIndex = 119;
             btnAccionesExcluidas.Text = "Acciones que se están excluyendo";
-            btnAccionesExcluidas.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
+            btnAccionesExcluidas.TipoAplicacion = 0;
             btnAccionesExcluidas.Type = global::MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             btnAccionesExcluidas.UseAccentColor = false;
             btnAccionesExcluidas.UseVisualStyleBackColor = false;
@@ -2866,15 +2866,15 @@ namespace GalleTra
             cboEtiqueta.NumProceso = 0;
             cboEtiqueta.NumValueSelected = 0;
             cboEtiqueta.PIPlaceHolder = "¿Se trata de un proyecto COVID?:";
-            cboEtiqueta.PosicionEnCampo = global::SYRIVO.TELVANOR.Plataforma.Controles.ePosicionEnCampo.Todos;
+            cboEtiqueta.PosicionEnCampo = 0;
             cboEtiqueta.ReadOnly = false;
             cboEtiqueta.Restringido = true;
             cboEtiqueta.Size = new global::System.Drawing.Size(338, 49);
             cboEtiqueta.StartIndex = 0;
             cboEtiqueta.TabIndex = 124;
             cboEtiqueta.TablaCampo = "ETIQUETA";
-            cboEtiqueta.TipoAplicacion = global::SYRIVO.TELVANOR.Plataforma.Controles.TipoAplicacionCampo.General;
-            cboEtiqueta.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.ValorNulo;
+            cboEtiqueta.TipoAplicacion = 0;
+            cboEtiqueta.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             cboEtiqueta.ValorEx = resources.GetObject("cboEtiqueta.ValorEx");
             cboEtiqueta.ValorInicial = resources.GetObject("cboEtiqueta.ValorInicial");
             // 

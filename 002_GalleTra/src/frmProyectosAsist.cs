@@ -195,7 +195,7 @@ namespace GalleTra
             this.cboEnviadoFondos.ValueMember = "Ident";
             this.cboEnviadoFondos.AutoCompletar = true;
             this.cboEnviadoFondos.Restringido = true;
-            this.cboEnviadoFondos.TipoBusqueda = ComboBoxEx.CMBTipoBusq.POR_TEXTO;
+            this.cboEnviadoFondos.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Text;
 
             // No enviar a fondos nacionales
             ComboBoxHelper.CargaComboMarcar(cboNoTransitar);
@@ -427,7 +427,7 @@ namespace GalleTra
                         // Unlinks from this project the grant rows whose GAPROYGASTO differs from
                         // the newly chosen value; quotes are doubled so an ID holding an
                         // apostrophe keeps the statement valid.
-                        arrSentencias[arrSentencias.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.UPDATE, "UPDATE GASTOS SET GAPROYGASTO = NULL WHERE GAPROYGASTO = '" + dr["ID"].ToString().Replace("'", "''") + "' AND GAPROYGASTO != '" + usSelOper.ValorEx.ToString().Replace("'", "''") + "'", "GASTOS");
+                        arrSentencias[arrSentencias.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Update, "UPDATE GASTOS SET GAPROYGASTO = NULL WHERE GAPROYGASTO = '" + dr["ID"].ToString().Replace("'", "''") + "' AND GAPROYGASTO != '" + usSelOper.ValorEx.ToString().Replace("'", "''") + "'", "GASTOS");
                     }
                     // Copies the values edited on the form onto this project row; the totals below
                     // are worked out afterwards so they use the new values.
@@ -503,7 +503,7 @@ namespace GalleTra
         {
             try
             {
-                using (frmContratosGrid frmGrid = new frmContratosGrid() { IdOperacion = _idOperacion, TipoVentana = TipoVentataGrid.Central_Proyecto, Seleccion = TipoSeleccion.Unica })
+                using (frmContratosGrid frmGrid = new frmContratosGrid() { IdOperacion = _idOperacion, TipoVentana = TipoVentataGrid.Seleccion, Seleccion = TipoSeleccion.Sencilla })
                 {
 
                 }

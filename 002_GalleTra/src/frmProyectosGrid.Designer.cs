@@ -241,7 +241,7 @@ namespace GalleTra
             cboSoloPagosBaja.StartIndex = 0;
             cboSoloPagosBaja.TablaCampo = "";
             cboSoloPagosBaja.TipoAplicacion = 0;
-            cboSoloPagosBaja.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.PORTEXTO;
+            cboSoloPagosBaja.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Text;
             cboSoloPagosBaja.ValorEx = resources.GetObject("cboSoloPagosBaja.ValorEx");
             cboSoloPagosBaja.ValorInicial = -1;
             cboSoloPagosBaja.SelectedIndexChanged += cboSoloPagosBaja_SelectedIndexChanged;
@@ -316,7 +316,7 @@ namespace GalleTra
             cboEstado.StartIndex = 0;
             cboEstado.TablaCampo = "";
             cboEstado.TipoAplicacion = 0;
-            cboEstado.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.PORTEXTO;
+            cboEstado.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Text;
             cboEstado.ValorEx = resources.GetObject("cboEstado.ValorEx");
             cboEstado.ValorInicial = -1;
             cboEstado.SelectedIndexChanged += cboEstado_SelectedIndexChanged;
@@ -375,7 +375,7 @@ namespace GalleTra
             ID.PieVerSeparador = false;
             ID.ReadOnly = true;
             ID.TipoAplicacion = 0;
-            ID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            ID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             ID.VersionInvisible = false;
             // 
             // operacion_desc
@@ -398,7 +398,7 @@ namespace GalleTra
             operacion_desc.PieVerSeparador = false;
             operacion_desc.ReadOnly = true;
             operacion_desc.TipoAplicacion = 0;
-            operacion_desc.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            operacion_desc.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             operacion_desc.VersionInvisible = false;
             // 
             // IDOPER
@@ -421,7 +421,7 @@ namespace GalleTra
             IDOPER.PieVerSeparador = false;
             IDOPER.ReadOnly = true;
             IDOPER.TipoAplicacion = 0;
-            IDOPER.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            IDOPER.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             IDOPER.VersionInvisible = false;
             // 
             // ESTADO
@@ -444,7 +444,7 @@ namespace GalleTra
             ESTADO.PieVerSeparador = false;
             ESTADO.ReadOnly = true;
             ESTADO.TipoAplicacion = 0;
-            ESTADO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            ESTADO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             ESTADO.VersionInvisible = false;
             // 
             // ACTUACION
@@ -467,7 +467,7 @@ namespace GalleTra
             ACTUACION.PieVerSeparador = false;
             ACTUACION.ReadOnly = true;
             ACTUACION.TipoAplicacion = 0;
-            ACTUACION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            ACTUACION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             ACTUACION.VersionInvisible = false;
             // 
             // ESTRUCTURA
@@ -490,7 +490,7 @@ namespace GalleTra
             ESTRUCTURA.PieVerSeparador = false;
             ESTRUCTURA.ReadOnly = true;
             ESTRUCTURA.TipoAplicacion = 0;
-            ESTRUCTURA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            ESTRUCTURA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             ESTRUCTURA.VersionInvisible = false;
             // 
             // GESTOR
@@ -514,7 +514,7 @@ namespace GalleTra
             GESTOR.ReadOnly = true;
             GESTOR.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             GESTOR.TipoAplicacion = 0;
-            GESTOR.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            GESTOR.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             GESTOR.VersionInvisible = false;
             // 
             // IDCRITERIOSELECCION
@@ -537,7 +537,7 @@ namespace GalleTra
             IDCRITERIOSELECCION.PieVerSeparador = false;
             IDCRITERIOSELECCION.ReadOnly = true;
             IDCRITERIOSELECCION.TipoAplicacion = 0;
-            IDCRITERIOSELECCION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            IDCRITERIOSELECCION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             IDCRITERIOSELECCION.VersionInvisible = false;
             // 
             // PRBAJA
@@ -583,7 +583,7 @@ namespace GalleTra
             CODPROYECTO.PieVerSeparador = false;
             CODPROYECTO.ReadOnly = true;
             CODPROYECTO.TipoAplicacion = 0;
-            CODPROYECTO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            CODPROYECTO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             CODPROYECTO.VersionInvisible = false;
             // 
             // NOMBRE
@@ -606,7 +606,7 @@ namespace GalleTra
             NOMBRE.PieVerSeparador = false;
             NOMBRE.ReadOnly = true;
             NOMBRE.TipoAplicacion = 0;
-            NOMBRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            NOMBRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             NOMBRE.VersionInvisible = false;
             // 
             // DESCRIPCION
@@ -629,7 +629,7 @@ namespace GalleTra
             DESCRIPCION.PieVerSeparador = false;
             DESCRIPCION.ReadOnly = true;
             DESCRIPCION.TipoAplicacion = 0;
-            DESCRIPCION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            DESCRIPCION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             DESCRIPCION.VersionInvisible = false;
             // 
             // BAJA
@@ -675,7 +675,7 @@ namespace GalleTra
             ESTDESC.PieVerSeparador = false;
             ESTDESC.ReadOnly = true;
             ESTDESC.TipoAplicacion = 0;
-            ESTDESC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            ESTDESC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             ESTDESC.VersionInvisible = false;
             // 
             // NOTRANSITAR
@@ -768,7 +768,7 @@ namespace GalleTra
             NIFBENEF.PieVerSeparador = false;
             NIFBENEF.ReadOnly = true;
             NIFBENEF.TipoAplicacion = 0;
-            NIFBENEF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            NIFBENEF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             NIFBENEF.VersionInvisible = false;
             // 
             // BENEF
@@ -791,7 +791,7 @@ namespace GalleTra
             BENEF.PieVerSeparador = false;
             BENEF.ReadOnly = true;
             BENEF.TipoAplicacion = 0;
-            BENEF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            BENEF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             BENEF.VersionInvisible = false;
             // 
             // impTotSubv
@@ -818,7 +818,7 @@ namespace GalleTra
             impTotSubv.PieVerSeparador = false;
             impTotSubv.ReadOnly = true;
             impTotSubv.TipoAplicacion = 0;
-            impTotSubv.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            impTotSubv.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             impTotSubv.VersionInvisible = false;
             // 
             // IMPGASTOPUBLICO
@@ -845,7 +845,7 @@ namespace GalleTra
             IMPGASTOPUBLICO.PieVerSeparador = false;
             IMPGASTOPUBLICO.ReadOnly = true;
             IMPGASTOPUBLICO.TipoAplicacion = 0;
-            IMPGASTOPUBLICO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            IMPGASTOPUBLICO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             IMPGASTOPUBLICO.VersionInvisible = false;
             // 
             // IMPFINANCPRIVADA
@@ -872,7 +872,7 @@ namespace GalleTra
             IMPFINANCPRIVADA.PieVerSeparador = false;
             IMPFINANCPRIVADA.ReadOnly = true;
             IMPFINANCPRIVADA.TipoAplicacion = 0;
-            IMPFINANCPRIVADA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            IMPFINANCPRIVADA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             IMPFINANCPRIVADA.VersionInvisible = false;
             // 
             // IMPINGRESOSNETOS
@@ -899,7 +899,7 @@ namespace GalleTra
             IMPINGRESOSNETOS.PieVerSeparador = false;
             IMPINGRESOSNETOS.ReadOnly = true;
             IMPINGRESOSNETOS.TipoAplicacion = 0;
-            IMPINGRESOSNETOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            IMPINGRESOSNETOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             IMPINGRESOSNETOS.VersionInvisible = false;
             // 
             // realTotSubv
@@ -926,7 +926,7 @@ namespace GalleTra
             realTotSubv.PieVerSeparador = false;
             realTotSubv.ReadOnly = true;
             realTotSubv.TipoAplicacion = 1;
-            realTotSubv.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            realTotSubv.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             realTotSubv.VersionInvisible = false;
             // 
             // UNITTOTSUBV
@@ -953,7 +953,7 @@ namespace GalleTra
             UNITTOTSUBV.PieVerSeparador = false;
             UNITTOTSUBV.ReadOnly = true;
             UNITTOTSUBV.TipoAplicacion = 1;
-            UNITTOTSUBV.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            UNITTOTSUBV.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             UNITTOTSUBV.VersionInvisible = false;
             // 
             // TASAFTOTSUBV
@@ -980,7 +980,7 @@ namespace GalleTra
             TASAFTOTSUBV.PieVerSeparador = false;
             TASAFTOTSUBV.ReadOnly = true;
             TASAFTOTSUBV.TipoAplicacion = 1;
-            TASAFTOTSUBV.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            TASAFTOTSUBV.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             TASAFTOTSUBV.VersionInvisible = false;
             // 
             // TALZTOTSUBV
@@ -1007,7 +1007,7 @@ namespace GalleTra
             TALZTOTSUBV.PieVerSeparador = false;
             TALZTOTSUBV.ReadOnly = true;
             TALZTOTSUBV.TipoAplicacion = 1;
-            TALZTOTSUBV.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            TALZTOTSUBV.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             TALZTOTSUBV.VersionInvisible = false;
             // 
             // RESUBVINI
@@ -1033,7 +1033,7 @@ namespace GalleTra
             RESUBVINI.PieVerSeparador = false;
             RESUBVINI.ReadOnly = true;
             RESUBVINI.TipoAplicacion = 0;
-            RESUBVINI.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            RESUBVINI.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             RESUBVINI.VersionInvisible = false;
             // 
             // RESUBVPUB
@@ -1059,7 +1059,7 @@ namespace GalleTra
             RESUBVPUB.PieVerSeparador = false;
             RESUBVPUB.ReadOnly = true;
             RESUBVPUB.TipoAplicacion = 0;
-            RESUBVPUB.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            RESUBVPUB.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             RESUBVPUB.VersionInvisible = false;
             // 
             // RECTSUBV
@@ -1085,7 +1085,7 @@ namespace GalleTra
             RECTSUBV.PieVerSeparador = false;
             RECTSUBV.ReadOnly = true;
             RECTSUBV.TipoAplicacion = 0;
-            RECTSUBV.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            RECTSUBV.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             RECTSUBV.VersionInvisible = false;
             // 
             // RECTPUB
@@ -1111,7 +1111,7 @@ namespace GalleTra
             RECTPUB.PieVerSeparador = false;
             RECTPUB.ReadOnly = true;
             RECTPUB.TipoAplicacion = 0;
-            RECTPUB.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            RECTPUB.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             RECTPUB.VersionInvisible = false;
             // 
             // RETIRADOGES
@@ -1137,7 +1137,7 @@ namespace GalleTra
             RETIRADOGES.PieVerSeparador = false;
             RETIRADOGES.ReadOnly = true;
             RETIRADOGES.TipoAplicacion = 0;
-            RETIRADOGES.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            RETIRADOGES.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             RETIRADOGES.VersionInvisible = false;
             // 
             // CODCONTRATO
@@ -1160,7 +1160,7 @@ namespace GalleTra
             CODCONTRATO.PieVerSeparador = false;
             CODCONTRATO.ReadOnly = true;
             CODCONTRATO.TipoAplicacion = 1;
-            CODCONTRATO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            CODCONTRATO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             CODCONTRATO.VersionInvisible = false;
             // 
             // ENVIADOFONDOS
@@ -1228,7 +1228,7 @@ namespace GalleTra
             FECHAPAGOEFECTIVO.PieVerSeparador = false;
             FECHAPAGOEFECTIVO.ReadOnly = true;
             FECHAPAGOEFECTIVO.TipoAplicacion = 1;
-            FECHAPAGOEFECTIVO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            FECHAPAGOEFECTIVO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             FECHAPAGOEFECTIVO.VersionInvisible = false;
             // 
             // TMID
@@ -1253,7 +1253,7 @@ namespace GalleTra
             TMID.PieVerSeparador = false;
             TMID.ReadOnly = true;
             TMID.TipoAplicacion = 0;
-            TMID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            TMID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             TMID.VersionInvisible = false;
             // 
             // TMNOMBRE
@@ -1276,7 +1276,7 @@ namespace GalleTra
             TMNOMBRE.PieVerSeparador = false;
             TMNOMBRE.ReadOnly = true;
             TMNOMBRE.TipoAplicacion = 0;
-            TMNOMBRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            TMNOMBRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             TMNOMBRE.VersionInvisible = false;
             // 
             // NOMBREPROVINCIA
@@ -1299,7 +1299,7 @@ namespace GalleTra
             NOMBREPROVINCIA.PieVerSeparador = false;
             NOMBREPROVINCIA.ReadOnly = true;
             NOMBREPROVINCIA.TipoAplicacion = 0;
-            NOMBREPROVINCIA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            NOMBREPROVINCIA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             NOMBREPROVINCIA.VersionInvisible = false;
             // 
             // OTRAINF1
@@ -1322,7 +1322,7 @@ namespace GalleTra
             OTRAINF1.PieVerSeparador = false;
             OTRAINF1.ReadOnly = true;
             OTRAINF1.TipoAplicacion = 0;
-            OTRAINF1.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            OTRAINF1.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             OTRAINF1.VersionInvisible = false;
             // 
             // OTRAINF2
@@ -1345,7 +1345,7 @@ namespace GalleTra
             OTRAINF2.PieVerSeparador = false;
             OTRAINF2.ReadOnly = true;
             OTRAINF2.TipoAplicacion = 0;
-            OTRAINF2.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            OTRAINF2.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             OTRAINF2.VersionInvisible = false;
             // 
             // OTRAINF3
@@ -1368,7 +1368,7 @@ namespace GalleTra
             OTRAINF3.PieVerSeparador = false;
             OTRAINF3.ReadOnly = true;
             OTRAINF3.TipoAplicacion = 0;
-            OTRAINF3.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            OTRAINF3.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             OTRAINF3.VersionInvisible = false;
             // 
             // OTRAINF4
@@ -1391,7 +1391,7 @@ namespace GalleTra
             OTRAINF4.PieVerSeparador = false;
             OTRAINF4.ReadOnly = true;
             OTRAINF4.TipoAplicacion = 0;
-            OTRAINF4.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            OTRAINF4.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             OTRAINF4.VersionInvisible = false;
             // 
             // FINICIO
@@ -1415,7 +1415,7 @@ namespace GalleTra
             FINICIO.ReadOnly = true;
             FINICIO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             FINICIO.TipoAplicacion = 0;
-            FINICIO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            FINICIO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             FINICIO.VersionInvisible = false;
             // 
             // FFIN
@@ -1438,7 +1438,7 @@ namespace GalleTra
             FFIN.PieVerSeparador = false;
             FFIN.ReadOnly = true;
             FFIN.TipoAplicacion = 0;
-            FFIN.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            FFIN.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             FFIN.VersionInvisible = false;
             // 
             // DIRECCIONEJEC
@@ -1461,7 +1461,7 @@ namespace GalleTra
             DIRECCIONEJEC.PieVerSeparador = false;
             DIRECCIONEJEC.ReadOnly = true;
             DIRECCIONEJEC.TipoAplicacion = 0;
-            DIRECCIONEJEC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            DIRECCIONEJEC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             DIRECCIONEJEC.VersionInvisible = false;
             // 
             // codPostal
@@ -1484,7 +1484,7 @@ namespace GalleTra
             codPostal.PieVerSeparador = false;
             codPostal.ReadOnly = true;
             codPostal.TipoAplicacion = 0;
-            codPostal.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            codPostal.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             codPostal.VersionInvisible = false;
             // 
             // EXPGESTOR
@@ -1507,7 +1507,7 @@ namespace GalleTra
             EXPGESTOR.PieVerSeparador = false;
             EXPGESTOR.ReadOnly = true;
             EXPGESTOR.TipoAplicacion = 0;
-            EXPGESTOR.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            EXPGESTOR.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             EXPGESTOR.VersionInvisible = false;
             // 
             // MARCAORD
@@ -1531,7 +1531,7 @@ namespace GalleTra
             MARCAORD.ReadOnly = true;
             MARCAORD.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             MARCAORD.TipoAplicacion = 0;
-            MARCAORD.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            MARCAORD.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             MARCAORD.VersionInvisible = false;
             // 
             // numpagos
@@ -1559,7 +1559,7 @@ namespace GalleTra
             numpagos.PieVerSeparador = false;
             numpagos.ReadOnly = true;
             numpagos.TipoAplicacion = 0;
-            numpagos.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            numpagos.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             numpagos.VersionInvisible = false;
             // 
             // sumapagos
@@ -1587,7 +1587,7 @@ namespace GalleTra
             sumapagos.PieVerSeparador = false;
             sumapagos.ReadOnly = true;
             sumapagos.TipoAplicacion = 0;
-            sumapagos.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            sumapagos.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             sumapagos.VersionInvisible = false;
             // 
             // pagoscont
@@ -1615,7 +1615,7 @@ namespace GalleTra
             pagoscont.PieVerSeparador = false;
             pagoscont.ReadOnly = true;
             pagoscont.TipoAplicacion = 0;
-            pagoscont.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.STRING;
+            pagoscont.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             pagoscont.VersionInvisible = false;
             // 
             // adelantos
@@ -1643,7 +1643,7 @@ namespace GalleTra
             adelantos.PieVerSeparador = false;
             adelantos.ReadOnly = true;
             adelantos.TipoAplicacion = 0;
-            adelantos.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.DECIMAL;
+            adelantos.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             adelantos.VersionInvisible = false;
             // 
             // parciales
@@ -1671,7 +1671,7 @@ namespace GalleTra
             parciales.PieVerSeparador = false;
             parciales.ReadOnly = true;
             parciales.TipoAplicacion = 0;
-            parciales.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.DECIMAL;
+            parciales.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             parciales.VersionInvisible = false;
             // 
             // finales
@@ -1699,7 +1699,7 @@ namespace GalleTra
             finales.PieVerSeparador = false;
             finales.ReadOnly = true;
             finales.TipoAplicacion = 0;
-            finales.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.DECIMAL;
+            finales.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             finales.VersionInvisible = false;
             // 
             // frmProyectosGrid
@@ -1709,7 +1709,7 @@ namespace GalleTra
             Name = "frmProyectosGrid";
             NumProceso = 84;
             Opacity = 1D;
-            Seleccion = SYRIVO.TELVANOR.Plataforma.BasesUI.TipoSeleccion.MULTI;
+            Seleccion = SYRIVO.TELVANOR.Plataforma.BasesUI.TipoSeleccion.Multiple;
             Load += frmProyectosGrid_Load;
             pnCabeceraBase.ResumeLayout(false);
             pnDetalleBase.ResumeLayout(false);

@@ -279,7 +279,7 @@ namespace GalleTra
                 this.cboSoloPagosBaja.DataSource = opcionesBajaPagos;
                 this.cboSoloPagosBaja.DisplayMember = "Nombre";
                 this.cboSoloPagosBaja.ValueMember = "Ident";
-                this.cboSoloPagosBaja.TipoBusqueda = ComboBoxEx.CMBTipoBusq.PORTEXTO;
+                this.cboSoloPagosBaja.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Text;
                 // This resets the selection to empty. Load then sets "T" explicitly after
                 // CargarCombos returns.
                 this.cboSoloPagosBaja.ValorEx = DBNull.Value;

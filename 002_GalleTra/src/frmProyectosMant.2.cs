@@ -335,14 +335,14 @@ namespace GalleTra
                     // The three menu captions show record counts for this project. Anexos and
                     // Gastos both count the ProyectoEspec table.
                     mnuListasComp.Text = Utilidades.ActualizaCountMenu("TextoListasComprobacion",
-                        Utilidades.ContarRegistros(TipoTablaContar.Proyecto, _idProyecto,
+                        Utilidades.ContarRegistros(TipoTablaContar.Proyectos, _idProyecto,
                             424, this));
                     mnuAnexos.Text = Utilidades.ActualizaCountMenu("TextoDocAnexos",
-                        Utilidades.ContarRegistros(TipoTablaContar.ProyectoEspec, _idProyecto,
+                        Utilidades.ContarRegistros(TipoTablaContar.Proyectos, _idProyecto,
                             424,
                             this));
                     mnuGastos.Text = Utilidades.ActualizaCountMenu("TextoGastosParam",
-                        Utilidades.ContarRegistros(TipoTablaContar.ProyectoEspec, _idProyecto,
+                        Utilidades.ContarRegistros(TipoTablaContar.Proyectos, _idProyecto,
                             424, this));
 
                     CompruebaCertifDeclar();

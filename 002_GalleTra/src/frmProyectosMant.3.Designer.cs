@@ -342,7 +342,7 @@ namespace GalleTra
             this.gbIdent.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbIdent.TabStop = false;
             this.gbIdent.TipoAplicacion = 0;
-            this.gbIdent.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Normal;
+            this.gbIdent.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbIdent.TituloVisible = false;
             // 
             // txtFechaPago
@@ -370,7 +370,7 @@ namespace GalleTra
             this.txtFechaPago.TablaCampo = "proyecgastos_FECHAPAGOEFECTIVO";
             this.txtFechaPago.TextObserv = null;
             this.txtFechaPago.TipoAplicacion = 0;
-            this.txtFechaPago.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.StringFecha;
+            this.txtFechaPago.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
             this.txtFechaPago.UseSystemPasswordChar = false;
             this.txtFechaPago.ValorEx = resources.GetObject("txtFechaPago.ValorEx");
             this.txtFechaPago.ValorInicial = "";
@@ -402,7 +402,7 @@ namespace GalleTra
             this.cboOEspecifico.StartIndex = 0;
             this.cboOEspecifico.TablaCampo = "SINCAMPO_cboOE";
             this.cboOEspecifico.TipoAplicacion = 0;
-            this.cboOEspecifico.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.eValuesValueDesc;
+            this.cboOEspecifico.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboOEspecifico.ValorEx = resources.GetObject("cboOEspecifico.ValorEx");
             this.cboOEspecifico.ValorInicial = resources.GetObject("cboOEspecifico.ValorInicial");
             // 
@@ -433,7 +433,7 @@ namespace GalleTra
             this.cboTipoAccion.StartIndex = 0;
             this.cboTipoAccion.TablaCampo = "SINCAMPO_TA";
             this.cboTipoAccion.TipoAplicacion = 0;
-            this.cboTipoAccion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.eValuesValueDesc;
+            this.cboTipoAccion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipoAccion.ValorEx = resources.GetObject("cboTipoAccion.ValorEx");
             this.cboTipoAccion.ValorInicial = resources.GetObject("cboTipoAccion.ValorInicial");
             this.cboTipoAccion.SelectedIndexChanged += new System.EventHandler(this.cboTipoAccion_SelectedIndexChanged);
@@ -463,7 +463,7 @@ namespace GalleTra
             this.txtFFIN.TablaCampo = "proyecgastos_FFIN";
             this.txtFFIN.TextObserv = null;
             this.txtFFIN.TipoAplicacion = 0;
-            this.txtFFIN.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.StringFecha;
+            this.txtFFIN.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
             this.txtFFIN.UseSystemPasswordChar = false;
             this.txtFFIN.ValorEx = resources.GetObject("txtFFIN.ValorEx");
             this.txtFFIN.ValorInicial = "";
@@ -493,7 +493,7 @@ namespace GalleTra
             this.txtFINI.TablaCampo = "proyecgastos_FINICIO";
             this.txtFINI.TextObserv = null;
             this.txtFINI.TipoAplicacion = 0;
-            this.txtFINI.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.StringFecha;
+            this.txtFINI.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
             this.txtFINI.UseSystemPasswordChar = false;
             this.txtFINI.ValorEx = resources.GetObject("txtFINI.ValorEx");
             this.txtFINI.ValorInicial = "";
@@ -523,7 +523,7 @@ namespace GalleTra
             this.txtDescripcion.TablaCampo = "proyecgastos_DESCRIPCION";
             this.txtDescripcion.TextObserv = null;
             this.txtDescripcion.TipoAplicacion = 0;
-            this.txtDescripcion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.String;
+            this.txtDescripcion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtDescripcion.UseSystemPasswordChar = false;
             this.txtDescripcion.ValorEx = resources.GetObject("txtDescripcion.ValorEx");
             this.txtDescripcion.ValorInicial = "";
@@ -555,7 +555,7 @@ namespace GalleTra
             this.cboBaja.StartIndex = 0;
             this.cboBaja.TablaCampo = "proyecgastos_BAJA";
             this.cboBaja.TipoAplicacion = 0;
-            this.cboBaja.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.eValuesValueDesc;
+            this.cboBaja.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboBaja.ValorEx = resources.GetObject("cboBaja.ValorEx");
             this.cboBaja.ValorInicial = resources.GetObject("cboBaja.ValorInicial");
             // 
@@ -584,7 +584,7 @@ namespace GalleTra
             this.txtNombre.TablaCampo = "proyecgastos_nombre";
             this.txtNombre.TextObserv = null;
             this.txtNombre.TipoAplicacion = 0;
-            this.txtNombre.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.String;
+            this.txtNombre.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtNombre.UseSystemPasswordChar = false;
             this.txtNombre.ValorEx = resources.GetObject("txtNombre.ValorEx");
             this.txtNombre.ValorInicial = "";
@@ -614,7 +614,7 @@ namespace GalleTra
             this.txtCodProyecto.TablaCampo = "proyecgastos_codproyecto";
             this.txtCodProyecto.TextObserv = null;
             this.txtCodProyecto.TipoAplicacion = 0;
-            this.txtCodProyecto.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.String;
+            this.txtCodProyecto.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtCodProyecto.UseSystemPasswordChar = false;
             this.txtCodProyecto.ValorEx = resources.GetObject("txtCodProyecto.ValorEx");
             this.txtCodProyecto.ValorInicial = "";
@@ -646,7 +646,7 @@ namespace GalleTra
             this.cboInformacionIVA.StartIndex = 0;
             this.cboInformacionIVA.TablaCampo = "proyecgastos_informacioniva";
             this.cboInformacionIVA.TipoAplicacion = 0;
-            this.cboInformacionIVA.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.eValuesValueDesc;
+            this.cboInformacionIVA.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboInformacionIVA.ValorEx = resources.GetObject("cboInformacionIVA.ValorEx");
             this.cboInformacionIVA.ValorInicial = resources.GetObject("cboInformacionIVA.ValorInicial");
             // 
@@ -662,7 +662,7 @@ namespace GalleTra
             this.gbBenef.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbBenef.TabStop = false;
             this.gbBenef.TipoAplicacion = 0;
-            this.gbBenef.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Normal;
+            this.gbBenef.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbBenef.TituloVisible = false;
             // 
             // usSelBenef
@@ -711,7 +711,7 @@ namespace GalleTra
             this.gbGastos.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbGastos.TabStop = false;
             this.gbGastos.TipoAplicacion = 0;
-            this.gbGastos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Normal;
+            this.gbGastos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbGastos.TituloVisible = false;
             // 
             // groupBoxEx1
@@ -728,7 +728,7 @@ namespace GalleTra
             this.groupBoxEx1.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.groupBoxEx1.TabStop = false;
             this.groupBoxEx1.TipoAplicacion = 0;
-            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Relleno;
+            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.groupBoxEx1.TituloVisible = false;
             // 
             // txtPagosFinales
@@ -756,7 +756,7 @@ namespace GalleTra
             this.txtPagosFinales.TablaCampo = "Resumengastosproyecto.cfinal";
             this.txtPagosFinales.TextObserv = null;
             this.txtPagosFinales.TipoAplicacion = 0;
-            this.txtPagosFinales.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Real;
+            this.txtPagosFinales.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtPagosFinales.UseSystemPasswordChar = false;
             this.txtPagosFinales.ValorEx = "0,00";
             this.txtPagosFinales.ValorInicial = "0,00";
@@ -786,7 +786,7 @@ namespace GalleTra
             this.txtAdelantos.TablaCampo = "Resumengastosproyecto.adelanto";
             this.txtAdelantos.TextObserv = null;
             this.txtAdelantos.TipoAplicacion = 0;
-            this.txtAdelantos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Real;
+            this.txtAdelantos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtAdelantos.UseSystemPasswordChar = false;
             this.txtAdelantos.ValorEx = "0,00";
             this.txtAdelantos.ValorInicial = "0,00";
@@ -816,7 +816,7 @@ namespace GalleTra
             this.txtPagosParciales.TablaCampo = "Resumengastosproyecto.parcial";
             this.txtPagosParciales.TextObserv = null;
             this.txtPagosParciales.TipoAplicacion = 0;
-            this.txtPagosParciales.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Real;
+            this.txtPagosParciales.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtPagosParciales.UseSystemPasswordChar = false;
             this.txtPagosParciales.ValorEx = "0,00";
             this.txtPagosParciales.ValorInicial = "0,00";
@@ -846,7 +846,7 @@ namespace GalleTra
             this.txtImportePagos.TablaCampo = "Resumengastosproyecto.nPagos";
             this.txtImportePagos.TextObserv = null;
             this.txtImportePagos.TipoAplicacion = 0;
-            this.txtImportePagos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Real;
+            this.txtImportePagos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtImportePagos.UseSystemPasswordChar = false;
             this.txtImportePagos.ValorEx = "0,00";
             this.txtImportePagos.ValorInicial = "0,00";
@@ -876,7 +876,7 @@ namespace GalleTra
             this.txtPagosIncluidos.TablaCampo = "Resumengastosproyecto.nPagos";
             this.txtPagosIncluidos.TextObserv = null;
             this.txtPagosIncluidos.TipoAplicacion = 0;
-            this.txtPagosIncluidos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Entero;
+            this.txtPagosIncluidos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NumericoPlano;
             this.txtPagosIncluidos.UseSystemPasswordChar = false;
             this.txtPagosIncluidos.ValorEx = "0";
             this.txtPagosIncluidos.ValorInicial = "0,00";
@@ -906,7 +906,7 @@ namespace GalleTra
             this.txtTotalFP.TablaCampo = "proyecgastos_impfinancprivada";
             this.txtTotalFP.TextObserv = null;
             this.txtTotalFP.TipoAplicacion = 0;
-            this.txtTotalFP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Real;
+            this.txtTotalFP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtTotalFP.UseSystemPasswordChar = false;
             this.txtTotalFP.ValorEx = "0,00";
             this.txtTotalFP.ValorInicial = "0,00";

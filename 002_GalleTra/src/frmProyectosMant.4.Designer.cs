@@ -170,7 +170,7 @@ namespace GalleTra
             this.dgvResConc.SelectedCellInsideBorder = true;
             this.dgvResConc.SelectedCellInsideBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(200)))));
             this.dgvResConc.TablaCampoGrid = "";
-            this.dgvResConc.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
+            this.dgvResConc.TipoAplicacion = 0;
             this.dgvResConc.VerBordePrimeraLinea = false;
             // 
             // ConceptoRes
@@ -197,7 +197,7 @@ namespace GalleTra
             this.ConceptoRes.ReadOnly = true;
             this.ConceptoRes.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.ConceptoRes.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.ConceptoRes.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
+            this.ConceptoRes.TipoAplicacion = 0;
             this.ConceptoRes.VersionInvisible = false;
             // 
             // SubvencionableResCon
@@ -223,8 +223,8 @@ namespace GalleTra
             this.SubvencionableResCon.PieVerBorde = false;
             this.SubvencionableResCon.PieVerSeparador = false;
             this.SubvencionableResCon.ReadOnly = true;
-            this.SubvencionableResCon.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
-            this.SubvencionableResCon.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Generico;
+            this.SubvencionableResCon.TipoAplicacion = 0;
+            this.SubvencionableResCon.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.SubvencionableResCon.VersionInvisible = false;
             // 
             // PublicoRecConcep
@@ -250,8 +250,8 @@ namespace GalleTra
             this.PublicoRecConcep.PieVerBorde = false;
             this.PublicoRecConcep.PieVerSeparador = false;
             this.PublicoRecConcep.ReadOnly = true;
-            this.PublicoRecConcep.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
-            this.PublicoRecConcep.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Generico;
+            this.PublicoRecConcep.TipoAplicacion = 0;
+            this.PublicoRecConcep.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.PublicoRecConcep.VersionInvisible = false;
             // 
             // PrivadoRecConcep
@@ -276,8 +276,8 @@ namespace GalleTra
             this.PrivadoRecConcep.PieVerBorde = false;
             this.PrivadoRecConcep.PieVerSeparador = false;
             this.PrivadoRecConcep.ReadOnly = true;
-            this.PrivadoRecConcep.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
-            this.PrivadoRecConcep.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Generico;
+            this.PrivadoRecConcep.TipoAplicacion = 0;
+            this.PrivadoRecConcep.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.PrivadoRecConcep.VersionInvisible = false;
             // 
             // dgvResRol
@@ -336,7 +336,7 @@ namespace GalleTra
             this.dgvResRol.SelectedCellInsideBorder = true;
             this.dgvResRol.SelectedCellInsideBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(200)))));
             this.dgvResRol.TablaCampoGrid = "";
-            this.dgvResRol.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
+            this.dgvResRol.TipoAplicacion = 0;
             this.dgvResRol.VerBordePrimeraLinea = false;
             // 
             // Rol
@@ -363,7 +363,7 @@ namespace GalleTra
             this.Rol.ReadOnly = true;
             this.Rol.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.Rol.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.Rol.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
+            this.Rol.TipoAplicacion = 0;
             this.Rol.VersionInvisible = false;
             // 
             // Subvencionable
@@ -389,8 +389,8 @@ namespace GalleTra
             this.Subvencionable.PieVerBorde = false;
             this.Subvencionable.PieVerSeparador = false;
             this.Subvencionable.ReadOnly = true;
-            this.Subvencionable.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
-            this.Subvencionable.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Generico;
+            this.Subvencionable.TipoAplicacion = 0;
+            this.Subvencionable.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.Subvencionable.VersionInvisible = false;
             // 
             // Público
@@ -416,8 +416,8 @@ namespace GalleTra
             this.Público.PieVerBorde = false;
             this.Público.PieVerSeparador = false;
             this.Público.ReadOnly = true;
-            this.Público.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
-            this.Público.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Generico;
+            this.Público.TipoAplicacion = 0;
+            this.Público.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.Público.VersionInvisible = false;
             // 
             // PRIV
@@ -442,8 +442,8 @@ namespace GalleTra
             this.PRIV.PieVerBorde = false;
             this.PRIV.PieVerSeparador = false;
             this.PRIV.ReadOnly = true;
-            this.PRIV.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
-            this.PRIV.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Generico;
+            this.PRIV.TipoAplicacion = 0;
+            this.PRIV.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.PRIV.VersionInvisible = false;
             // 
             // dgvDatos
@@ -515,7 +515,7 @@ namespace GalleTra
             this.dgvDatos.SelectedCellInsideBorder = true;
             this.dgvDatos.SelectedCellInsideBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(200)))));
             this.dgvDatos.TablaCampoGrid = "";
-            this.dgvDatos.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
+            this.dgvDatos.TipoAplicacion = 0;
             this.dgvDatos.VerBordePrimeraLinea = false;
             this.dgvDatos.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDatos_CellDoubleClick);
             // 
@@ -541,7 +541,7 @@ namespace GalleTra
             this.IDTIPOCOSTE.PieVerSeparador = false;
             this.IDTIPOCOSTE.ReadOnly = true;
             this.IDTIPOCOSTE.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.IDTIPOCOSTE.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
+            this.IDTIPOCOSTE.TipoAplicacion = 0;
             this.IDTIPOCOSTE.VersionInvisible = false;
             // 
             // IDPROY
@@ -565,8 +565,8 @@ namespace GalleTra
             this.IDPROY.PieVerBorde = false;
             this.IDPROY.PieVerSeparador = false;
             this.IDPROY.ReadOnly = true;
-            this.IDPROY.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
-            this.IDPROY.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Generico;
+            this.IDPROY.TipoAplicacion = 0;
+            this.IDPROY.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDPROY.VersionInvisible = false;
             // 
             // IDITEM
@@ -588,8 +588,8 @@ namespace GalleTra
             this.IDITEM.PieVerBorde = false;
             this.IDITEM.PieVerSeparador = false;
             this.IDITEM.ReadOnly = true;
-            this.IDITEM.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
-            this.IDITEM.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Generico;
+            this.IDITEM.TipoAplicacion = 0;
+            this.IDITEM.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDITEM.VersionInvisible = false;
             // 
             // FECHA
@@ -613,8 +613,8 @@ namespace GalleTra
             this.FECHA.PieVerBorde = false;
             this.FECHA.PieVerSeparador = false;
             this.FECHA.ReadOnly = true;
-            this.FECHA.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
-            this.FECHA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Generico;
+            this.FECHA.TipoAplicacion = 0;
+            this.FECHA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.FECHA.VersionInvisible = false;
             // 
             // SUBV
@@ -639,8 +639,8 @@ namespace GalleTra
             this.SUBV.PieVerBorde = true;
             this.SUBV.PieVerSeparador = false;
             this.SUBV.ReadOnly = true;
-            this.SUBV.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
-            this.SUBV.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Generico;
+            this.SUBV.TipoAplicacion = 0;
+            this.SUBV.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.SUBV.VersionInvisible = false;
             // 
             // IMPPUBL
@@ -665,8 +665,8 @@ namespace GalleTra
             this.IMPPUBL.PieVerBorde = true;
             this.IMPPUBL.PieVerSeparador = false;
             this.IMPPUBL.ReadOnly = true;
-            this.IMPPUBL.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
-            this.IMPPUBL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Generico;
+            this.IMPPUBL.TipoAplicacion = 0;
+            this.IMPPUBL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IMPPUBL.VersionInvisible = false;
             // 
             // IMPPRIV
@@ -691,8 +691,8 @@ namespace GalleTra
             this.IMPPRIV.PieVerBorde = true;
             this.IMPPRIV.PieVerSeparador = false;
             this.IMPPRIV.ReadOnly = true;
-            this.IMPPRIV.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
-            this.IMPPRIV.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Generico;
+            this.IMPPRIV.TipoAplicacion = 0;
+            this.IMPPRIV.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IMPPRIV.VersionInvisible = false;
             // 
             // IDCONCEPTO
@@ -717,7 +717,7 @@ namespace GalleTra
             this.IDCONCEPTO.PieVerSeparador = false;
             this.IDCONCEPTO.ReadOnly = true;
             this.IDCONCEPTO.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.IDCONCEPTO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
+            this.IDCONCEPTO.TipoAplicacion = 0;
             this.IDCONCEPTO.VersionInvisible = false;
             // 
             // CONCEPTO
@@ -739,8 +739,8 @@ namespace GalleTra
             this.CONCEPTO.PieVerBorde = false;
             this.CONCEPTO.PieVerSeparador = false;
             this.CONCEPTO.ReadOnly = true;
-            this.CONCEPTO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
-            this.CONCEPTO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Generico;
+            this.CONCEPTO.TipoAplicacion = 0;
+            this.CONCEPTO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.CONCEPTO.VersionInvisible = false;
             // 
             // OBSERV
@@ -765,8 +765,8 @@ namespace GalleTra
             this.OBSERV.PieVerBorde = false;
             this.OBSERV.PieVerSeparador = false;
             this.OBSERV.ReadOnly = true;
-            this.OBSERV.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
-            this.OBSERV.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Generico;
+            this.OBSERV.TipoAplicacion = 0;
+            this.OBSERV.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.OBSERV.VersionInvisible = false;
             // 
             // IDVERIFICACION
@@ -791,7 +791,7 @@ namespace GalleTra
             this.IDVERIFICACION.PieVerSeparador = false;
             this.IDVERIFICACION.ReadOnly = true;
             this.IDVERIFICACION.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.IDVERIFICACION.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
+            this.IDVERIFICACION.TipoAplicacion = 0;
             this.IDVERIFICACION.VersionInvisible = false;
             // 
             // IDTIPOVERIF
@@ -815,7 +815,7 @@ namespace GalleTra
             this.IDTIPOVERIF.ReadOnly = true;
             this.IDTIPOVERIF.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.IDTIPOVERIF.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.IDTIPOVERIF.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
+            this.IDTIPOVERIF.TipoAplicacion = 0;
             this.IDTIPOVERIF.VersionInvisible = false;
             // 
             // IDPERFIL
@@ -841,7 +841,7 @@ namespace GalleTra
             this.IDPERFIL.ReadOnly = true;
             this.IDPERFIL.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.IDPERFIL.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.IDPERFIL.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
+            this.IDPERFIL.TipoAplicacion = 0;
             this.IDPERFIL.VersionInvisible = false;
             // 
             // IDUSUARIO
@@ -863,8 +863,8 @@ namespace GalleTra
             this.IDUSUARIO.PieVerBorde = false;
             this.IDUSUARIO.PieVerSeparador = false;
             this.IDUSUARIO.ReadOnly = true;
-            this.IDUSUARIO.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
-            this.IDUSUARIO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Generico;
+            this.IDUSUARIO.TipoAplicacion = 0;
+            this.IDUSUARIO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDUSUARIO.VersionInvisible = false;
             // 
             // IDPROP
@@ -886,8 +886,8 @@ namespace GalleTra
             this.IDPROP.PieVerBorde = false;
             this.IDPROP.PieVerSeparador = false;
             this.IDPROP.ReadOnly = true;
-            this.IDPROP.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
-            this.IDPROP.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Generico;
+            this.IDPROP.TipoAplicacion = 0;
+            this.IDPROP.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDPROP.VersionInvisible = false;
             // 
             // panel15
@@ -967,7 +967,7 @@ namespace GalleTra
             this.dgvInicial.SelectedCellInsideBorder = true;
             this.dgvInicial.SelectedCellInsideBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(200)))));
             this.dgvInicial.TablaCampoGrid = "";
-            this.dgvInicial.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
+            this.dgvInicial.TipoAplicacion = 0;
             this.dgvInicial.VerBordePrimeraLinea = false;
             // 
             // INICIAL
@@ -993,8 +993,8 @@ namespace GalleTra
             this.INICIAL.PieVerSeparador = false;
             this.INICIAL.ReadOnly = true;
             this.INICIAL.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.INICIAL.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Base.eTAplicacion.generico;
-            this.INICIAL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Generico;
+            this.INICIAL.TipoAplicacion = 0;
+            this.INICIAL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.INICIAL.VersionInvisible = false;
             // 
             // SUBVINI

@@ -30,8 +30,8 @@ namespace GalleTra
                 frmObj = new frmContratosGrid
                 {
                     IdOperacion = _idOperacion,
-                    TipoVentana = TipoVentataGrid.GridPosConsulta,
-                    Seleccion = TipoSeleccion.UnElemento
+                    TipoVentana = TipoVentataGrid.Seleccion,
+                    Seleccion = TipoSeleccion.Sencilla
                 };
                 if (frmObj.ShowDialog(ParentForm) == DialogResult.OK)
                 {
@@ -205,8 +205,8 @@ namespace GalleTra
             {
                 // For example, a current eligible real cost of 1000 with rectifications of 100 and
                 // 50 gives an initial 850.00.
-                txtCRSIni.Text = Utilidades.ObjADecimal(Utilidades.ObjADecimal(txtCRS.Text) - SumaImporteRectificacion(TipoCosteProyecto.ClaseReal, false), 2).ToString();
-                txtCRGPIni.Text = Utilidades.ObjADecimal(Utilidades.ObjADecimal(txtCRGP.Text) - SumaImporteRectificacion(TipoCosteProyecto.ClaseReal, true), 2).ToString();
+                txtCRSIni.Text = Utilidades.ObjADecimal(Utilidades.ObjADecimal(txtCRS.Text) - SumaImporteRectificacion(TipoCosteProyecto.CosteReal, false), 2).ToString();
+                txtCRGPIni.Text = Utilidades.ObjADecimal(Utilidades.ObjADecimal(txtCRGP.Text) - SumaImporteRectificacion(TipoCosteProyecto.CosteReal, true), 2).ToString();
                 txtCUSIni.Text = Utilidades.ObjADecimal(Utilidades.ObjADecimal(txtCUS.Text) - SumaImporteRectificacion(TipoCosteProyecto.CosteUnitario, false), 2).ToString();
                 txtCUGPIni.Text = Utilidades.ObjADecimal(Utilidades.ObjADecimal(txtCUGP.Text) - SumaImporteRectificacion(TipoCosteProyecto.CosteUnitario, true), 2).ToString();
                 txtTFSIni.Text = Utilidades.ObjADecimal(Utilidades.ObjADecimal(txtTFS.Text) - SumaImporteRectificacion(TipoCosteProyecto.TasaFija, false), 2).ToString();
@@ -383,7 +383,7 @@ namespace GalleTra
                     frm.ShowDialog(this);
                     // The menu caption shows a record count, refreshed after the dialog in case
                     // items were added or removed.
-                    mnuListasComp.Text = Utilidades.ActualizaCountMenu("TextoListasComprobacion", Utilidades.ContarRegistros(TipoTablaContar.Aplicar, _idProyecto, (int)TipoInformacion.ProyectosGestion, this));
+                    mnuListasComp.Text = Utilidades.ActualizaCountMenu("TextoListasComprobacion", Utilidades.ContarRegistros(TipoTablaContar.Listas, _idProyecto, (int)TipoInformacion.ProyectosGestion, this));
                     frm.Dispose();
                 }
             }
@@ -421,7 +421,7 @@ namespace GalleTra
                     frmDocsAnexosGrid frm = new frmDocsAnexosGrid((int)TipoInformacion.ProyectosGestion, _idProyecto, _intEstadoOpe, VarGlobal.nGGestor, PantallaEnConsulta || VarGlobal.estadoEdicion != _idEstado );
                     frm.ShowDialog(this);
                     frm.Dispose();
-                    mnuAnexos.Text = Utilidades.ActualizaCountMenu("TextoDocAnexos", Utilidades.ContarRegistros(TipoTablaContar.AplicarCountAdjuntos, _idProyecto, (int)TipoInformacion.ProyectosGestion, this));
+                    mnuAnexos.Text = Utilidades.ActualizaCountMenu("TextoDocAnexos", Utilidades.ContarRegistros(TipoTablaContar.Documentos, _idProyecto, (int)TipoInformacion.ProyectosGestion, this));
                 }
             }
             catch (Exception ex)
@@ -550,8 +550,8 @@ namespace GalleTra
                 }
                 frmTercerosGrid frm;
                 frm = new frmTercerosGrid();
-                frm.Seleccion = TipoSeleccion.MultiRow;
-                frm.TipoVentana = TipoVentataGrid.PopUp;
+                frm.Seleccion = TipoSeleccion.Multiple;
+                frm.TipoVentana = TipoVentataGrid.Seleccion;
                 // With nothing to exclude, no filter is set, since an empty NOT IN () would be
                 // invalid.
                 if (filtramos.Length > 0)

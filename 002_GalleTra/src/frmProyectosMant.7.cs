@@ -26,8 +26,8 @@ namespace GalleTra
         {
             frmOperacionesGrid frm = new frmOperacionesGrid(0, _intIdGestor)
             {
-                Seleccion = TipoSeleccion.SELECCION,
-                TipoVentana = TipoVentataGrid.PANTALLA_BUSQUEDA
+                Seleccion = TipoSeleccion.Sencilla,
+                TipoVentana = TipoVentataGrid.Seleccion
             };
             usSelOper.Seleccionar(frm);
             frm.Dispose();
@@ -133,7 +133,7 @@ namespace GalleTra
                 listaCampos = new List<CampoTabla>();
                 listaCampos.Add(TablaMantHelper.AddCampoTablaMant("NombreCA", REuropa2020.Instance.GetString("ColumnaNombreCA")));
                 campo = TablaMantHelper.AddCampoTablaMant("cofinanciacion", REuropa2020.Instance.GetString("ColumnCOFINANCIACION"));
-                campo.TipoDato = eTipoDatoColTextBoxEX.Decimal;
+                campo.TipoDato = eTipoDatoColTextBoxEX.Numerico;
                 listaCampos.Add(campo);
                 listaCampos.Add(TablaMantHelper.AddCampoTablaMant("ABREV", REuropa2020.Instance.GetString("ColumnAbrev")));
                 List<Diccionario> listaCatregfd = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(VarGlobal.nGPrograma.ToString(), ((int)eTipoTablaDiccionario.CATREGFS).ToString()).Where(x => x.activo == 1).ToList();
@@ -144,8 +144,8 @@ namespace GalleTra
 
                 myData.Campos = listaCampos;
                 frm.datosTabla = myData;
-                frm.Seleccion = TipoSeleccion.MULTISELECCION;
-                frm.TipoVentana = TipoVentataGrid.PANTALLA_BUSQUEDA;//El filtro de codigo es el que se debe usar en ventanas de mantenimiento y multi
+                frm.Seleccion = TipoSeleccion.Multiple;
+                frm.TipoVentana = TipoVentataGrid.Seleccion;//El filtro de codigo es el que se debe usar en ventanas de mantenimiento y multi
                 if (ids.Length > 0)
                 {
                     // This filter is only applied when the grid already has rows. An empty "IN ()"

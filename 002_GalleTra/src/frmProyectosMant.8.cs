@@ -142,7 +142,7 @@ namespace GalleTra
             this.IDBAREMO.PieVerSeparador = false;
             this.IDBAREMO.ReadOnly = true;
             this.IDBAREMO.TipoAplicacion = 0;
-            this.IDBAREMO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cadena;
+            this.IDBAREMO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDBAREMO.VersionInvisible = true;
             // 
             // DESCRIPCION
@@ -165,7 +165,7 @@ namespace GalleTra
             this.DESCRIPCION.PieVerBorde = false;
             this.DESCRIPCION.PieVerSeparador = false;
             this.DESCRIPCION.TipoAplicacion = 0;
-            this.DESCRIPCION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cadena;
+            this.DESCRIPCION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.DESCRIPCION.VersionInvisible = false;
             // 
             // UNIDADES
@@ -190,7 +190,7 @@ namespace GalleTra
             this.UNIDADES.PieVerSeparador = false;
             this.UNIDADES.ReadOnly = true;
             this.UNIDADES.TipoAplicacion = 0;
-            this.UNIDADES.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cadena;
+            this.UNIDADES.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.UNIDADES.VersionInvisible = false;
             // 
             // IMPORTE
@@ -215,7 +215,7 @@ namespace GalleTra
             this.IMPORTE.PieVerBorde = false;
             this.IMPORTE.PieVerSeparador = false;
             this.IMPORTE.TipoAplicacion = 0;
-            this.IMPORTE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cadena;
+            this.IMPORTE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IMPORTE.VersionInvisible = false;
             // 
             // MARCA
@@ -261,7 +261,7 @@ namespace GalleTra
             this.OBSERVACIONES.PieVerBorde = false;
             this.OBSERVACIONES.PieVerSeparador = false;
             this.OBSERVACIONES.TipoAplicacion = 0;
-            this.OBSERVACIONES.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cadena;
+            this.OBSERVACIONES.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.OBSERVACIONES.VersionInvisible = false;
             // 
             // txtTAGPIni
@@ -289,7 +289,7 @@ namespace GalleTra
             this.txtTAGPIni.TablaCampo = "SINCAMPO_ALZA_PUB_INI";
             this.txtTAGPIni.TextObserv = null;
             this.txtTAGPIni.TipoAplicacion = 0;
-            this.txtTAGPIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtTAGPIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtTAGPIni.UseSystemPasswordChar = false;
             this.txtTAGPIni.ValorEx = "0,00";
             this.txtTAGPIni.ValorInicial = "0,00";
@@ -320,7 +320,7 @@ namespace GalleTra
             this.txtTASIni.TablaCampo = "SINCAMPO_ALZA_INI";
             this.txtTASIni.TextObserv = null;
             this.txtTASIni.TipoAplicacion = 0;
-            this.txtTASIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtTASIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtTASIni.UseSystemPasswordChar = false;
             this.txtTASIni.ValorEx = "0,00";
             this.txtTASIni.ValorInicial = "0,00";
@@ -352,7 +352,7 @@ namespace GalleTra
             this.txtTAS.TablaCampo = "proyecgastos_TALZTOTSUBV";
             this.txtTAS.TextObserv = null;
             this.txtTAS.TipoAplicacion = 0;
-            this.txtTAS.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtTAS.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtTAS.UseSystemPasswordChar = false;
             this.txtTAS.ValorEx = "0,00";
             this.txtTAS.ValorInicial = "0,00";
@@ -383,7 +383,7 @@ namespace GalleTra
             this.txtTAGP.TablaCampo = "proyecgastos_TALZGASTOPUBLICO";
             this.txtTAGP.TextObserv = null;
             this.txtTAGP.TipoAplicacion = 0;
-            this.txtTAGP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtTAGP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtTAGP.UseSystemPasswordChar = false;
             this.txtTAGP.ValorEx = "0,00";
             this.txtTAGP.ValorInicial = "0,00";
@@ -403,7 +403,7 @@ namespace GalleTra
             this.gbDatos.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)(SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None));
             this.gbDatos.TabStop = false;
             this.gbDatos.TipoAplicacion = 0;
-            this.gbDatos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.translucent1;
+            this.gbDatos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbDatos.TituloVisible = false;
             // 
             // txtProvincia
@@ -536,7 +536,7 @@ namespace GalleTra
             this.gbDistribucionRegional.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)(SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None));
             this.gbDistribucionRegional.TabStop = false;
             this.gbDistribucionRegional.TipoAplicacion = 0;
-            this.gbDistribucionRegional.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.translucent1;
+            this.gbDistribucionRegional.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbDistribucionRegional.TituloVisible = false;
             // 
             // dgvDistribucionRegional
@@ -654,7 +654,7 @@ namespace GalleTra
             this.dist_idbaremo.PieVerSeparador = false;
             this.dist_idbaremo.ReadOnly = true;
             this.dist_idbaremo.TipoAplicacion = 0;
-            this.dist_idbaremo.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cadena;
+            this.dist_idbaremo.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.dist_idbaremo.VersionInvisible = false;
             // 
             // DIST_IMPORTE
@@ -680,7 +680,7 @@ namespace GalleTra
             this.DIST_IMPORTE.PieVerBorde = false;
             this.DIST_IMPORTE.PieVerSeparador = false;
             this.DIST_IMPORTE.TipoAplicacion = 0;
-            this.DIST_IMPORTE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Decimal;
+            this.DIST_IMPORTE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.DIST_IMPORTE.VersionInvisible = false;
             // 
             // DIST_PORC
@@ -706,7 +706,7 @@ namespace GalleTra
             this.DIST_PORC.PieVerBorde = false;
             this.DIST_PORC.PieVerSeparador = false;
             this.DIST_PORC.TipoAplicacion = 0;
-            this.DIST_PORC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Decimal;
+            this.DIST_PORC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.DIST_PORC.VersionInvisible = false;
             // 
             // btnAnadirDistribucion
@@ -775,7 +775,7 @@ namespace GalleTra
             this.gbOtBenef.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)(SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None));
             this.gbOtBenef.TabStop = false;
             this.gbOtBenef.TipoAplicacion = 0;
-            this.gbOtBenef.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.translucent1;
+            this.gbOtBenef.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbOtBenef.TituloVisible = false;
             // 
             // dgvOtBenef
@@ -868,7 +868,7 @@ namespace GalleTra
             this.DPCIF.ReadOnly = true;
             this.DPCIF.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.DPCIF.TipoAplicacion = 0;
-            this.DPCIF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cadena;
+            this.DPCIF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.DPCIF.VersionInvisible = false;
             // 
             // DPNOMBRE
@@ -893,7 +893,7 @@ namespace GalleTra
             this.DPNOMBRE.PieVerSeparador = false;
             this.DPNOMBRE.ReadOnly = true;
             this.DPNOMBRE.TipoAplicacion = 0;
-            this.DPNOMBRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cadena;
+            this.DPNOMBRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.DPNOMBRE.VersionInvisible = false;
             // 
             // idtercero
@@ -916,7 +916,7 @@ namespace GalleTra
             this.idtercero.PieVerSeparador = false;
             this.idtercero.ReadOnly = true;
             this.idtercero.TipoAplicacion = 0;
-            this.idtercero.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cadena;
+            this.idtercero.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.idtercero.VersionInvisible = false;
             // 
             // IDGRUPO
@@ -939,7 +939,7 @@ namespace GalleTra
             this.IDGRUPO.PieVerSeparador = false;
             this.IDGRUPO.ReadOnly = true;
             this.IDGRUPO.TipoAplicacion = 0;
-            this.IDGRUPO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Cadena;
+            this.IDGRUPO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDGRUPO.VersionInvisible = false;
             // 
             // btnElimBenef

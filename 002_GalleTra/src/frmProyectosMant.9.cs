@@ -279,7 +279,7 @@ namespace GalleTra
 			this.gbTFija.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
 			this.gbTFija.TabStop = false;
 			this.gbTFija.TipoAplicacion = 0;
-			this.gbTFija.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Datos;
+			this.gbTFija.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
 			this.gbTFija.TituloVisible = false;
 			resources.ApplyResources(this.btnRecTFS, "btnRecTFS");
 			this.btnRecTFS.BackColor = System.Drawing.Color.FromArgb(242, 242, 242);
@@ -432,7 +432,7 @@ namespace GalleTra
 			this.IDBAREMOTF.PieVerSeparador = false;
 			this.IDBAREMOTF.ReadOnly = true;
 			this.IDBAREMOTF.TipoAplicacion = 0;
-			this.IDBAREMOTF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Ninguno;
+			this.IDBAREMOTF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
 			this.IDBAREMOTF.VersionInvisible = false;
 			this.UNIDADESTF.DataPropertyName = "UNIDADESTF";
 			dataGridViewCellStyle23.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
@@ -454,7 +454,7 @@ namespace GalleTra
 			this.UNIDADESTF.PieVerBorde = false;
 			this.UNIDADESTF.PieVerSeparador = false;
 			this.UNIDADESTF.TipoAplicacion = 0;
-			this.UNIDADESTF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Ninguno;
+			this.UNIDADESTF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
 			this.UNIDADESTF.VersionInvisible = false;
 			this.CALC.DataPropertyName = "CALC";
 			this.CALC.EsContadorJerarquia = false;
@@ -492,7 +492,7 @@ namespace GalleTra
 			this.IMPORTETF.PieVerBorde = false;
 			this.IMPORTETF.PieVerSeparador = false;
 			this.IMPORTETF.TipoAplicacion = 0;
-			this.IMPORTETF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Ninguno;
+			this.IMPORTETF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
 			this.IMPORTETF.VersionInvisible = false;
 			this.importetotaltf.DataPropertyName = "importetotaltf";
 			dataGridViewCellStyle25.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
@@ -515,7 +515,7 @@ namespace GalleTra
 			this.importetotaltf.PieVerSeparador = false;
 			this.importetotaltf.ReadOnly = true;
 			this.importetotaltf.TipoAplicacion = 0;
-			this.importetotaltf.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Ninguno;
+			this.importetotaltf.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
 			this.importetotaltf.VersionInvisible = false;
 			this.MARCATF.DataPropertyName = "MARCATF";
 			this.MARCATF.EsContadorJerarquia = false;
@@ -556,7 +556,7 @@ namespace GalleTra
 			this.OBSERVACIONESTF.PieVerBorde = false;
 			this.OBSERVACIONESTF.PieVerSeparador = false;
 			this.OBSERVACIONESTF.TipoAplicacion = 0;
-			this.OBSERVACIONESTF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Ninguno;
+			this.OBSERVACIONESTF.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
 			this.OBSERVACIONESTF.VersionInvisible = false;
 			this.cboVTasaFija.AutoCompletar = false;
 			this.cboVTasaFija.AutoResize = false;
@@ -583,7 +583,7 @@ namespace GalleTra
 			this.cboVTasaFija.StartIndex = 0;
 			this.cboVTasaFija.TablaCampo = "proyecgastos_EXISTETASAFIJA";
 			this.cboVTasaFija.TipoAplicacion = 0;
-			this.cboVTasaFija.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Posicion;
+			this.cboVTasaFija.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Index;
 			this.cboVTasaFija.ValorEx = resources.GetObject("cboVTasaFija.ValorEx");
 			this.cboVTasaFija.ValorInicial = resources.GetObject("cboVTasaFija.ValorInicial");
 			this.cboVTasaFija.SelectedIndexChanged += new System.EventHandler(this.cboCambiaVisibilidad);
@@ -610,7 +610,7 @@ namespace GalleTra
 			this.txtTFGPIni.TablaCampo = "SINCAMPO_FIJA_PUB_INI";
 			this.txtTFGPIni.TextObserv = null;
 			this.txtTFGPIni.TipoAplicacion = 0;
-			this.txtTFGPIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+			this.txtTFGPIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
 			this.txtTFGPIni.UseSystemPasswordChar = false;
 			this.txtTFGPIni.ValorEx = "0,00";
 			this.txtTFGPIni.ValorInicial = "0,00";
@@ -638,7 +638,7 @@ namespace GalleTra
 			this.txtTFSIni.TablaCampo = "SINCAMPO_FIJA_INI";
 			this.txtTFSIni.TextObserv = null;
 			this.txtTFSIni.TipoAplicacion = 0;
-			this.txtTFSIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+			this.txtTFSIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
 			this.txtTFSIni.UseSystemPasswordChar = false;
 			this.txtTFSIni.ValorEx = "0,00";
 			this.txtTFSIni.ValorInicial = "0,00";
@@ -667,7 +667,7 @@ namespace GalleTra
 			this.txtTFS.TablaCampo = "proyecgastos_TASAFTOTSUBV";
 			this.txtTFS.TextObserv = null;
 			this.txtTFS.TipoAplicacion = 0;
-			this.txtTFS.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+			this.txtTFS.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
 			this.txtTFS.UseSystemPasswordChar = false;
 			this.txtTFS.ValorEx = "0,00";
 			this.txtTFS.ValorInicial = "0,00";
@@ -695,7 +695,7 @@ namespace GalleTra
 			this.txtTFGP.TablaCampo = "proyecgastos_TASAFGASTOPUBLICO";
 			this.txtTFGP.TextObserv = null;
 			this.txtTFGP.TipoAplicacion = 0;
-			this.txtTFGP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+			this.txtTFGP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
 			this.txtTFGP.UseSystemPasswordChar = false;
 			this.txtTFGP.ValorEx = "0,00";
 			this.txtTFGP.ValorInicial = "0,00";
@@ -711,7 +711,7 @@ namespace GalleTra
 			this.grpOtraInf.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
 			this.grpOtraInf.TabStop = false;
 			this.grpOtraInf.TipoAplicacion = 0;
-			this.grpOtraInf.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Datos;
+			this.grpOtraInf.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
 			this.grpOtraInf.TituloVisible = false;
 			this.txtOtra1.AaPIMultilinea = true;
 			this.txtOtra1.AcceptsReturn = false;

@@ -21,10 +21,10 @@ namespace GalleTra
             try
             {
                 // Gastos de referencia sin coste personal
-                txtCRS.Text = (Utilidades.ObjADecimal(txtCRSIni.Text) + SumaImporteRectificacion(TipoCosteProyecto.GastosReferencia, false)).ToString();
+                txtCRS.Text = (Utilidades.ObjADecimal(txtCRSIni.Text) + SumaImporteRectificacion(TipoCosteProyecto.CosteReal, false)).ToString();
 
                 // Gastos de referencia con coste personal
-                txtCRGP.Text = (Utilidades.ObjADecimal(txtCRGPIni.Text) + SumaImporteRectificacion(TipoCosteProyecto.GastosReferencia, true)).ToString();
+                txtCRGP.Text = (Utilidades.ObjADecimal(txtCRGPIni.Text) + SumaImporteRectificacion(TipoCosteProyecto.CosteReal, true)).ToString();
 
                 // Costes unitarios sin coste personal
                 txtCUS.Text = (Utilidades.ObjADecimal(txtCUSIni.Text) + SumaImporteRectificacion(TipoCosteProyecto.CosteUnitario, false)).ToString();

@@ -26,8 +26,8 @@ namespace GalleTra
             this.txtCTotalGPI.PIToolTipVisible = false;
             this.txtCTotalGPI.TablaCampo = "SINCAMPO_gastopubIni";
             this.txtCTotalGPI.TextObserv = null;
-            this.txtCTotalGPI.TipoAplicacion = eApli.PI2127;
-            this.txtCTotalGPI.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtCTotalGPI.TipoAplicacion = 0;
+            this.txtCTotalGPI.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtCTotalGPI.UseSystemPasswordChar = false;
             this.txtCTotalGPI.ValorEx = "0,00";
             this.txtCTotalGPI.ValorInicial = "0,00";
@@ -56,8 +56,8 @@ namespace GalleTra
             this.txtCTotalSubI.PIToolTipVisible = false;
             this.txtCTotalSubI.TablaCampo = "SINCAMPO_costtotsubvini";
             this.txtCTotalSubI.TextObserv = null;
-            this.txtCTotalSubI.TipoAplicacion = eApli.PI2127;
-            this.txtCTotalSubI.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtCTotalSubI.TipoAplicacion = 0;
+            this.txtCTotalSubI.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtCTotalSubI.UseSystemPasswordChar = false;
             this.txtCTotalSubI.ValorEx = "0,00";
             this.txtCTotalSubI.ValorInicial = "0,00";
@@ -86,8 +86,8 @@ namespace GalleTra
             this.txtIngresosP.PIToolTipVisible = false;
             this.txtIngresosP.TablaCampo = "proyecgastos_IMPINGRESOSPREVISTO";
             this.txtIngresosP.TextObserv = null;
-            this.txtIngresosP.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eApli.PI2127;
-            this.txtIngresosP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtIngresosP.TipoAplicacion = 0;
+            this.txtIngresosP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtIngresosP.UseSystemPasswordChar = false;
             this.txtIngresosP.ValorEx = "0,00";
             this.txtIngresosP.ValorInicial = "0,00";
@@ -116,8 +116,8 @@ namespace GalleTra
             this.txtIngresosN.PIToolTipVisible = false;
             this.txtIngresosN.TablaCampo = "proyecgastos_IMPINGRESOSNETOS";
             this.txtIngresosN.TextObserv = null;
-            this.txtIngresosN.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eApli.PI2127;
-            this.txtIngresosN.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtIngresosN.TipoAplicacion = 0;
+            this.txtIngresosN.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtIngresosN.UseSystemPasswordChar = false;
             this.txtIngresosN.ValorEx = "0,00";
             this.txtIngresosN.ValorInicial = "0,00";
@@ -146,8 +146,8 @@ namespace GalleTra
             this.txtCTotalGP.PIToolTipVisible = false;
             this.txtCTotalGP.TablaCampo = "proyecgastos_impgastopublico";
             this.txtCTotalGP.TextObserv = null;
-            this.txtCTotalGP.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eApli.PI2127;
-            this.txtCTotalGP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtCTotalGP.TipoAplicacion = 0;
+            this.txtCTotalGP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtCTotalGP.UseSystemPasswordChar = false;
             this.txtCTotalGP.ValorEx = "0,00";
             this.txtCTotalGP.ValorInicial = "0,00";
@@ -176,8 +176,8 @@ namespace GalleTra
             this.txtCTotalSub.PIToolTipVisible = false;
             this.txtCTotalSub.TablaCampo = "proyecgastos_imptotsubv";
             this.txtCTotalSub.TextObserv = null;
-            this.txtCTotalSub.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eApli.PI2127;
-            this.txtCTotalSub.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtCTotalSub.TipoAplicacion = 0;
+            this.txtCTotalSub.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtCTotalSub.UseSystemPasswordChar = false;
             this.txtCTotalSub.ValorEx = "0,00";
             this.txtCTotalSub.ValorInicial = "0,00";
@@ -199,7 +199,7 @@ namespace GalleTra
             this.gbCReal.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbCReal.TabStop = false;
             this.gbCReal.TipoAplicacion = 0;
-            this.gbCReal.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.TipoBox1;
+            this.gbCReal.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbCReal.TituloVisible = false;
             // 
             // txtIngProrrata
@@ -226,8 +226,8 @@ namespace GalleTra
             this.txtIngProrrata.PIToolTipVisible = false;
             this.txtIngProrrata.TablaCampo = "proyecgastos_IMPINGRESOSPRORRATA";
             this.txtIngProrrata.TextObserv = null;
-            this.txtIngProrrata.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eApli.PI2127;
-            this.txtIngProrrata.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtIngProrrata.TipoAplicacion = 0;
+            this.txtIngProrrata.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtIngProrrata.UseSystemPasswordChar = false;
             this.txtIngProrrata.ValorEx = "0,00";
             this.txtIngProrrata.ValorInicial = "0,00";
@@ -258,8 +258,8 @@ namespace GalleTra
             this.cboVCosteReal.Restringido = true;
             this.cboVCosteReal.StartIndex = 0;
             this.cboVCosteReal.TablaCampo = "proyecgastos_EXISTECOSTEREAL";
-            this.cboVCosteReal.TipoAplicacion = eApli.PI2127;
-            this.cboVCosteReal.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.FormatoNumero;
+            this.cboVCosteReal.TipoAplicacion = 0;
+            this.cboVCosteReal.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboVCosteReal.ValorEx = resources.GetObject("cboVCosteReal.ValorEx");
             this.cboVCosteReal.ValorInicial = resources.GetObject("cboVCosteReal.ValorInicial");
             this.cboVCosteReal.SelectedIndexChanged += new System.EventHandler(this.cboCambiaVisibilidad);
@@ -288,8 +288,8 @@ namespace GalleTra
             this.txtCRGPIni.PIToolTipVisible = false;
             this.txtCRGPIni.TablaCampo = "SINCAMPO_REAL_PUB_INI";
             this.txtCRGPIni.TextObserv = null;
-            this.txtCRGPIni.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eApli.PI2127;
-            this.txtCRGPIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtCRGPIni.TipoAplicacion = 0;
+            this.txtCRGPIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtCRGPIni.UseSystemPasswordChar = false;
             this.txtCRGPIni.ValorEx = "0,00";
             this.txtCRGPIni.ValorInicial = "0,00";
@@ -319,8 +319,8 @@ namespace GalleTra
             this.txtCRGP.PIToolTipVisible = false;
             this.txtCRGP.TablaCampo = "proyecgastos_REALGASTOPUBLICO";
             this.txtCRGP.TextObserv = null;
-            this.txtCRGP.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eApli.PI2127;
-            this.txtCRGP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtCRGP.TipoAplicacion = 0;
+            this.txtCRGP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtCRGP.UseSystemPasswordChar = false;
             this.txtCRGP.ValorEx = "0,00";
             this.txtCRGP.ValorInicial = "0,00";
@@ -350,8 +350,8 @@ namespace GalleTra
             this.txtCRSIni.PIToolTipVisible = false;
             this.txtCRSIni.TablaCampo = "SINCAMPO_REAL_INI";
             this.txtCRSIni.TextObserv = null;
-            this.txtCRSIni.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eApli.PI2127;
-            this.txtCRSIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtCRSIni.TipoAplicacion = 0;
+            this.txtCRSIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtCRSIni.UseSystemPasswordChar = false;
             this.txtCRSIni.ValorEx = "0,00";
             this.txtCRSIni.ValorInicial = "0,00";
@@ -382,8 +382,8 @@ namespace GalleTra
             this.txtCRS.PIToolTipVisible = false;
             this.txtCRS.TablaCampo = "proyecgastos_REALTOTSUBV";
             this.txtCRS.TextObserv = null;
-            this.txtCRS.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eApli.PI2127;
-            this.txtCRS.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtCRS.TipoAplicacion = 0;
+            this.txtCRS.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtCRS.UseSystemPasswordChar = false;
             this.txtCRS.ValorEx = "0,00";
             this.txtCRS.ValorInicial = "0,00";
@@ -408,7 +408,7 @@ namespace GalleTra
             this.gbCUni.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbCUni.TabStop = false;
             this.gbCUni.TipoAplicacion = 0;
-            this.gbCUni.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.TipoBox1;
+            this.gbCUni.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbCUni.TituloVisible = false;
             // 
             // btnRecCUN
@@ -431,7 +431,7 @@ namespace GalleTra
             this.btnRecCUN.NoAccentTextColor = System.Drawing.Color.Empty;
             this.btnRecCUN.NumElementos = 0;
             this.btnRecCUN.NumProceso = 0;
-            this.btnRecCUN.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eApli.PI2127;
+            this.btnRecCUN.TipoAplicacion = 0;
             this.btnRecCUN.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnRecCUN.UseAccentColor = false;
             this.btnRecCUN.UseVisualStyleBackColor = false;
@@ -458,7 +458,7 @@ namespace GalleTra
             this.btnElimBaremo.NoAccentTextColor = System.Drawing.Color.Empty;
             this.btnElimBaremo.NumElementos = 0;
             this.btnElimBaremo.NumProceso = 0;
-            this.btnElimBaremo.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eApli.PI2127;
+            this.btnElimBaremo.TipoAplicacion = 0;
             this.btnElimBaremo.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnElimBaremo.UseAccentColor = false;
             this.btnElimBaremo.UseVisualStyleBackColor = false;
@@ -485,7 +485,7 @@ namespace GalleTra
             this.btnAddBaremo.NoAccentTextColor = System.Drawing.Color.Empty;
             this.btnAddBaremo.NumElementos = 0;
             this.btnAddBaremo.NumProceso = 0;
-            this.btnAddBaremo.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eApli.PI2127;
+            this.btnAddBaremo.TipoAplicacion = 0;
             this.btnAddBaremo.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnAddBaremo.UseAccentColor = false;
             this.btnAddBaremo.UseVisualStyleBackColor = false;
@@ -552,7 +552,7 @@ namespace GalleTra
             this.dgvCosteUni.SelectedCellInsideBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(200)))));
             this.dgvCosteUni.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvCosteUni.TablaCampoGrid = "";
-            this.dgvCosteUni.TipoAplicacion = eApli.PI2127;
+            this.dgvCosteUni.TipoAplicacion = 0;
             this.dgvCosteUni.VerBordePrimeraLinea = false;
             this.dgvCosteUni.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvCosteUni_CellEndEdit);
             // 
@@ -575,7 +575,7 @@ namespace GalleTra
             this.IDBAREMOCU.PieVerBorde = false;
             this.IDBAREMOCU.PieVerSeparador = false;
             this.IDBAREMOCU.ReadOnly = true;
-            this.IDBAREMOCU.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eApli.PI2127;
+            this.IDBAREMOCU.TipoAplicacion = 0;
             this.IDBAREMOCU.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDBAREMOCU.VersionInvisible = false;
             // 
@@ -598,7 +598,7 @@ namespace GalleTra
             this.DESCRIPCIONCU.PieTexto = "";
             this.DESCRIPCIONCU.PieVerBorde = false;
             this.DESCRIPCIONCU.PieVerSeparador = false;
-            this.DESCRIPCIONCU.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eApli.PI2127;
+            this.DESCRIPCIONCU.TipoAplicacion = 0;
             this.DESCRIPCIONCU.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.DESCRIPCIONCU.VersionInvisible = false;
             // 
@@ -623,7 +623,7 @@ namespace GalleTra
             this.UNIDADESCU.PieTexto = "";
             this.UNIDADESCU.PieVerBorde = false;
             this.UNIDADESCU.PieVerSeparador = false;
-            this.UNIDADESCU.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eApli.PI2127;
+            this.UNIDADESCU.TipoAplicacion = 0;
             this.UNIDADESCU.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.UNIDADESCU.VersionInvisible = false;
             // 
@@ -648,7 +648,7 @@ namespace GalleTra
             this.IMPORTECU.PieTexto = "";
             this.IMPORTECU.PieVerBorde = false;
             this.IMPORTECU.PieVerSeparador = false;
-            this.IMPORTECU.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eApli.PI2127;
+            this.IMPORTECU.TipoAplicacion = 0;
             this.IMPORTECU.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IMPORTECU.VersionInvisible = false;
             // 
@@ -674,7 +674,7 @@ namespace GalleTra
             this.TOTAL.PieVerBorde = false;
             this.TOTAL.PieVerSeparador = false;
             this.TOTAL.ReadOnly = true;
-            this.TOTAL.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eApli.PI2127;
+            this.TOTAL.TipoAplicacion = 0;
             this.TOTAL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.TOTAL.VersionInvisible = false;
             // 
@@ -696,7 +696,7 @@ namespace GalleTra
             this.MARCACU.PieVerBorde = false;
             this.MARCACU.PieVerSeparador = false;
             this.MARCACU.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.MARCACU.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eApli.PI2127;
+            this.MARCACU.TipoAplicacion = 0;
             this.MARCACU.TrueValue = "1";
             this.MARCACU.VersionInvisible = false;
             // 
@@ -720,7 +720,7 @@ namespace GalleTra
             this.OBSERVACIONESCU.PieTexto = "";
             this.OBSERVACIONESCU.PieVerBorde = false;
             this.OBSERVACIONESCU.PieVerSeparador = false;
-            this.OBSERVACIONESCU.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eApli.PI2127;
+            this.OBSERVACIONESCU.TipoAplicacion = 0;
             this.OBSERVACIONESCU.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.OBSERVACIONESCU.VersionInvisible = false;
             // 
@@ -750,8 +750,8 @@ namespace GalleTra
             this.cboVCosteUnitario.Restringido = true;
             this.cboVCosteUnitario.StartIndex = 0;
             this.cboVCosteUnitario.TablaCampo = "proyecgastos_EXISTECOSTEUNITARIO";
-            this.cboVCosteUnitario.TipoAplicacion = eApli.PI2127;
-            this.cboVCosteUnitario.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.FormatoNumero;
+            this.cboVCosteUnitario.TipoAplicacion = 0;
+            this.cboVCosteUnitario.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboVCosteUnitario.ValorEx = resources.GetObject("cboVCosteUnitario.ValorEx");
             this.cboVCosteUnitario.ValorInicial = resources.GetObject("cboVCosteUnitario.ValorInicial");
             this.cboVCosteUnitario.SelectedIndexChanged += new System.EventHandler(this.cboCambiaVisibilidad);
@@ -780,8 +780,8 @@ namespace GalleTra
             this.txtCUGPIni.PIToolTipVisible = false;
             this.txtCUGPIni.TablaCampo = "SINCAMPO_UNITARIO_PUB_INI";
             this.txtCUGPIni.TextObserv = null;
-            this.txtCUGPIni.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eApli.PI2127;
-            this.txtCUGPIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtCUGPIni.TipoAplicacion = 0;
+            this.txtCUGPIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtCUGPIni.UseSystemPasswordChar = false;
             this.txtCUGPIni.ValorEx = "0,00";
             this.txtCUGPIni.ValorInicial = "0,00";
@@ -811,8 +811,8 @@ namespace GalleTra
             this.txtCUSIni.PIToolTipVisible = false;
             this.txtCUSIni.TablaCampo = "SINCAMPO_UNITARIO_INI";
             this.txtCUSIni.TextObserv = null;
-            this.txtCUSIni.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eApli.PI2127;
-            this.txtCUSIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtCUSIni.TipoAplicacion = 0;
+            this.txtCUSIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtCUSIni.UseSystemPasswordChar = false;
             this.txtCUSIni.ValorEx = "0,00";
             this.txtCUSIni.ValorInicial = "0,00";
@@ -843,8 +843,8 @@ namespace GalleTra
             this.txtCUS.PIToolTipVisible = false;
             this.txtCUS.TablaCampo = "proyecgastos_UNITTOTSUBV";
             this.txtCUS.TextObserv = null;
-            this.txtCUS.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eApli.PI2127;
-            this.txtCUS.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtCUS.TipoAplicacion = 0;
+            this.txtCUS.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtCUS.UseSystemPasswordChar = false;
             this.txtCUS.ValorEx = "0,00";
             this.txtCUS.ValorInicial = "0,00";
@@ -874,8 +874,8 @@ namespace GalleTra
             this.txtCUGP.PIToolTipVisible = false;
             this.txtCUGP.TablaCampo = "proyecgastos_UNITGASTOPUBLICO";
             this.txtCUGP.TextObserv = null;
-            this.txtCUGP.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eApli.PI2127;
-            this.txtCUGP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtCUGP.TipoAplicacion = 0;
+            this.txtCUGP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
             this.txtCUGP.UseSystemPasswordChar = false;
             this.txtCUGP.ValorEx = "0,00";
             this.txtCUGP.ValorInicial = "0,00";
@@ -900,7 +900,7 @@ namespace GalleTra
             this.gbTAlzado.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
             this.gbTAlzado.TabStop = false;
             this.gbTAlzado.TipoAplicacion = 0;
-            this.gbTAlzado.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.TipoBox1;
+            this.gbTAlzado.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbTAlzado.TituloVisible = false;
             // 
             // btnRecTAS
@@ -923,7 +923,7 @@ namespace GalleTra
             this.btnRecTAS.NoAccentTextColor = System.Drawing.Color.Empty;
             this.btnRecTAS.NumElementos = 0;
             this.btnRecTAS.NumProceso = 0;
-            this.btnRecTAS.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eApli.PI2127;
+            this.btnRecTAS.TipoAplicacion = 0;
             this.btnRecTAS.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnRecTAS.UseAccentColor = false;
             this.btnRecTAS.UseVisualStyleBackColor = false;
@@ -950,7 +950,7 @@ namespace GalleTra
             this.btnElimDescrip.NoAccentTextColor = System.Drawing.Color.Empty;
             this.btnElimDescrip.NumElementos = 0;
             this.btnElimDescrip.NumProceso = 0;
-            this.btnElimDescrip.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eApli.PI2127;
+            this.btnElimDescrip.TipoAplicacion = 0;
             this.btnElimDescrip.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnElimDescrip.UseAccentColor = false;
             this.btnElimDescrip.UseVisualStyleBackColor = false;
@@ -982,8 +982,8 @@ namespace GalleTra
             this.cboVTantoAlzado.Restringido = true;
             this.cboVTantoAlzado.StartIndex = 0;
             this.cboVTantoAlzado.TablaCampo = "proyecgastos_EXISTETANTOALZADO";
-            this.cboVTantoAlzado.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eApli.PI2127;
-            this.cboVTantoAlzado.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.FormatoNumero;
+            this.cboVTantoAlzado.TipoAplicacion = 0;
+            this.cboVTantoAlzado.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboVTantoAlzado.ValorEx = resources.GetObject("cboVTantoAlzado.ValorEx");
             this.cboVTantoAlzado.ValorInicial = resources.GetObject("cboVTantoAlzado.ValorInicial");
 		}

@@ -147,7 +147,7 @@ namespace GalleTra
             this.id.PieVerSeparador = false;
             this.id.ReadOnly = true;
             this.id.TipoAplicacion = 0;
-            this.id.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Null;
+            this.id.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.id.VersionInvisible = false;
             // 
             // description
@@ -171,7 +171,7 @@ namespace GalleTra
             this.description.ReadOnly = true;
             this.description.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.description.TipoAplicacion = 0;
-            this.description.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Null;
+            this.description.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.description.VersionInvisible = false;
             // 
             // fkReadStateD_name
@@ -194,7 +194,7 @@ namespace GalleTra
             this.fkReadStateD_name.PieVerSeparador = false;
             this.fkReadStateD_name.ReadOnly = true;
             this.fkReadStateD_name.TipoAplicacion = 0;
-            this.fkReadStateD_name.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Null;
+            this.fkReadStateD_name.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.fkReadStateD_name.VersionInvisible = false;
             // 
             // fkReadStateH_name
@@ -217,7 +217,7 @@ namespace GalleTra
             this.fkReadStateH_name.PieVerSeparador = false;
             this.fkReadStateH_name.ReadOnly = true;
             this.fkReadStateH_name.TipoAplicacion = 0;
-            this.fkReadStateH_name.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Null;
+            this.fkReadStateH_name.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.fkReadStateH_name.VersionInvisible = false;
             // 
             // fkEditionState_name

@@ -87,7 +87,7 @@ namespace GalleTra
             this.txtIDRol.TablaCampo = "id";
             this.txtIDRol.TextObserv = null;
             this.txtIDRol.TipoAplicacion = 0;
-            this.txtIDRol.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Entero;
+            this.txtIDRol.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NumericoPlano;
             this.txtIDRol.UseSystemPasswordChar = false;
             this.txtIDRol.ValorEx = "0";
             this.txtIDRol.ValorInicial = "0";
@@ -149,7 +149,7 @@ namespace GalleTra
             this.cboConsultaD.StartIndex = 0;
             this.cboConsultaD.TablaCampo = "Estado";
             this.cboConsultaD.TipoAplicacion = 0;
-            this.cboConsultaD.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboConsultaD.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboConsultaD.ValorEx = resources.GetObject("cboConsultaD.ValorEx");
             this.cboConsultaD.ValorInicial = resources.GetObject("cboConsultaD.ValorInicial");
             // 
@@ -180,7 +180,7 @@ namespace GalleTra
             this.cboConsultaH.StartIndex = 0;
             this.cboConsultaH.TablaCampo = "Estado";
             this.cboConsultaH.TipoAplicacion = 0;
-            this.cboConsultaH.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboConsultaH.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboConsultaH.ValorEx = resources.GetObject("cboConsultaH.ValorEx");
             this.cboConsultaH.ValorInicial = resources.GetObject("cboConsultaH.ValorInicial");
             // 
@@ -211,7 +211,7 @@ namespace GalleTra
             this.cboEdicion.StartIndex = 0;
             this.cboEdicion.TablaCampo = "Estado";
             this.cboEdicion.TipoAplicacion = 0;
-            this.cboEdicion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboEdicion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboEdicion.ValorEx = resources.GetObject("cboEdicion.ValorEx");
             this.cboEdicion.ValorInicial = resources.GetObject("cboEdicion.ValorInicial");
             // 
@@ -256,7 +256,7 @@ namespace GalleTra
             this.cboClasePermiso.StartIndex = 0;
             this.cboClasePermiso.TablaCampo = "";
             this.cboClasePermiso.TipoAplicacion = 0;
-            this.cboClasePermiso.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Empieza;
+            this.cboClasePermiso.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboClasePermiso.ValorEx = resources.GetObject("cboClasePermiso.ValorEx");
             this.cboClasePermiso.ValorInicial = resources.GetObject("cboClasePermiso.ValorInicial");
             this.cboClasePermiso.SelectionChangeCommitted += new System.EventHandler(this.cboClasePermiso_SelectionChangeCommitted);

@@ -171,7 +171,7 @@ namespace GalleTra
             this.cboProvincia.StartIndex = 0;
             this.cboProvincia.TablaCampo = "";
             this.cboProvincia.TipoAplicacion = 0;
-            this.cboProvincia.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboProvincia.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboProvincia.ValorEx = resources.GetObject("cboProvincia.ValorEx");
             this.cboProvincia.ValorInicial = -1;
             this.cboProvincia.SelectionChangeCommitted += new System.EventHandler(this.cboProvincia_SelectedValueChanged);
@@ -186,7 +186,7 @@ namespace GalleTra
             this.grpPagos.SquareCorners = ((SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles)(SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None));
             this.grpPagos.TabStop = false;
             this.grpPagos.TipoAplicacion = 0;
-            this.grpPagos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Busqueda;
+            this.grpPagos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.grpPagos.TituloVisible = false;
             // 
             // usSelFiltroFecha
@@ -285,7 +285,7 @@ namespace GalleTra
             this.cboEstado.StartIndex = 0;
             this.cboEstado.TablaCampo = "";
             this.cboEstado.TipoAplicacion = 0;
-            this.cboEstado.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboEstado.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboEstado.ValorEx = resources.GetObject("cboEstado.ValorEx");
             this.cboEstado.ValorInicial = -1;
             this.cboEstado.SelectedValueChanged += new System.EventHandler(this.cboEstado_SelectedValueChanged);
@@ -350,7 +350,7 @@ namespace GalleTra
             this.GECOD.ReadOnly = true;
             this.GECOD.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.GECOD.TipoAplicacion = 0;
-            this.GECOD.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.eConDecimales;
+            this.GECOD.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GECOD.VersionInvisible = false;
             // 
             // COD_SOLICITUD
@@ -374,7 +374,7 @@ namespace GalleTra
             this.COD_SOLICITUD.ReadOnly = true;
             this.COD_SOLICITUD.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.COD_SOLICITUD.TipoAplicacion = 0;
-            this.COD_SOLICITUD.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.eConDecimales;
+            this.COD_SOLICITUD.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.COD_SOLICITUD.VersionInvisible = false;
             // 
             // OBSERV
@@ -397,7 +397,7 @@ namespace GalleTra
             this.OBSERV.PieVerSeparador = false;
             this.OBSERV.ReadOnly = true;
             this.OBSERV.TipoAplicacion = 0;
-            this.OBSERV.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.eConDecimales;
+            this.OBSERV.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.OBSERV.VersionInvisible = false;
             // 
             // ESTADO_SOLIC
@@ -446,7 +446,7 @@ namespace GalleTra
             this.NOPERACIONES.PieVerSeparador = false;
             this.NOPERACIONES.ReadOnly = true;
             this.NOPERACIONES.TipoAplicacion = 0;
-            this.NOPERACIONES.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.eConDecimales;
+            this.NOPERACIONES.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.NOPERACIONES.VersionInvisible = false;
             // 
             // PAGOS
@@ -472,7 +472,7 @@ namespace GalleTra
             this.PAGOS.PieVerSeparador = false;
             this.PAGOS.ReadOnly = true;
             this.PAGOS.TipoAplicacion = 0;
-            this.PAGOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.eConDecimales;
+            this.PAGOS.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.PAGOS.VersionInvisible = false;
             // 
             // CODIGO_INF_ADECUAC
@@ -495,7 +495,7 @@ namespace GalleTra
             this.CODIGO_INF_ADECUAC.PieVerSeparador = false;
             this.CODIGO_INF_ADECUAC.ReadOnly = true;
             this.CODIGO_INF_ADECUAC.TipoAplicacion = 0;
-            this.CODIGO_INF_ADECUAC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.eConDecimales;
+            this.CODIGO_INF_ADECUAC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.CODIGO_INF_ADECUAC.VersionInvisible = false;
             // 
             // FECHADECA
@@ -520,7 +520,7 @@ namespace GalleTra
             this.FECHADECA.PieVerSeparador = false;
             this.FECHADECA.ReadOnly = true;
             this.FECHADECA.TipoAplicacion = 0;
-            this.FECHADECA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.eConDecimales;
+            this.FECHADECA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.FECHADECA.VersionInvisible = false;
             // 
             // FECHA_INF_ADECUAC
@@ -545,7 +545,7 @@ namespace GalleTra
             this.FECHA_INF_ADECUAC.PieVerSeparador = false;
             this.FECHA_INF_ADECUAC.ReadOnly = true;
             this.FECHA_INF_ADECUAC.TipoAplicacion = 0;
-            this.FECHA_INF_ADECUAC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.eConDecimales;
+            this.FECHA_INF_ADECUAC.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.FECHA_INF_ADECUAC.VersionInvisible = false;
             // 
             // FechaDECADEFINITIVO
@@ -570,7 +570,7 @@ namespace GalleTra
             this.FechaDECADEFINITIVO.PieVerSeparador = false;
             this.FechaDECADEFINITIVO.ReadOnly = true;
             this.FechaDECADEFINITIVO.TipoAplicacion = 0;
-            this.FechaDECADEFINITIVO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.eConDecimales;
+            this.FechaDECADEFINITIVO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.FechaDECADEFINITIVO.VersionInvisible = false;
             // 
             // EXTERNO
@@ -594,7 +594,7 @@ namespace GalleTra
             this.EXTERNO.ReadOnly = true;
             this.EXTERNO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.EXTERNO.TipoAplicacion = 0;
-            this.EXTERNO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.eConDecimales;
+            this.EXTERNO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.EXTERNO.VersionInvisible = false;
             // 
             // GESTOR
@@ -618,7 +618,7 @@ namespace GalleTra
             this.GESTOR.ReadOnly = true;
             this.GESTOR.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.GESTOR.TipoAplicacion = 0;
-            this.GESTOR.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.eConDecimales;
+            this.GESTOR.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.GESTOR.VersionInvisible = false;
             // 
             // MARCAORD
@@ -642,7 +642,7 @@ namespace GalleTra
             this.MARCAORD.ReadOnly = true;
             this.MARCAORD.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.MARCAORD.TipoAplicacion = 0;
-            this.MARCAORD.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.eConDecimales;
+            this.MARCAORD.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.MARCAORD.VersionInvisible = false;
             // 
             // IDSOLICITUD
@@ -665,7 +665,7 @@ namespace GalleTra
             this.IDSOLICITUD.PieVerSeparador = false;
             this.IDSOLICITUD.ReadOnly = true;
             this.IDSOLICITUD.TipoAplicacion = 0;
-            this.IDSOLICITUD.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.eConDecimales;
+            this.IDSOLICITUD.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.IDSOLICITUD.VersionInvisible = false;
             // 
             // MED
@@ -688,7 +688,7 @@ namespace GalleTra
             this.MED.PieVerSeparador = false;
             this.MED.ReadOnly = true;
             this.MED.TipoAplicacion = 0;
-            this.MED.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.eConDecimales;
+            this.MED.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.MED.VersionInvisible = false;
             // 
             // flowLayoutPanelEx1
@@ -706,7 +706,7 @@ namespace GalleTra
             this.ColumnaIdGrid = "IDSOLICITUD";
             this.Name = "frmSeleccionGrid";
             this.NumProceso = 128;
-            this.Seleccion = SYRIVO.TELVANOR.Plataforma.BasesUI.TipoSeleccion.MULTIPLE;
+            this.Seleccion = SYRIVO.TELVANOR.Plataforma.BasesUI.TipoSeleccion.Multiple;
             this.Load += new System.EventHandler(this.frmSeleccionGrid_Load);
             this.pnCabeceraBase.ResumeLayout(false);
             this.pnDetalleBase.ResumeLayout(false);

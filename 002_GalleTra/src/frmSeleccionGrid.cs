@@ -167,7 +167,7 @@ namespace GalleTra
                 SentenciaSQL[] arrsql = new SentenciaSQL[]{ 
                         new SentenciaSQL("UPDATE PROYECTOS SET ID_SOLICITUD = NULL WHERE ID_SOLICITUD='"+strIdSeguro+"'"),
                         new SentenciaSQL("DELETE FROM SOLICITUDESCLASIF WHERE IDSOLICITUD='"+strIdSeguro+"'"),
-                        new SentenciaSQL(Log.eTipoLineaLog.DELETE, "DELETE FROM SOLICITUDES WHERE IDSOLICITUD='"+strIdSeguro+"'", "SOLICITUDES")
+                        new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM SOLICITUDES WHERE IDSOLICITUD='"+strIdSeguro+"'", "SOLICITUDES")
                     };
                 // Returns true only when all three statements ran in one transaction; any failure
                 // returns false and the row stays in the grid.

@@ -413,7 +413,7 @@ namespace GalleTra
             this.cbCodeIAF.TabIndex = 110;
             this.cbCodeIAF.TablaCampo = "IAFCODE";
             this.cbCodeIAF.TipoAplicacion = 0;
-            this.cbCodeIAF.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cbCodeIAF.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cbCodeIAF.ValorEx = resources.GetObject("cbCodeIAF.ValorEx");
             this.cbCodeIAF.ValorInicial = resources.GetObject("cbCodeIAF.ValorInicial");
             // 
@@ -455,7 +455,7 @@ namespace GalleTra
             this.cbProyCoop.TabIndex = 109;
             this.cbProyCoop.TablaCampo = "PROYECCOOPERACION";
             this.cbProyCoop.TipoAplicacion = 0;
-            this.cbProyCoop.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cbProyCoop.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cbProyCoop.ValorEx = resources.GetObject("cbProyCoop.ValorEx");
             this.cbProyCoop.ValorInicial = resources.GetObject("cbProyCoop.ValorInicial");
             // 
@@ -760,7 +760,7 @@ namespace GalleTra
             this.cbNotificacionAutorizacion.TabIndex = 90;
             this.cbNotificacionAutorizacion.TablaCampo = "AUTHORIZATIONNOTIFICATION";
             this.cbNotificacionAutorizacion.TipoAplicacion = 0;
-            this.cbNotificacionAutorizacion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cbNotificacionAutorizacion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cbNotificacionAutorizacion.ValorEx = resources.GetObject("cbNotificacionAutorizacion.ValorEx");
             this.cbNotificacionAutorizacion.ValorInicial = resources.GetObject("cbNotificacionAutorizacion.ValorInicial");
             // 
@@ -878,7 +878,7 @@ namespace GalleTra
             this.cbTipoSub.TabIndex = 5;
             this.cbTipoSub.TablaCampo = "SUBTYPE";
             this.cbTipoSub.TipoAplicacion = 0;
-            this.cbTipoSub.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cbTipoSub.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cbTipoSub.ValorEx = resources.GetObject("cbTipoSub.ValorEx");
             this.cbTipoSub.ValorInicial = resources.GetObject("cbTipoSub.ValorInicial");
             this.cbTipoSub.SelectedIndexChanged += new System.EventHandler(this.cbTipoSub_SelectedIndexChanged);
@@ -919,7 +919,7 @@ namespace GalleTra
             this.cbConcurrencia.TabIndex = 87;
             this.cbConcurrencia.TablaCampo = "CONCURRENCE";
             this.cbConcurrencia.TipoAplicacion = 0;
-            this.cbConcurrencia.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cbConcurrencia.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cbConcurrencia.ValorEx = resources.GetObject("cbConcurrencia.ValorEx");
             this.cbConcurrencia.ValorInicial = resources.GetObject("cbConcurrencia.ValorInicial");
             // 
@@ -962,7 +962,7 @@ namespace GalleTra
             this.cbReglamentoMinimis.TabIndex = 8;
             this.cbReglamentoMinimis.TablaCampo = "MINIMISREGULATION";
             this.cbReglamentoMinimis.TipoAplicacion = 0;
-            this.cbReglamentoMinimis.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cbReglamentoMinimis.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cbReglamentoMinimis.ValorEx = resources.GetObject("cbReglamentoMinimis.ValorEx");
             this.cbReglamentoMinimis.ValorInicial = resources.GetObject("cbReglamentoMinimis.ValorInicial");
             this.cbReglamentoMinimis.ValueMember = "Ident";
@@ -1005,7 +1005,7 @@ namespace GalleTra
             this.cbReglamentoExenc.TabIndex = 6;
             this.cbReglamentoExenc.TablaCampo = "REGULATIONEXEMPTION";
             this.cbReglamentoExenc.TipoAplicacion = 0;
-            this.cbReglamentoExenc.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cbReglamentoExenc.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cbReglamentoExenc.ValorEx = resources.GetObject("cbReglamentoExenc.ValorEx");
             this.cbReglamentoExenc.ValorInicial = resources.GetObject("cbReglamentoExenc.ValorInicial");
             // 
@@ -1069,7 +1069,7 @@ namespace GalleTra
             this.gbTiposAccion.TabStop = false;
             this.gbTiposAccion.Text = "Tipos de Acción relacionadas";
             this.gbTiposAccion.TipoAplicacion = 0;
-            this.gbTiposAccion.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Material;
+            this.gbTiposAccion.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
             this.gbTiposAccion.TituloVisible = false;
             // 
             // dgvTiposAccionAsist

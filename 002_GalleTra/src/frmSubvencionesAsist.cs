@@ -75,19 +75,19 @@ namespace GalleTra
                         // A SelectedIndex of 0 or -1 counts as no choice, since index 0 is the
                         // first loaded entry. The concurrence field is required for Tipo1 to
                         // Tipo4, each with its own message.
-                        if (cbConcurrencia.SelectedIndex <= 0 && cbTipoSub.SelectedValue.ObjAEntero() == (int)eTipoSubvencion.Tipo1)
+                        if (cbConcurrencia.SelectedIndex <= 0 && cbTipoSub.SelectedValue.ObjAEntero() == (int)eTipoSubvencion.AyudasEstadoRegimenMinimis)
                         {
                             sRes = REuropa2020.Instance.GetString("ErrorSeIntrumentaComoTipo1");
                         }
-                        else if (cbConcurrencia.SelectedIndex <= 0 && cbTipoSub.SelectedValue.ObjAEntero() == (int)eTipoSubvencion.Tipo2)
+                        else if (cbConcurrencia.SelectedIndex <= 0 && cbTipoSub.SelectedValue.ObjAEntero() == (int)eTipoSubvencion.AyudasEstadoRegimenExencion)
                         {
                             sRes = REuropa2020.Instance.GetString("ErrorSeIntrumentaComoTipo2");
                         }
-                        else if (cbConcurrencia.SelectedIndex <= 0 && cbTipoSub.SelectedValue.ObjAEntero() == (int)eTipoSubvencion.Tipo3)
+                        else if (cbConcurrencia.SelectedIndex <= 0 && cbTipoSub.SelectedValue.ObjAEntero() == (int)eTipoSubvencion.AyudasEstadoAutorizacionPreviaCE)
                         {
                             sRes = REuropa2020.Instance.GetString("ErrorSeIntrumentaComoTipo3");
                         }
-                        else if (cbConcurrencia.SelectedIndex <= 0 && cbTipoSub.SelectedValue.ObjAEntero() == (int)eTipoSubvencion.Tipo4)
+                        else if (cbConcurrencia.SelectedIndex <= 0 && cbTipoSub.SelectedValue.ObjAEntero() == (int)eTipoSubvencion.AyudasOrganismosInvestigacion)
                         {
                             sRes = REuropa2020.Instance.GetString("ErrorSeIntrumentaComoTipo4");
                         }
@@ -95,7 +95,7 @@ namespace GalleTra
                     case nameof(cbReglamentoMinimis):
                         // The minimis regulation is required only for Tipo1, the type that shows
                         // this combo.
-                        if (cbReglamentoMinimis.SelectedIndex <= 0 && cbTipoSub.SelectedValue.ObjAEntero() == (int)eTipoSubvencion.Tipo1)
+                        if (cbReglamentoMinimis.SelectedIndex <= 0 && cbTipoSub.SelectedValue.ObjAEntero() == (int)eTipoSubvencion.AyudasEstadoRegimenMinimis)
                         {
                             sRes = REuropa2020.Instance.GetString("ErrorReglamentoMinimis");
                         }
@@ -103,7 +103,7 @@ namespace GalleTra
                     case nameof(cbReglamentoExenc):
                         // The exemption regulation is required only for Tipo2, the type that shows
                         // this combo.
-                        if (cbReglamentoExenc.SelectedIndex <= 0 && cbTipoSub.SelectedValue.ObjAEntero() == (int)eTipoSubvencion.Tipo2)
+                        if (cbReglamentoExenc.SelectedIndex <= 0 && cbTipoSub.SelectedValue.ObjAEntero() == (int)eTipoSubvencion.AyudasEstadoRegimenExencion)
                         {
                             sRes = REuropa2020.Instance.GetString("ErrorReglamentoExencion");
                         }
@@ -263,7 +263,7 @@ namespace GalleTra
             try
             {
                 frmGestoresGrid frm = new frmGestoresGrid();
-                ((usSelectorTabla)sender).Seleccionar(frm, "", TipoVentataGrid.Ventana, TipoSeleccion.Unico);
+                ((usSelectorTabla)sender).Seleccionar(frm, "", TipoVentataGrid.Seleccion, TipoSeleccion.Sencilla);
                 // The picker form is disposed right after the selection returns, since it is
                 // created per click.
                 frm.Dispose();
@@ -305,7 +305,7 @@ namespace GalleTra
             try
             {
                 frmGestoresGrid frm = new frmGestoresGrid();
-                ((usSelectorTabla)sender).Seleccionar(frm, "", TipoVentataGrid.Ventana, TipoSeleccion.Unico);
+                ((usSelectorTabla)sender).Seleccionar(frm, "", TipoVentataGrid.Seleccion, TipoSeleccion.Sencilla);
                 frm.Dispose();
             }
             catch (Exception ex)
@@ -429,27 +429,27 @@ namespace GalleTra
             List<Diccionario> citTipoIntervencion = _diccionarioRepository
                 .ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(
                     VarGlobal.nGPrograma.ToString(),
-                    ((int)Tipos.eTipoDiccionario.TipoIntervencion).ToString())
+                    ((int)Tipos.TDiccionario.TipoSubvencion).ToString())
                 .Where(x => x.idtdiccionario != (int)Tipos.eTipoIntervencion.Ninguno).OrderBy(x => x.codigot).ToList();
             // The "Ninguno" intervention type is excluded and the rest are sorted by code.
             ComboBoxHelper.CargaComboBackend(cbTipoSub, citTipoIntervencion, "", "codigot", "codigot", "clave");
 
-            Tipos tConcurrencia = new Tipos(Tipos.TipoaCargar.eConcurrencia, true);
+            Tipos tConcurrencia = new Tipos(Tipos.TipoaCargar.TipoConcurrencia, true);
             ComboBoxHelper.CargaComboBackend(cbConcurrencia, tConcurrencia.TipoConcurrencia);
 
-            Tipos tMinimis = new Tipos(Tipos.TipoaCargar.eReglMinimis, true);
+            Tipos tMinimis = new Tipos(Tipos.TipoaCargar.TipoReglamentoMinimis, true);
             ComboBoxHelper.CargaComboBackend(cbReglamentoMinimis, tMinimis.TipoReglamentoMinimis);
 
-            Tipos tExenc = new Tipos(Tipos.TipoaCargar.eReglExencion, true);
+            Tipos tExenc = new Tipos(Tipos.TipoaCargar.TipoReglamentoExencion, true);
             ComboBoxHelper.CargaComboBackend(cbReglamentoExenc, tExenc.TipoReglamentoExencion);
 
-            Tipos SiNo = new Tipos(Tipos.TipoaCargar.eTrueFalse, true);
+            Tipos SiNo = new Tipos(Tipos.TipoaCargar.TrueFalse, true);
             ComboBoxHelper.CargaComboBackend(cbNotificacionAutorizacion, SiNo.TrueFalse);
 
-            Tipos SiNo2 = new Tipos(Tipos.TipoaCargar.eTrueFalse, true);
+            Tipos SiNo2 = new Tipos(Tipos.TipoaCargar.TrueFalse, true);
             ComboBoxHelper.CargaComboBackend(cbProyCoop, SiNo2.TrueFalse);
 
-            Tipos SiNo3 = new Tipos(Tipos.TipoaCargar.eTipoImpactoAyudaFEDER, true);
+            Tipos SiNo3 = new Tipos(Tipos.TipoaCargar.TipoImpactoAyudaFeder, true);
             ComboBoxHelper.CargaComboBackend(cbCodeIAF, SiNo3.TipoImpactoAyudaFeder);
         }
 
@@ -534,16 +534,16 @@ namespace GalleTra
             // every type-specific field.
             switch ((eTipoSubvencion)(cbTipoSub.ValorEx != null && cbTipoSub.ValorEx != DBNull.Value ? Convert.ToInt32(cbTipoSub.ValorEx) : 0))
             {
-                case eTipoSubvencion.Tipo1:
+                case eTipoSubvencion.AyudasEstadoRegimenMinimis:
                     RefrescarCamposTipoSubOpcionAyudasEstadoRegimenMinimis();
                     break;
-                case eTipoSubvencion.Tipo2:
+                case eTipoSubvencion.AyudasEstadoRegimenExencion:
                     RefrescarCamposTipoSubOpcionAyudasEstadoRegimenExencion();
                     break;
-                case eTipoSubvencion.Tipo3:
+                case eTipoSubvencion.AyudasEstadoAutorizacionPreviaCE:
                     RefrescarCamposTipoSubOpcionAyudasEstadoAutorizacionPreviaCE();
                     break;
-                case eTipoSubvencion.Tipo4:
+                case eTipoSubvencion.AyudasOrganismosInvestigacion:
                     RefrescarCamposTipoSubOpcionAyudasOrganismosInvestigacion();
                     break;
                 default:
@@ -720,8 +720,8 @@ namespace GalleTra
 
             frmLineasActuacionGrid frm = new frmLineasActuacionGrid(VarGlobal.nGPrograma, filtroPadre);
             frm.Seleccion = TipoSeleccion.Multiple;
-            frm.TipoVentana = TipoVentataGrid.Ventana;
-            frm.TipoBotonSeleccionar = TipoBotonSeleccionar.Aceptar;
+            frm.TipoVentana = TipoVentataGrid.Seleccion;
+            frm.TipoBotonSeleccionar = TipoBotonSeleccionar.Seleccionar;
 
             if (frm.ShowDialog(this) == DialogResult.OK)
             {
@@ -973,7 +973,7 @@ namespace GalleTra
                     // A type that is already linked and still in the grid is reset to Ninguno.
                     // This undoes the Deleted mark set above, so the existing link is kept rather
                     // than removed or inserted again.
-                    tipoAccion.rowState = TipoRowState.Ninguno;
+                    tipoAccion.rowState = TipoRowState.Unchanged;
                 }
                 else
                 {

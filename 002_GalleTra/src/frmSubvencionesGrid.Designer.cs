@@ -201,7 +201,7 @@ namespace GalleTra
             this.cmbTiposAccion.StartIndex = 0;
             this.cmbTiposAccion.TablaCampo = "";
             this.cmbTiposAccion.TipoAplicacion = 0;
-            this.cmbTiposAccion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SiempreVisible;
+            this.cmbTiposAccion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cmbTiposAccion.ValorEx = resources.GetObject("cmbTiposAccion.ValorEx");
             this.cmbTiposAccion.ValorInicial = ((object)(-1));
             // 
@@ -271,7 +271,7 @@ namespace GalleTra
             this.HELPNUMBER.PieVerSeparador = false;
             this.HELPNUMBER.ReadOnly = true;
             this.HELPNUMBER.TipoAplicacion = 0;
-            this.HELPNUMBER.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TEXTO;
+            this.HELPNUMBER.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.HELPNUMBER.VersionInvisible = false;
             // 
             // ANNOUNCEMENTVALUE
@@ -295,7 +295,7 @@ namespace GalleTra
             this.ANNOUNCEMENTVALUE.ReadOnly = true;
             this.ANNOUNCEMENTVALUE.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.ANNOUNCEMENTVALUE.TipoAplicacion = 0;
-            this.ANNOUNCEMENTVALUE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TEXTO;
+            this.ANNOUNCEMENTVALUE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.ANNOUNCEMENTVALUE.VersionInvisible = false;
             // 
             // SUBTYPE
@@ -341,7 +341,7 @@ namespace GalleTra
             this.ENDDATEREQUEST.PieVerSeparador = false;
             this.ENDDATEREQUEST.ReadOnly = true;
             this.ENDDATEREQUEST.TipoAplicacion = 0;
-            this.ENDDATEREQUEST.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TEXTO;
+            this.ENDDATEREQUEST.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.ENDDATEREQUEST.VersionInvisible = false;
             // 
             // PROYECCOOPERACION
@@ -391,7 +391,7 @@ namespace GalleTra
             this.TOTALBUDGET.PieVerSeparador = false;
             this.TOTALBUDGET.ReadOnly = true;
             this.TOTALBUDGET.TipoAplicacion = 0;
-            this.TOTALBUDGET.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.NUMDECIMAL;
+            this.TOTALBUDGET.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.TOTALBUDGET.VersionInvisible = false;
             // 
             // TOTALCONCEDIDO
@@ -418,7 +418,7 @@ namespace GalleTra
             this.TOTALCONCEDIDO.PieVerSeparador = false;
             this.TOTALCONCEDIDO.ReadOnly = true;
             this.TOTALCONCEDIDO.TipoAplicacion = 0;
-            this.TOTALCONCEDIDO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.NUMDECIMAL;
+            this.TOTALCONCEDIDO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.TOTALCONCEDIDO.VersionInvisible = false;
             // 
             // TOTALPENDIENTE
@@ -445,7 +445,7 @@ namespace GalleTra
             this.TOTALPENDIENTE.PieVerSeparador = false;
             this.TOTALPENDIENTE.ReadOnly = true;
             this.TOTALPENDIENTE.TipoAplicacion = 0;
-            this.TOTALPENDIENTE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TEXTO;
+            this.TOTALPENDIENTE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.TOTALPENDIENTE.VersionInvisible = false;
             // 
             // NUMOPERACIONES
@@ -471,7 +471,7 @@ namespace GalleTra
             this.NUMOPERACIONES.PieVerSeparador = false;
             this.NUMOPERACIONES.ReadOnly = true;
             this.NUMOPERACIONES.TipoAplicacion = 0;
-            this.NUMOPERACIONES.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TEXTO;
+            this.NUMOPERACIONES.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.NUMOPERACIONES.VersionInvisible = false;
             // 
             // NOTRANSITAR
@@ -540,7 +540,7 @@ namespace GalleTra
             this.BDNSCODE.ReadOnly = true;
             this.BDNSCODE.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.BDNSCODE.TipoAplicacion = 0;
-            this.BDNSCODE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.TEXTO;
+            this.BDNSCODE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.BDNSCODE.VersionInvisible = false;
             // 
             // NUMTACCION
@@ -564,7 +564,7 @@ namespace GalleTra
             this.NUMTACCION.ReadOnly = true;
             this.NUMTACCION.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.NUMTACCION.TipoAplicacion = 0;
-            this.NUMTACCION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.NUMDECIMAL;
+            this.NUMTACCION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.NUMTACCION.VersionInvisible = false;
             // 
             // numproyectos
@@ -588,7 +588,7 @@ namespace GalleTra
             this.numproyectos.ReadOnly = true;
             this.numproyectos.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.numproyectos.TipoAplicacion = 0;
-            this.numproyectos.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.NUMDECIMAL;
+            this.numproyectos.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.numproyectos.VersionInvisible = false;
             // 
             // numgastos
@@ -612,7 +612,7 @@ namespace GalleTra
             this.numgastos.ReadOnly = true;
             this.numgastos.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.numgastos.TipoAplicacion = 0;
-            this.numgastos.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.NUMDECIMAL;
+            this.numgastos.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.numgastos.VersionInvisible = false;
             // 
             // impgastos
@@ -636,7 +636,7 @@ namespace GalleTra
             this.impgastos.ReadOnly = true;
             this.impgastos.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.impgastos.TipoAplicacion = 0;
-            this.impgastos.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.NUMMONEDA;
+            this.impgastos.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Moneda;
             this.impgastos.VersionInvisible = false;
             // 
             // frmSubvencionesGrid
@@ -645,7 +645,7 @@ namespace GalleTra
             this.Name = "frmSubvencionesGrid";
             this.NumProceso = 77;
             this.Opacity = 1D;
-            this.Seleccion = SYRIVO.TELVANOR.Plataforma.BasesUI.TipoSeleccion.Single;
+            this.Seleccion = SYRIVO.TELVANOR.Plataforma.BasesUI.TipoSeleccion.Sencilla;
             this.Load += new System.EventHandler(this.frmSubvencionesGrid_Load);
             this.pnCabeceraBase.ResumeLayout(false);
             this.pnDetalleBase.ResumeLayout(false);

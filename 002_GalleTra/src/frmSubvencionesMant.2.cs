@@ -208,7 +208,7 @@ namespace GalleTra
                     frm.ShowDialog(this);
                     // The counter is refreshed after the dialog closes, because rows may have been
                     // added or deleted inside it.
-                    btnListasComp.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.TablaListas, IdSubvencion.ToString(), Utilidades.ObjAEntero(TipoInformacion.Subvenciones), this); ;
+                    btnListasComp.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Listas, IdSubvencion.ToString(), Utilidades.ObjAEntero(TipoInformacion.Subvenciones), this); ;
                 }
             }
             catch (Exception ex)
@@ -238,7 +238,7 @@ namespace GalleTra
                         VarGlobal.nGGestor, 
                         this.PantallaEnConsulta || !VarGlobal.estadoEdicion.Equals(_estado));
                     frm.ShowDialog(this);
-                    btnAnexos.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.TablaDocumentos, IdSubvencion.ToString(), Utilidades.ObjAEntero(TipoInformacion.Subvenciones), this); ;
+                    btnAnexos.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Documentos, IdSubvencion.ToString(), Utilidades.ObjAEntero(TipoInformacion.Subvenciones), this); ;
                 }
             }
             catch (Exception ex)
@@ -370,13 +370,13 @@ namespace GalleTra
             List<Diccionario> dic = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(VarGlobal.nGPrograma.ToString(), 28.ToString()).Where(x => x.idtdiccionario != 854).OrderBy(x => x.codigot).ToList();
             ComboBoxHelper.CargaComboBackend(cbTipoSub, dic, null, "codigot", "codigot", "clave");
 
-            Tipos TipoConcurrencia = new Tipos(Tipos.TipoaCargar.concurrencia, true);
+            Tipos TipoConcurrencia = new Tipos(Tipos.TipoaCargar.TipoConcurrencia, true);
             ComboBoxHelper.CargaComboBackend(cbConcurrencia, TipoConcurrencia.TipoConcurrencia);
 
-            Tipos TipoReglamentoMinimis = new Tipos(Tipos.TipoaCargar.reglamentoMinimis, true);
+            Tipos TipoReglamentoMinimis = new Tipos(Tipos.TipoaCargar.TipoReglamentoMinimis, true);
             ComboBoxHelper.CargaComboBackend(cbReglamentoMinimis, TipoReglamentoMinimis.TipoReglamentoMinimis);
 
-            Tipos TipoReglamentoExenc = new Tipos(Tipos.TipoaCargar.reglamentoExen, true);
+            Tipos TipoReglamentoExenc = new Tipos(Tipos.TipoaCargar.TipoReglamentoExencion, true);
             ComboBoxHelper.CargaComboBackend(cbReglamentoExenc, TipoReglamentoExenc.TipoReglamentoExencion);
 
             Tipos TipoNotificacion = new Tipos(Tipos.TipoaCargar.TrueFalse);
@@ -385,7 +385,7 @@ namespace GalleTra
             Tipos TipoCoopera = new Tipos(Tipos.TipoaCargar.TrueFalse);
             ComboBoxHelper.CargaComboBackend(cbProyCoop, TipoCoopera.TrueFalse);
 
-            Tipos TipoIAF = new Tipos(Tipos.TipoaCargar.impactoAyudaFeder);
+            Tipos TipoIAF = new Tipos(Tipos.TipoaCargar.TipoImpactoAyudaFeder);
             ComboBoxHelper.CargaComboBackend(cbCodeIAF, TipoIAF.TipoImpactoAyudaFeder);
 
             //Cargar Combos del Tipo Diccionario

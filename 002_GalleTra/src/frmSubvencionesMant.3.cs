@@ -101,12 +101,12 @@ namespace GalleTra
                 
                 // Counts are fetched only for visible buttons, which saves a query for hidden
                 // ones.
-                btnListasComp.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.LISTASCOMPLEMENTARIAS, IdSubvencion.ToString(), (int)tipoInformacion, this);
+                btnListasComp.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Listas, IdSubvencion.ToString(), (int)tipoInformacion, this);
             }
             if (btnAnexos.Visible)
             {
                 
-                btnAnexos.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.ANEXOS, IdSubvencion.ToString(), (int)tipoInformacion, this);
+                btnAnexos.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Documentos, IdSubvencion.ToString(), (int)tipoInformacion, this);
             }
         }
 
@@ -121,16 +121,16 @@ namespace GalleTra
 
             switch (tipoSubvencion)
             {
-                case Tipos.eTipoSubvencion.AYUDAS_ESTADO_REGIMEN_MINIMIS:
+                case Tipos.eTipoSubvencion.AyudasEstadoRegimenMinimis:
                     RefrescarCamposTipoSubOpcionAyudasEstadoRegimenMinimis(); 
                     break;
-                case Tipos.eTipoSubvencion.AYUDAS_ESTADO_REGIMEN_EXENCION:
+                case Tipos.eTipoSubvencion.AyudasEstadoRegimenExencion:
                     RefrescarCamposTipoSubOpcionAyudasEstadoRegimenExencion(); 
                     break;
-                case Tipos.eTipoSubvencion.AYUDAS_ESTADO_AUTORIZACION_PREVIA_COMISION_EUROPEA:
+                case Tipos.eTipoSubvencion.AyudasEstadoAutorizacionPreviaCE:
                     RefrescarCamposTipoSubOpcionAyudasEstadoAutorizacionPreviaCE(); 
                     break;
-                case Tipos.eTipoSubvencion.AYUDAS_ORGANISMOS_INVESTIGACION:
+                case Tipos.eTipoSubvencion.AyudasOrganismosInvestigacion:
                     RefrescarCamposTipoSubOpcionAyudasOrganismosInvestigacion(); 
                     break;
                 default:
@@ -466,7 +466,7 @@ namespace GalleTra
                     RegimenFondos itemABorrar = _subvencionTiposAccion.Where(x => x.id == idAnterior).FirstOrDefault();
                     if (itemABorrar != null)
                     {
-                        filasRetorno.Add(new RegimenFondosActualiza(itemABorrar) { rowState = TipoRowState.EntidadEliminada });
+                        filasRetorno.Add(new RegimenFondosActualiza(itemABorrar) { rowState = TipoRowState.Deleted });
                     }
                 }
             }
@@ -481,7 +481,7 @@ namespace GalleTra
                         id = dr.RowState == DataRowState.Added ? -1 : int.Parse(dr["ID"].ToString()), // Siempre mandamos a -1 los registros Added.
                         idregimen = dr["IDREGIMENV"].ToString(),
                         idmed = int.Parse(dr["IDMEDV"].ToString()),
-                        rowState = dr.RowState == DataRowState.Added ? TipoRowState.EntidadNueva : TipoRowState.EntidadEditada
+                        rowState = dr.RowState == DataRowState.Added ? TipoRowState.Added : TipoRowState.Modified
                     });
                 }
                 else if (dr.RowState == DataRowState.Unchanged && _subvencionTiposAccion != null && _subvencionTiposAccion.Any())
@@ -490,7 +490,7 @@ namespace GalleTra
                     RegimenFondos itemSinModificar = _subvencionTiposAccion.Where(x => x.id == int.Parse(dr["ID"].ToString())).FirstOrDefault();
                     if (itemSinModificar != null)
                     {
-                        filasRetorno.Add(new RegimenFondosActualiza(itemSinModificar) { rowState = TipoRowState.SinModificar });
+                        filasRetorno.Add(new RegimenFondosActualiza(itemSinModificar) { rowState = TipoRowState.Unchanged });
                     }
                 }
             }

@@ -604,10 +604,10 @@ public partial class frmSubvencionesMant
         gbResumen.Controls.Add(btnVerGastos);
         gbResumen.Controls.Add(btnVerOpe);
         gbResumen.Name = "gbResumen";
-        gbResumen.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Straight;
+        gbResumen.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
         gbResumen.TabStop = false;
         gbResumen.TipoAplicacion = 0;
-        gbResumen.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Cuadro;
+        gbResumen.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Sencillo;
         gbResumen.TituloVisible = false;
         // 
         // tbNumProyectos
@@ -635,7 +635,7 @@ public partial class frmSubvencionesMant
         tbNumProyectos.TablaCampo = "NUMPROYECTOS";
         tbNumProyectos.TextObserv = null;
         tbNumProyectos.TipoAplicacion = 0;
-        tbNumProyectos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Entero;
+        tbNumProyectos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NumericoPlano;
         tbNumProyectos.UseSystemPasswordChar = false;
         tbNumProyectos.ValorEx = "0";
         tbNumProyectos.ValorInicial = "0,00";
@@ -665,7 +665,7 @@ public partial class frmSubvencionesMant
         tbNumGastos.TablaCampo = "NUMGASTOS";
         tbNumGastos.TextObserv = null;
         tbNumGastos.TipoAplicacion = 0;
-        tbNumGastos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Entero;
+        tbNumGastos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NumericoPlano;
         tbNumGastos.UseSystemPasswordChar = false;
         tbNumGastos.ValorEx = "0";
         tbNumGastos.ValorInicial = "0,00";
@@ -695,7 +695,7 @@ public partial class frmSubvencionesMant
         tbNumOperaciones.TablaCampo = "NUMOPERACIONES";
         tbNumOperaciones.TextObserv = null;
         tbNumOperaciones.TipoAplicacion = 0;
-        tbNumOperaciones.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Entero;
+        tbNumOperaciones.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NumericoPlano;
         tbNumOperaciones.UseSystemPasswordChar = false;
         tbNumOperaciones.ValorEx = "0";
         tbNumOperaciones.ValorInicial = "0,00";
@@ -715,10 +715,10 @@ public partial class frmSubvencionesMant
         gbImportes.Controls.Add(tbImporteConcedido);
         gbImportes.Controls.Add(tbImporteConvocatoria);
         gbImportes.Name = "gbImportes";
-        gbImportes.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Straight;
+        gbImportes.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
         gbImportes.TabStop = false;
         gbImportes.TipoAplicacion = 0;
-        gbImportes.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Cuadro;
+        gbImportes.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.Sencillo;
         gbImportes.TituloVisible = false;
         // 
         // tbImportePendiente
@@ -746,7 +746,7 @@ public partial class frmSubvencionesMant
         tbImportePendiente.TablaCampo = "TOTALPENDIENTE";
         tbImportePendiente.TextObserv = null;
         tbImportePendiente.TipoAplicacion = 0;
-        tbImportePendiente.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+        tbImportePendiente.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
         tbImportePendiente.UseSystemPasswordChar = false;
         tbImportePendiente.ValorEx = "0,00";
         tbImportePendiente.ValorInicial = "0,00";
@@ -776,7 +776,7 @@ public partial class frmSubvencionesMant
         tbImporteConcedido.TablaCampo = "TOTALCONCEDIDO";
         tbImporteConcedido.TextObserv = null;
         tbImporteConcedido.TipoAplicacion = 0;
-        tbImporteConcedido.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+        tbImporteConcedido.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
         tbImporteConcedido.UseSystemPasswordChar = false;
         tbImporteConcedido.ValorEx = "0,00";
         tbImporteConcedido.ValorInicial = "0,00";
@@ -806,7 +806,7 @@ public partial class frmSubvencionesMant
         tbImporteConvocatoria.TablaCampo = "TOTALBUDGET";
         tbImporteConvocatoria.TextObserv = null;
         tbImporteConvocatoria.TipoAplicacion = 0;
-        tbImporteConvocatoria.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numero;
+        tbImporteConvocatoria.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
         tbImporteConvocatoria.UseSystemPasswordChar = false;
         tbImporteConvocatoria.ValorEx = "0,00";
         tbImporteConvocatoria.ValorInicial = "0,00";
@@ -844,7 +844,7 @@ public partial class frmSubvencionesMant
         cbCodeIAF.StartIndex = 0;
         cbCodeIAF.TablaCampo = "IAFCODE";
         cbCodeIAF.TipoAplicacion = 0;
-        cbCodeIAF.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Manual;
+        cbCodeIAF.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
         cbCodeIAF.ValorEx = resources.GetObject("cbCodeIAF.ValorEx");
         cbCodeIAF.ValorInicial = resources.GetObject("cbCodeIAF.ValorInicial");
         // 
@@ -1153,7 +1153,7 @@ public partial class frmSubvencionesMant
         cbProyCoop.StartIndex = 0;
         cbProyCoop.TablaCampo = "PROYECCOOPERACION";
         cbProyCoop.TipoAplicacion = 0;
-        cbProyCoop.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Manual;
+        cbProyCoop.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
         cbProyCoop.ValorEx = resources.GetObject("cbProyCoop.ValorEx");
         cbProyCoop.ValorInicial = resources.GetObject("cbProyCoop.ValorInicial");
         cbProyCoop.SelectedIndexChanged += cbProyCoop_SelectedIndexChanged;
@@ -1228,7 +1228,7 @@ public partial class frmSubvencionesMant
         cbNotificacionAutorizacion.StartIndex = 0;
         cbNotificacionAutorizacion.TablaCampo = "AUTHORIZATIONNOTIFICATION";
         cbNotificacionAutorizacion.TipoAplicacion = 0;
-        cbNotificacionAutorizacion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Manual;
+        cbNotificacionAutorizacion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
         cbNotificacionAutorizacion.ValorEx = resources.GetObject("cbNotificacionAutorizacion.ValorEx");
         cbNotificacionAutorizacion.ValorInicial = resources.GetObject("cbNotificacionAutorizacion.ValorInicial");
         // 
@@ -1319,7 +1319,7 @@ public partial class frmSubvencionesMant
         cbTipoSub.StartIndex = 0;
         cbTipoSub.TablaCampo = "SUBTYPE";
         cbTipoSub.TipoAplicacion = 0;
-        cbTipoSub.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Manual;
+        cbTipoSub.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
         cbTipoSub.ValorEx = resources.GetObject("cbTipoSub.ValorEx");
         cbTipoSub.ValorInicial = resources.GetObject("cbTipoSub.ValorInicial");
         cbTipoSub.SelectedIndexChanged += cbTipoSub_SelectedIndexChanged;
@@ -1350,7 +1350,7 @@ public partial class frmSubvencionesMant
         cbConcurrencia.StartIndex = 0;
         cbConcurrencia.TablaCampo = "CONCURRENCE";
         cbConcurrencia.TipoAplicacion = 0;
-        cbConcurrencia.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Manual;
+        cbConcurrencia.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
         cbConcurrencia.ValorEx = resources.GetObject("cbConcurrencia.ValorEx");
         cbConcurrencia.ValorInicial = resources.GetObject("cbConcurrencia.ValorInicial");
         // 
@@ -1382,7 +1382,7 @@ public partial class frmSubvencionesMant
         cbReglamentoMinimis.StartIndex = 0;
         cbReglamentoMinimis.TablaCampo = "MINIMISREGULATION";
         cbReglamentoMinimis.TipoAplicacion = 0;
-        cbReglamentoMinimis.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Manual;
+        cbReglamentoMinimis.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
         cbReglamentoMinimis.ValorEx = resources.GetObject("cbReglamentoMinimis.ValorEx");
         cbReglamentoMinimis.ValorInicial = resources.GetObject("cbReglamentoMinimis.ValorInicial");
         cbReglamentoMinimis.ValueMember = "Ident";
@@ -1414,7 +1414,7 @@ public partial class frmSubvencionesMant
         cbReglamentoExenc.StartIndex = 0;
         cbReglamentoExenc.TablaCampo = "REGULATIONEXEMPTION";
         cbReglamentoExenc.TipoAplicacion = 0;
-        cbReglamentoExenc.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Manual;
+        cbReglamentoExenc.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
         cbReglamentoExenc.ValorEx = resources.GetObject("cbReglamentoExenc.ValorEx");
         cbReglamentoExenc.ValorInicial = resources.GetObject("cbReglamentoExenc.ValorInicial");
         // 
@@ -1472,10 +1472,10 @@ public partial class frmSubvencionesMant
         gbTiposAccion.Controls.Add(btnInsertarTipoAccion);
         gbTiposAccion.Controls.Add(dgvTiposAccion);
         gbTiposAccion.Name = "gbTiposAccion";
-        gbTiposAccion.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Straight;
+        gbTiposAccion.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
         gbTiposAccion.TabStop = false;
         gbTiposAccion.TipoAplicacion = 0;
-        gbTiposAccion.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.TituloIzquierda;
+        gbTiposAccion.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
         gbTiposAccion.TituloVisible = false;
         // 
         // tbOrganosAsociados
@@ -1693,10 +1693,10 @@ public partial class frmSubvencionesMant
         gbPublicacion.Controls.Add(tbFechaPublicacionRefNormativa);
         gbPublicacion.Controls.Add(tbFechaModificacionRefNormativa);
         gbPublicacion.Name = "gbPublicacion";
-        gbPublicacion.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Straight;
+        gbPublicacion.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
         gbPublicacion.TabStop = false;
         gbPublicacion.TipoAplicacion = 0;
-        gbPublicacion.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.TituloIzquierda;
+        gbPublicacion.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
         gbPublicacion.TituloVisible = false;
         // 
         // tbDescripcionModificacionRefNormativa
@@ -1786,7 +1786,7 @@ public partial class frmSubvencionesMant
         cbLugarPublicacionRefNormativa.StartIndex = 0;
         cbLugarPublicacionRefNormativa.TablaCampo = "MODIFMIDDLEPUB";
         cbLugarPublicacionRefNormativa.TipoAplicacion = 0;
-        cbLugarPublicacionRefNormativa.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Manual;
+        cbLugarPublicacionRefNormativa.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
         cbLugarPublicacionRefNormativa.ValorEx = resources.GetObject("cbLugarPublicacionRefNormativa.ValorEx");
         cbLugarPublicacionRefNormativa.ValorInicial = resources.GetObject("cbLugarPublicacionRefNormativa.ValorInicial");
         // 
@@ -1861,10 +1861,10 @@ public partial class frmSubvencionesMant
         gbBaseReguladora.Controls.Add(tbFechaAprobacionBaseReguladora);
         gbBaseReguladora.Controls.Add(cbLugarPublicacionBaseReguladora);
         gbBaseReguladora.Name = "gbBaseReguladora";
-        gbBaseReguladora.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Straight;
+        gbBaseReguladora.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
         gbBaseReguladora.TabStop = false;
         gbBaseReguladora.TipoAplicacion = 0;
-        gbBaseReguladora.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.TituloIzquierda;
+        gbBaseReguladora.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
         gbBaseReguladora.TituloVisible = false;
         // 
         // tbUrlBases
@@ -2014,7 +2014,7 @@ public partial class frmSubvencionesMant
         cbLugarPublicacionBaseReguladora.StartIndex = 0;
         cbLugarPublicacionBaseReguladora.TablaCampo = "DAILYBASE";
         cbLugarPublicacionBaseReguladora.TipoAplicacion = 0;
-        cbLugarPublicacionBaseReguladora.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Manual;
+        cbLugarPublicacionBaseReguladora.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
         cbLugarPublicacionBaseReguladora.ValorEx = resources.GetObject("cbLugarPublicacionBaseReguladora.ValorEx");
         cbLugarPublicacionBaseReguladora.ValorInicial = resources.GetObject("cbLugarPublicacionBaseReguladora.ValorInicial");
         // 
@@ -2029,10 +2029,10 @@ public partial class frmSubvencionesMant
         gbConvocatoria.Controls.Add(tbFechaPublicacionConvocatoria);
         gbConvocatoria.Controls.Add(tbFechaAprobacionConvocatoria);
         gbConvocatoria.Name = "gbConvocatoria";
-        gbConvocatoria.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.Straight;
+        gbConvocatoria.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
         gbConvocatoria.TabStop = false;
         gbConvocatoria.TipoAplicacion = 0;
-        gbConvocatoria.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.TituloIzquierda;
+        gbConvocatoria.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
         gbConvocatoria.TituloVisible = false;
         // 
         // tbNombreConvocatoria
@@ -2122,7 +2122,7 @@ public partial class frmSubvencionesMant
         cbLugarPublicacionConvocatoria.StartIndex = 0;
         cbLugarPublicacionConvocatoria.TablaCampo = "DAILYCALL";
         cbLugarPublicacionConvocatoria.TipoAplicacion = 0;
-        cbLugarPublicacionConvocatoria.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Manual;
+        cbLugarPublicacionConvocatoria.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
         cbLugarPublicacionConvocatoria.ValorEx = resources.GetObject("cbLugarPublicacionConvocatoria.ValorEx");
         cbLugarPublicacionConvocatoria.ValorInicial = resources.GetObject("cbLugarPublicacionConvocatoria.ValorInicial");
         // 

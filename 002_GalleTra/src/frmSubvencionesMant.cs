@@ -356,7 +356,7 @@ namespace GalleTra
                 // The granting-body picker lists only managing bodies with the SubvencionesCFESE
                 // profile.
                 _gestoresForm.FiltroPerfil = Convert.ToInt32(eCodPerfilEntidad.SubvencionesCFESE).ToString();
-                ((usSelectorTabla)sender).Seleccionar(_gestoresForm, "", TipoVentataGrid.Devuelve, TipoSeleccion.Unico, null);
+                ((usSelectorTabla)sender).Seleccionar(_gestoresForm, "", TipoVentataGrid.Seleccion, TipoSeleccion.Sencilla, null);
                 // The grid form is disposed once the selection returns, because it is created new
                 // on every click.
                 _gestoresForm.Dispose();
@@ -394,7 +394,7 @@ namespace GalleTra
                 // The document-keeping picker lists only bodies with the DestinoSubvenciones
                 // profile.
                 _gestoresForm.FiltroPerfil = Convert.ToInt32(eCodPerfilEntidad.DestinoSubvenciones).ToString();
-                ((usSelectorTabla)sender).Seleccionar(_gestoresForm, "", TipoVentataGrid.Devuelve, TipoSeleccion.Unico, null);
+                ((usSelectorTabla)sender).Seleccionar(_gestoresForm, "", TipoVentataGrid.Seleccion, TipoSeleccion.Sencilla, null);
                 _gestoresForm.Dispose();
             }
             catch (Exception ex)
@@ -507,8 +507,8 @@ namespace GalleTra
 
                 frmLineasActuacionGrid _linActuacGrid = new frmLineasActuacionGrid(VarGlobal.nGPrograma, filtroSQL);
                 _linActuacGrid.Seleccion = TipoSeleccion.Multiple;
-                _linActuacGrid.TipoVentana = TipoVentataGrid.Devuelve;
-                _linActuacGrid.TipoBotonSeleccionar = TipoBotonSeleccionar.Aceptar;
+                _linActuacGrid.TipoVentana = TipoVentataGrid.Seleccion;
+                _linActuacGrid.TipoBotonSeleccionar = TipoBotonSeleccionar.Seleccionar;
 
                 if (_linActuacGrid.ShowDialog(this) == DialogResult.OK)
                 {

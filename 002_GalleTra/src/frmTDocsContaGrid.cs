@@ -162,7 +162,7 @@ namespace GalleTra
             Tipos b = new Tipos(Tipos.TipoaCargar.TipoUso, true);
             ComboBoxHelper.CargaComboColumnBackend(TDMANUAL, b.TipoUso, "ident", "nombre");
 
-            Tipos c = new Tipos(Tipos.TipoaCargar.Signo, true);
+            Tipos c = new Tipos(Tipos.TipoaCargar.TipoSigno, true);
             ComboBoxHelper.CargaComboColumnBackend(TDOPER, c.TipoSigno, "ident", "nombre");
         }
         #endregion

@@ -171,13 +171,13 @@ namespace GalleTra
 
         private void CargarCombos()
         {
-            var loTiposFase = new Tipos(Tipos.TipoaCargar.TDTIPO, true);
+            var loTiposFase = new Tipos(Tipos.TipoaCargar.TipoFase, true);
             SYRIVO.TELVANOR.Plataforma.Global.ComboBoxHelper.CargaComboBackend(cboTipo, loTiposFase.TipoFase);
 
-            var lotTiposUso = new Tipos(Tipos.TipoaCargar.TDMANUAL, true);
+            var lotTiposUso = new Tipos(Tipos.TipoaCargar.TipoUso, true);
             SYRIVO.TELVANOR.Plataforma.Global.ComboBoxHelper.CargaComboBackend(cboUso, lotTiposUso.TipoUso);
 
-            var lotTiposFirma = new Tipos(Tipos.TipoaCargar.TDOPER, true);
+            var lotTiposFirma = new Tipos(Tipos.TipoaCargar.TipoSigno, true);
             SYRIVO.TELVANOR.Plataforma.Global.ComboBoxHelper.CargaComboBackend(cboSigno, lotTiposFirma.TipoSigno);
 
         }

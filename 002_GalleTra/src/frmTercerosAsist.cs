@@ -417,7 +417,7 @@ namespace GalleTra
             this.cboBeneficiario.StartIndex = 0;
             this.cboBeneficiario.TablaCampo = "DPIDTipoBeneficiario";
             this.cboBeneficiario.TipoAplicacion = 0;
-            this.cboBeneficiario.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboBeneficiario.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboBeneficiario.ValorEx = resources.GetObject("cboBeneficiario.ValorEx");
             this.cboBeneficiario.ValorInicial = resources.GetObject("cboBeneficiario.ValorInicial");
             // 
@@ -436,7 +436,7 @@ namespace GalleTra
             this.groupBoxEx1.SquareCorners = CornerStyles.None;
             this.groupBoxEx1.TabStop = false;
             this.groupBoxEx1.TipoAplicacion = 0;
-            this.groupBoxEx1.TipoGB = GroupBoxEx.Tipo.Simple;
+            this.groupBoxEx1.TipoGB = GroupBoxEx.Tipo.Sencillo;
             this.groupBoxEx1.TituloVisible = false;
             // 
             // txtLocalidad
@@ -495,7 +495,7 @@ namespace GalleTra
             this.cboProv.StartIndex = 0;
             this.cboProv.TablaCampo = "DPCPROVINCIA";
             this.cboProv.TipoAplicacion = 0;
-            this.cboProv.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboProv.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboProv.ValorEx = resources.GetObject("cboProv.ValorEx");
             this.cboProv.ValorInicial = resources.GetObject("cboProv.ValorInicial");
             this.cboProv.OnCambiarEx += new System.EventHandler(this.cboProv_OnCambiarEx);
@@ -526,7 +526,7 @@ namespace GalleTra
             this.cboMunicipio.StartIndex = 0;
             this.cboMunicipio.TablaCampo = "DPCMUNICIPIO";
             this.cboMunicipio.TipoAplicacion = 0;
-            this.cboMunicipio.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboMunicipio.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboMunicipio.ValorEx = resources.GetObject("cboMunicipio.ValorEx");
             this.cboMunicipio.ValorInicial = resources.GetObject("cboMunicipio.ValorInicial");
             // 
@@ -632,7 +632,7 @@ namespace GalleTra
             this.groupBoxEx2.SquareCorners = CornerStyles.None;
             this.groupBoxEx2.TabStop = false;
             this.groupBoxEx2.TipoAplicacion = 0;
-            this.groupBoxEx2.TipoGB = GroupBoxEx.Tipo.Simple;
+            this.groupBoxEx2.TipoGB = GroupBoxEx.Tipo.Sencillo;
             this.groupBoxEx2.TituloVisible = false;
             // 
             // txtTelefono
@@ -751,7 +751,7 @@ namespace GalleTra
             this.cboPersona.StartIndex = 0;
             this.cboPersona.TablaCampo = "DPIDTIPOPERSONA";
             this.cboPersona.TipoAplicacion = 0;
-            this.cboPersona.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboPersona.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboPersona.ValorEx = resources.GetObject("cboPersona.ValorEx");
             this.cboPersona.ValorInicial = resources.GetObject("cboPersona.ValorInicial");
             // 
@@ -781,7 +781,7 @@ namespace GalleTra
             this.cboInformacionIVA.StartIndex = 0;
             this.cboInformacionIVA.TablaCampo = "INFORMACION_IVA";
             this.cboInformacionIVA.TipoAplicacion = 0;
-            this.cboInformacionIVA.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboInformacionIVA.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboInformacionIVA.ValorEx = resources.GetObject("cboInformacionIVA.ValorEx");
             this.cboInformacionIVA.ValorInicial = resources.GetObject("cboInformacionIVA.ValorInicial");
             // 

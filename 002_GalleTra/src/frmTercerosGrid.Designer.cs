@@ -84,7 +84,7 @@ namespace GalleTra
             this.cboTipoTercero.SelectedIndexChanged += new System.EventHandler(this.cboTipoTercero_SelectedIndexChanged);
             this.cboTipoTercero.TablaCampo = "";
             this.cboTipoTercero.TipoAplicacion = 0;
-            this.cboTipoTercero.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Anterior;
+            this.cboTipoTercero.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipoTercero.ValorEx = resources.GetObject("cboTipoTercero.ValorEx");
             this.cboTipoTercero.ValorInicial = -1;
             resources.ApplyResources(this.pnCabeceraBase, "pnCabeceraBase");
@@ -505,7 +505,7 @@ namespace GalleTra
             resources.ApplyResources(this, "$this");
             this.Name = "frmTercerosGrid";
             this.NumProceso = 69;
-            this.Seleccion = SYRIVO.TELVANOR.Plataforma.BasesUI.TipoSeleccion.Simple;
+            this.Seleccion = SYRIVO.TELVANOR.Plataforma.BasesUI.TipoSeleccion.Sencilla;
             this.Load += new System.EventHandler(this.frmTerceros_Load);
             this.Shown += new System.EventHandler(this.frmTercerosGrid_Shown);
             this.pnCabeceraBase.ResumeLayout(false);

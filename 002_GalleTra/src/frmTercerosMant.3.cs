@@ -43,7 +43,7 @@ namespace GalleTra
                 frm.ShowDialog(this);
                 // Refreshes the button's count after the dialog closes, because files may have
                 // been added or removed in it.
-                btnAnexos.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.ficheros, _idTercero, (int)eTipoInformacion.Subcuenta, this);
+                btnAnexos.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Documentos, _idTercero, (int)eTipoInformacion.Subcuenta, this);
             }
             catch (Exception ex)
             {
@@ -145,7 +145,7 @@ namespace GalleTra
                     frmH.ShowDialog(this);
                     // The count is taken before Dispose, while the dialog object is still
                     // available.
-                    btnListasComp.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.incidencias, _idTercero, (int)eTipoInformacion.Subcuenta, this);
+                    btnListasComp.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Listas, _idTercero, (int)eTipoInformacion.Subcuenta, this);
                     frmH.Dispose();
                 }
             }

@@ -335,7 +335,7 @@ namespace GalleTra
 			this.IDVALID.PieVerSeparador = false;
 			this.IDVALID.ReadOnly = true;
 			this.IDVALID.TipoAplicacion = 0;
-			this.IDVALID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Any;
+			this.IDVALID.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
 			this.IDVALID.VersionInvisible = false;
 			this.NOMESTADO.DataPropertyName = "NOMESTADO";
 			this.NOMESTADO.EsContadorJerarquia = false;
@@ -355,7 +355,7 @@ namespace GalleTra
 			this.NOMESTADO.PieVerSeparador = false;
 			this.NOMESTADO.ReadOnly = true;
 			this.NOMESTADO.TipoAplicacion = 0;
-			this.NOMESTADO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Any;
+			this.NOMESTADO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
 			this.NOMESTADO.VersionInvisible = false;
 			this.ORDEN.DataPropertyName = "ORDEN";
 			dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
@@ -377,7 +377,7 @@ namespace GalleTra
 			this.ORDEN.PieVerSeparador = false;
 			this.ORDEN.ReadOnly = true;
 			this.ORDEN.TipoAplicacion = 0;
-			this.ORDEN.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Any;
+			this.ORDEN.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
 			this.ORDEN.VersionInvisible = false;
 			this.DESCRIPCION.DataPropertyName = "DESCRIPCION";
 			this.DESCRIPCION.EsContadorJerarquia = false;
@@ -397,7 +397,7 @@ namespace GalleTra
 			this.DESCRIPCION.PieVerSeparador = false;
 			this.DESCRIPCION.ReadOnly = true;
 			this.DESCRIPCION.TipoAplicacion = 0;
-			this.DESCRIPCION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Any;
+			this.DESCRIPCION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
 			this.DESCRIPCION.VersionInvisible = false;
 			this.AMBITO.DataPropertyName = "AMBITO";
 			this.AMBITO.EsContadorJerarquia = false;
@@ -458,7 +458,7 @@ namespace GalleTra
 			this.TIPODATO.ReadOnly = true;
 			this.TIPODATO.Resizable = System.Windows.Forms.DataGridViewTriState.True;
 			this.TIPODATO.TipoAplicacion = 0;
-			this.TIPODATO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Any;
+			this.TIPODATO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
 			this.TIPODATO.VersionInvisible = false;
 			this.avisoerror.DataPropertyName = "avisoerror";
 			this.avisoerror.EsContadorJerarquia = false;
@@ -517,7 +517,7 @@ namespace GalleTra
 			this.MENSAJE.PieVerSeparador = false;
 			this.MENSAJE.ReadOnly = true;
 			this.MENSAJE.TipoAplicacion = 0;
-			this.MENSAJE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Any;
+			this.MENSAJE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
 			this.MENSAJE.VersionInvisible = false;
 			this.ACUMULADA.DataPropertyName = "ACUMULADA";
 			this.ACUMULADA.EsContadorJerarquia = false;

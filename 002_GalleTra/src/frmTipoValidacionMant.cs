@@ -614,7 +614,7 @@ namespace GalleTra
             this.gbValid.SquareCorners = CornerStyles.None;
             this.gbValid.TabStop = false;
             this.gbValid.TipoAplicacion = 0;
-            this.gbValid.TipoGB = GroupBoxEx.Tipo.SinCabecera;
+            this.gbValid.TipoGB = GroupBoxEx.Tipo.Sencillo;
             this.gbValid.TituloVisible = false;
             // 
             // txtFechaAnulada
@@ -704,7 +704,7 @@ namespace GalleTra
             this.cboAmbito.StartIndex = 0;
             this.cboAmbito.TablaCampo = "AMBITO";
             this.cboAmbito.TipoAplicacion = 0;
-            this.cboAmbito.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboAmbito.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboAmbito.ValorEx = resources.GetObject("cboAmbito.ValorEx");
             this.cboAmbito.ValorInicial = resources.GetObject("cboAmbito.ValorInicial");
             this.cboAmbito.SelectionChangeCommitted += new EventHandler(this.cboAmbito_SelectedValueChanged);
@@ -737,7 +737,7 @@ namespace GalleTra
             this.cboDocs.StartIndex = 0;
             this.cboDocs.TablaCampo = "EXPRESION";
             this.cboDocs.TipoAplicacion = 0;
-            this.cboDocs.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboDocs.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboDocs.ValorEx = resources.GetObject("cboDocs.ValorEx");
             this.cboDocs.ValorInicial = resources.GetObject("cboDocs.ValorInicial");
             this.cboDocs.SelectionChangeCommitted += new EventHandler(this.cboTipoValid_SelectedValueChanged);
@@ -769,7 +769,7 @@ namespace GalleTra
             this.cboListas.StartIndex = 0;
             this.cboListas.TablaCampo = "EXPRESION";
             this.cboListas.TipoAplicacion = 0;
-            this.cboListas.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboListas.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboListas.ValorEx = resources.GetObject("cboListas.ValorEx");
             this.cboListas.ValorInicial = resources.GetObject("cboListas.ValorInicial");
             // 
@@ -800,7 +800,7 @@ namespace GalleTra
             this.cboTipoValid.StartIndex = 0;
             this.cboTipoValid.TablaCampo = "TIPOVALID";
             this.cboTipoValid.TipoAplicacion = 0;
-            this.cboTipoValid.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboTipoValid.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipoValid.ValorEx = resources.GetObject("cboTipoValid.ValorEx");
             this.cboTipoValid.ValorInicial = resources.GetObject("cboTipoValid.ValorInicial");
             this.cboTipoValid.SelectionChangeCommitted += new EventHandler(this.cboTipoValid_SelectedValueChanged);
@@ -880,7 +880,7 @@ namespace GalleTra
             this.cboTipoDato.StartIndex = 0;
             this.cboTipoDato.TablaCampo = "tipodatoId";
             this.cboTipoDato.TipoAplicacion = 0;
-            this.cboTipoDato.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboTipoDato.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipoDato.ValorEx = resources.GetObject("cboTipoDato.ValorEx");
             this.cboTipoDato.ValorInicial = resources.GetObject("cboTipoDato.ValorInicial");
             this.cboTipoDato.SelectionChangeCommitted += new EventHandler(this.cboTipoDato_SelectionChangeCommitted);
@@ -912,7 +912,7 @@ namespace GalleTra
             this.cboAvisoError.StartIndex = 0;
             this.cboAvisoError.TablaCampo = "AVISOERROR";
             this.cboAvisoError.TipoAplicacion = 0;
-            this.cboAvisoError.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboAvisoError.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboAvisoError.ValorEx = resources.GetObject("cboAvisoError.ValorEx");
             this.cboAvisoError.ValorInicial = resources.GetObject("cboAvisoError.ValorInicial");
             // 
@@ -943,7 +943,7 @@ namespace GalleTra
             this.cboEstado.StartIndex = 0;
             this.cboEstado.TablaCampo = "IDESTADO";
             this.cboEstado.TipoAplicacion = 0;
-            this.cboEstado.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboEstado.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboEstado.ValorEx = resources.GetObject("cboEstado.ValorEx");
             this.cboEstado.ValorInicial = resources.GetObject("cboEstado.ValorInicial");
             // 
@@ -972,7 +972,7 @@ namespace GalleTra
             this.txtOrden.TablaCampo = "ORDEN";
             this.txtOrden.TextObserv = null;
             this.txtOrden.TipoAplicacion = 0;
-            this.txtOrden.TipoDato = eTipoDato.Entero;
+            this.txtOrden.TipoDato = eTipoDato.NumericoPlano;
             this.txtOrden.UseSystemPasswordChar = false;
             this.txtOrden.ValorEx = resources.GetObject("txtOrden.ValorEx");
             this.txtOrden.ValorInicial = "0";
@@ -1002,7 +1002,7 @@ namespace GalleTra
             this.txtIdValid.TablaCampo = "IDValid";
             this.txtIdValid.TextObserv = null;
             this.txtIdValid.TipoAplicacion = 0;
-            this.txtIdValid.TipoDato = eTipoDato.Entero;
+            this.txtIdValid.TipoDato = eTipoDato.NumericoPlano;
             this.txtIdValid.UseSystemPasswordChar = false;
             this.txtIdValid.ValorEx = resources.GetObject("txtIdValid.ValorEx");
             this.txtIdValid.ValorInicial = "0";

@@ -168,7 +168,7 @@ namespace GalleTra
             this.dgvTipo.SelectedCellInsideBorder = true;
             this.dgvTipo.SelectedCellInsideBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(200)))));
             this.dgvTipo.TablaCampoGrid = "";
-            this.dgvTipo.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Web;
+            this.dgvTipo.TipoAplicacion = 0;
             this.dgvTipo.VerBordePrimeraLinea = false;
             this.dgvTipo.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvTipo_CellClick);
             // 
@@ -193,7 +193,7 @@ namespace GalleTra
             this.tipodato_descripcion.PieVerSeparador = false;
             this.tipodato_descripcion.ReadOnly = true;
             this.tipodato_descripcion.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.tipodato_descripcion.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Web;
+            this.tipodato_descripcion.TipoAplicacion = 0;
             this.tipodato_descripcion.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.tipodato_descripcion.VersionInvisible = false;
             // 
@@ -217,7 +217,7 @@ namespace GalleTra
             this.tipodato_id.PieVerSeparador = false;
             this.tipodato_id.ReadOnly = true;
             this.tipodato_id.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.tipodato_id.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Web;
+            this.tipodato_id.TipoAplicacion = 0;
             this.tipodato_id.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.tipodato_id.VersionInvisible = false;
             // 
@@ -240,7 +240,7 @@ namespace GalleTra
             this.id_idtrans.PieVerBorde = false;
             this.id_idtrans.PieVerSeparador = false;
             this.id_idtrans.ReadOnly = true;
-            this.id_idtrans.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Web;
+            this.id_idtrans.TipoAplicacion = 0;
             this.id_idtrans.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.id_idtrans.VersionInvisible = false;
             // 
@@ -264,7 +264,7 @@ namespace GalleTra
             this.numdoc.PieVerBorde = false;
             this.numdoc.PieVerSeparador = false;
             this.numdoc.ReadOnly = true;
-            this.numdoc.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Web;
+            this.numdoc.TipoAplicacion = 0;
             this.numdoc.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.numdoc.VersionInvisible = false;
             // 
@@ -297,7 +297,7 @@ namespace GalleTra
             this.IDENTIFICADOR.PieVerBorde = false;
             this.IDENTIFICADOR.PieVerSeparador = false;
             this.IDENTIFICADOR.ReadOnly = true;
-            this.IDENTIFICADOR.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Web;
+            this.IDENTIFICADOR.TipoAplicacion = 0;
             this.IDENTIFICADOR.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.IDENTIFICADOR.VersionInvisible = false;
             // 
@@ -320,7 +320,7 @@ namespace GalleTra
             this.ids.PieVerBorde = false;
             this.ids.PieVerSeparador = false;
             this.ids.ReadOnly = true;
-            this.ids.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Web;
+            this.ids.TipoAplicacion = 0;
             this.ids.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.ids.VersionInvisible = false;
             // 
@@ -344,7 +344,7 @@ namespace GalleTra
             this.btnRehacer.NoAccentTextColor = System.Drawing.Color.Empty;
             this.btnRehacer.NumElementos = 0;
             this.btnRehacer.NumProceso = 0;
-            this.btnRehacer.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Web;
+            this.btnRehacer.TipoAplicacion = 0;
             this.btnRehacer.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnRehacer.UseAccentColor = false;
             this.btnRehacer.UseVisualStyleBackColor = false;
@@ -370,7 +370,7 @@ namespace GalleTra
             this.CONTADOR.PieVerSeparador = false;
             this.CONTADOR.ReadOnly = true;
             this.CONTADOR.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.CONTADOR.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Web;
+            this.CONTADOR.TipoAplicacion = 0;
             this.CONTADOR.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.CONTADOR.VersionInvisible = false;
             // 
@@ -394,7 +394,7 @@ namespace GalleTra
             this.id.PieVerSeparador = false;
             this.id.ReadOnly = true;
             this.id.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.id.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Web;
+            this.id.TipoAplicacion = 0;
             this.id.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.id.VersionInvisible = false;
             // 
@@ -417,7 +417,7 @@ namespace GalleTra
             this.numero.PieVerBorde = false;
             this.numero.PieVerSeparador = false;
             this.numero.ReadOnly = true;
-            this.numero.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Web;
+            this.numero.TipoAplicacion = 0;
             this.numero.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.numero.VersionInvisible = false;
             // 
@@ -440,7 +440,7 @@ namespace GalleTra
             this.fecha.PieVerBorde = false;
             this.fecha.PieVerSeparador = false;
             this.fecha.ReadOnly = true;
-            this.fecha.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Web;
+            this.fecha.TipoAplicacion = 0;
             this.fecha.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.fecha.VersionInvisible = false;
             // 
@@ -464,7 +464,7 @@ namespace GalleTra
             this.estadoinicial.PieVerSeparador = false;
             this.estadoinicial.ReadOnly = true;
             this.estadoinicial.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.estadoinicial.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Web;
+            this.estadoinicial.TipoAplicacion = 0;
             this.estadoinicial.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.estadoinicial.VersionInvisible = false;
             // 
@@ -488,7 +488,7 @@ namespace GalleTra
             this.gestor.PieVerSeparador = false;
             this.gestor.ReadOnly = true;
             this.gestor.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.gestor.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Web;
+            this.gestor.TipoAplicacion = 0;
             this.gestor.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.gestor.VersionInvisible = false;
             // 
@@ -512,7 +512,7 @@ namespace GalleTra
             this.usuario.PieVerSeparador = false;
             this.usuario.ReadOnly = true;
             this.usuario.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.usuario.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Web;
+            this.usuario.TipoAplicacion = 0;
             this.usuario.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.usuario.VersionInvisible = false;
             // 
@@ -536,7 +536,7 @@ namespace GalleTra
             this.tipo.PieVerSeparador = false;
             this.tipo.ReadOnly = true;
             this.tipo.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.tipo.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Web;
+            this.tipo.TipoAplicacion = 0;
             this.tipo.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.tipo.VersionInvisible = false;
             // 
@@ -559,7 +559,7 @@ namespace GalleTra
             this.observaciones.PieVerBorde = false;
             this.observaciones.PieVerSeparador = false;
             this.observaciones.ReadOnly = true;
-            this.observaciones.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoAplicacion.Web;
+            this.observaciones.TipoAplicacion = 0;
             this.observaciones.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.observaciones.VersionInvisible = false;
             // 

@@ -296,7 +296,7 @@ namespace GalleTra
             this.cboTipo.StartIndex = 0;
             this.cboTipo.TablaCampo = "ESTADO";
             this.cboTipo.TipoAplicacion = 0;
-            this.cboTipo.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboTipo.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipo.ValorEx = resources.GetObject("cboTipo.ValorEx");
             this.cboTipo.ValorInicial = resources.GetObject("cboTipo.ValorInicial");
             // 
@@ -417,7 +417,7 @@ namespace GalleTra
             this.cboEstado.StartIndex = 0;
             this.cboEstado.TablaCampo = "ESTADO";
             this.cboEstado.TipoAplicacion = 0;
-            this.cboEstado.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Contiene;
+            this.cboEstado.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboEstado.ValorEx = resources.GetObject("cboEstado.ValorEx");
             this.cboEstado.ValorInicial = resources.GetObject("cboEstado.ValorInicial");
             // 

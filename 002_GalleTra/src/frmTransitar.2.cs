@@ -25,8 +25,8 @@ namespace GalleTra
             try
             {
                 frmGestoresGrid form = new frmGestoresGrid();
-                form.Seleccion = TipoSeleccion.Varios;
-                form.TipoVentana = TipoVentataGrid.Gris;
+                form.Seleccion = TipoSeleccion.Multiple;
+                form.TipoVentana = TipoVentataGrid.Seleccion;
                 // The picker is limited to users with the managing-entity profile.
                 form.FiltroPerfil = ((int)ePerfil.EntidadGestora).ToString();
                 if (dgvGestor.Tag != null && !string.IsNullOrEmpty(dgvGestor.Tag.ToString()))
@@ -107,8 +107,8 @@ namespace GalleTra
                     // follow that selection.
                     form.FiltroGestoresList = dgvGestor.Tag.ToString().Split(',').ToList();
                 }
-                form.Seleccion = TipoSeleccion.Varios;
-                form.TipoVentana = TipoVentataGrid.Gris;
+                form.Seleccion = TipoSeleccion.Multiple;
+                form.TipoVentana = TipoVentataGrid.Seleccion;
                 if (form.ShowDialog(this) == DialogResult.OK)
                 {
                     if (form.TraeSeleccion() != null && form.TraeSeleccion().Count > 0)

@@ -225,7 +225,7 @@ namespace GalleTra
         {
             frmUsuariosGrid TablaUsuario = new frmUsuariosGrid
             {
-                TipoVentana = TipoVentataGrid.modal
+                TipoVentana = TipoVentataGrid.Seleccion
             };
             // The grid is opened modal over the parent form. Only an OK result with at least one
             // selected row loads a user.

@@ -129,7 +129,7 @@ namespace GalleTra
             this.CP.PieVerSeparador = false;
             this.CP.ReadOnly = true;
             this.CP.TipoAplicacion = 0;
-            this.CP.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.General;
+            this.CP.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.CP.VersionInvisible = false;
             // 
             // PRNOMBRE
@@ -153,7 +153,7 @@ namespace GalleTra
             this.PRNOMBRE.PieVerSeparador = false;
             this.PRNOMBRE.ReadOnly = true;
             this.PRNOMBRE.TipoAplicacion = 0;
-            this.PRNOMBRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.General;
+            this.PRNOMBRE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
             this.PRNOMBRE.VersionInvisible = false;
             // 
             // ACTIVO

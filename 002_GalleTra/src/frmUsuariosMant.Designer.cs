@@ -328,7 +328,7 @@ namespace GalleTra
             this.tabControlEx1.Controls.Add(this.tabPage1);
             this.tabControlEx1.Controls.Add(this.tabRoles);
             this.tabControlEx1.Depth = 0;
-            this.tabControlEx1.Estilo = SYRIVO.TELVANOR.Plataforma.Controles.eEstilo.Material;
+            this.tabControlEx1.Estilo = SYRIVO.TELVANOR.Plataforma.Controles.eEstilo.IPublica;
             this.tabControlEx1.ForeColor = System.Drawing.Color.FromArgb(222, 0, 0, 0);
             this.tabControlEx1.ImageList = this.imageList1;
             resources.ApplyResources(this.tabControlEx1, "tabControlEx1");
@@ -497,7 +497,7 @@ namespace GalleTra
             this.txtMobil.TablaCampo = "mobile";
             this.txtMobil.TextObserv = null;
             this.txtMobil.TipoAplicacion = 0;
-            this.txtMobil.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Telefono;
+            this.txtMobil.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtMobil.UseSystemPasswordChar = false;
             this.txtMobil.ValorEx = resources.GetObject("txtMobil.ValorEx");
             this.txtMobil.ValorInicial = "";
@@ -527,7 +527,7 @@ namespace GalleTra
             this.txtPhone.TablaCampo = "phone";
             this.txtPhone.TextObserv = null;
             this.txtPhone.TipoAplicacion = 0;
-            this.txtPhone.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Telefono;
+            this.txtPhone.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtPhone.UseSystemPasswordChar = false;
             this.txtPhone.ValorEx = resources.GetObject("txtPhone.ValorEx");
             this.txtPhone.ValorInicial = "";

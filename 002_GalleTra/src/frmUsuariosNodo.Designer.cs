@@ -78,7 +78,7 @@ namespace GalleTra
             this.txtNodo.TablaCampo = "fkNode_name";
             this.txtNodo.TextObserv = null;
             this.txtNodo.TipoAplicacion = 0;
-            this.txtNodo.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Cadena;
+            this.txtNodo.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtNodo.UseSystemPasswordChar = false;
             this.txtNodo.ValorEx = resources.GetObject("txtNodo.ValorEx");
             this.txtNodo.ValorInicial = "";

@@ -130,7 +130,7 @@ namespace GalleTra
             this.dgvDatos.SelectedCellInsideBorderColor = System.Drawing.Color.FromArgb(0, 109, 101);
             this.dgvDatos.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvDatos.TablaCampoGrid = "";
-            this.dgvDatos.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoControlAplicacion.GerenciadorVentanas;
+            this.dgvDatos.TipoAplicacion = 0;
             this.dgvDatos.VerBordePrimeraLinea = false;
             // 
             // btnSalir
@@ -154,7 +154,7 @@ namespace GalleTra
             this.btnSalir.NoAccentTextColor = System.Drawing.Color.Empty;
             this.btnSalir.NumElementos = 0;
             this.btnSalir.NumProceso = 0;
-            this.btnSalir.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoControlAplicacion.GerenciadorVentanas;
+            this.btnSalir.TipoAplicacion = 0;
             this.btnSalir.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnSalir.UseAccentColor = false;
             this.btnSalir.UseVisualStyleBackColor = false;
@@ -187,7 +187,7 @@ namespace GalleTra
             this.fkEmployee_id.PieVerBorde = false;
             this.fkEmployee_id.PieVerSeparador = false;
             this.fkEmployee_id.ReadOnly = true;
-            this.fkEmployee_id.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoControlAplicacion.GerenciadorVentanas;
+            this.fkEmployee_id.TipoAplicacion = 0;
             this.fkEmployee_id.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.fkEmployee_id.VersionInvisible = false;
             // 
@@ -210,7 +210,7 @@ namespace GalleTra
             this.fkEmployee_code.PieVerBorde = false;
             this.fkEmployee_code.PieVerSeparador = false;
             this.fkEmployee_code.ReadOnly = true;
-            this.fkEmployee_code.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoControlAplicacion.GerenciadorVentanas;
+            this.fkEmployee_code.TipoAplicacion = 0;
             this.fkEmployee_code.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.fkEmployee_code.VersionInvisible = false;
             // 
@@ -233,7 +233,7 @@ namespace GalleTra
             this.fkEmployee_name.PieVerBorde = false;
             this.fkEmployee_name.PieVerSeparador = false;
             this.fkEmployee_name.ReadOnly = true;
-            this.fkEmployee_name.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoControlAplicacion.GerenciadorVentanas;
+            this.fkEmployee_name.TipoAplicacion = 0;
             this.fkEmployee_name.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.fkEmployee_name.VersionInvisible = false;
             // 
@@ -256,7 +256,7 @@ namespace GalleTra
             this.fkProfile_description.PieVerBorde = false;
             this.fkProfile_description.PieVerSeparador = false;
             this.fkProfile_description.ReadOnly = true;
-            this.fkProfile_description.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoControlAplicacion.GerenciadorVentanas;
+            this.fkProfile_description.TipoAplicacion = 0;
             this.fkProfile_description.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.fkProfile_description.VersionInvisible = false;
             // 
@@ -279,7 +279,7 @@ namespace GalleTra
             this.fkNode_name.PieVerBorde = false;
             this.fkNode_name.PieVerSeparador = false;
             this.fkNode_name.ReadOnly = true;
-            this.fkNode_name.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoControlAplicacion.GerenciadorVentanas;
+            this.fkNode_name.TipoAplicacion = 0;
             this.fkNode_name.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.fkNode_name.VersionInvisible = false;
             // 
@@ -301,7 +301,7 @@ namespace GalleTra
             this.owner.PieVerSeparador = false;
             this.owner.ReadOnly = true;
             this.owner.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.owner.TipoAplicacion = SYRIVO.TELVANOR.Plataforma.Controles.TipoControlAplicacion.GerenciadorVentanas;
+            this.owner.TipoAplicacion = 0;
             this.owner.VersionInvisible = false;
             // 
             // frmUsuariosRelacion

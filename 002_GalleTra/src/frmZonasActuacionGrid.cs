@@ -148,8 +148,8 @@ namespace GalleTra
                 frmExportar = new frmMantTabla(false)
                 {
                     datosTabla = tabladatos,
-                    TipoVentana = TipoVentataGrid.Multiple,
-                    Seleccion = TipoSeleccion.Opcional,
+                    TipoVentana = TipoVentataGrid.SeleccionMantenimiento,
+                    Seleccion = TipoSeleccion.Multiple,
                     DataGridViewSelectionMode = DataGridViewSelectionMode.FullRowSelect
                 };
 

@@ -89,7 +89,7 @@ namespace GalleTra
             this.txtId.TablaCampo = "id";
             this.txtId.TextObserv = null;
             this.txtId.TipoAplicacion = 0;
-            this.txtId.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TXT;
+            this.txtId.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtId.UseSystemPasswordChar = false;
             this.txtId.ValorEx = resources.GetObject("txtId.ValorEx");
             this.txtId.ValorInicial = "";
@@ -161,7 +161,7 @@ namespace GalleTra
             this.cboProvincia.TabIndex = 39;
             this.cboProvincia.TablaCampo = "idprovincefw3940";
             this.cboProvincia.TipoAplicacion = 0;
-            this.cboProvincia.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.G_SI;
+            this.cboProvincia.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboProvincia.ValorEx = resources.GetObject("cboProvincia.ValorEx");
             this.cboProvincia.ValorInicial = resources.GetObject("cboProvincia.ValorInicial");
             this.cboProvincia.Visible = false;
@@ -200,7 +200,7 @@ namespace GalleTra
             this.txtNombre.TablaCampo = "nombre";
             this.txtNombre.TextObserv = null;
             this.txtNombre.TipoAplicacion = 0;
-            this.txtNombre.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TXT;
+            this.txtNombre.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtNombre.UseSystemPasswordChar = false;
             this.txtNombre.ValorEx = resources.GetObject("txtNombre.ValorEx");
             this.txtNombre.ValorInicial = "";
@@ -238,7 +238,7 @@ namespace GalleTra
             this.txtNut3.TablaCampo = "nut3";
             this.txtNut3.TextObserv = null;
             this.txtNut3.TipoAplicacion = 0;
-            this.txtNut3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TXT;
+            this.txtNut3.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtNut3.UseSystemPasswordChar = false;
             this.txtNut3.ValorEx = resources.GetObject("txtNut3.ValorEx");
             this.txtNut3.ValorInicial = "";
@@ -280,7 +280,7 @@ namespace GalleTra
             this.cboRegion.TabIndex = 42;
             this.cboRegion.TablaCampo = "region";
             this.cboRegion.TipoAplicacion = 0;
-            this.cboRegion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.G_SI;
+            this.cboRegion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboRegion.ValorEx = resources.GetObject("cboRegion.ValorEx");
             this.cboRegion.ValorInicial = resources.GetObject("cboRegion.ValorInicial");
             this.cboRegion.SelectedValueChanged += new System.EventHandler(this.cboRegion_SelectedValueChanged);
@@ -319,7 +319,7 @@ namespace GalleTra
             this.txtCategoriaRegion.TablaCampo = "descripcion";
             this.txtCategoriaRegion.TextObserv = null;
             this.txtCategoriaRegion.TipoAplicacion = 0;
-            this.txtCategoriaRegion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.TXT;
+            this.txtCategoriaRegion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtCategoriaRegion.UseSystemPasswordChar = false;
             this.txtCategoriaRegion.ValorEx = resources.GetObject("txtCategoriaRegion.ValorEx");
             this.txtCategoriaRegion.ValorInicial = "";

@@ -131,7 +131,7 @@ namespace GalleTra
             this.cboTipoFecha.StartIndex = 0;
             this.cboTipoFecha.TablaCampo = "";
             this.cboTipoFecha.TipoAplicacion = 0;
-            this.cboTipoFecha.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.SoloBase;
+            this.cboTipoFecha.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipoFecha.UseTallSize = false;
             this.cboTipoFecha.ValorEx = resources.GetObject("cboTipoFecha.ValorEx");
             this.cboTipoFecha.ValorInicial = -1;
@@ -162,7 +162,7 @@ namespace GalleTra
             this.cboPeriodo.StartIndex = 0;
             this.cboPeriodo.TablaCampo = "";
             this.cboPeriodo.TipoAplicacion = 0;
-            this.cboPeriodo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Normal;
+            this.cboPeriodo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboPeriodo.UseTallSize = false;
             this.cboPeriodo.ValorEx = resources.GetObject("cboPeriodo.ValorEx");
             this.cboPeriodo.ValorInicial = -1;

@@ -314,7 +314,7 @@ namespace GalleTra
                 cboPeriodo.DataSource = dtPeriodos;
                 cboPeriodo.ValueMember = "TFID";
                 cboPeriodo.DisplayMember = "TFDESCRIP";
-                cboPeriodo.TipoBusqueda = ComboBoxEx.CMBTipoBusq.SoloBase;
+                cboPeriodo.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             }
             catch (Exception ex)
             {
@@ -631,7 +631,7 @@ namespace GalleTra
                 cboTipoFecha.DataSource = _lItems;
                 cboTipoFecha.DisplayMember = "Nombre";
                 cboTipoFecha.ValueMember = "Ident";
-                cboTipoFecha.TipoBusqueda = ComboBoxEx.CMBTipoBusq.SoloBase;
+                cboTipoFecha.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
                 cboTipoFecha.ValorEx = nVal;
                 _quitandoOpciones = false;
             }

@@ -1,4 +1,5 @@
 using SYRIVO.TELVANOR.Plataforma.Global;
+using static SYRIVO.TELVANOR.Plataforma.Global.Log;
 using Serilog;
 using System;
 using System.Collections.Generic;
@@ -44,7 +45,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BD
                         // The message shows both the limit and the idle minutes, rounded to two
                         // decimals, before the process ends.
                         IAMessage.Show(null, RGlobal.Instance.GetString("InfoTiempoInactividadMaxSuperado"),
-                          RGlobal.Instance.GetString("TextoTiempMaxInactivo", VarGlobal.nGMaxInactivo) + Environment.NewLine + RGlobal.Instance.GetString("TextoTiempInactivo", (Global.Utilidades.ObjADecimal((fSistema - ultimaAccion).TotalMinutes.ToString(), 2))),
+                          RGlobal.Instance.GetString("TextoTiempMaxInactivo", VarGlobal.nGMaxInactivo.ToString()) + Environment.NewLine + RGlobal.Instance.GetString("TextoTiempInactivo", (Global.Utilidades.ObjADecimal((fSistema - ultimaAccion).TotalMinutes.ToString(), 2))),
                          eButtonsIAMessage.Aceptar, eIconIAMessage.Atencion);
                         // Environment.Exit ends the whole process at once. No caller gets control
                         // back, and no exception is raised.

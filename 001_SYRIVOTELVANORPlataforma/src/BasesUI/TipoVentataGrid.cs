@@ -19,6 +19,10 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
 		/// <summary>
 		/// Edicion pero notifica el evento de seleccion
 		/// </summary>
-		SeleccionEdicion
+		SeleccionEdicion,
+		/// <summary>
+		/// Solo consulta: sin botones de alta, modificación, borrado ni selección; la rejilla es de solo lectura
+		/// </summary>
+		Consulta
 	}
 }

@@ -13,6 +13,7 @@ using System.Collections.Specialized;
 using System.Linq;
 using MaterialSkin.Controls;
 using MaterialSkin;
+using SYRIVO.TELVANOR.Plataforma.UI.Localization;
 
 namespace SYRIVO.TELVANOR.Plataforma.BasesUI
 {
@@ -653,7 +654,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
                             // Review markers stay hidden when review management is set to none,
                             // even when permitted.
                             if (iCtrl is usMarcaRevisado)
-                                if (Global.VarGlobal.eGRevTriestado == Global.VarGlobal.TGestionRevision.SinRevisado)
+                                if (Global.VarGlobal.eGRevTriestado == eTipoUsaRevisado.NoUsa)
                                     ((Control)iCtrl).Visible = false;
                         }
 

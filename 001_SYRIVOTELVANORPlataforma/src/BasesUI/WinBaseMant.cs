@@ -35,6 +35,8 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
             InitializeComponent();
             btnAceptar = mantFooter1.btnAceptar;
             btnCancelar = mantFooter1.btnCancelar;
+            AcceptButton = btnAceptar;
+            CancelButton = btnCancelar;
         }
 
         #region Eventos personalizados
@@ -50,6 +52,11 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
         }
 
         protected virtual void Cancelar()
+        {
+            return;
+        }
+
+        protected virtual void CargaCombosModoAlta()
         {
             return;
         }

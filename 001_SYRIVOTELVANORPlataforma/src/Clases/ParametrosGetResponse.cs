@@ -6,7 +6,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Clases
     {
         /// <summary>
         /// Appends a parameter; without an explicit orden it takes the next position, so the third
-        /// element added gets orden 3.
+        /// element added gets orden 3. obligatoria and usarOData change nothing: the connector
+        /// always sends every parameter and never builds OData queries.
         /// </summary>
         public static void AddElement(
             this List<ParametrosGetResponse> list,
@@ -14,7 +15,9 @@ namespace SYRIVO.TELVANOR.Plataforma.Clases
             string value,
             bool enUrl = false,
             int? orden = null,
-            bool esPath = true
+            bool esPath = true,
+            bool obligatoria = true,
+            bool usarOData = true
         )
         {
             list.Add(

@@ -129,7 +129,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             this.txtFechaApartir.TablaCampo = "";
             this.txtFechaApartir.TextObserv = null;
             this.txtFechaApartir.TipoAplicacion = 0;
-            this.txtFechaApartir.TipoDato = SYRIVO.TELVANOR.Plataforma.Global.eTipoDato.Fecha;
+            this.txtFechaApartir.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
             this.txtFechaApartir.UseSystemPasswordChar = false;
             this.txtFechaApartir.ValorEx = ((object)(resources.GetObject("txtFechaApartir.ValorEx")));
             this.txtFechaApartir.ValorInicial = "";
@@ -151,7 +151,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             this.lbFecha.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.All;
             this.lbFecha.TablaCampo = null;
             this.lbFecha.TipoAplicacion = 0;
-            this.lbFecha.TipoDato = SYRIVO.TELVANOR.Plataforma.Global.eTipoDato.Texto;
+            this.lbFecha.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             // 
             // btnBloquear
             // 
@@ -281,7 +281,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             this.txtFecha.TablaCampo = "";
             this.txtFecha.TextObserv = null;
             this.txtFecha.TipoAplicacion = 0;
-            this.txtFecha.TipoDato = SYRIVO.TELVANOR.Plataforma.Global.eTipoDato.Fecha;
+            this.txtFecha.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
             this.txtFecha.UseSystemPasswordChar = false;
             this.txtFecha.ValorEx = ((object)(resources.GetObject("txtFecha.ValorEx")));
             this.txtFecha.ValorInicial = "";

@@ -538,6 +538,29 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             }
         }
 
+        /// <summary>
+        /// Carga el combo con las filas de la tabla (ver ComboBoxHelper.CargaComboBackend).
+        /// </summary>
+        public bool CargaComboBackend(System.Data.DataTable miTabla, string primerItem, string campo_value, string campo_display)
+        {
+            return ComboBoxHelper.CargaComboBackend(this, miTabla, primerItem, campo_value, campo_display);
+        }
+
+        public bool CargaComboBackend(List<TipoCargaCombo> milista)
+        {
+            return ComboBoxHelper.CargaComboBackend(this, milista);
+        }
+
+        public bool CargaComboBackend(List<TipoCargaCombo> milista, string primerItem)
+        {
+            return ComboBoxHelper.CargaComboBackend(this, milista, primerItem);
+        }
+
+        public bool CargaComboBackend(List<DAL.Entities.EstadosProg> milista, string primerItem)
+        {
+            return ComboBoxHelper.CargaComboBackend(this, milista, primerItem);
+        }
+
         private bool ItemEnabled(object item) {
             bool res = true;
             if (item is TipoCargaCombo) {

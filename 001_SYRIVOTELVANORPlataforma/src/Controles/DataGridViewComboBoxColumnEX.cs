@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using System.Drawing;
@@ -257,6 +258,35 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
         public bool VersionInvisible
         { get { return _versionInvisible; } set { _versionInvisible = value; } }
         public override bool Visible { get => base.Visible; set { if (_versionInvisible) { base.Visible = false; } else { base.Visible = value; } } }
+        /// <summary>
+        /// Carga los valores de la columna (ver ComboBoxHelper.CargaComboColumnBackend).
+        /// </summary>
+        public void CargaComboColumnBackend(List<TipoCargaCombo> miLista)
+        {
+            ComboBoxHelper.CargaComboColumnBackend(this, miLista);
+        }
+
+        public void CargaComboColumnBackend(List<DAL.Entities.EstadosProg> miLista)
+        {
+            ComboBoxHelper.CargaComboColumnBackend(this, miLista);
+        }
+
+        /// <summary>
+        /// La tabla tiene las columnas de TipoCargaCombo: Ident (valor) y Nombre (texto).
+        /// </summary>
+        public void CargaComboColumnBackend(System.Data.DataTable miTabla)
+        {
+            ComboBoxHelper.CargaComboColumnBackend(this, miTabla, null, "Ident", "Nombre");
+        }
+
+        /// <summary>
+        /// Carga Sí/No con los valores "S"/"N" y un elemento vacío.
+        /// </summary>
+        public void CargaComboSiNo()
+        {
+            ComboBoxHelper.CargaComboSiNo(this, 0);
+        }
+
         public override object Clone()
         {
             DataGridViewComboBoxColumnEX columna = (DataGridViewComboBoxColumnEX)base.Clone();

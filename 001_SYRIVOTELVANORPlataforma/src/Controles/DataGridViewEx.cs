@@ -2,7 +2,13 @@ using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using RestSharp;
 using Serilog;
 using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.ComponentModel;
+using System.Data;
 using System.Data.Common;
+using System.Globalization;
+using SYRIVO.TELVANOR.Plataforma.Global;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Reflection.Emit;
@@ -46,5 +52,1469 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 	public interface IDataGridView
 	{
 		DataGridViewEX mDataGridView { get; }
+	}
+
+	/// <summary>
+	/// Grid de la plataforma. Sobre el DataGridView añade: un pie bajo el grid con el texto o la
+	/// suma de cada columna (IColumnEx.Pie*), una segunda línea de cabecera con la primera unida
+	/// entre columnas del mismo título, celdas unidas con la fila anterior de igual valor, la
+	/// columna de jerarquía que despliega otro grid bajo la fila, la columna de observaciones,
+	/// filas alternas en degradado y el control de cambios que usan los mantenimientos.
+	/// </summary>
+	public class DataGridViewEX : DataGridView, IDataGridView, iCtrlEx
+	{
+		private const string ColumnaJerarquia = "$JERARQUIA$";
+		private const string ColumnaObservaciones = "$OBSGRID$";
+		private const string CampoObservaciones = "OBSGRID";
+
+		private Color _altGradIni = Color.Empty;
+		private Color _altGradFin = Color.Empty;
+		private bool _colorearAlternas;
+		private Color _cabBorde = Color.Empty;
+		private Color _cabGradIni = Color.Empty;
+		private Color _cabGradFin = Color.Empty;
+		private Color _cabSelGradIni = Color.Empty;
+		private Color _cabSelGradFin = Color.Empty;
+		private bool _cabUnirPrimera;
+		private bool _cabSegundaLinea;
+		private bool _verBordePrimeraLinea;
+		private bool _rowDividerLineVisible;
+		private bool _selDisableForeColor;
+		private bool _selInsideBorder;
+		private Color _selInsideBorderColor = SystemColors.Highlight;
+
+		private bool _pieMostrar;
+		private Color _pieColorBorde = SystemColors.ControlDark;
+		private Font _pieFuente;
+		private Color _pieGradIni = SystemColors.Control;
+		private Color _pieGradFin = SystemColors.Control;
+		private PanelPie _pie;
+
+		private bool _gridJerarquico;
+		private bool _gridObservaciones;
+		private DataGridViewEX _gridDesplegable;
+		private DataGridViewRow _filaAnterior;
+		private int _altoFilaAnterior;
+		private int _altoDesplegable;
+		private Point _celdaAntesClic = new Point(-1, -1);
+
+		private bool _haCambiadoManual;
+		private bool _bolCambios;
+		private bool _editando;
+		private bool _ignoraCambios;
+		private bool _validarCeldas = true;
+		private DataTable _tablaEnlazada;
+
+		private bool _noBloquear;
+		private int _numProceso;
+		private int _tipoAplicacion;
+		private bool _versionInvisible;
+		private string _tablaCampoGrid = "";
+		private readonly NameValueCollection _datosAdicionales = new NameValueCollection();
+
+		/// <summary>
+		/// Se produce cuando el usuario cambia los datos del grid (y, con HaCambiadoManual, cuando
+		/// el código añade, quita o cambia filas).
+		/// </summary>
+		public event EventHandler OnCambiarEx;
+
+		public DataGridViewEX()
+		{
+			DoubleBuffered = true;
+		}
+
+		#region Propiedades de apariencia
+		[Category("Apariencia"), Description("Color inicial del degradado de las filas alternas.")]
+		public Color AlternatingRowsGradientBackColorBegin
+		{
+			get { return _altGradIni; }
+			set { _altGradIni = value; Invalidate(); }
+		}
+
+		[Category("Apariencia"), Description("Color final del degradado de las filas alternas.")]
+		public Color AlternatingRowsGradientBackColorEnd
+		{
+			get { return _altGradFin; }
+			set { _altGradFin = value; Invalidate(); }
+		}
+
+		[Category("Apariencia"), Description("Indica si las filas alternas se pintan con el degradado de AlternatingRowsGradientBackColor.")]
+		public bool ColorearFilasAlternas
+		{
+			get { return _colorearAlternas; }
+			set { _colorearAlternas = value; Invalidate(); }
+		}
+
+		[Category("Apariencia"), Description("Color de los bordes de la cabecera de columnas.")]
+		public Color ColumnHeadersBorderColor
+		{
+			get { return _cabBorde; }
+			set { _cabBorde = value; InvalidaCabecera(); }
+		}
+
+		[Category("Apariencia"), Description("Color inicial del degradado de la cabecera de columnas.")]
+		public Color ColumnHeadersGradientBackColorBegin
+		{
+			get { return _cabGradIni; }
+			set { _cabGradIni = value; InvalidaCabecera(); }
+		}
+
+		[Category("Apariencia"), Description("Color final del degradado de la cabecera de columnas.")]
+		public Color ColumnHeadersGradientBackColorEnd
+		{
+			get { return _cabGradFin; }
+			set { _cabGradFin = value; InvalidaCabecera(); }
+		}
+
+		[Category("Apariencia"), Description("Color inicial del degradado de la cabecera de la columna seleccionada.")]
+		public Color ColumnHeadersSelectedGradientBackColorBegin
+		{
+			get { return _cabSelGradIni; }
+			set { _cabSelGradIni = value; InvalidaCabecera(); }
+		}
+
+		[Category("Apariencia"), Description("Color final del degradado de la cabecera de la columna seleccionada.")]
+		public Color ColumnHeadersSelectedGradientBackColorEnd
+		{
+			get { return _cabSelGradFin; }
+			set { _cabSelGradFin = value; InvalidaCabecera(); }
+		}
+
+		[Category("Apariencia"), Description("Con segunda línea, une en la primera línea las columnas contiguas con el mismo título.")]
+		public bool ColumnHeadersMergeFirstLine
+		{
+			get { return _cabUnirPrimera; }
+			set { _cabUnirPrimera = value; InvalidaCabecera(); }
+		}
+
+		[Category("Apariencia"), Description("Muestra una segunda línea en la cabecera con el HeaderSecondText de cada columna.")]
+		public bool ColumnHeadersSecondLine
+		{
+			get { return _cabSegundaLinea; }
+			set
+			{
+				_cabSegundaLinea = value;
+				AjustaAlturaCabecera();
+				InvalidaCabecera();
+			}
+		}
+
+		[Category("Apariencia"), Description("Con segunda línea, dibuja el borde bajo la primera línea de la cabecera.")]
+		public bool VerBordePrimeraLinea
+		{
+			get { return _verBordePrimeraLinea; }
+			set { _verBordePrimeraLinea = value; InvalidaCabecera(); }
+		}
+
+		[Category("Apariencia"), Description("Dibuja una línea divisoria bajo cada fila.")]
+		public bool RowDividerLineVisible
+		{
+			get { return _rowDividerLineVisible; }
+			set { _rowDividerLineVisible = value; Invalidate(); }
+		}
+
+		[Category("Apariencia"), Description("Las celdas seleccionadas conservan el color de texto normal en lugar del de selección.")]
+		public bool SelectedCellDisableForeColor
+		{
+			get { return _selDisableForeColor; }
+			set { _selDisableForeColor = value; Invalidate(); }
+		}
+
+		[Category("Apariencia"), Description("Dibuja un borde interior en la celda actual.")]
+		public bool SelectedCellInsideBorder
+		{
+			get { return _selInsideBorder; }
+			set { _selInsideBorder = value; Invalidate(); }
+		}
+
+		[Category("Apariencia"), Description("Color del borde interior de la celda actual.")]
+		public Color SelectedCellInsideBorderColor
+		{
+			get { return _selInsideBorderColor; }
+			set { _selInsideBorderColor = value; Invalidate(); }
+		}
+		#endregion
+
+		#region Propiedades del pie
+		[Category("Pie"), Description("Muestra bajo el grid el pie con el texto o la suma de cada columna.")]
+		public bool PieMostrar
+		{
+			get { return _pieMostrar; }
+			set
+			{
+				_pieMostrar = value;
+				ColocaPie();
+				if (value)
+					PieRecalcularSumas();
+			}
+		}
+
+		[Category("Pie"), Description("Color del borde del pie.")]
+		public Color PieColorBorde
+		{
+			get { return _pieColorBorde; }
+			set { _pieColorBorde = value; InvalidaPie(); }
+		}
+
+		[Category("Pie"), Description("Fuente del texto del pie.")]
+		public Font PieFuente
+		{
+			get { return _pieFuente ?? Font; }
+			set
+			{
+				_pieFuente = value;
+				ColocaPie();
+			}
+		}
+
+		[Category("Pie"), Description("Color inicial del degradado del pie.")]
+		public Color PieGradientBackColorBegin
+		{
+			get { return _pieGradIni; }
+			set { _pieGradIni = value; InvalidaPie(); }
+		}
+
+		[Category("Pie"), Description("Color final del degradado del pie.")]
+		public Color PieGradientBackColorEnd
+		{
+			get { return _pieGradFin; }
+			set { _pieGradFin = value; InvalidaPie(); }
+		}
+		#endregion
+
+		#region Propiedades de comportamiento
+		/// <summary>
+		/// Añade (o quita) la columna "$JERARQUIA$" al principio: al entrar en ella se despliega
+		/// bajo la fila el grid de GridDesplegable, que el formulario rellena en CellEnter.
+		/// </summary>
+		[Category("Comportamiento"), Description("Añade la columna de jerarquía que despliega GridDesplegable bajo la fila.")]
+		public bool GridJerarquico
+		{
+			get { return _gridJerarquico; }
+			set
+			{
+				_gridJerarquico = value;
+				if (!value)
+					PliegaGrid();
+				AplicaColumnaEspecial(ColumnaJerarquia, value, true);
+			}
+		}
+
+		/// <summary>
+		/// Añade (o quita) al final la columna "$OBSGRID$", que marca las filas con texto en el
+		/// campo OBSGRID y lo muestra como ayuda emergente.
+		/// </summary>
+		[Category("Comportamiento"), Description("Añade la columna de observaciones (campo OBSGRID de la fila).")]
+		public bool GridObservaciones
+		{
+			get { return _gridObservaciones; }
+			set
+			{
+				_gridObservaciones = value;
+				AplicaColumnaEspecial(ColumnaObservaciones, value, false);
+			}
+		}
+
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		[Description("Grid que se despliega bajo la fila al entrar en la columna de jerarquía.")]
+		public DataGridViewEX GridDesplegable
+		{
+			get { return _gridDesplegable; }
+			set
+			{
+				if (_gridDesplegable != value)
+				{
+					PliegaGrid();
+					_gridDesplegable = value;
+				}
+			}
+		}
+
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		[Description("Fila que tiene desplegado el grid de jerarquía; null la pliega.")]
+		public DataGridViewRow FilaAnterior
+		{
+			get { return _filaAnterior; }
+			set
+			{
+				if (value == null)
+					PliegaGrid();
+				else if (value != _filaAnterior && value.Index >= 0)
+					DespliegaGrid(value.Index);
+			}
+		}
+
+		[Browsable(false)]
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[Description("Indica si ha habido cambios en los datos del grid")]
+		[Category("Datos")]
+		public bool HaCambiado
+		{
+			get { return _bolCambios || IsCurrentCellDirty; }
+		}
+
+		[Category("Datos"), Description("Cuenta también como cambio lo que el código haga con las filas (añadir, quitar o cambiar valores), no sólo la edición del usuario.")]
+		public bool HaCambiadoManual
+		{
+			get { return _haCambiadoManual; }
+			set { _haCambiadoManual = value; }
+		}
+
+		[Category("Comportamiento"), Description("El grid no se bloquea cuando la pantalla está en consulta.")]
+		public bool NoBloquear
+		{
+			get { return _noBloquear; }
+			set { _noBloquear = value; }
+		}
+
+		public int NumProceso
+		{
+			get { return _numProceso; }
+			set { _numProceso = value; }
+		}
+
+		[Browsable(true)]
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public int TipoAplicacion
+		{
+			get { return _tipoAplicacion; }
+			set { _tipoAplicacion = value; }
+		}
+
+		[Browsable(false)]
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public bool VersionInvisible
+		{
+			get { return _versionInvisible; }
+			set
+			{
+				_versionInvisible = value;
+				if (value)
+					Visible = false;
+			}
+		}
+
+		[Category("Datos"), Description("Nombre de la tabla del DataSet de la pantalla que se enlaza a este grid.")]
+		public string TablaCampoGrid
+		{
+			get { return _tablaCampoGrid; }
+			set { _tablaCampoGrid = value; }
+		}
+
+		/// <summary>
+		/// Datos que acompañan al grid al exportarlo (p.ej. el filtro aplicado).
+		/// </summary>
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public NameValueCollection DatosAdicionales
+		{
+			get { return _datosAdicionales; }
+		}
+
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public DataGridViewEX mDataGridView
+		{
+			get { return this; }
+		}
+		#endregion
+
+		#region Métodos públicos
+		public void AnadeDatoAdicional(string key, string val)
+		{
+			_datosAdicionales.Remove(key);
+			_datosAdicionales.Set(key, val);
+		}
+
+		/// <summary>
+		/// Quita la validación propia del grid (formato numérico o de fecha de las columnas
+		/// DataGridViewTextBoxColumnEX), para pantallas que validan por su cuenta.
+		/// </summary>
+		public void QuitarCellValidating()
+		{
+			_validarCeldas = false;
+		}
+
+		/// <summary>
+		/// Vuelve a crear el panel del pie para las columnas actuales y recalcula sus sumas.
+		/// </summary>
+		public void NuevoPanelRefrescar()
+		{
+			if (_pie != null)
+			{
+				if (_pie.Parent != null)
+					_pie.Parent.Controls.Remove(_pie);
+				_pie.Dispose();
+				_pie = null;
+			}
+			ColocaPie();
+			if (_pieMostrar)
+				PieRecalcularSumas();
+		}
+
+		/// <summary>
+		/// Pone en PieTexto de cada columna con PieSumarColumna la suma de sus filas visibles (sólo
+		/// las que cumplen PieFiltroSuma si lo tiene), con el formato PieFormato.
+		/// </summary>
+		public void PieRecalcularSumas()
+		{
+			foreach (DataGridViewColumn col in Columns)
+			{
+				IColumnEx colEx = col as IColumnEx;
+				if (colEx == null || !colEx.PieSumarColumna)
+					continue;
+
+				HashSet<DataRow> filasFiltro = FilasFiltroSuma(col);
+				decimal suma = 0;
+				for (int i = 0; i < Rows.Count; i++)
+				{
+					DataGridViewRow fila = Rows[i];
+					if (fila.IsNewRow || !fila.Visible)
+						continue;
+					if (filasFiltro != null)
+					{
+						DataRowView drv = fila.DataBoundItem as DataRowView;
+						if (drv == null || !filasFiltro.Contains(drv.Row))
+							continue;
+					}
+					suma += Utilidades.ObjADecimal(fila.Cells[col.Index].Value);
+				}
+				colEx.PieTexto = suma.ToString(FormatoPie(col, colEx), CultureInfo.CurrentCulture);
+			}
+			InvalidaPie();
+		}
+
+		/// <summary>
+		/// Suma la columna desde la primera fila de la tabla de datos hasta la fila indicada
+		/// (incluida), saltando las filas borradas. Sin tabla de datos, suma las filas del grid.
+		/// </summary>
+		public decimal SumarColumnaAt(string columna, int fila)
+		{
+			decimal suma = 0;
+			DataTable tabla = TablaOrigen();
+			if (tabla != null)
+			{
+				string campo = Columns.Contains(columna) && !string.IsNullOrEmpty(Columns[columna].DataPropertyName) ? Columns[columna].DataPropertyName : columna;
+				for (int i = 0; i <= fila && i < tabla.Rows.Count; i++)
+				{
+					if (tabla.Rows[i].RowState != DataRowState.Deleted)
+						suma += Utilidades.ObjADecimal(tabla.Rows[i][campo]);
+				}
+			}
+			else
+			{
+				for (int i = 0; i <= fila && i < Rows.Count; i++)
+				{
+					if (!Rows[i].IsNewRow)
+						suma += Utilidades.ObjADecimal(Rows[i].Cells[columna].Value);
+				}
+			}
+			return suma;
+		}
+
+		/// <summary>
+		/// Inicio de la inicialización en diseño (el fin se llama por ISupportInitialize).
+		/// </summary>
+		public void BeginInit()
+		{
+			((ISupportInitialize)this).BeginInit();
+		}
+
+		/// <summary>
+		/// Añade una columna de texto cuyo título es el recurso "Column" + columnName (o el propio
+		/// nombre si no hay recurso).
+		/// </summary>
+		public DataGridViewTextBoxColumnEX AltaColumnaTexto(string columnName, string dataType, float anchoRelativo = 1, bool esInvisible = false,
+			DataGridViewAutoSizeColumnMode autoSizeMode = DataGridViewAutoSizeColumnMode.NotSet, bool ocultar = false,
+			DataGridViewContentAlignment alineacion = DataGridViewContentAlignment.NotSet)
+		{
+			string titulo = RCampo.Instance.GetString("Column" + columnName);
+			return AltaColumnaTexto(string.IsNullOrEmpty(titulo) ? columnName : titulo, columnName, dataType, anchoRelativo, esInvisible, autoSizeMode, ocultar, alineacion);
+		}
+
+		public DataGridViewTextBoxColumnEX AltaColumnaTexto(string columnHeader, string columnName, string dataType, bool soloLectura)
+		{
+			DataGridViewTextBoxColumnEX columna = AltaColumnaTexto(columnHeader, columnName, dataType);
+			columna.ReadOnly = soloLectura;
+			return columna;
+		}
+
+		/// <summary>
+		/// Añade una columna de texto enlazada al campo columnName. dataType: "T" texto, "M" moneda,
+		/// "N" numérico con decimales, "E" entero, "F" fecha. anchoRelativo es el peso de la columna
+		/// en el reparto del ancho; esInvisible la oculta siempre (VersionInvisible) y ocultar la deja
+		/// oculta pero configurable.
+		/// </summary>
+		public DataGridViewTextBoxColumnEX AltaColumnaTexto(string columnHeader, string columnName, string dataType, float anchoRelativo = 1, bool esInvisible = false,
+			DataGridViewAutoSizeColumnMode autoSizeMode = DataGridViewAutoSizeColumnMode.NotSet, bool ocultar = false,
+			DataGridViewContentAlignment alineacion = DataGridViewContentAlignment.NotSet)
+		{
+			DataGridViewTextBoxColumnEX columna = new DataGridViewTextBoxColumnEX();
+			columna.Name = columnName;
+			columna.DataPropertyName = columnName;
+			columna.HeaderText = columnHeader;
+			columna.FillWeight = 100F * anchoRelativo;
+			switch ((dataType ?? "").ToUpper())
+			{
+				case "M":
+					columna.TipoDatoEdicion = eTipoDatoColTextBoxEX.Moneda;
+					columna.NumDecimales = 2;
+					break;
+				case "N":
+					columna.TipoDatoEdicion = eTipoDatoColTextBoxEX.Numerico;
+					columna.NumDecimales = 2;
+					break;
+				case "E":
+					columna.TipoDatoEdicion = eTipoDatoColTextBoxEX.Numerico;
+					break;
+				case "F":
+					columna.TipoDatoEdicion = eTipoDatoColTextBoxEX.Fecha;
+					break;
+				default:
+					columna.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
+					break;
+			}
+			if (alineacion == DataGridViewContentAlignment.NotSet)
+				alineacion = columna.TipoDatoEdicion == eTipoDatoColTextBoxEX.Numerico || columna.TipoDatoEdicion == eTipoDatoColTextBoxEX.Moneda ?
+					DataGridViewContentAlignment.MiddleRight : DataGridViewContentAlignment.MiddleLeft;
+			columna.DefaultCellStyle.Alignment = alineacion;
+			columna.VersionInvisible = esInvisible;
+			columna.Visible = !ocultar;
+			Columns.Add(columna);
+			// El modo de ajuste se pone con la columna ya en el grid, cuando sus filas tienen la celda.
+			columna.AutoSizeMode = autoSizeMode;
+			return columna;
+		}
+		#endregion
+
+		#region Control de cambios
+		private void MarcaCambio()
+		{
+			_bolCambios = true;
+			if (OnCambiarEx != null)
+				OnCambiarEx(this, new EventArgs());
+		}
+
+		protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+		{
+			base.OnCellBeginEdit(e);
+			_editando = !e.Cancel;
+		}
+
+		protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
+		{
+			base.OnCellEndEdit(e);
+			_editando = false;
+		}
+
+		protected override void OnCurrentCellDirtyStateChanged(EventArgs e)
+		{
+			base.OnCurrentCellDirtyStateChanged(e);
+			// Avisa mientras el usuario escribe, como hacen los controles de edición.
+			if (IsCurrentCellDirty && OnCambiarEx != null)
+				OnCambiarEx(this, new EventArgs());
+		}
+
+		protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+		{
+			base.OnCellValueChanged(e);
+			if (e.RowIndex < 0 || _ignoraCambios)
+				return;
+			if (_editando || IsCurrentCellDirty || (_haCambiadoManual && DataSource == null))
+				MarcaCambio();
+			if (_pieMostrar && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is IColumnEx && ((IColumnEx)Columns[e.ColumnIndex]).PieSumarColumna)
+				PieRecalcularSumas();
+		}
+
+		protected override void OnUserDeletedRow(DataGridViewRowEventArgs e)
+		{
+			base.OnUserDeletedRow(e);
+			MarcaCambio();
+		}
+
+		protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e)
+		{
+			base.OnRowsAdded(e);
+			if (_ignoraCambios)
+				return;
+			if (_haCambiadoManual && DataSource == null)
+				MarcaCambio();
+			if (_pieMostrar)
+				PieRecalcularSumas();
+		}
+
+		protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e)
+		{
+			base.OnRowsRemoved(e);
+			if (_filaAnterior != null && !FilaDesplegadaValida())
+				PliegaGrid();
+			if (_ignoraCambios)
+				return;
+			if (_haCambiadoManual && DataSource == null)
+				MarcaCambio();
+			if (_pieMostrar)
+				PieRecalcularSumas();
+		}
+
+		/// <summary>
+		/// Con una tabla enlazada, los cambios se leen de la propia tabla: filas añadidas, cambiadas
+		/// o borradas (también por código) recalculan el pie y, con HaCambiadoManual, marcan cambio.
+		/// </summary>
+		private void Tabla_RowChanged(object sender, DataRowChangeEventArgs e)
+		{
+			if (e.Action == DataRowAction.Commit || e.Action == DataRowAction.Rollback || e.Action == DataRowAction.Nothing || e.Action == DataRowAction.ChangeOriginal)
+				return;
+			if (_haCambiadoManual)
+				MarcaCambio();
+			if (_pieMostrar)
+				PieRecalcularSumas();
+		}
+
+		private void EnlazaTabla()
+		{
+			if (_tablaEnlazada != null)
+			{
+				_tablaEnlazada.RowChanged -= Tabla_RowChanged;
+				_tablaEnlazada.RowDeleted -= Tabla_RowChanged;
+			}
+			_tablaEnlazada = TablaOrigen();
+			if (_tablaEnlazada != null)
+			{
+				_tablaEnlazada.RowChanged += Tabla_RowChanged;
+				_tablaEnlazada.RowDeleted += Tabla_RowChanged;
+			}
+		}
+
+		/// <summary>
+		/// Un origen de datos nuevo es el punto de partida: no cuenta como cambio.
+		/// </summary>
+		protected override void OnDataSourceChanged(EventArgs e)
+		{
+			PliegaGrid();
+			EnlazaTabla();
+			_ignoraCambios = true;
+			try
+			{
+				base.OnDataSourceChanged(e);
+			}
+			finally
+			{
+				_ignoraCambios = false;
+			}
+			_bolCambios = false;
+			if (_pieMostrar)
+				PieRecalcularSumas();
+		}
+
+		protected override void OnDataMemberChanged(EventArgs e)
+		{
+			base.OnDataMemberChanged(e);
+			EnlazaTabla();
+		}
+
+		protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
+		{
+			base.OnDataBindingComplete(e);
+			if (e.ListChangedType == ListChangedType.Reset)
+				_bolCambios = false;
+			if (_pieMostrar)
+				PieRecalcularSumas();
+		}
+
+		protected override void OnHandleCreated(EventArgs e)
+		{
+			_ignoraCambios = true;
+			try
+			{
+				base.OnHandleCreated(e);
+			}
+			finally
+			{
+				_ignoraCambios = false;
+			}
+		}
+		#endregion
+
+		#region Formato y validación
+		protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+		{
+			if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
+			{
+				DataGridViewColumn col = Columns[e.ColumnIndex];
+				if (col.Name == ColumnaJerarquia && _gridJerarquico)
+				{
+					e.Value = FilaDesplegadaValida() && _filaAnterior.Index == e.RowIndex ? "-" : (TieneHijos(e.RowIndex) ? "+" : "");
+					e.FormattingApplied = true;
+				}
+				else if (col.Name == ColumnaObservaciones && _gridObservaciones)
+				{
+					string obs = TextoObservaciones(e.RowIndex);
+					e.Value = obs.Length > 0 ? "..." : "";
+					this[e.ColumnIndex, e.RowIndex].ToolTipText = obs;
+					e.FormattingApplied = true;
+				}
+				else if (col is DataGridViewTextBoxColumnEX)
+				{
+					FormateaCelda((DataGridViewTextBoxColumnEX)col, e);
+				}
+			}
+			base.OnCellFormatting(e);
+		}
+
+		/// <summary>
+		/// Da formato según TipoDatoEdicion cuando el estilo de la columna no trae uno: numérico con
+		/// NumDecimales decimales, moneda con NumDecimales (2 si no tiene) y fecha corta.
+		/// </summary>
+		private static void FormateaCelda(DataGridViewTextBoxColumnEX col, DataGridViewCellFormattingEventArgs e)
+		{
+			bool numerico = col.TipoDatoEdicion == eTipoDatoColTextBoxEX.Numerico || col.TipoDatoEdicion == eTipoDatoColTextBoxEX.Moneda;
+			if (numerico && e.CellStyle.Alignment == DataGridViewContentAlignment.NotSet)
+				e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+			if (!string.IsNullOrEmpty(e.CellStyle.Format) || e.Value == null || e.Value == DBNull.Value)
+				return;
+
+			if (numerico && EsTipoNumerico(e.Value.GetType()))
+			{
+				int decimales = col.TipoDatoEdicion == eTipoDatoColTextBoxEX.Moneda && col.NumDecimales <= 0 ? 2 : Math.Max(col.NumDecimales, 0);
+				e.Value = Convert.ToDecimal(e.Value).ToString("N" + decimales, CultureInfo.CurrentCulture);
+				e.FormattingApplied = true;
+			}
+			else if (col.TipoDatoEdicion == eTipoDatoColTextBoxEX.Fecha && e.Value is DateTime)
+			{
+				e.Value = ((DateTime)e.Value).ToShortDateString();
+				e.FormattingApplied = true;
+			}
+		}
+
+		/// <summary>
+		/// Lee los importes tal como se muestran (con separador de miles) en las columnas numéricas.
+		/// </summary>
+		protected override void OnCellParsing(DataGridViewCellParsingEventArgs e)
+		{
+			DataGridViewTextBoxColumnEX col = e.ColumnIndex >= 0 ? Columns[e.ColumnIndex] as DataGridViewTextBoxColumnEX : null;
+			Type tipo = e.DesiredType == null ? null : (Nullable.GetUnderlyingType(e.DesiredType) ?? e.DesiredType);
+			if (col != null && tipo != null && EsTipoNumerico(tipo) && e.Value is string && ((string)e.Value).Trim().Length > 0 &&
+				(col.TipoDatoEdicion == eTipoDatoColTextBoxEX.Numerico || col.TipoDatoEdicion == eTipoDatoColTextBoxEX.Moneda))
+			{
+				decimal valor;
+				if (decimal.TryParse(((string)e.Value).Trim(), NumberStyles.Any, CultureInfo.CurrentCulture, out valor))
+				{
+					e.Value = Convert.ChangeType(valor, tipo, CultureInfo.CurrentCulture);
+					e.ParsingApplied = true;
+				}
+			}
+			base.OnCellParsing(e);
+		}
+
+		/// <summary>
+		/// Al salir de una celda editada de una columna numérica o de fecha, el texto tiene que ser
+		/// un número o una fecha (o quedar vacío). QuitarCellValidating la desactiva.
+		/// </summary>
+		protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
+		{
+			base.OnCellValidating(e);
+			if (!_validarCeldas || e.Cancel || e.RowIndex < 0 || e.ColumnIndex < 0 || !IsCurrentCellDirty)
+				return;
+			DataGridViewTextBoxColumnEX col = Columns[e.ColumnIndex] as DataGridViewTextBoxColumnEX;
+			if (col == null)
+				return;
+			string texto = Convert.ToString(e.FormattedValue).Trim();
+			string error = "";
+			if (texto.Length > 0)
+			{
+				decimal numero;
+				DateTime fecha;
+				if ((col.TipoDatoEdicion == eTipoDatoColTextBoxEX.Numerico || col.TipoDatoEdicion == eTipoDatoColTextBoxEX.Moneda) &&
+					!decimal.TryParse(texto, NumberStyles.Any, CultureInfo.CurrentCulture, out numero))
+					error = RControles.Instance.GetString("ErrorValorNumerico");
+				else if (col.TipoDatoEdicion == eTipoDatoColTextBoxEX.Fecha && !DateTime.TryParse(texto, CultureInfo.CurrentCulture, DateTimeStyles.None, out fecha))
+					error = RControles.Instance.GetString("ErrorValorFecha");
+			}
+			this[e.ColumnIndex, e.RowIndex].ErrorText = error;
+			e.Cancel = error.Length > 0;
+		}
+
+		private static bool EsTipoNumerico(Type tipo)
+		{
+			TypeCode codigo = Type.GetTypeCode(tipo);
+			return codigo >= TypeCode.SByte && codigo <= TypeCode.Decimal;
+		}
+		#endregion
+
+		#region Jerarquía y observaciones
+		private void AplicaColumnaEspecial(string nombre, bool mostrar, bool alPrincipio)
+		{
+			if (LicenseManager.UsageMode == LicenseUsageMode.Designtime)
+				return;
+			if (mostrar && !Columns.Contains(nombre))
+			{
+				DataGridViewTextBoxColumnEX columna = new DataGridViewTextBoxColumnEX();
+				columna.Name = nombre;
+				columna.HeaderText = "";
+				columna.ReadOnly = true;
+				columna.NoConfigurable = true;
+				columna.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+				columna.Width = 22;
+				columna.Resizable = DataGridViewTriState.False;
+				columna.SortMode = DataGridViewColumnSortMode.NotSortable;
+				columna.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+				if (alPrincipio)
+					Columns.Insert(0, columna);
+				else
+					Columns.Add(columna);
+			}
+			else if (!mostrar && Columns.Contains(nombre))
+			{
+				Columns.Remove(nombre);
+			}
+		}
+
+		/// <summary>
+		/// Una fila tiene hijos si alguna columna EsContadorJerarquia vale más de cero; sin columnas
+		/// contador, todas pueden desplegarse.
+		/// </summary>
+		private bool TieneHijos(int fila)
+		{
+			bool hayContador = false;
+			foreach (DataGridViewColumn col in Columns)
+			{
+				if (col is IColumnEx && ((IColumnEx)col).EsContadorJerarquia)
+				{
+					hayContador = true;
+					if (Utilidades.ObjADecimal(this[col.Index, fila].Value) > 0)
+						return true;
+				}
+			}
+			return !hayContador;
+		}
+
+		private string TextoObservaciones(int fila)
+		{
+			DataRowView drv = Rows[fila].DataBoundItem as DataRowView;
+			if (drv != null && drv.Row.Table.Columns.Contains(CampoObservaciones))
+				return Convert.ToString(drv[CampoObservaciones]);
+			foreach (DataGridViewColumn col in Columns)
+			{
+				if (string.Equals(col.DataPropertyName, CampoObservaciones, StringComparison.OrdinalIgnoreCase))
+					return Convert.ToString(this[col.Index, fila].Value);
+			}
+			return "";
+		}
+
+		protected override void OnCellMouseDown(DataGridViewCellMouseEventArgs e)
+		{
+			_celdaAntesClic = CurrentCellAddress;
+			base.OnCellMouseDown(e);
+		}
+
+		/// <summary>
+		/// Entrar en la columna de jerarquía despliega la fila; el formulario ya ha cargado
+		/// GridDesplegable en su CellEnter.
+		/// </summary>
+		protected override void OnCellEnter(DataGridViewCellEventArgs e)
+		{
+			base.OnCellEnter(e);
+			if (_gridJerarquico && e.RowIndex >= 0 && e.ColumnIndex >= 0 && Columns[e.ColumnIndex].Name == ColumnaJerarquia &&
+				(!FilaDesplegadaValida() || _filaAnterior.Index != e.RowIndex))
+				DespliegaGrid(e.RowIndex);
+		}
+
+		/// <summary>
+		/// Un clic en la celda de jerarquía que ya era la actual pliega o despliega la fila.
+		/// </summary>
+		protected override void OnCellClick(DataGridViewCellEventArgs e)
+		{
+			base.OnCellClick(e);
+			if (_gridJerarquico && e.RowIndex >= 0 && e.ColumnIndex >= 0 && Columns[e.ColumnIndex].Name == ColumnaJerarquia &&
+				_celdaAntesClic == new Point(e.ColumnIndex, e.RowIndex))
+			{
+				if (FilaDesplegadaValida() && _filaAnterior.Index == e.RowIndex)
+					PliegaGrid();
+				else
+					DespliegaGrid(e.RowIndex);
+			}
+		}
+
+		private void DespliegaGrid(int fila)
+		{
+			PliegaGrid();
+			if (_gridDesplegable == null || fila < 0 || fila >= Rows.Count || !TieneHijos(fila))
+				return;
+
+			DataGridViewRow row = Rows[fila];
+			int filasHijo = Math.Min(Math.Max(_gridDesplegable.Rows.Count, 1), 8);
+			_altoFilaAnterior = row.Height;
+			_altoDesplegable = _gridDesplegable.ColumnHeadersHeight + filasHijo * _gridDesplegable.RowTemplate.Height + 4;
+			row.Height = _altoFilaAnterior + _altoDesplegable;
+			row.DividerHeight = _altoDesplegable;
+			_filaAnterior = row;
+
+			if (_gridDesplegable.Parent != this)
+			{
+				if (_gridDesplegable.Parent != null)
+					_gridDesplegable.Parent.Controls.Remove(_gridDesplegable);
+				_gridDesplegable.Dock = DockStyle.None;
+				_gridDesplegable.Anchor = AnchorStyles.Top | AnchorStyles.Left;
+				Controls.Add(_gridDesplegable);
+			}
+			ColocaGridDesplegable();
+			InvalidateRow(fila);
+		}
+
+		/// <summary>
+		/// La fila desplegada sigue siendo una fila de este grid.
+		/// </summary>
+		private bool FilaDesplegadaValida()
+		{
+			return _filaAnterior != null && _filaAnterior.DataGridView == this && _filaAnterior.Index >= 0 && _filaAnterior.Index < Rows.Count;
+		}
+
+		private void PliegaGrid()
+		{
+			if (_filaAnterior != null)
+			{
+				if (FilaDesplegadaValida())
+				{
+					_filaAnterior.DividerHeight = 0;
+					_filaAnterior.Height = _altoFilaAnterior;
+					InvalidateRow(_filaAnterior.Index);
+				}
+				_filaAnterior = null;
+			}
+			if (_gridDesplegable != null && _gridDesplegable.Parent == this)
+				_gridDesplegable.Visible = false;
+		}
+
+		/// <summary>
+		/// Sitúa el grid desplegado en el hueco bajo la fila, a la derecha de la columna de jerarquía.
+		/// </summary>
+		private void ColocaGridDesplegable()
+		{
+			if (!FilaDesplegadaValida() || _gridDesplegable == null || _gridDesplegable.Parent != this)
+				return;
+			Rectangle r = GetRowDisplayRectangle(_filaAnterior.Index, false);
+			if (r.Height == 0)
+			{
+				_gridDesplegable.Visible = false;
+				return;
+			}
+			int x = RowHeadersVisible ? RowHeadersWidth : 0;
+			if (Columns.Contains(ColumnaJerarquia) && Columns[ColumnaJerarquia].Visible)
+				x += Columns[ColumnaJerarquia].Width;
+			_gridDesplegable.Bounds = new Rectangle(x + 1, r.Y + _altoFilaAnterior, Math.Max(DisplayRectangle.Width - x - 2, 0), Math.Max(_altoDesplegable - 2, 0));
+			_gridDesplegable.Visible = true;
+			_gridDesplegable.BringToFront();
+		}
+		#endregion
+
+		#region Pintado
+		private void InvalidaCabecera()
+		{
+			if (IsHandleCreated)
+				Invalidate(new Rectangle(0, 0, Width, ColumnHeadersHeight));
+		}
+
+		private void AjustaAlturaCabecera()
+		{
+			if (!_cabSegundaLinea)
+				return;
+			Font fuente = ColumnHeadersDefaultCellStyle.Font ?? Font;
+			int alto = 2 * (fuente.Height + 8);
+			if (ColumnHeadersHeightSizeMode == DataGridViewColumnHeadersHeightSizeMode.AutoSize)
+				ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+			if (ColumnHeadersHeight < alto)
+				ColumnHeadersHeight = alto;
+		}
+
+		protected override void OnCurrentCellChanged(EventArgs e)
+		{
+			base.OnCurrentCellChanged(e);
+			InvalidaCabecera();
+		}
+
+		protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+		{
+			base.OnCellPainting(e);
+			if (e.Handled || e.ColumnIndex < 0)
+				return;
+			if (e.RowIndex == -1)
+				PintaCabecera(e);
+			else if (e.RowIndex >= 0)
+				PintaCelda(e);
+		}
+
+		private void PintaCabecera(DataGridViewCellPaintingEventArgs e)
+		{
+			bool degradado = !_cabGradIni.IsEmpty && !_cabGradFin.IsEmpty;
+			if (!degradado && !_cabSegundaLinea)
+				return;
+
+			Graphics g = e.Graphics;
+			DataGridViewColumn col = Columns[e.ColumnIndex];
+			Rectangle r = e.CellBounds;
+			bool seleccionada = col.Selected || (SelectionMode != DataGridViewSelectionMode.FullRowSelect && CurrentCell != null && CurrentCell.ColumnIndex == e.ColumnIndex);
+			bool conColorSeleccion = seleccionada && !_cabSelGradIni.IsEmpty && !_cabSelGradFin.IsEmpty;
+			Color fore = e.CellStyle.ForeColor;
+			if (conColorSeleccion)
+			{
+				PintaDegradado(g, r, _cabSelGradIni, _cabSelGradFin);
+				fore = Utilidades.IdealTextColor(_cabSelGradIni);
+			}
+			else if (degradado)
+				PintaDegradado(g, r, _cabGradIni, _cabGradFin);
+			else
+				e.PaintBackground(e.ClipBounds, false);
+
+			Font fuente = e.CellStyle.Font ?? Font;
+			TextFormatFlags flags = FlagsAlineacion(e.CellStyle.Alignment);
+			if (e.CellStyle.WrapMode == DataGridViewTriState.True)
+				flags |= TextFormatFlags.WordBreak;
+			string segundo = col is IColumnEx ? ((IColumnEx)col).HeaderSecondText : "";
+			Color borde = _cabBorde.IsEmpty ? GridColor : _cabBorde;
+			bool ultimaDelGrupo = true;
+
+			if (!_cabSegundaLinea || string.IsNullOrEmpty(segundo))
+			{
+				TextRenderer.DrawText(g, col.HeaderText, fuente, Rectangle.Inflate(r, -3, -2), fore, flags);
+			}
+			else
+			{
+				int mitad = r.Height / 2;
+				Rectangle sup = new Rectangle(r.X, r.Y, r.Width, mitad);
+				Rectangle inf = new Rectangle(r.X, r.Y + mitad, r.Width, r.Height - mitad);
+				Rectangle grupo = _cabUnirPrimera ? RectanguloGrupo(col, sup) : sup;
+				ultimaDelGrupo = grupo.Right == sup.Right;
+
+				// Cada celda del grupo pinta su trozo del título común, centrado en todo el grupo.
+				Region clipAnterior = g.Clip;
+				g.SetClip(sup, CombineMode.Intersect);
+				TextRenderer.DrawText(g, col.HeaderText, fuente, Rectangle.Inflate(grupo, -3, 0),
+					fore, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix | TextFormatFlags.SingleLine);
+				g.Clip = clipAnterior;
+				TextRenderer.DrawText(g, segundo, fuente, Rectangle.Inflate(inf, -3, 0), fore, flags | TextFormatFlags.SingleLine);
+
+				if (_verBordePrimeraLinea)
+				{
+					using (Pen p = new Pen(borde))
+						g.DrawLine(p, r.Left, inf.Top, r.Right - 1, inf.Top);
+				}
+			}
+
+			if (SortedColumn == col && SortOrder != SortOrder.None)
+				PintaFlechaOrden(g, r, fore, SortOrder == SortOrder.Ascending);
+
+			using (Pen p = new Pen(borde))
+			{
+				g.DrawLine(p, r.Left, r.Bottom - 1, r.Right - 1, r.Bottom - 1);
+				// Dentro de un grupo unido, la primera línea no lleva separador entre columnas.
+				g.DrawLine(p, r.Right - 1, ultimaDelGrupo ? r.Top : r.Top + r.Height / 2, r.Right - 1, r.Bottom - 1);
+			}
+			e.Handled = true;
+		}
+
+		/// <summary>
+		/// Rectángulo de la primera línea de cabecera común a las columnas visibles contiguas con el
+		/// mismo título y segunda línea.
+		/// </summary>
+		private Rectangle RectanguloGrupo(DataGridViewColumn col, Rectangle sup)
+		{
+			List<DataGridViewColumn> visibles = new List<DataGridViewColumn>();
+			foreach (DataGridViewColumn otra in Columns)
+			{
+				if (otra.Visible)
+					visibles.Add(otra);
+			}
+			visibles.Sort((a, b) => a.DisplayIndex.CompareTo(b.DisplayIndex));
+			int posicion = visibles.IndexOf(col);
+			int izquierda = sup.Left;
+			int derecha = sup.Right;
+			for (int i = posicion - 1; i >= 0 && MismoGrupo(visibles[i], col); i--)
+				izquierda -= visibles[i].Width;
+			for (int i = posicion + 1; i < visibles.Count && MismoGrupo(visibles[i], col); i++)
+				derecha += visibles[i].Width;
+			return new Rectangle(izquierda, sup.Top, derecha - izquierda, sup.Height);
+		}
+
+		private static bool MismoGrupo(DataGridViewColumn a, DataGridViewColumn b)
+		{
+			return a.HeaderText == b.HeaderText &&
+				a is IColumnEx && !string.IsNullOrEmpty(((IColumnEx)a).HeaderSecondText) &&
+				b is IColumnEx && !string.IsNullOrEmpty(((IColumnEx)b).HeaderSecondText);
+		}
+
+		private static void PintaFlechaOrden(Graphics g, Rectangle r, Color color, bool ascendente)
+		{
+			int x = r.Right - 12;
+			int y = r.Top + r.Height / 2;
+			Point[] puntos = ascendente ?
+				new Point[] { new Point(x, y + 2), new Point(x + 6, y + 2), new Point(x + 3, y - 2) } :
+				new Point[] { new Point(x, y - 2), new Point(x + 6, y - 2), new Point(x + 3, y + 2) };
+			using (SolidBrush b = new SolidBrush(color))
+				g.FillPolygon(b, puntos);
+		}
+
+		private void PintaCelda(DataGridViewCellPaintingEventArgs e)
+		{
+			DataGridViewColumn col = Columns[e.ColumnIndex];
+			bool seleccionada = (e.State & DataGridViewElementStates.Selected) != 0;
+			bool unir = col is IColumnEx && ((IColumnEx)col).MergeCells;
+			bool igualAnterior = unir && e.RowIndex > 0 && MismoValor(e.ColumnIndex, e.RowIndex - 1, e.RowIndex);
+			bool igualSiguiente = unir && e.RowIndex < Rows.Count - 1 && MismoValor(e.ColumnIndex, e.RowIndex, e.RowIndex + 1);
+			bool alterna = _colorearAlternas && e.RowIndex % 2 == 1 && !seleccionada && !_altGradIni.IsEmpty && !_altGradFin.IsEmpty &&
+				!(Rows[e.RowIndex].HasDefaultCellStyle && !Rows[e.RowIndex].DefaultCellStyle.BackColor.IsEmpty);
+			bool celdaActual = _selInsideBorder && CurrentCellAddress.X == e.ColumnIndex && CurrentCellAddress.Y == e.RowIndex;
+
+			if (!(alterna || igualAnterior || igualSiguiente || celdaActual || _rowDividerLineVisible || _selDisableForeColor))
+				return;
+
+			if (_selDisableForeColor)
+				e.CellStyle.SelectionForeColor = e.CellStyle.ForeColor;
+			if (igualSiguiente)
+				e.AdvancedBorderStyle.Bottom = DataGridViewAdvancedCellBorderStyle.None;
+
+			DataGridViewPaintParts partes = DataGridViewPaintParts.All;
+			if (alterna)
+			{
+				PintaDegradado(e.Graphics, e.CellBounds, _altGradIni, _altGradFin);
+				partes &= ~DataGridViewPaintParts.Background;
+			}
+			if (igualAnterior)
+				partes &= ~(DataGridViewPaintParts.ContentForeground | DataGridViewPaintParts.ContentBackground | DataGridViewPaintParts.ErrorIcon);
+			e.Paint(e.ClipBounds, partes);
+
+			Rectangle r = e.CellBounds;
+			if (_rowDividerLineVisible && !igualSiguiente)
+			{
+				using (Pen p = new Pen(GridColor))
+					e.Graphics.DrawLine(p, r.Left, r.Bottom - 1, r.Right - 1, r.Bottom - 1);
+			}
+			if (celdaActual)
+			{
+				using (Pen p = new Pen(_selInsideBorderColor, 2))
+					e.Graphics.DrawRectangle(p, r.Left + 1, r.Top + 1, r.Width - 3, r.Height - 3);
+			}
+			e.Handled = true;
+		}
+
+		private bool MismoValor(int columna, int fila1, int fila2)
+		{
+			return Convert.ToString(this[columna, fila1].Value) == Convert.ToString(this[columna, fila2].Value);
+		}
+
+		private static void PintaDegradado(Graphics g, Rectangle r, Color inicio, Color fin)
+		{
+			if (r.Width <= 0 || r.Height <= 0)
+				return;
+			using (LinearGradientBrush b = new LinearGradientBrush(r, inicio, fin, LinearGradientMode.Vertical))
+				g.FillRectangle(b, r);
+		}
+
+		/// <summary>
+		/// DataGridViewContentAlignment y ContentAlignment comparten valores, así que sirve para los dos.
+		/// </summary>
+		private static TextFormatFlags FlagsAlineacion(DataGridViewContentAlignment alineacion)
+		{
+			int valor = (int)alineacion;
+			TextFormatFlags flags = TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis;
+			if ((valor & 0x007) != 0)
+				flags |= TextFormatFlags.Top;
+			else if ((valor & 0x700) != 0)
+				flags |= TextFormatFlags.Bottom;
+			else
+				flags |= TextFormatFlags.VerticalCenter;
+			if ((valor & 0x444) != 0)
+				flags |= TextFormatFlags.Right;
+			else if ((valor & 0x222) != 0)
+				flags |= TextFormatFlags.HorizontalCenter;
+			return flags;
+		}
+		#endregion
+
+		#region Pie
+		/// <summary>
+		/// Panel del pie: un control hermano del grid, justo debajo de él, que pinta el pie de cada
+		/// columna alineado con las columnas del grid.
+		/// </summary>
+		private sealed class PanelPie : Control
+		{
+			private readonly DataGridViewEX _grid;
+
+			public PanelPie(DataGridViewEX grid)
+			{
+				_grid = grid;
+				Name = "PieGrid";
+				TabStop = false;
+				SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true);
+			}
+
+			protected override void OnPaint(PaintEventArgs e)
+			{
+				_grid.PintaPie(e.Graphics, this);
+			}
+		}
+
+		private int AltoPie()
+		{
+			return Math.Max(20, PieFuente.Height + 6);
+		}
+
+		private void InvalidaPie()
+		{
+			if (_pie != null)
+				_pie.Invalidate();
+		}
+
+		/// <summary>
+		/// Coloca el pie bajo el grid. Con Dock = Fill se acopla abajo justo antes que el grid, que le
+		/// deja sitio; si no, se pone pegado al borde inferior del grid con su mismo ancho.
+		/// </summary>
+		private void ColocaPie()
+		{
+			if (!_pieMostrar || Parent == null || LicenseManager.UsageMode == LicenseUsageMode.Designtime)
+			{
+				if (_pie != null)
+					_pie.Visible = false;
+				return;
+			}
+			if (_pie == null)
+				_pie = new PanelPie(this);
+			if (_pie.Parent != Parent)
+			{
+				if (_pie.Parent != null)
+					_pie.Parent.Controls.Remove(_pie);
+				Parent.Controls.Add(_pie);
+			}
+			if (Dock == DockStyle.Fill)
+			{
+				_pie.Dock = DockStyle.Bottom;
+				_pie.Height = AltoPie();
+				int indice = Parent.Controls.GetChildIndex(this);
+				if (Parent.Controls.GetChildIndex(_pie) != indice + 1)
+					Parent.Controls.SetChildIndex(_pie, indice + 1);
+			}
+			else
+			{
+				_pie.Dock = DockStyle.None;
+				_pie.Bounds = new Rectangle(Left, Bottom, Width, AltoPie());
+				_pie.BringToFront();
+			}
+			_pie.Visible = Visible;
+			_pie.Invalidate();
+		}
+
+		private void PintaPie(Graphics g, Control pie)
+		{
+			Rectangle r = pie.ClientRectangle;
+			Color inicio = _pieGradIni.IsEmpty ? SystemColors.Control : _pieGradIni;
+			Color fin = _pieGradFin.IsEmpty ? inicio : _pieGradFin;
+			Color borde = _pieColorBorde.IsEmpty ? SystemColors.ControlDark : _pieColorBorde;
+			PintaDegradado(g, r, inicio, fin);
+
+			// Las columnas se sitúan con las coordenadas del área de cliente del grid.
+			int desplazamiento = IsHandleCreated && pie.IsHandleCreated ? RectangleToScreen(ClientRectangle).X - pie.RectangleToScreen(pie.ClientRectangle).X : 0;
+			int inicioDatos = desplazamiento + (RowHeadersVisible ? RowHeadersWidth : 0);
+			Region clipAnterior = g.Clip;
+			g.SetClip(new Rectangle(inicioDatos, 0, Math.Max(desplazamiento + ClientSize.Width - inicioDatos, 0), r.Height), CombineMode.Intersect);
+			using (Pen p = new Pen(borde))
+			{
+				foreach (DataGridViewColumn col in Columns)
+				{
+					IColumnEx colEx = col as IColumnEx;
+					if (colEx == null || !col.Visible)
+						continue;
+					Rectangle rc = GetColumnDisplayRectangle(col.Index, false);
+					if (rc.Width == 0)
+						continue;
+					Rectangle celda = new Rectangle(rc.X + desplazamiento, 0, rc.Width, r.Height);
+					if (colEx.PieVerBorde)
+						g.DrawRectangle(p, celda.X, celda.Y, celda.Width - 1, celda.Height - 1);
+					if (colEx.PieVerSeparador)
+						g.DrawLine(p, celda.Right - 1, 0, celda.Right - 1, celda.Height - 1);
+					if (!string.IsNullOrEmpty(colEx.PieTexto))
+					{
+						// El color por defecto del texto se cambia por el que se lee sobre el fondo.
+						Color fore = colEx.PieColorFuente == SystemColors.ControlText ? Utilidades.IdealTextColor(inicio) : colEx.PieColorFuente;
+						TextRenderer.DrawText(g, colEx.PieTexto, PieFuente, Rectangle.Inflate(celda, -3, 0), fore,
+							FlagsAlineacion((DataGridViewContentAlignment)(int)colEx.PieAlineacion) | TextFormatFlags.SingleLine);
+					}
+				}
+				g.Clip = clipAnterior;
+				g.DrawRectangle(p, 0, 0, r.Width - 1, r.Height - 1);
+			}
+		}
+
+		/// <summary>
+		/// Filas de datos que cumplen el PieFiltroSuma de la columna, o null si no hay filtro.
+		/// </summary>
+		private HashSet<DataRow> FilasFiltroSuma(DataGridViewColumn col)
+		{
+			DataGridViewTextBoxColumnEX colTexto = col as DataGridViewTextBoxColumnEX;
+			if (colTexto == null || string.IsNullOrEmpty(colTexto.PieFiltroSuma))
+				return null;
+			DataTable tabla = TablaOrigen();
+			return tabla == null ? null : new HashSet<DataRow>(tabla.Select(colTexto.PieFiltroSuma));
+		}
+
+		/// <summary>
+		/// Tabla de datos enlazada al grid (DataTable, DataView o tabla DataMember de un DataSet).
+		/// </summary>
+		private DataTable TablaOrigen()
+		{
+			DataTable tabla = DataSource as DataTable;
+			if (tabla == null && DataSource is DataView)
+				tabla = ((DataView)DataSource).Table;
+			if (tabla == null && DataSource is DataSet && !string.IsNullOrEmpty(DataMember))
+				tabla = ((DataSet)DataSource).Tables[DataMember];
+			return tabla;
+		}
+
+		/// <summary>
+		/// PieFormato; si no hay, el formato de la columna; si tampoco, según su tipo de dato.
+		/// </summary>
+		private static string FormatoPie(DataGridViewColumn col, IColumnEx colEx)
+		{
+			if (!string.IsNullOrEmpty(colEx.PieFormato))
+				return colEx.PieFormato;
+			if (!string.IsNullOrEmpty(col.DefaultCellStyle.Format))
+				return col.DefaultCellStyle.Format;
+			DataGridViewTextBoxColumnEX colTexto = col as DataGridViewTextBoxColumnEX;
+			if (colTexto != null && colTexto.TipoDatoEdicion == eTipoDatoColTextBoxEX.Numerico)
+				return "N" + Math.Max(colTexto.NumDecimales, 0);
+			return "N2";
+		}
+
+		private void ColumnaPie_Cambiado(object sender, EventArgs e)
+		{
+			InvalidaCabecera();
+			InvalidaPie();
+		}
+		#endregion
+
+		#region Columnas, tamaño y posición
+		protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+		{
+			base.OnColumnAdded(e);
+			if (e.Column is IColumnEx)
+				((IColumnEx)e.Column).HaCambiadoPie += ColumnaPie_Cambiado;
+			InvalidaPie();
+		}
+
+		protected override void OnColumnRemoved(DataGridViewColumnEventArgs e)
+		{
+			base.OnColumnRemoved(e);
+			if (e.Column is IColumnEx)
+				((IColumnEx)e.Column).HaCambiadoPie -= ColumnaPie_Cambiado;
+			InvalidaPie();
+		}
+
+		protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
+		{
+			base.OnColumnWidthChanged(e);
+			InvalidaCabecera();
+			InvalidaPie();
+			ColocaGridDesplegable();
+		}
+
+		protected override void OnColumnDisplayIndexChanged(DataGridViewColumnEventArgs e)
+		{
+			base.OnColumnDisplayIndexChanged(e);
+			InvalidaCabecera();
+			InvalidaPie();
+		}
+
+		protected override void OnColumnStateChanged(DataGridViewColumnStateChangedEventArgs e)
+		{
+			base.OnColumnStateChanged(e);
+			InvalidaPie();
+		}
+
+		protected override void OnScroll(ScrollEventArgs e)
+		{
+			base.OnScroll(e);
+			InvalidaPie();
+			ColocaGridDesplegable();
+		}
+
+		protected override void OnSorted(EventArgs e)
+		{
+			PliegaGrid();
+			base.OnSorted(e);
+		}
+
+		/// <summary>
+		/// Las columnas con TipoAplicacion de una versión anterior a la de la aplicación se ocultan
+		/// siempre, como hace la ventana base con los controles.
+		/// </summary>
+		protected override void OnCreateControl()
+		{
+			base.OnCreateControl();
+			foreach (DataGridViewColumn col in Columns)
+			{
+				IColumnEx colEx = col as IColumnEx;
+				if (colEx != null && colEx.TipoAplicacion > 0 && colEx.TipoAplicacion < VarGlobal.tipoApli)
+				{
+					colEx.VersionInvisible = true;
+					col.Visible = false;
+				}
+			}
+			AjustaAlturaCabecera();
+		}
+
+		protected override void OnVisibleChanged(EventArgs e)
+		{
+			if (_versionInvisible && Visible)
+				Visible = false;
+			base.OnVisibleChanged(e);
+			ColocaPie();
+		}
+
+		protected override void OnParentChanged(EventArgs e)
+		{
+			base.OnParentChanged(e);
+			ColocaPie();
+		}
+
+		protected override void OnLocationChanged(EventArgs e)
+		{
+			base.OnLocationChanged(e);
+			if (Dock != DockStyle.Fill)
+				ColocaPie();
+		}
+
+		protected override void OnSizeChanged(EventArgs e)
+		{
+			base.OnSizeChanged(e);
+			if (Dock != DockStyle.Fill)
+				ColocaPie();
+			InvalidaPie();
+			ColocaGridDesplegable();
+		}
+
+		protected override void OnDockChanged(EventArgs e)
+		{
+			base.OnDockChanged(e);
+			ColocaPie();
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && _tablaEnlazada != null)
+			{
+				_tablaEnlazada.RowChanged -= Tabla_RowChanged;
+				_tablaEnlazada.RowDeleted -= Tabla_RowChanged;
+				_tablaEnlazada = null;
+			}
+			if (disposing && _pie != null)
+			{
+				if (_pie.Parent != null)
+					_pie.Parent.Controls.Remove(_pie);
+				_pie.Dispose();
+				_pie = null;
+			}
+			base.Dispose(disposing);
+		}
+		#endregion
 	}
 }

@@ -299,7 +299,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             // A hierarchy with no separator character or no fixed width has no way to compute
             // levels, so nothing is built.
             if (_nClsJer == eClaseJerarquia.Separador && _sSeparador.Length == 0) return;
-            if (_nClsJer == eClaseJerarquia.TamañoFijo && _nNumPos == 0) return;
+            if (_nClsJer == eClaseJerarquia.TamFijo && _nNumPos == 0) return;
             try
             {
                 // Clearing columns can remove rows and raise RowsRemoved; the flag keeps that from
@@ -485,7 +485,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
         {
             int retVal = 0;
 
-            if (_nClsJer == eClaseJerarquia.TamañoFijo)
+            if (_nClsJer == eClaseJerarquia.TamFijo)
             {
                 retVal = dGTree[_sFldJer, nodo].Value.ToString().Length / NumCharJerarquia;
             }
@@ -1228,8 +1228,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 
                     if (((DataGridView)sender).Rows[e.RowIndex].Selected)
                     {
-                        c1 = ControlPaint.Dark(c2, 0.05f);
-                        c2 = ControlPaint.Dark(c2, 0.25f);
+                        c1 = System.Windows.Forms.ControlPaint.Dark(c2, 0.05f);
+                        c2 = System.Windows.Forms.ControlPaint.Dark(c2, 0.25f);
                     }
 
                     LinearGradientBrush linearGradientBrush = new LinearGradientBrush(rect, c1, c2, LinearGradientMode.Vertical);

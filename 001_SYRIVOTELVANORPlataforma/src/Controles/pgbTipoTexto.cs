@@ -7,6 +7,10 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 	{
 		Porcentaje = 0,
 		Posicion = 1,
-		TantosDeTantos = 3
+		TantosDeTantos = 3,
+		/// <summary>
+		/// Sin rótulo: la barra no muestra texto.
+		/// </summary>
+		Ninguno = 4
 	}
 }

@@ -184,7 +184,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                     etiqueta.BackColor = Color.FromArgb(Utilidades.ObjAEntero(_etiquetas[x]["COLOR"].ToString()));
                     // The border is the tag colour darkened, so each tag keeps an outline against
                     // a background of the same hue.
-                    etiqueta.ColorBorde = ControlPaint.Dark(Color.FromArgb(Utilidades.ObjAEntero(_etiquetas[x]["COLOR"].ToString())),20);
+                    etiqueta.ColorBorde = System.Windows.Forms.ControlPaint.Dark(Color.FromArgb(Utilidades.ObjAEntero(_etiquetas[x]["COLOR"].ToString())),20);
 
                     flpEtiquetas.Controls.Add(etiqueta);
                 }
@@ -323,7 +323,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                 {
                     // The read flag is set by IDNOTIFDEST alone, while the check above matched
                     // both ids; the row is then removed from the panel by disposing this control.
-                    BD.EjecutaSentenciaConLog(eTipoLineaLog.Update, "UPDATE NOTIF_DESTINATARIO SET LEIDO = 1  WHERE IDNOTIFDEST = '" + EscapaSql(this._idNotifDest) + "'", "NOTIF_DESTINATARIO");
+                    BD.EjecutaSentenciaConLog(Log.eTipoLineaLog.Update, "UPDATE NOTIF_DESTINATARIO SET LEIDO = 1  WHERE IDNOTIFDEST = '" + EscapaSql(this._idNotifDest) + "'", "NOTIF_DESTINATARIO");
                     Dispose();
                 }
                 else

@@ -78,7 +78,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             this.txtObsRevisado.TablaCampo = "REVISADO_DESC";
             this.txtObsRevisado.TextObserv = null;
             this.txtObsRevisado.TipoAplicacion = 0;
-            this.txtObsRevisado.TipoDato = SYRIVO.TELVANOR.Plataforma.Global.eTipoDato.Texto;
+            this.txtObsRevisado.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
             this.txtObsRevisado.UseSystemPasswordChar = false;
             this.txtObsRevisado.ValorEx = resources.GetObject("txtObsRevisado.ValorEx");
             this.txtObsRevisado.ValorInicial = "";

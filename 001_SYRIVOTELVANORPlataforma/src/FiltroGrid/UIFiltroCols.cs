@@ -242,12 +242,12 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
                 _columnas.Clear();
             PreparaCols(0);
             // Cargamos la configuraciones
-            List<h<string, int?>> configuraciones= ((IUSConfigColRepository)new USConfigColRepository()).ComboUSConfigCol(VarGlobal.nGPrograma.ToString(),
+            var configuraciones= ((IUSConfigColRepository)new USConfigColRepository()).ComboUSConfigCol(VarGlobal.nGPrograma.ToString(),
                                                                                                                          _enlace.LaTabla.FindForm().Name,
                                                                                                                          _enlace.LaTabla.Name,
                                                                                                                          VarGlobal.nGUsuario.ToString(),
                                                                                                                          VarGlobal.nGRol.ToString()).Select(lst =>
-                                                                                                        new h<string, int?>(lst.descripcion, lst.idusconfigcol)).ToList();
+                                                                                                        new { descripcion = lst.descripcion, id = lst.idusconfigcol }).ToList();
             DataTable dtConfiguraciones= new DataTable();
 
             ZalviroUtilidades.LoadFromList(dtConfiguraciones, configuraciones);

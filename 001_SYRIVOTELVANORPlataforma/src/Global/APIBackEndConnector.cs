@@ -39,9 +39,9 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
             _token = VarGlobal.valoresKeyCloack.KCResponseCompleto.access_token;
             RestClient _client = new RestClient(new RestClientOptions(VarGlobal.rutaBackend)
             {
-                Authenticator = new JwtAuthenticator(_token),
                 MaxTimeout = (int)_TIMEOUT
             });
+            _client.Authenticator = new JwtAuthenticator(_token);
 
             request = new RestRequest(resourceUrl, method);
 

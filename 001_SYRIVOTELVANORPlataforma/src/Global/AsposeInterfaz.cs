@@ -659,7 +659,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                 // by 1024. Storage type 2 means database and 1 means file system.
                 SentenciaSQL[] sqlBuidS = new SentenciaSQL[]
                 {
-                    new SentenciaSQL(Log.eTipoLineaLog.InsertUpdateDel,
+                    new SentenciaSQL(Log.eTipoLineaLog.Insert,
                     "INSERT INTO PROYDOCUMENTO (ID, IDDOC, CP, DOCGESID, ESTADO, DOCARCHIVOUSUARIO, DOCIDASIG, DOCIDASIG2, DOCASIGNACION,"
                         + " DOCTIPO, DOCNOMBRESERVIDOR, DOCNOMBREORIGINAL, DOCFECHAARCHIVO, DOCARCHIVOSIZE, DOCARCHIVOFECHAINCORPORACION, DOCARCHIVOTIPOALMACENAMIENTO, DOCARCHIVOROL, BLOQUEADO, FIRMADO) "
                         + "VALUES ('" + strIdDoc2 + "','" + strIdDoc + "'," + VarGlobal.nGPrograma + "," + (VarGlobal.nGGestor > 0 ? VarGlobal.nGGestor.ToString() : "NULL") + "," + VarGlobal.estadoEdicion + "," + VarGlobal.nGUsuario + ",'" + (_idInterno ?? "").Replace("'", "''") + "',"

@@ -409,7 +409,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
             return CargaCombo(miCombo, miTabla, null);
         }
 
-        public static void CargaComboSiNo(ComboBoxEx cbo, int tipo)
+        public static void CargaComboSiNo(ComboBoxEx cbo, int tipo = 0)
         {
             List<TipoCargaCombo> miLista = ListaSiNo(tipo);
 
@@ -420,7 +420,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
             cbo.EndUpdate();
         }
 
-        public static void CargaComboSiNo(DataGridViewComboBoxColumnEX cbo, int tipo)
+        public static void CargaComboSiNo(DataGridViewComboBoxColumnEX cbo, int tipo = 0)
         {
             List<TipoCargaCombo> miLista = ListaSiNo(tipo);
             CargaComboColumnBackend(cbo, miLista, "Ident", "Nombre");

@@ -24,8 +24,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
         private ExcelWorksheet _hojaActual;
         // Variables para excel 97-2003 .xls
         private bool _esXLS;
-        private Object _miExcelXLS;
-        private Object _hojaActualXLS;
+        private dynamic _miExcelXLS;
+        private dynamic _hojaActualXLS;
         private List<string> _listaHojas;
 
         public List<string> ListaHojas

@@ -120,15 +120,15 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                     + ","
                     + Convert.ToInt16(eTipo)
                     + ","
-                    + Utilidades.DarFormatoBD(Utilidades.SubString(nomTabla, 0, 50), TipoCampo.Texto)
+                    + Utilidades.DarFormatoBD(Utilidades.SubString(nomTabla, 0, 50), TipoCampo.Cadena)
                     + ","
-                    + Utilidades.DarFormatoBD(Utilidades.SubString(nomTabla, 0, 50), TipoCampo.Texto)
+                    + Utilidades.DarFormatoBD(Utilidades.SubString(nomTabla, 0, 50), TipoCampo.Cadena)
                     + ","
                     + SentenciaSQLBlobFormat(sentenciaSQL)
                     + ","
                     + strFechaBBDD
                     + ","
-                    + Utilidades.DarFormatoBD(camposClave, TipoCampo.Texto)
+                    + Utilidades.DarFormatoBD(camposClave, TipoCampo.Cadena)
                     + ","
                     + regAfectados.ToString()
                     + ", "
@@ -357,7 +357,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                         }
                         else
                         {
-                            valCol = Utilidades.DarFormatoBD(filaDatos[i].ToString(), TipoCampo.Texto);
+                            valCol = Utilidades.DarFormatoBD(filaDatos[i].ToString(), TipoCampo.Cadena);
                         }
 
                         switch (tipoSQL)
@@ -467,7 +467,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                             }
                             else
                             {
-								valCol = Utilidades.DarFormatoBD(fila[i].ToString(), TipoCampo.Texto);
+								valCol = Utilidades.DarFormatoBD(fila[i].ToString(), TipoCampo.Cadena);
                             }
 
                             // Añadimos el valor a la fila de datos actual.
@@ -585,7 +585,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                                 valCol = Utilidades.InsertaFecha(fila[i].ToString());
 
                             if (!Utilidades.IsDateTime(fila.Table.Columns[i]) && !Utilidades.IsNumeric(fila.Table.Columns[i]))
-                                valCol = Utilidades.DarFormatoBD(fila[i].ToString(), TipoCampo.Texto);
+                                valCol = Utilidades.DarFormatoBD(fila[i].ToString(), TipoCampo.Cadena);
 
                             // Añadimos el valor a la fila de datos actual.
                             strValores.Append(((strValores.Length == 0) ? "" : ", ") + fila.Table.Columns[i].ColumnName + " = " + valCol);
@@ -789,17 +789,17 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                         // position.
                         dtClave = Inter.RecuperaDatos("SELECT COLS.COLUMN_NAME "
                             + "FROM ALL_CONSTRAINTS CONS INNER JOIN ALL_CONS_COLUMNS COLS ON CONS.CONSTRAINT_NAME = COLS.CONSTRAINT_NAME AND CONS.OWNER = COLS.OWNER WHERE UPPER(COLS.TABLE_NAME) = UPPER("
-                            + Utilidades.DarFormatoBD(nombreTabla, TipoCampo.Texto) + ") AND CONS.CONSTRAINT_TYPE = 'P' GROUP BY COLS.COLUMN_NAME, COLS.POSITION ORDER BY COLS.POSITION", false, false, false).Tables[0];
+                            + Utilidades.DarFormatoBD(nombreTabla, TipoCampo.Cadena) + ") AND CONS.CONSTRAINT_TYPE = 'P' GROUP BY COLS.COLUMN_NAME, COLS.POSITION ORDER BY COLS.POSITION", false, false, false).Tables[0];
                         break;
                     case eTipoProveedor.SQLSERVER:
                         dtClave = Inter.RecuperaDatos("SELECT KU.COLUMN_NAME "
                             + "FROM INFORMATION_SCHEMA.TABLE_CONSTRAINTS TC INNER JOIN INFORMATION_SCHEMA.KEY_COLUMN_USAGE KU ON TC.CONSTRAINT_NAME = KU.CONSTRAINT_NAME WHERE TC.CONSTRAINT_TYPE = 'PRIMARY KEY' AND UPPER(KU.TABLE_NAME) = UPPER("
-                            + Utilidades.DarFormatoBD(nombreTabla, TipoCampo.Texto) + ") AND KU.CONSTRAINT_CATALOG = " + Utilidades.DarFormatoBD(VarGlobal.BaseDatos, TipoCampo.Texto) + " ORDER BY KU.ORDINAL_POSITION", false, false, false).Tables[0];
+                            + Utilidades.DarFormatoBD(nombreTabla, TipoCampo.Cadena) + ") AND KU.CONSTRAINT_CATALOG = " + Utilidades.DarFormatoBD(VarGlobal.BaseDatos, TipoCampo.Cadena) + " ORDER BY KU.ORDINAL_POSITION", false, false, false).Tables[0];
                         break;
                     case eTipoProveedor.POSTGRESQL:
                         dtClave = Inter.RecuperaDatos("SELECT KU.COLUMN_NAME "
                             + "FROM INFORMATION_SCHEMA.TABLE_CONSTRAINTS TC INNER JOIN INFORMATION_SCHEMA.KEY_COLUMN_USAGE KU ON TC.CONSTRAINT_NAME = KU.CONSTRAINT_NAME WHERE TC.CONSTRAINT_TYPE = 'PRIMARY KEY' AND UPPER(KU.TABLE_NAME) = UPPER("
-                            + Utilidades.DarFormatoBD(nombreTabla, TipoCampo.Texto) + ") AND UPPER(KU.CONSTRAINT_CATALOG) = UPPER(" + Utilidades.DarFormatoBD(VarGlobal.BaseDatos, TipoCampo.Texto) + ")"
+                            + Utilidades.DarFormatoBD(nombreTabla, TipoCampo.Cadena) + ") AND UPPER(KU.CONSTRAINT_CATALOG) = UPPER(" + Utilidades.DarFormatoBD(VarGlobal.BaseDatos, TipoCampo.Cadena) + ")"
                             + "ORDER BY KU.ORDINAL_POSITION", false, false, false).Tables[0];
                         break;
                 }				
@@ -866,7 +866,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                         }
                         else
                         {
-                            result += Utilidades.DarFormatoBD(filaDatos[i, version].ToString().Trim(), TipoCampo.Texto);
+                            result += Utilidades.DarFormatoBD(filaDatos[i, version].ToString().Trim(), TipoCampo.Cadena);
                         }
 
                         // Once every key column has been found, the scan stops. An empty key list
@@ -961,15 +961,15 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                     + ","
                     + Convert.ToInt16(eTipo)
                     + ","
-                    + Utilidades.DarFormatoBD(nomTabla, TipoCampo.Texto)
+                    + Utilidades.DarFormatoBD(nomTabla, TipoCampo.Cadena)
                     + ","
-                    + Utilidades.DarFormatoBD(nomTabla, TipoCampo.Texto)
+                    + Utilidades.DarFormatoBD(nomTabla, TipoCampo.Cadena)
                     + ","
                     + SentenciaSQLBlobFormat(sentenciaSQL)
                     + ","
                     + strFechaBBDD
                     + ","
-                    + Utilidades.DarFormatoBD(camposClave, TipoCampo.Texto)
+                    + Utilidades.DarFormatoBD(camposClave, TipoCampo.Cadena)
                     + ","
                     + regAfectados.ToString()
                     + ", "
@@ -1183,17 +1183,17 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                     case eTipoProveedor.ORACLE:
                         dtClave = Firewall.RecuperaDatosParaLogEnTransaccion("SELECT COLS.COLUMN_NAME "
                             + "FROM ALL_CONSTRAINTS CONS INNER JOIN ALL_CONS_COLUMNS COLS ON CONS.CONSTRAINT_NAME = COLS.CONSTRAINT_NAME AND CONS.OWNER = COLS.OWNER WHERE UPPER(COLS.TABLE_NAME) = UPPER("
-                            + Utilidades.DarFormatoBD(nombreTabla, TipoCampo.Texto) + ") AND CONS.CONSTRAINT_TYPE = 'P' GROUP BY COLS.COLUMN_NAME, COLS.POSITION ORDER BY COLS.POSITION", conParam, transParam);
+                            + Utilidades.DarFormatoBD(nombreTabla, TipoCampo.Cadena) + ") AND CONS.CONSTRAINT_TYPE = 'P' GROUP BY COLS.COLUMN_NAME, COLS.POSITION ORDER BY COLS.POSITION", conParam, transParam);
                         break;
                     case eTipoProveedor.SQLSERVER:
                         dtClave = Firewall.RecuperaDatosParaLogEnTransaccion("SELECT KU.COLUMN_NAME "
                             + "FROM INFORMATION_SCHEMA.TABLE_CONSTRAINTS TC INNER JOIN INFORMATION_SCHEMA.KEY_COLUMN_USAGE KU ON TC.CONSTRAINT_NAME = KU.CONSTRAINT_NAME WHERE TC.CONSTRAINT_TYPE = 'PRIMARY KEY' AND UPPER(KU.TABLE_NAME) = UPPER("
-                            + Utilidades.DarFormatoBD(nombreTabla, TipoCampo.Texto) + ") AND KU.CONSTRAINT_CATALOG = " + Utilidades.DarFormatoBD(Firewall.ConexionActiva().BaseDatos,TipoCampo.Texto)  + " ORDER BY KU.ORDINAL_POSITION", conParam, transParam);
+                            + Utilidades.DarFormatoBD(nombreTabla, TipoCampo.Cadena) + ") AND KU.CONSTRAINT_CATALOG = " + Utilidades.DarFormatoBD(Firewall.ConexionActiva().BaseDatos,TipoCampo.Cadena)  + " ORDER BY KU.ORDINAL_POSITION", conParam, transParam);
                         break;
                     case eTipoProveedor.POSTGRESQL:
                         dtClave = Firewall.RecuperaDatosParaLogEnTransaccion("SELECT KU.COLUMN_NAME "
                             + "FROM INFORMATION_SCHEMA.TABLE_CONSTRAINTS TC INNER JOIN INFORMATION_SCHEMA.KEY_COLUMN_USAGE KU ON TC.CONSTRAINT_NAME = KU.CONSTRAINT_NAME WHERE TC.CONSTRAINT_TYPE = 'PRIMARY KEY' AND UPPER(KU.TABLE_NAME) = UPPER("
-                            + Utilidades.DarFormatoBD(nombreTabla, TipoCampo.Texto) + ") AND UPPER(KU.CONSTRAINT_CATALOG) = UPPER(" + Utilidades.DarFormatoBD(Firewall.ConexionActiva().BaseDatos, TipoCampo.Texto) + ")"
+                            + Utilidades.DarFormatoBD(nombreTabla, TipoCampo.Cadena) + ") AND UPPER(KU.CONSTRAINT_CATALOG) = UPPER(" + Utilidades.DarFormatoBD(Firewall.ConexionActiva().BaseDatos, TipoCampo.Cadena) + ")"
                             + "ORDER BY KU.ORDINAL_POSITION", conParam, transParam);
                         break;
                 }
@@ -1292,7 +1292,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
         /// <returns>Texto de la sentencia SQL ajustado al formato de SQL.</returns>
         public static string SentenciaSQLBlobFormat(string strSQL)
         {
-            string result = Utilidades.DarFormatoBD(strSQL, TipoCampo.Texto);
+            string result = Utilidades.DarFormatoBD(strSQL, TipoCampo.Cadena);
 
             if (VarGlobal.TipoProv == eTipoProveedor.ORACLE)
             {

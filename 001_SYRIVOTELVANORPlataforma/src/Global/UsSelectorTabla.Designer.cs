@@ -63,7 +63,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
             this.btnVisualiza.NumElementos = 0;
             this.btnVisualiza.NumProceso = 0;
             this.btnVisualiza.TabStop = false;
-            this.btnVisualiza.TipoAplicacion = TipoAplicacion.Escritorio;
+            this.btnVisualiza.TipoAplicacion = 0;
             this.btnVisualiza.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnVisualiza.UseAccentColor = false;
             this.btnVisualiza.UseVisualStyleBackColor = true;
@@ -94,7 +94,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
             this.txtIdInterno.PIToolTipVisible = false;
             this.txtIdInterno.TablaCampo = "";
             this.txtIdInterno.TextObserv = null;
-            this.txtIdInterno.TipoAplicacion = TipoAplicacion.Escritorio;
+            this.txtIdInterno.TipoAplicacion = 0;
             this.txtIdInterno.TipoDato = Controles.eTipoDato.Texto;
             this.txtIdInterno.UseSystemPasswordChar = false;
             this.txtIdInterno.ValorEx = resources.GetObject("txtIdInterno.ValorEx");
@@ -125,7 +125,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
             this.txtCodigo.PIToolTipVisible = false;
             this.txtCodigo.TablaCampo = "";
             this.txtCodigo.TextObserv = null;
-            this.txtCodigo.TipoAplicacion = TipoAplicacion.Escritorio;
+            this.txtCodigo.TipoAplicacion = 0;
             this.txtCodigo.TipoDato = Controles.eTipoDato.Texto;
             this.txtCodigo.UseSystemPasswordChar = false;
             this.txtCodigo.ValorEx = resources.GetObject("txtCodigo.ValorEx");
@@ -155,7 +155,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
             this.txtDescripcion.PIToolTipVisible = false;
             this.txtDescripcion.TablaCampo = "";
             this.txtDescripcion.TextObserv = null;
-            this.txtDescripcion.TipoAplicacion = TipoAplicacion.Escritorio;
+            this.txtDescripcion.TipoAplicacion = 0;
             this.txtDescripcion.TipoDato = Controles.eTipoDato.Texto;
             this.txtDescripcion.UseSystemPasswordChar = false;
             this.txtDescripcion.ValorEx = resources.GetObject("txtDescripcion.ValorEx");
@@ -181,7 +181,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
             this.btnSelec.NumElementos = 0;
             this.btnSelec.NumProceso = 0;
             this.btnSelec.TabStop = false;
-            this.btnSelec.TipoAplicacion = TipoAplicacion.Escritorio;
+            this.btnSelec.TipoAplicacion = 0;
             this.btnSelec.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnSelec.UseAccentColor = false;
             this.btnSelec.UseVisualStyleBackColor = true;
@@ -205,7 +205,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
             this.btnBorrar.NoAccentTextColor = System.Drawing.Color.Empty;
             this.btnBorrar.NumElementos = 0;
             this.btnBorrar.NumProceso = 0;
-            this.btnBorrar.TipoAplicacion = TipoAplicacion.Escritorio;
+            this.btnBorrar.TipoAplicacion = 0;
             this.btnBorrar.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
             this.btnBorrar.UseAccentColor = false;
             this.btnBorrar.UseVisualStyleBackColor = true;

@@ -42,6 +42,14 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
         public const string FMT_FECHA = "dd/MM/yyyy";
         public const string FMT_HORA = "HH:mm:ss";
 
+        /// <summary>
+        /// Niveles de permiso de una ventana (WinBase.PermisoActual): sin permiso, solo consulta y
+        /// alta (crear y editar). Por encima del alta está el borrado (4).
+        /// </summary>
+        public const int PermisoNinguno = 0;
+        public const int PermisoConsulta = 1;
+        public const int PermisoAlta = 3;
+
         #endregion
         #region Propiedades
 
@@ -125,6 +133,11 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
         /// Estado de edición del bloque centro-arriba
         /// </summary>
         public static int estadoEdicion { get; set; }
+
+        /// <summary>
+        /// Estado a partir del cual los justificantes se editan como en el estado de edición
+        /// </summary>
+        public static int estadoAsignarExpedientes { get; set; }
 
         /// <summary>
         /// Estado desde para consultar el combo de centros de gestión
@@ -214,6 +227,11 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
         /// Indica si la aplicación es PI2127 o no
         /// </summary>
         public static bool esPI2127 { get; set; }
+
+        /// <summary>
+        /// Indica si la aplicación es TELVANOR o no; este programa lo es
+        /// </summary>
+        public static bool esTELVANOR { get; set; } = true;
 
         /// <summary>
         /// Indica si la aplicación tiene configuraciones keyCloack o no
@@ -513,5 +531,10 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
         /// A separate internal field; it is not linked to VarGlobal.nGFondo.
         /// </summary>
         internal static int nGFondo;
+
+        /// <summary>
+        /// Identificador de la lista S1 de operaciones de la comunidad activa.
+        /// </summary>
+        internal static int gIdListaS1Oper;
     }
 }

@@ -88,7 +88,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                         }
 
                         //Si es combo ponemos el ancho del mayor valor
-                        if (itemPL.TipoParam == ((int)eExpTipoParam.Multiple).ToString())
+                        if (itemPL.TipoParam == ((int)TipoParametrosInformes.Seleccion).ToString())
                         {
                             // A pick list always takes 374 px, the widest input size.
                             _maxAnchoCaja = 374;
@@ -178,7 +178,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                     etqDescParam.Visible = true;
                     etqDescParam.Show();
 
-                    if (_parametrosListado[i].TipoParam == ((int)eExpTipoParam.Multiple).ToString())
+                    if (_parametrosListado[i].TipoParam == ((int)TipoParametrosInformes.Seleccion).ToString())
                     {
                         //Control combo
                         ComboBoxEx cmbValorUsuario = new ComboBoxEx();
@@ -384,7 +384,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                                         break;
 
                                     case eTipoDato.Texto:
-                                        valor = Utilidades.DarFormatoBD(panContenido.Controls[item.CodParam].Text, TipoCampo.Texto);
+                                        valor = Utilidades.DarFormatoBD(panContenido.Controls[item.CodParam].Text, TipoCampo.Cadena);
                                         break;
 
                                     case eTipoDato.Fecha:

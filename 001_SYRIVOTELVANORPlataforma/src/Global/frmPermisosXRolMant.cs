@@ -2,6 +2,7 @@ using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
+using static SYRIVO.TELVANOR.Plataforma.Global.Utilidades;
 using System;
 using System.Collections.Generic;
 using System.Data;

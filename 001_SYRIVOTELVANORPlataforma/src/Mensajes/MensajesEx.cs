@@ -557,7 +557,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Mensajes
             // matching type it falls back to code 100.
             return RMessage.Instance.GetString("TituloError") + " " + (string.IsNullOrEmpty(codError) ? "100. " + (soloNum ? "" : RMessage.Instance.GetString("Error100")) : codError);
         }
-        public static ArrayList ListToArrayList(List<Errores> list, RecursosBase origenRecursos)
+        public static ArrayList ListToArrayList(this List<Errores> list, RecursosBase origenRecursos)
         {
             DataTable dt = new DataTable();
             // The list goes through a DataTable, so the fields are read by column names: Tipo,

@@ -177,7 +177,7 @@ namespace RestSharpExtensions
 		/// <param name="request">Informacion de la solicitud.</param>
 		/// <param name="response">Respuesta proveniente del servidor.</param>
 		/// <exception cref="RestException">Se produce cuando la respuesta sea errónea.</exception>
-        public static void EnsureResponseWasSuccessful(this IRestClient client, RestRequest request, RestResponse response)
+        public static void EnsureResponseWasSuccessful(this RestClient client, RestRequest request, RestResponse response)
 		{
 			// Se comprueba que la respuesta sea correcta.
 			if (response.IsSuccessful())

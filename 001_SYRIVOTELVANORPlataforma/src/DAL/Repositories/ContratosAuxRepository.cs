@@ -32,7 +32,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
         {
 
             RestResponse responseFinal;
-            responseFinal = APIBackEndConnector.Get(endPoint: "generico/contratosaux/findbyContratos", additionalPathParams: null, false, parametros: parametros);
+            responseFinal = APIBackEndConnector.Get("generico/contratosaux/findbyContratos", null, false, parametros);
 
             var resultFinal = ProcessResponse<List<ContratosAux>>(responseFinal);
 
@@ -76,7 +76,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
                 parametros.Add(new ParametrosGetResponse() { key = "idProy", value = "[" + string.Join(",", idList.ToArray()) + "]", enUrl = true, esPath = false });
 
             RestResponse responseFinal;
-            responseFinal = APIBackEndConnector.Get(endPoint: endPointFindByContratos, additionalPathParams: null, false, parametros: parametros);
+            responseFinal = APIBackEndConnector.Get(endPointFindByContratos, null, false, parametros);
 
             var resultFinal = ProcessResponse<List<ContratosAux>>(responseFinal);
 
@@ -88,7 +88,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
         /// </summary>
         public List<Errores> CambiarEstado(List<ParametrosGetResponse> parametros)
         {
-            var response = APIBackEndConnector.Put(endPoint: "generico/contratosaux/cambiarEstado", additionalPathParams: null, model: null, parametros: parametros);
+            var response = APIBackEndConnector.Put("generico/contratosaux/cambiarEstado", null, null, parametros);
             var result = ProcessResponse<List<Errores>>(response);
             return result;
         }
@@ -99,7 +99,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
             // becomes an empty string. A null list throws from String.Join before any request is
             // made.
             parametros.AddElement("idList", String.Join(",", ids), false);
-            return Borrar("generico/contratosaux/borrarContratosAuxByIds", parametros: parametros);
+            return Borrar("generico/contratosaux/borrarContratosAuxByIds", null, parametros);
         }
         /// <summary>
         /// Builds a sample contract from i without calling the back end. Odd i sets every 0/1 flag
@@ -191,13 +191,12 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
         /// </summary>
         public List<Errores> importXML(Ficheros fichero, ContratosImport cimp)
         {
-            RestResponse response = APIBackEndConnector.PostWithFiles(endPoint: "generico/contratosaux/importXML",
-                     model : cimp,
+            RestResponse response = APIBackEndConnector.PostWithFiles(uri: "generico/contratosaux/importXML",
+                     datos : cimp,
                      files: new List<Ficheros> { fichero },
-                     headers: null,
-                     mensajeBackEnd: "data",
-                     paramFileName: "xmlFile",
-                     format: "application/json");
+                     tagBody: "data",
+                     tagFile: "xmlFile",
+                     contentTypeParam: "application/json");
 
             var result = ProcessResponse<List<Errores>>(response);
             return result;

@@ -150,8 +150,8 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
             var parametros = new List<ParametrosGetResponse>();
 
             // The position argument puts the third party first and cp second in the request.
-            parametros.AddElement("idadjudicatario", idTercero.ToString(), posicion: 1);
-            parametros.AddElement("cp", cp.ToString(), posicion: 2);
+            parametros.AddElement("idadjudicatario", idTercero.ToString(), orden: 1);
+            parametros.AddElement("cp", cp.ToString(), orden: 2);
 
             return Buscar<Contratos>("generico/contratos/contratoTipoListaByIdAdjudicatarioAndCP", null, parametros);
         }

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 
 namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
 {
+    using Controles = SYRIVO.TELVANOR.Plataforma.DAL.Entities.Controles;
     /// <summary>
     /// Repository for project controls. It sets the list, by-operation and delete-list paths before
     /// EndPointDefault runs.
@@ -33,7 +34,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
         {
             List<ControlesProyectos> Controles = new List<ControlesProyectos>();
 
-            RestResponse response = APIBackEndConnector.Get(endPoint: EndPointListabyCP, additionalPathParams: id, false, parametros:null);
+            RestResponse response = APIBackEndConnector.Get(EndPointListabyCP, id, false, null);
 
 
             if (response != null && response.StatusCode == HttpStatusCode.OK)

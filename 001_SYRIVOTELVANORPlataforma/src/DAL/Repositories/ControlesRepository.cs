@@ -8,6 +8,7 @@ using SYRIVO.TELVANOR.Plataforma.DAL.Models;
 
 namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
 {
+    using Controles = SYRIVO.TELVANOR.Plataforma.DAL.Entities.Controles;
     /// <summary>
     /// Repository for controls; besides the defaults it lists them by cp.
     /// </summary>

@@ -66,7 +66,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
                 parametros.AddElement("idMedida", idMedida.ToString());
                 // Returns the server's error list instead of a bool, unlike the GesMed and
                 // GestGest deletes.
-                return Borrar("generico/testructuraniveles/deleteByNivelIdtestructuraAndNaux1", parametros: parametros);
+                return Borrar("generico/testructuraniveles/deleteByNivelIdtestructuraAndNaux1", null, parametros);
             }
             catch (Exception e) { throw e; }
         }
@@ -88,7 +88,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
             {
                 // This route has a leading slash, which the other routes in these files do not
                 // have.
-                return Buscar("/generico/testructuraniveles/findAllByIdmedida", parametros: parametros);
+                return Buscar("/generico/testructuraniveles/findAllByIdmedida", null, parametros);
             }
             catch (Exception ex)
             {

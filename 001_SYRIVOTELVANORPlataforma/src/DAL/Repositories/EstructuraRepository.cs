@@ -41,7 +41,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
             parametros.AddElement("idGestor", idgestor.ToString());
             parametros.AddElement("nivel", nivel);
             // Uses its own route instead of EndPointBusca; the manager id is sent as text.
-            return Buscar(@"generico/testructura/findAllByGestorNivel", parametros: parametros);
+            return Buscar(@"generico/testructura/findAllByGestorNivel", null, parametros);
         }
 
         public List<Estructura> ConsultarTESTRUCTURAByIngnid(string ingnid)
@@ -51,7 +51,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
                 RestResponse respuesta;
                 // Goes straight to the connector with the planning context (usarPlanificacion)
                 // instead of through the base class.
-                respuesta = APIBackEndConnector.Get(@"generico/indicmed/findTestructuraByIncindIngnid", ingnid, usarPlanificacion: true);
+                respuesta = APIBackEndConnector.Get(@"generico/indicmed/findTestructuraByIncindIngnid", ingnid);
                 // A null response or any status other than 200 gives an empty list, so callers
                 // cannot tell "no rows" from a failed call.
                 if (respuesta != null && respuesta.StatusCode == HttpStatusCode.OK)

@@ -65,7 +65,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
 
                     // Ids and applications are sent as one comma-joined value, for example ids 7
                     // and 9 become "7,9".
-                    return ConsultarListabyID<GastosAux>("generico/gastosaux/findByGastosAux", parametros:parametros);
+                    return ConsultarListabyID<GastosAux>("generico/gastosaux/findByGastosAux", null, parametros);
             }
             catch (Exception ex)
             {
@@ -80,7 +80,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
             // listaIds must be non-null, because string.Join throws on a null list; an empty list
             // sends an empty idList.
             parametros.AddElement("idList", string.Join(",", listaIds));
-            return Borrar("generico/gastosaux/borrarGastosAuxByIds", parametros: parametros);
+            return Borrar("generico/gastosaux/borrarGastosAuxByIds", null, parametros);
         }
 
         public List<Errores> CambiarEstado(List<string> listaIds, int estado)

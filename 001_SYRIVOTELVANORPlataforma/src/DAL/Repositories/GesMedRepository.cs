@@ -62,7 +62,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
                 var parametros = new List<ParametrosGetResponse>();
                 parametros.AddElement("gmcgestor", gmcgestor);
                 parametros.AddElement("gmcmed", gmcmed);
-                return Actualizar(datos, parametros: parametros);
+                return Actualizar(datos, null, parametros);
             }
             catch (Exception ex)
             {
@@ -78,7 +78,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
                 parametros.AddElement("gmcgestor", gmcgestor);
                 parametros.AddElement("gmcmed", gmcmed);
                 // The generic type argument makes the server's reply read as a bool.
-                return Borrar<bool>("generico/gesmed", parametros: parametros);
+                return Borrar<bool>("generico/gesmed", null, parametros);
             }
             catch (Exception ex)
             {

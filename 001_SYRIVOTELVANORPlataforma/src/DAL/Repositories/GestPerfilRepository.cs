@@ -70,7 +70,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
                 parametros.AddElement("geid", geid);
                 parametros.AddElement("perfeid", perfe_id);
                 // Removes one profile from the manager, while BorrarByGeid removes all of them.
-                return Borrar<List<Errores>>(@"generico/gestperfil/deleteGestperfilByGeidGeidAndPerfeidPerfeid", parametros: parametros);
+                return Borrar<List<Errores>>(@"generico/gestperfil/deleteGestperfilByGeidGeidAndPerfeidPerfeid", null, parametros);
             }
             catch (Exception ex)
             {

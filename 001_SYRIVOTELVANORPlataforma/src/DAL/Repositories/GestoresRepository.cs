@@ -25,7 +25,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
         /// </summary>
         public List<Gestores> BuscarByCpAndPerfeid(List<ParametrosGetResponse> parametros = null)
         {
-            return Buscar("generico/gestores/findAllByPerfil", parametros: parametros);
+            return Buscar("generico/gestores/findAllByPerfil", null, parametros);
         }
 
         public Gestores CargarByIdNodo(string idNodo)
@@ -66,7 +66,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
             parametros.AddElement("cp", cp);
             parametros.AddElement("idEmployee", idEmployee);
             parametros.AddElement("idProfile", idProfile);
-            return Buscar($@"generico/gestores/obtenerOrganosEjecutoresComboDependencia", parametros: parametros);
+            return Buscar($@"generico/gestores/obtenerOrganosEjecutoresComboDependencia", null, parametros);
         }
 
         public bool PuedeSerEditadoPorUsuario(string cp, string geid, string idEmployee, string idProfile)
@@ -80,7 +80,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
                 parametros.AddElement("idProfile", idProfile);
                 // The server decides edit rights and replies with a bool for this manager, user
                 // and profile.
-                return CargarbyID<bool>($@"generico/gestores/puedeSerEditadoPorUsuario", parametros: parametros);
+                return CargarbyID<bool>($@"generico/gestores/puedeSerEditadoPorUsuario", null, parametros);
             }
             catch (Exception ex)
             {
@@ -94,7 +94,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
             {
                 // Queries the gesmed route but returns GestoresGesmed projections, not GesMed
                 // entities.
-                return ConsultarListabyID<GestoresGesmed>("generico/gesmed/findGesmedProjectionByCP", cp);
+                return ConsultarListabyID<GestoresGesmed>("generico/gesmed/findGesmedProjectionByCP", cp, null);
             }
             catch (Exception e) { throw e; }
         }
@@ -103,7 +103,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
         {
             try
             {
-                return ConsultarListabyID<GestoresGesmed>("generico/gesmed/findGesmedProjectionByGeid", geid);
+                return ConsultarListabyID<GestoresGesmed>("generico/gesmed/findGesmedProjectionByGeid", geid, null);
             }
             catch (Exception e) { throw e; }
         }
@@ -113,7 +113,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
             var parametros = new List<ParametrosGetResponse>();
             parametros.AddElement("cp", cp);
             parametros.AddElement("perfecod", perfecod);
-            return Buscar($@"generico/gestores/findByCpAndPerfecod", parametros: parametros);
+            return Buscar($@"generico/gestores/findByCpAndPerfecod", null, parametros);
         }
 
         public List<Gestores> BuscarByNodoAsociadoDescYPadre(int idNode, bool parent, int cp)
@@ -126,7 +126,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
             parametros.AddElement("parent", parent.ToString(), usarOData: false);
 
 
-            return Buscar($@"generico/gestores/findByNodeDescAndParent", parametros: parametros);
+            return Buscar($@"generico/gestores/findByNodeDescAndParent", null, parametros);
         }
 
         public List<Gestores> BuscarNodoAsociadoDescYPadreByMedidas(int idNode, bool parent, int cp, string meid)
@@ -140,7 +140,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
             parametros.AddElement("meid", meid.ToString(), usarOData: false);
 
 
-            return Buscar($@"generico/gestores/findNodeDescAndParentByMedidas", parametros: parametros);
+            return Buscar($@"generico/gestores/findNodeDescAndParentByMedidas", null, parametros);
         }
 
         public List<Gestores> BuscarByCpYMedida(int cp, string gmcmed)
@@ -149,7 +149,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
             // Here cp goes with the default OData handling, unlike the node searches above.
             parametros.AddElement("cp", cp.ToString());
             parametros.AddElement("gmcmed", gmcmed);
-            return Buscar($@"generico/gestores/findByCpAndMedida", parametros: parametros);
+            return Buscar($@"generico/gestores/findByCpAndMedida", null, parametros);
         }
 
         public Gestores BuscarByIdnodefw3940(string idNode)

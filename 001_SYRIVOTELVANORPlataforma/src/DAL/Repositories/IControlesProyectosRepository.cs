@@ -3,6 +3,7 @@ using System.Collections.Generic;
 
 namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
 {
+    using Controles = SYRIVO.TELVANOR.Plataforma.DAL.Entities.Controles;
     /// <summary>
     /// Works on Controles records but lists per project entries by programme.
     /// </summary>

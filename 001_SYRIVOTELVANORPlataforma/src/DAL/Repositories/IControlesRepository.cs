@@ -3,6 +3,7 @@ using System.Collections.Generic;
 
 namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
 {
+    using Controles = SYRIVO.TELVANOR.Plataforma.DAL.Entities.Controles;
     /// <summary>
     /// Controls by programme and level, plus an operation verification code.
     /// </summary>

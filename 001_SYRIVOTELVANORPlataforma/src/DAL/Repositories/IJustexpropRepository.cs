@@ -1,3 +1,4 @@
+using SYRIVO.TELVANOR.Plataforma.Clases;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using System.Collections.Generic;
 
@@ -14,8 +15,11 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
         List<Justexprop> Lista(string gasto = null, string operacion = null, string gestor = null);
 
         Justexprop CargarDetalle(string id);
+        bool Guardar(Justexprop justificante, List<ParametrosGetResponse> parametros);
+        bool Actualizar(Justexprop justificante, List<ParametrosGetResponse> parametros);
 
         bool Borrar(string id);
+        bool BorrarLista(List<string> id);
 
         /// <summary>
         /// Number of justifications attached to one expense.

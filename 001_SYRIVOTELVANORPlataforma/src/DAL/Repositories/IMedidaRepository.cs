@@ -21,7 +21,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
         /// <summary>
         /// idEstruct is optional; null leaves out the structure filter.
         /// </summary>
-        List<MedidasProjection> findMedidasProjectionByGeidEstruct(int idGes, int? idEstruct);
+        List<MedidasProjection> findMedidasProjectionByGeidEstruct(int idGes, int? idEstruct = null);
 
     }
 }

@@ -82,7 +82,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
         /// <summary>
         /// The id is passed separately from the payload, and the query parameters are optional.
         /// </summary>
-        T Actualizar(S datos, string id, List<ParametrosGetResponse> param = null);
+        T Actualizar(S datos, string id = null, List<ParametrosGetResponse> param = null);
         U Actualizar<U>(string endPointActualiza, S datos, string id, List<ParametrosGetResponse> param = null);
         T Actualizar(string endPointActualiza, S datos, string id, List<ParametrosGetResponse> param = null);
 

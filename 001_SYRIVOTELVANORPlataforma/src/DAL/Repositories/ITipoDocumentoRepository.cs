@@ -4,6 +4,7 @@ using System.Collections.Generic;
 
 namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
 {
+    using TipoDocumento = SYRIVO.TELVANOR.Plataforma.DAL.Entities.TipoDocumento;
     /// <summary>
     /// The TipoDocumento type is both the entity and the payload.
     /// </summary>

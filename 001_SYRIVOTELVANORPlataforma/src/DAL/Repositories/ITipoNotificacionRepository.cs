@@ -2,6 +2,7 @@ using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 
 namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
 {
+    using TipoNotificacion = SYRIVO.TELVANOR.Plataforma.DAL.Entities.TipoNotificacion;
     /// <summary>
     /// The notification type is both the entity and the payload.
     /// </summary>

@@ -1,5 +1,6 @@
 using SYRIVO.TELVANOR.Plataforma.Clases;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
+using SYRIVO.TELVANOR.Plataforma.DAL.Models;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using RestSharp;
 using System.Collections.Generic;
@@ -8,20 +9,6 @@ using System.Text.Json;
 
 namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
 {
-    /// <summary>
-    /// Contract for expense justifications. Guardar and Actualizar take extra request parameters
-    /// alongside the entity.
-    /// </summary>
-    public interface IJustexpropRepository
-    {
-        List<Justexprop> Lista(string gasto, string operacion, string gestor);
-        Justexprop CargarDetalle(string id);
-        bool Guardar(Justexprop justificante, List<ParametrosGetResponse> parametros);
-        bool Actualizar(Justexprop justificante, List<ParametrosGetResponse> parametros);
-        bool Borrar(string id);
-        bool BorrarLista(List<string> id);
-    }
-
     public class JustexpropRepository : RepositoryBase<Justexprop, JustexpropPaginado, Justexprop>, IJustexpropRepository
     {
         
@@ -98,9 +85,33 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
             return ProcessResponse<Justexprop>(response);
         }
         
+        /// <summary>
+        /// Creates the justification through EndPointGuardar; true when the backend returns it.
+        /// </summary>
+        public bool Guardar(Justexprop justificante, List<ParametrosGetResponse> parametros)
+        {
+            return Crear(EndPointGuardar, justificante, parametros) != null;
+        }
+
+        /// <summary>
+        /// Updates the justification under its idjust through EndPointActualizar.
+        /// </summary>
+        public bool Actualizar(Justexprop justificante, List<ParametrosGetResponse> parametros)
+        {
+            return Actualizar(justificante, justificante.idjust, parametros) != null;
+        }
+
         public bool Borrar(string id)
         {
             return ProcessResponse<bool>(APIBackEndConnector.Delete(EndPointBorrar, id));
+        }
+
+        /// <summary>
+        /// Sends the ids as the body of a DELETE to EndPointBorrarLista; true when no errors come back.
+        /// </summary>
+        public bool BorrarLista(List<string> id)
+        {
+            return ProcessResponse<List<Errores>>(APIBackEndConnector.Delete(EndPointBorrarLista, null, null, id)).Count == 0;
         }
 
         /// <summary>

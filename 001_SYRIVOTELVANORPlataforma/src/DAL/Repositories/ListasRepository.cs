@@ -45,7 +45,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
                     parametros.AddElement("listaactiva", "1");
                 }
 
-                return ConsultarListabyID(parametros: parametros);
+                return ConsultarListabyID(null, parametros);
             }
             catch (Exception ex)
             {
@@ -81,7 +81,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
                 if (!string.IsNullOrEmpty(filtroId2)) parametros.AddElement("filtroId2", filtroId2);
 
                 // The count comes back nullable, so callers must handle a null as well as zero.
-                return CargarbyID<int>("generico/lista/numeroFilasFiltro", parametros: parametros);
+                return CargarbyID<int>("generico/lista/numeroFilasFiltro", null, parametros);
             }
             catch (Exception ex)
             {
@@ -99,7 +99,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
                 // it.
                 if (sustituciones != null) parametros.AddElement("sustituciones", sustituciones);
 
-                return CargarbyID<int>("generico/lista/numeroFilasValidacionGenerica", parametros: parametros);
+                return CargarbyID<int>("generico/lista/numeroFilasValidacionGenerica", null, parametros);
 
             }
             catch (Exception ex)
@@ -122,7 +122,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
                     parametros.AddElement("idasig2", idasig2.ToString());
                 }
 
-                return ConsultarListabyID<ListaCombo>("generico/lista/comboSinPoliticaOPermiteVarias", parametros: parametros);
+                return ConsultarListabyID<ListaCombo>("generico/lista/comboSinPoliticaOPermiteVarias", null, parametros);
             }
             catch (Exception ex)
             {
@@ -141,7 +141,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
 
                 // This path, unlike the others in this class, starts with a slash; any change to
                 // the base URL joining must keep it working.
-                return CargarbyID<NumeroDeListas>("/generico/lista/hayListasUbicacionPerfil", parametros: parametros);
+                return CargarbyID<NumeroDeListas>("/generico/lista/hayListasUbicacionPerfil", null, parametros);
 
             }
             catch (Exception ex)
@@ -165,7 +165,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
                 parametros.AddElement("columnaId", columnaId.ToString());
                 parametros.AddElement("tipoinf", tipoInf.ToString());
 
-                return ConsultarListabyID<CamposGenericosListasObligatorias>("generico/lista/findDinamicoGenericoListasObligatorias", parametros:parametros);
+                return ConsultarListabyID<CamposGenericosListasObligatorias>("generico/lista/findDinamicoGenericoListasObligatorias", null, parametros);
 
             }
             catch (Exception ex)
@@ -289,7 +289,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
                 parametros.AddElement("idLista", idLista, true);
                 // Both keys are required to remove a single failed process record, which is the
                 // entry that must be cleared before reprocessing.
-                return Borrar(cEndPointBaseRepository : EndPointBorrar, parametros: parametros);
+                return Borrar(EndPointBorrar, null, parametros);
             }
             catch (Exception ex)
             {

@@ -27,13 +27,18 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
             EndPointActualizar = "generico/operaciones/FEDER";
             EndPointDefault();
         }
+        public OperacionesMantFEDER CrearFEDER(OperacionesMantFEDER operaciones, List<ParametrosGetResponse> parametros)
+        {
+            return Crear(EndPointGuardar, operaciones, parametros);
+        }
+
         /// <summary>
         /// The caller's parameters are passed by name to the inherited Actualizar, whose other
         /// arguments keep their defaults.
         /// </summary>
         public OperacionesMantFEDER  ActualizarFEDER(OperacionesMantFEDER operaciones, List<ParametrosGetResponse> parametros)
         {
-            return Actualizar(operaciones,parametros: parametros);
+            return Actualizar(operaciones, null, parametros);
         }
     }
 }

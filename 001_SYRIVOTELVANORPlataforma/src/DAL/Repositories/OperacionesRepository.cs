@@ -147,6 +147,11 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
         }
 
 
+        public OperacionesMantFSE CrearFSE(OperacionesMantFSE operaciones, List<ParametrosGetResponse> parametros)
+        {
+            return Crear(EndPointGuardar, operaciones, parametros);
+        }
+
         public OperacionesMantFSE ActualizarFSE(OperacionesMantFSE operaciones, List<ParametrosGetResponse> parametros)
         {
 

@@ -104,7 +104,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
             try
             {
                 var extraParameters = datos.ConvertAll(e => (Object)e);
-                return Borrar<bool>("generico/prpolitica/borradoCompletoMasivo", extraParameters: extraParameters);
+                return Borrar<bool>("generico/prpolitica/borradoCompletoMasivo", null, null, extraParameters);
             }
             catch (Exception e)
             {

@@ -1,3 +1,4 @@
+using SYRIVO.TELVANOR.Plataforma.Clases;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Models;
 using SYRIVO.TELVANOR.Plataforma.Global;

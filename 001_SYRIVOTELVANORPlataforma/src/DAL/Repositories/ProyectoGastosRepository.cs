@@ -64,7 +64,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
             {
                 new ParametrosGetResponse {key = "Id", value = Id, enUrl = true, orden = 1 }
             };
-            return Buscar<ProyectGastos>("/generico/proyecgastos/{id}", null, parametros);
+            return Buscar<ProyectGastos>("/generico/proyecgastos", null, parametros);
         }
 
         /// <summary>
@@ -77,7 +77,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
             {
                 new ParametrosGetResponse {key = "idProy", value = Id, enUrl = true, orden = 1 }
             };
-            return Buscar<VerificacionProyectoBorrado>("/generico/proyectos/verificacionBorradoProyecto/{idProy}", null, parametros);
+            return Buscar<VerificacionProyectoBorrado>("/generico/proyectos/verificacionBorradoProyecto", null, parametros);
         }
 
         /// <summary>

@@ -61,8 +61,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
 
         public Proyectos CargarById(string id)
         {
-            // The id goes both into the path and into the identifier argument.
-            return this.CargarbyID("generico/proyectos/" + id, id);
+            return this.CargarbyID(EndPointCarga, id);
         }
 
         public List<Proyectos> BuscarByPrges(string geid)

@@ -705,7 +705,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
         #region Actualizar y Crear
 
      
-        public T Actualizar(S datos, string id, List<ParametrosGetResponse>? param = null)
+        public T Actualizar(S datos, string id = null, List<ParametrosGetResponse>? param = null)
         {
             return Actualizar(EndPointActualizar, datos, id, param);
         }

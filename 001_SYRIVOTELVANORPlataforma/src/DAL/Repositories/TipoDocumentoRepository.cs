@@ -7,6 +7,7 @@ using System;
 
 namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
 {
+    using TipoDocumento = SYRIVO.TELVANOR.Plataforma.DAL.Entities.TipoDocumento;
     /// <summary>
     /// Document types; the list by cp uses findAllByCp.
     /// </summary>

@@ -6,6 +6,7 @@ using System;
 
 namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
 {
+    using TipoNotificacion = SYRIVO.TELVANOR.Plataforma.DAL.Entities.TipoNotificacion;
     /// <summary>
     /// Repository for notification types, with the base list endpoint set to
     /// generico/tiponotificacion.

@@ -26,7 +26,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories.FW3940
         }
         public List<EmployeeProfile> Buscar()
         {
-            return Buscar<EmployeeProfile>(EndPointLista);
+            return Buscar<EmployeeProfile>(EndPointLista, null);
         }
 
         /// <summary>
@@ -49,7 +49,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories.FW3940
                 parametros.AddElement("appType", appType);
                 parametros.AddElement("idusuario", idusuario);
                 parametros.AddElement("processNumber", processNumber);
-                return ConsultarListabyID<int>("fw3940/employeeProfile/findOtherAppType",parametros: parametros);
+                return ConsultarListabyID<int>("fw3940/employeeProfile/findOtherAppType", null, parametros);
             }
             catch (Exception ex)
             {
@@ -68,7 +68,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories.FW3940
                 parametros.AddElement("2-cp", cp);
                 parametros.AddElement("3-idEmployee", idEmployee);
                 // The back-end reply is read as a single bool, not as a list.
-                return CargarbyID<bool>("fw3940/employeeProfile/nodoCreadoDebeSerDependiente",parametros: parametros);
+                return CargarbyID<bool>("fw3940/employeeProfile/nodoCreadoDebeSerDependiente", null, parametros);
             }
             catch (Exception ex)
             {
@@ -121,7 +121,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories.FW3940
         {
             try
             {
-                var response = APIBackEndConnector.Put(endPoint: "fw3940/employeeProfile/gestionaEmployeeProfilesUsuario", additionalPathParams: null, model: operations, parametros:null);
+                var response = APIBackEndConnector.Put("fw3940/employeeProfile/gestionaEmployeeProfilesUsuario", null, operations, null);
 
                 if (response != null)
                 {

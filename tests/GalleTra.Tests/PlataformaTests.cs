@@ -1,0 +1,138 @@
+using System;
+using System.Data;
+using System.Net;
+using System.Threading;
+using GalleTra;
+using SYRIVO.TELVANOR.Plataforma.Controles;
+using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
+using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
+using SYRIVO.TELVANOR.Plataforma.Global;
+using Xunit;
+
+namespace GalleTra.Tests
+{
+    /// <summary>
+    /// Rules of the platform part that the jobs rest on: the connection codec, the resource texts,
+    /// the grid footer and the backend reply rules of RepositoryBase.
+    /// </summary>
+    public class PlataformaTests
+    {
+        [Fact]
+        public void Codec_DesencriptaLoQueEncripta_YNoLanzaConTextoAjeno()
+        {
+            var codec = new Codec();
+            string cifrado = codec.EncriptarCadena("servidor.local");
+            Assert.NotEqual("servidor.local", cifrado);
+            Assert.Equal("servidor.local", codec.DesencriptarCadena(cifrado));
+            Assert.NotEqual("no es base64", codec.DesencriptarCadena("no es base64"));
+        }
+
+        [Fact]
+        public void Recursos_FormateaParametros_YUnaClaveQueFaltaDaVacio()
+        {
+            Assert.Equal("", REuropa2020.Instance.GetString("ClaveQueNoExiste", "x"));
+            Assert.False(string.IsNullOrEmpty(REuropa2020.Instance.GetString("WarningCrearProgramaOperativo")));
+        }
+
+        [Fact]
+        public void Grid_PieSumaLasFilasVisiblesDeLasColumnasMarcadas()
+        {
+            var tabla = new DataTable();
+            tabla.Columns.Add("IMPORTE", typeof(decimal));
+            tabla.Columns.Add("CONCEPTO", typeof(string));
+            tabla.Rows.Add(10.5m, "a");
+            tabla.Rows.Add(4.5m, "b");
+            tabla.Rows.Add(DBNull.Value, "c");
+            using (var form = new System.Windows.Forms.Form())
+            {
+                var grid = new DataGridViewEX { Dock = System.Windows.Forms.DockStyle.Fill, AutoGenerateColumns = false };
+                var importe = new DataGridViewTextBoxColumnEX { Name = "IMPORTE", DataPropertyName = "IMPORTE", PieSumarColumna = true, PieFormato = "0.00" };
+                var concepto = new DataGridViewTextBoxColumnEX { Name = "CONCEPTO", DataPropertyName = "CONCEPTO" };
+                grid.Columns.AddRange(importe, concepto);
+                form.Controls.Add(grid);
+                grid.DataSource = tabla;
+                form.Show();
+                grid.PieRecalcularSumas();
+                Assert.Equal(15m.ToString("0.00"), importe.PieTexto);
+                grid.CurrentCell = grid.Rows[1].Cells[0];
+                grid.Rows[0].Visible = false;
+                grid.PieRecalcularSumas();
+                Assert.Equal(4.5m.ToString("0.00"), importe.PieTexto);
+            }
+        }
+
+        [Theory]
+        [InlineData(200, "{\"tuid\":7,\"tulogin\":\"ADMIN\"}", 7)]
+        [InlineData(406, "{\"tuid\":8}", 8)]
+        [InlineData(204, "", null)]
+        public void Repositorio_LeeLasRespuestasDelBackendSegunSuEstado(int estado, string cuerpo, int? tuid)
+        {
+            using (var servidor = new ServidorPrueba(estado, cuerpo))
+            {
+                Usuarios usuario = new UsuariosRepository().CargarbyID("7");
+                Assert.Equal(tuid, usuario?.tuid);
+                Assert.Equal("/generico/tusuarios/7", servidor.Ruta);
+            }
+        }
+
+        [Fact]
+        public void Repositorio_UnErrorDelBackendLanzaRestException()
+        {
+            using (new ServidorPrueba(500, "fallo"))
+            {
+                var ex = Assert.Throws<RestSharpExtensions.RestException>(() => new UsuariosRepository().CargarbyID("7"));
+                Assert.Equal(HttpStatusCode.InternalServerError, ex.HttpStatusCode);
+            }
+        }
+    }
+
+    /// <summary>
+    /// A one-request HTTP server on a free loopback port that answers with a fixed status and body,
+    /// and points VarGlobal.rutaBackend at itself.
+    /// </summary>
+    internal sealed class ServidorPrueba : IDisposable
+    {
+        private readonly HttpListener _listener = new HttpListener();
+        public string Ruta;
+
+        public ServidorPrueba(int estado, string cuerpo)
+        {
+            int puerto = PuertoLibre();
+            _listener.Prefixes.Add($"http://127.0.0.1:{puerto}/");
+            _listener.Start();
+            VarGlobal.rutaBackend = $"http://127.0.0.1:{puerto}/";
+            VarGlobal.valoresKeyCloack = VarGlobal.valoresKeyCloack ?? new ValoresKeyCloack();
+            VarGlobal.valoresKeyCloack.refresco = DateTime.Now;
+            VarGlobal.valoresKeyCloack.KCResponseCompleto = new KeycloackResponse { access_token = "prueba" };
+            new Thread(() =>
+            {
+                try
+                {
+                    var ctx = _listener.GetContext();
+                    Ruta = ctx.Request.Url.AbsolutePath;
+                    ctx.Response.StatusCode = estado;
+                    byte[] datos = System.Text.Encoding.UTF8.GetBytes(cuerpo);
+                    if (datos.Length > 0)
+                    {
+                        ctx.Response.ContentType = "application/json";
+                        ctx.Response.OutputStream.Write(datos, 0, datos.Length);
+                    }
+                    ctx.Response.Close();
+                }
+                catch (HttpListenerException) { }
+                catch (ObjectDisposedException) { }
+            }) { IsBackground = true }.Start();
+        }
+
+        internal static int PuertoLibre()
+        {
+            var l = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int puerto = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return puerto;
+        }
+
+        public void Dispose() => _listener.Close();
+    }
+}
