@@ -312,7 +312,11 @@ namespace SYRIVO.TELVANOR.Plataforma
     public enum TipoIndCID
     {
         Cualitativo = 1500,
-        Cuantitativo = 1501
+        Cuantitativo = 1501,
+        /// <summary>
+        /// Valor previsto de un indicador CID (lo usa la comprobación de borrado de la tabla 58 por su nombre)
+        /// </summary>
+        Previsto = 1502
     }
     public enum TipoLista
     {

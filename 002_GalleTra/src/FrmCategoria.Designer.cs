@@ -124,7 +124,7 @@ namespace GalleTra
             resources.ApplyResources(this.usSelValor, "usSelValor");
             this.usSelValor.BotonBorrar = true;
             this.usSelValor.BotonVisualiza = false;
-            this.usSelValor.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.CodigoDescripcion;
+            this.usSelValor.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelValor.CampoCodigo = "CODIGOT";
             this.usSelValor.CampoDescripcion = "DESCRIPCION";
             this.usSelValor.CampoIdent = "idtdiccionario";

@@ -239,7 +239,7 @@ namespace GalleTra
 
                     objWhere = new UtilPK();
                     objWhere.nomCampo = "CEID";
-                    objWhere.tipoCampo = TipoCampo.Caracter;
+                    objWhere.tipoCampo = TipoCampo.Cadena;
 
                     // Cargamos un nuevo identificador para la certificación (para multiusuario)
                     if (bNuevo)
@@ -256,13 +256,13 @@ namespace GalleTra
                     listaCampos = new List<UtilPK>();
 
                     objWhere = new UtilPK();
-                    objWhere.tipoCampo = TipoCampo.Entero;
+                    objWhere.tipoCampo = TipoCampo.NumericEntero;
                     objWhere.valorCampo = VarGlobal.nGPrograma;
                     objWhere.nomCampo = "CP";
                     listaCampos.Add(objWhere);
 
                     objWhere = new UtilPK();
-                    objWhere.tipoCampo = TipoCampo.Entero;
+                    objWhere.tipoCampo = TipoCampo.NumericEntero;
                     objWhere.valorCampo = VarGlobal.estadoEdicion;
                     objWhere.nomCampo = "ESTADO";
                     listaCampos.Add(objWhere);
@@ -291,7 +291,7 @@ namespace GalleTra
 
                             arrSentencia[1] = new SentenciaSQL(Log.eTipoLineaLog.Insert, "INSERT INTO GRUPO_INF (IDGRUPO, NOMBRE, TIPO, DESCRIPCION, FECHA, IDUSUARIO) VALUES (" +
                                 iIdGrupoInfo.ToString() + ",'" + TextoSql(_strIdentificador) + "','" + ((int)eNombreGrupoInf.HistoricoCertificacion).ToString() + "', " +
-                                Utilidades.DarFormatoBD("Historico de certificación. " + txtDesc.Text, TipoCampo.Caracter) + ", " +
+                                Utilidades.DarFormatoBD("Historico de certificación. " + txtDesc.Text, TipoCampo.Cadena) + ", " +
                                 Utilidades.InsertaFecha(Utilidades.FechaBBDD().ToString("dd/MM/yyyy HH:mm:ss"), true) + ", " + VarGlobal.nGUsuario.ToString() + ")", "GRUPO_INF");
 
                             // 1.C GRUPO_INF_DET
@@ -301,7 +301,7 @@ namespace GalleTra
                             {
                                 // Each entry is one VALUES list in the column order IDGRUPO, ITEM,
                                 // TIPODATO, ID_DATO. GAID is quoted as text.
-                                insertFields.Add(iIdGrupoInfo.ToString() + "," + iItem.ToString() + "," + ((int)TipoInformacion.Gasto).ToString() + ",'" + TextoSql(dt.Rows[i]["GAID"]?.ToString()) + "'");
+                                insertFields.Add(iIdGrupoInfo.ToString() + "," + iItem.ToString() + "," + ((int)TipoInformacion.Gastos).ToString() + ",'" + TextoSql(dt.Rows[i]["GAID"]?.ToString()) + "'");
                                 iItem++;
                             }
 
@@ -500,7 +500,7 @@ namespace GalleTra
                     CargarDatos();
 
                     // Mostramos y pintamos los colores de los botones de listas y anexos si hace falta
-                    Utilidades.MostrarBotonesListasYDocumentos(TipoInformacion.CONFIRMACION, btnListasComp, btnAnexos);
+                    Utilidades.MostrarBotonesListasYDocumentos(TipoInformacion.Certificacion, btnListasComp, btnAnexos);
 
                     ContarCertifIndic();
                 }

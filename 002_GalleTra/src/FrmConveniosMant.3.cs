@@ -64,7 +64,7 @@ public partial class frmConveniosMant : WinBaseMant
             // and 7, the result is 5. Because of the GROUP BY, no matching rows yield no row at
             // all, so the NVL default does not apply in that case.
             var strCodEstado = miInterprete.RecuperaValor(@"SELECT NVL(MIN(D.IDESTADO), 0) SIGUIENTE FROM TESTADOS_INF D INNER JOIN EstadosProg E ON D.IDESTADO = E.ID " +
-                                                          @"WHERE D.IDESTADO > " + _intEstado + " AND E.CP = " + VarGlobal.nGPrograma + " AND D.IDINF = " + (int)TipoInformacion.Convenio +
+                                                          @"WHERE D.IDESTADO > " + _intEstado + " AND E.CP = " + VarGlobal.nGPrograma + " AND D.IDINF = " + (int)TipoInformacion.Convenios +
                                                           " AND E.ACTIVO = 1" +
                                                           " GROUP BY D.IDINF");
 
@@ -85,7 +85,7 @@ public partial class frmConveniosMant : WinBaseMant
 
                     if (blnRecargar)
                     {
-                        var oParams = new TipoInfParamsHelper(TipoInformacion.Convenio, strCodEstado);
+                        var oParams = new TipoInfParamsHelper(TipoInformacion.Convenios, strCodEstado);
 
                         var listaSubvencionesValidar = new List<Subvencion>();
 
@@ -179,7 +179,7 @@ public partial class frmConveniosMant : WinBaseMant
                 FormARow(row, true);
                 dataSet.Tables[0].Rows.Add(row);
 
-                Funciones.DatosPorDefecto(dataSet, TipoInformacion.Convenio, VarGlobal.nGGestor);
+                Funciones.DatosPorDefecto(dataSet, TipoInformacion.Convenios, VarGlobal.nGGestor);
 
                 DatosAForm(dataSet, false);
             }

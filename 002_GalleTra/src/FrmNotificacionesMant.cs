@@ -389,7 +389,7 @@ namespace GalleTra
                     bool isNew = string.IsNullOrEmpty(_idNotificacion);
 
                     pkValue.nomCampo = "IDNOTIFICACION";
-                    pkValue.tipoCampo = TipoCampo.TCString;
+                    pkValue.tipoCampo = TipoCampo.Cadena;
                     // The GUID is assigned before the statements are built, so every child insert
                     // uses the same key. The field keeps this id even if the save later fails, and
                     // IdTratado exposes it.
@@ -402,19 +402,19 @@ namespace GalleTra
                     if (_tipoPantallaAviso == TipoPantallaAviso.SALIDAS)
                     {
                         pkValue = new UtilPK();
-                        pkValue.tipoCampo = TipoCampo.TCNumber;
+                        pkValue.tipoCampo = TipoCampo.Numerico;
                         pkValue.valorCampo = VarGlobal.nGPrograma;
                         pkValue.nomCampo = "CP";
                         lstExtraParam.Add(pkValue);
 
                         pkValue = new UtilPK();
-                        pkValue.tipoCampo = TipoCampo.TCNumber;
+                        pkValue.tipoCampo = TipoCampo.Numerico;
                         pkValue.valorCampo = VarGlobal.nGUsuario;
                         pkValue.nomCampo = "IDUSUARIO";
                         lstExtraParam.Add(pkValue);
 
                         pkValue = new UtilPK();
-                        pkValue.tipoCampo = TipoCampo.TCNumber;
+                        pkValue.tipoCampo = TipoCampo.Numerico;
                         pkValue.valorCampo = 0;
                         pkValue.nomCampo = "AUTOMATICA";
                         lstExtraParam.Add(pkValue);

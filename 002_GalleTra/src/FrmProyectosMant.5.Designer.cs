@@ -502,7 +502,7 @@ namespace GalleTra
             resources.ApplyResources(this.usSelContrato, "usSelContrato");
             this.usSelContrato.BotonBorrar = true;
             this.usSelContrato.BotonVisualiza = true;
-            this.usSelContrato.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.ExactoSinMayusculas;
+            this.usSelContrato.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelContrato.CampoCodigo = "ESTADO";
             this.usSelContrato.CampoDescripcion = "CODCONTRATO";
             this.usSelContrato.CampoIdent = "IDCONT";
@@ -542,7 +542,7 @@ namespace GalleTra
             resources.ApplyResources(this.usSelOper, "usSelOper");
             this.usSelOper.BotonBorrar = true;
             this.usSelOper.BotonVisualiza = true;
-            this.usSelOper.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Parcial;
+            this.usSelOper.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ninguna;
             this.usSelOper.CampoCodigo = "CODOPERACION";
             this.usSelOper.CampoDescripcion = "PNOMBRE";
             this.usSelOper.CampoIdent = "PRID";

@@ -1277,7 +1277,7 @@ namespace GalleTra
             this.usSelMunicipio.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
             this.usSelMunicipio.BotonBorrar = true;
             this.usSelMunicipio.BotonVisualiza = false;
-            this.usSelMunicipio.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.EsInteger;
+            this.usSelMunicipio.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Codigo;
             this.usSelMunicipio.CampoCodigo = "id";
             this.usSelMunicipio.CampoDescripcion = "name";
             this.usSelMunicipio.CampoIdent = "id";

@@ -75,21 +75,21 @@ namespace GalleTra
         private string CampoID()
         {
             string campoID = string.Empty;
-            if (_tipoElemento == TipoInformacion.PRIORIDAD)
+            if (_tipoElemento == TipoInformacion.Operacion)
                 campoID = "PRID";
-            else if (_tipoElemento == TipoInformacion.OBJETIVOCONTEXTUAL)
+            else if (_tipoElemento == TipoInformacion.Contratos)
                 campoID = "IDCONT";
-            else if (_tipoElemento == TipoInformacion.ACCION)
+            else if (_tipoElemento == TipoInformacion.Gastos)
                 campoID = "GAID";
-            else if (_tipoElemento == TipoInformacion.HITOCLAVE)
+            else if (_tipoElemento == TipoInformacion.Proyectos)
                 campoID = "ID";
-            else if (_tipoElemento == TipoInformacion.POLITICA)
+            else if (_tipoElemento == TipoInformacion.Listas)
                 campoID = "IDPOLITICA";
-            else if (_tipoElemento == TipoInformacion.INSTITUCIONPARTICIPANTE)
+            else if (_tipoElemento == TipoInformacion.DefinicionIndicadores)
                 campoID = "IGID";
-            else if (_tipoElemento == TipoInformacion.PLANIFICACION)
+            else if (_tipoElemento == TipoInformacion.PrevisionIndicadores)
                 campoID = "PIPID";
-            else if (_tipoElemento == TipoInformacion.DECISION)
+            else if (_tipoElemento == TipoInformacion.ComunicadoIndicadores)
                 campoID = "ID";
 
             return campoID;
@@ -113,7 +113,7 @@ namespace GalleTra
                     // The header row is created first and shared by every item; NAUX1 stores 0
                     // when sent for review and 1 otherwise, the inverse of the combo value.
                     SentenciaSQL[] sentencias = { new SentenciaSQL("INSERT INTO TRANSICION (ID, NUMERO, FECHA, ESTADOINICIAL, CP, IDGESTOR, IDUSUARIO, OBSERVACIONES, TIPO, NAUX1) " +
-                            "VALUES('" + nuevoId + "'," + Utilidades.DarFormatoBD(txtDesc.Text, TipoCampo.Text) + "," + Utilidades.InsertaFecha(Utilidades.FechaBBDD().ToString("dd/MM/yyyy HH:mm:ss"), true) + "," + VarGlobal.estadoEdicion.ToString() + "," + VarGlobal.nGPrograma.ToString() + "," + (VarGlobal.nGGestor == 0 ? "NULL" : VarGlobal.nGGestor.ToString()) + "," + VarGlobal.nGUsuario.ToString() + ", " + Utilidades.DarFormatoBD(txtObserv.Text, TipoCampo.Text) + ", 1, " + (envioReview ? "0" : "1") + ")")};
+                            "VALUES('" + nuevoId + "'," + Utilidades.DarFormatoBD(txtDesc.Text, TipoCampo.Cadena) + "," + Utilidades.InsertaFecha(Utilidades.FechaBBDD().ToString("dd/MM/yyyy HH:mm:ss"), true) + "," + VarGlobal.estadoEdicion.ToString() + "," + VarGlobal.nGPrograma.ToString() + "," + (VarGlobal.nGGestor == 0 ? "NULL" : VarGlobal.nGGestor.ToString()) + "," + VarGlobal.nGUsuario.ToString() + ", " + Utilidades.DarFormatoBD(txtObserv.Text, TipoCampo.Cadena) + ", 1, " + (envioReview ? "0" : "1") + ")")};
 
                     // The detail ID is taken once as the current MAX(ID) of TRANSICDET and then
                     // raised by one per item, so the first detail row reuses that maximum value.
@@ -132,13 +132,13 @@ namespace GalleTra
                             // DEVUELTO is set to the editing state only when it is null or zero,
                             // so an item already returned keeps its first value.
                             sentencias[sentencias.Length - 4] = new SentenciaSQL("UPDATE " + _tabla + " SET DEVUELTO = CASE WHEN NVL(DEVUELTO,0) = 0 THEN " +
-                                VarGlobal.estadoEdicion.ToString() + " ELSE DEVUELTO END WHERE " + campoId + " = " + Utilidades.DarFormatoBD(itemAfectado, TipoCampo.Text));
+                                VarGlobal.estadoEdicion.ToString() + " ELSE DEVUELTO END WHERE " + campoId + " = " + Utilidades.DarFormatoBD(itemAfectado, TipoCampo.Cadena));
                         }
 
-                        sentencias[sentencias.Length - 3] = new SentenciaSQL(Log.eTipoLineaLog.Update, "UPDATE " + _tabla + " SET ESTADO = " + nuevoEstado.ToString() + " WHERE " + campoId + " = " + Utilidades.DarFormatoBD(itemAfectado, TipoCampo.Text), _tabla);
+                        sentencias[sentencias.Length - 3] = new SentenciaSQL(Log.eTipoLineaLog.Update, "UPDATE " + _tabla + " SET ESTADO = " + nuevoEstado.ToString() + " WHERE " + campoId + " = " + Utilidades.DarFormatoBD(itemAfectado, TipoCampo.Cadena), _tabla);
 
                         sentencias[sentencias.Length - 2] = new SentenciaSQL("INSERT INTO TRANSICDET (ID_TRANS, ID, TIPODATO, ID_DATO, ESTADOFINAL) VALUES ('" + nuevoId + "'," + idTrans.ToString() + ", " + ((int)_tipoElemento).ToString() + ", " +
-                        Utilidades.DarFormatoBD(itemAfectado, TipoCampo.Text) + "," + nuevoEstado.ToString() + ")");
+                        Utilidades.DarFormatoBD(itemAfectado, TipoCampo.Cadena) + "," + nuevoEstado.ToString() + ")");
 
                         // The linked PRPOLITICA rows are moved to the same state, and also marked
                         // as returned when sent for review, but only for lists named by active
@@ -146,7 +146,7 @@ namespace GalleTra
                         // programme or for none.
                         sentencias[sentencias.Length - 1] = new SentenciaSQL(@"UPDATE PRPOLITICA SET ESTADO = " + nuevoEstado.ToString() + (envioReview ? 
                             ", DEVUELTO = CASE WHEN NVL(DEVUELTO,0) = 0 THEN " + VarGlobal.estadoEdicion.ToString() + " ELSE DEVUELTO END " : "") + 
-                            " WHERE IDASIG = " + Utilidades.DarFormatoBD(itemAfectado, TipoCampo.Text) + " AND IDTIPOINF = " + ((int)_tipoElemento).ToString() + " AND IDLISTA IN (SELECT CAST(EXPRESION AS NUMERIC) " +
+                            " WHERE IDASIG = " + Utilidades.DarFormatoBD(itemAfectado, TipoCampo.Cadena) + " AND IDTIPOINF = " + ((int)_tipoElemento).ToString() + " AND IDLISTA IN (SELECT CAST(EXPRESION AS NUMERIC) " +
                             " FROM TVALIDACIONES WHERE TIPODATO = " + ((int)_tipoElemento).ToString() + " AND TIPOVALID = 3 AND COALESCE(CP," + VarGlobal.nGPrograma.ToString() + ") = " + VarGlobal.nGPrograma.ToString() + " AND ACTIVO = 1)");
                         
                         idTrans++;

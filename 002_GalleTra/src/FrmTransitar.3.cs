@@ -33,14 +33,14 @@ namespace GalleTra
             parametros.todosGestores = chkTodosGes.Checked;
             if (!chkTodosGes.Checked && dgvGestor.Rows.Count > 0)
             {
-                parametros.gestores = dgvGestor.Tag.ToString().Split(',').Reverse().ToList();
+                parametros.gestores = dgvGestor.Tag.ToString().Split(',').AsEnumerable().Reverse().ToList();
             }
             parametros.todasActuaciones = chkTodasLin.Checked;
             if (!chkTodasLin.Checked && dgvLinea.Rows.Count>0)
             {
                 // Same rule as the managers: the comma-separated ids in the Tag are sent reversed,
                 // and only when not all lines are chosen and the grid has rows.
-                parametros.actuaciones = dgvLinea.Tag.ToString().Split(',').Reverse().ToList();
+                parametros.actuaciones = dgvLinea.Tag.ToString().Split(',').AsEnumerable().Reverse().ToList();
             }
             parametros.havingSelect = TieneHaving();
 
@@ -48,7 +48,7 @@ namespace GalleTra
 
             // The reviewed-projects variant is sent as type 0 to the list query. Every other type
             // is sent as its enum value.
-            if (tipo == TipoInformacion.transicionProyectosERevisados)
+            if (tipo == TipoInformacion.VerificacionesProyectosRelacionados)
             {
                 parametros.tipoInformacion = 0;
             }
@@ -103,12 +103,12 @@ namespace GalleTra
             parametros.todosGestores = chkTodosGes.Checked;
             if (!chkTodosGes.Checked && dgvGestor.Rows.Count > 0)
             {
-                parametros.gestores = dgvGestor.Tag.ToString().Split(',').Reverse().ToList();
+                parametros.gestores = dgvGestor.Tag.ToString().Split(',').AsEnumerable().Reverse().ToList();
             }
             parametros.todasActuaciones = chkTodasLin.Checked;
             if (!chkTodasLin.Checked && dgvLinea.Rows.Count > 0)
             {
-                parametros.actuaciones = dgvLinea.Tag.ToString().Split(',').Reverse().ToList();
+                parametros.actuaciones = dgvLinea.Tag.ToString().Split(',').AsEnumerable().Reverse().ToList();
             }
             parametros.havingSelect = TieneHaving();
 
@@ -217,14 +217,14 @@ namespace GalleTra
                 // return leaves every counter cleared and the user gets a message.
                 ClearData(rbRegAyuda);
 
-                GetComboEstadosValues(TipoInformacion.transicionRegimen);
+                GetComboEstadosValues(TipoInformacion.Subvenciones);
                 if (cboEstado.Items.Count == 0)
                 {
-                    IAMessage.Show(this, REuropa2020.Instance.GetString("SinEstadosConsulte"), null, eButtonsIAMessage.Ok);
+                    IAMessage.Show(this, REuropa2020.Instance.GetString("SinEstadosConsulte"), null, eButtonsIAMessage.Ok, eIconIAMessage.Atencion);
                     return;
                 }
 
-                ParametrosGetTransitar parametrosPendientes = GetParametrosTransitar(TipoInformacion.transicionRegimen);
+                ParametrosGetTransitar parametrosPendientes = GetParametrosTransitar(TipoInformacion.Subvenciones);
                 SubvencionTransitar subvencionesPendientes = _subvencionesRepository.CargarSubvencionesTransicion(GetParametrosTransitarResponse(parametrosPendientes, false));
 
                 List<string> lsPendientes = new List<string>();
@@ -244,7 +244,7 @@ namespace GalleTra
                 }
 
 
-                ParametrosGetTransitar parametrosAtran = GetParametrosTransitar(TipoInformacion.transicionRegimen, false);
+                ParametrosGetTransitar parametrosAtran = GetParametrosTransitar(TipoInformacion.Subvenciones, false);
                 SubvencionTransitar subvencionesAtran = _subvencionesRepository.CargarSubvencionesTransicion(GetParametrosTransitarResponse(parametrosAtran, false));
                 if (subvencionesAtran != null && subvencionesAtran.items != null && subvencionesAtran.items.Any())
                 {
@@ -279,7 +279,7 @@ namespace GalleTra
 
                 // The mandatory-list counters are refreshed after the main counters, using the
                 // same type.
-                GetContadoresListasObligatorias(TipoInformacion.transicionRegimen);
+                GetContadoresListasObligatorias(TipoInformacion.Subvenciones);
             }
         }
 
@@ -302,16 +302,16 @@ namespace GalleTra
             {
                 ClearData(rbContratos);
 
-                GetComboEstadosValues(TipoInformacion.transicionContratos);
+                GetComboEstadosValues(TipoInformacion.Contratos);
                 if (cboEstado.Items.Count == 0)
                 {
-                    IAMessage.Show(this, REuropa2020.Instance.GetString("SinEstadosTransicionarConsulte"), null, eButtonsIAMessage.Ok);
+                    IAMessage.Show(this, REuropa2020.Instance.GetString("SinEstadosTransicionarConsulte"), null, eButtonsIAMessage.Ok, eIconIAMessage.Atencion);
                     return;
                 }
 
                 // Contracts follow the same pending, movable and not-movable steps as the schemes,
                 // keyed by idcont.
-                ParametrosGetTransitar parametrosPendientes = GetParametrosTransitar(TipoInformacion.transicionContratos);
+                ParametrosGetTransitar parametrosPendientes = GetParametrosTransitar(TipoInformacion.Contratos);
                 ContratoTransitar contratosPendientes = _contratosRepository.CargarContratosTransicion(GetParametrosTransitarResponse(parametrosPendientes, false));
 
                 List<string> lsPendientes = new List<string>();
@@ -331,7 +331,7 @@ namespace GalleTra
                 }
 
 
-                ParametrosGetTransitar parametrosAtran = GetParametrosTransitar(TipoInformacion.transicionContratos, false);
+                ParametrosGetTransitar parametrosAtran = GetParametrosTransitar(TipoInformacion.Contratos, false);
                 ContratoTransitar contratosAtran = _contratosRepository.CargarContratosTransicion(GetParametrosTransitarResponse(parametrosAtran, false));
                 if (contratosAtran != null && contratosAtran.items != null && contratosAtran.items.Any())
                 {
@@ -360,7 +360,7 @@ namespace GalleTra
                     btnNoContrato.Enabled = false;
                 }
 
-                GetContadoresListasObligatorias(TipoInformacion.transicionContratos);
+                GetContadoresListasObligatorias(TipoInformacion.Contratos);
             }
         }
 
@@ -379,15 +379,15 @@ namespace GalleTra
             {
                 ClearData(rbOperaciones);
 
-                GetComboEstadosValues(TipoInformacion.transicionProyectos);
+                GetComboEstadosValues(TipoInformacion.Operacion);
                 if (cboEstado.Items.Count == 0)
                 {
-                    IAMessage.Show(this, REuropa2020.Instance.GetString("SinEstadosConsulte"), null, eButtonsIAMessage.Ok);
+                    IAMessage.Show(this, REuropa2020.Instance.GetString("SinEstadosConsulte"), null, eButtonsIAMessage.Ok, eIconIAMessage.Atencion);
                     return;
                 }
 
                 //Proyectos
-                ParametrosGetTransitar parametrosPendientes = GetParametrosTransitar(TipoInformacion.transicionProyectos);
+                ParametrosGetTransitar parametrosPendientes = GetParametrosTransitar(TipoInformacion.Operacion);
                 // Projects follow the same steps, keyed by prid, using the plain project type
                 // rather than the reviewed variant.
                 ProyectoTransitar proyectosPendientes = _operacionesRepository.CargarProyectosTransicion(GetParametrosTransitarResponse(parametrosPendientes, false));
@@ -409,7 +409,7 @@ namespace GalleTra
                 }
 
 
-                ParametrosGetTransitar parametrosAtran = GetParametrosTransitar(TipoInformacion.transicionProyectos, false);
+                ParametrosGetTransitar parametrosAtran = GetParametrosTransitar(TipoInformacion.Operacion, false);
                 ProyectoTransitar proyectosAtran = _operacionesRepository.CargarProyectosTransicion(GetParametrosTransitarResponse(parametrosAtran, false));                
                 if (proyectosAtran != null && proyectosAtran.items != null && proyectosAtran.items.Any())
                 {
@@ -438,7 +438,7 @@ namespace GalleTra
                     btnNoOpe.Enabled = false;
                 }
 
-                GetContadoresListasObligatorias(TipoInformacion.transicionProyectos);
+                GetContadoresListasObligatorias(TipoInformacion.Operacion);
             }
         }
 

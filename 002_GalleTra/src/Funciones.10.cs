@@ -111,7 +111,7 @@ namespace GalleTra
 
                     // The new criterion allows contracts only if it is classified with a
                     // management method whose CODCONTAB is MG_CONTRATOS.
-                    DataTable dtMetodosGestion = miInt.RecuperaDatos("SELECT IDMETODO FROM TMETODOGESTION A INNER JOIN CSOCLASIF B ON A.IDMETODO = B.IDCLASIF WHERE B.IDCSO = '" + idCSONuevoSql + "' AND TIPO = " + (int)eClasif.eClasif_MetodoGest + " AND CODCONTAB = 'MG_CONTRATOS'").Tables[0];
+                    DataTable dtMetodosGestion = miInt.RecuperaDatos("SELECT IDMETODO FROM TMETODOGESTION A INNER JOIN CSOCLASIF B ON A.IDMETODO = B.IDCLASIF WHERE B.IDCSO = '" + idCSONuevoSql + "' AND TIPO = " + (int)SYRIVO.TELVANOR.Plataforma.TipoCSOClasif.MetodoGes + " AND CODCONTAB = 'MG_CONTRATOS'").Tables[0];
                     DataTable dtContratosOper = miInt.RecuperaDatos("SELECT IDCONT FROM CONTRATOS_OPER WHERE IDOPER = '" + idOperacionSql + "'").Tables[0];
                     if (dtMetodosGestion.Rows.Count == 0 && dtContratosOper.Rows.Count > 0)
                     {

@@ -78,7 +78,7 @@ namespace GalleTra
                                                 (!string.IsNullOrEmpty(CampoCodigo) ? ", PA." + CampoCodigo + " " : "") +
                                                 " FROM " + strTablaValidar + " A " + innerr;
 
-                                if (VarGlobal.eGRevTriestado != TipoIndicadorGestion.none && bLocalizacionOculta)
+                                if (VarGlobal.eGRevTriestado != SYRIVO.TELVANOR.Plataforma.Controles.eTipoUsaRevisado.NoUsa && bLocalizacionOculta)
                                 {
                                     strSQL += "LEFT JOIN (SELECT * FROM PRPOLITICA WHERE (NVL(ESTADO, 0) > " + VarGlobal.estadoEdicion + " OR (NVL(ESTADO,0) = " + VarGlobal.estadoEdicion + " AND NVL(REVISADO,0) = 1)) AND IDLISTA = " + drLista["IDLISTA"].ToString() +
                                                 ") G ON A." + campoId + " = G.IDASIG  OR A." + campoId + " = G.IDASIG2";
@@ -107,11 +107,11 @@ namespace GalleTra
                                                         " LEFT JOIN PROYECTOS GPEV ON GEV.GAPROYECTO = GPEV.PRID " +
                                                         " LEFT JOIN AYUDAS_PROYECTO AYV ON GPEV.PRID = AYV.PRID " +
                                                         " LEFT JOIN TREGIMENAYUDAS GRAEV ON AYV.IDREGIMEN = GRAEV.IDREGIMEN ";
-                                if (VarGlobal.TipoProv == eTipoProveedor.Oracle)
+                                if (VarGlobal.TipoProv == eTipoProveedor.ORACLE)
                                 {
                                     strSQL += $"WHERE (A.EVALUABLE = 1 AND INSTR(A.VALOR_SI_CUMPLE, C.VALOR) = 0) ";
                                 }
-                                else if (VarGlobal.TipoProv == eTipoProveedor.SQLServer)
+                                else if (VarGlobal.TipoProv == eTipoProveedor.SQLSERVER)
                                 {
                                     strSQL += $"WHERE (A.EVALUABLE = 1 AND CHARINDEX(C.VALOR, A.VALOR_SI_CUMPLE) = 0) ";
                                 }
@@ -170,7 +170,7 @@ namespace GalleTra
                                             item[campoId].ToString().Trim(),
                                             nombreElemento + " " + item[campoMensaje] +
                                             (!string.IsNullOrEmpty(CampoCodigo) && !string.IsNullOrEmpty(item[CampoCodigo].ToString()) ? ", " + Descripcion + ": " + item[CampoCodigo] : "") +
-                                            ": " + ((RecursosBase)REuropa2020.Instance).GetString("ErrorListaComprobacionOblig", drLista["NOMLISTA"], (VarGlobal.eGRevTriestado != TipoIndicadorGestion.none && bLocalizacionOculta ? ((RecursosBase)REuropa2020.Instance).GetString("ErrorListaComprobacionObligCont") : ".")));
+                                            ": " + ((RecursosBase)REuropa2020.Instance).GetString("ErrorListaComprobacionOblig", drLista["NOMLISTA"], (VarGlobal.eGRevTriestado != SYRIVO.TELVANOR.Plataforma.Controles.eTipoUsaRevisado.NoUsa && bLocalizacionOculta ? ((RecursosBase)REuropa2020.Instance).GetString("ErrorListaComprobacionObligCont") : ".")));
                                         erroresValidacion.Add(error);
                                         hayError = 1;
                                     }
@@ -345,7 +345,7 @@ namespace GalleTra
             }
         }
 
-        public static string ReemplazarParametro(string strMensaje, string[] strParametros, DataRow filaDatos, bool esSQL)
+        public static string ReemplazarParametro(string strMensaje, string[] strParametros, DataRow filaDatos, bool esSQL = false)
         {
             try
             {

@@ -96,47 +96,47 @@ namespace GalleTra
                 // as eListaComprobacion, leave strIdProyecto as IDASIG and every other key empty.
                 switch (nTipoInf)
                 {
-                    case TipoInformacion.eProyectos:
+                    case TipoInformacion.Operacion:
                         strIdProyecto = strIdProyecto;
                         break;
-                    case TipoInformacion.eProyectos_Anual:
+                    case TipoInformacion.Proyectos:
                         strIdProyGastos = strIdProyecto;
                         break;
-                    case TipoInformacion.eContratos:
+                    case TipoInformacion.Contratos:
                         strIdContrato = strIdProyecto;
                         break;
-                    case TipoInformacion.eGastos:
+                    case TipoInformacion.Gastos:
                         strIdGasto = strIdProyecto;
                         break;
-                    case TipoInformacion.eControles:
-                    case TipoInformacion.eControles_Anual:
-                    case TipoInformacion.eControles_Estratificacion:
+                    case TipoInformacion.Controles:
+                    case TipoInformacion.Verificaciones:
+                    case TipoInformacion.Universos:
                         strIdControl = strIdProyecto;
                         break;
-                    case TipoInformacion.eControles_Gasto:
+                    case TipoInformacion.ControlesGastosRelacionados:
                         strIdControl = strIdProyecto;
                         strIdGasto = strIdProyecto2;
                         break;
-                    case TipoInformacion.eControles_Proyecto_Anual:
+                    case TipoInformacion.ControlesProyectosRelacionados:
                         strIdControl = strIdProyecto;
                         strIdProyGastos = strIdProyecto2;
                         break;
-                    case TipoInformacion.eControles_Proyecto:
+                    case TipoInformacion.ControlesOperacionesRelacionadas:
                         strIdControl = strIdProyecto;
                         // From here on strIdProyecto holds IDASIG2, the project, not the control;
                         // the original IDASIG survives only in strIdControl.
                         strIdProyecto = strIdProyecto2;
                         break;
-                    case TipoInformacion.eDeclaracion:
+                    case TipoInformacion.DeclaracionGastos:
                         strIdDeclaracion = strIdProyecto;
                         break;
-                    case TipoInformacion.eControles_Declaracion:
+                    case TipoInformacion.DeclaracionOperacionesRelacionadas:
                         strIdDeclaracion = strIdProyecto;
                         // strIdProyecto is overwritten with IDASIG2, so the declaration query
                         // later filters by this project while strIdDeclaracion keeps IDASIG.
                         strIdProyecto = strIdProyecto2;
                         break;
-                    case TipoInformacion.eRegimenAyudas:
+                    case TipoInformacion.Subvenciones:
                         strIdRegimen = strIdProyecto;
                         break;
                 }
@@ -146,12 +146,12 @@ namespace GalleTra
                 // the checklist information type, and the first-level list id returned by
                 // GetListaCheckPrimerNivelGALBEFEN. In every other case the generic template
                 // further down is used.
-                if (VarGlobal.numComunidad == 103 && nTipoInf == TipoInformacion.eListaComprobacion
+                if (VarGlobal.numComunidad == 103 && nTipoInf == TipoInformacion.Listas
                     && numIdLista == GetListaCheckPrimerNivelGALBEFEN())
                 {
 
                     using (AsposeInterfaz oAD = new AsposeInterfaz("FListaCompGALBEFEN.docx", strCodLista,
-                               strIdPolitica, "", (int)TiposAccion.eConsultar))
+                               strIdPolitica, "", (int)TipoInformacion.Listas))
                     {
                         // The empty columns are placeholders so the returned row already has the
                         // right schema. They are filled in code below before the row is copied to
@@ -179,14 +179,14 @@ namespace GalleTra
 
 
                             var dsLC = p.RecuperaDatos(GetListaComprobacion(Utilidades.ObjAEntero(tIndicador.Rows[0]["IDLISTA"]), 
-                                strIdPolitica));
+                                strIdPolitica, ""));
                             // The table is renamed so the following lookup by "LISTA" finds it;
                             // RecuperaDatos returns it under another name.
                             dsLC.Tables[0].TableName = "LISTA";
                             // Must run before the table is copied to Word so the activated
                             // questions appear in the output.
                             ActivaPreguntas(dsLC);
-                            oAD.DataTableATablaWord(dsLC.Tables["LISTA"], 1, true, ApagarCeldasVacias: true, MarcadorFilaRepetir: true, ColumnaOcultar: 1);
+                            oAD.DataTableATablaWord(dsLC.Tables["LISTA"], 1, true, true, true, 1, true);
                         }
 
                         if (firmadoMultiple)
@@ -209,7 +209,7 @@ namespace GalleTra
 
                 // Generic layout: the header bookmarks depend on the information type, and the
                 // checklist body is added at the end by ImprimeLista.
-                using (AsposeInterfaz oAD = new AsposeInterfaz("FListasComp.dot", strCodLista, strIdPolitica, "", (int)TiposAccion.eConsultar))
+                using (AsposeInterfaz oAD = new AsposeInterfaz("FListasComp.dot", strCodLista, strIdPolitica, "", (int)TipoInformacion.Listas))
                 {
                     string strSQL = "";
                     // Starts as an empty table so the Dispose after the switch is valid even for
@@ -221,20 +221,20 @@ namespace GalleTra
                     // This list matches every type handled by the switch below. Any other type,
                     // eListaComprobacion included, gets only the common record fields and the list
                     // body.
-                    if ((nTipoInf == TipoInformacion.eProyectos) || (nTipoInf == TipoInformacion.eContratos) ||
-                        (nTipoInf == TipoInformacion.eProyectos_Anual) ||
-                        (nTipoInf == TipoInformacion.eGastos) || (nTipoInf == TipoInformacion.eControles_Gasto) ||
-                        (nTipoInf == TipoInformacion.eControles_Declaracion) || (nTipoInf == TipoInformacion.eControles_Proyecto_Anual) ||
-                        (nTipoInf == TipoInformacion.eControles_Proyecto) ||
-                        (nTipoInf == TipoInformacion.eControles) ||
-                        (nTipoInf == TipoInformacion.eDeclaracion) || (nTipoInf == TipoInformacion.eControles_Estratificacion) ||
-                        (nTipoInf == TipoInformacion.eRegimenAyudas))
+                    if ((nTipoInf == TipoInformacion.Operacion) || (nTipoInf == TipoInformacion.Contratos) ||
+                        (nTipoInf == TipoInformacion.Proyectos) ||
+                        (nTipoInf == TipoInformacion.Gastos) || (nTipoInf == TipoInformacion.ControlesGastosRelacionados) ||
+                        (nTipoInf == TipoInformacion.DeclaracionOperacionesRelacionadas) || (nTipoInf == TipoInformacion.ControlesProyectosRelacionados) ||
+                        (nTipoInf == TipoInformacion.ControlesOperacionesRelacionadas) ||
+                        (nTipoInf == TipoInformacion.Controles) ||
+                        (nTipoInf == TipoInformacion.DeclaracionGastos) || (nTipoInf == TipoInformacion.Universos) ||
+                        (nTipoInf == TipoInformacion.Subvenciones))
                     {
                         switch (nTipoInf)
                         {
 
-                            case TipoInformacion.eControles_Gasto:
-                            case TipoInformacion.eGastos:
+                            case TipoInformacion.ControlesGastosRelacionados:
+                            case TipoInformacion.Gastos:
 
                                 strSQL = "SELECT  GE.GECOD, GE.GEREF, M.MECODT,  M.MENOMBRE,  PRG.PRNOMBRE PROGRAMA, PRG.CODPROGRAMA, PRG.IDFONDO, TF.TFNOM FONDO, " +
                                          "B.CODIGO COD_EJE, B.DESCRIPCION EJE, B2.CODIGO COD_OT, B2.DESCRIPCION OT, B3.CODIGO COD_PRIORIDAD, B3.DESCRIPCION PRIORIDAD, B4.CODIGO COD_OE, B4.DESCRIPCION OE, " +
@@ -298,8 +298,8 @@ namespace GalleTra
                                 }
 
                                 break;
-                            case TipoInformacion.eControles_Proyecto:
-                            case TipoInformacion.eProyectos:
+                            case TipoInformacion.ControlesOperacionesRelacionadas:
+                            case TipoInformacion.Operacion:
 
                                 // MEDIDAS, PROGRAMAS and the first structure level are INNER
                                 // JOINs, so a project without a measure yields no row and its
@@ -381,8 +381,8 @@ namespace GalleTra
                                 }
 
                                 break;
-                            case TipoInformacion.eProyectos_Anual:
-                            case TipoInformacion.eControles_Proyecto_Anual:
+                            case TipoInformacion.Proyectos:
+                            case TipoInformacion.ControlesProyectosRelacionados:
 
                                 strSQL = "SELECT  GE.GECOD, GE.GEREF, M.MECODT,  M.MENOMBRE,  PRG.PRNOMBRE PROGRAMA, PRG.CODPROGRAMA, PRG.IDFONDO, TF.TFNOM FONDO, " +
                                          "B.CODIGO COD_EJE, B.DESCRIPCION EJE, B2.CODIGO COD_OT, B2.DESCRIPCION OT, B3.CODIGO COD_PRIORIDAD, B3.DESCRIPCION PRIORIDAD, B4.CODIGO COD_OE, B4.DESCRIPCION OE, " +
@@ -428,7 +428,7 @@ namespace GalleTra
                                 }
 
                                 break;
-                            case TipoInformacion.eContratos:
+                            case TipoInformacion.Contratos:
 
                                 strSQL = "SELECT  GE.GECOD, GE.GEREF, PRG.PRNOMBRE PROGRAMA, PRG.CODPROGRAMA, PRG.IDFONDO, TF.TFNOM FONDO, " +
                                          "COD_CONTRATO, OBJETO, NVL(IMPPRESUP_SI, 0) IMPPRESUP_SI, NVL(IMPADJ_SI, 0) IMPADJ_SI, D.DESCRIPCION NORMATIVA, IMPADJ_CI, IMPPRESUP_CI " +
@@ -497,7 +497,7 @@ namespace GalleTra
                                 }
 
                                 break;
-                            case TipoInformacion.eControles:
+                            case TipoInformacion.Controles:
 
                                 // rFila stays null for this case, so Gestor and Medida are filled
                                 // only here from the lists and the common block does nothing.
@@ -540,10 +540,10 @@ namespace GalleTra
                                 oAD.TextoAMarcador("Medida", sOps.ToString());
                                 // Clears the project cell because a control can cover several
                                 // projects and has no single one.
-                                oAD.TextoACelda(2, 3, 0);
+                                oAD.TextoACelda(2, 3, 0, "", false);
 
                                 break;
-                            case TipoInformacion.eControles_Estratificacion:
+                            case TipoInformacion.Universos:
 
                                 oAD.TextoACelda(2, 1, 0, "Cod. Universo");
                                 oAD.TextoACelda(2, 1, 1,
@@ -551,10 +551,10 @@ namespace GalleTra
                                 oAD.TextoACelda(2, 2, 0, "Descripción");
                                 oAD.TextoACelda(2, 2, 1,
                                     p.RecuperaValor("SELECT COMETMUESTRA FROM CONTROLES WHERE COID = '" + EscapaLiteralSql(strIdControl) + "'"));
-                                oAD.TextoACelda(2, 3, 0);
+                                oAD.TextoACelda(2, 3, 0, "", false);
 
                                 break;
-                            case TipoInformacion.eDeclaracion:
+                            case TipoInformacion.DeclaracionGastos:
 
                                 // For fund 2 the total comes from the annual project records not
                                 // marked as removed, and the paid and co-financed amounts are
@@ -626,7 +626,7 @@ namespace GalleTra
 
                                 }
                                 break;
-                            case TipoInformacion.eControles_Declaracion:
+                            case TipoInformacion.DeclaracionOperacionesRelacionadas:
                                 strSQL = "SELECT  GE.GECOD, GE.GEREF, M.MECODT,  M.MENOMBRE,  PRG.PRNOMBRE PROGRAMA, PRG.CODPROGRAMA, PRG.IDFONDO, TF.TFNOM FONDO, " +
                                          "B.CODIGO COD_EJE, B.DESCRIPCION EJE, B2.CODIGO COD_OT, B2.DESCRIPCION OT, B3.CODIGO COD_PRIORIDAD, B3.DESCRIPCION PRIORIDAD, B4.CODIGO COD_OE, B4.DESCRIPCION OE, " +
                                          "P.COD_OPERACION, P.PRNOMBRE, P.PROBSERV, " +
@@ -714,7 +714,7 @@ namespace GalleTra
                                 }
 
                                 break;
-                            case TipoInformacion.eRegimenAyudas:
+                            case TipoInformacion.Subvenciones:
 
 
                                 // SELECT * is read by the names NumAyuda and Nombre, so these
@@ -790,12 +790,12 @@ namespace GalleTra
                                 // Without measure columns the measure cell is cleared. For
                                 // controls and aid schemes this block does not run, because rFila
                                 // stays null, so the Medida set earlier is kept.
-                                oAD.TextoACelda(2, 2, 0);
+                                oAD.TextoACelda(2, 2, 0, "", false);
                             }
 
 
                             // Contracts keep the project list written earlier.
-                            if (nTipoInf != TipoInformacion.eContratos)
+                            if (nTipoInf != TipoInformacion.Contratos)
                             {
                                 if ((rFila.Table.Columns.Contains("COD_OPERACION")) && (rFila.Table.Columns.Contains("PRNOMBRE")))
                                 {
@@ -803,7 +803,7 @@ namespace GalleTra
                                 }
                                 else
                                 {
-                                    oAD.TextoACelda(2, 3, 0);
+                                    oAD.TextoACelda(2, 3, 0, "", false);
                                 }
                             }
 

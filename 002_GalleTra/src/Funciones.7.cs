@@ -321,7 +321,7 @@ namespace GalleTra
                     row["GAEXPE"] = row["GANUMERO"];
                 }
                 dt.Rows.Add(row);
-                DatosPorDefecto(dt.DataSet, global::SYRIVO.TELVANOR.Plataforma.TipoInformacion.MantenimientoGastosContables, 0);
+                DatosPorDefecto(dt.DataSet, global::SYRIVO.TELVANOR.Plataforma.TipoInformacion.Gastos, 0);
 
                 SentenciaSQL[] vsSql = new SentenciaSQL[0];
                 for (int k = 0; k <= dt.Rows.Count - 1; k++)
@@ -346,7 +346,7 @@ namespace GalleTra
                 {
                     Array.Resize(ref vsSql, vsSql.Length + 1);
                     vsSql[vsSql.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Insert,
-                                                    SqlInsertAnexo(global::SYRIVO.TELVANOR.Plataforma.TipoInformacion.MantenimientoGastosContables,
+                                                    SqlInsertAnexo(global::SYRIVO.TELVANOR.Plataforma.TipoInformacion.Gastos,
                                                                                         row["GAID"].ToString(),
                                                                                         0, 
                                                                                     "Documentación anexa desde la carga de contabilidad", 

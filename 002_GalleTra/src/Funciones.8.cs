@@ -179,7 +179,7 @@ namespace GalleTra
                     // are left alone, except the synthetic row.
                     if (dr.RowState != DataRowState.Unchanged || borr)
                     {
-                        if (tipoInf == TipoInformacion.PROYECTO)
+                        if (tipoInf == TipoInformacion.Operacion)
                         {
                             // The first row that sets idGestor fixes it for every following row,
                             // because idGestor is not reset inside the loop.
@@ -215,7 +215,7 @@ namespace GalleTra
                             if (String.IsNullOrEmpty(dr["PRVERSION"].ToString()))
                                 dr["PRVERSION"] = 1;
                         }
-                        else if (tipoInf == TipoInformacion.GASTO)
+                        else if (tipoInf == TipoInformacion.Gastos)
                         {
                             if (idGestor == 0 && !string.IsNullOrEmpty(dr["GAGES"].ToString()))
                             {
@@ -410,7 +410,7 @@ namespace GalleTra
                         // UPDATE.
                         if (!dr["CODVERIFADM"].ToString().Equals(codVerifAdm))
                         {
-                            valoresRegistro += (!string.IsNullOrEmpty(valoresRegistro) ? ", " : "") + "CODVERIFADM = " + Utilidades.DarFormatoBD(codVerifAdm, TipoCampo.STRING);
+                            valoresRegistro += (!string.IsNullOrEmpty(valoresRegistro) ? ", " : "") + "CODVERIFADM = " + Utilidades.DarFormatoBD(codVerifAdm, TipoCampo.Cadena);
                         }
                     }
                     if (Utilidades.ObjAEntero(dr["FECHAINIVERIF_MANUAL"]) == 0)
@@ -440,7 +440,7 @@ namespace GalleTra
                         }
                         if (!dr["CODVERIFINSITU"].ToString().Equals(codVerifInsitu))
                         {
-                            valoresRegistro += (!string.IsNullOrEmpty(valoresRegistro) ? ", " : "") + "CODVERIFINSITU = " + Utilidades.DarFormatoBD(codVerifInsitu, TipoCampo.STRING);
+                            valoresRegistro += (!string.IsNullOrEmpty(valoresRegistro) ? ", " : "") + "CODVERIFINSITU = " + Utilidades.DarFormatoBD(codVerifInsitu, TipoCampo.Cadena);
                         }
                     }
                     if (!string.IsNullOrEmpty(valoresRegistro))

@@ -85,40 +85,40 @@ namespace GalleTra
     {
       switch (eInfo)
       {
-        case TipoInformacion.OPERACION:
+        case TipoInformacion.Operacion:
           if (this._dtOperaciones == null | actualizar)
             this._dtOperaciones = this._miInt
               .RecuperaDatos("SELECT PRID, NVL(ENVIADOFONDOS, 0) ENVIADOFONDOS, ESTADO FROM PROYECTOS")
               .Tables[0];
           break;
-        case TipoInformacion.GASTO:
+        case TipoInformacion.Gastos:
           if (this._dtGastos == null | actualizar)
             this._dtGastos = this._miInt
               .RecuperaDatos("SELECT GAID, GAPROYECTO, AXGANUMERO, NVL(ENVIADOFONDOS, 0) ENVIADOFONDOS, ESTADO, GADESCERTIFICACION FROM GASTOS")
               .Tables[0];
           break;
-        case TipoInformacion.PGASTO:
+        case TipoInformacion.Proyectos:
           if (this._dtProyectos == null | actualizar)
             this._dtProyectos = this._miInt
               .RecuperaDatos("SELECT ID, IDOPER, NVL(ENVIADOFONDOS, 0) ENVIADOFONDOS, ESTADO, DESCERTIFICACION FROM PROYEC_GASTOS")
               .Tables[0];
           break;
-        case TipoInformacion.INDICADOR:
+        case TipoInformacion.DefinicionIndicadores:
           if (this._dtIndicadores == null | actualizar)
             this._dtIndicadores = this._miInt
               .RecuperaDatos("SELECT IGID, IGCIND, IGPROYECTO, NVL(ENVIADOFONDOS, 0) ENVIADOFONDOS, ESTADO FROM IndGes")
               .Tables[0];
           break;
-        case TipoInformacion.POLITICA:
-        case TipoInformacion.HORIZONTALPRIOS:
-        case TipoInformacion.VERTICALPRIOS:
+        case TipoInformacion.Listas:
+        case TipoInformacion.CriteriosPriorizacion:
+        case TipoInformacion.CriteriosSeleccion:
           if (this._dtListas == null | actualizar)
             this._dtListas = this._miInt
               .RecuperaDatos(@"SELECT POL.IDPOLITICA, POL.IDLISTA, POL.IDASIG, POL.IDASIG2, POL.IDTIPOINF, NVL(POL.ENVIADOFONDOS, 0) ENVIADOFONDOS, POL.ESTADO, L.IDPROCESO FROM PRPOLITICA POL INNER JOIN LISTA L ON L.IDLISTA = POL.IDLISTA")
               .Tables[0];
           break;
-        case TipoInformacion.CTOYPBSVERIFICACION:
-        case TipoInformacion.CTOYPBSCONTROL:
+        case TipoInformacion.Verificaciones:
+        case TipoInformacion.Controles:
 
           if (this._dtPobCerrada == null | actualizar)
             this._dtPobCerrada = this._miInt
@@ -154,11 +154,11 @@ namespace GalleTra
 
       switch (tipoInformacion)
       {
-        case TipoInformacion.GASTO:
-          Cargar(TipoInformacion.GASTO);
+        case TipoInformacion.Gastos:
+          Cargar(TipoInformacion.Gastos);
           DataRow[] registros_d = this._dtGastos.Select("GAID = '" + id + "'");
           DataRow[] perm = this._dtPermisos.Select("IDTIPO = 73");
-          Cargar(TipoInformacion.CTOYPBSCONTROL);
+          Cargar(TipoInformacion.Controles);
           DataRow[] poblCerr = this._dtPobCerrada.Select("IDGASTO = '" + id + "'");
 
           if (registros_d.Length > 0 && !registros_d[0]["ESTADO"].ToString().Equals(VarGlobal.estadoEdicion.ToString()))
@@ -194,9 +194,9 @@ namespace GalleTra
             sentSQL[sentSQL.Length - 1] = null;
 
           break;
-        case TipoInformacion.PGASTO:
-          Cargar(TipoInformacion.PGASTO);
-          Cargar(TipoInformacion.CTOYPBSCONTROL);
+        case TipoInformacion.Proyectos:
+          Cargar(TipoInformacion.Proyectos);
+          Cargar(TipoInformacion.Controles);
           DataRow[] registros_p = this._dtProyectos.Select("ID = '" + id + "'");
           DataRow[] permp = this._dtPermisos.Select("IDTIPO = 84");
           DataRow[] poblCerrP = this._dtPobCerrada.Select("IDPROYGASTO = '" + id + "'");
@@ -225,7 +225,7 @@ namespace GalleTra
           Array.Resize(ref sentSQL, sentSQL.Length + 1);
           sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PROYEC_GASTOS WHERE ID='" + id + "'", "PROYEC_GASTOS");
           break;
-        case TipoInformacion.DOCUMENTO:
+        case TipoInformacion.DocumentacionAdjunta:
           DataRow[] permd = this._dtPermisos.Select("IDTIPO = 82");
 
           if (!(permd.Length > 0) || permd[0]["BORRADO"].ToString().Equals("0"))
@@ -234,10 +234,10 @@ namespace GalleTra
           Array.Resize(ref sentSQL, sentSQL.Length + 1);
           sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "UPDATE PROYDOCUMENTO SET DOCIDASIG = NULL, DOCIDASIG2 = NULL, DOCIDASIG3 = NULL, BORRADO = 1 WHERE ID='" + id + "'", "PROYDOCUMENTO");
           break;
-        case TipoInformacion.POLITICA:
-        case TipoInformacion.HORIZONTALPRIOS:
-        case TipoInformacion.VERTICALPRIOS:
-          Cargar(TipoInformacion.POLITICA);
+        case TipoInformacion.Listas:
+        case TipoInformacion.CriteriosPriorizacion:
+        case TipoInformacion.CriteriosSeleccion:
+          Cargar(TipoInformacion.Listas);
           DataRow[] registros_po = this._dtListas.Select("IDPOLITICA = '" + id + "'");
 
           if (registros_po.Length > 0)
@@ -262,19 +262,19 @@ namespace GalleTra
             sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PRPOLITICA WHERE IDPOLITICA='" + id + "'", "PRPOLITICA");
 
           break;
-        case TipoInformacion.METAINDICADOR:
+        case TipoInformacion.IndicadoresDetalle:
           EliminarListas(ref sentSQL, id);
           EliminarDocumentos(ref sentSQL, id);
-          Cargar(TipoInformacion.INDICADOR);
+          Cargar(TipoInformacion.DefinicionIndicadores);
           DataRow[] regInd = this._dtIndicadores.Select("IGCIND = '" + id + "'");
           foreach (DataRow fila in regInd)
-            EliminarElemento(ref sentSQL, TipoInformacion.INDICADOR, fila["IGID"].ToString(), true);
+            EliminarElemento(ref sentSQL, TipoInformacion.DefinicionIndicadores, fila["IGID"].ToString(), true);
 
           Array.Resize(ref sentSQL, sentSQL.Length + 1);
           sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM INDGENERICOS WHERE CP = " + VarGlobal.nGPrograma + " AND INGNID='" + id + "'", "INDGENERICOS");
           break;
-        case TipoInformacion.INDICADOR:
-          Cargar(TipoInformacion.INDICADOR);
+        case TipoInformacion.DefinicionIndicadores:
+          Cargar(TipoInformacion.DefinicionIndicadores);
           DataRow[] registros_i = this._dtIndicadores.Select("IGID = '" + id + "'");
           DataRow[] permi = this._dtPermisos.Select("IDTIPO = 75");
 
@@ -290,11 +290,11 @@ namespace GalleTra
 
           Array.Resize(ref sentSQL, sentSQL.Length + 2);
           sentSQL[sentSQL.Length - 2] = new SentenciaSQL(Log.eTipoLineaLog.Delete,
-            "DELETE FROM GRUPO_TERCEROS WHERE IDTIPO = " + Utilidades.ObjAEntero(TipoInformacion.INDICADOR) + " AND IDELEMENTO = '" + id + "'",
+            "DELETE FROM GRUPO_TERCEROS WHERE IDTIPO = " + Utilidades.ObjAEntero(TipoInformacion.DefinicionIndicadores) + " AND IDELEMENTO = '" + id + "'",
             "GRUPO_TERCEROS");
           sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM IndGes WHERE IGID='" + id + "'", "IndGes");
           break;
-        case TipoInformacion.PROYECTOSPREVISTOS:
+        case TipoInformacion.PrevisionIndicadores:
           EliminarListas(ref sentSQL, id);
           DataTable dPrev = this._miInt.RecuperaDatos("SELECT PIPIDPROY, PIPIDIND FROM PRINDPREV WHERE PIPID = '" + id + "'").Tables[0];
           if (dPrev.Rows.Count > 0)
@@ -304,15 +304,15 @@ namespace GalleTra
           Array.Resize(ref sentSQL, sentSQL.Length + 1);
           sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PRINDPREV WHERE PIPID='" + id + "'", "PRINDPREV");
           break;
-        case TipoInformacion.PROMOTORES:
+        case TipoInformacion.Beneficiarios:
           EliminarListas(ref sentSQL, id);
           EliminarDocumentos(ref sentSQL, id);
 
           Array.Resize(ref sentSQL, sentSQL.Length + 1);
           sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PROYPROMOTORES WHERE ID='" + id + "'", "PROYPROMOTORES");
           break;
-        case TipoInformacion.CTOYPBSVERIFICACION:
-        case TipoInformacion.CTOYPBSCONTROL:
+        case TipoInformacion.Verificaciones:
+        case TipoInformacion.Controles:
           EliminarListas(ref sentSQL, id);
           EliminarDocumentos(ref sentSQL, id);
 
@@ -330,8 +330,8 @@ namespace GalleTra
 
           sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM CONTROLES WHERE COID='" + id + "'", "CONTROLES", (List<string>)null);
           break;
-        case TipoInformacion.MUESTRAVERIFICACION:
-        case TipoInformacion.MUESTRACONTROL:
+        case TipoInformacion.VerificacionesOperacionesRelacionadas:
+        case TipoInformacion.ControlesOperacionesRelacionadas:
           EliminarListas(ref sentSQL, id, id2);
           EliminarDocumentos(ref sentSQL, id, id2);
 
@@ -340,23 +340,23 @@ namespace GalleTra
 
           if (VarGlobal.nGFondo == 2)
           {
-            Cargar(TipoInformacion.PGASTO);
+            Cargar(TipoInformacion.Proyectos);
             foreach (DataRow fila in this._dtProyectos.Select("IDOPER = '" + id2 + "'"))
             {
-              EliminarElemento(ref sentSQL, tipoInformacion == TipoInformacion.MUESTRAVERIFICACION ? TipoInformacion.MUESTRAVERIFICACIONPG : TipoInformacion.MUESTRACONTROLPG, id, fila["ID"].ToString(), true);
+              EliminarElemento(ref sentSQL, tipoInformacion == TipoInformacion.VerificacionesOperacionesRelacionadas ? TipoInformacion.VerificacionesProyectosRelacionados : TipoInformacion.ControlesProyectosRelacionados, id, fila["ID"].ToString(), true);
             }
           }
           break;
-        case TipoInformacion.MUESTRAVERIFICACIONPG:
-        case TipoInformacion.MUESTRACONTROLPG:
+        case TipoInformacion.VerificacionesProyectosRelacionados:
+        case TipoInformacion.ControlesProyectosRelacionados:
           EliminarListas(ref sentSQL, id, id2);
           EliminarDocumentos(ref sentSQL, id, id2);
 
           Array.Resize(ref sentSQL, sentSQL.Length + 1);
           sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM CONTROLESPROYGASTOS WHERE IDCONTROL= '" + id + "' AND IDProyGasto = '" + id2 + "'", "CONTROLESPROYGASTOS", (List<string>)null);
           break;
-        case TipoInformacion.MUESTRAVERIFICACIONG:
-        case TipoInformacion.MUESTRACONTROLG:
+        case TipoInformacion.VerificacionesGastosRelacionados:
+        case TipoInformacion.ControlesGastosRelacionados:
           EliminarListas(ref sentSQL, id, id2);
           EliminarDocumentos(ref sentSQL, id, id2);
 
@@ -364,7 +364,7 @@ namespace GalleTra
           sentSQL[sentSQL.Length - 2] = new SentenciaSQL("UPDATE GAST_ELEG SET IDVERIFICACION = NULL WHERE IDVERIFICACION = '" + id + "' AND IDGASTO ='" + id2 + "'");
           sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM CONTROLESGASTOS WHERE IDCONTROL= '" + id + "' AND IDGASTO = '" + id2 + "'", "CONTROLESGASTOS", (List<string>)null);
           break;
-        case TipoInformacion.CERTIFICACION:
+        case TipoInformacion.Certificacion:
           EliminarListas(ref sentSQL, id);
           EliminarDocumentos(ref sentSQL, id);
 
@@ -382,14 +382,14 @@ namespace GalleTra
 
           sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM CERTIFICACIONES WHERE CEID = '" + id + "'", "CERTIFICACIONES", (List<string>)null);
           break;
-        case TipoInformacion.JUSTEXPROP:
+        case TipoInformacion.SubvencionesJustificacion:
           EliminarListas(ref sentSQL, id);
           EliminarDocumentos(ref sentSQL, id);
 
           Array.Resize(ref sentSQL, sentSQL.Length + 1);
           sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM JUST_EXPROP WHERE IDJUST='" + id + "'", "JUST_EXPROP");
           break;
-        case TipoInformacion.INSTRFINANCIEROS:
+        case TipoInformacion.InstrumentosFinancieros:
           EliminarListas(ref sentSQL, id);
           EliminarDocumentos(ref sentSQL, id);
 
@@ -397,7 +397,7 @@ namespace GalleTra
           sentSQL[sentSQL.Length - 2] = new SentenciaSQL("DELETE FROM INSTR_FINANCIEROS_INFO WHERE IDIFINAN='" + id + "'");
           sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM INSTR_FINANCIEROS WHERE IDIFINAN='" + id + "'", "INSTR_FINANCIEROS");
           break;
-        case TipoInformacion.PERSONAL:
+        case TipoInformacion.Personal:
           EliminarListas(ref sentSQL, id);
           EliminarDocumentos(ref sentSQL, id);
 
@@ -405,21 +405,21 @@ namespace GalleTra
           sentSQL[sentSQL.Length - 2] = new SentenciaSQL("DELETE FROM GASTOSPERSONAL WHERE IDPERSONA='" + id + "'");
           sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PERSONAL WHERE IDPERSONA='" + id + "'", "PERSONAL");
           break;
-        case TipoInformacion.PERSONALGASTO:
+        case TipoInformacion.GastosPersonal:
           EliminarListas(ref sentSQL, id);
           EliminarDocumentos(ref sentSQL, id);
 
           Array.Resize(ref sentSQL, sentSQL.Length + 1);
           sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM GASTOSPERSONAL WHERE IDGASTO='" + id + "'", "GASTOSPERSONAL");
           break;
-        case TipoInformacion.PERSONALINGRESO:
+        case TipoInformacion.FicheroIngresos:
           EliminarListas(ref sentSQL, id);
           EliminarDocumentos(ref sentSQL, id);
 
           Array.Resize(ref sentSQL, sentSQL.Length + 1);
           sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM FICHEROINGRESOS WHERE IDINGRESO='" + id + "'", "FICHEROINGRESOS");
           break;
-        case TipoInformacion.PERSONALGASTODIETA:
+        case TipoInformacion.GastoDietasViajes:
           EliminarListas(ref sentSQL, id);
           EliminarDocumentos(ref sentSQL, id);
 
@@ -501,11 +501,11 @@ namespace GalleTra
     {
       try
       {
-        Cargar(TipoInformacion.POLITICA);
+        Cargar(TipoInformacion.Listas);
 
         foreach (DataRow fila in this._dtListas.Select("IDASIG='" + idAsig + "'" + (!String.IsNullOrEmpty(idAsig2) ? " AND IDASIG2 = '" + idAsig2 + "'" : "")))
         {
-          EliminarElemento(ref sentSQL, TipoInformacion.POLITICA, fila["IDPOLITICA"].ToString(), true);
+          EliminarElemento(ref sentSQL, TipoInformacion.Listas, fila["IDPOLITICA"].ToString(), true);
         }
 
         return true;

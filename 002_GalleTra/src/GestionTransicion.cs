@@ -107,11 +107,11 @@ namespace GalleTra
             {
                 switch(TipoInfo)
                 {
-                    case TipoInformacion.Aydcon:
+                    case TipoInformacion.Subvenciones:
                         {
                             return "Reg. Ayudas / Convocatorias";
                         }
-                    case TipoInformacion.Proyecto:
+                    case TipoInformacion.Convenios:
                         {
                             return "Convenios";
                         }
@@ -119,39 +119,39 @@ namespace GalleTra
                         {
                             return "Operaciones";
                         }
-                    case TipoInformacion.Proyectado:
+                    case TipoInformacion.Proyectos:
                         {
                             return "Proyectos";
                         }
-                    case TipoInformacion.Contrato:
+                    case TipoInformacion.Contratos:
                         {
                             return "Contratos";
                         }
-                    case TipoInformacion.Gasto:
+                    case TipoInformacion.Gastos:
                         {
                             return "Gastos";
                         }
-                    case TipoInformacion.Declgestor:
+                    case TipoInformacion.DeclaracionGastos:
                         {
                             return "Declaraciones del gestor";
                         }
-                    case TipoInformacion.Poblacion:
+                    case TipoInformacion.Universos:
                         {
                             return "Universos";
                         }
-                    case TipoInformacion.Politica:
+                    case TipoInformacion.Listas:
                         {
                             return "Listas";
                         }
-                    case TipoInformacion.Prevision:
+                    case TipoInformacion.PrevisionIndicadores:
                         {
                             return "Indicadores previstos";
                         }
-                    case TipoInformacion.Indicador:
+                    case TipoInformacion.DefinicionIndicadores:
                         {
                             return "Indicadores";
                         }
-                    case TipoInformacion.ComunicadoIndicador:
+                    case TipoInformacion.ComunicadoIndicadores:
                         {
                             return "Comunicados de Indicadores";
                         }
@@ -174,7 +174,7 @@ namespace GalleTra
             {
                 switch(TipoInfo)
                 {
-                    case TipoInformacion.Aydcon:
+                    case TipoInformacion.Subvenciones:
                         {
                             return "TREGIMENAYUDAS";
                         }
@@ -182,19 +182,19 @@ namespace GalleTra
                         {
                             return "PROYECTOS";
                         }
-                    case TipoInformacion.Proyectado:
+                    case TipoInformacion.Proyectos:
                         {
                             return "PROYEC_GASTOS";
                         }
-                    case TipoInformacion.Contrato:
+                    case TipoInformacion.Contratos:
                         {
                             return "CONTRATOS";
                         }
-                    case TipoInformacion.Politica:
+                    case TipoInformacion.Listas:
                         {
                             return "PRPOLITICA";
                         }
-                    case TipoInformacion.Prevision:
+                    case TipoInformacion.PrevisionIndicadores:
                         {
                             return "PRINDPREV";
                         }
@@ -213,18 +213,18 @@ namespace GalleTra
             {
                 switch(TipoInfo)
                 {
-                    case TipoInformacion.Aydcon:
+                    case TipoInformacion.Subvenciones:
                     case TipoInformacion.Operacion:
-                    case TipoInformacion.Proyectado:
-                    case TipoInformacion.Proyecto:
-                    case TipoInformacion.Contrato:
-                    case TipoInformacion.Gasto:
-                    case TipoInformacion.Declgestor:
-                    case TipoInformacion.Poblacion:
-                    case TipoInformacion.Politica:
-                    case TipoInformacion.Prevision:
-                    case TipoInformacion.Indicador:
-                    case TipoInformacion.ComunicadoIndicador:
+                    case TipoInformacion.Proyectos:
+                    case TipoInformacion.Convenios:
+                    case TipoInformacion.Contratos:
+                    case TipoInformacion.Gastos:
+                    case TipoInformacion.DeclaracionGastos:
+                    case TipoInformacion.Universos:
+                    case TipoInformacion.Listas:
+                    case TipoInformacion.PrevisionIndicadores:
+                    case TipoInformacion.DefinicionIndicadores:
+                    case TipoInformacion.ComunicadoIndicadores:
                     case TipoInformacion.InformeAnual:
                         {
                             return dr[0].ToString();
@@ -243,7 +243,7 @@ namespace GalleTra
             {
                 switch(TipoInfo)
                 {
-                    case TipoInformacion.Aydcon:
+                    case TipoInformacion.Subvenciones:
                         {
                             return "IDREGIMEN = '" + EscapaSQL(Id(dr)) + "'";
                         }
@@ -251,19 +251,19 @@ namespace GalleTra
                         {
                             return "PRID = '" + EscapaSQL(Id(dr)) + "'";
                         }
-                    case TipoInformacion.Proyectado:
+                    case TipoInformacion.Proyectos:
                         {
                             return "ID = '" + EscapaSQL(Id(dr)) + "'";
                         }
-                    case TipoInformacion.Contrato:
+                    case TipoInformacion.Contratos:
                         {
                             return "IDCONT = '" + EscapaSQL(Id(dr)) + "'";
                         }
-                    case TipoInformacion.Politica:
+                    case TipoInformacion.Listas:
                         {
                             return "IDPOLITICA = '" + EscapaSQL(Id(dr)) + "'";
                         }
-                    case TipoInformacion.Prevision:
+                    case TipoInformacion.PrevisionIndicadores:
                         {
                             return "PIPID = '" + EscapaSQL(Id(dr)) + "'";
                         }
@@ -321,7 +321,7 @@ namespace GalleTra
             TransicionElemento transElem;
 
             //Primero la transición de ayudas y convocatorias
-            if(this.Elementos.TryGetValue(TipoInformacion.Aydcon, out transElem))
+            if(this.Elementos.TryGetValue(TipoInformacion.Subvenciones, out transElem))
                 if(transElem?.CuentaDatos() > 0) // Si hay ayudas que transitar....
                 {
                     transElem.TransitarEnLotes(idTransaccion, ref ultimoIdDet, lblEstado, miInt, 200);
@@ -335,28 +335,28 @@ namespace GalleTra
                 }
 
             //Tercero la transición de proyectos
-            if(this.Elementos.TryGetValue(TipoInformacion.Proyectado, out transElem))
+            if(this.Elementos.TryGetValue(TipoInformacion.Proyectos, out transElem))
                 if(transElem?.CuentaDatos() > 0) // Si hay proyectos que transitar....
                 {
                     transElem.TransitarEnLotes(idTransaccion, ref ultimoIdDet, lblEstado, miInt, 200);
                 }
 
             //Cuarto la transición de contratos
-            if(this.Elementos.TryGetValue(TipoInformacion.Contrato, out transElem))
+            if(this.Elementos.TryGetValue(TipoInformacion.Contratos, out transElem))
                 if(transElem?.CuentaDatos() > 0) // Si hay contratos que transitar....
                 {
                     transElem.TransitarEnLotes(idTransaccion, ref ultimoIdDet, lblEstado, miInt, 200);
                 }
 
             //Quinto la transición de listas
-            if(this.Elementos.TryGetValue(TipoInformacion.Politica, out transElem))
+            if(this.Elementos.TryGetValue(TipoInformacion.Listas, out transElem))
                 if(transElem?.CuentaDatos() > 0) // Si hay listas que transitar....
                 {
                     transElem.TransitarEnLotes(idTransaccion, ref ultimoIdDet, lblEstado, miInt, 200);
                 }
 
             // Sexto la transición de indicadores previstos
-            if(this.Elementos.TryGetValue(TipoInformacion.Prevision, out transElem))
+            if(this.Elementos.TryGetValue(TipoInformacion.PrevisionIndicadores, out transElem))
                 if(transElem?.CuentaDatos() > 0) // Si hay previstos que transitar....
                 {
                     transElem.TransitarEnLotes(idTransaccion, ref ultimoIdDet, lblEstado, miInt, 200);
@@ -374,16 +374,16 @@ namespace GalleTra
             TransicionElemento transElem;
             StringBuilder sElementos = new StringBuilder();
 
-            if(this.Elementos.TryGetValue(TipoInformacion.Aydcon, out transElem))
+            if(this.Elementos.TryGetValue(TipoInformacion.Subvenciones, out transElem))
                 if(transElem?.CuentaDatos() > 0)
                 {
-                    sElementos.AppendLine(string.Format("- Reg. Ayudas / Convocatorias: {0}", this.Elementos[TipoInformacion.Aydcon].CuentaDatos()));
+                    sElementos.AppendLine(string.Format("- Reg. Ayudas / Convocatorias: {0}", this.Elementos[TipoInformacion.Subvenciones].CuentaDatos()));
                 }
 
-            if(this.Elementos.TryGetValue(TipoInformacion.Proyecto, out transElem))
+            if(this.Elementos.TryGetValue(TipoInformacion.Convenios, out transElem))
                 if(transElem?.CuentaDatos() > 0)
                 {
-                    sElementos.AppendLine(string.Format("- Convenios: {0}", this.Elementos[TipoInformacion.Proyecto].CuentaDatos()));
+                    sElementos.AppendLine(string.Format("- Convenios: {0}", this.Elementos[TipoInformacion.Convenios].CuentaDatos()));
                 }
 
             if(this.Elementos.TryGetValue(TipoInformacion.Operacion, out transElem))
@@ -392,58 +392,58 @@ namespace GalleTra
                     sElementos.AppendLine(string.Format("- Operaciones: {0}", this.Elementos[TipoInformacion.Operacion].CuentaDatos()));
                 }
 
-            if(this.Elementos.TryGetValue(TipoInformacion.Proyectado, out transElem))
+            if(this.Elementos.TryGetValue(TipoInformacion.Proyectos, out transElem))
                 if(transElem?.CuentaDatos() > 0)
                 {
-                    sElementos.AppendLine(string.Format("- Proyectos: {0}", this.Elementos[TipoInformacion.Proyectado].CuentaDatos()));
+                    sElementos.AppendLine(string.Format("- Proyectos: {0}", this.Elementos[TipoInformacion.Proyectos].CuentaDatos()));
                 }
 
-            if(this.Elementos.TryGetValue(TipoInformacion.Contrato, out transElem))
+            if(this.Elementos.TryGetValue(TipoInformacion.Contratos, out transElem))
                 if(transElem?.CuentaDatos() > 0)
                 {
-                    sElementos.AppendLine(string.Format("- Contratos: {0}", this.Elementos[TipoInformacion.Contrato].CuentaDatos()));
+                    sElementos.AppendLine(string.Format("- Contratos: {0}", this.Elementos[TipoInformacion.Contratos].CuentaDatos()));
                 }
 
-            if(this.Elementos.TryGetValue(TipoInformacion.Gasto, out transElem))
+            if(this.Elementos.TryGetValue(TipoInformacion.Gastos, out transElem))
                 if(transElem?.CuentaDatos() > 0)
                 {
-                    sElementos.AppendLine(string.Format("- Gastos: {0}", this.Elementos[TipoInformacion.Gasto].CuentaDatos()));
+                    sElementos.AppendLine(string.Format("- Gastos: {0}", this.Elementos[TipoInformacion.Gastos].CuentaDatos()));
                 }
 
-            if(this.Elementos.TryGetValue(TipoInformacion.Declgestor, out transElem))
+            if(this.Elementos.TryGetValue(TipoInformacion.DeclaracionGastos, out transElem))
                 if(transElem?.CuentaDatos() > 0)
                 {
-                    sElementos.AppendLine(string.Format("- Declaraciones del gestor: {0}", this.Elementos[TipoInformacion.Declgestor].CuentaDatos()));
+                    sElementos.AppendLine(string.Format("- Declaraciones del gestor: {0}", this.Elementos[TipoInformacion.DeclaracionGastos].CuentaDatos()));
                 }
 
-            if(this.Elementos.TryGetValue(TipoInformacion.Poblacion, out transElem))
+            if(this.Elementos.TryGetValue(TipoInformacion.Universos, out transElem))
                 if(transElem?.CuentaDatos() > 0)
                 {
-                    sElementos.AppendLine(string.Format("- Universos: {0}", this.Elementos[TipoInformacion.Poblacion].CuentaDatos()));
+                    sElementos.AppendLine(string.Format("- Universos: {0}", this.Elementos[TipoInformacion.Universos].CuentaDatos()));
                 }
 
-            if(this.Elementos.TryGetValue(TipoInformacion.Politica, out transElem))
+            if(this.Elementos.TryGetValue(TipoInformacion.Listas, out transElem))
                 if(transElem?.CuentaDatos() > 0)
                 {
-                    sElementos.AppendLine(string.Format("- Listas: {0}", this.Elementos[TipoInformacion.Politica].CuentaDatos()));
+                    sElementos.AppendLine(string.Format("- Listas: {0}", this.Elementos[TipoInformacion.Listas].CuentaDatos()));
                 }
 
-            if(this.Elementos.TryGetValue(TipoInformacion.Prevision, out transElem))
+            if(this.Elementos.TryGetValue(TipoInformacion.PrevisionIndicadores, out transElem))
                 if(transElem?.CuentaDatos() > 0)
                 {
-                    sElementos.AppendLine(string.Format("- Indicadores previstos: {0}", this.Elementos[TipoInformacion.Prevision].CuentaDatos()));
+                    sElementos.AppendLine(string.Format("- Indicadores previstos: {0}", this.Elementos[TipoInformacion.PrevisionIndicadores].CuentaDatos()));
                 }
 
-            if(this.Elementos.TryGetValue(TipoInformacion.Indicador, out transElem))
+            if(this.Elementos.TryGetValue(TipoInformacion.DefinicionIndicadores, out transElem))
                 if(transElem?.CuentaDatos() > 0)
                 {
-                    sElementos.AppendLine(string.Format("- Indicadores: {0}", this.Elementos[TipoInformacion.Indicador].CuentaDatos()));
+                    sElementos.AppendLine(string.Format("- Indicadores: {0}", this.Elementos[TipoInformacion.DefinicionIndicadores].CuentaDatos()));
                 }
 
-            if(this.Elementos.TryGetValue(TipoInformacion.ComunicadoIndicador, out transElem))
+            if(this.Elementos.TryGetValue(TipoInformacion.ComunicadoIndicadores, out transElem))
                 if(transElem?.CuentaDatos() > 0)
                 {
-                    sElementos.AppendLine(string.Format("- Comunicados de Indicadores: {0}", this.Elementos[TipoInformacion.ComunicadoIndicador].CuentaDatos()));
+                    sElementos.AppendLine(string.Format("- Comunicados de Indicadores: {0}", this.Elementos[TipoInformacion.ComunicadoIndicadores].CuentaDatos()));
                 }
 
             if(this.Elementos.TryGetValue(TipoInformacion.InformeAnual, out transElem))

@@ -170,32 +170,32 @@ namespace GalleTra
                       DataTable dtVal = new DataTable();
                       switch (tInfo)
                       {
-                        case TipoInformacion.TCONTRATOS:
+                        case TipoInformacion.Contratos:
                           List<Contratos>  list = new List<Contratos>();
                           Contratos itemCon = InicioAplicacion.ServiceProvider.GetService<IContratosRepository>().CargarbyID(sId);
                           list.Add(itemCon);
                           ZalviroUtilidades.LoadFromList(dtVal, list);
                           break;
-                        case TipoInformacion.TLISTAS:
+                        case TipoInformacion.Listas:
                           List<PRPolitica> listPoli = new List<PRPolitica>();
                           PRPolitica itemPoli = InicioAplicacion.ServiceProvider.GetService<IPRPoliticaRepository>().CargarbyID(sId);
                           listPoli.Add(itemPoli);
                           ZalviroUtilidades.LoadFromList(dtVal, listPoli);
                           break;
-                        case TipoInformacion.TPROYECTOS:
+                        case TipoInformacion.Operacion:
                           List<Proyectos> listPry = new List<Proyectos>();
                           Proyectos itemPry = InicioAplicacion.ServiceProvider.GetService<IProyectosRepository>().CargarbyID(sId);
                           listPry.Add(itemPry);
                           ZalviroUtilidades.LoadFromList(dtVal, listPry);
                           break;
-                        case TipoInformacion.TCONVENIO:
-                        case TipoInformacion.TSUBVENCIONES:
+                        case TipoInformacion.Convenios:
+                        case TipoInformacion.Subvenciones:
                           List<Subvencion> listSubv = new List<Subvencion>();
                           Subvencion itemSubv = InicioAplicacion.ServiceProvider.GetService<ISubvencionesRepository>().CargarbyID(sId);
                           listSubv.Add(itemSubv);
                           ZalviroUtilidades.LoadFromList(dtVal, listSubv);
                           break;
-                        case TipoInformacion.TFINANCIACION_PROYECTO:
+                        case TipoInformacion.Proyectos:
                           List<ProyectGastos> listPyrGas = new List<ProyectGastos>();
                           ProyectGastos itemPryGas = InicioAplicacion.ServiceProvider.GetService<IProyectoGastosRepository>().CargarbyID(sId);
                           listPyrGas.Add(itemPryGas);
@@ -204,7 +204,7 @@ namespace GalleTra
                           dtVal = new DataTable();
                           ZalviroUtilidades.LoadFromList(dtVal, listPyrGas);
                           break;
-                        case TipoInformacion.TPRINDPREV:
+                        case TipoInformacion.PrevisionIndicadores:
                           List<Previsiones> listPrevi = new List<Previsiones>();
                           Previsiones itemPrevi = InicioAplicacion.ServiceProvider.GetService<IPrevisionesRepository>().PrevisionProyectoIndicador(sId);
                           listPrevi.Add(itemPrevi);
@@ -277,35 +277,35 @@ namespace GalleTra
           hayInfRelacionada = false;
           switch (tipoElemento)
           {
-            case TipoInformacion.TREGIMENAYUDAS:
+            case TipoInformacion.Subvenciones:
               // Aid schemes and agreements share the TREGIMENAYUDAS table, so both are filtered by
               // IDREGIMEN.
-              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TREGIMENAYUDAS, "IDREGIMEN").Copy());
-              dsDatos.Tables.Add(RecuperaTablaListasOb(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TREGIMENAYUDAS).Copy());
+              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.Subvenciones, "IDREGIMEN").Copy());
+              dsDatos.Tables.Add(RecuperaTablaListasOb(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.Subvenciones).Copy());
               break;
-            case TipoInformacion.TCONVENIO:
-              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TCONVENIO, "IDREGIMEN").Copy());
-              dsDatos.Tables.Add(RecuperaTablaListasOb(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TCONVENIO).Copy());
+            case TipoInformacion.Convenios:
+              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.Convenios, "IDREGIMEN").Copy());
+              dsDatos.Tables.Add(RecuperaTablaListasOb(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.Convenios).Copy());
               break;
-            case TipoInformacion.TPROYECTOS:
-              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TPROYECTOS, "PRID").Copy());
-              dsDatos.Tables.Add(RecuperaTablaListasOb(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TPROYECTOS).Copy());
+            case TipoInformacion.Operacion:
+              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.Operacion, "PRID").Copy());
+              dsDatos.Tables.Add(RecuperaTablaListasOb(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.Operacion).Copy());
               // A project also takes along its planned indicators, selected by the project key in
               // PIPIDPROY.
-              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TPRINDPREV, "PIPIDPROY").Copy());
+              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.PrevisionIndicadores, "PIPIDPROY").Copy());
               break;
-            case TipoInformacion.TCONTRATOS:
-              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TCONTRATOS, "IDCONT").Copy());
-              dsDatos.Tables.Add(RecuperaTablaListasOb(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TCONTRATOS).Copy());
+            case TipoInformacion.Contratos:
+              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.Contratos, "IDCONT").Copy());
+              dsDatos.Tables.Add(RecuperaTablaListasOb(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.Contratos).Copy());
               break;
-            case TipoInformacion.TFINANCIACION_PROYECTO:
-              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TFINANCIACION_PROYECTO, "ID").Copy());
-              dsDatos.Tables.Add(RecuperaTablaListasOb(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TFINANCIACION_PROYECTO).Copy());
+            case TipoInformacion.Proyectos:
+              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.Proyectos, "ID").Copy());
+              dsDatos.Tables.Add(RecuperaTablaListasOb(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.Proyectos).Copy());
               if (esDeshacer)
               {
                 // On undo, only certifications still in the edit state that are linked to this
                 // financing record are added.
-                DataTable dtCertAsoc = miInt.RecuperaDatos(string.Concat("SELECT CEID ID, 'CEID' CAMPOID, CEID, ESTADO, ", Convert.ToInt16((int)TipoInformacion.TCERTIFICACIONES).ToString(), " TIPO FROM CERTIFICACIONES ",
+                DataTable dtCertAsoc = miInt.RecuperaDatos(string.Concat("SELECT CEID ID, 'CEID' CAMPOID, CEID, ESTADO, ", Convert.ToInt16((int)TipoInformacion.Certificacion).ToString(), " TIPO FROM CERTIFICACIONES ",
                                                                    " WHERE CEID IN (SELECT IDDECLAR FROM PROYEC_GASTOS WHERE ID = ", Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), ") AND ESTADO = ", VarGlobal.estadoEdicion.ToString())).Tables[0];
                 dtCertAsoc.TableName = "CERTIFICACIONES";
                 dsDatos.Tables.Add(dtCertAsoc.Copy());
@@ -313,44 +313,44 @@ namespace GalleTra
                 {
                   // Only the lists of the first linked certification are merged into the existing
                   // PRPOLITICA table.
-                  dsDatos.Tables["PRPOLITICA"].Merge(RecuperaTablaListasOb(Utilidades.DarFormatoBD(dtCertAsoc.Rows[0]["CEID"].ToString(), TipoCampo.Cadena), TipoInformacion.TCERTIFICACIONES).Copy(), true);
+                  dsDatos.Tables["PRPOLITICA"].Merge(RecuperaTablaListasOb(Utilidades.DarFormatoBD(dtCertAsoc.Rows[0]["CEID"].ToString(), TipoCampo.Cadena), TipoInformacion.Certificacion).Copy(), true);
                   hayInfRelacionada = true;
                 }
                 dtCertAsoc.Dispose();
               }
               break;
-            case TipoInformacion.TGASTOS:
-              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TGASTOS, "GAID").Copy());
-              dsDatos.Tables.Add(RecuperaTablaListasOb(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TGASTOS).Copy());
+            case TipoInformacion.Gastos:
+              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.Gastos, "GAID").Copy());
+              dsDatos.Tables.Add(RecuperaTablaListasOb(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.Gastos).Copy());
               if (esDeshacer)
               {
-                DataTable dtCertAsoc = miInt.RecuperaDatos(string.Concat("SELECT CEID ID, 'CEID' CAMPOID, CEID, ESTADO, ", Convert.ToInt16((int)TipoInformacion.TCERTIFICACIONES).ToString(), " TIPO FROM CERTIFICACIONES ",
+                DataTable dtCertAsoc = miInt.RecuperaDatos(string.Concat("SELECT CEID ID, 'CEID' CAMPOID, CEID, ESTADO, ", Convert.ToInt16((int)TipoInformacion.Certificacion).ToString(), " TIPO FROM CERTIFICACIONES ",
                                                                    " WHERE CEID IN (SELECT GANUMORIG FROM GASTOS WHERE GAID = ", Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), ") AND ESTADO = ", VarGlobal.estadoEdicion.ToString())).Tables[0];
                 dtCertAsoc.TableName = "CERTIFICACIONES";
                 dsDatos.Tables.Add(dtCertAsoc.Copy());
                 // Only controls of type 3 with a closed population that are still in the edit
                 // state are carried along with the expense.
-                DataTable dtControlAsoc = miInt.RecuperaDatos(string.Concat("SELECT COID ID, 'COID' CAMPOID, COID, ESTADO, ", Convert.ToInt16((int)TipoInformacion.TCONTROLES).ToString(), " TIPO FROM CONTROLES ",
+                DataTable dtControlAsoc = miInt.RecuperaDatos(string.Concat("SELECT COID ID, 'COID' CAMPOID, COID, ESTADO, ", Convert.ToInt16((int)TipoInformacion.Universos).ToString(), " TIPO FROM CONTROLES ",
                                                                     " WHERE COTIPOCONTROL = 3 AND COID IN (SELECT IDCONTROL FROM CONTROLESPOBLACION WHERE IDGASTO = ", Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), ") AND NVL(POBLACIONCERRADA,0) > 0 AND ESTADO = ", VarGlobal.estadoEdicion.ToString())).Tables[0];
                 dtControlAsoc.TableName = "CONTROLES";
                 dsDatos.Tables.Add(dtControlAsoc.Copy());
                 if (dtCertAsoc.Rows.Count > 0)
                 {
-                  dsDatos.Tables["PRPOLITICA"].Merge(RecuperaTablaListasOb(Utilidades.DarFormatoBD(dtCertAsoc.Rows[0]["CEID"].ToString(), TipoCampo.Cadena), TipoInformacion.TCERTIFICACIONES).Copy(), true);
+                  dsDatos.Tables["PRPOLITICA"].Merge(RecuperaTablaListasOb(Utilidades.DarFormatoBD(dtCertAsoc.Rows[0]["CEID"].ToString(), TipoCampo.Cadena), TipoInformacion.Certificacion).Copy(), true);
                   hayInfRelacionada = true;
                 }
                 dtCertAsoc.Dispose();
               }
               break;
-            case TipoInformacion.TCERTIFICACIONES:
-              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TCERTIFICACIONES, "CEID").Copy());
-              dsDatos.Tables.Add(RecuperaTablaListasOb(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TCERTIFICACIONES).Copy());
+            case TipoInformacion.Certificacion:
+              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.Certificacion, "CEID").Copy());
+              dsDatos.Tables.Add(RecuperaTablaListasOb(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.Certificacion).Copy());
               // The related expenses and financing records are added only when the caller asks for
               // them.
               if (incluirRelacionados)
               {
                 //gastos
-                DataTable dtGastos = miInt.RecuperaDatos(string.Concat("SELECT GAID ID, 'GAID' CAMPOID, GAID, ESTADO, ", Convert.ToInt16((int)TipoInformacion.TGASTOS).ToString(), " TIPO FROM GASTOS ",
+                DataTable dtGastos = miInt.RecuperaDatos(string.Concat("SELECT GAID ID, 'GAID' CAMPOID, GAID, ESTADO, ", Convert.ToInt16((int)TipoInformacion.Gastos).ToString(), " TIPO FROM GASTOS ",
                                                                  " WHERE GANUMORIG = ", Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena))).Tables[0];
                 dtGastos.TableName = "GASTOS";
                 dsDatos.Tables.Add(dtGastos.Copy());
@@ -358,63 +358,63 @@ namespace GalleTra
                 hayInfRelacionada = true;
                 for (int i = 0; i <= dtGastos.Rows.Count - 1; i++)
                 {
-                  dsDatos.Tables["PRPOLITICA"].Merge(RecuperaTablaListasOb(Utilidades.DarFormatoBD(dtGastos.Rows[i]["GAID"].ToString(), TipoCampo.Cadena), TipoInformacion.TGASTOS).Copy(), true);
+                  dsDatos.Tables["PRPOLITICA"].Merge(RecuperaTablaListasOb(Utilidades.DarFormatoBD(dtGastos.Rows[i]["GAID"].ToString(), TipoCampo.Cadena), TipoInformacion.Gastos).Copy(), true);
                 }
 
                 //financ     
-                DataTable dtFinanc = miInt.RecuperaDatos(string.Concat("SELECT ID, 'ID' CAMPOID, ID, ESTADO, ", Convert.ToInt16((int)TipoInformacion.TFINANCIACION_PROYECTO).ToString(), " TIPO FROM PROYEC_GASTOS ",
+                DataTable dtFinanc = miInt.RecuperaDatos(string.Concat("SELECT ID, 'ID' CAMPOID, ID, ESTADO, ", Convert.ToInt16((int)TipoInformacion.Proyectos).ToString(), " TIPO FROM PROYEC_GASTOS ",
                                                                                 " WHERE IDDECLAR = ", Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena))).Tables[0];
                 dtFinanc.TableName = "PROYEC_GASTOS";
                 dsDatos.Tables.Add(dtFinanc.Copy());
                 dtGastos.Dispose(); dtFinanc.Dispose();
               }
               break;
-            case TipoInformacion.TCONTROLES:
-              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TCONTROLES, "COID").Copy());
-              dsDatos.Tables.Add(RecuperaTablaListasOb(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TCONTROLES).Copy());
+            case TipoInformacion.Universos:
+              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.Universos, "COID").Copy());
+              dsDatos.Tables.Add(RecuperaTablaListasOb(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.Universos).Copy());
               if (incluirRelacionados)
               {
-                DataTable dtGastos = miInt.RecuperaDatos(string.Concat("SELECT A.GAID ID, 'GAID' CAMPOID, A.GAID, A.ESTADO, ", Convert.ToInt16((int)TipoInformacion.TGASTOS).ToString(), " TIPO FROM GASTOS A ",
+                DataTable dtGastos = miInt.RecuperaDatos(string.Concat("SELECT A.GAID ID, 'GAID' CAMPOID, A.GAID, A.ESTADO, ", Convert.ToInt16((int)TipoInformacion.Gastos).ToString(), " TIPO FROM GASTOS A ",
                                                                  " INNER JOIN CONTROLESPOBLACION B ON B.IDGASTO = A.GAID INNER JOIN CONTROLES C ON C.COID = B.IDCONTROL ",
                                                                  " WHERE C.COID = ", Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena))).Tables[0];
                 dtGastos.TableName = "GASTOS";
                 dsDatos.Tables.Add(dtGastos.Copy());
                 for (int i = 0; i <= dtGastos.Rows.Count - 1; i++)
                 {
-                  dsDatos.Tables["PRPOLITICA"].Merge(RecuperaTablaListasOb(Utilidades.DarFormatoBD(dtGastos.Rows[i]["GAID"].ToString(), TipoCampo.Cadena), TipoInformacion.TGASTOS).Copy(), true);
+                  dsDatos.Tables["PRPOLITICA"].Merge(RecuperaTablaListasOb(Utilidades.DarFormatoBD(dtGastos.Rows[i]["GAID"].ToString(), TipoCampo.Cadena), TipoInformacion.Gastos).Copy(), true);
                 }
                 hayInfRelacionada = true;
                 dtGastos.Dispose();
               }
               break;
-            case TipoInformacion.TLISTAS:
+            case TipoInformacion.Listas:
               // Lists and planned indicators load only their own row, with no PRPOLITICA table.
-              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TLISTAS, "IDPOLITICA").Copy());
+              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.Listas, "IDPOLITICA").Copy());
               break;
-            case TipoInformacion.TPRINDPREV:
-              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TPRINDPREV, "PIPID").Copy());
+            case TipoInformacion.PrevisionIndicadores:
+              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.PrevisionIndicadores, "PIPID").Copy());
               break;
-            case TipoInformacion.TINDICADORES_GENERICOS:
-              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TINDICADORES_GENERICOS, "IGID").Copy());
-              dsDatos.Tables.Add(RecuperaTablaListasOb(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TINDICADORES_GENERICOS).Copy());
+            case TipoInformacion.DefinicionIndicadores:
+              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.DefinicionIndicadores, "IGID").Copy());
+              dsDatos.Tables.Add(RecuperaTablaListasOb(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.DefinicionIndicadores).Copy());
               break;
-            case TipoInformacion.TASISTENCIA_MEDIO:
-              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TASISTENCIA_MEDIO, "COID").Copy());
-              dsDatos.Tables.Add(RecuperaTablaListasOb(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TASISTENCIA_MEDIO).Copy());
+            case TipoInformacion.Verificaciones:
+              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.Verificaciones, "COID").Copy());
+              dsDatos.Tables.Add(RecuperaTablaListasOb(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.Verificaciones).Copy());
               break;
-            case TipoInformacion.TPLANIFICACION_CONTROLES:
-              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TPLANIFICACION_CONTROLES, "COID").Copy());
-              dsDatos.Tables.Add(RecuperaTablaListasOb(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TPLANIFICACION_CONTROLES).Copy());
+            case TipoInformacion.Controles:
+              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.Controles, "COID").Copy());
+              dsDatos.Tables.Add(RecuperaTablaListasOb(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.Controles).Copy());
               break;
-            case TipoInformacion.TINFORMES_EJECUCION:
-              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TINFORMES_EJECUCION, "AMID").Copy());
-              dsDatos.Tables.Add(RecuperaTablaListasOb(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TINFORMES_EJECUCION).Copy());
+            case TipoInformacion.InformeAnual:
+              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.InformeAnual, "AMID").Copy());
+              dsDatos.Tables.Add(RecuperaTablaListasOb(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.InformeAnual).Copy());
               break;
-            case TipoInformacion.TIND_PREV_PROVIS:
-              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.TIND_PREV_PROVIS, "ID").Copy());
+            case TipoInformacion.ComunicadoIndicadores:
+              dsDatos.Tables.Add(RecuperaTabla(Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), TipoInformacion.ComunicadoIndicadores, "ID").Copy());
               // The linked indicators are added without setting hayInfRelacionada, so no
               // confirmation or dependent permission check is triggered for them.
-              DataTable dtInfIndic = miInt.RecuperaDatos(string.Concat("SELECT IGID ID, 'IGID' CAMPOID, IGID, ESTADO, ", Convert.ToInt16((int)TipoInformacion.TINDICADORES_GENERICOS).ToString(), " TIPO FROM IndGes ",
+              DataTable dtInfIndic = miInt.RecuperaDatos(string.Concat("SELECT IGID ID, 'IGID' CAMPOID, IGID, ESTADO, ", Convert.ToInt16((int)TipoInformacion.DefinicionIndicadores).ToString(), " TIPO FROM IndGes ",
                                                                   " WHERE ID_OPER_CERTIF = ", Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena))).Tables[0];
               dtInfIndic.TableName = "IndGes";
               dsDatos.Tables.Add(dtInfIndic.Copy());
@@ -455,7 +455,7 @@ namespace GalleTra
       {
         switch (tipoElemento)
         {
-          case TipoInformacion.TREGIMENAYUDAS:
+          case TipoInformacion.Subvenciones:
             NombreTabla = "TREGIMENAYUDAS";
             CampoId = "IDREGIMEN";
             CamposMostrar = "IDREGIMEN IDENT, IDREGIMEN, ESTADO, NUMAYUDA";
@@ -463,7 +463,7 @@ namespace GalleTra
             NombreElemento = REuropa2020.Instance.GetString("TextoRegAyudasConv");
             this.IdentProceso = 77;
             break;
-          case TipoInformacion.TCONVENIO:
+          case TipoInformacion.Convenios:
             NombreTabla = "TREGIMENAYUDAS";
             CampoId = "IDREGIMEN";
             CamposMostrar = "IDREGIMEN IDENT, IDREGIMEN, ESTADO, NUMAYUDA";
@@ -471,7 +471,7 @@ namespace GalleTra
             NombreElemento = REuropa2020.Instance.GetString("TextoConvenio");
             this.IdentProceso = 77;
             break;
-          case TipoInformacion.TPROYECTOS:
+          case TipoInformacion.Operacion:
             NombreTabla = "PROYECTOS";
             CampoId = "PRID";
             CamposMostrar = "PRID IDENT, PRID, ESTADO, COD_OPERACION";
@@ -479,7 +479,7 @@ namespace GalleTra
             NombreElemento = REuropa2020.Instance.GetString("TextoProyecto");
             this.IdentProceso = 71;
             break;
-          case TipoInformacion.TCONTRATOS:
+          case TipoInformacion.Contratos:
             NombreTabla = "CONTRATOS";
             CampoId = "IDCONT";
             CamposMostrar = "IDCONT IDENT, IDCONT, ESTADO, COD_CONTRATO";
@@ -487,7 +487,7 @@ namespace GalleTra
             NombreElemento = REuropa2020.Instance.GetString("TextoContrato");
             this.IdentProceso = 72;
             break;
-          case TipoInformacion.TGASTOS:
+          case TipoInformacion.Gastos:
             NombreTabla = "GASTOS";
             CampoId = "GAID";
             CamposMostrar = "GAID IDENT, GAID, ESTADO, GANUMERO, GAIDTRANSACION";
@@ -495,7 +495,7 @@ namespace GalleTra
             NombreElemento = REuropa2020.Instance.GetString("TextoGasto");
             this.IdentProceso = 73;
             break;
-          case TipoInformacion.TINDICADORES_GENERICOS:
+          case TipoInformacion.DefinicionIndicadores:
             NombreTabla = "IndGes";
             CampoId = "IGID";
             CamposMostrar = "IGID IDENT, IGID, ESTADO, IGFECHA";
@@ -503,7 +503,7 @@ namespace GalleTra
             NombreElemento = REuropa2020.Instance.GetString("TextoIndicador");
             this.IdentProceso = 75;
             break;
-          case TipoInformacion.TPRINDPREV:
+          case TipoInformacion.PrevisionIndicadores:
             NombreTabla = "PRINDPREV";
             CampoId = "PIPID";
             CamposMostrar = "PIPID IDENT, PIPID, ESTADO, PIPIDPROY, PIPIDIND";
@@ -511,7 +511,7 @@ namespace GalleTra
             NombreElemento = REuropa2020.Instance.GetString("TextoIndicadorPrev");
             this.IdentProceso = 66;
             break;
-          case TipoInformacion.TLISTAS:
+          case TipoInformacion.Listas:
             NombreTabla = "PRPOLITICA";
             CampoId = "IDPOLITICA";
             CamposMostrar = "IDPOLITICA IDENT, IDPOLITICA, ESTADO, CODIFICACIONLISTA";
@@ -521,17 +521,17 @@ namespace GalleTra
             break;
           // Assistance and control-planning types set only the table, key and process ID. Their
           // display fields and label stay empty.
-          case TipoInformacion.TASISTENCIA_MEDIO:
+          case TipoInformacion.Verificaciones:
             NombreTabla = "CONTROLES";
             CampoId = "COID";
             this.IdentProceso = 78;
             break;
-          case TipoInformacion.TPLANIFICACION_CONTROLES:
+          case TipoInformacion.Controles:
             NombreTabla = "CONTROLES";
             CampoId = "COID";
             this.IdentProceso = 79;
             break;
-          case TipoInformacion.TINFORMES_EJECUCION:
+          case TipoInformacion.InformeAnual:
             NombreTabla = "APLIMED";
             CampoId = "AMID";
             CamposMostrar = "AMID IDENT, AMID, ESTADO";
@@ -539,7 +539,7 @@ namespace GalleTra
             NombreElemento = REuropa2020.Instance.GetString("TextoInformeEjec");
             this.IdentProceso = 81;
             break;
-          case TipoInformacion.TFINANCIACION_PROYECTO:
+          case TipoInformacion.Proyectos:
             NombreTabla = "PROYEC_GASTOS";
             CampoId = "ID";
             CamposMostrar = "ID IDENT, ID, ESTADO, COD_PROYECTO";
@@ -547,7 +547,7 @@ namespace GalleTra
             NombreElemento = REuropa2020.Instance.GetString("TextoSubproyecto");
             this.IdentProceso = 84;
             break;
-          case TipoInformacion.TCERTIFICACIONES:
+          case TipoInformacion.Certificacion:
             NombreTabla = "CERTIFICACIONES";
             CampoId = "CEID";
             CamposMostrar = "CEID IDENT, CEID, ESTADO, CEDESCRIPCION";
@@ -557,7 +557,7 @@ namespace GalleTra
             NombreElemento = (Variables.nGFondo == 2 ? REuropa2020.Instance.GetString("TextoDecProyecto") : VarGlobal.esGEAS ? REuropa2020.Instance.GetString("TextoJustificacionGastos") : REuropa2020.Instance.GetString("TextoDeclaracionGastos")) + " ";
             this.IdentProceso = 83;
             break;
-          case TipoInformacion.TCONTROLES:
+          case TipoInformacion.Universos:
             NombreTabla = "CONTROLES";
             CampoId = "COID";
             CamposMostrar = "COID IDENT, COID, ESTADO, VERIFICACION_ID";
@@ -565,7 +565,7 @@ namespace GalleTra
             NombreElemento = REuropa2020.Instance.GetString("TextoUniverso");
             this.IdentProceso = 120;
             break;
-          case TipoInformacion.TIND_PREV_PROVIS:
+          case TipoInformacion.ComunicadoIndicadores:
             NombreTabla = "OPER_CERTIF_INDIC";
             CampoId = "ID";
             CamposMostrar = "ID IDENT, ID, ESTADO, CODIGO";

@@ -108,7 +108,7 @@ namespace GalleTra
 
                 //Obtener la lista de tipos de documentos
                 DataTable dtTipoDocumento = new DataTable();
-                List<TipoDocumento> tipoDocumento = _tipoDocumentoRepository.ConsultarListaPaginado().Content;
+                List<SYRIVO.TELVANOR.Plataforma.DAL.Entities.TipoDocumento> tipoDocumento = _tipoDocumentoRepository.ConsultarListaPaginado().Content;
                 ZalviroUtilidades.LoadFromList(dtTipoDocumento, tipoDocumento);
 
                 //Obtener los documentos asociados al elemento actual y recorrerlos comprobando que cumplen la validación
@@ -488,14 +488,14 @@ namespace GalleTra
 
             switch (tipo)
             {
-                case TipoInformacion.Proyecto:
-                    tiposDatosValidos.AddRange(new List<int>() { (int)TipoInformacion.Proyecto, (int)TipoInformacion.EntidadBeneficiaria, (int)TipoInformacion.IPE, (int)TipoInformacion.Presupuesto, (int)TipoInformacion.UniteCost });
+                case TipoInformacion.Proyectos:
+                    tiposDatosValidos.AddRange(new List<int>() { (int)TipoInformacion.Proyectos, (int)TipoInformacion.Beneficiarios, (int)TipoInformacion.CosteEconomico, (int)TipoInformacion.CosteEconomico, (int)TipoInformacion.CosteEconomico });
                     break;
-                case TipoInformacion.Solicitud:
-                    tiposDatosValidos.AddRange(new List<int>() { (int)TipoInformacion.Solicitud, (int)TipoInformacion.Financiacion, (int)TipoInformacion.Recursos });
+                case TipoInformacion.SeleccionOperaciones:
+                    tiposDatosValidos.AddRange(new List<int>() { (int)TipoInformacion.SeleccionOperaciones, (int)TipoInformacion.CosteEconomico, (int)TipoInformacion.CosteEconomico });
                     break;
-                case TipoInformacion.Pago:
-                    tiposDatosValidos.AddRange(new List<int>() { (int)TipoInformacion.Pago, (int)TipoInformacion.Gasto, (int)TipoInformacion.Recurso});
+                case TipoInformacion.Gastos:
+                    tiposDatosValidos.AddRange(new List<int>() { (int)TipoInformacion.Gastos, (int)TipoInformacion.Gastos, (int)TipoInformacion.Gastos});
                     break;
                 default:
                     tiposDatosValidos.Add((int)tipo);

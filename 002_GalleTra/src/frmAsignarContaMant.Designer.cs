@@ -588,7 +588,7 @@ namespace GalleTra
             this.usSelOperacion.AnchoCodigo = 166;
             this.usSelOperacion.BotonBorrar = true;
             this.usSelOperacion.BotonVisualiza = false;
-            this.usSelOperacion.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Si;
+            this.usSelOperacion.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelOperacion.CampoCodigo = "CODOPERACION";
             this.usSelOperacion.CampoDescripcion = "PNOMBRE";
             this.usSelOperacion.CampoIdent = "PRID";
@@ -651,7 +651,7 @@ namespace GalleTra
             this.usSelProyectoGasto.AnchoCodigo = 166;
             this.usSelProyectoGasto.BotonBorrar = true;
             this.usSelProyectoGasto.BotonVisualiza = false;
-            this.usSelProyectoGasto.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Si;
+            this.usSelProyectoGasto.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelProyectoGasto.CampoCodigo = "CODPROYECTO";
             this.usSelProyectoGasto.CampoDescripcion = "NOMBRE";
             this.usSelProyectoGasto.CampoIdent = "ID";
@@ -697,7 +697,7 @@ namespace GalleTra
             this.usSelContrato.AnchoCodigo = 166;
             this.usSelContrato.BotonBorrar = true;
             this.usSelContrato.BotonVisualiza = false;
-            this.usSelContrato.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Si;
+            this.usSelContrato.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelContrato.CampoCodigo = "CODCONTRATO";
             this.usSelContrato.CampoDescripcion = "NOMBRE";
             this.usSelContrato.CampoIdent = "IDCONT";

@@ -231,9 +231,9 @@ namespace GalleTra
                 // The projects and expenses of this operation are loaded for the global programme
                 // and the global execution date range, with report type "N" and no other filters.
                 List<ProyectosGastosCargaGridDTO> lstProyUnitario = _proyectoGridRepository.findProyectosYGastos
-                            (nPrograma: VarGlobal.nGPrograma, nProyecto: null, nMinProyecto: null,
-                            idOper: _idOper, fechaEjecucionD: VarGlobal.estadoCDesde, fechaEjecucionH: VarGlobal.estadoCHasta,
-                            estado_fase: null, idOrgGestor: null, idReponsable: null, idTipoInforme: "N",
+                            (cp: VarGlobal.nGPrograma, gestor: null, gesProgLinea: null,
+                            usSelOper: _idOper, estadoDesdePG: VarGlobal.estadoCDesde, estadoHastaPG: VarGlobal.estadoCHasta,
+                            estadoDesdeG: null, estadoHastaG: null, estadoExacto: null, baja: "N",
                             new List<ParametrosGetResponse>());
 
                 // A null list yields 0. Combo value 1 sums the subsidised total and value 2 sums

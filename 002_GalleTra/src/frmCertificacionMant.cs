@@ -251,42 +251,42 @@ namespace GalleTra
                 // Each column gets its own ToList() copy, so the operation and contract combo
                 // columns never share one list instance even though they come from the same
                 // lOperacion.
-                dgvOperaciones.Columns["OPENVIADOFONDOS"].DataSource = lOperacion.ToList();
-                dgvOperaciones.Columns["OPENVIADOFONDOS"].DisplayMember = "Nombre";
-                dgvOperaciones.Columns["OPENVIADOFONDOS"].ValueMember = "Ident";
+                ((DataGridViewComboBoxColumn)dgvOperaciones.Columns["OPENVIADOFONDOS"]).DataSource = lOperacion.ToList();
+                ((DataGridViewComboBoxColumn)dgvOperaciones.Columns["OPENVIADOFONDOS"]).DisplayMember = "Nombre";
+                ((DataGridViewComboBoxColumn)dgvOperaciones.Columns["OPENVIADOFONDOS"]).ValueMember = "Ident";
                 // With display style Nothing the cell shows only the text for its value, not a
                 // drop-down arrow. Values outside 0 to 3, or 3 when the fund is not 1, have no
                 // matching entry in the list.
-                dgvOperaciones.Columns["OPENVIADOFONDOS"].DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
+                ((DataGridViewComboBoxColumn)dgvOperaciones.Columns["OPENVIADOFONDOS"]).DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
 
                 List<TipoCargaCombo> lGasto = new List<TipoCargaCombo>();
                 lGasto.Add(new TipoCargaCombo(0, REuropa2020.Instance.GetString("EnumEnviadoFondos0")));
                 lGasto.Add(new TipoCargaCombo(1, REuropa2020.Instance.GetString("EnumEnviadoFondos1")));
                 lGasto.Add(new TipoCargaCombo(2, REuropa2020.Instance.GetString("EnumEnviadoFondos2")));
 
-                dgvGastos.Columns["GAENVIADOFONDOS"].DataSource = lGasto.ToList();
-                dgvGastos.Columns["GAENVIADOFONDOS"].DisplayMember = "Nombre";
-                dgvGastos.Columns["GAENVIADOFONDOS"].ValueMember = "Ident";
-                dgvGastos.Columns["GAENVIADOFONDOS"].DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
+                ((DataGridViewComboBoxColumn)dgvGastos.Columns["GAENVIADOFONDOS"]).DataSource = lGasto.ToList();
+                ((DataGridViewComboBoxColumn)dgvGastos.Columns["GAENVIADOFONDOS"]).DisplayMember = "Nombre";
+                ((DataGridViewComboBoxColumn)dgvGastos.Columns["GAENVIADOFONDOS"]).ValueMember = "Ident";
+                ((DataGridViewComboBoxColumn)dgvGastos.Columns["GAENVIADOFONDOS"]).DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
 
-                dgvContratos.Columns["COENVIADOFONDOS"].DataSource = lOperacion.ToList();
-                dgvContratos.Columns["COENVIADOFONDOS"].DisplayMember = "Nombre";
-                dgvContratos.Columns["COENVIADOFONDOS"].ValueMember = "Ident";
-                dgvContratos.Columns["COENVIADOFONDOS"].DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
+                ((DataGridViewComboBoxColumn)dgvContratos.Columns["COENVIADOFONDOS"]).DataSource = lOperacion.ToList();
+                ((DataGridViewComboBoxColumn)dgvContratos.Columns["COENVIADOFONDOS"]).DisplayMember = "Nombre";
+                ((DataGridViewComboBoxColumn)dgvContratos.Columns["COENVIADOFONDOS"]).ValueMember = "Ident";
+                ((DataGridViewComboBoxColumn)dgvContratos.Columns["COENVIADOFONDOS"]).DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
 
                 // Each grid gets its own copy of the state table, so sorting or filtering one
                 // column's source does not disturb the other two.
-                dgvOperaciones.Columns["OPESTADO"].DataSource = dt.Copy();
-                dgvOperaciones.Columns["OPESTADO"].DisplayMember = "NOMBRE";
-                dgvOperaciones.Columns["OPESTADO"].ValueMember = "ID";
+                ((DataGridViewComboBoxColumn)dgvOperaciones.Columns["OPESTADO"]).DataSource = dt.Copy();
+                ((DataGridViewComboBoxColumn)dgvOperaciones.Columns["OPESTADO"]).DisplayMember = "NOMBRE";
+                ((DataGridViewComboBoxColumn)dgvOperaciones.Columns["OPESTADO"]).ValueMember = "ID";
 
-                dgvGastos.Columns["GAESTADO"].DataSource = dt.Copy();
-                dgvGastos.Columns["GAESTADO"].DisplayMember = "NOMBRE";
-                dgvGastos.Columns["GAESTADO"].ValueMember = "ID";
+                ((DataGridViewComboBoxColumn)dgvGastos.Columns["GAESTADO"]).DataSource = dt.Copy();
+                ((DataGridViewComboBoxColumn)dgvGastos.Columns["GAESTADO"]).DisplayMember = "NOMBRE";
+                ((DataGridViewComboBoxColumn)dgvGastos.Columns["GAESTADO"]).ValueMember = "ID";
 
-                dgvContratos.Columns["COESTADO"].DataSource = dt.Copy();
-                dgvContratos.Columns["COESTADO"].DisplayMember = "NOMBRE";
-                dgvContratos.Columns["COESTADO"].ValueMember = "ID";
+                ((DataGridViewComboBoxColumn)dgvContratos.Columns["COESTADO"]).DataSource = dt.Copy();
+                ((DataGridViewComboBoxColumn)dgvContratos.Columns["COESTADO"]).DisplayMember = "NOMBRE";
+                ((DataGridViewComboBoxColumn)dgvContratos.Columns["COESTADO"]).ValueMember = "ID";
 
                 List<TipoCargaCombo> lstTransaccion = new List<TipoCargaCombo>();
                 // "T" means all transaction types. CargarDatos coalesces a null CETIPOTRANSACCION

@@ -148,7 +148,7 @@ namespace GalleTra
 
                 cFind = new UtilPK();
                 cFind.nomCampo = "CEID";
-                cFind.tipoCampo = TipoCampo.String;
+                cFind.tipoCampo = TipoCampo.Cadena;
                 if (CertNueva)
                 {
                     // A new certification gets its GUID here, before the expense query below. For
@@ -160,13 +160,13 @@ namespace GalleTra
                 lsFind.Add(cFind);
 
                 cFind = new UtilPK();
-                cFind.tipoCampo = TipoCampo.Int;
+                cFind.tipoCampo = TipoCampo.NumericEntero;
                 cFind.valorCampo = VarGlobal.nGPrograma;
                 cFind.nomCampo = "CP";
                 lsValor.Add(cFind);
 
                 cFind = new UtilPK();
-                cFind.tipoCampo = TipoCampo.Int;
+                cFind.tipoCampo = TipoCampo.NumericEntero;
                 cFind.valorCampo = VarGlobal.estadoEdicion;
                 cFind.nomCampo = "ESTADO";
                 lsValor.Add(cFind);
@@ -192,7 +192,7 @@ namespace GalleTra
                         int nIDGrupo = interprete.RecuperaUltimo("SELECT MAX(IDGRUPO) FROM GRUPO_INF");
                         int nItem = 1;
 
-                        strSQL[1] = new SentenciaSQL(Log.eTipoLineaLog.Insert, "INSERT INTO GRUPO_INF (IDGRUPO, NOMBRE, TIPO, DESCRIPCION, FECHA, IDUSUARIO) VALUES (" + nIDGrupo.ToString() + ",'" + _strIdentificador + "','3', " + Utilidades.DarFormatoBD("Historico de certificación. " + txtDesc.Text, TipoCampo.String) + ", " + Utilidades.InsertaFecha(Utilidades.FechaBBDD().ToString("dd/MM/yyyy HH:mm:ss"), true) + ", " + VarGlobal.nGUsuario.ToString() + ")", "GRUPO_INF");
+                        strSQL[1] = new SentenciaSQL(Log.eTipoLineaLog.Insert, "INSERT INTO GRUPO_INF (IDGRUPO, NOMBRE, TIPO, DESCRIPCION, FECHA, IDUSUARIO) VALUES (" + nIDGrupo.ToString() + ",'" + _strIdentificador + "','3', " + Utilidades.DarFormatoBD("Historico de certificación. " + txtDesc.Text, TipoCampo.Cadena) + ", " + Utilidades.InsertaFecha(Utilidades.FechaBBDD().ToString("dd/MM/yyyy HH:mm:ss"), true) + ", " + VarGlobal.nGUsuario.ToString() + ")", "GRUPO_INF");
 
                         List<string> vValores = new List<string>();
                         for (int i = 0; i <= dtResul.Rows.Count - 1; i++)
@@ -440,7 +440,7 @@ namespace GalleTra
                 {
                     //Cargo los datos.
                     CargarDatos();
-                    Utilidades.MostrarBotonesListasYDocumentos((int)TipoInformacion.tpCertificacionProyecto, btnListasComp, btnAnexos);
+                    Utilidades.MostrarBotonesListasYDocumentos((int)TipoInformacion.Certificacion, btnListasComp, btnAnexos);
 
                     //Comprobar si existen certificaciones indicadores de esta certificación
                     ContarCertifIndic();

@@ -219,7 +219,7 @@ namespace GalleTra
        /// </summary>
        private void btnListasComp_Click(object sender, EventArgs e)
         {
-            frmListaRespuestaGrid oForm = new frmListaRespuestaGrid(TipoInformacion.eCertificacionFSE, _strIdentificador, this.txtNumCertif.Text, false);
+            frmListaRespuestaGrid oForm = new frmListaRespuestaGrid(TipoInformacion.Certificacion, _strIdentificador, this.txtNumCertif.Text, false);
             oForm.ShowDialog(this);
             oForm.Dispose();
 
@@ -239,7 +239,7 @@ namespace GalleTra
             {
                 if (_strIdentificador != null && _strIdentificador.Length > 0)
                 {
-                    string strSQL = "SELECT COUNT(A.ID) FROM PROYDOCUMENTO A LEFT JOIN TIPODOCUMENTO B ON A.DOCTIPO = B.TTDID LEFT JOIN (SELECT * FROM TPERMISOS WHERE IDROL = " + VarGlobal.nGRol + ") C ON B.IDPROCESO = C.IDTIPO WHERE A.DocIdAsig ='" + _strIdentificador.Replace("'", "''") + "' AND A.DOCASIGNACION=" + Utilidades.ObjAEntero(TipoInformacion.eCertificacionFSE) + " AND NVL(A.BORRADO,0) = 0 AND NVL(C.CONSULTA, 1) = 1";
+                    string strSQL = "SELECT COUNT(A.ID) FROM PROYDOCUMENTO A LEFT JOIN TIPODOCUMENTO B ON A.DOCTIPO = B.TTDID LEFT JOIN (SELECT * FROM TPERMISOS WHERE IDROL = " + VarGlobal.nGRol + ") C ON B.IDPROCESO = C.IDTIPO WHERE A.DocIdAsig ='" + _strIdentificador.Replace("'", "''") + "' AND A.DOCASIGNACION=" + Utilidades.ObjAEntero(TipoInformacion.Certificacion) + " AND NVL(A.BORRADO,0) = 0 AND NVL(C.CONSULTA, 1) = 1";
                    
                     return Utilidades.ObjAEntero(bd.RecuperaValor(strSQL));
                 }
@@ -273,7 +273,7 @@ namespace GalleTra
             {
                 if (_strIdentificador != null && _strIdentificador.Length > 0)
                 {
-                    string strSQL = "SELECT COUNT(A.IDPOLITICA) FROM PRPOLITICA A INNER JOIN LISTA B ON A.IDLISTA = B.IDLISTA INNER JOIN TPROCESOS C ON B.IDPROCESO = C.IDTIPO INNER JOIN TPERMISOS D ON C.IDTIPO = D.IDTIPO WHERE D.IDROL = " + VarGlobal.nGRol + " AND D.CONSULTA = 1 AND A.IDASIG = '" + _strIdentificador.Replace("'", "''") + "' AND A.ESTADO >= " + VarGlobal.estadoCDesde + " AND A.ESTADO <= " + VarGlobal.estadoCHasta +  " AND B.UBICACION=" + Utilidades.ObjAEntero(TipoInformacion.eCertificacionFSE);
+                    string strSQL = "SELECT COUNT(A.IDPOLITICA) FROM PRPOLITICA A INNER JOIN LISTA B ON A.IDLISTA = B.IDLISTA INNER JOIN TPROCESOS C ON B.IDPROCESO = C.IDTIPO INNER JOIN TPERMISOS D ON C.IDTIPO = D.IDTIPO WHERE D.IDROL = " + VarGlobal.nGRol + " AND D.CONSULTA = 1 AND A.IDASIG = '" + _strIdentificador.Replace("'", "''") + "' AND A.ESTADO >= " + VarGlobal.estadoCDesde + " AND A.ESTADO <= " + VarGlobal.estadoCHasta +  " AND B.UBICACION=" + Utilidades.ObjAEntero(TipoInformacion.Certificacion);
 
                     return Utilidades.ObjAEntero(bd.RecuperaValor(strSQL));
                 }
@@ -321,7 +321,7 @@ namespace GalleTra
             try
             {
 
-                frmDocsAnexosGrid oForm = new frmDocsAnexosGrid((int)TipoInformacion.eCertificacionFSE, _strIdentificador, VarGlobal.estadoEdicion, VarGlobal.nGGestor, false);
+                frmDocsAnexosGrid oForm = new frmDocsAnexosGrid((int)TipoInformacion.Certificacion, _strIdentificador, VarGlobal.estadoEdicion, VarGlobal.nGGestor, false);
                 oForm.ShowDialog(this);
                 // Recounted while the dialog object still exists, before it is disposed.
                 this.btnAnexos.NumElementos = ContarDocumentos();

@@ -893,7 +893,7 @@ namespace GalleTra
             this.usSelMunicipio.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
             this.usSelMunicipio.BotonBorrar = true;
             this.usSelMunicipio.BotonVisualiza = false;
-            this.usSelMunicipio.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.CodigoYDescripcion;
+            this.usSelMunicipio.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelMunicipio.CampoCodigo = "TMID";
             this.usSelMunicipio.CampoDescripcion = "TMNOMBRE";
             this.usSelMunicipio.CampoIdent = "TMID";

@@ -1146,7 +1146,7 @@ namespace GalleTra
             resources.ApplyResources(this.usSelOrgPago, "usSelOrgPago");
             this.usSelOrgPago.BotonBorrar = true;
             this.usSelOrgPago.BotonVisualiza = false;
-            this.usSelOrgPago.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Selección_Exacta_con_nombre;
+            this.usSelOrgPago.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelOrgPago.CampoCodigo = "COD_ORGANO";
             this.usSelOrgPago.CampoDescripcion = "NOMBRE_ORGANO";
             this.usSelOrgPago.CampoIdent = "IDORGANO";
@@ -1245,7 +1245,7 @@ namespace GalleTra
             this.usSelAdjudicador.AnchoCodigo = 100;
             this.usSelAdjudicador.BotonBorrar = true;
             this.usSelAdjudicador.BotonVisualiza = false;
-            this.usSelAdjudicador.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Selección_Exacta_con_nombre;
+            this.usSelAdjudicador.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelAdjudicador.CampoCodigo = "COD_ORGANO";
             this.usSelAdjudicador.CampoDescripcion = "NOMBRE_ORGANO";
             this.usSelAdjudicador.CampoIdent = "IDORGANO";
@@ -1292,7 +1292,7 @@ namespace GalleTra
             this.usSelTercero1.AnchoCodigo = 100;
             this.usSelTercero1.BotonBorrar = true;
             this.usSelTercero1.BotonVisualiza = false;
-            this.usSelTercero1.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Selección_Exacta_con_nombre;
+            this.usSelTercero1.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelTercero1.CampoCodigo = "DPCIF";
             this.usSelTercero1.CampoDescripcion = "RazonSocial";
             this.usSelTercero1.CampoIdent = "ID";

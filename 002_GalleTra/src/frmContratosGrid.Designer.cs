@@ -273,7 +273,7 @@ partial class frmContratosGrid
 		resources.ApplyResources(this.usSelectorTabla1, "usSelectorTabla1");
 		this.usSelectorTabla1.BotonBorrar = true;
 		this.usSelectorTabla1.BotonVisualiza = false;
-		this.usSelectorTabla1.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.SoloNumeros;
+		this.usSelectorTabla1.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Codigo;
 		this.usSelectorTabla1.CampoCodigo = "CODOPERACION";
 		this.usSelectorTabla1.CampoDescripcion = "PRNOMBRE";
 		this.usSelectorTabla1.CampoIdent = "PRID";

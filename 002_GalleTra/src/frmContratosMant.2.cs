@@ -131,8 +131,8 @@ namespace GalleTra
                     // The DataSet is disposed only after CargarImportes, because that method still
                     // reads the contract row from it.
                     RSet.Dispose();
-                    mnuListasComp.Text = Utilidades.ActualizaCountMenu("TextoListasComprobacion", Utilidades.ContarRegistros(TipoTablaContar.Listas, Identificador, (int)TipoInformacion.ContratosCheckLists, this));
-                    mnuAnexos.Text = Utilidades.ActualizaCountMenu("TextoDocAnexos", Utilidades.ContarRegistros(TipoTablaContar.Documentos, Identificador, (int)TipoInformacion.ContratosCheckLists, this));
+                    mnuListasComp.Text = Utilidades.ActualizaCountMenu("TextoListasComprobacion", Utilidades.ContarRegistros(TipoTablaContar.Listas, Identificador, (int)TipoInformacion.Contratos, this));
+                    mnuAnexos.Text = Utilidades.ActualizaCountMenu("TextoDocAnexos", Utilidades.ContarRegistros(TipoTablaContar.Documentos, Identificador, (int)TipoInformacion.Contratos, this));
 
                 }
                 

@@ -180,7 +180,7 @@ namespace GalleTra
 
             // Enables or disables the checklist and attachment menu entries for the contract
             // information type.
-            Utilidades.ActivarBotonesListasYDocumentos((int)TipoInformacion.Contrato, mnuListasComp, mnuAnexos);
+            Utilidades.ActivarBotonesListasYDocumentos((int)TipoInformacion.Contratos, mnuListasComp, mnuAnexos);
             encabezadoPestaña.PITitulo = tabControl.SelectedTab.Text;
         }
 
@@ -436,14 +436,14 @@ namespace GalleTra
             // be saved first; if the user declines or the save fails, nothing opens.
             if (CompruebaGuardadoSinSalir())
             {
-                var listListasSel = new frmListaRespuestaGrid(TipoInformacion.Contrato, Identificador,
+                var listListasSel = new frmListaRespuestaGrid(TipoInformacion.Contratos, Identificador,
                     txtContrato.Text, PantallaEnConsulta || VarGlobal.estadoEdicion != Estado);
                 listListasSel.ShowDialog(this);
                 listListasSel.Dispose();
 
                 mnuListasComp.Text = Utilidades.ActualizaCountMenu("TextoListasComprobacion",
                     Utilidades.ContarRegistros(TipoTablaContar.Listas, Identificador,
-                        Utilidades.ObjAEntero(TipoInformacion.Contrato), this));
+                        Utilidades.ObjAEntero(TipoInformacion.Contratos), this));
             }
         }
 
@@ -464,14 +464,14 @@ namespace GalleTra
                 }
                 else if (CompruebaGuardadoSinSalir())
                 {
-                    frmDocsAnexosGrid f = new frmDocsAnexosGrid((int)TipoInformacion.Contrato, Identificador, Estado, IdGestor,
+                    frmDocsAnexosGrid f = new frmDocsAnexosGrid((int)TipoInformacion.Contratos, Identificador, Estado, IdGestor,
                         PantallaEnConsulta || VarGlobal.estadoEdicion != Estado);
                     f.ShowDialog(this);
                     f.Dispose();
 
                     mnuAnexos.Text = Utilidades.ActualizaCountMenu("TextoDocAnexos",
                         Utilidades.ContarRegistros(TipoTablaContar.Documentos, Identificador,
-                            Utilidades.ObjAEntero(TipoInformacion.Contrato), this));
+                            Utilidades.ObjAEntero(TipoInformacion.Contratos), this));
                 }
             }
             catch (Exception ex)
@@ -504,7 +504,7 @@ namespace GalleTra
                     // as the processing unit.
                     string sUnidadTram = (sender as ButtonEx).NumProceso.ToString();
                     string sMotivoDevolucion = "";
-                    TipoInfParamsHelper tParams = new TipoInfParamsHelper(TipoInformacion.Contrato,
+                    TipoInfParamsHelper tParams = new TipoInfParamsHelper(TipoInformacion.Contratos,
                         hastaestado.ToString());
                     List<Contratos> lstc = new List<Contratos>();
                     var cont = _contratosRepository.CargaXAdjudicatario(Identificador);
@@ -512,7 +512,7 @@ namespace GalleTra
                     tParams.DTGen = new DataTable();
                     ZalviroUtilidades.LoadFromList(tParams.DTGen, lstc);
                     bool bWer = TransicionesHelper.IniciaTransicionIndividual(
-                        this, Identificador, TipoInformacion.Contrato, tParams,
+                        this, Identificador, TipoInformacion.Contratos, tParams,
                         bMarcaRevision, hastaestado, sUnidadTram,
                         sMotivoDevolucion, false, cont.estado.Value);
 

@@ -31,7 +31,7 @@ namespace GalleTra
                 {
                     string strEstadoActual = null;
                     var transiciones = _estadoInfRepository.ConsultarEstadosParaTransitar(
-                        TipoInformacion.CONTRATOS,
+                        TipoInformacion.Contratos,
                         estado, 0);
                     // Only the first row returned is used. If there are no rows, strEstadoActual
                     // stays null and the user is told there is no transition, without creating the
@@ -56,7 +56,7 @@ namespace GalleTra
                         {
                             List<ErrorValidacion> listaErroresValidacion = new List<ErrorValidacion>();
                             var tipoinfparams = new TipoInfParamsHelper(
-                                TipoInformacion.CONTRATOS, strEstadoActual);
+                                TipoInformacion.Contratos, strEstadoActual);
 
                             var datosSel = new List<Contratos>();
                             Contratos oContratos = _contratosRepository.CargarbyID(Identificador);

@@ -374,7 +374,7 @@ namespace GalleTra
             resources.ApplyResources(usSelTercero, "usSelTercero");
             usSelTercero.BotonBorrar = true;
             usSelTercero.BotonVisualiza = true;
-            usSelTercero.BusquedaExacta = TipoBusquedaExacta.Ambas;
+            usSelTercero.BusquedaExacta = TipoBusquedaExacta.Ambos;
             usSelTercero.CampoCodigo = "documentNumber";
             usSelTercero.CampoDescripcion = "NombreCompleto";
             usSelTercero.CampoIdent = "ID";

@@ -571,7 +571,7 @@ namespace GalleTra
                     }
 
                     auxPK.nomCampo = "IDREGIMEN";
-                    auxPK.tipoCampo = TipoCampo.Texto;
+                    auxPK.tipoCampo = TipoCampo.Cadena;
                     auxPK.valorCampo = strIdentificador;
                     auxPKData.Add(auxPK);
 

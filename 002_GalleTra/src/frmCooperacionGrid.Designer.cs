@@ -111,7 +111,7 @@ namespace GalleTra {
       resources.ApplyResources(this.usSelAyuda, "usSelAyuda");
       this.usSelAyuda.BotonBorrar = true;
       this.usSelAyuda.BotonVisualiza = true;
-      this.usSelAyuda.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.SiempreExacta;
+      this.usSelAyuda.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
       this.usSelAyuda.CampoCodigo = "HELPNUMBER";
       this.usSelAyuda.CampoDescripcion = "ANNOUNCEMENTVALUE";
       this.usSelAyuda.CampoIdent = "ID";

@@ -500,5 +500,22 @@ namespace GalleTra
         }
 
         #endregion
+
+        private SYRIVO.TELVANOR.Plataforma.Controles.uscGestorPrograma uscGestorPrograma1;
+        private DataGridViewTextBoxColumnEX GECOD;
+        private DataGridViewTextBoxColumnEX CENUMERO;
+        private DataGridViewComboBoxColumnEX ESTADO;
+        private DataGridViewCheckBoxColumnEX NOTRANSITAR;
+        private DataGridViewComboBoxColumnEX REVISADO;
+        private DataGridViewTextBoxColumnEX CEFFINAL;
+        private DataGridViewTextBoxColumnEX CEDESCRIPCION;
+        private DataGridViewTextBoxColumnEX CEPAGADO;
+        private DataGridViewTextBoxColumnEX CEPAGADO_NETO;
+        private DataGridViewTextBoxColumnEX GAIMPEELEG_ACT;
+        private DataGridViewTextBoxColumnEX GAIMPEELEG_NETO;
+        private DataGridViewTextBoxColumnEX CERRADA;
+        private DataGridViewComboBoxColumnEX ENVIADOFONDOS;
+        private DataGridViewCheckBoxColumnEX NOENVIAR;
+        private DataGridViewTextBoxColumnEX CEID;
     }
 }

@@ -36,7 +36,7 @@ namespace GalleTra
             // A missing or nonexistent folder blocks the download before the worker starts.
             if (string.IsNullOrEmpty(txtRuta.Text) || !System.IO.Directory.Exists(txtRuta.Text))
             {
-                IAMessage.Show(this, resources.GetString("WarningSeleccionValida"), "", eButtonsIAMessage.OK, eIconIAMessage.Windd, false);
+                IAMessage.Show(this, resources.GetString("WarningSeleccionValida"), "", eButtonsIAMessage.OK, eIconIAMessage.Atencion, false);
                 return;
             }
 
@@ -129,7 +129,7 @@ namespace GalleTra
             string resultado = e.Result as string;
             if (string.IsNullOrEmpty(resultado))
             {
-                IAMessage.Show(this, REuropa2020.Instance.GetString("InfoDescargaCompletada"), "", eButtonsIAMessage.OK, eIconIAMessage.Windd);
+                IAMessage.Show(this, REuropa2020.Instance.GetString("InfoDescargaCompletada"), "", eButtonsIAMessage.OK, eIconIAMessage.Informacion);
             }
             else
             {

@@ -430,10 +430,10 @@ namespace GalleTra
                         {
                             WinBaseMant MO;
                             // For operations, the FSE fund opens its own maintenance form.
-                            if (Variables.nGFondo == (int)eTipoGestor.FSE)
-                                MO = new frmOperacionesMantFSE(_identAsignacion, 0, 0);
+                            if (Variables.nGFondo == (int)Tipos.Fondos.FSE)
+                                MO = new frmOperacionesMantFSE(_identAsignacion, 0, 0, 0);
                             else
-                                MO = new frmOperacionesMant(_identAsignacion, 0, 0);
+                                MO = new frmOperacionesMant(_identAsignacion, 0, 0, 0);
                             MO.ShowDialog();
                             MO.Dispose();
                         }
@@ -593,7 +593,7 @@ namespace GalleTra
                         chkFirma.Visible = true;
                         #region Automáticamente se pone la casilla "Totalmente firmado" a SI en pro de ahorrar tiempo al gestor de proyectos
                         // Only this community combined with the FSE fund pre-ticks "fully signed".
-                        if (VarGlobal.numComunidad == (int)eTipoComunidad.VALBEZA && Variables.nGFondo == (int)eTipoGestor.FSE)
+                        if (VarGlobal.numComunidad == (int)eTipoComunidad.VALBEZA && Variables.nGFondo == (int)Tipos.Fondos.FSE)
                         {
                             chkFirma.Checked = true;
                         }

@@ -316,7 +316,7 @@ namespace GalleTra
             List<ProyDocumento> _documentos = this._proyDocumentoRepository.ConsultarListaPaginado().Content;
             if(_documentos != null && _documentos.Count > 0)
             {
-                _documentos = _documentos.Where(x => x.idprograma == VarGlobal.nGPrograma).ToList();
+                _documentos = _documentos.Where(x => x.cp?.cp == VarGlobal.nGPrograma).ToList();
             }
 
             try
@@ -338,7 +338,7 @@ namespace GalleTra
                     usImportar.Cargar(dt, strIdProyDocumento);
                     // Fills the form from the single-row table built from the loaded entity. The
                     // set is disposed straight away because the controls already hold the values.
-                    DataSetAForm(bCargarSoloCambios: false, dsDatos, false);
+                    DataSetAForm(valorInicial: false, dsDatos, false);
                     dsDatos.Dispose();
 
                     // A blocked attachment cannot have its document section edited.

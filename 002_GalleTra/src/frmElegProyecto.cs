@@ -542,7 +542,7 @@ namespace GalleTra
             resources.ApplyResources(this.usSelConcepto, "usSelConcepto");
             this.usSelConcepto.BotonBorrar = true;
             this.usSelConcepto.BotonVisualiza = false;
-            this.usSelConcepto.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambas;
+            this.usSelConcepto.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelConcepto.CampoCodigo = "codigot";
             this.usSelConcepto.CampoDescripcion = "descripcion";
             this.usSelConcepto.CampoIdent = "idtdiccionario";

@@ -118,7 +118,7 @@ namespace GalleTra
             resources.ApplyResources(this.usSelConcepto, "usSelConcepto");
             this.usSelConcepto.BotonBorrar = true;
             this.usSelConcepto.BotonVisualiza = false;
-            this.usSelConcepto.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambas;
+            this.usSelConcepto.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelConcepto.CampoCodigo = "CodigoT";
             this.usSelConcepto.CampoDescripcion = "Descripcipon";
             this.usSelConcepto.CampoIdent = "ID";

@@ -237,7 +237,7 @@ namespace GalleTra
 
                 // These selector settings replace the ones set in the designer; both run, and this
                 // one runs last, at load.
-                usSelConcepto.BusquedaExacta = TipoBusquedaExacta.Ambas;
+                usSelConcepto.BusquedaExacta = TipoBusquedaExacta.Ambos;
                 usSelConcepto.CampoCodigo = "CODIGOT";
                 usSelConcepto.CampoDescripcion = "DESCRIPCION";
                 usSelConcepto.CampoIdent = "ID";
@@ -248,7 +248,7 @@ namespace GalleTra
                 usSelConcepto.IdentNumerico = true;
                 usSelConcepto.TablaCampo = "IDCONCEPTO";
 
-                usSelVerificacion.BusquedaExacta = TipoBusquedaExacta.Ambas;
+                usSelVerificacion.BusquedaExacta = TipoBusquedaExacta.Ambos;
                 usSelVerificacion.CampoCodigo = "VERIFICACION_ID";
                 usSelVerificacion.CampoDescripcion = "TIPOVERIF";
                 usSelVerificacion.CampoIdent = "COID";

@@ -272,7 +272,7 @@ namespace GalleTra
                 // MEIDPADRE.
                 if (treeGridEx1.TieneHijosNodo(nodo))
                 {
-                    int[] hijos = treeGridEx1.GetHijosNodo(nodo);
+                    var hijos = treeGridEx1.GetHijosNodo(nodo);
                     foreach (int nivel in hijos)
                     {
                         if (TieneLineas(nivel))
@@ -529,7 +529,7 @@ namespace GalleTra
         {
             if (treeGridEx1.TieneHijosNodo(nodo))
             {
-                int[] hijos = treeGridEx1.GetHijosNodo(nodo);
+                var hijos = treeGridEx1.GetHijosNodo(nodo);
                 foreach (int nivel in hijos)
                 {
                     treeGridEx1.SetValue("ACTIVO", nivel, valor);

@@ -48,7 +48,7 @@ namespace GalleTra
         /// When tablaAsigMultiple is true the level cannot be changed. The window is then being
         /// opened from another element's parent list, and that list depends on the level.
         /// </summary>
-        public frmEstructuraProgramaMant(int idEstructura,bool tablaAsigMultiple) : base()
+        public frmEstructuraProgramaMant(int idEstructura,bool tablaAsigMultiple = false) : base()
         {
             InitializeComponent();
             _estructuraRepository = InicioAplicacion.ServiceProvider.GetService<IEstructuraRepository>();

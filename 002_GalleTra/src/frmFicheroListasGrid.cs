@@ -287,7 +287,7 @@ namespace GalleTra
                 Gestion GE = new Gestion();
                 foreach (DataGridViewRow row in dgvGrid.SelectedRows)
                 {
-                    GE.EliminarElemento(ref sentencias, TipoInformacion.Lote_Completado, row.Cells["IDPOLITICA"].Value.ToString());
+                    GE.EliminarElemento(ref sentencias, TipoInformacion.Listas, row.Cells["IDPOLITICA"].Value.ToString());
                 }
                 // With no rows selected nothing is executed. The grid is still reloaded and the
                 // "dropped" message is still shown.

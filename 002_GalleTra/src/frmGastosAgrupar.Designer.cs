@@ -66,7 +66,7 @@ namespace GalleTra
             resources.ApplyResources(this.usSelOperacion, "usSelOperacion");
             this.usSelOperacion.BotonBorrar = false;
             this.usSelOperacion.BotonVisualiza = false;
-            this.usSelOperacion.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Exacta;
+            this.usSelOperacion.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelOperacion.CampoCodigo = "CODOPERACION";
             this.usSelOperacion.CampoDescripcion = "PNOMBRE";
             this.usSelOperacion.CampoIdent = "PRID";
@@ -92,7 +92,7 @@ namespace GalleTra
             resources.ApplyResources(this.usSelProyecto, "usSelProyecto");
             this.usSelProyecto.BotonBorrar = false;
             this.usSelProyecto.BotonVisualiza = false;
-            this.usSelProyecto.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Exacta;
+            this.usSelProyecto.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelProyecto.CampoCodigo = "id";
             this.usSelProyecto.CampoDescripcion = "nombre";
             this.usSelProyecto.CampoIdent = "id";

@@ -7,6 +7,7 @@ using System.Text;
 
 using System.Windows.Forms;
 using System.Data.Common;
+using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.DAL;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
@@ -460,5 +461,344 @@ namespace GalleTra
                 IAMessage.Show(this, eTipoIAMessage.Error, ex);
             }
         }
+
+        #region Eventos
+        /// <summary>
+        /// Fija gestor y línea cuando vienen dados (o los toma de la operación o del proyecto
+        /// recibidos), carga los combos y hace la primera carga del grid.
+        /// </summary>
+        private void frmGastosGrid_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                // El gestor y la línea de la operación (o de la operación del proyecto) mandan
+                // sobre los que no se hayan indicado.
+                Proyectos ope = null;
+                if (!string.IsNullOrEmpty(Operacion))
+                {
+                    ope = _proyectosRepository.CargarbyID(Operacion);
+                }
+                else if (!string.IsNullOrEmpty(Proyecto))
+                {
+                    ProyectGastos proyecto = _proyectGastosRepository.CargarbyID(Proyecto);
+                    ope = proyecto?.idoper;
+                }
+                if (ope != null)
+                {
+                    if (IntGestor <= 0 && ope.prges != null && ope.prges.geid.HasValue) IntGestor = ope.prges.geid.Value;
+                    if (Linea <= 0 && ope.prmed.HasValue) Linea = ope.prmed.Value;
+                }
+                _boolFijarGestor = IntGestor > 0;
+                _boolFijarLinea = Linea > 0;
+
+                if (_boolFijarGestor || _boolFijarLinea)
+                {
+                    uscGestorPrograma1.OrdenFiltroFijo = true;
+                    ((ComboBoxEx)uscGestorPrograma1.Controls["cboGestores"]).ReadOnly = _boolFijarGestor;
+                    ((ComboBoxEx)uscGestorPrograma1.Controls["cboLineas"]).ReadOnly = _boolFijarLinea;
+                    if (_boolFijarGestor && !_boolFijarLinea)
+                    {
+                        uscGestorPrograma1.OrdenFiltro = 0;
+                    }
+                    else if (!_boolFijarGestor && _boolFijarLinea)
+                    {
+                        uscGestorPrograma1.OrdenFiltro = 1;
+                    }
+                }
+                // Iniciar antes de asignar gestor y línea, para que el selector tenga sus listas.
+                uscGestorPrograma1.Iniciar();
+                if (IntGestor > 0)
+                {
+                    uscGestorPrograma1.Gestor = IntGestor;
+                }
+                if (Linea > 0)
+                {
+                    uscGestorPrograma1.Linea = Linea;
+                }
+
+                CargarCombos();
+
+                labelEx1.Text = REuropa2020.Instance.GetString("EnumTipoFaseCompromiso");
+                labelEx2.Text = REuropa2020.Instance.GetString("EnumTipoFaseObligacion");
+                labelEx3.Text = REuropa2020.Instance.GetString("EnumTipoFasePago");
+
+                // Solo pagos y solo altas vienen fijados por quien abre la ventana (p. ej. los
+                // gastos de un contrato).
+                chkSoloPagos.Checked = SoloPagos;
+                cboSoloPagosBaja.ValorEx = SoloAltas ? (int)TipoFiltroPagoBaja.Activos : (int)TipoFiltroPagoBaja.Todos;
+                cboSoloPagosBaja.ReadOnly = SoloAltas;
+                cboSoloPagosBaja.Visible = chkSoloPagos.Checked;
+                txtFechaIni.Enabled = false;
+                txtFechaFin.Enabled = false;
+
+                dgvGrid.PieMostrar = true;
+                // No hay asistente propio de gastos en esta ventana, como en proyectos.
+                btnAsist.Visible = false;
+                // Duplicar solo con permiso 3 o superior; agrupar modifica los gastos elegidos.
+                mnuDuplicar.Visible = PermisoActual >= 3;
+                mnuAgrupar.Visible = PermisoActual > 1;
+
+                CargarGrid();
+            }
+            catch (Exception ex)
+            {
+                IAMessage.Show(this, eTipoIAMessage.Error, ex);
+            }
+        }
+
+        private void CargarCombos()
+        {
+            try
+            {
+                List<EstadosProg> lEstados = _estadoProgRepository.ConsultarEstadosProgPorCP(VarGlobal.nGPrograma.ToString(), VarGlobal.Idioma);
+                ComboBoxHelper.CargaComboColumnBackend(ESTADO, lEstados);
+                ComboBoxHelper.CargaComboColumnBackend(DEVUELTO, lEstados);
+                ComboBoxHelper.CargaComboColumnBackend(REVISADO, TipoRevisadoHelper.RellenaTipoRevisado());
+
+                List<TipoCargaCombo> lEnviadoFondos = new List<TipoCargaCombo>
+                {
+                    new TipoCargaCombo(0, RMessage.Instance.GetString("EnumEnviadoFondos0")),
+                    new TipoCargaCombo(1, RMessage.Instance.GetString("EnumEnviadoFondos1")),
+                    new TipoCargaCombo(2, RMessage.Instance.GetString("EnumEnviadoFondos2"))
+                };
+                ComboBoxHelper.CargaComboColumnBackend(ENVIADOFONDOS, lEnviadoFondos);
+                Utilidades.CargaComboTDiccionario(FondosCLASEMODIF, (int)Tipos.TDiccionario.FondosClaseModificacion);
+
+                // Solo los estados dentro del rango configurado; el primer elemento es "todos".
+                List<EstadosProg> lEstadosRango = lEstados.Where(x => x.id.idtestadosprog >= VarGlobal.estadoCDesde && x.id.idtestadosprog <= VarGlobal.estadoCHasta).ToList();
+                ComboBoxHelper.CargaComboBackend(cboEstado, lEstadosRango, REuropa2020.Instance.GetString("EnumTipoSiNoT"));
+
+                List<TipoCargaCombo> lTipoFecha = new List<TipoCargaCombo>
+                {
+                    new TipoCargaCombo((int)TipoFiltroGastosFecha.FechaContabilidad, RGlobal.Instance.GetString("EnumTipoFiltroGastosFechaFechaContabilidad"))
+                };
+                ComboBoxHelper.CargaComboBackend(cboTipoFecha, lTipoFecha, "");
+
+                // Pagos de baja: todos (sin texto), solo los que no son baja o solo los de baja.
+                List<TipoCargaCombo> lPagosBaja = new List<TipoCargaCombo>
+                {
+                    new TipoCargaCombo((int)TipoFiltroPagoBaja.Todos, ""),
+                    new TipoCargaCombo((int)TipoFiltroPagoBaja.Activos, REuropa2020.Instance.GetString("EnumTipoSiNoN")),
+                    new TipoCargaCombo((int)TipoFiltroPagoBaja.DeBaja, REuropa2020.Instance.GetString("EnumTipoSiNoS"))
+                };
+                ComboBoxHelper.CargaComboBackend(cboSoloPagosBaja, lPagosBaja);
+            }
+            catch (Exception ex)
+            {
+                IAMessage.Show(this, eTipoIAMessage.Error, ex);
+            }
+        }
+
+        /// <summary>
+        /// Pasa los totales por tipo (compromisos, obligaciones y pagos) al cuadro resumen: una
+        /// fila por tipo, con elegible inicial, público inicial, elegible actual y público actual.
+        /// Un tipo sin totales se muestra a cero.
+        /// </summary>
+        private void BindeaSumatorio(List<SumatorioGastos> sumatorios)
+        {
+            LabelEx[] elegIni = { lblElegIni_1, lblElegIni_2, lblElegIni_3 };
+            LabelEx[] elegIniPub = { lblElegIniPub_1, lblElegIniPub_2, lblElegIniPub_3 };
+            LabelEx[] eleg = { lblEleg_1, lblEleg_2, lblEleg_3 };
+            LabelEx[] elegPub = { lblElegPub_1, lblElegPub_2, lblElegPub_3 };
+            for (int i = 0; i < 3; i++)
+            {
+                int tipo = (int)TipoGastoSumatorio.Compromisos + i;
+                SumatorioGastos suma = sumatorios?.FirstOrDefault(x => x.tipoGasto == tipo);
+                elegIni[i].ValorEx = suma != null ? suma.importeElegInicial : 0m;
+                elegIniPub[i].ValorEx = suma != null ? suma.importePubInicial : 0m;
+                eleg[i].ValorEx = suma != null ? suma.importeSubActual : 0m;
+                elegPub[i].ValorEx = suma != null ? suma.importeSubPubActual : 0m;
+            }
+        }
+
+        private void uscGestorPrograma1_HaCambiadoSeleccion(object sender, EventArgs e)
+        {
+            if (!EstaEnLoad) { CargarGrid(); }
+        }
+
+        private void cboEstado_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!EstaEnLoad) { CargarGrid(); }
+        }
+
+        private void cboSoloPagosBaja_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!EstaEnLoad && chkSoloPagos.Checked) { CargarGrid(); }
+        }
+
+        private void chkSoloPagos_CheckedChanged(object sender, EventArgs e)
+        {
+            // El filtro de bajas solo se aplica a los pagos.
+            cboSoloPagosBaja.Visible = chkSoloPagos.Checked;
+            if (!EstaEnLoad) { CargarGrid(); }
+        }
+
+        private void cboTipoFecha_OnCambiarEx(object sender, EventArgs e)
+        {
+            // Sin tipo de fecha no hay filtro de fechas: se vacían y bloquean y se recarga.
+            if (string.IsNullOrEmpty(cboTipoFecha.ValorEx.ToString()))
+            {
+                txtFechaIni.ValorEx = "";
+                txtFechaFin.ValorEx = "";
+                txtFechaIni.Enabled = false;
+                txtFechaFin.Enabled = false;
+                if (!EstaEnLoad) { CargarGrid(); }
+            }
+            else
+            {
+                txtFechaIni.Enabled = true;
+                txtFechaFin.Enabled = true;
+            }
+        }
+
+        private void txtFechaIni_Validated(object sender, EventArgs e)
+        {
+            if (!EstaEnLoad && Utilidades.EsFecha(txtFechaIni.Text))
+            {
+                CargarGrid();
+            }
+        }
+
+        private void txtFechaFin_Validated(object sender, EventArgs e)
+        {
+            if (!EstaEnLoad && Utilidades.EsFecha(txtFechaFin.Text))
+            {
+                CargarGrid();
+            }
+        }
+
+        private void dgvGrid_SelectionChanged(object sender, EventArgs e)
+        {
+            // Duplicar necesita exactamente un gasto; agrupar, al menos uno.
+            mnuDuplicar.Enabled = dgvGrid.SelectedRows.Count == 1;
+            mnuAgrupar.Enabled = dgvGrid.SelectedRows.Count > 0;
+        }
+
+        private void dgvGrid_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            // Al ordenar cambia la fila actual: se ajustan las opciones del menú a la selección.
+            dgvGrid_SelectionChanged(sender, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Asistente de cambio de estado de los gastos elegidos; todos deben estar en el estado de
+        /// edición.
+        /// </summary>
+        private void btnAsist_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (dgvGrid.SelectedRows.Count > 0)
+                {
+                    foreach (DataGridViewRow dr in TraeSeleccion())
+                    {
+                        if (Convert.ToInt32(dr.Cells["ESTADO"].Value) != VarGlobal.estadoEdicion)
+                        {
+                            IAMessage.Show(this, REuropa2020.Instance.GetString("WarningNoEditable"), "", eButtonsIAMessage.Close, eIconIAMessage.Warning);
+                            return;
+                        }
+                    }
+                    frmTransicionAsist frm = new frmTransicionAsist(TipoInformacion.Gastos, "GASTOS", TraeSeleccion());
+                    if (frm.ShowDialog(this) == DialogResult.OK)
+                    {
+                        CargarGrid();
+                    }
+                    frm.Dispose();
+                }
+                else
+                {
+                    IAMessage.Show(this, REuropa2020.Instance.GetString("InfoSeleccionar"), "", eButtonsIAMessage.Close, eIconIAMessage.Information);
+                }
+            }
+            catch (Exception ex)
+            {
+                IAMessage.Show(this, eTipoIAMessage.Error, ex);
+            }
+        }
+
+        /// <summary>
+        /// Árbol de documentos del grupo del gasto actual.
+        /// </summary>
+        private void btnArbol_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (dgvGrid.CurrentRow == null || Utilidades.ObjAEntero(dgvGrid.CurrentRow.Cells["GAOCGR"].Value) <= 0)
+                {
+                    IAMessage.Show(this, REuropa2020.Instance.GetString("InfoSeleccionar"), "", eButtonsIAMessage.Close, eIconIAMessage.Information);
+                    return;
+                }
+                frmGastosArbol frm = new frmGastosArbol(Utilidades.ObjAEntero(dgvGrid.CurrentRow.Cells["GAOCGR"].Value));
+                frm.ShowDialog(this);
+                frm.Dispose();
+            }
+            catch (Exception ex)
+            {
+                IAMessage.Show(this, eTipoIAMessage.Error, ex);
+            }
+        }
+
+        /// <summary>
+        /// Agrupa los gastos elegidos bajo una operación (y proyecto); todos deben estar en el
+        /// estado de edición.
+        /// </summary>
+        private void btnAgrupar_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (dgvGrid.SelectedRows.Count == 0)
+                {
+                    IAMessage.Show(this, REuropa2020.Instance.GetString("InfoSeleccionar"), "", eButtonsIAMessage.Close, eIconIAMessage.Information);
+                    return;
+                }
+                foreach (DataGridViewRow dr in TraeSeleccion())
+                {
+                    if (Convert.ToInt32(dr.Cells["ESTADO"].Value) != VarGlobal.estadoEdicion)
+                    {
+                        IAMessage.Show(this, REuropa2020.Instance.GetString("WarningNoEditable"), "", eButtonsIAMessage.Close, eIconIAMessage.Warning);
+                        return;
+                    }
+                }
+                frmGastosAgrupar frm = new frmGastosAgrupar(uscGestorPrograma1.Gestor, uscGestorPrograma1.Linea, TraeSeleccion());
+                if (frm.ShowDialog(this) == DialogResult.OK)
+                {
+                    CargarGrid();
+                }
+                frm.Dispose();
+            }
+            catch (Exception ex)
+            {
+                IAMessage.Show(this, eTipoIAMessage.Error, ex);
+            }
+        }
+
+        /// <summary>
+        /// Abre el detalle como copia del gasto actual; la copia se guarda como gasto nuevo.
+        /// </summary>
+        private void btnDuplicar_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (dgvGrid.SelectedRows.Count != 1)
+                {
+                    IAMessage.Show(this, REuropa2020.Instance.GetString("InfoSeleccionar"), "", eButtonsIAMessage.Close, eIconIAMessage.Warning);
+                    return;
+                }
+                DataGridViewRow fila = dgvGrid.CurrentRow;
+                frmGastosMant frm = new frmGastosMant(fila.Cells["gaid"].Value.ToString(), fila.Cells["prid"].Value.ToString(),
+                    Utilidades.ObjAEntero(fila.Cells["geid"].Value), Utilidades.ObjAEntero(fila.Cells["meid"].Value), VarGlobal.estadoEdicion,
+                    IdVerificacion ?? "", true, fila.Cells["pgid"].Value.ToString());
+                UltimoEsNuevo = true;
+                if (frm.ShowDialog(this) == DialogResult.OK)
+                {
+                    CargarGrid();
+                }
+            }
+            catch (Exception ex)
+            {
+                IAMessage.Show(this, eTipoIAMessage.Error, ex);
+            }
+        }
+        #endregion
     }
 }

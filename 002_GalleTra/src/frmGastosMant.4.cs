@@ -380,7 +380,7 @@ namespace GalleTra
             if (Estado != VarGlobal.estadoEdicion)
                 btnDeshacerTrans.Visible = false;
             BloquearGastoAutomatico();
-            Utilidades.ActivarBotonesListasYDocumentos(TipoInformacion.tbgastos, mnuListasComp, mnuAnexos);
+            Utilidades.ActivarBotonesListasYDocumentos(TipoInformacion.Gastos, mnuListasComp, mnuAnexos);
         }
         private void BloquearGastoAutomatico()
         {
@@ -465,7 +465,7 @@ namespace GalleTra
                     int devDesdeEstado = Utilidades.EsNumero(_estadoDesdeDevuelto) ? Convert.ToInt16(_estadoDesdeDevuelto) : 0;
                     string sNumProceso = ((ButtonEx)sender).NumProceso.ToString();
                     string owner = "";
-                    TipoInfParamsHelper infoForzosParams = new TipoInfParamsHelper(TipoInformacion.g3201, devDesdeEstado.ToString());
+                    TipoInfParamsHelper infoForzosParams = new TipoInfParamsHelper(TipoInformacion.Gastos, devDesdeEstado.ToString());
 
                     List<Gastos> lSolCon = new List<Gastos>();
                     // The expense is reloaded after saving so the transition sees the stored
@@ -475,7 +475,7 @@ namespace GalleTra
                     infoForzosParams.DTGen = new DataTable();
                     ZalviroUtilidades.LoadFromList(infoForzosParams.DTGen, lSolCon);
 
-                    if (TransicionesHelper.IniciaTransicionIndividual(this, Identificador, TipoInformacion.tbgastos, infoForzosParams, adelanta, devDesdeEstado, sNumProceso, owner, false, gasto.estado.Value, 0))
+                    if (TransicionesHelper.IniciaTransicionIndividual(this, Identificador, TipoInformacion.Gastos, infoForzosParams, adelanta, devDesdeEstado, sNumProceso, owner, false, gasto.estado.Value, 0))
                     {
                         IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("TransicionCorrecta"), "");
                         ((WinBaseGrid)this.Owner).ActualizaGridDesdeHijo(null, true);
@@ -516,11 +516,11 @@ namespace GalleTra
 
                 if (continua)
                 {
-                    frmListaRespuestaGrid f = new frmListaRespuestaGrid(TipoInformacion.tbgastos, Identificador, txtCodDoc.Text, false);
+                    frmListaRespuestaGrid f = new frmListaRespuestaGrid(TipoInformacion.Gastos, Identificador, txtCodDoc.Text, false);
                     f.ShowDialog(this);
                     // The menu count is refreshed after the dialog closes so it reflects answers
                     // added there.
-                    mnuListasComp.Text = Utilidades.ActualizaCountMenu("TextoListasComprobacion", Utilidades.ContarRegistros(TipoTablaContar.Listas, Identificador, (int)TipoInformacion.tbgastos, this));
+                    mnuListasComp.Text = Utilidades.ActualizaCountMenu("TextoListasComprobacion", Utilidades.ContarRegistros(TipoTablaContar.Listas, Identificador, (int)TipoInformacion.Gastos, this));
                     f.Dispose();
                 }
             }
@@ -552,12 +552,12 @@ namespace GalleTra
 
                 if (continua)
                 {
-                    frmDocsAnexosGrid f = new frmDocsAnexosGrid((int)TipoInformacion.tbgastos, Identificador, Estado, VarGlobal.nGGestor, false);
+                    frmDocsAnexosGrid f = new frmDocsAnexosGrid((int)TipoInformacion.Gastos, Identificador, Estado, VarGlobal.nGGestor, false);
                     f.ShowDialog(this);
                     f.Dispose();
                     // The counter is refreshed after the dialog so new or removed documents show
                     // in the menu text.
-                    mnuAnexos.Text = Utilidades.ActualizaCountMenu("TextoDocAnexos", Utilidades.ContarRegistros(TipoTablaContar.Documentos, Identificador, (int)TipoInformacion.tbgastos, this));
+                    mnuAnexos.Text = Utilidades.ActualizaCountMenu("TextoDocAnexos", Utilidades.ContarRegistros(TipoTablaContar.Documentos, Identificador, (int)TipoInformacion.Gastos, this));
                 }
             }
             catch (Exception ex)

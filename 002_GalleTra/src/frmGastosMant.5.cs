@@ -309,7 +309,7 @@ namespace GalleTra
                     string idestado = null;
                     // Only the first available destination state is validated. With no
                     // destination, the user is told and nothing more happens.
-                    List<EstadosTransitar> estadosDestino = _estadoInfRepository.ConsultarEstadosParaTransitar(TipoInformacion.GASTO, estado);
+                    List<EstadosTransitar> estadosDestino = _estadoInfRepository.ConsultarEstadosParaTransitar(TipoInformacion.Gastos, estado, 0);
                     if (estadosDestino != null && estadosDestino.Any())
                     {
                         idestado = estadosDestino.First().idestado.ToString();
@@ -329,7 +329,7 @@ namespace GalleTra
                         using (StreamWriter sw = new StreamWriter(fichero, false))
                         {
                             List<ErrorValidacion> errores = new List<ErrorValidacion>();
-                            var p = new TipoInfParamsHelper(TipoInformacion.GASTO, idestado);
+                            var p = new TipoInfParamsHelper(TipoInformacion.Gastos, idestado);
                             var lista = new List<Gastos>();
                             lista.Add(gasto);
                             p.DTGen = new DataTable();

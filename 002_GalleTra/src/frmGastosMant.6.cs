@@ -31,7 +31,7 @@ namespace GalleTra
         items.Add(new TipoCargaCombo((object) 3, ((RecursosBase) REuropa2020.Instance).GetString("EnumTTipoCosteSimplificadoBETF")));
       // An empty first entry is added only when more than one cost option exists, so a single
       // option can be preselected and none is offered blank.
-      ComboBoxHelper.CargaComboBackend((ListControl) this.cmbTipoCoste, (IList<TipoCargaCombo>) items, items.Count > 1 ? "" : (string) null);
+      ComboBoxHelper.CargaComboBackend((ListControl) this.cmbTipoCoste, items, items.Count > 1 ? "" : (string) null);
       // A stored cost type in naux1 wins over the default; its number is matched as text against
       // the combo values 1, 2 or 3.
       if (this.gastoMant != null && this.gastoMant.gasto != null && this.gastoMant.gasto.naux1.HasValue)

@@ -249,7 +249,7 @@ namespace GalleTra
             resources.ApplyResources(this.usSelProyecto, "usSelProyecto");
             this.usSelProyecto.BotonBorrar = true;
             this.usSelProyecto.BotonVisualiza = true;
-            this.usSelProyecto.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Numerico;
+            this.usSelProyecto.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Codigo;
             this.usSelProyecto.CampoCodigo = "CODPROYECTO";
             this.usSelProyecto.CampoDescripcion = "nombre";
             this.usSelProyecto.CampoIdent = "ID";
@@ -501,7 +501,7 @@ namespace GalleTra
             resources.ApplyResources(this.usSelOper, "usSelOper");
             this.usSelOper.BotonBorrar = true;
             this.usSelOper.BotonVisualiza = true;
-            this.usSelOper.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Numerico;
+            this.usSelOper.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Codigo;
             this.usSelOper.CampoCodigo = "CODOPERACION";
             this.usSelOper.CampoDescripcion = "PNOMBRE";
             this.usSelOper.CampoIdent = "PRID";
@@ -793,7 +793,7 @@ namespace GalleTra
             resources.ApplyResources(this.usSelTercero, "usSelTercero");
             this.usSelTercero.BotonBorrar = false;
             this.usSelTercero.BotonVisualiza = true;
-            this.usSelTercero.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.CodYNul;
+            this.usSelTercero.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Codigo;
             this.usSelTercero.CampoCodigo = "documentNumber";
             this.usSelTercero.CampoDescripcion = "NombreCompleto";
             this.usSelTercero.CampoIdent = "ID";

@@ -372,7 +372,7 @@ namespace GalleTra
                     }
                 }
             }
-            List<Diccionario> ListaUsuarios = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(null, ((int)TipoDiccionarioEnum.TIPOS_DE_USUARIO_MANT).ToString());
+            List<Diccionario> ListaUsuarios = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(null, ((int)Tipos.TDiccionario.AccionesUsuarioNodo).ToString());
             ComboBoxHelper.CargaComboBackend<Diccionario>(cboUsuariosAcciones, ListaUsuarios, null, "codigon", "clave");
             // A null trust counts as 0. Values 0 and 2 map to option "1", and any other value maps
             // to "2". chkConsulta is ticked for a trust of 2 or more. For example, trust 3 gives
@@ -2046,7 +2046,7 @@ namespace GalleTra
             resources.ApplyResources(this.selUsuarioPropietario, "selUsuarioPropietario");
             this.selUsuarioPropietario.BotonBorrar = true;
             this.selUsuarioPropietario.BotonVisualiza = true;
-            this.selUsuarioPropietario.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Primera;
+            this.selUsuarioPropietario.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.EmpiezaPor;
             this.selUsuarioPropietario.CampoCodigo = "code";
             this.selUsuarioPropietario.CampoDescripcion = "name";
             this.selUsuarioPropietario.CampoIdent = "id";

@@ -332,7 +332,7 @@ namespace GalleTra
             this.usSelectorTabla1.AnchoCodigo = 100;
             this.usSelectorTabla1.BotonBorrar = false;
             this.usSelectorTabla1.BotonVisualiza = false;
-            this.usSelectorTabla1.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Parcial;
+            this.usSelectorTabla1.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ninguna;
             this.usSelectorTabla1.CampoCodigo = "COD_OPERACION";
             this.usSelectorTabla1.CampoDescripcion = "PRNOMBRE";
             this.usSelectorTabla1.CampoIdent = "PRID";
@@ -399,7 +399,7 @@ namespace GalleTra
             this.usSelOper.AutoValidate = System.Windows.Forms.AutoValidate.Disable;
             this.usSelOper.BotonBorrar = true;
             this.usSelOper.BotonVisualiza = false;
-            this.usSelOper.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.BusquedaExacta;
+            this.usSelOper.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelOper.CampoCodigo = "CODOPERACION";
             this.usSelOper.CampoDescripcion = "PNOMBRE";
             this.usSelOper.CampoIdent = "PRID";

@@ -281,12 +281,12 @@ namespace GalleTra
                     case 1: //FEDER
                         // The duplicate form is opened without refreshing the grid afterwards, so
                         // a copied indicator shows only after the next CargarGrid.
-                        frmIndGenericosMant fm = new frmIndGenericosMant(Convert.ToInt32(dgvGrid.CurrentRow.Cells["INGNID"].Value), _bDuplicar: true);
+                        frmIndGenericosMant fm = new frmIndGenericosMant(Convert.ToInt32(dgvGrid.CurrentRow.Cells["INGNID"].Value), duplicar: true);
                         fm.ShowDialog(this);
                         fm.Dispose();
                         break;
                     case 2: //FSE
-                        frmIndGenericosMantFse fmFse = new frmIndGenericosMantFse(Convert.ToInt32(dgvGrid.CurrentRow.Cells["INGNID"].Value), _bDuplicar: true);
+                        frmIndGenericosMantFse fmFse = new frmIndGenericosMantFse(Convert.ToInt32(dgvGrid.CurrentRow.Cells["INGNID"].Value), duplicar: true);
                         fmFse.ShowDialog(this);
                         fmFse.Dispose();
                         break;

@@ -155,7 +155,7 @@ namespace GalleTra
                         // Units are mandatory only when the milestone type is Indicador and the
                         // selected type is the percentage one. In every other case, empty units
                         // are accepted.
-                        if (_tipoHito == TipoHito.CID && Utilidades.ObjAEntero(cboTipoCID.SelectedValue) == (int)TipoCID.porcentaje && txtUnidades.Text.Trim().Length == 0)
+                        if (_tipoHito == TipoHito.CID && Utilidades.ObjAEntero(cboTipoCID.SelectedValue) == (int)TipoIndCID.Cuantitativo && txtUnidades.Text.Trim().Length == 0)
                         {
                             error = REuropa2020.Instance.GetString("TextoUnidades") + REuropa2020.Instance.GetString("TextoEsObligatorio");
                         }
@@ -178,9 +178,9 @@ namespace GalleTra
                 VaciaCampoValorInicial();
 
                 // Obtenemos los documentos anexos
-                if (1 <= Utilidades.ContarRegistros(TipoTablaContar.Documentos, _idIndGen.ToString(), Utilidades.ObjAEntero(TipoInformacion.IndicGenericos), this))
+                if (1 <= Utilidades.ContarRegistros(TipoTablaContar.Documentos, _idIndGen.ToString(), Utilidades.ObjAEntero(TipoInformacion.DefinicionIndicadores), this))
                 {
-                    _docAnexos = _docAnexosRepository.ConsultarIDOCANEXOSPaginado(_idIndGen.ToString(), Utilidades.ObjAEntero(TipoInformacion.IndicGenericos), VarGlobal.nGRol);
+                    _docAnexos = _docAnexosRepository.ConsultarIDOCANEXOSPaginado(_idIndGen.ToString(), Utilidades.ObjAEntero(TipoInformacion.DefinicionIndicadores), VarGlobal.nGRol);
                 }
 
                 // Setting the id to 0 makes the next save take the insert path, which assigns a
@@ -214,7 +214,7 @@ namespace GalleTra
                 tablaAsigMultiple.mDataGridView.RowsAdded += grid_Count;
                 tablaAsigMultiple.mDataGridView.RowsRemoved += grid_Count;
 
-                Utilidades.MostrarBotonesListasYDocumentos(TipoInformacion.IndicGenericos, btnListasComp, btnAnexos);
+                Utilidades.MostrarBotonesListasYDocumentos(TipoInformacion.DefinicionIndicadores, btnListasComp, btnAnexos);
 
                 encabezadoPestaña1.PITitulo = materialTabControl1.SelectedTab.Text;
             }
@@ -272,11 +272,11 @@ namespace GalleTra
 
                     btnAnexos.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Documentos,
                                                                         _idIndGen.ToString(),
-                                                                        Utilidades.ObjAEntero(TipoInformacion.IndicGenericos),
+                                                                        Utilidades.ObjAEntero(TipoInformacion.DefinicionIndicadores),
                                                                         this);
                     btnListasComp.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Listas,
                                                                             _idIndGen.ToString(),
-                                                                            Utilidades.ObjAEntero(TipoInformacion.IndicGenericos),
+                                                                            Utilidades.ObjAEntero(TipoInformacion.DefinicionIndicadores),
                                                                             this);
                 }
             }
@@ -470,7 +470,7 @@ namespace GalleTra
 
             try
             {
-                frmDocsAnexosGrid mant = new frmDocsAnexosGrid((int)TipoInformacion.IndicGenericos, _idIndGen.ToString(),
+                frmDocsAnexosGrid mant = new frmDocsAnexosGrid((int)TipoInformacion.DefinicionIndicadores, _idIndGen.ToString(),
                                                                 VarGlobal.estadoEdicion, VarGlobal.nGGestor, false);
                 mant.ShowDialog(this);
                 mant.Dispose();
@@ -479,7 +479,7 @@ namespace GalleTra
                 // or removed documents.
                 btnAnexos.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Documentos,
                                                                     _idIndGen.ToString(),
-                                                                    Utilidades.ObjAEntero(TipoInformacion.IndicGenericos),
+                                                                    Utilidades.ObjAEntero(TipoInformacion.DefinicionIndicadores),
                                                                     this);
             }
             catch (Exception exc)
@@ -515,7 +515,7 @@ namespace GalleTra
 
             try
             {
-                frmListaRespuestaGrid mant = new frmListaRespuestaGrid(TipoInformacion.IndicGenericos,
+                frmListaRespuestaGrid mant = new frmListaRespuestaGrid(TipoInformacion.DefinicionIndicadores,
                                                                         _idIndGen.ToString(),
                                                                         txtIdent.Text,
                                                                         false);
@@ -523,7 +523,7 @@ namespace GalleTra
                 // The count is read before Dispose, while the dialog's work is complete but the
                 // form still exists.
                 btnListasComp.NumElementos = _pRPoliticaRepository.CountPRPOLITICA(VarGlobal.nGRol, _idIndGen.ToString(),
-                                                VarGlobal.estadoCDesde, VarGlobal.estadoCHasta, Utilidades.ObjAEntero(TipoInformacion.IndicGenericos));
+                                                VarGlobal.estadoCDesde, VarGlobal.estadoCHasta, Utilidades.ObjAEntero(TipoInformacion.DefinicionIndicadores));
 
                 mant.Dispose();
             }

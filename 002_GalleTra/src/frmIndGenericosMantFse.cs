@@ -122,7 +122,7 @@ namespace GalleTra
                     case "txtUnidades":
                         // Units are required only for FSE milestones whose classification is
                         // quantitative. In every other case the field may stay empty.
-                        if (_tipoHito == TipoHito.CID && Utilidades.ObjAEntero(cboTipoCID.SelectedValue) == (int)eTipoIndicador.Cuantitativo && txtUnidades.Text.Trim().Length==0)
+                        if (_tipoHito == TipoHito.CID && Utilidades.ObjAEntero(cboTipoCID.SelectedValue) == (int)TipoIndCID.Cuantitativo && txtUnidades.Text.Trim().Length==0)
                             tMen = REuropa2020.Instance.GetString("TextoUnidades") + REuropa2020.Instance.GetString("TextoEsObligatorio");
                         break;
                 }
@@ -141,9 +141,9 @@ namespace GalleTra
                 VaciaCampoValorInicial();
 
                 // Annexes are read only when the original record has at least one.
-                if (1 <= Utilidades.ContarRegistros(TipoTablaContar.Documentos, _idIndGen.ToString(), (int)TipoInformacion.Indicadores, this))
+                if (1 <= Utilidades.ContarRegistros(TipoTablaContar.Documentos, _idIndGen.ToString(), (int)TipoInformacion.DefinicionIndicadores, this))
                 {
-                    _docAnexos = _docAnexosRepository.ConsultarIDOCANEXOSPaginado(_idIndGen.ToString(), (int)TipoInformacion.Indicadores, VarGlobal.nGRol);
+                    _docAnexos = _docAnexosRepository.ConsultarIDOCANEXOSPaginado(_idIndGen.ToString(), (int)TipoInformacion.DefinicionIndicadores, VarGlobal.nGRol);
                 }
                 // Shown runs after Load, so the form already holds the original record's data and
                 // annexes were read with its id. Setting the id to 0 makes the next save create a
@@ -181,7 +181,7 @@ namespace GalleTra
                 encabezadoPestaña1.PITitulo = materialTabControl1.SelectedTab.Text;
 
                 #region Control de anexos y documentos
-                Utilidades.MostrarBotonesListasYDocumentos(TipoInformacion.Indicadores, btnListasComp, btnAnexos);
+                Utilidades.MostrarBotonesListasYDocumentos(TipoInformacion.DefinicionIndicadores, btnListasComp, btnAnexos);
                 #endregion
 
                 cboRealizacion.ReadOnly = !(cboTipoCID.SelectedText == "");
@@ -418,12 +418,12 @@ namespace GalleTra
 
             try
             {
-                frmDocsAnexosGrid miGrid = new frmDocsAnexosGrid((int)TipoInformacion.Indicadores, _idIndGen.ToString(), VarGlobal.estadoEdicion, VarGlobal.nGGestor, false);
+                frmDocsAnexosGrid miGrid = new frmDocsAnexosGrid((int)TipoInformacion.DefinicionIndicadores, _idIndGen.ToString(), VarGlobal.estadoEdicion, VarGlobal.nGGestor, false);
                 miGrid.ShowDialog(this);
                 miGrid.Dispose();
                 // The count is refreshed after the dialog, because annexes may have been added or
                 // removed there.
-                btnAnexos.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Documentos, _idIndGen.ToString(), (int)TipoInformacion.Indicadores, this);
+                btnAnexos.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Documentos, _idIndGen.ToString(), (int)TipoInformacion.DefinicionIndicadores, this);
             }
             catch (Exception ex)
             {
@@ -454,13 +454,13 @@ namespace GalleTra
 
             try
             {
-                frmListaRespuestaGrid miGrid = new frmListaRespuestaGrid(TipoInformacion.Indicadores,
+                frmListaRespuestaGrid miGrid = new frmListaRespuestaGrid(TipoInformacion.DefinicionIndicadores,
                     _idIndGen.ToString(), txtIdent.Text, false);
 
                 miGrid.ShowDialog(this);
                 // The count is read after the dialog closes, so it reflects any changes made
                 // there.
-                btnListasComp.NumElementos = _pRPoliticaRepository.CountPRPOLITICA(VarGlobal.nGRol, _idIndGen.ToString(), VarGlobal.estadoCDesde, VarGlobal.estadoCHasta, (int)TipoInformacion.Indicadores);
+                btnListasComp.NumElementos = _pRPoliticaRepository.CountPRPOLITICA(VarGlobal.nGRol, _idIndGen.ToString(), VarGlobal.estadoCDesde, VarGlobal.estadoCHasta, (int)TipoInformacion.DefinicionIndicadores);
                 miGrid.Dispose();
             }
             catch (Exception ex)
@@ -529,8 +529,8 @@ namespace GalleTra
                     ZalviroUtilidades.LoadFromList<Estructura>(dtSelector, _lstStructura);
 
                     tablaAsigMultiple.mDataGridView.LoadFromDataTable(dtSelector, 0);
-                    btnAnexos.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Documentos, _idIndGen.ToString(), (int)TipoInformacion.Indicadores, this);
-                    btnListasComp.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Listas, _idIndGen.ToString(), (int)TipoInformacion.Indicadores, this);
+                    btnAnexos.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Documentos, _idIndGen.ToString(), (int)TipoInformacion.DefinicionIndicadores, this);
+                    btnListasComp.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Listas, _idIndGen.ToString(), (int)TipoInformacion.DefinicionIndicadores, this);
                 }
             }
             catch (Exception ex)

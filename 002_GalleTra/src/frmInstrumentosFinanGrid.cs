@@ -108,7 +108,7 @@ namespace GalleTra
 					{
 						// The ID cell is read for every selected row before anything runs; a null
 						// value there throws before any delete is sent.
-						ofrmGestion.EliminarElemento(ref vSentenciaSQL, TipoInformacion.INSTR_FINANCIEROS, oFila.Cells["IDIFINAN"].Value.ToString());
+						ofrmGestion.EliminarElemento(ref vSentenciaSQL, TipoInformacion.InstrumentosFinancieros, oFila.Cells["IDIFINAN"].Value.ToString());
 					}
                     // Statements are only gathered in the loop and run together here, so either
                     // every selected row is deleted or none is. With no selection the array stays

@@ -312,7 +312,7 @@ namespace GalleTra
 
 
                     // Columnas. No se pueden poner nombres iguales en excel
-                    int ultCol = exc.UltColRellena(1);
+                    int ultCol = exc.UltColRellena(1, 1);
                     for (int i = 1; i < ultCol; i++)
                     {
                         // Excel columns are matched to grid columns by exact header text. Columns
@@ -327,7 +327,7 @@ namespace GalleTra
 
 
                     // Filas
-                    int ultFila = exc.UltFilaRellena(1);
+                    int ultFila = exc.UltFilaRellena(1, 1);
                     // Row 1 holds the headers, so data starts at row 2.
                     for (int i = 2; i < ultFila; i++)
                     {

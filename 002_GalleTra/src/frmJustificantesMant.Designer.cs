@@ -74,7 +74,7 @@ namespace GalleTra
             this.usBeneficiario.AutoValidate = System.Windows.Forms.AutoValidate.Disable;
             this.usBeneficiario.BotonBorrar = true;
             this.usBeneficiario.BotonVisualiza = true;
-            this.usBeneficiario.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.NoExacta;
+            this.usBeneficiario.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ninguna;
             this.usBeneficiario.CampoCodigo = "documentNumber";
             this.usBeneficiario.CampoDescripcion = "nombreGrid";
             this.usBeneficiario.CampoIdent = "id";
@@ -657,7 +657,7 @@ namespace GalleTra
             resources.ApplyResources(this.usGasto, "usGasto");
             this.usGasto.BotonBorrar = true;
             this.usGasto.BotonVisualiza = true;
-            this.usGasto.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Exacta;
+            this.usGasto.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usGasto.CampoCodigo = "GANUMERO";
             this.usGasto.CampoDescripcion = "GAOBJETO";
             this.usGasto.CampoIdent = "GAID";
@@ -706,7 +706,7 @@ namespace GalleTra
             resources.ApplyResources(this.usOper, "usOper");
             this.usOper.BotonBorrar = true;
             this.usOper.BotonVisualiza = true;
-            this.usOper.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Exacta;
+            this.usOper.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usOper.CampoCodigo = "CODOPERACION";
             this.usOper.CampoDescripcion = "CODOPERACION";
             this.usOper.CampoIdent = "PRID";
@@ -833,7 +833,7 @@ namespace GalleTra
             this.usProyectoGasto.AutoValidate = System.Windows.Forms.AutoValidate.Disable;
             this.usProyectoGasto.BotonBorrar = true;
             this.usProyectoGasto.BotonVisualiza = true;
-            this.usProyectoGasto.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.NoExacta;
+            this.usProyectoGasto.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ninguna;
             this.usProyectoGasto.CampoCodigo = "id";
             this.usProyectoGasto.CampoDescripcion = "nombre";
             this.usProyectoGasto.CampoIdent = "id";

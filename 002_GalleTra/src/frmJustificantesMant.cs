@@ -336,7 +336,7 @@ namespace GalleTra
         {
             // Documents are looked up by the record's idjust, so a record that has never been
             // saved has no attachments to count.
-            QueryProydocsDTO paramQuery = new QueryProydocsDTO() { desagregado = true, cp = VarGlobal.nGPrograma, tipoAsignacion = (int)eTipoInfoExtendida.JUSTIFICANTE_EXPEDIENTE, numAsignacion = Justificacion.idjust, numGestor = 0, verEliminados = false, verSinAsignar = false };
+            QueryProydocsDTO paramQuery = new QueryProydocsDTO() { desagregado = true, cp = VarGlobal.nGPrograma, tipoAsignacion = (int)TipoInformacion.SubvencionesJustificacion, numAsignacion = Justificacion.idjust, numGestor = 0, verEliminados = false, verSinAsignar = false };
 
             List<ProyDocumentoListado> resultado = _Anexos.ConsultarDocumentosPorAgregacion(paramQuery);
 
@@ -383,7 +383,7 @@ namespace GalleTra
 
                 CargarCombos();
                 CargarDatos();
-                Utilidades.MostrarBotonesListasYDocumentos(TipoInformacion.JUSTIFICANTE_EXPEDIENTE, null, this.btnAnexos);
+                Utilidades.MostrarBotonesListasYDocumentos(TipoInformacion.SubvencionesJustificacion, null, this.btnAnexos);
             }
             catch (Exception ex)
             {

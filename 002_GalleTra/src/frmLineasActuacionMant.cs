@@ -141,9 +141,9 @@ namespace GalleTra
                     #region asignacion numero elementos cada botonlistacomprobaciones
 
                     btnListasComp.NumElementos = _pRPoliticaRepository.CountPRPOLITICA(VarGlobal.nGRol, _idMedida.ToString(),
-                    VarGlobal.estadoCDesde, VarGlobal.estadoCHasta, TipoInformacion.ListaComprEjecLineaAct.ObjAEntero());
+                    VarGlobal.estadoCDesde, VarGlobal.estadoCHasta, TipoInformacion.Actuacion.ObjAEntero());
 
-                    Utilidades.MostrarBotonesListasYDocumentos(TipoInformacion.ListaComprEjecLineaAct, btnListasComp);
+                    Utilidades.MostrarBotonesListasYDocumentos(TipoInformacion.Actuacion, btnListasComp);
                     #endregion
                 }
 
@@ -563,7 +563,7 @@ namespace GalleTra
                txtPO.MaxLength = 100;
            
 
-            Utilidades.MostrarBotonesListasYDocumentos(TipoInformacion.ListaComprEjecLineaAct, btnListasComp);
+            Utilidades.MostrarBotonesListasYDocumentos(TipoInformacion.Actuacion, btnListasComp);
 
             encabezadoPestaña1.PITitulo = tabControl.SelectedTab.Text;
             // Runs after the load so the copied line starts without a code. Validar then asks for
@@ -614,7 +614,7 @@ namespace GalleTra
 
                 if (bNavega)
                 {
-                    frmListaRespuestaGrid frmlistacomp = new frmListaRespuestaGrid(TipoInformacion.ListaComprEjecLineaAct, _idMedida.ToString(), txtPO.Text, false);
+                    frmListaRespuestaGrid frmlistacomp = new frmListaRespuestaGrid(TipoInformacion.Actuacion, _idMedida.ToString(), txtPO.Text, false);
                     frmlistacomp.ShowDialog(this);
 
                     
@@ -622,7 +622,7 @@ namespace GalleTra
                     // The count is read again after the dialog closes, because the checklists may
                     // have changed while it was open.
                     btnListasComp.NumElementos = _pRPoliticaRepository.CountPRPOLITICA(VarGlobal.nGRol,
-                    _idMedida.ToString(), VarGlobal.estadoCDesde, VarGlobal.estadoCHasta, TipoInformacion.ListaComprEjecLineaAct.ObjAEntero());
+                    _idMedida.ToString(), VarGlobal.estadoCDesde, VarGlobal.estadoCHasta, TipoInformacion.Actuacion.ObjAEntero());
                     frmlistacomp.Dispose();
 
                     if (btnListasComp.NumElementos > 0)

@@ -100,7 +100,7 @@ namespace GalleTra
 
         private void btnDeshacerTrans_Click(object sender, EventArgs e)
         {
-            IAMessage.Show(null, "Opción 'Deshacer Transición' no disponible actualmente. Pendiente desarrollo.", "",eButtonsIAMessage.Aceptar);
+            IAMessage.Show(null, "Opción 'Deshacer Transición' no disponible actualmente. Pendiente desarrollo.", "",eButtonsIAMessage.Aceptar, eIconIAMessage.Informacion);
         }
 
         #endregion

@@ -64,13 +64,13 @@ namespace GalleTra
         {
             switch (_tipoInformacion)
             {
-                case TipoInformacion.ListaVerificacion:
+                case TipoInformacion.Listas:
                     this.Text = ((RecursosBase)REuropa2020.Instance).GetString("TextoListaVerificacionRespuesta");
                     break;
-                case TipoInformacion.ListaCriteriosSeleccion:
+                case TipoInformacion.CriteriosSeleccion:
                     this.Text = ((RecursosBase)REuropa2020.Instance).GetString("TextoListaCriteriosSeleccionRespuesta");
                     break;
-                case TipoInformacion.ListaCriteriosPriorizacion:
+                case TipoInformacion.CriteriosPriorizacion:
                     this.Text = ((RecursosBase)REuropa2020.Instance).GetString("TextoListaCriteriosPriorizacionRespuesta");
                     break;
             }

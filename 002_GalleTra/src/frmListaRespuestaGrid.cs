@@ -106,25 +106,25 @@ namespace GalleTra
                 case TipoInformacion.Operacion:
                     IdOperacion = _idAsignarPadre;
                     break;
-                case TipoInformacion.Contrato:
+                case TipoInformacion.Contratos:
                     IdContrato = _idAsignarPadre;
                     break;
-                case TipoInformacion.Gasto:
+                case TipoInformacion.Gastos:
                     IdGasto = _idAsignarPadre;
                     break;
-                case TipoInformacion.Control:
-                case TipoInformacion.ControlContrato:
+                case TipoInformacion.Controles:
+                case TipoInformacion.Verificaciones:
                     IdControl = _idAsignarPadre;
                     break;
-                case TipoInformacion.ControlOperacion:
+                case TipoInformacion.ControlesOperacionesRelacionadas:
                     IdControl = _idAsignarPadre;
                     IdOperacion = _idAsignarPadre2;
                     break;
-                case TipoInformacion.ControlGasto:
+                case TipoInformacion.ControlesGastosRelacionados:
                     IdControl = _idAsignarPadre;
                     IdGasto = _idAsignarPadre2;
                     break;
-                case TipoInformacion.DetalleGasto:
+                case TipoInformacion.GastosPersonal:
                     IdGasto = _idAsignarPadre;
                     break;
             }
@@ -154,8 +154,8 @@ namespace GalleTra
             ComboBoxHelper.CargaComboColumnBackend(
                 (DataGridViewComboBoxColumnEX)grid.Columns[nombreCombo],
                     dt, null,
-                    keyField: nuevoNombreColumnaDeIndice,
-                    displayField: nombreColumnaDescripcion);
+                    campo_value: nuevoNombreColumnaDeIndice,
+                    campo_display: nombreColumnaDescripcion);
 
             if (sinEstilo)
             {
@@ -185,7 +185,7 @@ namespace GalleTra
                         }
                     }
 
-                    fMant = new frmListaRespuestaMant(string.Empty, this._tipoInformacion, this._idAsignarPadre, this._idAsignarPadre2, esConsulta: false, bTratado: true, nLista, false, this._codPadreParaCodificacion);
+                    fMant = new frmListaRespuestaMant(string.Empty, this._tipoInformacion, this._idAsignarPadre, this._idAsignarPadre2, false, true, nLista, false, this._codPadreParaCodificacion, _esConsultaTransicion, _modoConsulta);
                     // The process number comes from the chosen list so the maintenance form uses
                     // that list's process.
                     Lista lista = nLista > 0 ? this._listasRepository.CargarbyID(nLista.ToString()) : null;
@@ -203,7 +203,7 @@ namespace GalleTra
 
                     fMant = new frmListaRespuestaMant(dgvGrid.CurrentRow.Cells["IDPOLITICA"].Value.ToString(), (TipoInformacion)(Convert.ToInt16(dgvGrid.CurrentRow.Cells["IDTIPOINF"].Value)),
                         dgvGrid.CurrentRow.Cells["IDASIG"].Value.ToString(), dgvGrid.CurrentRow.Cells["IDASIG2"].Value.ToString(), false, esConsulta, Convert.ToInt16(dgvGrid.CurrentRow.Cells["IDLISTA"].Value),
-                             esCopiadoAutomatico: false, this._codPadreParaCodificacion, _esConsultaTransicion, _modoConsulta);
+                             false, this._codPadreParaCodificacion, _esConsultaTransicion, _modoConsulta);
 
                     fMant.NumProceso = Convert.ToInt32(dgvGrid.CurrentRow.Cells["IDPROCESO"].Value);
                 }
@@ -296,13 +296,13 @@ namespace GalleTra
                         // Only checklists in the editing state can be deleted.
                         if (prPolitica.estado.ToString() != VarGlobal.estadoEdicion.ToString())
                         {
-                            IAMessage.Show(this, REuropa2020.Instance.GetString("ErrorEliminacionEstadoEdicion"), msgIcon: eIconIAMessage.Alerta);
+                            IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("ErrorEliminacionEstadoEdicion"), icon: eIconIAMessage.Alerta);
                             hayError = true;
                             break;
                         }
                         else if (drPer == null || drPer.Length == 0 || drPer[0]["BORRADO"].ToString().Equals("0"))
                         {
-                            IAMessage.Show(this, REuropa2020.Instance.GetString("ErrorEliminacionPermisoBorrado"), msgIcon: eIconIAMessage.Alerta);
+                            IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("ErrorEliminacionPermisoBorrado"), icon: eIconIAMessage.Alerta);
                             hayError = true;
                             break;
                         }
@@ -310,7 +310,7 @@ namespace GalleTra
                         {
                             if (prPolitica.enviadofondos.Equals(1))
                             {
-                                IAMessage.Show(this, REuropa2020.Instance.GetString("ErrorEliminacionEnviadoFondos"), msgIcon: eIconIAMessage.Alerta);
+                                IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("ErrorEliminacionEnviadoFondos"), icon: eIconIAMessage.Alerta);
                                 hayError = true;
                                 break;
                             }
@@ -454,11 +454,11 @@ namespace GalleTra
                 string errores = sb.ToString();
                 if (string.IsNullOrEmpty(errores))
                 {
-                    IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("InfoListaCopiada"), msgIcon: eIconIAMessage.Informacion);
+                    IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("InfoListaCopiada"), icon: eIconIAMessage.Informacion);
                 }
                 else
                 {
-                    IAMessage.Show(this, REuropa2020.Instance.GetString("WarningListaElementosNoCopiados"), REuropa2020.Instance.GetString("WarningListaElementosNoCopiadosDetalle") + Environment.NewLine + errores, msgIcon: eIconIAMessage.Informacion);
+                    IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("WarningListaElementosNoCopiados"), detailText: REuropa2020.Instance.GetString("WarningListaElementosNoCopiadosDetalle") + Environment.NewLine + errores, icon: eIconIAMessage.Informacion);
                 }
             }
             catch (Exception ex)
@@ -555,11 +555,11 @@ namespace GalleTra
                 string errores = sb.ToString();
                 if (string.IsNullOrEmpty(errores))
                 {
-                    IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("InfoListaCopiada"), msgIcon: eIconIAMessage.Informacion);
+                    IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("InfoListaCopiada"), icon: eIconIAMessage.Informacion);
                 }
                 else
                 {
-                    IAMessage.Show(this, REuropa2020.Instance.GetString("WarningListaElementosNoCopiados"), REuropa2020.Instance.GetString("WarningListaElementosNoCopiadosDetalle") + Environment.NewLine + errores, msgIcon: eIconIAMessage.Informacion);
+                    IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("WarningListaElementosNoCopiados"), detailText: REuropa2020.Instance.GetString("WarningListaElementosNoCopiadosDetalle") + Environment.NewLine + errores, icon: eIconIAMessage.Informacion);
                 }
             }
             catch (Exception ex)
@@ -582,13 +582,13 @@ namespace GalleTra
             switch (_tipoInformacion)
             {
                 case TipoInformacion.Operacion: return _proyectosRepository.CargarbyID(id1)?.prnombre;
-                case TipoInformacion.Contrato: return _contratosRepository.CargarbyID(id1)?.codcontrato;
-                case TipoInformacion.Gasto: return _gastosRepository.CargarbyID(id1)?.ganumero;
-                case TipoInformacion.ProyectoGastos: return _proyectoGastosRepository.CargarbyID(id1)?.nombre;
+                case TipoInformacion.Contratos: return _contratosRepository.CargarbyID(id1)?.codcontrato;
+                case TipoInformacion.Gastos: return _gastosRepository.CargarbyID(id1)?.ganumero;
+                case TipoInformacion.Proyectos: return _proyectoGastosRepository.CargarbyID(id1)?.nombre;
                 case TipoInformacion.Subvenciones: return _subvencionesRepository.CargarbyID(id1)?.helpNumber;
-                case TipoInformacion.Control: case TipoInformacion.ControlDocumental: return _controlesRepository.CargarbyID(id1)?.verificacionid;
-                case TipoInformacion.Promotores: return _proyPromotoresRepository.CargarbyID(id1)?.dpcif;
-                case TipoInformacion.ControlOperacion: return _controlesRepository.CodigoVerificacionOperacion(id1, id2);
+                case TipoInformacion.Controles: case TipoInformacion.Verificaciones: return _controlesRepository.CargarbyID(id1)?.verificacionid;
+                case TipoInformacion.Beneficiarios: return _proyPromotoresRepository.CargarbyID(id1)?.dpcif;
+                case TipoInformacion.ControlesOperacionesRelacionadas: return _controlesRepository.CodigoVerificacionOperacion(id1, id2);
                 case TipoInformacion.InstrumentosFinancieros: return _instrumentosFinancierosRepository.CargarbyID(id1)?.nombre;
             }
             return null;
@@ -853,9 +853,9 @@ namespace GalleTra
             {
                 // Primero se determina el tipo de información que se quiere copiar, ya que con cada uno hay que hacer uso de un grid diferente.                 
 
-                if (_tipoInformacion == TipoInformacion.Operacion || _tipoInformacion == TipoInformacion.Contrato || _tipoInformacion == TipoInformacion.Gasto ||
-                       _tipoInformacion == TipoInformacion.Subvenciones || _tipoInformacion == TipoInformacion.Control || _tipoInformacion == TipoInformacion.ControlContrato ||
-                          _tipoInformacion == TipoInformacion.Promotores || _tipoInformacion == TipoInformacion.ProyectoGastos || _tipoInformacion == TipoInformacion.ControlOperacion || _tipoInformacion == TipoInformacion.ControlDocumental ||
+                if (_tipoInformacion == TipoInformacion.Operacion || _tipoInformacion == TipoInformacion.Contratos || _tipoInformacion == TipoInformacion.Gastos ||
+                       _tipoInformacion == TipoInformacion.Subvenciones || _tipoInformacion == TipoInformacion.Controles || _tipoInformacion == TipoInformacion.Verificaciones ||
+                          _tipoInformacion == TipoInformacion.Beneficiarios || _tipoInformacion == TipoInformacion.Proyectos || _tipoInformacion == TipoInformacion.ControlesOperacionesRelacionadas || _tipoInformacion == TipoInformacion.Verificaciones ||
                           _tipoInformacion == TipoInformacion.InstrumentosFinancieros)
                 {
                     if (dgvGrid.Rows.Count > 0)
@@ -882,20 +882,20 @@ namespace GalleTra
                                 filtro = " P.PRID <> '" + _idAsignarPadre.Replace("'", "''") + "'";
                                 sufijoCodif = "COD_OPERACION";
                                 break;
-                            case TipoInformacion.Contrato:
+                            case TipoInformacion.Contratos:
                                 form = new frmContratosGrid();
                                 idColumnName = "IDCONT";
                                 nombreColumna = "COD_CONTRATO";
                                 filtro = " C.IDCONT <> '" + _idAsignarPadre.Replace("'", "''") + "'";
                                 sufijoCodif = "COD_CONTRATO";
                                 break;
-                            case TipoInformacion.Gasto:
+                            case TipoInformacion.Gastos:
                                 idColumnName = "GAID";
                                 nombreColumna = "GANUMERO";
                                 filtro = " G.GAID <> '" + _idAsignarPadre.Replace("'", "''") + "'";
                                 sufijoCodif = "GANUMERO";
                                 break;
-                            case TipoInformacion.ProyectoGastos:
+                            case TipoInformacion.Proyectos:
                                 form = new frmProyectosGrid();
                                 idColumnName = "ID";
                                 nombreColumna = "NOMBRE";
@@ -909,21 +909,21 @@ namespace GalleTra
                                 filtro = " RA.IDREGIMEN <> '" + _idAsignarPadre.Replace("'", "''") + "'";
                                 sufijoCodif = "NumAyuda";
                                 break;
-                            case TipoInformacion.Control:
-                            case TipoInformacion.ControlDocumental:
+                            case TipoInformacion.Controles:
+                            case TipoInformacion.Verificaciones:
                                 idColumnName = "COID";
                                 nombreColumna = "VERIFICACION_ID";
                                 filtro = " C.COID <> '" + _idAsignarPadre.Replace("'", "''") + "'";
                                 sufijoCodif = "VERIFICACION_ID";
                                 break;
-                            case TipoInformacion.Promotores:
+                            case TipoInformacion.Beneficiarios:
                                 form = new frmTercerosGrid();
                                 idColumnName = "ID";
                                 nombreColumna = "DPCIF";
                                 filtro = " TE.ID <> '" + _idAsignarPadre.Replace("'", "''") + "'";
                                 sufijoCodif = "DPCIF";
                                 break;
-                            case TipoInformacion.ControlOperacion:
+                            case TipoInformacion.ControlesOperacionesRelacionadas:
                                 idColumnName = "IDCONTROL";
                                 nombreColumna = "VERIFICACION_ID || ' - ' || COD_OPERACION";
                                 // For control-plus-operation targets a row is excluded only when
@@ -991,7 +991,7 @@ namespace GalleTra
 
                                 string sufList = sbsufList.ToString();
 
-                                if (this._tipoInformacion != TipoInformacion.ControlOperacion)
+                                if (this._tipoInformacion != TipoInformacion.ControlesOperacionesRelacionadas)
                                 {
                                     List<string> listaIds = new List<string>();
                                     List<string> listaCodif = new List<string>();
@@ -1042,7 +1042,7 @@ namespace GalleTra
                 }
                 else
                 {
-                    IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("WarningCopiadoAutomaticoKO"), msgIcon: eIconIAMessage.Informacion);
+                    IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("WarningCopiadoAutomaticoKO"), icon: eIconIAMessage.Informacion);
                 }
 
             }
@@ -1077,7 +1077,7 @@ namespace GalleTra
             try
             {
                 if (dgvGrid.Rows.Count > 0) 
-                    IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("TextoOpcionDesarrollo"), msgIcon: eIconIAMessage.Informacion);
+                    IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("TextoOpcionDesarrollo"), icon: eIconIAMessage.Informacion);
             }
             catch (Exception ex)
             {
@@ -1102,11 +1102,11 @@ namespace GalleTra
                     {
                         if(Convert.ToInt16(grdWw.Cells["ESTADO"].Value) !=  VarGlobal.estadoEdicion)
                         {
-                            IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("WarningListasEstadoKO"), msgIcon: eIconIAMessage.Advertencia);
+                            IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("WarningListasEstadoKO"), icon: eIconIAMessage.Advertencia);
                             return;
                         }
                     }
-                    var frmAsis = new frmListaRespuestaAsist(TraeSeleccion());
+                    var frmAsis = new frmListaRespuestaAsist(TraeSeleccion(), false, 0);
                     frmAsis.ShowDialog(this);
                     // The grid is reloaded whatever the assistant's result, because it may have
                     // changed answers on several rows.
@@ -1115,7 +1115,7 @@ namespace GalleTra
                 else
                 {
                     string textoDescriptivo = REuropa2020.Instance.GetString("TextoNingunaVersionSeleccionada") + Environment.NewLine + REuropa2020.Instance.GetString("TextoPulsarSelector");
-                    IAMessage.ShowAceptar(this, textoDescriptivo, msgIcon: eIconIAMessage.Informacion);
+                    IAMessage.ShowAceptar(this, textoDescriptivo, icon: eIconIAMessage.Informacion);
                 }
             }
             catch (Exception ex)

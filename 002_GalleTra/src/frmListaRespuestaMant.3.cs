@@ -55,8 +55,8 @@ namespace GalleTra
                     // When undoing, the candidate target is the highest active PRPolitica state
                     // below the current one. For example, with active states 10, 20 and 30 and the
                     // record at 30, the candidate is 20.
-                    if (_ListadoTranzicionesInicialYFinal != null && _ListadoTranzicionesInicialYFinal.Exists(x => x.id.idinf == (int)TipoInformacion.PRPolitica && x.id.idestado < estadoElementoOriginal))
-                        nEstTrans = _ListadoTranzicionesInicialYFinal.Where(x => x.id.idinf == (int)TipoInformacion.PRPolitica && x.id.idestado < estadoElementoOriginal).Max(y => y.id.idestado);
+                    if (_ListadoTranzicionesInicialYFinal != null && _ListadoTranzicionesInicialYFinal.Exists(x => x.id.idinf == (int)TipoInformacion.Listas && x.id.idestado < estadoElementoOriginal))
+                        nEstTrans = _ListadoTranzicionesInicialYFinal.Where(x => x.id.idinf == (int)TipoInformacion.Listas && x.id.idestado < estadoElementoOriginal).Max(y => y.id.idestado);
                 }
                 else
                 {
@@ -64,8 +64,8 @@ namespace GalleTra
                     // one, not the next one. With states 10, 20 and 30 and the record at 10, the
                     // candidate is 30. The candidate is only used to check that some transition
                     // exists. The real destination comes from the dialog or from estadoRehacer.
-                    if (_ListadoTranzicionesInicialYFinal != null && _ListadoTranzicionesInicialYFinal.Exists(x => x.id.idinf == (int)TipoInformacion.PRPolitica && x.id.idestado > estadoElementoOriginal))
-                        nEstTrans = _ListadoTranzicionesInicialYFinal.Where(x => x.id.idinf == (int)TipoInformacion.PRPolitica && x.id.idestado > estadoElementoOriginal).Max(y => y.id.idestado);
+                    if (_ListadoTranzicionesInicialYFinal != null && _ListadoTranzicionesInicialYFinal.Exists(x => x.id.idinf == (int)TipoInformacion.Listas && x.id.idestado > estadoElementoOriginal))
+                        nEstTrans = _ListadoTranzicionesInicialYFinal.Where(x => x.id.idinf == (int)TipoInformacion.Listas && x.id.idestado > estadoElementoOriginal).Max(y => y.id.idestado);
                 }
                 // A null or empty state list ends up here too, so the dialog never opens unless a
                 // transition in the requested direction exists.
@@ -76,7 +76,7 @@ namespace GalleTra
                 }
 
                 // Pedimos confirmación
-                frmTransiNeg = new frmTransicionNegativa(TipoInformacion.PRPolitica, estadoElementoOriginal, esDeshacer, estadoRehacer);
+                frmTransiNeg = new frmTransicionNegativa(TipoInformacion.Listas, estadoElementoOriginal, esDeshacer, estadoRehacer);
                 // Once confirmed, the dialog is still read later for EstadoDevolver,
                 // NumeroTransicion, Observaciones and Controlada. It is only disposed in the
                 // finally block.
@@ -125,12 +125,12 @@ namespace GalleTra
                         // The validation runs as though the record were already in the target
                         // state estadoRehacer, over a one-row DataTable built from the reloaded
                         // record.
-                        TipoInfParamsHelper infoPs = new TipoInfParamsHelper(TipoInformacion.PRPolitica, estadoRehacer.ToString());
+                        TipoInfParamsHelper infoPs = new TipoInfParamsHelper(TipoInformacion.Listas, estadoRehacer.ToString());
 
                         List<PRPolitica> lstPRPoliticas = new List<PRPolitica>();
                         lstPRPoliticas.Add(pRPoliticaBor);
                         infoPs.DTGen = new DataTable();
-                        LoadFromList<PRPolitica>(infoPs.DTGen, lstPRPoliticas);
+                        ZalviroUtilidades.LoadFromList<PRPolitica>(infoPs.DTGen, lstPRPoliticas);
 
 
                         resultadoValidacion = ValidacionesHelper.ValidarTransicionGenerico(infoPs, _ArrayErroresValidacion, resultadoValidacion);
@@ -179,7 +179,7 @@ namespace GalleTra
 
                 transD.idtrans = transIn.idtransicion;
                 transD.idtransicdet = -1;
-                transD.tipodato = _diccionarioRepository.CargarbyID(((int)TipoInformacion.PRPolitica).ToString());
+                transD.tipodato = _diccionarioRepository.CargarbyID(((int)TipoInformacion.Listas).ToString());
                 transD.iddato = pRPoliticaBor.idpolitica;
                 transD.estadofinal = estadoElementoDestino;
                 if (estadoElementoDestino < estadoElementoOriginal)
@@ -260,7 +260,7 @@ namespace GalleTra
                 }
                 if (!blTieneRol)
                 {
-                    Diccionario diccionario = _diccionarioRepository.CargarbyID(((int)TipoInformacion.PRPolitica).ToString());
+                    Diccionario diccionario = _diccionarioRepository.CargarbyID(((int)TipoInformacion.Listas).ToString());
 
                     strInfRelMensaje += "   - " + diccionario?.descripcion + System.Environment.NewLine;
                 }
@@ -357,10 +357,10 @@ namespace GalleTra
 
                     // Response lists and audits attach under their own type, and every other type
                     // attaches under PRPolitica. An inactive list passes state 0.
-                    if (_tipoInformacion == TipoInformacion.PRListaRespuesta || _tipoInformacion == TipoInformacion.PRAuditoria)
+                    if (_tipoInformacion == TipoInformacion.Listas || _tipoInformacion == TipoInformacion.Controles)
                         frmDocsGrid = new frmDocsAnexosGrid((int)_tipoInformacion, _strIdentificador, _activa ? _intEstado : 0, VarGlobal.nGGestor, _modoConsulta);
                     else
-                        frmDocsGrid = new frmDocsAnexosGrid((int)TipoInformacion.PRPolitica, _strIdentificador, _activa ? _intEstado : 0, VarGlobal.nGGestor, _modoConsulta);
+                        frmDocsGrid = new frmDocsAnexosGrid((int)TipoInformacion.Listas, _strIdentificador, _activa ? _intEstado : 0, VarGlobal.nGGestor, _modoConsulta);
                     frmDocsGrid.ShowDialog(this);
                     // The attachment count is refreshed after the modal dialog closes, because the
                     // user may have added or removed documents.
@@ -479,11 +479,11 @@ namespace GalleTra
                 // Obtenemos los tipos de pregunta que pueden tener las respuestas de la lista padre
                 if (_strTipoPreguntas.Trim().Length == 0 && _idAsignarPadre.Trim().Length > 0)
                 {
-                    if (_tipoInformacion == TipoInformacion.GStOperacional)
+                    if (_tipoInformacion == TipoInformacion.Operacion)
                     {
                         _strTipoPreguntas = CalculaTipoPreguntaOper(_idAsignarPadre);
                     }
-                    else if (_tipoInformacion == TipoInformacion.GStoGovern)
+                    else if (_tipoInformacion == TipoInformacion.Gastos)
                     {
                         _strTipoPreguntas = CalculaTipoPreguntaGastos(_idAsignarPadre);
                     }

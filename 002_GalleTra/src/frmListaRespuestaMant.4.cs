@@ -39,7 +39,7 @@ namespace GalleTra
                         GenerarHistorialRespuestas();
 
                         pk.nomCampo = "IDPOLITICA";
-                        pk.tipoCampo = TipoCampo.String;
+                        pk.tipoCampo = TipoCampo.Cadena;
                         // A new policy gets its GUID here, before the detail rows and the header
                         // row are stamped with it.
                         if (string.IsNullOrEmpty(_strIdentificador))
@@ -49,32 +49,32 @@ namespace GalleTra
 
                         pk = new UtilPK();
                         pk.nomCampo = "IDVERSION";
-                        pk.tipoCampo = TipoCampo.Numero;
+                        pk.tipoCampo = TipoCampo.Numerico;
                         pk.valorCampo = 0;
                         listParams.Add(pk);
 
                         pk = new UtilPK();
                         pk.nomCampo = "IDLISTA";
-                        pk.tipoCampo = TipoCampo.Numero;
+                        pk.tipoCampo = TipoCampo.Numerico;
                         pk.valorCampo = _idLista;
                         listParams.Add(pk);
 
                         pk = new UtilPK();
                         pk.nomCampo = "IDTIPOINF";
-                        pk.tipoCampo = TipoCampo.Numero;
+                        pk.tipoCampo = TipoCampo.Numerico;
                         pk.valorCampo = _tipoInformacion.ObjAEntero();
                         listParams.Add(pk);
 
 
                         pk = new UtilPK();
                         pk.nomCampo = "ESTADO";
-                        pk.tipoCampo = TipoCampo.Numero;
+                        pk.tipoCampo = TipoCampo.Numerico;
                         pk.valorCampo = _intEstado;
                         listParams.Add(pk);
 
                         pk = new UtilPK();
                         pk.nomCampo = "IDASIG";
-                        pk.tipoCampo = TipoCampo.String;
+                        pk.tipoCampo = TipoCampo.Cadena;
                         pk.valorCampo = _idAsignarPadre;
                         listParams.Add(pk);
 
@@ -82,7 +82,7 @@ namespace GalleTra
                         {
                             pk = new UtilPK();
                             pk.nomCampo = "IDASIG2";
-                            pk.tipoCampo = TipoCampo.String;
+                            pk.tipoCampo = TipoCampo.Cadena;
                             pk.valorCampo = _idAsignarPadre2;
                             listParams.Add(pk);
                         }
@@ -135,7 +135,7 @@ namespace GalleTra
                             var key = param.nomCampo;
                             var val = param.valorCampo;
 
-                            if (param.tipoCampo == TipoCampo.Numero)
+                            if (param.tipoCampo == TipoCampo.Numerico)
                             {
                                 // Numeric parameters are written only when the value differs or
                                 // the stored column is blank while a value is supplied, so an
@@ -444,7 +444,7 @@ namespace GalleTra
                 {
                     // Collection lists and collection forms count documents under their own
                     // information type; every other type counts as a response list.
-                    int nCodListRecogerInf = (_tipoInformacion == TipoInformacion.LISTA_RECOGIDA || _tipoInformacion == TipoInformacion.FORMULARIO_RECOGIDA) ? (int)_tipoInformacion : (int)TipoInformacion.LISTA_RESPUESTAS;
+                    int nCodListRecogerInf = (_tipoInformacion == TipoInformacion.Listas || _tipoInformacion == TipoInformacion.Listas) ? (int)_tipoInformacion : (int)TipoInformacion.Listas;
                     contador = _proyDocumentoRepository.NumeroDocumentosPermisos(VarGlobal.nGRol, _strIdentificador, nCodListRecogerInf);
                     return contador.ObjAEntero();
                 }
@@ -514,7 +514,7 @@ namespace GalleTra
                     using (System.IO.StreamWriter swLog = new System.IO.StreamWriter(saveName, false))
                     {
                         List<ErrorValidacion> listErrores = new List<ErrorValidacion>();
-                        var param = new TipoInfParamsHelper(TipoInformacion.LISTA_RESPUESTAS, intEstado.ToString());
+                        var param = new TipoInfParamsHelper(TipoInformacion.Listas, intEstado.ToString());
 
                         List<PRPolitica> listPol = new List<PRPolitica>();
                         listPol.Add(politica);

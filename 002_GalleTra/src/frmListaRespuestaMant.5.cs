@@ -26,75 +26,75 @@ namespace GalleTra
                 switch (_tipoInformacion)
                 {
                     //Certificación
-                    case TipoInformacion.tiPIGenCertifica:
+                    case TipoInformacion.Certificacion:
                         btnVer.Text = $"{REuropa2020.Instance.GetString("btnVerCampo", REuropa2020.Instance.GetString("TextoCertificacion"))}";
                         break;
                     //Contrato
-                    case TipoInformacion.tiPIContrato:
+                    case TipoInformacion.Contratos:
                         btnVer.Text = $"{REuropa2020.Instance.GetString("btnVerCampo", REuropa2020.Instance.GetString("TextoContrato"))}";
                         break;
                     //Control
-                    case TipoInformacion.tiEMControl:
+                    case TipoInformacion.Controles:
                         btnVer.Text = $"{REuropa2020.Instance.GetString("btnVerCampo", REuropa2020.Instance.GetString("TextoControl"))}";
                         break;
                     //Regimen de Ayuda
-                    case TipoInformacion.tiConRegimen:
+                    case TipoInformacion.Subvenciones:
                         btnVer.Text = $"{REuropa2020.Instance.GetString("btnVerCampo", REuropa2020.Instance.GetString("TextoRegimenAyuda"))}";
                         break;
                     //DeclaracionGastos
-                    case TipoInformacion.tiEMDecGastos:
+                    case TipoInformacion.DeclaracionGastos:
                         btnVer.Text = $"{REuropa2020.Instance.GetString("btnVerCampo", REuropa2020.Instance.GetString("TextoDeclaracionGastos"))}";
                         break;
                     //Gastos
-                    case TipoInformacion.tiEMGasto:
+                    case TipoInformacion.Gastos:
                         btnVer.Text = $"{REuropa2020.Instance.GetString("btnVerCampo", REuropa2020.Instance.GetString("TextoGasto"))}";
                         break;
                     //Informe Anual
-                    case TipoInformacion.tiInAnual:
+                    case TipoInformacion.InformeAnual:
                         btnVer.Text = $"{REuropa2020.Instance.GetString("btnVerCampo", REuropa2020.Instance.GetString("TextoInformeAnual"))}";
                         break;
                     //Operación
-                    case TipoInformacion.tiProyecto:
-                    case TipoInformacion.tiPIOperPrimer:
-                    case TipoInformacion.tiPIOperSegu:
+                    case TipoInformacion.Operacion:
+                    case TipoInformacion.Progreso:
+                    case TipoInformacion.InformeSeguimiento:
                         btnVer.Text = $"{REuropa2020.Instance.GetString("btnVerCampo", REuropa2020.Instance.GetString("TextoProyecto"))}";
                         break;
                     //Indicador genérico
-                    case TipoInformacion.tiIndGenerico:
+                    case TipoInformacion.DefinicionIndicadores:
                         btnVer.Text = $"{REuropa2020.Instance.GetString("btnVerCampo", REuropa2020.Instance.GetString("TextoDefinicionIndicadores"))}";
                         break;
                     //Subproyecto
-                    case TipoInformacion.tiSubProyecto:
+                    case TipoInformacion.Subproyecto:
                         btnVer.Text = $"{REuropa2020.Instance.GetString("btnVerCampo", REuropa2020.Instance.GetString("TextoSubproyecto"))}";
                         break;
                     //Verificación
-                    case TipoInformacion.tiEMVerificacion:
+                    case TipoInformacion.Verificaciones:
                         btnVer.Text = $"{REuropa2020.Instance.GetString("btnVerCampo", REuropa2020.Instance.GetString("TextoRevision"))}";
                         break;
                     //Verificación Proyecto
-                    case TipoInformacion.tiEMRevProyecto:
+                    case TipoInformacion.VerificacionesProyectosRelacionados:
                         btnVer.Text = $"{REuropa2020.Instance.GetString("btnVerCampo", REuropa2020.Instance.GetString("TextoRevisionProyecto"))}";
                         break;
                     //Verificación Trabajo
-                    case TipoInformacion.tiPIContrPriv:
+                    case TipoInformacion.ControlesOperacionesRelacionadas:
                         btnVer.Text = $"{REuropa2020.Instance.GetString("btnVerCampo", REuropa2020.Instance.GetString("TextoControlOperacion"))}";
                         break;
                     //Terceros
-                    case TipoInformacion.tiEMErrorComunicado:
+                    case TipoInformacion.Terceros:
                         btnVer.Text = $"{REuropa2020.Instance.GetString("btnVerCampo", REuropa2020.Instance.GetString("TextoProyecto"))}";
                         // The caption built on the line above is replaced straight away by this
                         // fixed text.
                         btnVer.Text = @"&Ver tercero";
                         break;
-                    case TipoInformacion.tiPISolicOP:
+                    case TipoInformacion.SeleccionOperaciones:
                         btnVer.Text = $"{REuropa2020.Instance.GetString("btnVerCampo", REuropa2020.Instance.GetString("TextoSolicitudOP"))}";
                         break;
                     //Instrumento Financiero
-                    case TipoInformacion.tiPIInstrumefinan:
+                    case TipoInformacion.InstrumentosFinancieros:
                         btnVer.Text = $"{REuropa2020.Instance.GetString("btnVerCampo", REuropa2020.Instance.GetString("TextoInstrumentoFinanciero"))}";
                         break;
                     //Universo
-                    case TipoInformacion.tiSecundario:
+                    case TipoInformacion.Universos:
                         btnVer.Text = $"{REuropa2020.Instance.GetString("btnVerCampo", REuropa2020.Instance.GetString("TextoUniverso"))}";
                         break;
                 }
@@ -119,13 +119,13 @@ namespace GalleTra
                 switch (_tipoInformacion)
                 {
                     //Certificación
-                    case TipoInformacion.tiPIGenCertifica:
+                    case TipoInformacion.Certificacion:
                         frmCertificacionMant frmCertificacionMant = new frmCertificacionMant(_idAsignarPadre);
                         frmCertificacionMant.ShowDialog(this);
                         frmCertificacionMant.Dispose();
                         break;
                     //Contrato
-                    case TipoInformacion.tiPIContrato:
+                    case TipoInformacion.Contratos:
                         Contratos contratos = _contratosRepository.CargarbyID(_idAsignarPadre);
 
                         if (contratos != null)
@@ -141,13 +141,13 @@ namespace GalleTra
                         }
                         break;
                     //Control
-                    case TipoInformacion.tiEMControl:
+                    case TipoInformacion.Controles:
                         if (_controlesRepository.CargarbyID(_idAsignarPadre) != null)
                         {
                         }
                         break;
                     //Régimen de Ayuda
-                    case TipoInformacion.tiConRegimen:
+                    case TipoInformacion.Subvenciones:
                         Subvencion subvencion = _subvencionesRepository.CargarbyID(_idAsignarPadre);
 
                         if (subvencion != null)
@@ -158,15 +158,15 @@ namespace GalleTra
                         }
                         break;
                     //Declaración de gastos
-                    case TipoInformacion.tiEMDecGastos:
+                    case TipoInformacion.DeclaracionGastos:
                         if (InicioAplicacion.ServiceProvider.GetService<ICertificacionesRepository>().CargarbyID(_idAsignarPadre) != null)
                         {
                         }
 
                         break;
-                    case TipoInformacion.tiProyecto:
-                    case TipoInformacion.tiPIOperPrimer:
-                    case TipoInformacion.tiPIOperSegu:
+                    case TipoInformacion.Operacion:
+                    case TipoInformacion.Progreso:
+                    case TipoInformacion.InformeSeguimiento:
                         Proyectos proyectos = _proyectosRepository.CargarbyID(_idAsignarPadre);
                         if (proyectos != null)
                         {
@@ -193,7 +193,7 @@ namespace GalleTra
                             framework.Dispose();
                         }
                         break;
-                    case TipoInformacion.tiIndGenerico:
+                    case TipoInformacion.DefinicionIndicadores:
 
                         if (VarGlobal.nGFondo == 2)
                         {
@@ -211,7 +211,7 @@ namespace GalleTra
                         }
                         break;
                     //Subproyecto
-                    case TipoInformacion.tiSubProyecto:
+                    case TipoInformacion.Subproyecto:
                         ProyectGastos proyectoGastos = _proyectoGastosRepository.CargarbyID(_idAsignarPadre);
 
                         if (proyectoGastos != null)
@@ -224,18 +224,18 @@ namespace GalleTra
                         }
                         break;
                     //Verificación
-                    case TipoInformacion.tiEMVerificacion:
+                    case TipoInformacion.Verificaciones:
                         if (_controlesRepository.CargarbyID(_idAsignarPadre) != null)
                         {
                         }
                         break;
                     //Terceros
-                    case TipoInformacion.tiEMErrorComunicado:
+                    case TipoInformacion.Terceros:
                         frmTercerosMant frmTercerosMant = new frmTercerosMant(_idAsignarPadre);
                         frmTercerosMant.ShowDialog(this);
                         frmTercerosMant.Dispose();
                         break;
-                    case TipoInformacion.tiPIConvenio:
+                    case TipoInformacion.Convenios:
 
                         Subvencion subvencio = _subvencionesRepository.CargarbyID(_idAsignarPadre);
 
@@ -246,7 +246,7 @@ namespace GalleTra
                             frm.Dispose();
                         }
                         break;
-                    case TipoInformacion.tiSecundario:
+                    case TipoInformacion.Universos:
                         if (_controlesRepository.CargarbyID(_idAsignarPadre) != null)
                         {
                         }
@@ -268,12 +268,12 @@ namespace GalleTra
             switch (_tipoInformacion)
             {
                 //Operaciones
-                case TipoInformacion.tiProyecto:
+                case TipoInformacion.Operacion:
                     Proyectos proyectos = _proyectosRepository.CargarbyID(_idAsignarPadre);
                     _numVersionPadre = proyectos?.prversion ?? 0;
                     break;
                 //Contrato
-                case TipoInformacion.tiPIContrato:
+                case TipoInformacion.Contratos:
                     Contratos contratos = _contratosRepository.CargarbyID(_idAsignarPadre);
                     _numVersionPadre = contratos?.idversion ?? 0;
                     break;

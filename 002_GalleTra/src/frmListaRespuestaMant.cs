@@ -211,13 +211,13 @@ namespace GalleTra
                 // from the designer.
                 switch (_tipoInformacion)
                 {
-                    case TipoInformacion.tiProyectoSolicitudAyuda:
+                    case TipoInformacion.Proyectos:
                            this.Text = REuropa2020.Instance.GetString("Titulo1");
                         break;
-                    case TipoInformacion.tiProyectoIngresosPagosTransferidosEIncentivos:
+                    case TipoInformacion.FicheroIngresos:
                            this.Text = REuropa2020.Instance.GetString("Titulo2");
                         break;
-                    case TipoInformacion.tiProyectoIngresosPagosTransferidosOperaciones:
+                    case TipoInformacion.CosteEconomico:
                            this.Text = REuropa2020.Instance.GetString("Titulo3");
                         break;
                 }
@@ -240,7 +240,7 @@ namespace GalleTra
                 // Se comprueba si en la tabla de sistemagestores existe campo para este tipoinformacion
                 // en caso de que así sea se muestra el botón si en la tabla de sistemagestores aparece
                 // con valor 1, no lo mostrará si aparece con valor 0
-                Utilidades.MostrarBotonesListasYDocumentos(TipoInformacion.tiProyectoSolicitudAyuda, null, btnAnexos);
+                Utilidades.MostrarBotonesListasYDocumentos(TipoInformacion.Proyectos, null, btnAnexos);
                 btnVer.Visible = _mostrarBotonVer;
 
                 AplicaEstado(_intEstado);
@@ -358,7 +358,7 @@ namespace GalleTra
 
                     // Defaults are always taken for tiProyectoSolicitudAyuda, whatever
                     // _tipoInformacion this window was opened with.
-                    Funciones.DatosPorDefecto(dsb, TipoInformacion.tiProyectoSolicitudAyuda, VarGlobal.nGGestor);
+                    Funciones.DatosPorDefecto(dsb, TipoInformacion.Proyectos, VarGlobal.nGGestor);
 
                     DatosAForm(dsb, false);
                     // The initial value is fixed before txtCodif.Text is set below, so the

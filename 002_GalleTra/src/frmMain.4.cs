@@ -323,7 +323,7 @@ namespace GalleTra
 
                 // 439 is passed as the location code for both queries, so the types and the
                 // documents come from the same location.
-                List<TipoDocumento> listTipodocumentos = _documentosRepository.FindTipodocumentosVisiblesByUbicacionAndCp(VarGlobal.nGRol.ToString(), VarGlobal.nGPrograma.ToString(), 439.ToString(), true);
+                List<SYRIVO.TELVANOR.Plataforma.DAL.Entities.TipoDocumento> listTipodocumentos = _documentosRepository.FindTipodocumentosVisiblesByUbicacionAndCp(VarGlobal.nGRol.ToString(), VarGlobal.nGPrograma.ToString(), 439.ToString(), true);
 
                 //Se vuelcan en un datatable
 

@@ -261,7 +261,7 @@ namespace GalleTra
                 // The dictionary type is set on the form here, before the table data. The
                 // remaining dictionary screens set it after building Campos, so either order is
                 // accepted as long as it is set before ShowDialog.
-                f.TipoTablaDiccionario = (int)SYRIVO.TELVANOR.Plataforma.Operations.Utils.TablaDiccionario.CodigoAFFIS;
+                f.TipoTablaDiccionario = (int)Tipos.TDiccionario.CodigoAFFIS;
                 d.NombreTabla = "TDICCIONARIO";
                 d.CampoId = "idtdiccionario";
 
@@ -299,31 +299,31 @@ namespace GalleTra
         {
             // Each contract menu entry passes only its title and dictionary type. The column
             // layout is built in mnuTabContratos.
-            mnuTabContratos(sender, e, REuropa2020.Instance.GetString("TextoTramitacion"), (int)SYRIVO.TELVANOR.Plataforma.Operations.Utils.TablaDiccionario.TipoTramitacion);
+            mnuTabContratos(sender, e, REuropa2020.Instance.GetString("TextoTramitacion"), (int)Tipos.TDiccionario.Tramitacion);
         }
         private void mnuTabTContr_Ley_Click(object sender, EventArgs e)
         {
-            mnuTabContratos(sender, e, REuropa2020.Instance.GetString("TextoNormativaAp"), (int)SYRIVO.TELVANOR.Plataforma.Operations.Utils.TablaDiccionario.NormativaApl);
+            mnuTabContratos(sender, e, REuropa2020.Instance.GetString("TextoNormativaAp"), (int)Tipos.TDiccionario.Normativa);
         }
         private void mnuTabTContr_Calificacion_Click(object sender, EventArgs e)
         {
-            mnuTabContratos(sender, e, REuropa2020.Instance.GetString("TextoTipoCont"), (int)SYRIVO.TELVANOR.Plataforma.Operations.Utils.TablaDiccionario.CalificacionCont);
+            mnuTabContratos(sender, e, REuropa2020.Instance.GetString("TextoTipoCont"), (int)Tipos.TDiccionario.Calificacion);
         }
         private void mnuTabTContr_ProcAdj_Click(object sender, EventArgs e)
         {
-            mnuTabContratos(sender, e, REuropa2020.Instance.GetString("TextoProdAdj"), (int)SYRIVO.TELVANOR.Plataforma.Operations.Utils.TablaDiccionario.ProcAdj);
+            mnuTabContratos(sender, e, REuropa2020.Instance.GetString("TextoProdAdj"), (int)Tipos.TDiccionario.Proc_Adjudicacion);
         }
         private void mnuTabTContr_FormaAdj_Click(object sender, EventArgs e)
         {
-            mnuTabContratos(sender, e, REuropa2020.Instance.GetString("TextoFormaAdj"), (int)SYRIVO.TELVANOR.Plataforma.Operations.Utils.TablaDiccionario.FormaAdj);
+            mnuTabContratos(sender, e, REuropa2020.Instance.GetString("TextoFormaAdj"), (int)Tipos.TDiccionario.FormaAdjudicacion);
         }
         private void mnuTabTContr_CaractEspeciales_Click(object sender, EventArgs e)
         {
-            mnuTabContratos(sender, e, REuropa2020.Instance.GetString("TextoCarEspeciales"), (int)SYRIVO.TELVANOR.Plataforma.Operations.Utils.TablaDiccionario.CarEspeciales);
+            mnuTabContratos(sender, e, REuropa2020.Instance.GetString("TextoCarEspeciales"), (int)Tipos.TDiccionario.CaracterEspeciales);
         }
         private void mnuTabTContr_EstadosTramitacion_Click(object sender, EventArgs e)
         {
-            mnuTabContratos(sender, e, REuropa2020.Instance.GetString("TextoEstadosDTramitacion"), (int)SYRIVO.TELVANOR.Plataforma.Operations.Utils.TablaDiccionario.EstadoTramitacionContratos);
+            mnuTabContratos(sender, e, REuropa2020.Instance.GetString("TextoEstadosDTramitacion"), (int)Tipos.TDiccionario.EstadoTramitacionContratos);
         }
 
         /// <summary>
@@ -347,7 +347,7 @@ namespace GalleTra
                 // leave out the CP, CAUX1 and CODIGOT columns that the other contract dictionaries
                 // carry. A new tipo that needs its own layout must get its own branch here, or it
                 // falls into the default one.
-                if (tipo== (int)SYRIVO.TELVANOR.Plataforma.Operations.Utils.TablaDiccionario.EstadoTramitacionContratos)
+                if (tipo== (int)Tipos.TDiccionario.EstadoTramitacionContratos)
                 {
                     campos.Add(TablaMantHelper.AddCampoTablaMant("idtdiccionario", REuropa2020.Instance.GetString("ColumnIdent"), true));
                     // NAUX1 takes the place of CODIGON as the second key column for processing
@@ -440,7 +440,7 @@ namespace GalleTra
                 d.Campos = campos;
                 // Person types and beneficiary types use the same table and identifier. The
                 // dictionary type set here is what separates the two screens.
-                f.TipoTablaDiccionario = (int)SYRIVO.TELVANOR.Plataforma.Operations.Utils.TablaDiccionario.TipoPersona;
+                f.TipoTablaDiccionario = (int)Tipos.TDiccionario.TipoPersona;
                 f.datosTabla = d;
                 f.ShowDialog(this);
                 f.Dispose();
@@ -480,7 +480,7 @@ namespace GalleTra
                 campos.Add(TablaMantHelper.AddCampoTablaMant("CAUX1", REuropa2020.Instance.GetString("ColumnCE")));
 
                 d.Campos = campos;
-                f.TipoTablaDiccionario = (int)SYRIVO.TELVANOR.Plataforma.Operations.Utils.TablaDiccionario.TipoBeneficiario;
+                f.TipoTablaDiccionario = (int)Tipos.TDiccionario.TipoBeneficiario;
                 f.datosTabla = d;
                 f.ShowDialog(this);
                 f.Dispose();

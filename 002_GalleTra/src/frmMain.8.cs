@@ -62,7 +62,7 @@ namespace GalleTra
         {
             // Opens the general document grid for the current manager (VarGlobal.nGGestor), not in
             // bulk mode.
-            frmDocsAnexosGrid frm = new frmDocsAnexosGrid(tipo: (int)eIdTipoGestion.GENERAL, id: VarGlobal.nGGestor, masivo: false);
+            frmDocsAnexosGrid frm = new frmDocsAnexosGrid(tipoAsignacion: 0, numGestor: VarGlobal.nGGestor, importando: false);
             frm.ShowDialog(this);
             // Rebuilds the documents menu after the modal grid closes, so changes made in the grid
             // appear in the menu.
@@ -80,6 +80,132 @@ namespace GalleTra
             frmSubvencionesGrid frm = new frmSubvencionesGrid();
             frm.ShowDialog(this);
             frm.Dispose();
+        }
+
+        /// <summary>
+        /// Opción del menu Gestión Selección de operaciones
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void mnuGesSelOpe_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                using (frmSeleccionGrid frm = new frmSeleccionGrid())
+                    frm.ShowDialog(this);
+            }
+            catch (Exception ex)
+            {
+                IAMessage.Show(eTipoIAMessage.Error, ex);
+            }
+        }
+
+        /// <summary>
+        /// Opción del menu Gestión Instrumentos financieros
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void mnuGesInstrFinan_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                using (frmInstrumentosFinanGrid frm = new frmInstrumentosFinanGrid())
+                    frm.ShowDialog(this);
+            }
+            catch (Exception ex)
+            {
+                IAMessage.Show(eTipoIAMessage.Error, ex);
+            }
+        }
+
+        /// <summary>
+        /// Opción del menu Gestión Fichero de justificantes
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void mnuGesFJustificantes_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                using (frmJustificantesGrid frm = new frmJustificantesGrid())
+                    frm.ShowDialog(this);
+            }
+            catch (Exception ex)
+            {
+                IAMessage.Show(eTipoIAMessage.Error, ex);
+            }
+        }
+
+        /// <summary>
+        /// Opción del menu Gestión Convenios
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void mnuGesConv_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                using (frmConveniosGrid frm = new frmConveniosGrid())
+                    frm.ShowDialog(this);
+            }
+            catch (Exception ex)
+            {
+                IAMessage.Show(eTipoIAMessage.Error, ex);
+            }
+        }
+
+        /// <summary>
+        /// Opción del menu Certificación Declaraciones
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void mnuCerDeclaracion_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                using (frmDeclaracionGrid frm = new frmDeclaracionGrid())
+                    frm.ShowDialog(this);
+            }
+            catch (Exception ex)
+            {
+                IAMessage.Show(eTipoIAMessage.Error, ex);
+            }
+        }
+
+        /// <summary>
+        /// Opción del menu Certificación Certificaciones
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void mnuCerCertificacion_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                using (frmCertificacionGrid frm = new frmCertificacionGrid())
+                    frm.ShowDialog(this);
+            }
+            catch (Exception ex)
+            {
+                IAMessage.Show(eTipoIAMessage.Error, ex);
+            }
+        }
+
+        /// <summary>
+        /// Opción del menu Utilidades Log
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void mnuUtiLog_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                using (frmLog frm = new frmLog(new List<ClavesLog>()))
+                    frm.ShowDialog(this);
+            }
+            catch (Exception ex)
+            {
+                IAMessage.Show(eTipoIAMessage.Error, ex);
+            }
         }
 
         /// <summary>
@@ -218,7 +344,7 @@ namespace GalleTra
                 // "Gestion_Ayudas_<version>.pdf".
                 switch (Variables.nGFondo) //Fondo
                 {
-                    case (int)eIdFondo.FEDER:
+                    case (int)Tipos.Fondos.FEDER:
                         if (VarGlobal.nGPrograma == 1) //Programa
                         {
                             archivoManual += "PO_FEDER_";
@@ -229,7 +355,7 @@ namespace GalleTra
                         }
                         break;
 
-                    case (int)eIdFondo.FSE:
+                    case (int)Tipos.Fondos.FSE:
                         archivoManual += "PO_FSE_";
                         break;
                 }
@@ -299,9 +425,9 @@ namespace GalleTra
                 // The FEDER test reads VarGlobal.nGFondo while the FSE test reads
                 // Variables.nGFondo. Any fund value that matches neither gets the generic
                 // "GEAS_Carga" sheet.
-                if (VarGlobal.nGFondo == (int)eIdFondo.FEDER)
+                if (VarGlobal.nGFondo == (int)Tipos.Fondos.FEDER)
                     nombreHoja = "GEAS_Carga_FEDER";
-                else if (Variables.nGFondo == (int)eIdFondo.FSE)
+                else if (Variables.nGFondo == (int)Tipos.Fondos.FSE)
                     nombreHoja = "GEAS_Carga_FSE";
                 else
                     nombreHoja = "GEAS_Carga";
@@ -465,9 +591,9 @@ namespace GalleTra
                 // A fund other than FEDER or FSE leaves nombreHoja empty. The lookup then falls
                 // back to names made only of the region and programme, and finally to ".xlsx"
                 // alone. If none of these exists, the load-sheet error message is shown.
-                if (Variables.nGFondo == (int)eIdFondo.FEDER)
+                if (Variables.nGFondo == (int)Tipos.Fondos.FEDER)
                     nombreHoja = "SIFEI1420_FD_SolicitudesOperacion";
-                else if (Variables.nGFondo == (int)eIdFondo.FSE)
+                else if (Variables.nGFondo == (int)Tipos.Fondos.FSE)
                     nombreHoja = "SIFEI1420_FSE_SolicitudesOperacion";
 
                 archivoHoja = rutaHoja + "\\C" + VarGlobal.numComunidad.ToString("00") + nombreHoja + VarGlobal.nGPrograma.ToString() + ".xlsx";
@@ -769,7 +895,7 @@ namespace GalleTra
                 datostabla.Campos = lstcamp;
                 // LUGPUBLICACION picks the publication-place rows out of the shared TDICCIONARIO
                 // table.
-                tabla.TipoTablaDiccionario = (int)eTipoTablaDiccionario.LUGPUBLICACION;
+                tabla.TipoTablaDiccionario = (int)Tipos.TDiccionario.MediosPublicacionContratos;
                 tabla.datosTabla = datostabla;
                 tabla.ShowDialog(this);
                 tabla.Dispose();
@@ -804,7 +930,7 @@ namespace GalleTra
                 };
                 datostabla.Campos = lstcamp;
                 // TIPOCONTRATO picks the contract-type rows out of the shared TDICCIONARIO table.
-                tabla.TipoTablaDiccionario = (int)eTipoTablaDiccionario.TIPOCONTRATO;
+                tabla.TipoTablaDiccionario = (int)Tipos.TDiccionario.TipoContrato;
                 tabla.datosTabla = datostabla;
                 tabla.ShowDialog(this);
                 tabla.Dispose();

@@ -51,7 +51,7 @@ namespace GalleTra
 
                     // TipoTablaDiccionario picks which subset of TDICCIONARIO the screen edits;
                     // all of these screens share that one table.
-                    f.TipoTablaDiccionario = (int)eTablasDiccionario.TbPersonalCategorias;
+                    f.TipoTablaDiccionario = (int)Tipos.TDiccionario.PersonalCategoria;
                     f.datosTabla = DatosMant;
 
                     f.ShowDialog(this);
@@ -89,7 +89,7 @@ namespace GalleTra
                                                       TablaMantHelper.AddCheckTablaMant("CP", REuropa2020.Instance.GetString("ColumnCP"), true)};
                     DatosMant.Campos = Campos;
 
-                    f.TipoTablaDiccionario = (int)eTablasDiccionario.TbNaturalezas;
+                    f.TipoTablaDiccionario = (int)Tipos.TDiccionario.NaturalezaGasto;
                     f.datosTabla = DatosMant;
 
                     f.ShowDialog(this);
@@ -345,7 +345,7 @@ namespace GalleTra
                     Campos[2].Obligatorio = true;
                     DatosMant.Campos = Campos;
 
-                    f.TipoTablaDiccionario = (int)eTablasDiccionario.TbIndicadoresCualitativos;
+                    f.TipoTablaDiccionario = (int)Tipos.TDiccionario.IndicadoresCualitativos;
                     f.datosTabla = DatosMant;
 
                     f.ShowDialog(this);
@@ -384,7 +384,7 @@ namespace GalleTra
                     };
                     DatosMant.Campos = Campos;
 
-                    f.TipoTablaDiccionario = (int)eTablasDiccionario.TbFuenteFinanciacion;
+                    f.TipoTablaDiccionario = (int)Tipos.TDiccionario.OtrasFuentesFinanciacion;
                     f.datosTabla = DatosMant;
 
                     f.ShowDialog(this);
@@ -465,7 +465,7 @@ namespace GalleTra
                     };
                     DatosMant.Campos = Campos;
 
-                    f.TipoTablaDiccionario = (int)eTablasDiccionario.TbEstrategiaAtlantica;
+                    f.TipoTablaDiccionario = (int)Tipos.TDiccionario.EstrategiaAtlantica;
                     f.datosTabla = DatosMant;
 
                     f.ShowDialog(this);
@@ -497,8 +497,8 @@ namespace GalleTra
 
                 // The combo lists dictionary entries of type TbTipoAccionEmpleado for the current
                 // programme, with entry 457 left out.
-                var lstDiccionario = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(stringAgrupacion: VarGlobal.nGPrograma.ToString(),
-                                                                                                         stringTipo: ((int)eTablasDiccionario.TbTipoAccionEmpleado).ToString()).
+                var lstDiccionario = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(VarGlobal.nGPrograma.ToString(),
+                                                                                                         ((int)Tipos.TDiccionario.ProcDestTransfer).ToString()).
                                                                                                          Where(x => x.idtdiccionario != 457).ToList();
 
                 Campos = new List<CampoTabla>() { TablaMantHelper.AddCampoTablaMant("NOMBRE", REuropa2020.Instance.GetString("ColumnNOMBRE"), false, true),
@@ -546,7 +546,7 @@ namespace GalleTra
                     };
                     DatosMant.Campos = Campos;
 
-                    f.TipoTablaDiccionario = (int)eTablasDiccionario.TbClaseModalidadGasto;
+                    f.TipoTablaDiccionario = (int)Tipos.TDiccionario.ClaseModalidadGasto;
                     f.datosTabla = DatosMant;
 
                     f.ShowDialog(this);

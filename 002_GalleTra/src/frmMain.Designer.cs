@@ -480,16 +480,18 @@ namespace GalleTra
             // 
             mnuArcProIndCID.Name = "mnuArcProIndCID";
             resources.ApplyResources(mnuArcProIndCID, "mnuArcProIndCID");
-            mnuArcProIndCID.Click += mnuArcProIndGestion_Click;
+            mnuArcProIndCID.Click += mnuArcProIndCID_Click;
             // 
             // mnuArcProIndOA
             // 
             mnuArcProIndOA.Name = "mnuArcProIndOA";
+            mnuArcProIndOA.Click += mnuArcProIndOA_Click;
             resources.ApplyResources(mnuArcProIndOA, "mnuArcProIndOA");
             // 
             // mnuArcProIndGestion
             // 
             mnuArcProIndGestion.Name = "mnuArcProIndGestion";
+            mnuArcProIndGestion.Click += mnuArcProIndGestion_Click;
             resources.ApplyResources(mnuArcProIndGestion, "mnuArcProIndGestion");
             // 
             // mnuArcGestores
@@ -973,6 +975,7 @@ namespace GalleTra
             // mnuGesSelOpe
             // 
             mnuGesSelOpe.Name = "mnuGesSelOpe";
+            mnuGesSelOpe.Click += mnuGesSelOpe_Click;
             resources.ApplyResources(mnuGesSelOpe, "mnuGesSelOpe");
             // 
             // mnuGesFOperaciones
@@ -1015,6 +1018,7 @@ namespace GalleTra
             // mnuGesInstrFinan
             // 
             mnuGesInstrFinan.Name = "mnuGesInstrFinan";
+            mnuGesInstrFinan.Click += mnuGesInstrFinan_Click;
             resources.ApplyResources(mnuGesInstrFinan, "mnuGesInstrFinan");
             // 
             // mnuGesFPersonal
@@ -1030,6 +1034,7 @@ namespace GalleTra
             // mnuGesFJustificantes
             // 
             mnuGesFJustificantes.Name = "mnuGesFJustificantes";
+            mnuGesFJustificantes.Click += mnuGesFJustificantes_Click;
             resources.ApplyResources(mnuGesFJustificantes, "mnuGesFJustificantes");
             // 
             // mnuGesRegDeudores
@@ -1048,6 +1053,7 @@ namespace GalleTra
             // mnuGesConv
             // 
             mnuGesConv.Name = "mnuGesConv";
+            mnuGesConv.Click += mnuGesConv_Click;
             resources.ApplyResources(mnuGesConv, "mnuGesConv");
             // 
             // mnuGesConvocatoriasActuacion
@@ -1176,11 +1182,13 @@ namespace GalleTra
             // 
             resources.ApplyResources(mnuCerDeclaracion, "mnuCerDeclaracion");
             mnuCerDeclaracion.Name = "mnuCerDeclaracion";
+            mnuCerDeclaracion.Click += mnuCerDeclaracion_Click;
             // 
             // mnuCerCertificacion
             // 
             resources.ApplyResources(mnuCerCertificacion, "mnuCerCertificacion");
             mnuCerCertificacion.Name = "mnuCerCertificacion";
+            mnuCerCertificacion.Click += mnuCerCertificacion_Click;
             // 
             // mnuCerInforme
             // 
@@ -1263,6 +1271,7 @@ namespace GalleTra
             // 
             resources.ApplyResources(mnuUtiLog, "mnuUtiLog");
             mnuUtiLog.Name = "mnuUtiLog";
+            mnuUtiLog.Click += mnuUtiLog_Click;
             // 
             // mnuUtiReorganizar
             // 

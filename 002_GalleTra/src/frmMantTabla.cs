@@ -579,7 +579,7 @@ namespace GalleTra
 
                 if (dgvGrid.RowCount > 0 && dgvGrid.CurrentRow != null)
                 {
-                    e.Cancel = IAMessage.Show(this, eTipoIAMessage.Question) != DialogResult.Yes ||
+                    e.Cancel = IAMessage.Show(this, eTipoIAMessage.ConfirmaEliminarRegistroTabla) != DialogResult.Yes ||
                                 ValidaBorrado() == false;
                 }
             }

@@ -129,7 +129,7 @@ namespace GalleTra
             }
             catch (Exception ex)
             {
-                IAMessage.Show(eTipoIAMessage.MessageBox, ex);
+                IAMessage.Show(eTipoIAMessage.Error, ex);
             }
         }
 
@@ -201,7 +201,7 @@ namespace GalleTra
             }
             catch (Exception ex)
             {
-                IAMessage.Show(eTipoIAMessage.MessageBox, ex);
+                IAMessage.Show(eTipoIAMessage.Error, ex);
             }
         }
 
@@ -265,7 +265,7 @@ namespace GalleTra
             }
             catch (Exception ex)
             {
-                IAMessage.Show(eTipoIAMessage.MessageBox, ex);
+                IAMessage.Show(eTipoIAMessage.Error, ex);
             }
         }
 

@@ -131,8 +131,8 @@ namespace GalleTra
                 Utilidades.CargaCombo(IDDETALLEEnt, "SELECT NOMDETALLE, IDDETALLE FROM TIPONOTIFICACION_DETALLE WHERE IDTIPO = " + TipoAviso.AVIS.GetHashCode().ToString());
 
                 // Respuesta
-                ComboBoxHelper.CargaComboSiNo(RESPUESTASal, TipoOrdenCargaEnum.TodosSi);
-                ComboBoxHelper.CargaComboSiNo(RESPUESTAEnt, TipoOrdenCargaEnum.TodosSi);
+                ComboBoxHelper.CargaComboSiNo(RESPUESTASal, 2);
+                ComboBoxHelper.CargaComboSiNo(RESPUESTAEnt, 2);
 
             }
             catch (Exception ex)

@@ -312,13 +312,13 @@ namespace GalleTra
                         sql += " AND (A.TUFFINAL IS NULL";
                         switch (VarGlobal.TipoProv)
                         {
-                            case eTipoProveedor.ORA:
+                            case eTipoProveedor.ORACLE:
                                 sql += " OR SYSDATE < A.TUFFINAL)";
                                 break;
-                            case eTipoProveedor.SQL:
+                            case eTipoProveedor.SQLSERVER:
                                 sql += " OR GETDATE() < A.TUFFINAL)";
                                 break;
-                            case eTipoProveedor.EE:
+                            case eTipoProveedor.POSTGRESQL:
                                 sql += " OR CURRENT_TIMESTAMP < A.TUFFINAL)";
                                 break;
                             default:

@@ -189,7 +189,7 @@ namespace GalleTra
                 if (txtAnt.Enabled)
                 {
                     if (string.IsNullOrEmpty(OIntNuevaConexion.RecuperaValor("SELECT IDUSUARIO FROM TUSUCLAVES WHERE IDUSUARIO = " + VarGlobal.nGUsuario 
-                        + " AND ACTUAL = 1 AND CLAVE = " + Utilidades.DarFormatoBD(Cx.EncriptarCadena(txtAnt.Text), TipoCampo.Nvarchar))))
+                        + " AND ACTUAL = 1 AND CLAVE = " + Utilidades.DarFormatoBD(Cx.EncriptarCadena(txtAnt.Text), TipoCampo.Cadena))))
                     {
                         errDatos.SetError(txtAnt, REuropa2020.Instance.GetString("ErrorClaveAnteriorNoValida"));
                         lErr = true;
@@ -224,7 +224,7 @@ namespace GalleTra
 
                     switch (VarGlobal.TipoProv)
                     {
-                        case eTipoProveedor.Oracle:
+                        case eTipoProveedor.ORACLE:
                             return
                                 (numMinCaracteres == 0 || txtNueva.Text.Length >= numMinCaracteres) &&
                                 (!lMayuscula || (lMayuscula && txtNueva.Text.ToLower() != txtNueva.Text)) &&
@@ -232,9 +232,9 @@ namespace GalleTra
                                 (!lNumero || (lNumero && txtNueva.Text.Any(c => Char.IsDigit(c)))) &&
                                 (!lEspecial || (lEspecial && txtNueva.Text.Any(c => simbolos.IndexOf(c) >= 0))) &&
                                 (string.IsNullOrEmpty(OIntNuevaConexion.RecuperaValor("SELECT CLAVE FROM (SELECT CLAVE FROM TUSUCLAVES WHERE IDUSUARIO = " + VarGlobal.nGUsuario
-                                    + " ORDER BY FECHA DESC) TABLA WHERE ROWNUM <= " + this.numClaveAntNoRepet.ToString() + " AND CLAVE = " + Utilidades.DarFormatoBD(Cx.EncriptarCadena(txtNueva.Text), TipoCampo.Nvarchar))));
+                                    + " ORDER BY FECHA DESC) TABLA WHERE ROWNUM <= " + this.numClaveAntNoRepet.ToString() + " AND CLAVE = " + Utilidades.DarFormatoBD(Cx.EncriptarCadena(txtNueva.Text), TipoCampo.Cadena))));
 
-                        case eTipoProveedor.SQLServer:
+                        case eTipoProveedor.SQLSERVER:
                             return
                                 (numMinCaracteres == 0 || txtNueva.Text.Length >= numMinCaracteres) &&
                                 (!lMayuscula || (lMayuscula && txtNueva.Text.ToLower() != txtNueva.Text)) &&
@@ -242,9 +242,9 @@ namespace GalleTra
                                 (!lNumero || (lNumero && txtNueva.Text.Any(c => Char.IsDigit(c)))) &&
                                 (!lEspecial || (lEspecial && txtNueva.Text.Any(c => simbolos.IndexOf(c) >= 0))) &&
                                 (string.IsNullOrEmpty(OIntNuevaConexion.RecuperaValor("SELECT CLAVE FROM (SELECT TOP(" + this.numClaveAntNoRepet.ToString() + ") CLAVE FROM TUSUCLAVES WHERE IDUSUARIO = " + VarGlobal.nGUsuario
-                                    + " ORDER BY FECHA DESC) TABLA WHERE CLAVE = " + Utilidades.DarFormatoBD(Cx.EncriptarCadena(txtNueva.Text), TipoCampo.Nvarchar))));
+                                    + " ORDER BY FECHA DESC) TABLA WHERE CLAVE = " + Utilidades.DarFormatoBD(Cx.EncriptarCadena(txtNueva.Text), TipoCampo.Cadena))));
 
-                        case eTipoProveedor.Mysql:
+                        case eTipoProveedor.POSTGRESQL:
                             return
                                 (numMinCaracteres == 0 || txtNueva.Text.Length >= numMinCaracteres) &&
                                 (!lMayuscula || (lMayuscula && txtNueva.Text.ToLower() != txtNueva.Text)) &&
@@ -252,7 +252,7 @@ namespace GalleTra
                                 (!lNumero || (lNumero && txtNueva.Text.Any(c => Char.IsDigit(c)))) &&
                                 (!lEspecial || (lEspecial && txtNueva.Text.Any(c => simbolos.IndexOf(c) >= 0))) &&
                                 (string.IsNullOrEmpty(OIntNuevaConexion.RecuperaValor("SELECT CLAVE FROM (SELECT CLAVE FROM TUSUCLAVES WHERE IDUSUARIO = " + VarGlobal.nGUsuario
-                                    + " ORDER BY FECHA DESC LIMIT " + this.numClaveAntNoRepet.ToString() + ") TABLA WHERE CLAVE = " + Utilidades.DarFormatoBD(Cx.EncriptarCadena(txtNueva.Text), TipoCampo.Nvarchar))));
+                                    + " ORDER BY FECHA DESC LIMIT " + this.numClaveAntNoRepet.ToString() + ") TABLA WHERE CLAVE = " + Utilidades.DarFormatoBD(Cx.EncriptarCadena(txtNueva.Text), TipoCampo.Cadena))));
 
                         default:
                             return false;
@@ -314,7 +314,7 @@ namespace GalleTra
 
                 Ss[0] = new SentenciaSQL(SYRIVO.TELVANOR.Plataforma.Global.Log.eTipoLineaLog.Update, "UPDATE TUSUCLAVES SET ACTUAL = 0 WHERE IDUSUARIO = " + VarGlobal.nGUsuario, "TUSUCLAVES");
                 Ss[1] = new SentenciaSQL(SYRIVO.TELVANOR.Plataforma.Global.Log.eTipoLineaLog.Insert, "INSERT INTO TUSUCLAVES (IDUSUARIO, IDCLAVE, CLAVE, FECHA, ACTUAL) VALUES (" + VarGlobal.nGUsuario + ","
-                                                            + nIDClave + "," + Utilidades.DarFormatoBD(Cx.EncriptarCadena(txtNueva.Text), TipoCampo.Nvarchar) + ","
+                                                            + nIDClave + "," + Utilidades.DarFormatoBD(Cx.EncriptarCadena(txtNueva.Text), TipoCampo.Cadena) + ","
                                                             + Utilidades.InsertaFecha(Utilidades.FechaBBDD().ToString("dd/MM/yyyy HH:mm:ss"), true) + ",1)", "TUSUCLAVES");
                 OIntNuevaConexion.EjecutaSentenciasEnTransaccion(Ss);
 

@@ -163,7 +163,7 @@ namespace GalleTra
             resources.ApplyResources(this.usSelOper, "usSelOper");
             this.usSelOper.BotonBorrar = true;
             this.usSelOper.BotonVisualiza = false;
-            this.usSelOper.BusquedaExacta = TipoBusquedaExacta.NoExacta;
+            this.usSelOper.BusquedaExacta = TipoBusquedaExacta.Ninguna;
             this.usSelOper.CampoCodigo = "CODOPERACION";
             this.usSelOper.CampoDescripcion = "PNOMBRE";
             this.usSelOper.CampoIdent = "PRID";
@@ -320,7 +320,7 @@ namespace GalleTra
             resources.ApplyResources(this.usSelectorProyectoGasto, "usSelectorProyectoGasto");
             this.usSelectorProyectoGasto.BotonBorrar = true;
             this.usSelectorProyectoGasto.BotonVisualiza = false;
-            this.usSelectorProyectoGasto.BusquedaExacta = TipoBusquedaExacta.NoExacta;
+            this.usSelectorProyectoGasto.BusquedaExacta = TipoBusquedaExacta.Ninguna;
             this.usSelectorProyectoGasto.CampoCodigo = "codProyecto";
             this.usSelectorProyectoGasto.CampoDescripcion = "nombre";
             this.usSelectorProyectoGasto.CampoIdent = "id";

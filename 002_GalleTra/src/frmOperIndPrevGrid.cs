@@ -174,7 +174,7 @@ namespace GalleTra
 
                     // Confirmation is requested only when the forecast has attached documents,
                     // since deleting it loses them.
-                    if (Utilidades.ContarRegistros(TipoTablaContar.Documentos, seleccion[0].Cells[PIPID.Name].Value.ToString(), Utilidades.ObjAEntero(TipoInformacion.PrevIndicadorTrans), this) > 0)
+                    if (Utilidades.ContarRegistros(TipoTablaContar.Documentos, seleccion[0].Cells[PIPID.Name].Value.ToString(), Utilidades.ObjAEntero(TipoInformacion.PrevisionIndicadores), this) > 0)
                     {
                         if (IAMessage.Show(this, REuropa2020.Instance.GetString("WarningPerdidaDocAnexados"), string.Empty, eButtonsIAMessage.OkCancel, eIconIAMessage.Question) == DialogResult.No) return;
                     }

@@ -278,20 +278,20 @@ namespace GalleTra
 
                     I = new SYRIVO.TELVANOR.Plataforma.Models.UtilPK();
                     I.nomCampo = "PIPID";
-                    I.tipoCampo = SYRIVO.TELVANOR.Plataforma.Global.TipoCampo.CadenaComillasSimples;
+                    I.tipoCampo = SYRIVO.TELVANOR.Plataforma.Global.TipoCampo.Cadena;
                     I.valorCampo = _strIdentificador;
                     detallesPK.Add(I);
 
 
                     I = new SYRIVO.TELVANOR.Plataforma.Models.UtilPK();
                     I.nomCampo = "PIPIDPROY";
-                    I.tipoCampo = SYRIVO.TELVANOR.Plataforma.Global.TipoCampo.CadenaComillasSimples;
+                    I.tipoCampo = SYRIVO.TELVANOR.Plataforma.Global.TipoCampo.Cadena;
                     I.valorCampo = _idOperacion;
                     detallesPK.Add(I);
 
                     I = new SYRIVO.TELVANOR.Plataforma.Models.UtilPK();
                     I.nomCampo = "PIPIDIND";
-                    I.tipoCampo = SYRIVO.TELVANOR.Plataforma.Global.TipoCampo.CadenaComillasSimples;
+                    I.tipoCampo = SYRIVO.TELVANOR.Plataforma.Global.TipoCampo.Cadena;
                     I.valorCampo = usIndicador.SelectedValue.ToString();
                     detallesPK.Add(I);
 

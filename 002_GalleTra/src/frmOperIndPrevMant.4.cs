@@ -175,7 +175,7 @@ namespace GalleTra
                 ucMarcasGenericas.InicializarMarcaEstado(Prevision.estado.Value);
 
                 // Funciones para mostrar u ocultar los botones de Listas de Comprobación y Documentación, si tiene datos o no. 
-                Utilidades.MostrarBotonesListasYDocumentos(TipoInformacion.RESULTADOS, btnListasComp, btnAnexos);
+                Utilidades.MostrarBotonesListasYDocumentos(TipoInformacion.PrevisionIndicadores, btnListasComp, btnAnexos);
             }
             else
             {
@@ -254,7 +254,7 @@ namespace GalleTra
                 {
                     // This is reached only when guardado is true, meaning the record was just
                     // saved or needed no save, so Prevision.pipid refers to a stored record.
-                    frmListaRespuestaGrid frmListaRespuestas = new frmListaRespuestaGrid(TipoInformacion.RESULTADOS, Prevision.pipid, "", false);
+                    frmListaRespuestaGrid frmListaRespuestas = new frmListaRespuestaGrid(TipoInformacion.PrevisionIndicadores, Prevision.pipid, "", false);
                     frmListaRespuestas.ShowDialog(this);
                     // The counter is refreshed from the grid rows after the dialog closes, so
                     // additions and removals made there show on the button. The dialog is disposed
@@ -299,7 +299,7 @@ namespace GalleTra
                 {
                     // The form's state, the manager and the consultation flag are passed on, so
                     // the attachments grid follows the same edit mode as this form.
-                    frmDocsAnexosGrid frm = new frmDocsAnexosGrid((int)TipoInformacion.RESULTADOS, Prevision.pipid, _intEstado, VarGlobal.nGGestor, PantallaEnConsulta);
+                    frmDocsAnexosGrid frm = new frmDocsAnexosGrid((int)TipoInformacion.PrevisionIndicadores, Prevision.pipid, _intEstado, VarGlobal.nGGestor, PantallaEnConsulta);
                     frm.ShowDialog(this);
                     btnAnexos.NumElementos = frm.Grid.Rows.Count;
                     frm.Dispose();

@@ -74,16 +74,16 @@ namespace GalleTra
                 // Combo entries show "code - name" and store the numeric id as text. The same list
                 // feeds the current and new combos so their values can be compared.
                 List<TipoCargaCombo> list = _Medidas.ConsultarListabyCP(VarGlobal.nGPrograma).Cast<Medidas>().Select((Medidas m) => new TipoCargaCombo(m.mecodt + " - " + m.menombre, m.meid.ToString())).ToList();
-                ComboBoxHelper.CargaCombo(cboLineaAnterior, list.ToDataTable(louValoresPorDefecto: false));
-                ComboBoxHelper.CargaCombo(cboLineaNueva, list.ToDataTable(louValoresPorDefecto: false));
+                ComboBoxHelper.CargaCombo(cboLineaAnterior, list.ToDataTable(), null);
+                ComboBoxHelper.CargaCombo(cboLineaNueva, list.ToDataTable(), null);
             }
             if (modifyLinea)
             {
                 // The manager list is filtered by programme and by the fixed line, so only
                 // managers of that line can be chosen.
                 List<TipoCargaCombo> list2 = _Gestores.BuscarByCpYMedida(VarGlobal.nGPrograma, _intLinea.ToString()).Cast<Gestores>().Select((Gestores g) => new TipoCargaCombo(g.gecod + " - " + g.genombre, g.geid.ToString())).ToList();
-                ComboBoxHelper.CargaCombo(cboGestorAnterior, list2.ToDataTable(louValoresPorDefecto: false));
-                ComboBoxHelper.CargaCombo(cboGestorNuevo, list2.ToDataTable(louValoresPorDefecto: false));               
+                ComboBoxHelper.CargaCombo(cboGestorAnterior, list2.ToDataTable(), null);
+                ComboBoxHelper.CargaCombo(cboGestorNuevo, list2.ToDataTable(), null);               
             }
 
             if (modifyGestor)
@@ -241,8 +241,8 @@ namespace GalleTra
                     // Both updates share one statement array with transactions enabled, so the
                     // operation and expense rows are sent together.
                     SentenciaSQL[] sQL = new SentenciaSQL[0];
-                    Utilidades.UpdateMultiple("PROYECTOS", datos, datosWhere, louMantenerSQL: true, louTransacciones: true, ref sQL);
-                    Utilidades.UpdateMultiple("GASTOS", datosGastos, datosGastosWhere, louMantenerSQL: true, louTransacciones: true, ref sQL);
+                    Utilidades.UpdateMultiple("PROYECTOS", datos, datosWhere, true, true, ref sQL);
+                    Utilidades.UpdateMultiple("GASTOS", datosGastos, datosGastosWhere, true, true, ref sQL);
                     return true;
                 }
                 // Manager change path. It is reached only when rbGestor is the checked option.
@@ -270,13 +270,13 @@ namespace GalleTra
                 SentenciaSQL[] sentencia = new SentenciaSQL[0];
                 // The same statement array is passed to every call so all tables are handled
                 // within one transactional batch.
-                Utilidades.UpdateMultiple("PROYECTOS", datos2, datosWhere2, louMantenerSQL: true, louTransacciones: true, ref sentencia);
+                Utilidades.UpdateMultiple("PROYECTOS", datos2, datosWhere2, true, true, ref sentencia);
 
-                Utilidades.UpdateMultiple("PROYECTOS_HIST", datos2, datosWhere2, louMantenerSQL: true, louTransacciones: true, ref sentencia);
+                Utilidades.UpdateMultiple("PROYECTOS_HIST", datos2, datosWhere2, true, true, ref sentencia);
                
-                Utilidades.UpdateMultiple("GASTOS", datosGastos2, datosGastosWhere2, louMantenerSQL: true, louTransacciones: true, ref sentencia);
+                Utilidades.UpdateMultiple("GASTOS", datosGastos2, datosGastosWhere2, true, true, ref sentencia);
               
-                Utilidades.UpdateMultiple("CONTRATOS", datosContratosEx, datosContratosWhereEx, louMantenerSQL: true, louTransacciones: true, ref sentencia);
+                Utilidades.UpdateMultiple("CONTRATOS", datosContratosEx, datosContratosWhereEx, true, true, ref sentencia);
                 
                 return true;
             }

@@ -294,7 +294,7 @@ namespace GalleTra
             this.usSelSolicitud.BackColor = System.Drawing.Color.FromArgb(242, 242, 242);
             this.usSelSolicitud.BotonBorrar = true;
             this.usSelSolicitud.BotonVisualiza = false;
-            this.usSelSolicitud.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ignorera;
+            this.usSelSolicitud.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ninguna;
             this.usSelSolicitud.CampoCodigo = "COD_SOLICITUD";
             this.usSelSolicitud.CampoDescripcion = "NOMBRE";
             this.usSelSolicitud.CampoIdent = "IDSOLICITUD";

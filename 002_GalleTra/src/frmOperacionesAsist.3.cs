@@ -86,7 +86,7 @@ namespace GalleTra
 				{
 					flag2 = true;
 					dataTable = interprete.RecuperaDatos("SELECT PIPID, PIPIDPROY FROM PRINDPREV WHERE COALESCE(ENVIADOFONDOS,0) != 0 AND ESTADO = " + VarGlobal.estadoEdicion).Tables[0];
-					dataTable2 = interprete.RecuperaDatos("SELECT IDPOLITICA, IDASIG FROM PRPOLITICA WHERE IDTIPOINF =" + Utilidades.ObjAEntero(TipoInformacion.ePoliticaAsignada) + " AND COALESCE(ENVIADOFONDOS,0) != 0 AND ESTADO = " + VarGlobal.estadoEdicion).Tables[0];
+					dataTable2 = interprete.RecuperaDatos("SELECT IDPOLITICA, IDASIG FROM PRPOLITICA WHERE IDTIPOINF =" + Utilidades.ObjAEntero(TipoInformacion.Listas) + " AND COALESCE(ENVIADOFONDOS,0) != 0 AND ESTADO = " + VarGlobal.estadoEdicion).Tables[0];
 				}
 				bool flag4 = (cboGeneraIngresos.HaCambiado || cboGeneraIngresosNetos.HaCambiado || cboIng61.HaCambiado || cboIng65.HaCambiado) && _dtIngresos.Rows.Count > 0;
 				bool flag5 = false;
@@ -124,7 +124,7 @@ namespace GalleTra
 					{
 						if (dataRow2["IDTIPO"].ToString().Trim().Length > 0 && dataRow2["IDCODN"].ToString().Trim().Length > 0)
 						{
-							list2.Add("'" + dataRow["PRID"].ToString() + "'," + num + "," + dataRow2["IDTIPO"].ToString() + "," + dataRow2["IDCODN"].ToString() + "," + Utilidades.DarFormatoBD(dataRow2["PORCENTAJE"].ToString(), TipoCampo.Decimal));
+							list2.Add("'" + dataRow["PRID"].ToString() + "'," + num + "," + dataRow2["IDTIPO"].ToString() + "," + dataRow2["IDCODN"].ToString() + "," + Utilidades.DarFormatoBD(dataRow2["PORCENTAJE"].ToString(), TipoCampo.Numerico));
 							num++;
 						}
 					}
@@ -134,7 +134,7 @@ namespace GalleTra
 						{
 							if (!string.IsNullOrEmpty(item.Cells["PROVIDCODT"].Value.ToString()) && Utilidades.ObjADecimal(item.Cells["PROVPORCENTAJE"].Value) > 0m)
 							{
-								list3.Add("'" + dataRow["PRID"].ToString().Replace("'", "''") + "'," + num + ", 100, '" + item.Cells["PROVIDCODT"].Value.ToString().Replace("'", "''") + "'," + Utilidades.DarFormatoBD(item.Cells["PROVPORCENTAJE"].Value.ToString(), TipoCampo.Decimal));
+								list3.Add("'" + dataRow["PRID"].ToString().Replace("'", "''") + "'," + num + ", 100, '" + item.Cells["PROVIDCODT"].Value.ToString().Replace("'", "''") + "'," + Utilidades.DarFormatoBD(item.Cells["PROVPORCENTAJE"].Value.ToString(), TipoCampo.Numerico));
 								num++;
 							}
 						}
@@ -154,7 +154,7 @@ namespace GalleTra
 					{
 						foreach (System.Windows.Forms.DataGridViewRow item3 in dgvMediosPubDIA.Rows)
 						{
-							list5.Add("'" + dataRow["PRID"].ToString() + "'," + num + ", 104, " + Utilidades.ObjAEntero(item3.Cells["PUBLICACION"].Value.ToString()) + ", " + Utilidades.InsertaFecha(item3.Cells["FECHA"].Value.ToString()) + ", " + Utilidades.DarFormatoBD(item3.Cells["TEXTO"].Value.ToString(), TipoCampo.Texto));
+							list5.Add("'" + dataRow["PRID"].ToString() + "'," + num + ", 104, " + Utilidades.ObjAEntero(item3.Cells["PUBLICACION"].Value.ToString()) + ", " + Utilidades.InsertaFecha(item3.Cells["FECHA"].Value.ToString()) + ", " + Utilidades.DarFormatoBD(item3.Cells["TEXTO"].Value.ToString(), TipoCampo.Cadena));
 							num++;
 						}
 					}
@@ -162,11 +162,11 @@ namespace GalleTra
 					{
 						foreach (System.Windows.Forms.DataGridViewRow item4 in dgvPrestamos.Rows)
 						{
-							if (!chkVaciarPrestamos.Checked && result5.Select("IDPROY = '" + dataRow["PRID"]?.ToString() + "' AND TEXTO = " + Utilidades.DarFormatoBD(item4.Cells["COD_PRESTAMO"].Value.ToString(), TipoCampo.Texto)).Length != 0)
+							if (!chkVaciarPrestamos.Checked && result5.Select("IDPROY = '" + dataRow["PRID"]?.ToString() + "' AND TEXTO = " + Utilidades.DarFormatoBD(item4.Cells["COD_PRESTAMO"].Value.ToString(), TipoCampo.Cadena)).Length != 0)
 							{
 								continue;
 							}
-							list6.Add("'" + dataRow["PRID"].ToString() + "'," + num + ", 105, " + Utilidades.DarFormatoBD(item4.Cells["COD_PRESTAMO"].Value.ToString(), TipoCampo.Texto));
+							list6.Add("'" + dataRow["PRID"].ToString() + "'," + num + ", 105, " + Utilidades.DarFormatoBD(item4.Cells["COD_PRESTAMO"].Value.ToString(), TipoCampo.Cadena));
 							num++;
 						}
 					}
@@ -310,7 +310,7 @@ namespace GalleTra
 							{
 								decimal num3 = Utilidades.ObjADecimal(Utilidades.ObjADecimal(dataRow7["ING_DEFICITF"]) * Utilidades.ObjADecimal(dataRow8["GAIMPELEG"]), 2);
 								decimal num4 = Utilidades.ObjADecimal(Utilidades.ObjADecimal(dataRow7["ING_DEFICITF"]) * (Utilidades.ObjADecimal(dataRow8["GAIMPELEG"]) - Utilidades.ObjADecimal(dataRow8["GAINVPRIVADA"])), 2);
-								list11.Add("GASTOS_SUBV_COMISION = " + Utilidades.DarFormatoBD(num3.ToString(), TipoCampo.Decimal) + ", GASTO_PUBLICO_VERIF = " + Utilidades.DarFormatoBD(num4.ToString(), TipoCampo.Decimal));
+								list11.Add("GASTOS_SUBV_COMISION = " + Utilidades.DarFormatoBD(num3.ToString(), TipoCampo.Numerico) + ", GASTO_PUBLICO_VERIF = " + Utilidades.DarFormatoBD(num4.ToString(), TipoCampo.Numerico));
 								list12.Add("GAID = '" + dataRow8["GAID"]?.ToString() + "'");
 							}
 						}
@@ -320,7 +320,7 @@ namespace GalleTra
 							foreach (DataRow dataRow9 in array12)
 							{
 								decimal num5 = Utilidades.ObjADecimal(Utilidades.ObjADecimal(dataRow7["ING_DEFICITF"]) * Utilidades.ObjADecimal(dataRow9["GAIMPELEG"]), 2);
-								list13.Add("GASTOS_SUBV_CONTRATO = " + Utilidades.DarFormatoBD(num5.ToString(), TipoCampo.Decimal));
+								list13.Add("GASTOS_SUBV_CONTRATO = " + Utilidades.DarFormatoBD(num5.ToString(), TipoCampo.Numerico));
 								list14.Add("IDGASTO = '" + dataRow9["IDGASTO"]?.ToString() + "' AND IDCONTRATO =  '" + dataRow9["IDCONTRATO"]?.ToString() + "'");
 							}
 						}

@@ -81,7 +81,7 @@ namespace GalleTra
             this.usSelOrgFirma.AnchoCodigo = 250;
             this.usSelOrgFirma.BotonBorrar = true;
             this.usSelOrgFirma.BotonVisualiza = false;
-            this.usSelOrgFirma.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.ActivadaAlPulsarTeclaTab;
+            this.usSelOrgFirma.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelOrgFirma.CampoCodigo = "COD_ORGANO";
             this.usSelOrgFirma.CampoDescripcion = "NOMBRE_ORGANO";
             this.usSelOrgFirma.CampoIdent = "IDORGANO";
@@ -292,7 +292,7 @@ namespace GalleTra
             this.usSelOrgConservaDoc.AnchoCodigo = 250;
             this.usSelOrgConservaDoc.BotonBorrar = true;
             this.usSelOrgConservaDoc.BotonVisualiza = false;
-            this.usSelOrgConservaDoc.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.ActivadaAlPulsarTeclaTab;
+            this.usSelOrgConservaDoc.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelOrgConservaDoc.CampoCodigo = "COD_ORGANO";
             this.usSelOrgConservaDoc.CampoDescripcion = "NOMBRE_ORGANO";
             this.usSelOrgConservaDoc.CampoIdent = "IDORGANO";
@@ -367,7 +367,7 @@ namespace GalleTra
             this.usSelOrgDECA.AnchoCodigo = 250;
             this.usSelOrgDECA.BotonBorrar = true;
             this.usSelOrgDECA.BotonVisualiza = false;
-            this.usSelOrgDECA.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.ActivadaAlPulsarTeclaTab;
+            this.usSelOrgDECA.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelOrgDECA.CampoCodigo = "COD_ORGANO";
             this.usSelOrgDECA.CampoDescripcion = "NOMBRE_ORGANO";
             this.usSelOrgDECA.CampoIdent = "IDORGANO";
@@ -398,7 +398,7 @@ namespace GalleTra
             this.usSelOrgIntermedio.AnchoCodigo = 250;
             this.usSelOrgIntermedio.BotonBorrar = true;
             this.usSelOrgIntermedio.BotonVisualiza = false;
-            this.usSelOrgIntermedio.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.ActivadaAlPulsarTeclaTab;
+            this.usSelOrgIntermedio.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelOrgIntermedio.CampoCodigo = "COD_ORGANO";
             this.usSelOrgIntermedio.CampoDescripcion = "NOMBRE_ORGANO";
             this.usSelOrgIntermedio.CampoIdent = "IDORGANO";
@@ -429,7 +429,7 @@ namespace GalleTra
             this.usSelOrgVerif.AnchoCodigo = 250;
             this.usSelOrgVerif.BotonBorrar = true;
             this.usSelOrgVerif.BotonVisualiza = false;
-            this.usSelOrgVerif.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.ActivadaAlPulsarTeclaTab;
+            this.usSelOrgVerif.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelOrgVerif.CampoCodigo = "COD_ORGANO";
             this.usSelOrgVerif.CampoDescripcion = "NOMBRE_ORGANO";
             this.usSelOrgVerif.CampoIdent = "IDORGANO";
@@ -460,7 +460,7 @@ namespace GalleTra
             this.usSelOrgBenef.AnchoCodigo = 250;
             this.usSelOrgBenef.BotonBorrar = true;
             this.usSelOrgBenef.BotonVisualiza = false;
-            this.usSelOrgBenef.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.ActivadaAlPulsarTeclaTab;
+            this.usSelOrgBenef.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelOrgBenef.CampoCodigo = "COD_ORGANO";
             this.usSelOrgBenef.CampoDescripcion = "NOMBRE_ORGANO";
             this.usSelOrgBenef.CampoIdent = "IDORGANO";
@@ -491,7 +491,7 @@ namespace GalleTra
             this.usSelOrgAprob.AnchoCodigo = 250;
             this.usSelOrgAprob.BotonBorrar = true;
             this.usSelOrgAprob.BotonVisualiza = false;
-            this.usSelOrgAprob.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.ActivadaAlPulsarTeclaTab;
+            this.usSelOrgAprob.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelOrgAprob.CampoCodigo = "COD_ORGANO";
             this.usSelOrgAprob.CampoDescripcion = "NOMBRE_ORGANO";
             this.usSelOrgAprob.CampoIdent = "IDORGANO";

@@ -133,7 +133,7 @@ namespace GalleTra
         _dtNutsProvincia = cBD.RecuperaDatos("SELECT TPID, NUT3 FROM TPROVINCIAS").Tables[0];
 
         //'Cargamos el combo Métodos de Líneas
-        if(((VarGlobal.conIniUser.esOracle)) || (VarGlobal.TipoProv == eTipoProveedor.bdAccessSQLite))
+        if(((VarGlobal.conIniUser.esOracle)) || (VarGlobal.TipoProv == eTipoProveedor.POSTGRESQL))
           Utilidades.CargaCombo(cboMetodo,
             "SELECT CODMETODO || ' - ' || NOMBRE, IDMETODO FROM TMETODOGESTION WHERE CP = " +
             VarGlobal.nGPrograma + " ORDER BY IDMETODO");

@@ -49,11 +49,11 @@ namespace GalleTra
                         query = "SELECT COUNT(A.IDPOLITICA) "
                             + "FROM PRPOLITICA A INNER JOIN LISTA B ON A.IDLISTA = B.IDLISTA INNER JOIN TPROCESOS C ON B.IDPROCESO = C.IDTIPO INNER JOIN TPERMISOS D ON C.IDTIPO = D.IDTIPO "
                             + "WHERE D.IDROL = " + VarGlobal.nGRol.ToString() + " AND D.CONSULTA = 1 "
-                            + "AND A.IDASIG = '" + identificador + "' AND A.ESTADO >= " + VarGlobal.estadoCDesde.ToString() + " AND A.ESTADO <= " + VarGlobal.estadoCHasta.ToString() + " AND B.UBICACION=" + Utilidades.ObjAEntero(TipoInformacion.Solicitudes);
+                            + "AND A.IDASIG = '" + identificador + "' AND A.ESTADO >= " + VarGlobal.estadoCDesde.ToString() + " AND A.ESTADO <= " + VarGlobal.estadoCHasta.ToString() + " AND B.UBICACION=" + Utilidades.ObjAEntero(TipoInformacion.SeleccionOperaciones);
                         break;
                     case TipoTablaContar.Documentos:
                         query = "SELECT COUNT(ID) FROM PROYDOCUMENTO "
-                            + "WHERE DocIdAsig ='" + identificador + "' AND DOCASIGNACION=" + Utilidades.ObjAEntero(TipoInformacion.Solicitudes) + " AND NVL(BORRADO,0) = 0";
+                            + "WHERE DocIdAsig ='" + identificador + "' AND DOCASIGNACION=" + Utilidades.ObjAEntero(TipoInformacion.SeleccionOperaciones) + " AND NVL(BORRADO,0) = 0";
                         break;
                     case TipoTablaContar.Proyectos:
                         query = "SELECT COUNT(ID) FROM PROYEC_GASTOS "
@@ -61,12 +61,12 @@ namespace GalleTra
                         break;
                     case TipoTablaContar.CSO:
                         query = "SELECT COUNT(IDPOLITICA) FROM PRPOLITICA "
-                            + "WHERE IDTIPOINF = " + ((int)TipoInformacion.CSO).ToString()
+                            + "WHERE IDTIPOINF = " + ((int)TipoInformacion.CriteriosSeleccion).ToString()
                             + " AND IDASIG = '" + identificador + "'";
                         break;
                     case TipoTablaContar.CPO:
                         query = "SELECT COUNT(IDPOLITICA) FROM PRPOLITICA "
-                            + "WHERE IDTIPOINF = " + ((int)TipoInformacion.CPO).ToString()
+                            + "WHERE IDTIPOINF = " + ((int)TipoInformacion.CriteriosPriorizacion).ToString()
                             + " AND IDASIG = '" + identificador + "'";
                         break;
                 }

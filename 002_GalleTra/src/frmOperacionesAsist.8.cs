@@ -715,7 +715,7 @@ namespace GalleTra
             | System.Windows.Forms.AnchorStyles.Right)));
             this.usselProyCoop.BotonBorrar = true;
             this.usselProyCoop.BotonVisualiza = true;
-            this.usselProyCoop.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.NoTiene;
+            this.usselProyCoop.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ninguna;
             this.usselProyCoop.CampoCodigo = "NOMBRE";
             this.usselProyCoop.CampoDescripcion = "DESCRIPCION";
             this.usselProyCoop.CampoIdent = "ID";
@@ -821,7 +821,7 @@ namespace GalleTra
             | System.Windows.Forms.AnchorStyles.Right)));
             this.usSelBenef.BotonBorrar = true;
             this.usSelBenef.BotonVisualiza = true;
-            this.usSelBenef.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Completa;
+            this.usSelBenef.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelBenef.CampoCodigo = "DPCIF";
             this.usSelBenef.CampoDescripcion = "RazonSocial";
             this.usSelBenef.CampoIdent = "ID";
@@ -854,7 +854,7 @@ namespace GalleTra
             | System.Windows.Forms.AnchorStyles.Right)));
             this.usSelAyuda.BotonBorrar = true;
             this.usSelAyuda.BotonVisualiza = true;
-            this.usSelAyuda.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.NoTiene;
+            this.usSelAyuda.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ninguna;
             this.usSelAyuda.CampoCodigo = "NUMAYUDA";
             this.usSelAyuda.CampoDescripcion = "NOMBRE";
             this.usSelAyuda.CampoIdent = "IDREGIMEN";

@@ -603,7 +603,7 @@ namespace GalleTra
 			this.usSelMunicipio.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
 			this.usSelMunicipio.BotonBorrar =  true;
 			this.usSelMunicipio.BotonVisualiza =  false;
-			this.usSelMunicipio.BusquedaExacta =  TipoBusquedaExacta.CarateterExacto;
+			this.usSelMunicipio.BusquedaExacta =  TipoBusquedaExacta.Ambos;
 			this.usSelMunicipio.CampoCodigo =  "TMID";
 			this.usSelMunicipio.CampoDescripcion =  "TMNOMBRE";
 			this.usSelMunicipio.CampoIdent =  "TMID";

@@ -2946,7 +2946,7 @@ namespace GalleTra
             | System.Windows.Forms.AnchorStyles.Right)));
             this.usSelTercero.BotonBorrar = true;
             this.usSelTercero.BotonVisualiza = true;
-            this.usSelTercero.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.IgualAntesDespues;
+            this.usSelTercero.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelTercero.CampoCodigo = "DPCIF";
             this.usSelTercero.CampoDescripcion = "RazonSocial";
             this.usSelTercero.CampoIdent = "ID";

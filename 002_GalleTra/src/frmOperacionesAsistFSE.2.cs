@@ -161,7 +161,7 @@ namespace GalleTra
                             aplicarEnviadoAFondos = true;
 
                             dtIndicadoresPlan = interprete.RecuperaDatos("SELECT PIPID, PIPIDPROY FROM PRINDPREV WHERE COALESCE(ENVIADOFONDOS,0) != 0 AND ESTADO = " + VarGlobal.estadoEdicion).Tables[0];
-                            dtPolitica = interprete.RecuperaDatos("SELECT IDPOLITICA, IDASIG FROM PRPOLITICA WHERE IDTIPOINF =" + Utilidades.ObjAEntero(TipoInformacion.CriterioSeleccionOperacion) + " AND COALESCE(ENVIADOFONDOS,0) != 0 AND ESTADO = " + VarGlobal.estadoEdicion).Tables[0];
+                            dtPolitica = interprete.RecuperaDatos("SELECT IDPOLITICA, IDASIG FROM PRPOLITICA WHERE IDTIPOINF =" + Utilidades.ObjAEntero(TipoInformacion.CriteriosSeleccion) + " AND COALESCE(ENVIADOFONDOS,0) != 0 AND ESTADO = " + VarGlobal.estadoEdicion).Tables[0];
                         }
 
                     }
@@ -198,7 +198,7 @@ namespace GalleTra
                                 // and use no item number.
                                 if (!(string.IsNullOrEmpty(fila.Cells["PROVIDCODT"].Value.ToString()) || Utilidades.ObjADecimal(fila.Cells["PROVPORCENTAJE"].Value) == 0))
                                 {
-                                    clasifLocalizacion.Add("'" + LiteralSQL(drwAux["PRID"]) + "'," + idx + ", 100, '" + LiteralSQL(fila.Cells["PROVIDCODT"].Value) + "'," + Utilidades.DarFormatoBD(fila.Cells["PROVPORCENTAJE"].Value.ToString(), TipoCampo.NumeroDecimal));
+                                    clasifLocalizacion.Add("'" + LiteralSQL(drwAux["PRID"]) + "'," + idx + ", 100, '" + LiteralSQL(fila.Cells["PROVIDCODT"].Value) + "'," + Utilidades.DarFormatoBD(fila.Cells["PROVPORCENTAJE"].Value.ToString(), TipoCampo.Numerico));
                                     idx += 1;
                                 }
                             }
@@ -548,10 +548,10 @@ namespace GalleTra
 
                     case TipoTablaContar.Listas:
                         sql = "SELECT A.IDPOLITICA FROM PRPOLITICA A INNER JOIN LISTA B ON A.IDLISTA = B.IDLISTA INNER JOIN TPROCESOS C " +
-                               " ON B.IDPROCESO = C.IDTIPO INNER JOIN TPERMISOS D ON C.IDTIPO = D.IDTIPO WHERE D.IDROL = " + VarGlobal.nGRol + " AND D.CONSULTA = 1 AND A.IDASIG = '" + identificador + "' AND A.ESTADO >= " + VarGlobal.estadoCDesde + " AND A.ESTADO <= " + VarGlobal.estadoCHasta + " AND B.UBICACION=" + Utilidades.ObjAEntero(TipoInformacion.CriterioSeleccionOperacion);
+                               " ON B.IDPROCESO = C.IDTIPO INNER JOIN TPERMISOS D ON C.IDTIPO = D.IDTIPO WHERE D.IDROL = " + VarGlobal.nGRol + " AND D.CONSULTA = 1 AND A.IDASIG = '" + identificador + "' AND A.ESTADO >= " + VarGlobal.estadoCDesde + " AND A.ESTADO <= " + VarGlobal.estadoCHasta + " AND B.UBICACION=" + Utilidades.ObjAEntero(TipoInformacion.CriteriosSeleccion);
                         break;
                     case TipoTablaContar.Documentos:
-                        sql = "SELECT ID FROM PROYDOCUMENTO WHERE DocIdAsig ='" + identificador + "' AND DOCASIGNACION=" + Utilidades.ObjAEntero(TipoInformacion.CriterioSeleccionOperacion) + " AND NVL(BORRADO,0) = 0";
+                        sql = "SELECT ID FROM PROYDOCUMENTO WHERE DocIdAsig ='" + identificador + "' AND DOCASIGNACION=" + Utilidades.ObjAEntero(TipoInformacion.CriteriosSeleccion) + " AND NVL(BORRADO,0) = 0";
 
                         break;
 
@@ -560,11 +560,11 @@ namespace GalleTra
 
                         break;
                     case TipoTablaContar.CSO:
-                        sql = "SELECT IDPOLITICA FROM PRPOLITICA WHERE IDTIPOINF = " + (int)TipoInformacion.CalculoSimplificado + " AND IDASIG = '" + identificador + "'";
+                        sql = "SELECT IDPOLITICA FROM PRPOLITICA WHERE IDTIPOINF = " + (int)TipoInformacion.CriteriosSeleccion + " AND IDASIG = '" + identificador + "'";
 
                         break;
                     case TipoTablaContar.CPO:
-                        sql = "SELECT IDPOLITICA FROM PRPOLITICA WHERE IDTIPOINF = " + (int)TipoInformacion.CosteMedioHora + " AND IDASIG = '" + identificador + "'";
+                        sql = "SELECT IDPOLITICA FROM PRPOLITICA WHERE IDTIPOINF = " + (int)TipoInformacion.CriteriosPriorizacion + " AND IDASIG = '" + identificador + "'";
 
                         break;
 

@@ -40,7 +40,7 @@ namespace GalleTra
 
                 // The first entry holds DBNull so that the sector can be left empty.
                 // txtOGI_OnCambiarEx sets it back to DBNull when 3a is not chosen.
-                tipocargas.Add(new TipoCargaCombo(DBNull.Value));
+                tipocargas.Add(new TipoCargaCombo(DBNull.Value, ""));
                 tipocargas.Add(new TipoCargaCombo("1", REuropa2020.Instance.GetString("EnumSectores1B")));
                 tipocargas.Add(new TipoCargaCombo("2", REuropa2020.Instance.GetString("EnumSectores2")));
                 tipocargas.Add(new TipoCargaCombo("3", REuropa2020.Instance.GetString("EnumSectores3")));

@@ -10,7 +10,7 @@ namespace GalleTra
         private bool EsClaveDelFormulario(KeyValuePair<string, object> x)
         {
             string valor = x.Key;
-            TipoFormularios type = this.ModelFormType;
+            System.Type type = this.ModelFormType;
             // Match is exact and case-sensitive against the enum member's name, so keys must spell
             // the form type exactly.
             return valor == type.ToString();

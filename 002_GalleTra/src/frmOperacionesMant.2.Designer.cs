@@ -37,7 +37,7 @@ namespace GalleTra
 			this.usSelMunicipio.BotonBorrar = true;
             this.usSelMunicipio.BotonVisualiza = false;
             resources.ApplyResources(this.usSelMunicipio, "usSelMunicipio");
-            this.usSelMunicipio.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Si;
+            this.usSelMunicipio.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelMunicipio.CampoCodigo = "TMID";
             this.usSelMunicipio.CampoDescripcion = "TMNOMBRE";
             this.usSelMunicipio.CampoIdent = "TMID";
@@ -321,7 +321,7 @@ namespace GalleTra
 			this.usSelSolicitud.BotonBorrar = true;
             this.usSelSolicitud.BotonVisualiza = true;
             resources.ApplyResources(this.usSelSolicitud, "usSelSolicitud");
-            this.usSelSolicitud.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Si;
+            this.usSelSolicitud.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelSolicitud.CampoCodigo = "COD_SOLICITUD";
             this.usSelSolicitud.CampoDescripcion = "NOMBRE";
             this.usSelSolicitud.CampoIdent = "IDSOLICITUD";
@@ -497,7 +497,7 @@ namespace GalleTra
 			this.usSelCSO.BotonBorrar = true;
             this.usSelCSO.BotonVisualiza = false;
             resources.ApplyResources(this.usSelCSO, "usSelCSO");
-            this.usSelCSO.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.No;
+            this.usSelCSO.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ninguna;
             this.usSelCSO.CampoCodigo = "IDCSOFONDOS";
             this.usSelCSO.CampoDescripcion = "NOMBRE";
             this.usSelCSO.CampoIdent = "IDCSO";

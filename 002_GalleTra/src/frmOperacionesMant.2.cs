@@ -52,7 +52,7 @@ namespace GalleTra
                 CargarDatos();
                 CambiaTipoBasesCalculo();
                 AplicaEstado(Estado);
-                Utilidades.ActivarBotonesListasYDocumentos(TipoInformacion.operaciones, mnuListasComp, mnuAnexos);
+                Utilidades.ActivarBotonesListasYDocumentos(TipoInformacion.Operacion, mnuListasComp, mnuAnexos);
                 // The categories are sorted by type id once they have been loaded, so the sort
                 // must stay after loading the data.
                 dgvCategorias.Sort(dgvCategorias.Columns["IDTIPO"], System.ComponentModel.ListSortDirection.Ascending);
@@ -162,9 +162,9 @@ namespace GalleTra
             {
                 if (CompruebaGuardadoSinSalir())
                 {
-                    frmDocsAnexosGrid frm = new frmDocsAnexosGrid((int)TipoInformacion.operaciones, Identificador, Estado, VarGlobal.nGGestor, PantallaEnConsulta || VarGlobal.estadoEdicion != Estado);
+                    frmDocsAnexosGrid frm = new frmDocsAnexosGrid((int)TipoInformacion.Operacion, Identificador, Estado, VarGlobal.nGGestor, PantallaEnConsulta || VarGlobal.estadoEdicion != Estado);
                     frm.ShowDialog(this);
-                    mnuAnexos.Text = Utilidades.ActualizaCountMenu("TextoDocAnexos", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.Anexos)));
+                    mnuAnexos.Text = Utilidades.ActualizaCountMenu("TextoDocAnexos", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.Documentos)));
                     frm.Dispose();
                 }
             }
@@ -180,9 +180,9 @@ namespace GalleTra
             {
                 if (CompruebaGuardadoSinSalir())
                 {
-                    frmListaRespuestaGrid frm = new frmListaRespuestaGrid(TipoInformacion.operaciones, Identificador, txtOperacion.Text, PantallaEnConsulta || VarGlobal.estadoEdicion != Estado);
+                    frmListaRespuestaGrid frm = new frmListaRespuestaGrid(TipoInformacion.Operacion, Identificador, txtOperacion.Text, PantallaEnConsulta || VarGlobal.estadoEdicion != Estado);
                     frm.ShowDialog(this);
-                    mnuListasComp.Text = Utilidades.ActualizaCountMenu("TextoListasComprobacion", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.ComprobacionCriterios)));
+                    mnuListasComp.Text = Utilidades.ActualizaCountMenu("TextoListasComprobacion", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.Listas)));
                     frm.Dispose();
                 }
             }
@@ -280,7 +280,7 @@ namespace GalleTra
             // The base passed to the calculation is the total subsidisable cost minus either the
             // discounted net revenue (when revenue is estimated) or the real revenue. For example,
             // 100000 total with 20000 revenue gives 80000.
-            frmCalculosOperacion frm = new frmCalculosOperacion(Identificador, TipoImporteBase.IMPORTE_DE_CA, true, Utilidades.ObjADecimal(txtTasaP.ValorEx), Utilidades.ObjADecimal(txtCTotalSubP.ValorEx) - Utilidades.ObjADecimal(_esEstimacionIngresos ? _curIngresosNetosDesc: txtReales.ValorEx), Utilidades.ObjADecimal(txtCPubSubP.ValorEx));
+            frmCalculosOperacion frm = new frmCalculosOperacion(Identificador, TipoImporteBase.Ayuda, true, Utilidades.ObjADecimal(txtTasaP.ValorEx), Utilidades.ObjADecimal(txtCTotalSubP.ValorEx) - Utilidades.ObjADecimal(_esEstimacionIngresos ? _curIngresosNetosDesc: txtReales.ValorEx), Utilidades.ObjADecimal(txtCPubSubP.ValorEx));
             
             if (frm.ShowDialog(this) == DialogResult.OK)
             {
@@ -401,14 +401,14 @@ namespace GalleTra
                     string transicion = ((ButtonEx)sender).NumProceso.ToString();
                     string valoresCAinformados = "";
 
-                    TipoInfParamsHelper parametros = new TipoInfParamsHelper(TipoInformacion.operaciones, estado.ToString());
+                    TipoInfParamsHelper parametros = new TipoInfParamsHelper(TipoInformacion.Operacion, estado.ToString());
                     List<Proyectos> datosProyecto = new List<Proyectos>();
                     Proyectos proyectoActual = _proyectosRepository.CargarbyID(Identificador);
                     datosProyecto.Add(proyectoActual);
                     parametros.DTGen = new DataTable();
                     ZalviroUtilidades.LoadFromList(parametros.DTGen, datosProyecto);
 
-                    if (TransicionesHelper.IniciaTransicionIndividual(this, Identificador, TipoInformacion.operaciones, parametros, esDeshacer, estado, transicion, valoresCAinformados, false, Estado, 0))
+                    if (TransicionesHelper.IniciaTransicionIndividual(this, Identificador, TipoInformacion.Operacion, parametros, esDeshacer, estado, transicion, valoresCAinformados, false, Estado, 0))
                     {
                         IAMessage.ShowAceptar(this, ((RecursosBase)REuropa2020.Instance).GetString("TransicionCorrecta"), "");
                         ((WinBaseGrid)Owner).ActualizaGridDesdeHijo(null, true);
@@ -439,7 +439,7 @@ namespace GalleTra
                     // Only the first state returned is validated against; with several possible
                     // next states the others are not checked here. With none, a message is shown
                     // and no file is created.
-                    var tr = _estadoInfRepository.ConsultarEstadosParaTransitar(TipoInformacion.operaciones, estado);
+                    var tr = _estadoInfRepository.ConsultarEstadosParaTransitar(TipoInformacion.Operacion, estado, 0);
                     string sSiguienteEstado = null;
 
                     if(tr != null && tr.Any())
@@ -463,7 +463,7 @@ namespace GalleTra
                         using (System.IO.StreamWriter Fichero = new System.IO.StreamWriter(Temp, false))
                         {
                             List<ErrorValidacion> ErroresAVolcar = new List<ErrorValidacion>();
-                            TipoInfParamsHelper parametros = new TipoInfParamsHelper(TipoInformacion.operaciones, sSiguienteEstado);
+                            TipoInfParamsHelper parametros = new TipoInfParamsHelper(TipoInformacion.Operacion, sSiguienteEstado);
                             var datosProyecto = new List<Proyectos>();
                             proyecto = _proyectosRepository.CargarbyID(Identificador);
                             datosProyecto.Add(proyecto);

@@ -497,7 +497,7 @@ namespace GalleTra
             if (CompruebaGuardadoSinSalir())
             {
                 using (frmOperIndPrevGrid frmIndicadores = new frmOperIndPrevGrid(
-                    proyecto: proyecto))
+                    _Operacion: proyecto))
                 {
                     frmIndicadores.ShowDialog();
                 }

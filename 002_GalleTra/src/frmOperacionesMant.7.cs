@@ -117,7 +117,7 @@ namespace GalleTra
                     ZalviroUtilidades.LoadFromObject(dt, proyectoCargado, null);
                     ds.Tables.Add(dt);
                     // Defaults are applied as for new information, using the manager just loaded.
-                    Funciones.DatosPorDefecto(ds, TipoInformacion.Nuevo, Gestor);
+                    Funciones.DatosPorDefecto(ds, TipoInformacion.Operacion, Gestor);
                     DatosAForm(ds, false);
                 }
                 else

@@ -39,7 +39,7 @@ namespace GalleTra
                 if (lEstrCP4.Count == 1) cboPrioridad.SelectedIndex = 0;
 
                 // Tipología
-                var tipologiaCargaCombo = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoPaginado(((int)E_TIPO.TIPOLOGIA).ToString()).Select(tipologia =>
+                var tipologiaCargaCombo = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoPaginado(((int)Tipos.TDiccionario.TipologiaFSE).ToString()).Select(tipologia =>
                     new TipoCargaCombo(tipologia.idtdiccionario, tipologia.descripcion)).ToList();
                 // The "" argument adds a blank first entry so the field can be left unset.
                 ComboBoxHelper.CargaComboBackend(cboTipologia, tipologiaCargaCombo, "");
@@ -176,7 +176,7 @@ namespace GalleTra
 
 
                 //Categoría de región
-                var categoriaregionCargaCombo = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoPaginado(((int)E_TIPO.CATEGORIAREGION).ToString()).Select(CatRegion =>
+                var categoriaregionCargaCombo = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoPaginado(((int)Tipos.TDiccionario.TiposRegiones).ToString()).Select(CatRegion =>
                     new TipoCargaCombo(CatRegion.idtdiccionario, CatRegion.descripcion)).ToList();
                 // Region categories come from the dictionary type CATEGORIAREGION, with the
                 // dictionary id as value.
@@ -247,7 +247,7 @@ namespace GalleTra
 
                 // The environmental report column is sorted by description before binding.
                 // "DESCRIPCION" must match the property the helper reads.
-                var diccionarioCargaComboExpes = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoPaginado(((int)E_TIPO.TDictamenAmbiental).ToString()).OrderBy(x => x.descripcion).ToList();
+                var diccionarioCargaComboExpes = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoPaginado(((int)Tipos.TDiccionario.MediosPublicacionContratos).ToString()).OrderBy(x => x.descripcion).ToList();
                 ComboBoxHelper.CargaComboColumnBackend(PUBIDCODN, diccionarioCargaComboExpes, "idtdiccionario", "DESCRIPCION");
 
                 //Impacto del reglamento de ayudas de estado

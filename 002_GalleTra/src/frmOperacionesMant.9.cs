@@ -215,43 +215,43 @@ namespace GalleTra
             var orgAsociadosList = _gestGestRepository.ConsultarByGeid(Gestor.ToString());
             var progOrgPorDefectoList = _progGestPerfilRepository.ConsultarListabyCP(VarGlobal.nGPrograma);
             //Beneficiario
-            int? idSelOrgBenef = ObtenerOrganismoPorDefecto((int)EntidadPerfilTypeEnum.BENEF, perfilesGestorList, orgAsociadosList, progOrgPorDefectoList);
+            int? idSelOrgBenef = ObtenerOrganismoPorDefecto((int)eCodPerfilEntidad.Beneficiario, perfilesGestorList, orgAsociadosList, progOrgPorDefectoList);
             if (idSelOrgBenef != null)
             {
                 CargarSelectorOrganismoPorDefecto((int)idSelOrgBenef, listGestores, usSelOrgBenef);
             }
             //Verificador de la operacion
-            int? idSelOrgVerif = ObtenerOrganismoPorDefecto((int)EntidadPerfilTypeEnum.VERIFADM, perfilesGestorList, orgAsociadosList, progOrgPorDefectoList);
+            int? idSelOrgVerif = ObtenerOrganismoPorDefecto((int)eCodPerfilEntidad.Verificador, perfilesGestorList, orgAsociadosList, progOrgPorDefectoList);
             if (idSelOrgVerif != null)
             {
                 CargarSelectorOrganismoPorDefecto((int)idSelOrgVerif, listGestores, usSelOrgVerif);
             }
             //OIG
-            int? idSelOrgIntermedio = ObtenerOrganismoPorDefecto((int)EntidadPerfilTypeEnum.INTERMEDIO, perfilesGestorList, orgAsociadosList, progOrgPorDefectoList);
+            int? idSelOrgIntermedio = ObtenerOrganismoPorDefecto((int)eCodPerfilEntidad.Intermedio, perfilesGestorList, orgAsociadosList, progOrgPorDefectoList);
             if (idSelOrgIntermedio != null)
             {
                 CargarSelectorOrganismoPorDefecto((int)idSelOrgIntermedio, listGestores, usSelOrgIntermedio);
             }
             //Documentacion
-            int? idSelOrgConservaDoc = ObtenerOrganismoPorDefecto((int)EntidadPerfilTypeEnum.DOCUMENTACION, perfilesGestorList, orgAsociadosList, progOrgPorDefectoList);
+            int? idSelOrgConservaDoc = ObtenerOrganismoPorDefecto((int)eCodPerfilEntidad.Conservador, perfilesGestorList, orgAsociadosList, progOrgPorDefectoList);
             if (idSelOrgConservaDoc != null)
             {
                 CargarSelectorOrganismoPorDefecto((int)idSelOrgConservaDoc, listGestores, usSelOrgConservaDoc);
             }
             //ODS
-            int? idSelOrgDECA = ObtenerOrganismoPorDefecto((int)EntidadPerfilTypeEnum.ODS, perfilesGestorList, orgAsociadosList, progOrgPorDefectoList);
+            int? idSelOrgDECA = ObtenerOrganismoPorDefecto((int)eCodPerfilEntidad.DECA, perfilesGestorList, orgAsociadosList, progOrgPorDefectoList);
             if (idSelOrgDECA != null)
             {
                 CargarSelectorOrganismoPorDefecto((int)idSelOrgDECA, listGestores, usSelOrgDECA);
             }
             //OGA
-            int? idSelOrgAprob = ObtenerOrganismoPorDefecto((int)EntidadPerfilTypeEnum.OGA, perfilesGestorList, orgAsociadosList, progOrgPorDefectoList);
+            int? idSelOrgAprob = ObtenerOrganismoPorDefecto((int)eCodPerfilEntidad.Aprobador, perfilesGestorList, orgAsociadosList, progOrgPorDefectoList);
             if (idSelOrgAprob != null)
             {
                 CargarSelectorOrganismoPorDefecto((int)idSelOrgAprob, listGestores, usSelOrgAprob);
             }
             //Autoridad de certificación, mantenemos como organismo firmante
-            int? idSelOrgAuth = ObtenerOrganismoPorDefecto((int)EntidadPerfilTypeEnum.AUTH, perfilesGestorList, orgAsociadosList, progOrgPorDefectoList);
+            int? idSelOrgAuth = ObtenerOrganismoPorDefecto((int)eCodPerfilEntidad.Firmante, perfilesGestorList, orgAsociadosList, progOrgPorDefectoList);
             if (idSelOrgAuth != null)
             {
                 CargarSelectorOrganismoPorDefecto((int)idSelOrgAuth, listGestores, usSelOrgFirma);

@@ -677,7 +677,7 @@ namespace GalleTra
             resources.ApplyResources(this.usSelOrgFirma, "usSelOrgFirma");
             this.usSelOrgFirma.BotonBorrar = true;
             this.usSelOrgFirma.BotonVisualiza = true;
-            this.usSelOrgFirma.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.IdentificadorOdescripcion;
+            this.usSelOrgFirma.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelOrgFirma.CampoCodigo = "gecod";
             this.usSelOrgFirma.CampoDescripcion = "genombre";
             this.usSelOrgFirma.CampoIdent = "geid";
@@ -699,7 +699,7 @@ namespace GalleTra
             resources.ApplyResources(this.usSelOrgIntermedio, "usSelOrgIntermedio");
             this.usSelOrgIntermedio.BotonBorrar = true;
             this.usSelOrgIntermedio.BotonVisualiza = true;
-            this.usSelOrgIntermedio.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.IdentificadorOdescripcion;
+            this.usSelOrgIntermedio.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelOrgIntermedio.CampoCodigo = "gecod";
             this.usSelOrgIntermedio.CampoDescripcion = "genombre";
             this.usSelOrgIntermedio.CampoIdent = "geid";
@@ -721,7 +721,7 @@ namespace GalleTra
             resources.ApplyResources(this.usSelOrgConservaDoc, "usSelOrgConservaDoc");
             this.usSelOrgConservaDoc.BotonBorrar = true;
             this.usSelOrgConservaDoc.BotonVisualiza = true;
-            this.usSelOrgConservaDoc.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.IdentificadorOdescripcion;
+            this.usSelOrgConservaDoc.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelOrgConservaDoc.CampoCodigo = "gecod";
             this.usSelOrgConservaDoc.CampoDescripcion = "genombre";
             this.usSelOrgConservaDoc.CampoIdent = "geid";

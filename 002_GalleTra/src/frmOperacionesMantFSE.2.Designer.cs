@@ -353,7 +353,7 @@ namespace GalleTra
       resources.ApplyResources(this.usSelTemaSecundario, "usSelTemaSecundario");
       this.usSelTemaSecundario.BotonBorrar = true;
       this.usSelTemaSecundario.BotonVisualiza = false;
-      this.usSelTemaSecundario.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.NumericaNumerica;
+      this.usSelTemaSecundario.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Codigo;
       this.usSelTemaSecundario.CampoCodigo = "CODIGOT";
       this.usSelTemaSecundario.CampoDescripcion = "DESCRIPCION";
       this.usSelTemaSecundario.CampoIdent = "IDTDICCIONARIO";
@@ -379,7 +379,7 @@ namespace GalleTra
       resources.ApplyResources(this.usSelMIntervencion, "usSelMIntervencion");
       this.usSelMIntervencion.BotonBorrar = true;
       this.usSelMIntervencion.BotonVisualiza = false;
-      this.usSelMIntervencion.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.NumericaNumerica;
+      this.usSelMIntervencion.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Codigo;
       this.usSelMIntervencion.CampoCodigo = "CODIGOT";
       this.usSelMIntervencion.CampoDescripcion = "DESCRIPCION";
       this.usSelMIntervencion.CampoIdent = "IDTDICCIONARIO";
@@ -405,7 +405,7 @@ namespace GalleTra
       resources.ApplyResources(this.usSelActividad, "usSelActividad");
       this.usSelActividad.BotonBorrar = true;
       this.usSelActividad.BotonVisualiza = false;
-      this.usSelActividad.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.NumericaNumerica;
+      this.usSelActividad.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Codigo;
       this.usSelActividad.CampoCodigo = "CODIGOT";
       this.usSelActividad.CampoDescripcion = "DESCRIPCION";
       this.usSelActividad.CampoIdent = "IDTDICCIONARIO";
@@ -431,7 +431,7 @@ namespace GalleTra
       resources.ApplyResources(this.usSelIgualdadGenero, "usSelIgualdadGenero");
       this.usSelIgualdadGenero.BotonBorrar = true;
       this.usSelIgualdadGenero.BotonVisualiza = false;
-      this.usSelIgualdadGenero.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.NumericaNumerica;
+      this.usSelIgualdadGenero.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Codigo;
       this.usSelIgualdadGenero.CampoCodigo = "CODIGOT";
       this.usSelIgualdadGenero.CampoDescripcion = "DESCRIPCION";
       this.usSelIgualdadGenero.CampoIdent = "IDTDICCIONARIO";
@@ -457,7 +457,7 @@ namespace GalleTra
       resources.ApplyResources(this.usSelTFinanc, "usSelTFinanc");
       this.usSelTFinanc.BotonBorrar = true;
       this.usSelTFinanc.BotonVisualiza = false;
-      this.usSelTFinanc.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.NumericaNumerica;
+      this.usSelTFinanc.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Codigo;
       this.usSelTFinanc.CampoCodigo = "CODIGOT";
       this.usSelTFinanc.CampoDescripcion = "DESCRIPCION";
       this.usSelTFinanc.CampoIdent = "IDTDICCIONARIO";
@@ -483,7 +483,7 @@ namespace GalleTra
       resources.ApplyResources(this.usCmpInterv, "usCmpInterv");
       this.usCmpInterv.BotonBorrar = true;
       this.usCmpInterv.BotonVisualiza = false;
-      this.usCmpInterv.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.NumericaNumerica;
+      this.usCmpInterv.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Codigo;
       this.usCmpInterv.CampoCodigo = "CODIGOT";
       this.usCmpInterv.CampoDescripcion = "DESCRIPCION";
       this.usCmpInterv.CampoIdent = "IDTDICCIONARIO";
@@ -717,7 +717,7 @@ namespace GalleTra
       this.usSelAyuda.AnchoCodigo = 200;
       this.usSelAyuda.BotonBorrar = true;
       this.usSelAyuda.BotonVisualiza = true;
-      this.usSelAyuda.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.NumericaNumerica;
+      this.usSelAyuda.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Codigo;
       this.usSelAyuda.CampoCodigo = "HELPNUMBER";
       this.usSelAyuda.CampoDescripcion = "ANNOUNCEMENTVALUE";
       this.usSelAyuda.CampoIdent = "ID";

@@ -58,7 +58,7 @@ namespace GalleTra
                 {
                     string filename_log = Path.GetTempPath() + "/" + Utilidades.getGUIDString() + ".txt";
                     string estadoAnterior = null;
-                    List<EstadosTransitar> estTransitar = _estadoInfRepository.ConsultarEstadosParaTransitar(TipoInformacion.OPERACIONES, estado);
+                    List<EstadosTransitar> estTransitar = _estadoInfRepository.ConsultarEstadosParaTransitar(TipoInformacion.Operacion, estado, 0);
                     if (estTransitar != null && estTransitar.Any())
                     {
                         // The first state returned for transition is the one passed on as the
@@ -76,7 +76,7 @@ namespace GalleTra
                         {
                             List<ErrorValidacion> alistado = new List<ErrorValidacion>();
 
-                            TipoInfParamsHelper param = new TipoInfParamsHelper(TipoInformacion.OPERACIONES, estadoAnterior);
+                            TipoInfParamsHelper param = new TipoInfParamsHelper(TipoInformacion.Operacion, estadoAnterior);
 
                             var proyectos = new List<Proyectos>();
                             proyectos.Add(this.proyecto);
@@ -187,7 +187,7 @@ namespace GalleTra
                     string strNumProceso = ((ButtonEx)sender).NumProceso.ToString();
                     string bordeMax = "";
 
-                    TipoInfParamsHelper param = new TipoInfParamsHelper(TipoInformacion.OPERACIONES, Desde.ToString());
+                    TipoInfParamsHelper param = new TipoInfParamsHelper(TipoInformacion.Operacion, Desde.ToString());
 
                     var proyectos = new List<Proyectos>();
                     // The project is loaded again by its identifier, so the transition works on
@@ -199,7 +199,7 @@ namespace GalleTra
 
                     // Only a successful transition refreshes the owner grid and closes this form.
                     // A failure leaves the form open.
-                    if (TransicionesHelper.IniciaTransicionIndividual(this, Identificador, TipoInformacion.OPERACIONES, param, bDeshacer, Desde, strNumProceso, bordeMax, false, (int)proyecto.estado, 0))
+                    if (TransicionesHelper.IniciaTransicionIndividual(this, Identificador, TipoInformacion.Operacion, param, bDeshacer, Desde, strNumProceso, bordeMax, false, (int)proyecto.estado, 0))
                     {
                         IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("TransicionCorrecta"), "");
                         ((WinBaseGrid)Owner).ActualizaGridDesdeHijo(null, true);
@@ -291,33 +291,33 @@ namespace GalleTra
                 switch (usSel.Name)
                 {
                     case "usSelActividad":
-                        frm.TipoTablaDiccionario = TipoTablaDiccionario.ActividadesEconomicas;
+                        frm.TipoTablaDiccionario = (int)Tipos.TDiccionario.ActividadEconomica;
                         datos = TablaMantHelper.ConfigTabActividadEconomica();
                         break;
                     case "usCmpInterv":
-                        frm.TipoTablaDiccionario = TipoTablaDiccionario.CampoIntervencion;
+                        frm.TipoTablaDiccionario = (int)Tipos.TDiccionario.CampoIntervencion;
                         datos = TablaMantHelper.ConfigTabCampoIntervencion();
                         break;
                     case "usSelMIntervencion":
-                        frm.TipoTablaDiccionario = TipoTablaDiccionario.IntervencionTerritorial;
+                        frm.TipoTablaDiccionario = (int)Tipos.TDiccionario.IntervencionTerritorial;
                         datos = TablaMantHelper.ConfigTabIntervencionTerritorial();
                         datos.Titulo = REuropa2020.Instance.GetString("TextoMecanismoInterTerr");
                         break;
                     case "usSelTFinanc":
-                        frm.TipoTablaDiccionario = TipoTablaDiccionario.TipoFinanciacion;
+                        frm.TipoTablaDiccionario = (int)Tipos.TDiccionario.TipoFinanciacion;
                         datos = TablaMantHelper.ConfigTabTipoFinanciacion();
                         break;
                     case "usSelIgualdadGenero":
-                        frm.TipoTablaDiccionario = TipoTablaDiccionario.IndicadorGeneroContratacion;
+                        frm.TipoTablaDiccionario = (int)Tipos.TDiccionario.Genero;
                         datos = TablaMantHelper.ConfigTabGenero();
                         break;
                     case "usSelTemaSecundario":
-                        frm.TipoTablaDiccionario = TipoTablaDiccionario.TemaPrioritarioSecundario;
+                        frm.TipoTablaDiccionario = (int)Tipos.TDiccionario.TemaSecundario;
                         datos = TablaMantHelper.ConfigTabTemaSecundario();
                         datos.Titulo = REuropa2020.Instance.GetString("EnumTipoTablaDiccionario31");
                         break;
                     case "usSelTipologia":
-                        frm.TipoTablaDiccionario = TipoTablaDiccionario.TipologiaFSE;
+                        frm.TipoTablaDiccionario = (int)Tipos.TDiccionario.TipologiaFSE;
                         datos = TablaMantHelper.ConfigTabTipologiaFSE();
                         datos.Titulo = REuropa2020.Instance.GetString("EnumTipoTablaDiccionario4");
                         break;

@@ -285,11 +285,11 @@ namespace GalleTra
                     RefrescaProvincia(dgvLocalizacion, PROVIDZONA);
                     RecalculaAyuda();
                     RecalculaProyectos();
-                    mnuListasComp.Text = global::SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ActualizaCountMenu("TextoListasComprobacion", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.mConvListaComp)));
-                    mnuAnexos.Text = global::SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ActualizaCountMenu("TextoDocAnexos", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.mAnexos)));
-                    mnuGastos.Text = global::SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ActualizaCountMenu("TextoGastosParam", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.PropFinanc)));
-                    mnuProyectos.Text = global::SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ActualizaCountMenu("TextoProyectosParam", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.mProyectos)));
-                    mnuPrevIndicadores.Text = global::SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ActualizaCountMenu("TextoPrevisionIndicadores", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.mPrvIndicadores)));
+                    mnuListasComp.Text = global::SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ActualizaCountMenu("TextoListasComprobacion", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.Listas)));
+                    mnuAnexos.Text = global::SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ActualizaCountMenu("TextoDocAnexos", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.Documentos)));
+                    mnuGastos.Text = global::SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ActualizaCountMenu("TextoGastosParam", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.Gastos)));
+                    mnuProyectos.Text = global::SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ActualizaCountMenu("TextoProyectosParam", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.Proyectos)));
+                    mnuPrevIndicadores.Text = global::SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ActualizaCountMenu("TextoPrevisionIndicadores", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.IndicadoresPrevistos)));
                     // The bases description shows only when the selected method's code matches the
                     // call method code. Index 0 is skipped.
                     if (cboMetodo.SelectedIndex > 0)
@@ -372,9 +372,9 @@ namespace GalleTra
                 // when it has no identifier yet.
                 if (!string.IsNullOrEmpty(IdSeleccionDuplicar))
                 {
-                    mnuListasComp.Text = global::SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ActualizaCountMenu("TextoListasComprobacion", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.mConvListaComp)));
-                    mnuAnexos.Text = global::SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ActualizaCountMenu("TextoDocAnexos", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.mAnexos)));
-                    mnuPrevIndicadores.Text = global::SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ActualizaCountMenu("TextoPrevisionIndicadores", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.mPrvIndicadores)));
+                    mnuListasComp.Text = global::SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ActualizaCountMenu("TextoListasComprobacion", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.Listas)));
+                    mnuAnexos.Text = global::SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ActualizaCountMenu("TextoDocAnexos", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.Documentos)));
+                    mnuPrevIndicadores.Text = global::SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ActualizaCountMenu("TextoPrevisionIndicadores", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.IndicadoresPrevistos)));
                 }
 
                 _cargandoDatos = false;

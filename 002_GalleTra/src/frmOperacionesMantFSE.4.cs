@@ -492,17 +492,17 @@ namespace GalleTra
         private List<ParametrosGetResponse> GetParametrosSelDiccionarioFiltroActivo()
         {
             // Only active dictionary entries are listed.
-            return new List<ParametrosGetResponse>().Add("activo", "1", false);
+            return ParametrosGetResponse.Add(new List<ParametrosGetResponse>(), "activo", "1", false);
         }
 
         private List<ParametrosGetResponse> GetParametrosBuscarTiposCosteOperacion()
         {
             // All three parameters are marked as required, and the operation, program and fund
             // together select the cost types.
-            return new List<ParametrosGetResponse>()
-                .Add("idoperacion", this.Identificador, true)
-                .Add("cp", VarGlobal.nGPrograma.ToString(), true)
-                .Add("idfondos", VarGlobal.nGFondo.ToString(), true);
+            return ParametrosGetResponse.Add(ParametrosGetResponse.Add(ParametrosGetResponse.Add(new List<ParametrosGetResponse>(),
+                "idoperacion", this.Identificador, true),
+                "cp", VarGlobal.nGPrograma.ToString(), true),
+                "idfondos", VarGlobal.nGFondo.ToString(), true);
         }
 
         protected override void Dispose(bool disposing)

@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
+using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using MaterialSkin.Controls;
@@ -33,22 +34,22 @@ namespace GalleTra
             try
             {
                 //Modo Consulta: caso de devolución de convocatorias con el motivo cerrando grid sin guardar
-                if (Utilidades.ObtieneModo(this.GetType().Name) != Comunes.modoAlta)
+                if (!_bNuevo)
                     return;
 
                 List<TipoCargaCombo> listadoModCon = new List<TipoCargaCombo>();
-                listadoModCon = OPlan.CargarComboRandomPlan(TablaCombos.OPLAN, OPLAN.Col_tipo, OPLAN.tipo_MOD_CONC_PC).ConvertAll(x => new TipoCargaCombo(x.Valor, x.Valor));
-                Mod_Con.CargarCombo(listadoModCon, "TextCargaComboClave", "TextCargaComboValor", true, "Simple");
+                listadoModCon = new Tipos(Tipos.TipoaCargar.TipoConcurrencia, false).TipoConcurrencia;
+                ComboBoxHelper.CargaComboBackend(Mod_Con, listadoModCon, "");
 
                 //E4141 Añadir provincias a Mantenimiento FSE de Convocatorias -Si es KK
-                List<Provincia> listaProvincias = ProvinciaLogic.ListaProvincias();
+                List<Provincia> listaProvincias = _ProvinciaRepository.Buscar();
                 // The province list is shown only when some province has code text "KK". Otherwise
                 // the combo and its label are hidden.
-                if (listaProvincias.FindAll(X => X.codtxt_cycad == "KK").Count > 0)
+                if (listaProvincias.FindAll(X => X.nuts3Code == "KK").Count > 0)
                 {
                     List<TipoCargaCombo> listadoProv = new List<TipoCargaCombo>();
-                    listadoProv = listadoProv.OrderBy(X => X.Value).ToList();
-                    cbProvincia.CargarCombo(listadoProv, "TextCargaComboClave", "TextCargaComboValor", true, "Simple");
+                    listadoProv = listaProvincias.ConvertAll(X => new TipoCargaCombo(X.id, X.name)).OrderBy(X => X.Nombre).ToList();
+                    ComboBoxHelper.CargaComboBackend(cbProvincia, listadoProv, "");
                 }
                 else
                 {
@@ -61,37 +62,37 @@ namespace GalleTra
                 CargaCombosZona();
 
                 List<TipoCargaCombo> listaFseXDefecto = new List<TipoCargaCombo>();
-                listaFseXDefecto = OPlan.CargarComboTablaMaestra(TablaCombos.FSE, true);
-                txtIdFSE.CargarCustomCombo(listaFseXDefecto, "TextCargaComboClave", "TextCargaComboValor", false, true);
+                listaFseXDefecto = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoPaginado(((int)Tipos.TDiccionario.TipologiaFSE).ToString()).ConvertAll(x => new TipoCargaCombo(x.idtdiccionario, x.descripcion));
+                ComboBoxHelper.CargaComboBackend(txtIdFSE, listaFseXDefecto);
 
-                List<MetodoGestion> mgListado = MetodoGestionLogic.ListaMetodoGestion();
+                List<MetodoGestion> mgListado = _MetodoGestionRepository.ConsultarListabyCP(VarGlobal.nGPrograma);
                 // Only these three accounting codes are offered. Every other management method is
                 // dropped before the list is built.
                 mgListado = mgListado.FindAll(mg => mg.codcontab.ToString() == "MG_CONVOCATORIA" || mg.codcontab.ToString() == "MG_CONVENIOS" || mg.codcontab.ToString() == "MG_CONTRATOS");
 
                 // Defaults to the MG_CONVOCATORIA method. If no such row exists, the default is 0.
                 // The value is assigned before the items are loaded.
-                int codMetodoGestion = mgListado.Find(mg => mg.codcontab.ToString() == "MG_CONVOCATORIA")?.codmetodo ?? 0;
+                int codMetodoGestion = Utilidades.ObjAEntero(mgListado.Find(mg => mg.codcontab.ToString() == "MG_CONVOCATORIA")?.codmetodo);
                 cbMetGestion.ValorEx = codMetodoGestion;
                 // The key is idmetodo while the text shows codmetodo, for example "3 - name" for
                 // codmetodo 3.
                 List<TipoCargaCombo> listaMet = mgListado.ConvertAll(metodoGes =>
                 new TipoCargaCombo(metodoGes.idmetodo, metodoGes.codmetodo + " - " + metodoGes.nombre));
-                cbMetGestion.CargarCustomCombo(listaMet, "TextCargaComboClave", "TextCargaComboValor", false, false);
+                ComboBoxHelper.CargaComboBackend(cbMetGestion, listaMet);
 
                 //Se eliminan los ítems de Convenio y Contrato porque aún no se van a gestionar por SFEQS9
-                MetodoGestion mg = MetodoGestionLogic.DameMetodoCodigoContable("MG_CONVENIOS");
+                MetodoGestion mg = mgListado.Find(m => m.codcontab == "MG_CONVENIOS");
                 // The item position removed is taken from codmetodo. When the lookup returns null,
                 // nothing is removed.
                 if (mg != null)
-                    cbMetGestion.Items.RemoveAt(mg.codmetodo);
-                mg = MetodoGestionLogic.DameMetodoCodigoContable("MG_CONTRATOS");
+                    cbMetGestion.Items.RemoveAt(Utilidades.ObjAEntero(mg.codmetodo));
+                mg = mgListado.Find(m => m.codcontab == "MG_CONTRATOS");
                 if (mg != null)
-                    cbMetGestion.Items.RemoveAt(mg.codmetodo);
+                    cbMetGestion.Items.RemoveAt(Utilidades.ObjAEntero(mg.codmetodo));
             }
             catch (Exception ex)
             {
-                IAMessage.Show(this, ex);
+                IAMessage.Show(this, eTipoIAMessage.Error, ex);
             }
         }
 
@@ -103,22 +104,20 @@ namespace GalleTra
         {
             try
             {
-                List<Zona> listaZonas = ZonaLogic.ListaZonas();
-                if (listaZonas.FindAll(X => X.codtxt_cycad == "MN-ML").Count > 0)
+                List<Zona> listaZonas = _zonaRepository.ConsultarListabyCP(VarGlobal.nGPrograma);
+                if (listaZonas.FindAll(X => X.nut3 == "MN-ML").Count > 0)
                 {
                     // Outside that application context, zone selection is hidden.
-                    if (IdPista.EsAppDevM())
+                    if (listaZonas.Count > 0)
                     {
-                        Zona meTienenQueVerCon = listaZonas.Find(X => X.codtxt_cycad == "MN-ML");
+                        Zona meTienenQueVerCon = listaZonas.Find(X => X.nut3 == "MN-ML");
 
-                        LdPlan oLdp = new LdPlan();
-                        oLdp.CargarQueryDefecto("PLAN");
-                        oLdp.AddColumnaAFiltrar("SITUACION", System.Data.SqlDbType.Decimal, ParNumericoAnterior.ToString(), ocAND, ooIgual);
-                        oLdp.AddColumnaAFiltrar("IDprog", System.Data.SqlDbType.Decimal, ParNumericoAnterior.ToString(), ocAND, ooIgual);
-                        oLdp.AddColumnaAFiltrar("IDzona", System.Data.SqlDbType.Decimal, IdPista.ObtieneClaveDePista(),
-                                                                ocAND, ooIgual);
+                        // Zonas del programa filtradas por la zona MN-ML (columnas clave y descripción)
+                        DataTable dtZonas = new DataTable();
+                        dtZonas.Columns.Add("IDzona", typeof(int));
+                        dtZonas.Columns.Add("DESC_IDzona", typeof(string));
+                        listaZonas.FindAll(X => X.id == meTienenQueVerCon.id).ForEach(X => dtZonas.Rows.Add(X.id, X.nombre));
                         // Obtenemos el datatable
-                        DataTable dtZonas = Utilidades.LdPlan(new GeneradorUI(), oLdp);
 
                         // An empty query result hides the combo rather than showing only the
                         // placeholder row.
@@ -133,9 +132,9 @@ namespace GalleTra
                             dtZonas.Rows.Add(dataRow);
                             dtZonas.AcceptChanges();
 
-                            cbZona.ComboDataSource(dtZonas, new string[] { "IDzona" }, "DESC_IDzona");
+                            ComboBoxHelper.CargaComboBackend(cbZona, dtZonas, null, "IDzona", "DESC_IDzona");
                             // Preselects the MN-ML zone.
-                            cbZona.AsignarValor(meTienenQueVerCon.idzona.ToString());
+                            cbZona.ValorEx = meTienenQueVerCon.id.ToString();
 
                         }
                         else
@@ -155,17 +154,26 @@ namespace GalleTra
                 {
                     // Grouping by id and text collapses duplicate zone rows into one entry each.
                     List<TipoCargaCombo> listadoZonas = listaZonas
-                        .GroupBy(zona => new { zona.idzona, texto = zona.name + " - " + zona.pathname })
+                        .GroupBy(zona => new { idzona = zona.id, texto = zona.nombre + " - " + zona.region?.nombre })
                         .Select(zonaTexto => new TipoCargaCombo(zonaTexto.Key.idzona, zonaTexto.Key.texto)).ToList();
-                    cbZona.CargarCustomCombo(listadoZonas, "TextCargaComboClave", "TextCargaComboValor", true, false);
+                    ComboBoxHelper.CargaComboBackend(cbZona, listadoZonas, "");
                 }
             }
             catch (Exception ex)
             {
-                IAMessage.Show(this, ex);
+                IAMessage.Show(this, eTipoIAMessage.Error, ex);
             }
 
         }
         #endregion
+
+        // Controles de los combos de alta; no están colocados en el diseño del formulario
+        private ComboBoxEx Mod_Con = new ComboBoxEx();
+        private ComboBoxEx cbProvincia = new ComboBoxEx();
+        private LabelEx lbProvincia = new LabelEx();
+        private ComboBoxEx cbZona = new ComboBoxEx();
+        private LabelEx labelEx2 = new LabelEx();
+        private ComboBoxEx txtIdFSE = new ComboBoxEx();
+        private ComboBoxEx cbMetGestion = new ComboBoxEx();
     }
 }

@@ -267,7 +267,7 @@ namespace GalleTra
                     btnDeshacerTrans.Visible = false;
                 }
                 #region Activar Botones Listas y Documentos
-                Utilidades.ActivarBotonesListasYDocumentos(TipoInformacion.Operaciones, mnuListasComp, mnuAnexos);
+                Utilidades.ActivarBotonesListasYDocumentos(TipoInformacion.Operacion, mnuListasComp, mnuAnexos);
                 #endregion
 
                 //El botón de recalcular costes solo es visible en modo edición
@@ -419,7 +419,7 @@ namespace GalleTra
                 {
                     // Attachments open read-only when the screen is in consultation or the
                     // operation is not in edit state.
-                    var f = new frmDocsAnexosGrid((int)TipoInformacion.Operaciones, Identificador, Estado, VarGlobal.nGGestor, PantallaEnConsulta || VarGlobal.estadoEdicion != Estado);                
+                    var f = new frmDocsAnexosGrid((int)TipoInformacion.Operacion, Identificador, Estado, VarGlobal.nGGestor, PantallaEnConsulta || VarGlobal.estadoEdicion != Estado);                
                     f.ShowDialog(this);
                     f.Dispose();
                     // The menu counter is re-read after the dialog closes, since the dialog may
@@ -438,7 +438,7 @@ namespace GalleTra
             if (ComprobarContinuarYGuardar())
             {
                 // Uses the same read-only rule as attachments.
-                var f = new frmListaRespuestaGrid(TipoInformacion.Operaciones, Identificador, txtOperacion.Text, PantallaEnConsulta || VarGlobal.estadoEdicion != Estado);
+                var f = new frmListaRespuestaGrid(TipoInformacion.Operacion, Identificador, txtOperacion.Text, PantallaEnConsulta || VarGlobal.estadoEdicion != Estado);
                 f.ShowDialog(this);
                 mnuListasComp.Text = Utilidades.ActualizaCountMenu("TextoListasComprobacion", _operacionesRepository.ContarRegistros(GetParametrosContarRegistros(TipoTablaContarOperaciones.Listas)));
                 f.Dispose();

@@ -235,9 +235,9 @@ namespace GalleTra
                 // another list in the combo does not change the type worked out here.
                 int _iTipoLista = _Lista.ubicacion.idtdiccionario;
 
-                if (_iTipoLista == Convert.ToInt16(TipoInformacion.ListasCriteriosSeleccionPreguntas))
+                if (_iTipoLista == Convert.ToInt16(TipoInformacion.CriteriosSeleccion))
                     _tipoLista = TipoLista.CSO;
-                else if (_iTipoLista == Convert.ToInt16(TipoInformacion.ListasCriteriosPriorizacionPreguntas))
+                else if (_iTipoLista == Convert.ToInt16(TipoInformacion.CriteriosPriorizacion))
                     _tipoLista = TipoLista.CPO;
                 else
                     _tipoLista = TipoLista.Lista;

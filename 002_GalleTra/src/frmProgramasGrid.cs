@@ -133,7 +133,7 @@ namespace GalleTra
                 // leaves the grid as it was.
                 switch (VarGlobal.TipoProv)
                 {
-                    case eTipoProveedor.SqlServer:
+                    case eTipoProveedor.SQLSERVER:
                         {
                             // PROPER is the first character of CONFIGURACION with '0' in front,
                             // read as a number: a leading '1' gives "01", which is 1; when no
@@ -142,12 +142,12 @@ namespace GalleTra
                             Utilidades.CargarGridBase(dgvGrid, "SELECT CP, PRNOMBRE, PRFINICIAL, PRFFINAL, COALESCE(CAST('0' + SUBSTR(CONFIGURACION,1,1) AS INT), 0) PROPER FROM PROGRAMAS ORDER BY CP");
                         }
                         break;
-                    case eTipoProveedor.Oracle:
+                    case eTipoProveedor.ORACLE:
                         {
                             Utilidades.CargarGridBase(dgvGrid, "SELECT CP, PRNOMBRE, PRFINICIAL, PRFFINAL, COALESCE(TO_NUMBER('0' || SUBSTR(CONFIGURACION,1,1)), 0) PROPER FROM PROGRAMAS ORDER BY CP");
                         }
                         break;
-                    case eTipoProveedor.MySql:
+                    case eTipoProveedor.POSTGRESQL:
                         {
                             Utilidades.CargarGridBase(dgvGrid, "SELECT CP, PRNOMBRE, PRFINICIAL, PRFFINAL, COALESCE(CAST('0' || SUBSTR(CONFIGURACION,1,1) AS INT), 0) PROPER FROM PROGRAMAS ORDER BY CP");
                         }

@@ -164,7 +164,7 @@ namespace GalleTra
             if (errores.Length > 0)
             {
                 IAMessage.Show(this, REuropa2020.Instance.GetString("ErrorGuardarMensaje")
-                          , errores, eButtonsIAMessage.Aceptar);
+                          , errores, eButtonsIAMessage.Aceptar, eIconIAMessage.Atencion);
 
                 return false;
             }

@@ -248,7 +248,7 @@ namespace GalleTra
             usSelBenef.Anchor = global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Left | global::System.Windows.Forms.AnchorStyles.Right;
             usSelBenef.BotonBorrar = true;
             usSelBenef.BotonVisualiza = false;
-            usSelBenef.BusquedaExacta = global::SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Texto;
+            usSelBenef.BusquedaExacta = global::SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Descripcion;
             usSelBenef.CampoCodigo = "DPCIF";
             usSelBenef.CampoDescripcion = "RazonSocial";
             usSelBenef.CampoIdent = "ID";
@@ -581,7 +581,7 @@ namespace GalleTra
             selDeclaracion.AnchoCodigo = 100;
             selDeclaracion.BotonBorrar = true;
             selDeclaracion.BotonVisualiza = false;
-            selDeclaracion.BusquedaExacta = global::SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Inicio;
+            selDeclaracion.BusquedaExacta = global::SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.EmpiezaPor;
             selDeclaracion.CampoCodigo = "CENUMERO";
             selDeclaracion.CampoDescripcion = "CEDESCRIPCION";
             selDeclaracion.CampoIdent = "CEID";
@@ -614,7 +614,7 @@ namespace GalleTra
             selCertificacion.AnchoCodigo = 100;
             selCertificacion.BotonBorrar = true;
             selCertificacion.BotonVisualiza = false;
-            selCertificacion.BusquedaExacta = global::SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Inicio;
+            selCertificacion.BusquedaExacta = global::SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.EmpiezaPor;
             selCertificacion.CampoCodigo = "CENUMERO";
             selCertificacion.CampoDescripcion = "CEDESCRIPCION";
             selCertificacion.CampoIdent = "CEID";
@@ -2207,7 +2207,7 @@ namespace GalleTra
             usSelMunicipio.BackColor = global::System.Drawing.Color.FromArgb(242, 242, 242);
             usSelMunicipio.BotonBorrar = true;
             usSelMunicipio.BotonVisualiza = false;
-            usSelMunicipio.BusquedaExacta = global::SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Inicio;
+            usSelMunicipio.BusquedaExacta = global::SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.EmpiezaPor;
             usSelMunicipio.CampoCodigo = "TMID";
             usSelMunicipio.CampoDescripcion = "TMNOMBRE";
             usSelMunicipio.CampoIdent = "TMID";
@@ -2807,7 +2807,7 @@ namespace GalleTra
             usSelOper.Anchor = global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Left | global::System.Windows.Forms.AnchorStyles.Right;
             usSelOper.BotonBorrar = true;
             usSelOper.BotonVisualiza = true;
-            usSelOper.BusquedaExacta = global::SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Numero;
+            usSelOper.BusquedaExacta = global::SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Codigo;
             usSelOper.CampoCodigo = "COD_OPERACION";
             usSelOper.CampoDescripcion = "PRNOMBRE";
             usSelOper.CampoIdent = "PRID";

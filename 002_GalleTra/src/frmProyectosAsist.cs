@@ -181,7 +181,7 @@ namespace GalleTra
 
             // Loaded with an empty first entry so that "no change" can be told apart from Yes or
             // No.
-            ComboBoxHelper.CargaComboSiNo(cboNoTransitar, ComboBoxHelper.TIPO_CARGA_DEFECTO.TEXTOVACIO);
+            ComboBoxHelper.CargaComboSiNo(cboNoTransitar, 0);
 
             // Enviado a fondos nacionales
             List<TipoCargaCombo> lstEnviadoFondos = new List<TipoCargaCombo>();
@@ -200,7 +200,7 @@ namespace GalleTra
             // No enviar a fondos nacionales
             ComboBoxHelper.CargaComboMarcar(cboNoTransitar);
             ComboBoxHelper.CargaComboMarcar(cboNoenviar);
-            ComboBoxHelper.CargaComboSiNo(cboBaja, ComboBoxHelper.TIPO_CARGA_DEFECTO.TEXTOVACIO);
+            ComboBoxHelper.CargaComboSiNo(cboBaja, 0);
 
             // Verificaciones manuales
             ComboBoxHelper.CargaComboMarcar(cboVerifOI);

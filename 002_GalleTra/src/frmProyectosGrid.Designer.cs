@@ -194,7 +194,7 @@ namespace GalleTra
             resources.ApplyResources(usSelOper, "usSelOper");
             usSelOper.BotonBorrar = true;
             usSelOper.BotonVisualiza = false;
-            usSelOper.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Restricciones;
+            usSelOper.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             usSelOper.CampoCodigo = "CODOPERACION";
             usSelOper.CampoDescripcion = "PNOMBRE";
             usSelOper.CampoIdent = "PRID";

@@ -25,6 +25,18 @@ namespace GalleTra
 {
     public partial class frmProyectosMant : WinBaseMantMarcas
     {
+        // Rejillas y datos de captura que leen los métodos de abajo: las rejillas del detalle y
+        // el id del proyecto (esta ficha no tiene código V17 ni id de datos económicos).
+        private RejillaEnMemoria grdOtrosBeneficiarios => new RejillaEnMemoria(dgvOtBenef);
+        private RejillaEnMemoria grdCosteUnitario => new RejillaEnMemoria(dgvCosteUni);
+        private RejillaEnMemoria grdTantoAlzado => new RejillaEnMemoria(dgvTantoAlzado);
+        private RejillaEnMemoria grdTasaFija => new RejillaEnMemoria(dgvTasaFija);
+        private RejillaEnMemoria grdDistribucionRegional => new RejillaEnMemoria(dgvDistribucionRegional);
+        private RejillaEnMemoria grdGastosElegibles => new RejillaEnMemoria(dgvDatos);
+        private TextoCaptura txtCaptIdProyecto => new TextoCaptura(_idProyecto);
+        private TextoCaptura txtCaptCodigoV17 => new TextoCaptura("");
+        private TextoCaptura txtCaptIdDatosEconomicos => new TextoCaptura("");
+
         /// <summary>
         /// Works out which other-beneficiary lines the user removed. It returns the lines still on
         /// screen, marked Unchanged, followed by the stored lines that are no longer on screen,

@@ -671,7 +671,7 @@ namespace GalleTra
             resources.ApplyResources(this.usSelBenef, "usSelBenef");
             this.usSelBenef.BotonBorrar = true;
             this.usSelBenef.BotonVisualiza = true;
-            this.usSelBenef.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Contiene;
+            this.usSelBenef.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ninguna;
             this.usSelBenef.CampoCodigo = "documentNumber";
             this.usSelBenef.CampoDescripcion = "NombreCompleto";
             this.usSelBenef.CampoIdent = "ID";

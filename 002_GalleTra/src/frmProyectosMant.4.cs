@@ -18,6 +18,8 @@ namespace GalleTra
 {
     public partial class frmProyectosMant : WinBaseMantMarcas
     {
+        private readonly RecursosBase recurso = REuropa2020.Instance;
+
         /// <summary>
         /// Lets the user pick exactly one contract from those of the current operation, then loads
         /// it into usSelContrato.
@@ -292,7 +294,7 @@ namespace GalleTra
                 {
                     btnDeshacerTrans.Visible = false;
                 }
-                Utilidades.ActivarBotonesListasYDocumentos(TipoInformacion.ProyectosGestion, mnuListasComp, mnuAnexos);
+                Utilidades.ActivarBotonesListasYDocumentos(TipoInformacion.Proyectos, mnuListasComp, mnuAnexos);
                 cboBaja.Visible = true;
                 // Called again here because the text-changed calls during loading may have been
                 // skipped by the _ventanaShown guard.
@@ -379,11 +381,11 @@ namespace GalleTra
                 if (lanzaFrm)
                 {
                     frmListaRespuestaGrid frm;
-                    frm = new frmListaRespuestaGrid(TipoInformacion.ProyectosGestion, _idProyecto, txtCodProyecto.Text, !(VarGlobal.estadoEdicion == _idEstado));
+                    frm = new frmListaRespuestaGrid(TipoInformacion.Proyectos, _idProyecto, txtCodProyecto.Text, !(VarGlobal.estadoEdicion == _idEstado));
                     frm.ShowDialog(this);
                     // The menu caption shows a record count, refreshed after the dialog in case
                     // items were added or removed.
-                    mnuListasComp.Text = Utilidades.ActualizaCountMenu("TextoListasComprobacion", Utilidades.ContarRegistros(TipoTablaContar.Listas, _idProyecto, (int)TipoInformacion.ProyectosGestion, this));
+                    mnuListasComp.Text = Utilidades.ActualizaCountMenu("TextoListasComprobacion", Utilidades.ContarRegistros(TipoTablaContar.Listas, _idProyecto, (int)TipoInformacion.Proyectos, this));
                     frm.Dispose();
                 }
             }
@@ -418,10 +420,10 @@ namespace GalleTra
                 {
                     // Attachments open read-only when the form is in query mode or the project is
                     // not in the editing state.
-                    frmDocsAnexosGrid frm = new frmDocsAnexosGrid((int)TipoInformacion.ProyectosGestion, _idProyecto, _intEstadoOpe, VarGlobal.nGGestor, PantallaEnConsulta || VarGlobal.estadoEdicion != _idEstado );
+                    frmDocsAnexosGrid frm = new frmDocsAnexosGrid((int)TipoInformacion.Proyectos, _idProyecto, _intEstadoOpe, VarGlobal.nGGestor, PantallaEnConsulta || VarGlobal.estadoEdicion != _idEstado );
                     frm.ShowDialog(this);
                     frm.Dispose();
-                    mnuAnexos.Text = Utilidades.ActualizaCountMenu("TextoDocAnexos", Utilidades.ContarRegistros(TipoTablaContar.Documentos, _idProyecto, (int)TipoInformacion.ProyectosGestion, this));
+                    mnuAnexos.Text = Utilidades.ActualizaCountMenu("TextoDocAnexos", Utilidades.ContarRegistros(TipoTablaContar.Documentos, _idProyecto, (int)TipoInformacion.Proyectos, this));
                 }
             }
             catch (Exception ex)
@@ -470,7 +472,7 @@ namespace GalleTra
                     int estadoDesde; estadoDesde = Utilidades.EsNumero(_estadoDesdeDevuelto) ? Convert.ToInt16(_estadoDesdeDevuelto) : 0;
                     string numProceso; numProceso = ((ButtonEx)sender).NumProceso.ToString();
                     string motivos; motivos = "";
-                    TipoInfParamsHelper newTipoInfParams = new TipoInfParamsHelper(TipoInformacion.ProyectosGestion, estadoDesde.ToString());
+                    TipoInfParamsHelper newTipoInfParams = new TipoInfParamsHelper(TipoInformacion.Proyectos, estadoDesde.ToString());
                     List<ProyectGastos> proyectos = new List<ProyectGastos>();
                     ProyectGastos proyecto = _proyectoGastosRepository.CargarbyID(_idProyecto);
                     proyectos.Add(proyecto);
@@ -478,7 +480,7 @@ namespace GalleTra
                     // The transition helper expects the project as a one-row DataTable, built from
                     // the freshly loaded record rather than from the form fields.
                     ZalviroUtilidades.LoadFromList(newTipoInfParams.DTGen, proyectos);
-                    if (TransicionesHelper.IniciaTransicionIndividual(this, _idProyecto, TipoInformacion.ProyectosGestion, newTipoInfParams, eTransDev, estadoDesde, numProceso, motivos, false, proyecto.estado, 0))
+                    if (TransicionesHelper.IniciaTransicionIndividual(this, _idProyecto, TipoInformacion.Proyectos, newTipoInfParams, eTransDev, estadoDesde, numProceso, motivos, false, proyecto.estado, 0))
                     {
                         IAMessage.ShowAceptar(this, recurso.GetString("TransicionCorrecta"), "");
                         ((WinBaseGrid)Owner).ActualizaGridDesdeHijo(null, true);

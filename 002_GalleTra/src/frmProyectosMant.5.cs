@@ -60,7 +60,7 @@ namespace GalleTra
 
                     // A null list and an empty list are both treated as "no transitions", so
                     // FirstOrDefault below never sees an empty list.
-                    List<EstadosTransitar> LstEstados = _estadoInfRepository.ConsultarEstadosParaTransitar(TipoInformacion.PROYECTOS, _idEstado, 0);
+                    List<EstadosTransitar> LstEstados = _estadoInfRepository.ConsultarEstadosParaTransitar(TipoInformacion.Proyectos, _idEstado, 0);
                     if (LstEstados == null || LstEstados.Count == 0)
                     {
                         //no hay transiciones posibles
@@ -79,7 +79,7 @@ namespace GalleTra
                             List<ErrorValidacion> LValidaciones = new List<ErrorValidacion>();
                             if (bolIniciarTran)
                             {
-                                TipoInfParamsHelper TiInf = new TipoInfParamsHelper(TipoInformacion.PROYECTOS, nuevoestado);
+                                TipoInfParamsHelper TiInf = new TipoInfParamsHelper(TipoInformacion.Proyectos, nuevoestado);
 
                                 List<ProyectGastos> DatosAValidar = new List<ProyectGastos>();
                                 ProyectGastos proyectoGasto = _proyectoGastosRepository.CargarbyID(_idProyecto);

@@ -136,7 +136,7 @@ namespace GalleTra
                 campo.TipoDato = eTipoDatoColTextBoxEX.Numerico;
                 listaCampos.Add(campo);
                 listaCampos.Add(TablaMantHelper.AddCampoTablaMant("ABREV", REuropa2020.Instance.GetString("ColumnAbrev")));
-                List<Diccionario> listaCatregfd = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(VarGlobal.nGPrograma.ToString(), ((int)eTipoTablaDiccionario.CATREGFS).ToString()).Where(x => x.activo == 1).ToList();
+                List<Diccionario> listaCatregfd = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(VarGlobal.nGPrograma.ToString(), ((int)Tipos.TDiccionario.TiposRegiones).ToString()).Where(x => x.activo == 1).ToList();
                 listaCampos.Add(TablaMantHelper.AddComboTablaMant("catregfd_idtdiccionario",
                     REuropa2020.Instance.GetString("ColumnCATREGFS"), listaCatregfd, "idtdiccionario", "descripcion"));
 

@@ -503,7 +503,7 @@ namespace GalleTra
             this.usSelMunicipio.BackColor = Color.FromArgb(242, 242, 242);
             this.usSelMunicipio.BotonBorrar = true;
             this.usSelMunicipio.BotonVisualiza = false;
-            this.usSelMunicipio.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.CodigoDescripcion;
+            this.usSelMunicipio.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelMunicipio.CampoCodigo = "CODIGOINE";
             this.usSelMunicipio.CampoDescripcion = "TMNOMBRE";
             this.usSelMunicipio.CampoIdent = "TMID";

@@ -94,14 +94,14 @@ namespace GalleTra
                 {
                     // Runs before the auxiliary repository pass. Whatever it returns is kept in
                     // lstErrores, so any error here stops the second pass.
-                    lstErrores = _gastosRepository.ReorganizarGastos(VarGlobal.nGPrograma, uscGestorPrograma1.Gestor, TipoReorganizacion.Gastos, chkCompleta.Checked);
+                    lstErrores = _gastosRepository.ReorganizarGastos(VarGlobal.nGPrograma, uscGestorPrograma1.Gestor, TipoReorganizacion.Gastos, chkCompleta.Checked, 0);
                 }
                 // Runs the auxiliary pass only if the first pass was skipped or returned no
                 // errors. Both passes are asked for the same programme, manager and completeness
                 // flag.
                 if (!lstErrores.Any() && chkbRepositorio.Checked)
                 {
-                    lstErrores = _gastosRepository.ReorganizarGastos(VarGlobal.nGPrograma, uscGestorPrograma1.Gestor, TipoReorganizacion.GastosAux, chkCompleta.Checked);
+                    lstErrores = _gastosRepository.ReorganizarGastos(VarGlobal.nGPrograma, uscGestorPrograma1.Gestor, TipoReorganizacion.GastosAux, chkCompleta.Checked, 0);
                 }
 
                 // Any error from the last pass that ran is shown, and false is returned so Aceptar

@@ -119,7 +119,7 @@ namespace GalleTra
             }
             catch (Exception ex)
             {
-                IAMessage.Show(this, eTipoIAMessage.Aceptar, ex);
+                IAMessage.Show(this, eTipoIAMessage.Error, ex);
             }
         }
 
@@ -143,7 +143,7 @@ namespace GalleTra
             }
             catch (Exception ex)
             {
-                IAMessage.Show(this, eTipoIAMessage.Aceptar, ex);
+                IAMessage.Show(this, eTipoIAMessage.Error, ex);
             }
             finally
             {
@@ -161,7 +161,7 @@ namespace GalleTra
             }
             catch (Exception ex)
             {
-                IAMessage.Show(this, eTipoIAMessage.Aceptar, ex);
+                IAMessage.Show(this, eTipoIAMessage.Error, ex);
             }
 
             (dgvGrid.Columns["id"] as SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX).NoConfigurable = true;

@@ -338,7 +338,7 @@ namespace GalleTra
             if (GuardaDatos())
                 this.DialogResult = DialogResult.OK;
             else
-                IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("WarningInfoNoGuardada"), res: "");
+                IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("WarningInfoNoGuardada"), detailText: "");
         }
 
         protected override void panelInfo_Click(object sender, EventArgs e)

@@ -504,7 +504,7 @@ namespace GalleTra
             this.usSelMunicipioDoc.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.usSelMunicipioDoc.BotonBorrar = true;
             this.usSelMunicipioDoc.BotonVisualiza = false;
-            this.usSelMunicipioDoc.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambas;
+            this.usSelMunicipioDoc.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelMunicipioDoc.CampoCodigo = "CODIGOINE";
             this.usSelMunicipioDoc.CampoDescripcion = "TMNOMBRE";
             this.usSelMunicipioDoc.CampoIdent = "TMID";
@@ -539,7 +539,7 @@ namespace GalleTra
             this.usSelOrgConservaDoc.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.usSelOrgConservaDoc.BotonBorrar = true;
             this.usSelOrgConservaDoc.BotonVisualiza = true;
-            this.usSelOrgConservaDoc.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambas;
+            this.usSelOrgConservaDoc.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelOrgConservaDoc.CampoCodigo = "GECOD";
             this.usSelOrgConservaDoc.CampoDescripcion = "GENOMBRE";
             this.usSelOrgConservaDoc.CampoIdent = "GEID";
@@ -575,7 +575,7 @@ namespace GalleTra
             this.usSelOrgConcede.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.usSelOrgConcede.BotonBorrar = true;
             this.usSelOrgConcede.BotonVisualiza = true;
-            this.usSelOrgConcede.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambas;
+            this.usSelOrgConcede.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelOrgConcede.CampoCodigo = "GECOD";
             this.usSelOrgConcede.CampoDescripcion = "GENOMBRE";
             this.usSelOrgConcede.CampoIdent = "GEID";

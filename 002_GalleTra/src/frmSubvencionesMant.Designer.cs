@@ -871,7 +871,7 @@ public partial class frmSubvencionesMant
         resources.ApplyResources(usSelOrgConservaDoc, "usSelOrgConservaDoc");
         usSelOrgConservaDoc.BotonBorrar = true;
         usSelOrgConservaDoc.BotonVisualiza = true;
-        usSelOrgConservaDoc.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.TODOS;
+        usSelOrgConservaDoc.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
         usSelOrgConservaDoc.CampoCodigo = "GECOD";
         usSelOrgConservaDoc.CampoDescripcion = "GENOMBRE";
         usSelOrgConservaDoc.CampoIdent = "GEID";
@@ -1019,7 +1019,7 @@ public partial class frmSubvencionesMant
         resources.ApplyResources(usSelOrgConcede, "usSelOrgConcede");
         usSelOrgConcede.BotonBorrar = true;
         usSelOrgConcede.BotonVisualiza = true;
-        usSelOrgConcede.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.TODOS;
+        usSelOrgConcede.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
         usSelOrgConcede.CampoCodigo = "GECOD";
         usSelOrgConcede.CampoDescripcion = "GENOMBRE";
         usSelOrgConcede.CampoIdent = "GEID";
@@ -1076,7 +1076,7 @@ public partial class frmSubvencionesMant
         resources.ApplyResources(usSelMunicipioDoc, "usSelMunicipioDoc");
         usSelMunicipioDoc.BotonBorrar = true;
         usSelMunicipioDoc.BotonVisualiza = false;
-        usSelMunicipioDoc.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.TODOS;
+        usSelMunicipioDoc.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
         usSelMunicipioDoc.CampoCodigo = "CODIGOINE";
         usSelMunicipioDoc.CampoDescripcion = "TMNOMBRE";
         usSelMunicipioDoc.CampoIdent = "TMID";

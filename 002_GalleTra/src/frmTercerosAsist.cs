@@ -256,7 +256,7 @@ namespace GalleTra
                     Utilidades.CargaCombo(cboBeneficiario, "SELECT CODIGON || ' - ' || DESCRIPCION, ID, ACTIVO FROM TDICCIONARIO WHERE IDTIPO=20  AND NVL(CP, " + VarGlobal.nGPrograma.ToString() + ") = " + VarGlobal.nGPrograma.ToString(), "");
 
                 }
-                else if (VarGlobal.TipoProv == eTipoProveedor.SQLite)
+                else if (VarGlobal.TipoProv == eTipoProveedor.POSTGRESQL)
                 {
 
                     Utilidades.CargaCombo(cboPersona, "SELECT CAST(CODIGON AS TEXT) || ' - ' || DESCRIPCION, ID, ACTIVO FROM TDICCIONARIO WHERE IDTIPO=19 AND (CP IS NULL OR CP = " + VarGlobal.nGPrograma.ToString() + ")", "");

@@ -219,7 +219,7 @@ namespace GalleTra
 
             //se muestra el IBAN según la configuración del programa
             txtIBAN.Visible = VarGlobal.programa.mostrarIBAN.Value;
-            Utilidades.MostrarBotonesListasYDocumentos(TipoInformacion.Tercero, btnListasComp, btnAnexos);
+            Utilidades.MostrarBotonesListasYDocumentos(TipoInformacion.Terceros, btnListasComp, btnAnexos);
 
             encabezadoPestaña1.PITitulo = materialTabControl1.SelectedTab.Text;
         }

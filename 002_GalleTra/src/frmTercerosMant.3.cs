@@ -39,11 +39,11 @@ namespace GalleTra
 
             try
             {
-                frmDocsAnexosGrid frm = new frmDocsAnexosGrid((int)eTipoInformacion.Subcuenta, _idTercero, VarGlobal.estadoEdicion, VarGlobal.nGGestor, PantallaEnConsulta);
+                frmDocsAnexosGrid frm = new frmDocsAnexosGrid((int)TipoInformacion.Terceros, _idTercero, VarGlobal.estadoEdicion, VarGlobal.nGGestor, PantallaEnConsulta);
                 frm.ShowDialog(this);
                 // Refreshes the button's count after the dialog closes, because files may have
                 // been added or removed in it.
-                btnAnexos.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Documentos, _idTercero, (int)eTipoInformacion.Subcuenta, this);
+                btnAnexos.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Documentos, _idTercero, (int)TipoInformacion.Terceros, this);
             }
             catch (Exception ex)
             {
@@ -141,11 +141,11 @@ namespace GalleTra
 
                 if (continuar)
                 {
-                    frmListaRespuestaGrid frmH = new frmListaRespuestaGrid(TipoInformacion.Subcuenta, _idTercero, this.txtNIF.Text, false);
+                    frmListaRespuestaGrid frmH = new frmListaRespuestaGrid(TipoInformacion.Terceros, _idTercero, this.txtNIF.Text, false);
                     frmH.ShowDialog(this);
                     // The count is taken before Dispose, while the dialog object is still
                     // available.
-                    btnListasComp.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Listas, _idTercero, (int)eTipoInformacion.Subcuenta, this);
+                    btnListasComp.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Listas, _idTercero, (int)TipoInformacion.Terceros, this);
                     frmH.Dispose();
                 }
             }

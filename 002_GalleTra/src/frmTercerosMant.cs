@@ -249,10 +249,10 @@ namespace GalleTra
 
                     // The counters are passed to the buttons before
                     // MostrarBotonesListasYDocumentos decides how those buttons are shown.
-                    btnListasComp.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.ListaCompensacion, _idTercero, TipoInformacion.Tercero, this);
-                    btnAnexos.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.AnexoRelacionado, _idTercero, TipoInformacion.Tercero, this);
+                    btnListasComp.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Listas, _idTercero, TipoInformacion.Terceros, this);
+                    btnAnexos.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Documentos, _idTercero, TipoInformacion.Terceros, this);
 
-                    Utilidades.MostrarBotonesListasYDocumentos(TipoInformacion.Tercero, btnListasComp, btnAnexos);
+                    Utilidades.MostrarBotonesListasYDocumentos(TipoInformacion.Terceros, btnListasComp, btnAnexos);
 
                     // Recuento runs only for existing records, after _bNuevo is cleared.
                     _bNuevo = false;
@@ -278,7 +278,7 @@ namespace GalleTra
                 // ErroresControl reads it to decide whether the email, address and company type
                 // fields are required for personality 2. A null or empty papeles array leaves it
                 // false.
-                _asignadoPapeles = papeles != null && papeles.Length > 0 && (papeles.AsEnumerable().Contains(Papel.Acreedor.ToString()) || papeles.AsEnumerable().Contains(Papel.Deudor.ToString()));
+                _asignadoPapeles = papeles != null && papeles.Length > 0 && (papeles.AsEnumerable().Contains(Papel.BENEFICIARIOS.ToString()) || papeles.AsEnumerable().Contains(Papel.DEUDORES.ToString()));
 
                 String erroresControles = GetErroresControles();
 

@@ -127,7 +127,7 @@ namespace GalleTra
 				{
 					// A new rule always starts from id 0 and is never a duplicate, whatever the
 					// caller passes.
-					frmMant = new frmTipoValidacionMant(0, bDuplicar: false);
+					frmMant = new frmTipoValidacionMant(0, duplicar: false);
 				}
 				else
 				{

@@ -126,7 +126,7 @@ namespace GalleTra
                     resultadoConsulta = _validacionesRepository.CargarbyID(IdValid.ToString());
                     var validacionesList = new List<Validaciones> { resultadoConsulta };
                     var tableList = new DataTable();
-                    LoadFromList(tableList, validacionesList);
+                    ZalviroUtilidades.LoadFromList(tableList, validacionesList);
 
                     DataSet formDatos = new DataSet();
                     formDatos.Tables.Add(tableList);
@@ -293,7 +293,7 @@ namespace GalleTra
                 {
                     lsTipoInformacion = lsTipoInformacion.OrderBy(x => x.orden).ToList();
 
-                    LoadFromList(dTable, lsTipoInformacion);
+                    ZalviroUtilidades.LoadFromList(dTable, lsTipoInformacion);
                 }
                 ComboBoxHelper.CargaComboBackend(cboTipoDato, dTable, "", "id", "nombre");
                 Utilidades.CambioTextoLabelEx(cboEstado, REuropa2020.Instance.GetString("TextoEstadoSolo"));
@@ -306,8 +306,8 @@ namespace GalleTra
                     new TipoCargaCombo(4, REuropa2020.Instance.GetString("EnumAvisoError4"))
                 };
                 DataTable t = new DataTable();
-                LoadFromList(t, tipos);
-                ComboBoxHelper.CargaComboBackend(cboAvisoError, t);
+                ZalviroUtilidades.LoadFromList(t, tipos);
+                ComboBoxHelper.CargaComboBackend(cboAvisoError, tipos);
 
                 tipos = new List<TipoCargaCombo>
                 {
@@ -319,8 +319,8 @@ namespace GalleTra
                     new TipoCargaCombo(5, REuropa2020.Instance.GetString("EnumTipoValido5"))
                 };
                 DataTable t2 = new DataTable();
-                LoadFromList(t2, tipos);
-                ComboBoxHelper.CargaComboBackend(cboTipoValid, t2);
+                ZalviroUtilidades.LoadFromList(t2, tipos);
+                ComboBoxHelper.CargaComboBackend(cboTipoValid, tipos);
                 Utilidades.CambioTextoLabelEx(cboTipoValid, REuropa2020.Instance.GetString("TextoTipoValid"));   
 
                 tipos = new List<TipoCargaCombo>
@@ -331,8 +331,8 @@ namespace GalleTra
                     new TipoCargaCombo(3, REuropa2020.Instance.GetString("EnumAmbito3"))
                 };
                 DataTable t3 = new DataTable();
-                LoadFromList(t3, tipos);
-                ComboBoxHelper.CargaComboBackend(cboAmbito, t3);
+                ZalviroUtilidades.LoadFromList(t3, tipos);
+                ComboBoxHelper.CargaComboBackend(cboAmbito, tipos);
             }
             catch (Exception ex)
             {
@@ -410,8 +410,8 @@ namespace GalleTra
                     tipos.Add(new TipoCargaCombo(4, REuropa2020.Instance.GetString("EnumTipoValido4")));
                 }
                 DataTable t = new DataTable();
-                LoadFromList(t, tipos);
-                ComboBoxHelper.CargaComboBackend(cboTipoValid, t);
+                ZalviroUtilidades.LoadFromList(t, tipos);
+                ComboBoxHelper.CargaComboBackend(cboTipoValid, tipos);
             }
             else
             {
@@ -480,12 +480,12 @@ namespace GalleTra
                 {
                     var resultado = _listasRepository.ConsultarListaPorCPUbicacion(VarGlobal.nGPrograma.ToString(), cboTipoDato.ValorEx.ToString());
                     DataTable t = new DataTable();
-                    LoadFromList(t, resultado);
+                    ZalviroUtilidades.LoadFromList(t, resultado);
                     ComboBoxHelper.CargaComboBackend(cboListas, t, null, "codlista", "nomlista");
 
                     var resultado2 = _tDocumentosRepository.ConsultarTIPODOCUMENTOPorCpUbicacion(VarGlobal.nGPrograma.ToString(), cboTipoDato.ValorEx.ToString());
                     DataTable t2 = new DataTable();
-                    LoadFromList(t2, resultado2);
+                    ZalviroUtilidades.LoadFromList(t2, resultado2);
                     ComboBoxHelper.CargaComboBackend(cboDocs, t2, null, "TTDID", "TTDNOMBRE");
                 }
             }

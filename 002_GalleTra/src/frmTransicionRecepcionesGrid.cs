@@ -246,7 +246,7 @@ namespace GalleTra
             }
             catch (Exception)
             {
-                IAMessage.Show(this, REuropa2020.Instance.GetString("ErrorAlCambiarBloqueo"), "");
+                IAMessage.ShowError(this, REuropa2020.Instance.GetString("ErrorAlCambiarBloqueo"), "");
             }
         }
     }

@@ -28,7 +28,7 @@ namespace GalleTra
                 form.Seleccion = TipoSeleccion.Multiple;
                 form.TipoVentana = TipoVentataGrid.Seleccion;
                 // The picker is limited to users with the managing-entity profile.
-                form.FiltroPerfil = ((int)ePerfil.EntidadGestora).ToString();
+                form.FiltroPerfil = ((int)eCodPerfilEntidad.Beneficiario).ToString();
                 if (dgvGestor.Tag != null && !string.IsNullOrEmpty(dgvGestor.Tag.ToString()))
                 {
                     // The ids already in the grid are passed to the picker so it can filter by

@@ -24,7 +24,7 @@ namespace GalleTra {
                 // loading, so values from two types never mix.
                 this.ClearData(rbProyectos);
 
-                this.GetComboEstadosValues(TipoInformacion.Proyecto);
+                this.GetComboEstadosValues(TipoInformacion.Proyectos);
 
                 // With no workflow states there is nothing to query. The method returns with the
                 // fields just cleared and the buttons left as ClearData set them.
@@ -37,7 +37,7 @@ namespace GalleTra {
                 //Validar
 
                 //Paramaetros La validación la cargaremos con estado de validación a 1
-                var parametrosA = GetParametrosTransitar(TipoInformacion.Proyecto,true);
+                var parametrosA = GetParametrosTransitar(TipoInformacion.Proyectos,true);
                 // A null result, or one without items, is shown as zero pending with its button
                 // disabled.
                 var objFinalizableA = _proyectosRepository.CargarProyectosGastosTransicion(GetParametrosTransitarResponse(parametrosA));
@@ -61,7 +61,7 @@ namespace GalleTra {
                 }
 
                 // Los proyectos
-                var parametros = GetParametrosTransitar(TipoInformacion.Proyecto, false);
+                var parametros = GetParametrosTransitar(TipoInformacion.Proyectos, false);
                 // The second query uses the same record type with the validation flag off. Its
                 // result must be loaded before the difference step below.
                 var objFinalizable = _proyectosRepository.CargarProyectosGastosTransicion(GetParametrosTransitarResponse(parametros));
@@ -108,7 +108,7 @@ namespace GalleTra {
 
 
                 //Añadimos los listados con estados obligatorios
-                this.GetContadoresListasObligatorias(TipoInformacion.Proyecto);
+                this.GetContadoresListasObligatorias(TipoInformacion.Proyectos);
 
             }
 
@@ -127,7 +127,7 @@ namespace GalleTra {
             {
                 this.ClearData(rbIndicPrev);
 
-                this.GetComboEstadosValues(TipoInformacion.Indicador);
+                this.GetComboEstadosValues(TipoInformacion.PrevisionIndicadores);
                 if (cboEstado.Items.Count == 0)
                 {
                     IAMessage.Show(this, REuropa2020.Instance.GetString("SinEstadosConsulte"), null, eButtonsIAMessage.OK, eIconIAMessage.Error);
@@ -137,7 +137,7 @@ namespace GalleTra {
                 //Validar
 
                 //Paramaetros La validación la cargaremos con estado de validación a 1
-                var parametrosA = GetParametrosTransitar(TipoInformacion.Indicador,true);
+                var parametrosA = GetParametrosTransitar(TipoInformacion.PrevisionIndicadores,true);
                 var objFinalizableA = _prevIndicadoresRepository.CargarPrevIndicadoresTransicion(GetParametrosTransitarResponse(parametrosA));
                 List<string> validarAll = new List<string>();
                 List<string> lsATransitarA = new List<string>();
@@ -162,7 +162,7 @@ namespace GalleTra {
 
 
                 // Los indicadores
-                var parametros = GetParametrosTransitar(TipoInformacion.Indicador, false);
+                var parametros = GetParametrosTransitar(TipoInformacion.PrevisionIndicadores, false);
                 var objFinalizable = this._prevIndicadoresRepository.CargarPrevIndicadoresTransicion(GetParametrosTransitarResponse(parametros));
 
 
@@ -209,7 +209,7 @@ namespace GalleTra {
             {
                 this.ClearData(rbGastos);
 
-                this.GetComboEstadosValues(TipoInformacion.Gasto);
+                this.GetComboEstadosValues(TipoInformacion.Gastos);
 
                 if (cboEstado.Items.Count == 0)
                 {
@@ -220,7 +220,7 @@ namespace GalleTra {
                 //Validar
 
                 //Paramaetros La validación la cargaremos con estado de validación a 1
-                var parametrosA = GetParametrosTransitar(TipoInformacion.Gasto, true);
+                var parametrosA = GetParametrosTransitar(TipoInformacion.Gastos, true);
                 var objFinalizableA = _gastosRepository.CargarGastosTransicion(GetParametrosTransitarResponse(parametrosA));
                 List<string> validarAll = new List<string>();
                 List<string> lsATransitarA = new List<string>();
@@ -241,7 +241,7 @@ namespace GalleTra {
                 }
 
                 // Los gastos
-                var parametros = GetParametrosTransitar(TipoInformacion.Gasto, false);
+                var parametros = GetParametrosTransitar(TipoInformacion.Gastos, false);
                 var objFinalizable = this._gastosRepository.CargarGastosTransicion(GetParametrosTransitarResponse(parametros));
 
                 //cargamos los gastos a transitar
@@ -273,7 +273,7 @@ namespace GalleTra {
                 }
 
                 //Añadimos los listados con estados obligatorios
-                this.GetContadoresListasObligatorias(TipoInformacion.Gasto);
+                this.GetContadoresListasObligatorias(TipoInformacion.Gastos);
 
             }
 

@@ -46,7 +46,7 @@ namespace GalleTra
                 // leave the table empty.
                 switch (tipoInfo)
                 {
-                    case TipoInformacion.OPERACION:
+                    case TipoInformacion.Operacion:
                         List<Proyectos> lOPE = new List<Proyectos>();
                         foreach (string idOPE in lsIds)
                         {
@@ -55,7 +55,7 @@ namespace GalleTra
                         }
                         ZalviroUtilidades.LoadFromList(oTIP.DTGen, lOPE);
                         break;
-                    case TipoInformacion.CONTRATO:
+                    case TipoInformacion.Contratos:
                         List<Contratos> lCTR = new List<Contratos>();
                         foreach (string idCTR in lsIds)
                         {
@@ -64,7 +64,7 @@ namespace GalleTra
                         }
                         ZalviroUtilidades.LoadFromList(oTIP.DTGen, lCTR);
                         break;
-                    case TipoInformacion.REGISTRO_AYUDAS:
+                    case TipoInformacion.Subvenciones:
                         List<Subvencion> lSUB = new List<Subvencion>();
                         foreach (string idSUB in lsIds)
                         {
@@ -73,7 +73,7 @@ namespace GalleTra
                         }
                         ZalviroUtilidades.LoadFromList(oTIP.DTGen, lSUB);
                         break;
-                    case TipoInformacion.GASTOS:
+                    case TipoInformacion.Gastos:
                         List<Gastos> lGAS = new List<Gastos>();
                         foreach (string idGAS in lsIds)
                         {
@@ -82,7 +82,7 @@ namespace GalleTra
                         }
                         ZalviroUtilidades.LoadFromList(oTIP.DTGen, lGAS);
                         break;
-                    case TipoInformacion.PROYECTOS:
+                    case TipoInformacion.Proyectos:
                         List<ProyectGastos> lPRY = new List<ProyectGastos>();
                         foreach (string idPRY in lsIds)
                         {
@@ -91,7 +91,7 @@ namespace GalleTra
                         }
                         ZalviroUtilidades.LoadFromList(oTIP.DTGen, lPRY);
                         break;
-                    case TipoInformacion.INDICADORES_PREVISION:
+                    case TipoInformacion.PrevisionIndicadores:
                         List<Prevision> lPRE = new List<Prevision>();
                         foreach (string idPRE in lsIds)
                         {
@@ -153,45 +153,45 @@ namespace GalleTra
             //Validar que esta seleccionado un elemento
             if (rbRegAyuda.Checked || rbContratos.Checked || rbOperaciones.Checked || rbProyectos.Checked || rbIndicPrev.Checked || rbListasPendientes.Checked || rbGastos.Checked)
             {
-                TipoInformacion tipoInfo = TipoInformacion.NoDefinido;
+                TipoInformacion tipoInfo = TipoInformacion.NULL;
                 List<string> lsIds = new List<string>();
 
                 //Comprobamos cual está clickado para transitar los Si del tipo de informacion
                 if (rbRegAyuda.Checked && btnSiReg.Tag != null && ((List<string>)btnSiReg.Tag).Count > 0)
                 {
-                    tipoInfo = TipoInformacion.REGISTRO_AYUDAS;
+                    tipoInfo = TipoInformacion.Subvenciones;
                     lsIds = (List<string>)btnSiReg.Tag;
                 }
                 if (rbContratos.Checked && btnSiContrato.Tag != null && ((List<string>)btnSiContrato.Tag).Count > 0)
                 {
-                    tipoInfo = TipoInformacion.CONTRATO;
+                    tipoInfo = TipoInformacion.Contratos;
                     lsIds = (List<string>)btnSiContrato.Tag;
                 }
                 if (rbOperaciones.Checked && btnSiOpe.Tag != null && ((List<string>)btnSiOpe.Tag).Count > 0)
                 {
-                    tipoInfo = TipoInformacion.OPERACION;
+                    tipoInfo = TipoInformacion.Operacion;
                     lsIds = (List<string>)btnSiOpe.Tag;
                 }
                 if (rbProyectos.Checked && btnSiProy.Tag != null && ((List<string>)btnSiProy.Tag).Count > 0)
                 {
-                    tipoInfo = TipoInformacion.PROYECTOS;
+                    tipoInfo = TipoInformacion.Proyectos;
                     lsIds = (List<string>)btnSiProy.Tag;
                 }
                 if (rbIndicPrev.Checked && btnSiIndPrev.Tag != null && ((List<string>)btnSiIndPrev.Tag).Count > 0)
                 {
-                    tipoInfo = TipoInformacion.INDICADORES_PREVISION;
+                    tipoInfo = TipoInformacion.PrevisionIndicadores;
                     lsIds = (List<string>)btnSiIndPrev.Tag;
                 }
                 if (rbGastos.Checked && btnSiGastos.Tag != null && ((List<string>)btnSiGastos.Tag).Count > 0)
                 {
-                    tipoInfo = TipoInformacion.GASTOS;
+                    tipoInfo = TipoInformacion.Gastos;
                     lsIds = (List<string>)btnSiGastos.Tag;
                 }
                 // Each check overwrites the previous one, so if more than one block matched, the
                 // last matching type would win.
                 if (rbListasPendientes.Checked && btnSiListaNoObligatoria.Tag != null && ((List<string>)btnSiListaNoObligatoria.Tag).Count > 0)
                 {
-                    tipoInfo = TipoInformacion.LISTAS_REPUESTAS_NO_OBLIG;
+                    tipoInfo = TipoInformacion.Listas;
                     lsIds = (List<string>)btnSiListaNoObligatoria.Tag;
                 }
 
@@ -264,38 +264,38 @@ namespace GalleTra
             if (Validar() && ValidarElementosATransitar())
             {
                 TransicionMultipleParametros parametros = new TransicionMultipleParametros();
-                TipoInformacion tipoInfo = TipoInformacion.NoDefinido;
+                TipoInformacion tipoInfo = TipoInformacion.NULL;
                 if (rbRegAyuda.Checked)
                 {
-                    tipoInfo = TipoInformacion.REGISTRO_AYUDAS;
+                    tipoInfo = TipoInformacion.Subvenciones;
                 }
                 else if (rbContratos.Checked)
                 {
-                    tipoInfo = TipoInformacion.CONTRATO;
+                    tipoInfo = TipoInformacion.Contratos;
                 }
                 else if (rbOperaciones.Checked)
                 {
-                    tipoInfo = TipoInformacion.OPERACION;
+                    tipoInfo = TipoInformacion.Operacion;
                 }
                 else if (rbProyectos.Checked)
                 {
-                    tipoInfo = TipoInformacion.PROYECTOS;
+                    tipoInfo = TipoInformacion.Proyectos;
                 }
                 else if (rbIndicPrev.Checked)
                 {
-                    tipoInfo = TipoInformacion.INDICADORES_PREVISION;
+                    tipoInfo = TipoInformacion.PrevisionIndicadores;
                 }
                 else if (rbGastos.Checked)
                 {
-                    tipoInfo = TipoInformacion.GASTOS;
+                    tipoInfo = TipoInformacion.Gastos;
                 }
                 else if (rbListasPendientes.Checked)
                 {
-                    tipoInfo = TipoInformacion.LISTAS_REPUESTAS_NO_OBLIG;
+                    tipoInfo = TipoInformacion.Listas;
                 }
                 // Pending lists are searched with the extra value "0"; every other type passes
                 // null.
-                parametros.searchParam = GetParametrosTransitar(tipoInfo, soloUltimo: false, rbListasPendientes.Checked ? "0" : null);
+                parametros.searchParam = GetParametrosTransitar(tipoInfo, todos: false, rbListasPendientes.Checked ? "0" : null);
                 // The redo flag is sent as 1 or 0. DateTime.Parse and int.Parse throw here,
                 // outside the try, if the date text or the selected state value cannot be parsed.
                 parametros.transicionData = TransicionesHelper.GetParametrosParaTransicion(txtIdentificador.Text, DateTime.Parse(txtFecha.Text), _estadoOrigen, int.Parse(cboEstado.ValorEx.ToString()), _esRehacer == true ? 1 : 0, txtObserv.Text);
@@ -491,13 +491,13 @@ namespace GalleTra
                 this.panel2.Visible = true;
                 // A panel is shown only if its information type has the edition state configured
                 // for the current program.
-                this.panelSubvenciones.Visible = lst.Any(x => x.id.idestado == VarGlobal.estadoEdicion && x.id.idinf == (int)TipoInformacion.REGISTRO_AYUDAS);
-                this.panelContratos.Visible = lst.Any(x => x.id.idestado == VarGlobal.estadoEdicion && x.id.idinf == (int)TipoInformacion.CONTRATO);
-                this.panelOperaciones.Visible = lst.Any(x => x.id.idestado == VarGlobal.estadoEdicion && x.id.idinf == (int)TipoInformacion.OPERACION);
-                this.panelProyectos.Visible = lst.Any(x => x.id.idestado == VarGlobal.estadoEdicion && x.id.idinf == (int)TipoInformacion.PROYECTOS);
-                this.panelPrevInd.Visible = lst.Any(x => x.id.idestado == VarGlobal.estadoEdicion && x.id.idinf == (int)TipoInformacion.INDICADORES_PREVISION);
-                this.panelGastos.Visible = lst.Any(x => x.id.idestado == VarGlobal.estadoEdicion && x.id.idinf == (int)TipoInformacion.GASTOS);
-                this.panelListasPend.Visible = lst.Any(x => x.id.idestado == VarGlobal.estadoEdicion && x.id.idinf == (int)TipoInformacion.LISTAS_REPUESTAS_NO_OBLIG);
+                this.panelSubvenciones.Visible = lst.Any(x => x.id.idestado == VarGlobal.estadoEdicion && x.id.idinf == (int)TipoInformacion.Subvenciones);
+                this.panelContratos.Visible = lst.Any(x => x.id.idestado == VarGlobal.estadoEdicion && x.id.idinf == (int)TipoInformacion.Contratos);
+                this.panelOperaciones.Visible = lst.Any(x => x.id.idestado == VarGlobal.estadoEdicion && x.id.idinf == (int)TipoInformacion.Operacion);
+                this.panelProyectos.Visible = lst.Any(x => x.id.idestado == VarGlobal.estadoEdicion && x.id.idinf == (int)TipoInformacion.Proyectos);
+                this.panelPrevInd.Visible = lst.Any(x => x.id.idestado == VarGlobal.estadoEdicion && x.id.idinf == (int)TipoInformacion.PrevisionIndicadores);
+                this.panelGastos.Visible = lst.Any(x => x.id.idestado == VarGlobal.estadoEdicion && x.id.idinf == (int)TipoInformacion.Gastos);
+                this.panelListasPend.Visible = lst.Any(x => x.id.idestado == VarGlobal.estadoEdicion && x.id.idinf == (int)TipoInformacion.Listas);
                 // The dependent-lists panel follows grants, projects, operations, contracts and
                 // expenses only; forecasts and pending lists do not affect it.
                 panelListasDep.Visible = panelSubvenciones.Visible || panelProyectos.Visible || panelOperaciones.Visible || panelContratos.Visible || panelGastos.Visible;

@@ -49,7 +49,7 @@ namespace GalleTra
             this.usSelector.AnchoCodigo = 220;
             this.usSelector.BotonBorrar = true;
             this.usSelector.BotonVisualiza = true;
-            this.usSelector.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Exacta;
+            this.usSelector.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelector.CampoCodigo = "code";
             this.usSelector.CampoDescripcion = "name";
             this.usSelector.CampoIdent = "id";

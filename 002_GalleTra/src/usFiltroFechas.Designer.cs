@@ -87,7 +87,7 @@ namespace GalleTra
             this.usSelCertif.AnchoCodigo = 100;
             resources.ApplyResources(this.usSelCertif, "usSelCertif");
             this.usSelCertif.BotonVisualiza = false;
-            this.usSelCertif.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Si;
+            this.usSelCertif.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ambos;
             this.usSelCertif.CampoCodigo = "CENUMERO";
             this.usSelCertif.CampoDescripcion = "CEFFINAL";
             this.usSelCertif.CampoIdent = "CEID";

@@ -179,7 +179,7 @@ namespace GalleTra
         private DataTable dtPeriodos;
         List<TipoCargaCombo> _lItems;
 
-        private List<global::GalleTra.TipoFiltroFechaPoblacion> _quitarOpciones = new List<global::GalleTra.TipoFiltroFechaPoblacion>();
+        private List<TipoFiltroFechaPoblacion> _quitarOpciones = new List<TipoFiltroFechaPoblacion>();
         private bool _verCheckVacio = true;
 
         public bool ReadOnly

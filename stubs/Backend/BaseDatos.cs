@@ -199,15 +199,19 @@ namespace Backend
         }
 
         /// <summary>INSERT of the given columns; a missing single numeric key without default gets MAX+1. Returns the key values.</summary>
-        public Fila Insertar(Tabla t, Dictionary<string, object> valores)
+        public Fila Insertar(Tabla t, Dictionary<string, object> valores, params Type[] tipos)
         {
             valores = new Dictionary<string, object>(valores, ComparadorNombres.Instancia);
             if (t.Clave.Count == 1)
             {
                 var k = t.Columna(t.Clave[0]);
+                bool falta = !valores.TryGetValue(k.Nombre, out var kv) || kv == null || (kv is JsonElement je && je.ValueKind == JsonValueKind.Null);
                 // A numeric key left out gets MAX+1 (also for identity columns, whose sequence the seed rows do not move).
-                if ((!valores.TryGetValue(k.Nombre, out var kv) || kv == null || (kv is JsonElement je && je.ValueKind == JsonValueKind.Null)) && k.EsNumero)
+                if (falta && k.EsNumero)
                     valores[k.Nombre] = Convert.ToInt64(Valor("SELECT COALESCE(MAX(" + Q(k.Nombre) + "), 0) + 1 FROM " + Q(t.Nombre)));
+                // A text key that the entity reads as a number (TerceroGet.id over PROYPROMOTORES.ID) gets the next number too.
+                else if (falta && tipos.Any(x => x != null && x.GetProperties().Any(p => t.Columna(p.Name) == k && EsTipoNumero(p.PropertyType))))
+                    valores[k.Nombre] = Convert.ToString(Valor("SELECT COALESCE(MAX(CASE WHEN " + Q(k.Nombre) + " ~ '^[0-9]+$' THEN " + Q(k.Nombre) + "::bigint END), 0) + 1 FROM " + Q(t.Nombre)), CultureInfo.InvariantCulture);
             }
             // Columns left null that have a default (generated keys) are left to the database.
             var columnas = valores.Where(v => t.Columna(v.Key) != null).Select(v => new { Columna = t.Columna(v.Key), Valor = ParaColumna(t.Columna(v.Key), v.Value) })
@@ -216,6 +220,12 @@ namespace Backend
                 + string.Join(", ", columnas.Select((c, i) => "@p" + i)) + ") RETURNING " + string.Join(", ", t.ClaveEfectiva.Select(Q));
             if (columnas.Count == 0) sql = "INSERT INTO " + Q(t.Nombre) + " DEFAULT VALUES RETURNING " + string.Join(", ", t.ClaveEfectiva.Select(Q));
             return Consultar(sql, columnas.Select(c => c.Valor).ToArray()).First();
+        }
+
+        private static bool EsTipoNumero(Type tipo)
+        {
+            var u = Nullable.GetUnderlyingType(tipo) ?? tipo;
+            return u == typeof(int) || u == typeof(long) || u == typeof(short) || u == typeof(decimal);
         }
 
         /// <summary>UPDATE of the given columns on the rows matching the filters.</summary>

@@ -107,6 +107,7 @@ namespace Backend
                 try { il = m.GetMethodBody()?.GetILAsByteArray(); } catch (Exception) { continue; }
                 if (il == null) continue;
                 string literal = null;
+                bool dePropiedad = false;   // the literal is an EndPoint property (kept only for writes: POST/PUT)
                 Llamada pendiente = null;   // a connector call whose reply the method deserializes itself
                 for (int i = 0; i < il.Length;)
                 {
@@ -118,20 +119,29 @@ namespace Backend
                     {
                         string s = null;
                         try { s = m.Module.ResolveString(token); } catch (Exception) { }
+                        // EndPointLista + "/" + id ...: a path built on the property is not the property's path.
+                        if (dePropiedad) { literal = null; dePropiedad = false; }
                         if (s != null && (s.Contains("generico/") || s.Contains("fw3940/") || s.Contains("generico\\"))) literal = Normalizar(s.Replace('\\', '/'));
                         // EndPointLista + "/findByCodigo": a finder name added to the repository's base path.
                         else if (s != null && repo?.Lista != null && System.Text.RegularExpressions.Regex.IsMatch(s, "^/?[a-z][A-Za-z0-9]*By[A-Z][A-Za-z0-9]*$")) literal = repo.Lista + "/" + s.TrimStart('/');
                     }
-                    else if ((op == OpCodes.Call || op == OpCodes.Callvirt) && (literal != null || pendiente != null))
+                    else if (op == OpCodes.Call || op == OpCodes.Callvirt)
                     {
                         MethodBase llamado = null;
                         try { llamado = m.Module.ResolveMethod(token, clase.IsGenericType ? clase.GetGenericArguments() : null, m.IsGenericMethod ? m.GetGenericArguments() : null); } catch (Exception) { }
+                        // Crear<TerceroGetFull>(EndPointGuardar, datos): the path read from the repository's own EndPoint property.
+                        if (llamado != null && repo != null && llamado.Name.StartsWith("get_EndPoint") && repo.EndPoints.TryGetValue(llamado.Name.Substring(4), out var propio))
+                        {
+                            literal = propio;
+                            dePropiedad = true;
+                        }
                         if (pendiente != null && llamado != null && llamado.Name == "Deserialize" && llamado.IsGenericMethod)
                         {
                             pendiente.Devuelve = llamado.GetGenericArguments()[0];
                             pendiente = null;
                         }
                         var verbo = llamado == null || literal == null ? null : Verbo(llamado);
+                        if (verbo != null && dePropiedad && verbo != "POST" && verbo != "PUT") { verbo = null; literal = null; dePropiedad = false; }
                         if (verbo != null)
                         {
                             var devuelve = (llamado as MethodInfo)?.ReturnType;
@@ -142,6 +152,7 @@ namespace Backend
                             Llamadas.Add(l);
                             pendiente = llamado.DeclaringType.Name == "APIBackEndConnector" ? l : null;
                             literal = null;
+                            dePropiedad = false;
                         }
                     }
                     i += OperandoTamano(op, il, i);
@@ -212,27 +223,41 @@ namespace Backend
         }
 
         /// <summary>
-        /// The table of a path: the first segment after the root that names a table (the route's resource),
-        /// else the table of the repository's entity.
+        /// The table of a path (the schema's route rule): the table named for the route where it differs from its
+        /// resource segment, else the first segment after the root that names a table, else the repository's entity table.
         /// </summary>
-        // Routes whose resource segment does not name their table.
+        // Routes whose resource segment does not name their table (db/schema.sql's route -> table list).
         private static readonly Dictionary<string, string> recursos = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
         {
-            { "fw3940/thirdPartyTypes/subtypes", "thirdpartysubtypes" },
-            // resources kept in the tables the program's SQL names: operations in PROYECTOS, aid schemes in
-            // TREGIMENAYUDAS, third parties in PROYPROMOTORES
-            { "operaciones", "proyectos" }, { "ProyectoGastos", "proyectos" }, { "subvenciones", "tregimenayudas" }, { "terceros", "proypromotores" }
+            { "generico/operaciones", "proyectos" }, { "generico/ProyectoGastos", "proyec_gastos" }, { "generico/subvenciones", "tregimenayudas" },
+            { "generico/terceros", "proypromotores" }, { "fw3940/thirdPartyTypes/subtypes", "thirdpartysubtypes" }, { "fw3940/thirdPartyTypes", "thirdpartytypes" },
+            { "fw3940/findAllByCp", "state" }
         };
 
         public Tabla TablaDeRuta(Destino d)
         {
-            if (recursos.TryGetValue(d.Ruta, out var nombre)) return bd.Tabla(nombre);
-            foreach (var s in d.Ruta.Split('/').Skip(1))
+            return TablaDeCamino(d.Ruta) ?? (d.Repositorio == null ? null : TablaDeTipo(d.Repositorio.T));
+        }
+
+        /// <summary>The table of a route text (null when none of its segments names one).</summary>
+        public Tabla TablaDeCamino(string ruta)
+        {
+            if (string.IsNullOrEmpty(ruta)) return null;
+            var segmentos = ruta.Split('/');
+            for (int n = segmentos.Length; n >= 2; n--)
+                if (recursos.TryGetValue(string.Join("/", segmentos.Take(n)), out var nombre)) return bd.Tabla(nombre);
+            // fw3940/territory/<x>: the table x (findNumberQualifiers -> NUMBERQUALIFIERS).
+            if (segmentos.Length > 2 && segmentos[1].Equals("territory", StringComparison.OrdinalIgnoreCase))
             {
-                var t = bd.Tabla(s) ?? (s.StartsWith("find") ? bd.Tabla(s.Substring(4)) : null) ?? (recursos.TryGetValue(s, out nombre) ? bd.Tabla(nombre) : null);
+                var t = bd.Tabla(segmentos[2]) ?? (segmentos[2].StartsWith("find") ? bd.Tabla(segmentos[2].Substring(4)) : null);
                 if (t != null) return t;
             }
-            return d.Repositorio == null ? null : TablaDeTipo(d.Repositorio.T);
+            foreach (var s in segmentos.Skip(1))
+            {
+                var t = bd.Tabla(s) ?? (s.StartsWith("find") ? bd.Tabla(s.Substring(4)) : null);
+                if (t != null) return t;
+            }
+            return null;
         }
 
         /// <summary>
@@ -246,11 +271,7 @@ namespace Backend
             {
                 if (tablasDeTipo.TryGetValue(tipo, out var t)) return t;
                 foreach (var r in Repositorios.Where(r => (r.T == tipo || r.S == tipo) && r.Lista != null))
-                {
-                    foreach (var s in r.Lista.Split('/').Skip(1))
-                        if ((t = bd.Tabla(s)) != null) break;
-                    if (t != null) break;
-                }
+                    if ((t = TablaDeCamino(r.Lista)) != null) break;
                 if (t == null)
                 {
                     // Payload variants name the same table: GestoresSubentidadActualiza, ContratosActualiza, Employee_Post ...

@@ -49,8 +49,14 @@ namespace Backend
             foreach (var p in tipo.GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(x => x.CanWrite && x.GetIndexParameters().Length == 0))
             {
                 var columna = origen?.Columna(p.Name)?.Nombre ?? p.Name;
-                if (!fila.TryGetValue(columna, out var v) || v == null) continue;
                 var u = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+                // An embedded composite key (id{idinf,idestado,cp}) or a wrapper's entity (GastosMant.gasto): the same row.
+                if (origen?.Columna(p.Name) == null && EsObjeto(u) && EsDeLaFila(u, origen))
+                {
+                    if (profundidad < ProfundidadMaxima) p.SetValue(o, DeFila(u, fila, origen, profundidad + (catalogo.TablaDeTipo(u) == origen ? 1 : 0)));
+                    continue;
+                }
+                if (!fila.TryGetValue(columna, out var v) || v == null) continue;
                 try
                 {
                     if (EsObjeto(u))
@@ -68,6 +74,19 @@ namespace Backend
                 catch (Exception) { }
             }
             return o;
+        }
+
+        /// <summary>
+        /// A class stored in the columns of the table's own row: an embedded composite key (...PK, ...Id, ...GeneratedPKDTO,
+        /// a class with no table whose fields are all columns of it) or an entity of that same table held by a wrapper DTO.
+        /// </summary>
+        public bool EsDeLaFila(Type tipo, Tabla t)
+        {
+            if (t == null || tipo == null || !EsObjeto(tipo)) return false;
+            var propia = catalogo.TablaDeTipo(tipo);
+            if (propia != null) return propia == t;
+            var campos = tipo.GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(x => x.CanWrite && !basicos.Contains(x.Name)).ToList();
+            return campos.Count > 0 && campos.All(x => !EsObjeto(Nullable.GetUnderlyingType(x.PropertyType) ?? x.PropertyType) && t.Columna(x.Name) != null);
         }
 
         /// <summary>The row of a table with this single-column key value (cached for this reply).</summary>
@@ -152,6 +171,16 @@ namespace Backend
             foreach (var jp in objeto.EnumerateObject())
             {
                 var c = t.Columna(jp.Name);
+                if (c == null && jp.Value.ValueKind == JsonValueKind.Object)
+                {
+                    // An embedded composite key or a wrapper's entity: its fields are columns of this same row.
+                    var tipoHijo = tipo?.GetProperty(jp.Name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)?.PropertyType;
+                    if (tipoHijo == null ? jp.Value.EnumerateObject().All(x => t.Columna(x.Name) != null || basicos.Contains(x.Name)) : EsDeLaFila(tipoHijo, t))
+                        foreach (var kv in AColumnas(t, jp.Value, tipoHijo))
+                            if (!valores.TryGetValue(kv.Key, out var previo) || previo == null || (previo is JsonElement pj && pj.ValueKind == JsonValueKind.Null))
+                                valores[kv.Key] = kv.Value;
+                    continue;
+                }
                 if (c == null) continue;
                 if (jp.Value.ValueKind == JsonValueKind.Object)
                 {

@@ -122,7 +122,7 @@ namespace Backend
             var filas = new List<Fila>();
             foreach (var o in objetos)
             {
-                var clave = Bd.Insertar(t, Conv().AColumnas(t, o, payload));
+                var clave = Bd.Insertar(t, Conv().AColumnas(t, o, payload), payload, tipo, Entidad(d, t));
                 filas.Add(Bd.Filas(t, clave).First());
             }
             return Responder(Conv().Como(tipo, filas, t, Entidad(d, t)), tipo);
@@ -139,7 +139,7 @@ namespace Backend
                 var valores = Conv().AColumnas(t, o, d.Repositorio?.S);
                 var clave = t.ClaveEfectiva.Select(k => new KeyValuePair<string, object>(k, valores.TryGetValue(k, out var v) ? v : null)).ToList();
                 if (clave.Any(k => BaseDatos.ParaColumna(t.Columna(k.Key), k.Value) == null) || Bd.Filas(t, clave).Count == 0)
-                    clave = Bd.Insertar(t, valores).ToList();
+                    clave = Bd.Insertar(t, valores, d.Repositorio?.S, Entidad(d, t)).ToList();
                 else
                     Bd.Actualizar(t, valores.Where(v => !clave.Any(k => ComparadorNombres.Instancia.Equals(k.Key, v.Key))).ToDictionary(v => v.Key, v => v.Value), clave);
                 filas.AddRange(Bd.Filas(t, clave));

@@ -12,7 +12,7 @@ using SYRIVO.TELVANOR.Plataforma.Mensajes;
 
 namespace SYRIVO.TELVANOR.Plataforma.BD
 {
-    public class Interprete
+    public class Interprete : IDisposable
     {
         const string cCPuCom = "<?xml version=\"1.0\" encoding=\"utf-16\"?><RSAParameters xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\"><Exponent>AQAB</Exponent><Modulus>y3VvMUfddPgmtD26kOtqtB4f8hHzuIE5rx+akkHhLtUODs/vCWfrA9NxoLgXIu8KLpTM+Q84a8MOA0Iiofcgw94wOw/gteRch1YXBqGP6usilr+qIupiImAFgK8hpAiuwkUOZkMVff4D6GEOzQiAibnC1opkAnz5zw/ozMEls3X8sgaE/xb74WyZoixf6jItvK4acYhGtyYTXBoegexJMbO0rqxDHuV96tdXKPRuFK7/s0gA/yQeUaLyXVgL8tLb8ZYlbrB0RPGgQa+Q9Q6GrVYSNaY2jgxR1b6lwn/phoojydhZHyq2X+1BG+qSfcs4Cx4p52wFaFiw/qxg92LRGQ==</Modulus></RSAParameters>";
         const string cCPrCom = "<RSA_PRIVATE_KEY_XML_PLACEHOLDER>";
@@ -114,7 +114,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BD
         {
             try
             {
-                return RecuperaDatos(CadenaSQL, incluirClave, bEsBaseDocs, true, true);
+                return RecuperaDatos(CadenaSQL, incluirClave, bEsBaseDocs, guardaLog, true);
             }
             catch (Exception e)
             {
@@ -174,6 +174,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BD
                         
                         break;
                     case "3":
+                        dtTabla = new EuropaBD().RecuperaDatos(CadenaSQL, incluirClave, bEsBaseDocs, VarGlobal.nGUsuario, bEsBaseDocs ? VarGlobal.conIniDocs : VarGlobal.conIniUser, guardaLog);
                         break;
                 }
                 // A copy of the table is added, so the returned DataSet does not share its table
@@ -380,6 +381,14 @@ namespace SYRIVO.TELVANOR.Plataforma.BD
                     guardaLog = false;
 
                 string sTipoInterprete = ConfigurationManager.AppSettings["tipoWS"];
+                switch (sTipoInterprete)
+                {
+                    case "2":
+                        break;
+                    case "3":
+                        ret = new EuropaBD().EjecutaSentencia(CadenaSQL, bEsBaseDocs, VarGlobal.nGUsuario, bEsBaseDocs ? VarGlobal.conIniDocs : VarGlobal.conIniUser, guardaLog, tipoSentencia, nomTabla, null);
+                        break;
+                }
 
                 int retorno = Convert.ToInt32(ret);
 
@@ -484,6 +493,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BD
 
                         break;
                     case "3":
+                        bRetorno = new EuropaBD().EjecutaContraBDEnTransaccion(VarGlobal.nGUsuario, objetosSQL, VarGlobal.conIniUser, guardaLogDataTables);
                         break;
                 }
             
@@ -577,6 +587,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BD
                         
                         break;
                     case "3":
+                        bRetorno = new EuropaBD().EjecutaSentenciasEnTransaccion(VarGlobal.nGUsuario, sentenciasSQL, bEsBaseDocs ? VarGlobal.conIniDocs : VarGlobal.conIniUser);
                         break;
                 }
             
@@ -660,6 +671,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BD
                         
                         break;
                     case "3":
+                        bRetorno = new EuropaBD().EjecutaSentenciasEnTransaccionDocAdjunta(VarGlobal.nGUsuario, sentenciasSQL, VarGlobal.conIniUser, dtDocumento);
                         break;
                 }
             
@@ -750,6 +762,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BD
                                     
                                     break;
                                 case "3":
+                                    bRetorno = new EuropaBD().ActualizaBaseDatos(dtCambios, CadenaSQL, bEsBaseDocs, VarGlobal.nGUsuario, bEsBaseDocs ? VarGlobal.conIniDocs : VarGlobal.conIniUser, bGuardarLog, nomTabla, null);
                                     break;
                             }
                         
@@ -929,7 +942,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BD
                     case "2":
                         break;
                     case "3":
-                        break;
+                        return new EuropaBD().QuitaEntradaUsuario(idUsuario, VarGlobal.Token);
                 }
             
                 return false;
@@ -1006,7 +1019,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BD
                         
                         break;
                     case "3":
-                        break;
+                        return new EuropaBD().AbrirConexionId(IdentAbrir, VarGlobal.nGUsuario);
                 }
 
                 return false;
@@ -1029,7 +1042,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BD
                     case "2": 
                         break;
                     case "3":
-                        break;
+                        return new EuropaBD().AbrirConexionParam(Proveedor, Servidor, BaseDatos, Usuario, Clave, VarGlobal.nGUsuario, Puerto);
                 }
 
                 return false;
@@ -1055,7 +1068,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BD
                         
                         break;
                     case "3":
-                        break;
+                        return new EuropaBD().AbrirConexionActiva(VarGlobal.nGUsuario);
                 }
 
                 return false;
@@ -1076,7 +1089,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BD
                     case "2":
                         break;
                     case "3":
-                        break;
+                        return new EuropaBD().LeerConexiones();
                 }
 
 
@@ -1105,7 +1118,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BD
                         
                         break;
                     case "3":
-                        break;
+                        return new EuropaBD().EliminarConexion(IdentBorrar);
                 }
             
                 return false;
@@ -1128,7 +1141,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BD
                         
                         break;
                     case "3":
-                        break;
+                        return new EuropaBD().NuevoIdent();
                 }
             
                 // -1 signals that no new identifier was produced.
@@ -1152,7 +1165,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BD
                         
                         break;
                     case "3":
-                        break;
+                        return new EuropaBD().DesactivaConexiones();
                 }
             
                 return false;
@@ -1168,6 +1181,37 @@ namespace SYRIVO.TELVANOR.Plataforma.BD
         {
             try
             {
+                string sTipoInterprete = ConfigurationManager.AppSettings["tipoWS"];
+                switch (sTipoInterprete)
+                {
+                    case "2":
+                        break;
+                    case "3":
+                        return new EuropaBD().DesmarcaEsBaseDocsConexiones();
+                }
+
+                return false;
+            }
+            catch (Exception e)
+            {
+                throw e;
+            }
+        }
+
+        //Busca, añade o modifica una conexión en el fichero de conexiones (los datos se pasan sin cifrar)
+        public bool TratarConexion(int iIdent, string sNombre, string sProveedor, string sServidor, string sBaseDatos, string sUsuario, string sClave, bool bActivo, int iMetodo, int iNumCA, bool bEsBaseDocs, string sPuerto)
+        {
+            try
+            {
+                string sTipoInterprete = ConfigurationManager.AppSettings["tipoWS"];
+                switch (sTipoInterprete)
+                {
+                    case "2":
+                        break;
+                    case "3":
+                        return new EuropaBD().TratarConexion(iIdent, sNombre, sProveedor, sServidor, sBaseDatos, sUsuario, sClave, bActivo, iMetodo, iNumCA, bEsBaseDocs, sPuerto);
+                }
+
                 return false;
             }
             catch (Exception e)
@@ -1187,7 +1231,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BD
                         
                         break;
                     case "3":
-                        break;
+                        return new EuropaBD().ConexionActiva();
 
                 }
             

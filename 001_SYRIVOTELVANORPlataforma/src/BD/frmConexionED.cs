@@ -74,13 +74,13 @@ namespace SYRIVO.TELVANOR.Plataforma.BD {
                 String metodoValidSel;
                 // Ident 0 means a new connection, which needs a fresh identifier.
                 if (miConexion.Ident == 0) //si se esta dando de alta una nueva conexión
-                    mInterprete.NuevoIdent();
+                    miConexion.Ident = mInterprete.NuevoIdent();
                 metodoValidSel = (cmbProveedor.SelectedIndex + 1).ToString();
                 // Other connections are deactivated first, so at most one stays active. The next
                 // line does the same for the document-store flag.
                 if (chkActivo.Checked) mInterprete.DesactivaConexiones();
                 if (chkDoc.Checked) mInterprete.DesmarcaEsBaseDocsConexiones();
-                return false;
+                return mInterprete.TratarConexion(miConexion.Ident, txtNombre.Text, metodoValidSel, txtServidor.Text, txtBaseDatos.Text, txtUsuario.Text, txtClave.Text, chkActivo.Checked, Convert.ToInt32(cmbMetodo.SelectedValue), int.Parse(txtCodCA.Text), chkDoc.Checked, txtPuerto.Text);
             }
             catch (Exception Ex) { IAMessage.Show(this, eTipoIAMessage.ErrorGenerico, Ex); return false; }
             finally { mCodec.Dispose(); mInterprete.Dispose(); }

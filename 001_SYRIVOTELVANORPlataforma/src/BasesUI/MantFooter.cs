@@ -12,7 +12,9 @@ namespace SYRIVO.TELVANOR.Plataforma.UI.BasesUI
         public SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx btnCancelar;
         public FlowLayoutPanel BotoneraExtra;
         private Panel panelMenu;
+        private SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx btnMenuAcciones;
         private bool _verPanelMenu;
+        private ContextMenuStrip _menuAcciones;
 
         public MantFooter()
         {
@@ -28,12 +30,28 @@ namespace SYRIVO.TELVANOR.Plataforma.UI.BasesUI
             set { _verPanelMenu = value; panelMenu.Visible = value; }
         }
 
+        /// <summary>
+        /// Menú de acciones del formulario; se abre hacia arriba con el botón del panel de menú.
+        /// </summary>
+        public ContextMenuStrip MenuAcciones
+        {
+            get { return _menuAcciones; }
+            set { _menuAcciones = value; btnMenuAcciones.Enabled = value != null; }
+        }
+
+        private void btnMenuAcciones_Click(object sender, System.EventArgs e)
+        {
+            if (_menuAcciones != null)
+                _menuAcciones.Show(btnMenuAcciones, new System.Drawing.Point(0, 0), ToolStripDropDownDirection.AboveRight);
+        }
+
         private void InitializeComponent()
         {
             this.btnAceptar = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
             this.btnCancelar = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
             this.BotoneraExtra = new System.Windows.Forms.FlowLayoutPanel();
             this.panelMenu = new System.Windows.Forms.Panel();
+            this.btnMenuAcciones = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
             this.SuspendLayout();
             // 
             // btnAceptar
@@ -67,8 +85,20 @@ namespace SYRIVO.TELVANOR.Plataforma.UI.BasesUI
             this.BotoneraExtra.TabIndex = 2;
             this.BotoneraExtra.WrapContents = false;
             // 
+            // btnMenuAcciones
+            // 
+            this.btnMenuAcciones.AutoSize = false;
+            this.btnMenuAcciones.Enabled = false;
+            this.btnMenuAcciones.Location = new System.Drawing.Point(7, 7);
+            this.btnMenuAcciones.Name = "btnMenuAcciones";
+            this.btnMenuAcciones.Size = new System.Drawing.Size(120, 36);
+            this.btnMenuAcciones.TabIndex = 0;
+            this.btnMenuAcciones.Text = "Acciones";
+            this.btnMenuAcciones.Click += new System.EventHandler(this.btnMenuAcciones_Click);
+            // 
             // panelMenu
             // 
+            this.panelMenu.Controls.Add(this.btnMenuAcciones);
             this.panelMenu.Dock = System.Windows.Forms.DockStyle.Left;
             this.panelMenu.Name = "panelMenu";
             this.panelMenu.Size = new System.Drawing.Size(200, 50);

@@ -188,7 +188,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
 
             // The wait screen and language setup are skipped in the designer and when the entry
             // assembly's name contains "Actualizador".
-            if (!this._DesignMode && !Assembly.GetEntryAssembly().FullName.Contains("Actualizador"))
+            if (!this._DesignMode && Assembly.GetEntryAssembly()?.FullName.Contains("Actualizador") != true)
             {
                 Global.VarGlobal.ConfiguraIdioma();
 
@@ -234,8 +234,9 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
         {
             // Layout stays suspended from here until CloseAllWait resumes it on the first Idle.
             this.SuspendLayout();
-            // Message forms never open the wait screen.
-            if (!(this is IAMessageForm))
+            // Message forms never open the wait screen. Under Mono a second UI thread breaks the
+            // X11 WinForms driver, so there the wait screen is not opened either.
+            if (!(this is IAMessageForm) && Type.GetType("Mono.Runtime") == null)
             {
                 Application.DoEvents();
                 AbrirFormWait(message);

@@ -495,7 +495,14 @@ namespace GalleTra
 			Personalidad = 83,
 			TipoEmpresa = 84,
 			Genero = 85,
-			EstMacroregMaritimas = 86
+			EstMacroregMaritimas = 86,
+			/// <summary>
+			/// Códigos AFFIS y estados de tramitación de contratos: tablas del menú de contratos sin código propio en esta lista.
+			/// </summary>
+			CodigoAFFIS = 87,
+			EstadoTramitacionContratos = 88,
+			IndicadoresCualitativos = 89,
+			ClaseModalidadGasto = 90
 		}
 
 		/// <summary>

@@ -431,6 +431,12 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
         /// <param name="Con">Conexión que se quiere activar</param>
         public static void CargaVariablesConexion(Europa2014.Conexion Con)
         {
+            conIniUser = Con;
+            TipoProv = Con.TipoProv;
+            gBD_Concat = Con.gBD_Concat;
+            gBD_Null = Con.gBD_Null;
+            Servidor = Con.Servidor;
+            BaseDatos = Con.BaseDatos;
         }
 
         /// <summary>

@@ -8,6 +8,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
     {
         SQLSERVER = 1,
         ORACLE = 2,
-        POSTGRESQL = 3
+        POSTGRESQL = 3,
+        CAEEP = 4
     }
 }

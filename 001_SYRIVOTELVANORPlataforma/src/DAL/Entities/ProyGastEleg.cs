@@ -92,6 +92,16 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Entities
         /// Read-only alias of observaciones, so both names return the same text.
         /// </summary>
         public string observ { get { return observaciones; } }
+
+        /// <summary>
+        /// Las líneas guardadas del proyecto (las rectificaciones de su detalle). codigoV17 e
+        /// idDatosEconomicos no acotan más: el proyecto se identifica por su id.
+        /// </summary>
+        public static List<ProyGastEleg> ProyGastEleg_SELECTall(string idProyecto, string codigoV17, string idDatosEconomicos)
+        {
+            ProyectoGastosDTOCargaMant detalle = new Repositories.ProyectoGastosDTOCargaMantRepository().BuscarProyectoGastosDTOCargaMant(idProyecto);
+            return detalle?.listarectificaciones ?? new List<ProyGastEleg>();
+        }
     }
 
     /// <summary>

@@ -86,7 +86,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
         /// Sends all four values under fixed names; the result is a list of validation rows for a
         /// deletion check, an empty list on 204, and null on a null response or any other status.
         /// </summary>
-        public List<DiccionarioValida> ConsultarTDICCIONARIOValidaBorrado(string type, string Identificador, string value, string value2)
+        public List<DiccionarioValida> ConsultarTDICCIONARIOValidaBorrado(string type, string Identificador, string value, string value2 = null)
         {
             try
             {

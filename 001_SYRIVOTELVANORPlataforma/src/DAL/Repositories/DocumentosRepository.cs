@@ -11,6 +11,7 @@ using System.Windows.Forms;
 
 namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
 {
+    using TipoDocumento = SYRIVO.TELVANOR.Plataforma.DAL.Entities.TipoDocumento;
     /// <summary>
     /// Repository for documents. The list endpoint is fw3940/document. It is assigned before
     /// EndPointDefault() is called, as in every repository in this set.

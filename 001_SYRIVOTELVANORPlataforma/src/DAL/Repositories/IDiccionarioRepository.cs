@@ -11,7 +11,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
     public interface IDiccionarioRepository : IRepository<Diccionario, DiccionarioPaginado, Diccionario>
     {
         Diccionario ConsultarTDICCIONARIOPorIdTipoCpAndCodigoN(string idTipo, string cp, string codigoN);
-        List<DiccionarioValida> ConsultarTDICCIONARIOValidaBorrado(string type, string Identificador, string value, string value2);
+        List<DiccionarioValida> ConsultarTDICCIONARIOValidaBorrado(string type, string Identificador, string value, string value2 = null);
         List<Diccionario> ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(int cp, int idtipo);
         List<Diccionario> ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(string cp, string idtipo);
         List<Diccionario> ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(List<ParametrosGetResponse> parametros);

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 
 namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
 {
+	using TipoDocumento = SYRIVO.TELVANOR.Plataforma.DAL.Entities.TipoDocumento;
 	/// <summary>
 	/// Document lookups; soloReferencia defaults to true, limiting types to reference ones.
 	/// </summary>

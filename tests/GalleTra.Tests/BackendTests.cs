@@ -1,0 +1,226 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.IdentityModel.Tokens.Jwt;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
+using Backend;
+using CefSharp.WinForms;
+using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
+using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
+using SYRIVO.TELVANOR.Plataforma.DAL.Repositories.FW3940;
+using SYRIVO.TELVANOR.Plataforma.Global;
+using RestSharpExtensions;
+using Xunit;
+
+namespace GalleTra.Tests
+{
+    /// <summary>
+    /// The REST backend and sign-in stand-in (stubs/Backend) hosted in-process on a free loopback port over the
+    /// fixture's fresh database, reached through the program's own classes: the sign-in protocol of frmAccesoWeb
+    /// (auth redirect -> code/state -> token with the login nonce), the sign-in REST sequence of frmAccesoKC, and
+    /// RepositoryBase's list, create, update, delete and error path.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class BackendTests
+    {
+        private static ServidorBackend servidor;
+        private static string baseDatosServida;
+        private static readonly object cerrojo = new object();
+
+        public BackendTests(BaseDatosFixture fixture)
+        {
+            lock (cerrojo)
+            {
+                if (baseDatosServida != fixture.NombreBD)
+                {
+                    servidor?.Stop();
+                    servidor = new ServidorBackend();
+                    int puerto = PuertoLibre();
+                    servidor.Start(puerto, "Host=" + BaseDatosFixture.Servidor + ";Port=" + BaseDatosFixture.Puerto + ";Database=" + fixture.NombreBD
+                        + ";Username=" + BaseDatosFixture.Usuario + ";Password=" + BaseDatosFixture.Clave, "admin-kc-sub", "ADMIN");
+                    baseDatosServida = fixture.NombreBD;
+                    // The program's settings (002_GalleTra/App.config keys) pointed at the hosted server, then loaded as the start does.
+                    string raiz = "http://127.0.0.1:" + puerto;
+                    Ajuste("rutaBackend", raiz + "/");
+                    Ajuste("KCURI", raiz);
+                    Ajuste("KCTenant", "galletra");
+                    Ajuste("KCRealm", "galletra");
+                    Ajuste("KCClientIDConect", "galletra-escritorio");
+                    VarGlobal.rutaBackend = ConfigurationManager.AppSettings["rutaBackend"];
+                    VarGlobal.CargaVariablesKeyCLoack();
+                    // Every backend call refreshes the token first, so the session starts signed in.
+                    Assert.Equal(1, IniciarSesionWeb(out _));
+                }
+            }
+        }
+
+        private static int PuertoLibre()
+        {
+            var escucha = new TcpListener(IPAddress.Loopback, 0);
+            escucha.Start();
+            int puerto = ((IPEndPoint)escucha.LocalEndpoint).Port;
+            escucha.Stop();
+            return puerto;
+        }
+
+        /// <summary>
+        /// An appSettings value written to the test's own configuration file and reloaded (the port of the hosted
+        /// server is only known at run time).
+        /// </summary>
+        private static void Ajuste(string clave, string valor)
+        {
+            var mapa = new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
+            Configuration configuracion = ConfigurationManager.OpenMappedExeConfiguration(mapa, ConfigurationUserLevel.None);
+            configuracion.AppSettings.Settings.Remove(clave);
+            configuracion.AppSettings.Settings.Add(clave, valor);
+            configuracion.Save(ConfigurationSaveMode.Modified);
+            ConfigurationManager.RefreshSection("appSettings");
+        }
+
+        /// <summary>
+        /// frmAccesoWeb's user/password sign-in without its window: PKCE values, nonce and state; the browser loads the
+        /// auth URL and the sign-in server redirects to the program's listener on localhost with code and state; the code
+        /// is exchanged for tokens; then ValidacionToken's checks. Returns UsuariosHelper.ValidaUsuario's result.
+        /// </summary>
+        private static int IniciarSesionWeb(out JwtSecurityToken acceso)
+        {
+            ValoresKeyCloack kc = VarGlobal.valoresKeyCloack;
+            kc.code_verifier = APIRestKeycloak.GenerarCodeVerifier();
+            kc.code_challenge = APIRestKeycloak.GenerarCodeChallenge(kc.code_verifier);
+            kc.nonce = APIRestKeycloak.GenerarNonce();
+            kc.state = APIRestKeycloak.GenerarState();
+            string urlRedirect = "http://localhost:" + PuertoLibre() + "/";
+            string parametros = "?client_id=" + ConfigurationManager.AppSettings["KCClientIDConect"] + "&redirect_uri=" + urlRedirect
+                + "&state=" + kc.state + "&response_type=code&scope=openid&nonce=" + kc.nonce
+                + "&code_challenge=" + kc.code_challenge + "&code_challenge_method=S256";
+
+            var http = new HttpListener();
+            http.Prefixes.Add(urlRedirect);
+            http.Start();
+            try
+            {
+                Task<HttpListenerContext> espera = http.GetContextAsync();
+                new ChromiumWebBrowser().LoadUrl(kc.KCWebUrl + parametros);
+                Assert.True(espera.Wait(TimeSpan.FromSeconds(30)), "the sign-in server never redirected to the program's listener: " + kc.KCWebUrl);
+                HttpListenerContext contexto = espera.Result;
+                contexto.Response.Close();
+                Assert.Null(contexto.Request.QueryString.Get("error"));
+                string codigo = contexto.Request.QueryString.Get("code");
+                string estado = contexto.Request.QueryString.Get("state");
+                Assert.NotNull(codigo);
+                Assert.Equal(kc.state, estado);
+
+                KeycloackResponse token = APIRestKeycloak.ObtenTokenCode(estado, "authorization_code", codigo, kc.code_verifier, urlRedirect, "");
+                Assert.NotNull(token);
+                var lector = new JwtSecurityTokenHandler();
+                kc.KCResponseCompleto = token;
+                JwtSecurityToken refresco = lector.ReadJwtToken(token.refresh_token);
+                acceso = lector.ReadJwtToken(token.access_token);
+                kc.KCUserID = refresco.Payload.Sub;
+                kc.refresco = DateTime.Now;
+                VarGlobal.fechaAcceso = APIRestKeycloak.TransformarFechaEPOCH(refresco.Payload.Iat.ToString());
+                Assert.Equal(kc.nonce, acceso.Payload.Nonce);
+                Assert.Equal(kc.nonce, refresco.Payload.Nonce);
+                return UsuariosHelper.ValidaUsuario(kc.KCUserID);
+            }
+            finally
+            {
+                http.Close();
+            }
+        }
+
+        [Fact]
+        public void InicioSesion_ProtocoloWebYRefrescoConElNonceDelInicio()
+        {
+            Assert.Equal(1, IniciarSesionWeb(out JwtSecurityToken acceso));
+            Assert.Equal("admin-kc-sub", VarGlobal.valoresKeyCloack.KCUserID);
+            Assert.Equal("ADMIN", VarGlobal.valoresKeyCloack.KCUserName);
+            Assert.Equal("ADMIN", acceso.Payload["preferred_username"].ToString());
+            Assert.True(Math.Abs((DateTime.Now - VarGlobal.fechaAcceso).TotalMinutes) < 5);
+
+            // A code is good once only.
+            Assert.Null(APIRestKeycloak.ObtenTokenCode(VarGlobal.valoresKeyCloack.state, "authorization_code", "codigo-inventado", VarGlobal.valoresKeyCloack.code_verifier, "http://localhost:1/", ""));
+
+            // Five minutes later the next backend call refreshes the token (a wrong nonce or subject would end the process).
+            string refrescoAnterior = VarGlobal.valoresKeyCloack.KCResponseCompleto.refresh_token;
+            VarGlobal.valoresKeyCloack.refresco = DateTime.Now.AddMinutes(-5);
+            Assert.NotNull(new UsuariosRepository().ConsultarUsuarioPorIdkc("admin-kc-sub"));
+            Assert.NotEqual(refrescoAnterior, VarGlobal.valoresKeyCloack.KCResponseCompleto.refresh_token);
+            Assert.True((DateTime.Now - VarGlobal.valoresKeyCloack.refresco).TotalMinutes < 1);
+            JwtSecurityToken nuevo = new JwtSecurityTokenHandler().ReadJwtToken(VarGlobal.valoresKeyCloack.KCResponseCompleto.refresh_token);
+            Assert.Equal(VarGlobal.valoresKeyCloack.nonce, nuevo.Payload.Nonce);
+            Assert.Equal("admin-kc-sub", nuevo.Payload.Sub);
+        }
+
+        [Fact]
+        public void InicioSesion_SecuenciaRestDelUsuarioSembrado()
+        {
+            // frmAccesoKC.ValidaUserApli, step by step, through the program's repositories.
+            var usuarios = new UsuariosRepository();
+            Usuarios usuario = usuarios.ConsultarUsuarioPorIdkc("admin-kc-sub");
+            Assert.Equal(1, usuario.tuid);
+            Assert.Equal("ADMIN", usuario.tulogin);
+
+            UsuarioProjection proyeccion = usuarios.ConsultarUsuarioPorUsername("admin");
+            Assert.Equal(1, proyeccion.tuid);
+            Assert.NotNull(proyeccion.idfondo);
+            Assert.NotNull(proyeccion.tuges);
+            Assert.NotNull(proyeccion.turol);
+            Assert.Equal(1, proyeccion.cp);
+            Assert.NotNull(proyeccion.tuoffice);
+            Assert.NotNull(proyeccion.idioma);
+
+            if (proyeccion.tuges.Value != 0)
+                Assert.NotNull(new GestoresRepository().CargarByGeid(proyeccion.tuges.Value.ToString()));
+
+            Employee empleado = usuarios.ConsultarEmployeePorIdemployee(proyeccion.idemployeefw3940);
+            Assert.Equal(1, empleado.id);
+            Assert.Equal("Administrador", empleado.name);
+
+            UsuarioDTO dto = usuarios.ConsultarUSUARIO(proyeccion.tuid.ToString());
+            Assert.Equal("ADMIN", dto.tusuarios.tulogin);
+            Assert.Equal(1, dto.employee.id);
+
+            List<EmployeeProfile> perfiles = new EmployeeProfileRepository().ConsultarEmployeeProfilePorUsuario(empleado.id.ToString());
+            Assert.NotEmpty(perfiles);
+
+            Assert.Null(usuarios.ConsultarUsuarioPorIdkc("sujeto-que-no-existe"));
+        }
+
+        [Fact]
+        public void RepositoryBase_ListaPaginadaAltaCambioYBorrado()
+        {
+            var zonas = new ZonaRepository();
+            int antes = zonas.ConsultarListaPaginado().Content.Count;
+
+            Zona creada = zonas.Crear(new Zona { nombre = "Zona REST", nut3 = "ES111", cp = new Programas { cp = 1 } });
+            Assert.NotNull(creada.id);
+            Assert.Equal("Zona REST", creada.nombre);
+            Assert.Equal(1, creada.cp.cp);
+
+            ZonaPaginado pagina = zonas.ConsultarListaPaginado();
+            Assert.Equal(antes + 1, pagina.Content.Count);
+            Assert.Contains(pagina.Content, z => z.id == creada.id && z.nut3 == "ES111");
+
+            creada.nombre = "Zona REST cambiada";
+            Zona cambiada = zonas.Actualizar(creada, creada.id.ToString());
+            Assert.Equal("Zona REST cambiada", cambiada.nombre);
+            Assert.Equal("Zona REST cambiada", zonas.CargarbyID(creada.id.ToString()).nombre);
+            Assert.Contains(zonas.ConsultarListabyCP(1), z => z.id == creada.id);
+
+            Assert.Empty(zonas.Borrar(creada.id.ToString()));
+            Assert.Null(zonas.CargarbyID(creada.id.ToString()));
+            Assert.Equal(antes, zonas.ConsultarListaPaginado().Content.Count);
+        }
+
+        [Fact]
+        public void RepositoryBase_RespuestaDeErrorLanzaRestException()
+        {
+            var zonas = new ZonaRepository();
+            RestException ex = Assert.Throws<RestException>(() => zonas.CargarbyID("generico/rutaquenoexiste", "1"));
+            Assert.Equal(HttpStatusCode.NotFound, ex.HttpStatusCode);
+        }
+    }
+}

@@ -1,0 +1,130 @@
+using System;
+using System.Configuration;
+using System.IO;
+using System.Runtime.CompilerServices;
+using Npgsql;
+using SYRIVO.TELVANOR.Plataforma.BD;
+using SYRIVO.TELVANOR.Plataforma.Global;
+using Xunit;
+
+namespace GalleTra.Tests
+{
+    /// <summary>
+    /// A fresh PostgreSQL database built from db/schema.sql and db/seed.sql, and the program's
+    /// connection to it made through the program's own code: the connection is saved through
+    /// Interprete -> EuropaBD.TratarConexion (EuropaBD.xml beside the assembly, values ciphered by
+    /// Codec) as the active one, and VarGlobal is loaded from it by CargaVariablesConexion.
+    /// Tests that need the database join the "BaseDatos" collection, so they run one at a time.
+    /// </summary>
+    public sealed class BaseDatosFixture : IDisposable
+    {
+        public const string Servidor = "127.0.0.1";
+        public const string Puerto = "5432";
+        public const string Usuario = "galletra";
+        public const string Clave = "galletra";
+
+        /// <summary>Name of the database made for this run.</summary>
+        public string NombreBD { get; }
+
+        /// <summary>Ident of the connection saved in EuropaBD.xml.</summary>
+        public int IdentConexion { get; }
+
+        public BaseDatosFixture()
+        {
+            if (ConfigurationManager.AppSettings["tipoWS"] != "3")
+                throw new InvalidOperationException("The test configuration must set tipoWS to 3 (the direct database path).");
+
+            NombreBD = "galletra_prueba_" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            string raiz = RaizRepositorio();
+            using (var con = new NpgsqlConnection(CadenaAdmin("postgres")))
+            {
+                con.Open();
+                Ejecutar(con, "CREATE DATABASE " + NombreBD);
+            }
+            using (var con = new NpgsqlConnection(CadenaAdmin(NombreBD)))
+            {
+                con.Open();
+                Ejecutar(con, File.ReadAllText(Path.Combine(raiz, "db", "schema.sql")));
+                Ejecutar(con, File.ReadAllText(Path.Combine(raiz, "db", "seed.sql")));
+            }
+
+            // As Utilidades > Servidor saves a new active connection (frmConexionED.GuardaConexion).
+            Interprete interprete = new Interprete();
+            interprete.LeerConexiones();
+            IdentConexion = interprete.NuevoIdent();
+            interprete.DesactivaConexiones();
+            if (!interprete.TratarConexion(IdentConexion, "Pruebas", "3", Servidor, NombreBD, Usuario, Clave, true, 3, 1, false, Puerto))
+                throw new InvalidOperationException("TratarConexion did not save the connection.");
+
+            VarGlobal.CargaVariablesConexion();
+            VarGlobal.nGUsuario = 1;
+            VarGlobal.nivelLog = 1;
+        }
+
+        /// <summary>A connection of the test itself (not the program's) to check what the program wrote.</summary>
+        public NpgsqlConnection ConexionDirecta()
+        {
+            var con = new NpgsqlConnection(CadenaAdmin(NombreBD));
+            con.Open();
+            return con;
+        }
+
+        /// <summary>First cell of a query run on the test's own connection.</summary>
+        public object Valor(string sql)
+        {
+            using (var con = ConexionDirecta())
+            using (var cmd = new NpgsqlCommand(sql, con))
+                return cmd.ExecuteScalar();
+        }
+
+        public void Dispose()
+        {
+            try
+            {
+                new Interprete().EliminarConexion(IdentConexion);
+            }
+            finally
+            {
+                VarGlobal.conIniUser = null;
+                NpgsqlConnection.ClearAllPools();
+                using (var con = new NpgsqlConnection(CadenaAdmin("postgres")))
+                {
+                    con.Open();
+                    // Without FORCE: PostgreSQL stops its own autovacuum workers on the database by itself, while
+                    // FORCE would need the right to end them.
+                    Ejecutar(con, "DROP DATABASE IF EXISTS " + NombreBD);
+                }
+            }
+        }
+
+        private static string CadenaAdmin(string baseDatos)
+        {
+            return "Host=" + Servidor + ";Port=" + Puerto + ";Username=" + Usuario + ";Password=" + Clave + ";Database=" + baseDatos + ";Pooling=false";
+        }
+
+        private static void Ejecutar(NpgsqlConnection con, string sql)
+        {
+            using (var cmd = new NpgsqlCommand(sql, con))
+                cmd.ExecuteNonQuery();
+        }
+
+        /// <summary>The repository root (the folder holding db/schema.sql): above the test's output, or above this source file.</summary>
+        private static string RaizRepositorio([CallerFilePath] string fuente = "")
+        {
+            foreach (string inicio in new[] { AppDomain.CurrentDomain.BaseDirectory, Path.GetDirectoryName(fuente) })
+            {
+                for (DirectoryInfo dir = new DirectoryInfo(inicio); dir != null; dir = dir.Parent)
+                {
+                    if (File.Exists(Path.Combine(dir.FullName, "db", "schema.sql")))
+                        return dir.FullName;
+                }
+            }
+            throw new DirectoryNotFoundException("db/schema.sql not found");
+        }
+    }
+
+    [CollectionDefinition("BaseDatos")]
+    public class BaseDatosColeccion : ICollectionFixture<BaseDatosFixture>
+    {
+    }
+}

@@ -1,0 +1,97 @@
+using System;
+using System.Data;
+using Npgsql;
+using SYRIVO.TELVANOR.Plataforma.BD;
+using SYRIVO.TELVANOR.Plataforma.Global;
+using Xunit;
+using static SYRIVO.TELVANOR.Plataforma.Global.Log;
+
+namespace GalleTra.Tests
+{
+    /// <summary>
+    /// The SQL path as the forms use it: Interprete (tipoWS 3) -> EuropaBD -> Npgsql, on the
+    /// connection the fixture saved through the program's own connection code.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class BaseDatosTests
+    {
+        private readonly BaseDatosFixture bd;
+
+        public BaseDatosTests(BaseDatosFixture fixture)
+        {
+            bd = fixture;
+        }
+
+        [Fact]
+        public void Conexion_GuardadaCifradaYCargadaEnVarGlobal()
+        {
+            Europa2014.Conexion activa = new Interprete().ConexionActiva();
+            Assert.Equal(bd.IdentConexion, activa.Ident);
+            Assert.Equal(bd.NombreBD, activa.BaseDatos);
+            Assert.Equal(eTipoProveedor.POSTGRESQL, VarGlobal.TipoProv);
+            Assert.Equal("COALESCE", VarGlobal.gBD_Null);
+            Assert.Equal("||", VarGlobal.gBD_Concat);
+            Assert.Equal(bd.NombreBD, VarGlobal.BaseDatos);
+            // EuropaBD.xml holds the values ciphered, not as plain text.
+            string xml = System.IO.File.ReadAllText(RutaXml());
+            Assert.DoesNotContain(bd.NombreBD, xml);
+            Assert.True(new Interprete().AbrirConexionActiva());
+        }
+
+        [Fact]
+        public void Consulta_RecuperaDatosYValorDeUnaFilaSembrada()
+        {
+            // NVL is the Oracle form the forms write; Interprete turns it into COALESCE.
+            DataTable dt = new Interprete().RecuperaDatos("SELECT TULOGIN, NVL(TUOFFICE, 0) OFICINA FROM TUSUARIOS WHERE TUID = 1").Tables[0];
+            Assert.Single(dt.Rows);
+            Assert.Equal("ADMIN", dt.Rows[0]["TULOGIN"].ToString());
+            Assert.Equal("0", dt.Rows[0]["OFICINA"].ToString());
+            Assert.Equal("Administrador", new Interprete().RecuperaValor("SELECT TUNOMBRE FROM TUSUARIOS WHERE TUID = 1"));
+            Assert.Equal("", new Interprete().RecuperaValor("SELECT TUNOMBRE FROM TUSUARIOS WHERE TUID = -1"));
+        }
+
+        [Fact]
+        public void Sentencia_ConLogEscribeLaLineaEnLOGUSU()
+        {
+            string sql = "INSERT INTO ZONA (ID, NOMBRE) VALUES (9001, 'Zona de prueba')";
+            Assert.Equal(1, new Interprete().EjecutaSentenciaConLog(eTipoLineaLog.Insert, sql, "ZONA"));
+            Assert.Equal("Zona de prueba", bd.Valor("SELECT NOMBRE FROM ZONA WHERE ID = 9001"));
+            Assert.Equal(1L, bd.Valor("SELECT COUNT(*) FROM LOGUSU WHERE TABLA = 'ZONA' AND TIPOACCION = " + (int)eTipoLineaLog.Insert
+                + " AND IDUSUARIO = 1 AND CLAVETABLA = 'ID = 9001' AND SENTENCIASQL_BLOB = '" + sql.Replace("'", "''") + "'"));
+        }
+
+        [Fact]
+        public void Transaccion_TodoONada()
+        {
+            Assert.True(new Interprete().EjecutaSentenciasEnTransaccion(new[]
+            {
+                new SentenciaSQL(eTipoLineaLog.Insert, "INSERT INTO ZONA (ID, NOMBRE) VALUES (9101, 'A')", "ZONA"),
+                new SentenciaSQL(eTipoLineaLog.Update, "UPDATE ZONA SET NOMBRE = NVL(NUT3, 'B') WHERE ID = 9101", "ZONA"),
+            }));
+            Assert.Equal("B", bd.Valor("SELECT NOMBRE FROM ZONA WHERE ID = 9101"));
+
+            // The second statement fails, so the first one and its log line are undone.
+            Assert.ThrowsAny<Exception>(() => new Interprete().EjecutaSentenciasEnTransaccion(new[]
+            {
+                new SentenciaSQL(eTipoLineaLog.Insert, "INSERT INTO ZONA (ID, NOMBRE) VALUES (9102, 'C')", "ZONA"),
+                new SentenciaSQL(eTipoLineaLog.Insert, "INSERT INTO ZONA (ID, NOMBRE) VALUES (9101, 'D')", "ZONA"),
+            }));
+            Assert.Equal(0L, bd.Valor("SELECT COUNT(*) FROM ZONA WHERE ID = 9102"));
+            Assert.Equal(0L, bd.Valor("SELECT COUNT(*) FROM LOGUSU WHERE CLAVETABLA = 'ID = 9102'"));
+            Assert.Equal("B", bd.Valor("SELECT NOMBRE FROM ZONA WHERE ID = 9101"));
+        }
+
+        [Fact]
+        public void Sentencia_QueFallaLanzaElErrorDeLaBaseDeDatosYNoDejaLog()
+        {
+            var ex = Assert.Throws<PostgresException>(() => new Interprete().EjecutaSentenciaConLog(eTipoLineaLog.Update, "UPDATE ZONA SET NOMBRE = 'X' WHERE COLUMNA_QUE_NO_EXISTE = 1", "ZONA"));
+            Assert.Equal(PostgresErrorCodes.UndefinedColumn, ex.SqlState);
+            Assert.Equal(0L, bd.Valor("SELECT COUNT(*) FROM LOGUSU WHERE CLAVETABLA LIKE '%COLUMNA_QUE_NO_EXISTE%'"));
+        }
+
+        private static string RutaXml()
+        {
+            return System.IO.Path.GetDirectoryName(typeof(EuropaBD).Assembly.Location) + "\\EuropaBD.xml";
+        }
+    }
+}
