@@ -217,8 +217,8 @@ namespace GalleTra
 
                     // The key lists passed here decide how each changed row is matched: schemes by
                     // IDREGIMEN, fund links by IDREGIMEN plus ITEM.
-                    ComponerSentenciasDataTable(dtTREGIMENAYUDAS, "TREGIMENAYUDAS", ref queries, new List<string>() { "IDREGIMEN" });
-                    ComponerSentenciasDataTable(dtTREGIMENFONDOS, "TREGIMENFONDOS", ref queries, new List<string>() { "IDREGIMEN", "ITEM" });
+                    ComponerSentenciasDataTable(dtTREGIMENAYUDAS, "TREGIMENAYUDAS", ref queries, new List<string>() { "IDREGIMEN" }, true);
+                    ComponerSentenciasDataTable(dtTREGIMENFONDOS, "TREGIMENFONDOS", ref queries, new List<string>() { "IDREGIMEN", "ITEM" }, true);
 
                     // All the INSERT, UPDATE and DELETE statements for both tables go in one
                     // transaction, so the schemes and their links are saved together.

@@ -625,8 +625,6 @@ namespace GalleTra
             NumProceso = 106;
             Load += new System.EventHandler(this.frmCertificacionMantFSE_Load);
             Controls.SetChildIndex(this.tabControlEx1, 0);
-            Controls.SetChildIndex(this.btnAceptar, 0);
-            Controls.SetChildIndex(this.btnCancelar, 0);
             Controls.SetChildIndex(this.btnListasComp, 0);
             Controls.SetChildIndex(this.btnAnexos, 0);
             Controls.SetChildIndex(this.btnExportExcel, 0);

@@ -134,7 +134,7 @@ public partial class frmContratosGrid : WinBaseGrid
 			Cursor.Current = Cursors.WaitCursor;
 			// Each selected row is deleted on its own call; validation errors for one row are
 			// shown and the loop moves on to the next.
-			foreach (var row in TraeSeleccion())
+			foreach (DataGridViewRow row in TraeSeleccion())
 			{
 				var parametros = new List<ParametrosGetResponse>();
 				parametros.AddElement("IdRol", VarGlobal.nGRol.ToString());
@@ -304,9 +304,9 @@ public partial class frmContratosGrid : WinBaseGrid
 			Utilidades.CargaComboTDiccionario(NORMATIVA, 23);
 			Utilidades.CargaComboTDiccionario(PROCADJ, 25);
 			Utilidades.CargaComboTDiccionario(FORMAADJ, 26);
-			// These three columns are filled from the same dictionary number.
-			Utilidades.CargaComboTDiccionario(CARACTESPECIALES, 26);
-			Utilidades.CargaComboTDiccionario(TRAMITACION, 26);
+			// Each column is filled from its own dictionary, as in the contract detail.
+			Utilidades.CargaComboTDiccionario(CARACTESPECIALES, 38);
+			Utilidades.CargaComboTDiccionario(TRAMITACION, 22);
 			var tipos = new Tipos(Tipos.TipoaCargar.SiNo, true); 
 			ComboBoxHelper.CargaComboColumnBackend(ESMENOR, tipos.SiNo);
 			ComboBoxHelper.CargaComboSiNo(ARMONIZADO, 0);

@@ -137,7 +137,7 @@ namespace GalleTra
                 }
                 
 
-                Utilidades.CargaComboTDiccionario(PCODIGON, (int)TipoDiccionario.PUBLICIDAD);
+                Utilidades.CargaComboTDiccionario(PCODIGON, (int)Tipos.TDiccionario.MediosPublicacionContratos);
 
                 var tipos = new List<TipoCargaCombo>
                 {

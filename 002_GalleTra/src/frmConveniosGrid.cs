@@ -219,7 +219,7 @@ namespace GalleTra
                 // Expenses are counted only for leaf actuation projects (no children) and
                 // documents with TDTIPO 3. Each state bound and the manager filter is added only
                 // when its global value is non-zero, so zero means no limit on that side.
-                strSQL += @" LEFT JOIN (   SELECT RA.IDREGIMEN,   COUNT(G.GAID) AS CUENTAGA,SUM(G.GAIMPELEG*TD.TDOPER) AS SUMAGA   FROM GASTOS G   INNER JOIN TDOCCONT TD ON G.GATIPODOC=TD.TDID   INNER JOIN PROYECTOS P ON G.GAGES=P.PRGES AND G.GAPROYECTO=P.PRID   INNER JOIN AYUDAS_PROYECTO AY ON P.PRID = AY.PRID    INNER JOIN TREGIMENAYUDAS RA ON AY.IDREGIMEN  =RA.IDREGIMEN   Where TD.TDTIPO = 3" + (VarGlobal.estadoCDesde > 0 ? "   AND NVL(G.ESTADO,0) >= " + VarGlobal.estadoCDesde.ToString() : "") + (VarGlobal.estadoCHasta > 0 ? "   AND NVL(G.ESTADO,0) <= " + VarGlobal.estadoCHasta.ToString() : "") + (VarGlobal.nGGestor != 0 ? " AND G.GAGES=" + VarGlobal.nGGestor.ToString() : "") + String.Format(" AND P.PRTIENEHIJOS IS NULL AND P.PRTIPOELEMENTO = {0}", (int)ePRTIPOELEMENTO.ACTUACION) + "GROUP BY RA.IDREGIMEN) CGA ON RA.IDREGIMEN=CGA.IDREGIMEN";
+                strSQL += @" LEFT JOIN (   SELECT RA.IDREGIMEN,   COUNT(G.GAID) AS CUENTAGA,SUM(G.GAIMPELEG*TD.TDOPER) AS SUMAGA   FROM GASTOS G   INNER JOIN TDOCCONT TD ON G.GATIPODOC=TD.TDID   INNER JOIN PROYECTOS P ON G.GAGES=P.PRGES AND G.GAPROYECTO=P.PRID   INNER JOIN AYUDAS_PROYECTO AY ON P.PRID = AY.PRID    INNER JOIN TREGIMENAYUDAS RA ON AY.IDREGIMEN  =RA.IDREGIMEN   Where TD.TDTIPO = 3" + (VarGlobal.estadoCDesde > 0 ? "   AND NVL(G.ESTADO,0) >= " + VarGlobal.estadoCDesde.ToString() : "") + (VarGlobal.estadoCHasta > 0 ? "   AND NVL(G.ESTADO,0) <= " + VarGlobal.estadoCHasta.ToString() : "") + (VarGlobal.nGGestor != 0 ? " AND G.GAGES=" + VarGlobal.nGGestor.ToString() : "") + String.Format(" AND P.PRTIENEHIJOS IS NULL AND P.PRTIPOELEMENTO = {0}", (int)TipoInformacion.Actuacion) + " GROUP BY RA.IDREGIMEN) CGA ON RA.IDREGIMEN=CGA.IDREGIMEN";
 
                 if (VarGlobal.numComunidad == 4 && Variables.nGFondo == 2)
                 {
@@ -230,7 +230,7 @@ namespace GalleTra
                       "FROM PROYECTOS P " +
                       "INNER JOIN AYUDAS_PROYECTO AY ON P.PRID = AY.PRID " +
                       "INNER JOIN TREGIMENAYUDAS RA ON AY.IDREGIMEN = RA.IDREGIMEN " +
-                      "Where COALESCE(P.PRTIENEHIJOS, 0) = 0 " + String.Format("AND P.PRTIPOELEMENTO = {0}", (int)ePRTIPOELEMENTO.ACTUACION) + (VarGlobal.estadoCDesde > 0 ? "   AND NVL(P.ESTADO,0) >= " + VarGlobal.estadoCDesde.ToString() : "") + (VarGlobal.estadoCHasta > 0 ? "   AND NVL(P.ESTADO,0) <= " + VarGlobal.estadoCHasta.ToString() : "") + (VarGlobal.nGGestor != 0 ? " AND P.PRGES=" + VarGlobal.nGGestor.ToString() : "") + " GROUP BY RA.IDREGIMEN" + ") COP ON RA.IDREGIMEN=COP.IDREGIMEN");
+                      "Where COALESCE(P.PRTIENEHIJOS, 0) = 0 " + String.Format("AND P.PRTIPOELEMENTO = {0}", (int)TipoInformacion.Actuacion) + (VarGlobal.estadoCDesde > 0 ? "   AND NVL(P.ESTADO,0) >= " + VarGlobal.estadoCDesde.ToString() : "") + (VarGlobal.estadoCHasta > 0 ? "   AND NVL(P.ESTADO,0) <= " + VarGlobal.estadoCHasta.ToString() : "") + (VarGlobal.nGGestor != 0 ? " AND P.PRGES=" + VarGlobal.nGGestor.ToString() : "") + " GROUP BY RA.IDREGIMEN" + ") COP ON RA.IDREGIMEN=COP.IDREGIMEN");
                 }
                 else
                 {
@@ -241,7 +241,7 @@ namespace GalleTra
                       "FROM PROYECTOS P " +
                       "INNER JOIN AYUDAS_PROYECTO AY ON P.PRID = AY.PRID " +
                       "INNER JOIN TREGIMENAYUDAS RA ON AY.IDREGIMEN = RA.IDREGIMEN " +
-                      "Where COALESCE(P.PRTIENEHIJOS, 0) = 0 " + String.Format("AND P.PRTIPOELEMENTO = {0}", (int)ePRTIPOELEMENTO.ACTUACION) + (VarGlobal.estadoCDesde > 0 ? "   AND NVL(P.ESTADO,0) >= " + VarGlobal.estadoCDesde.ToString() : "") + (VarGlobal.estadoCHasta > 0 ? "   AND NVL(P.ESTADO,0) <= " + VarGlobal.estadoCHasta.ToString() : "") + (VarGlobal.nGGestor != 0 ? " AND P.PRGES=" + VarGlobal.nGGestor.ToString() : "") + " GROUP BY RA.IDREGIMEN" + ") COP ON RA.IDREGIMEN=COP.IDREGIMEN");
+                      "Where COALESCE(P.PRTIENEHIJOS, 0) = 0 " + String.Format("AND P.PRTIPOELEMENTO = {0}", (int)TipoInformacion.Actuacion) + (VarGlobal.estadoCDesde > 0 ? "   AND NVL(P.ESTADO,0) >= " + VarGlobal.estadoCDesde.ToString() : "") + (VarGlobal.estadoCHasta > 0 ? "   AND NVL(P.ESTADO,0) <= " + VarGlobal.estadoCHasta.ToString() : "") + (VarGlobal.nGGestor != 0 ? " AND P.PRGES=" + VarGlobal.nGGestor.ToString() : "") + " GROUP BY RA.IDREGIMEN" + ") COP ON RA.IDREGIMEN=COP.IDREGIMEN");
                 }
 
                 // NOPERACIONES comes from this subquery, which counts every leaf actuation linked
@@ -253,7 +253,7 @@ namespace GalleTra
                   "FROM PROYECTOS P " +
                   "INNER JOIN AYUDAS_PROYECTO AY ON P.PRID = AY.PRID " +
                   "INNER JOIN TREGIMENAYUDAS RA ON AY.IDREGIMEN = RA.IDREGIMEN " +
-                  "Where COALESCE(P.PRTIENEHIJOS, 0) = 0 " + String.Format("AND P.PRTIPOELEMENTO = {0}", (int)ePRTIPOELEMENTO.ACTUACION) + " GROUP BY RA.IDREGIMEN" + ") NUM_ACT ON RA.IDREGIMEN=NUM_ACT.IDREGIMEN");
+                  "Where COALESCE(P.PRTIENEHIJOS, 0) = 0 " + String.Format("AND P.PRTIPOELEMENTO = {0}", (int)TipoInformacion.Actuacion) + " GROUP BY RA.IDREGIMEN" + ") NUM_ACT ON RA.IDREGIMEN=NUM_ACT.IDREGIMEN");
 
                 // Any extra join text is placed after the fixed joins and before WHERE. It must
                 // start with its own leading space and JOIN keyword.

@@ -535,7 +535,7 @@ namespace GalleTra
         /// <summary>
         /// Guarda los cambios realizados en el regimen de ayudas
         /// </summary>
-        private bool GuardarDatos(bool avisoSinConvocatorias)
+        private bool GuardarDatos(bool avisoSinConvocatorias = true)
         {
             Interprete bd = new Interprete();
             UtilPK auxPK = new UtilPK();
@@ -593,7 +593,7 @@ namespace GalleTra
                     auxPK = new UtilPK();
                     auxPK.nomCampo = "TIPOSUB";
                     auxPK.tipoCampo = TipoCampo.Numerico;
-                    auxPK.valorCampo = TIPOSUBVENCION.CONVENIO;
+                    auxPK.valorCampo = (int)SYRIVO.TELVANOR.Plataforma.TipoAyudas.Convenio;
                     auxPKConds.Add(auxPK);
 
                     if (Utilidades.FormASentenciaSQL(this, "TREGIMENAYUDAS", auxPKData, auxPKConds, ref arrQry[0]))

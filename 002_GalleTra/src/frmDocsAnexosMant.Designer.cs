@@ -862,7 +862,7 @@ namespace GalleTra
             this.dgvDocs.AllowUserToAddRows = false;
             this.dgvDocs.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.dgvDocs.Location = new System.Drawing.Point(10, 64);
-            this.dgvDocs.Size = new System.Drawing.Size(711, 116);
+            this.dgvDocs.Size = new System.Drawing.Size(711, 60);
             this.dgvDocs.Name = "dgvDocs";
             this.dgvDocs.TabIndex = 1;
             this.dgvDocs.ReadOnly = false;
@@ -877,14 +877,15 @@ namespace GalleTra
             this.txtEnlaceExterno.TabIndex = 0;
             this.txtEnlaceExterno.PIPlaceHolder = "Enlace externo";
             this.txtEnlaceExterno.TablaCampo = "docnombreoriginal";
+            this.txtEnlaceExterno.Visible = false;
             // 
             // panelGrid
             // 
             this.panelGrid.Controls.Add(this.panelEx1);
             this.panelGrid.Controls.Add(this.dgvDocs);
             this.panelGrid.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left));
-            this.panelGrid.Location = new System.Drawing.Point(10, 20);
-            this.panelGrid.Size = new System.Drawing.Size(731, 190);
+            this.panelGrid.Location = new System.Drawing.Point(10, 80);
+            this.panelGrid.Size = new System.Drawing.Size(731, 130);
             this.panelGrid.Name = "panelGrid";
             this.panelGrid.TabIndex = 0;
             // 
@@ -892,11 +893,10 @@ namespace GalleTra
             // 
             this.panelEnlaceExterno.Controls.Add(this.txtEnlaceExterno);
             this.panelEnlaceExterno.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left));
-            this.panelEnlaceExterno.Location = new System.Drawing.Point(10, 218);
-            this.panelEnlaceExterno.Size = new System.Drawing.Size(731, 190);
+            this.panelEnlaceExterno.Location = new System.Drawing.Point(10, 20);
+            this.panelEnlaceExterno.Size = new System.Drawing.Size(731, 56);
             this.panelEnlaceExterno.Name = "panelEnlaceExterno";
             this.panelEnlaceExterno.TabIndex = 1;
-            this.panelEnlaceExterno.Visible = false;
             // 
             // panelCabecera
             // 

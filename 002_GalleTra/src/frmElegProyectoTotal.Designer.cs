@@ -559,8 +559,6 @@ namespace GalleTra
             this.Controls.Add(this.txtFecha);
             this.Name = "frmElegProyectoTotal";
             this.Load += new System.EventHandler(this.frmElegProyectoTotal_Load);
-            this.Controls.SetChildIndex(this.btnAceptar, 0);
-            this.Controls.SetChildIndex(this.btnCancelar, 0);
             this.Controls.SetChildIndex(this.txtFecha, 0);
             this.Controls.SetChildIndex(this.usSelConcepto, 0);
             this.Controls.SetChildIndex(this.usSelVerificacion, 0);

@@ -301,8 +301,6 @@ namespace GalleTra
             this.Controls.Add(this.treeGridEx1);
             this.Name = "frmEstructuraPrograma";
             this.Load += new System.EventHandler(this.frmEjesPrograma_Load);
-            this.Controls.SetChildIndex(this.btnAceptar, 0);
-            this.Controls.SetChildIndex(this.btnCancelar, 0);
             this.Controls.SetChildIndex(this.treeGridEx1, 0);
             this.Controls.SetChildIndex(this.btnAnadir, 0);
             this.Controls.SetChildIndex(this.btnAnadirHijo, 0);

@@ -53,6 +53,7 @@ namespace GalleTra
             this.txtFechaDesde.Name = "txtFechaDesde";
             this.txtFechaDesde.Size = new System.Drawing.Size(150, 30);
             this.txtFechaDesde.TabIndex = 1;
+            this.txtFechaDesde.TablaCampo = "FECHADESDE";
             this.txtFechaDesde.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
             // 
             // lblFechaHasta
@@ -70,6 +71,7 @@ namespace GalleTra
             this.txtFechaHasta.Name = "txtFechaHasta";
             this.txtFechaHasta.Size = new System.Drawing.Size(150, 30);
             this.txtFechaHasta.TabIndex = 3;
+            this.txtFechaHasta.TablaCampo = "FECHAHASTA";
             this.txtFechaHasta.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
             // 
             // frmFiltroFechasPersonalizado

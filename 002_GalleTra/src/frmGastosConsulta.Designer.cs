@@ -137,8 +137,6 @@ namespace GalleTra
             this.Name = "frmGastosConsulta";
             this.Text = "Información adicional del gasto";
             this.Load += new System.EventHandler(this.frmGastosConsulta_Load);
-            this.Controls.SetChildIndex(this.btnAceptar, 0);
-            this.Controls.SetChildIndex(this.btnCancelar, 0);
             this.Controls.SetChildIndex(this.dgvDatos, 0);
             ((System.ComponentModel.ISupportInitialize)(this.dgvDatos)).EndInit();
             this.ResumeLayout(false);

@@ -133,7 +133,7 @@ namespace GalleTra {
                         ArrayList erroreslst = IAMessage.ListToArrayList(respuesta, REuropa2020.Instance);
                         AddLog($"{REuropa2020.Instance.GetString("ImportacionExcel_HayErrores")}");
                         IAMessage.MostrarErroresValidacion(this, erroreslst);
-                        foreach (ErrorValidacion item in erroreslst) {
+                        foreach (SYRIVO.TELVANOR.Plataforma.Mensajes.ErrorValidacion item in erroreslst) {
                             // This pairs each converted item with the source error at the same
                             // position, so it relies on ListToArrayList keeping the order and
                             // count of the original list. If the lists differ in length, the index

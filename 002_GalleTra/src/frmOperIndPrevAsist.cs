@@ -146,7 +146,7 @@ namespace GalleTra
                 {
                     if (this != null)
                     {
-                        List<string> controlesDato = base.ControlesDato;
+                        var controlesDato = base.ControlesDato;
                     }
                     else
                     {

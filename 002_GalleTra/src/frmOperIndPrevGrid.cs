@@ -106,7 +106,7 @@ namespace GalleTra
                             new ParametrosGetResponse {key="pipid", value=$"{result.pipid}"}
                         }).First();
 
-                        dgvGrid.UpdateRowData(entitynewkey.ToDataTable());
+                        dgvGrid.UpdateRowData(entitynewkey.ToDataTable(), false);
                     }
 
                     Editar.Dispose();
@@ -720,6 +720,64 @@ namespace GalleTra
                 CargarGrid();
 
                 this.frmOperIndPrevAsist.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Aplica a las previsiones seleccionadas las marcas elegidas en el asistente
+        /// (frmOperIndPrevAsist). Cada control trae su campo en TablaCampo, como en FormADatos
+        /// del mantenimiento.
+        /// </summary>
+        public void Asist_Cambios(List<Control> controles)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            try
+            {
+                foreach (DataGridViewRow fila in TraeSeleccion())
+                {
+                    Prevision prevision = _Prevision.CargarbyID(fila.Cells[PIPID.Name].Value.ToString());
+
+                    foreach (Control control in controles)
+                    {
+                        if (control is usMarcaRevisado revisado)
+                        {
+                            prevision.revisado = (int)revisado.ValorRevisado;
+                            continue;
+                        }
+
+                        iCtrlEdicionEx ctrl = (iCtrlEdicionEx)control;
+                        int? valor = int.TryParse(Convert.ToString(ctrl.ValorEx), out int result) ? result : new int?();
+
+                        switch (ctrl.TablaCampo)
+                        {
+                            case "ENVIADOFONDOS":
+                                prevision.enviadofondos = valor;
+                                break;
+                            case "NOENVIAR":
+                                prevision.noenviar = valor;
+                                break;
+                            case "NOTRANSITAR":
+                                prevision.notransitar = valor;
+                                break;
+                            case "DEVUELTO":
+                                prevision.devuelto = valor;
+                                break;
+                            case "ID_idtestadosprog":
+                                prevision.estado = valor;
+                                break;
+                        }
+                    }
+
+                    _Prevision.Actualizar(prevision, prevision.pipid);
+                }
+            }
+            catch (Exception ex)
+            {
+                IAMessage.Show(this, eTipoIAMessage.Error, ex);
+            }
+            finally
+            {
+                Cursor.Current = Cursors.Default;
             }
         }
 

@@ -102,11 +102,11 @@ namespace GalleTra
         {
             // Every editing control starts enabled only when the permission level is above
             // Lectura; the next line then narrows undo, redo and history further.
-            ucMarcasGenericas.Enabled = usSelOper.Enabled = usSelectorProyectoGasto.Enabled = Detalle.Enabled = btnValidaciones.Enabled = btnDeshacerTrans.Enabled = btnRehacerTrans.Enabled = (PermisoActual > ePerfilLectura.Lectura);
+            ucMarcasGenericas.Enabled = usSelOper.Enabled = usSelectorProyectoGasto.Enabled = Detalle.Enabled = btnValidaciones.Enabled = btnDeshacerTrans.Enabled = btnRehacerTrans.Enabled = (PermisoActual > VarGlobal.PermisoConsulta);
             // Reassigns undo and redo after the previous line, so they also require an existing
             // record; history likewise stays disabled for new records.
-            btnDeshacerTrans.Enabled = btnRehacerTrans.Enabled = btnHistorial.Enabled = (PermisoActual > ePerfilLectura.Lectura) && !_esNuevo;
-            btnAceptar.Visible = btnAceptar.Enabled = PermisoActual > ePerfilLectura.Lectura;
+            btnDeshacerTrans.Enabled = btnRehacerTrans.Enabled = btnHistorial.Enabled = (PermisoActual > VarGlobal.PermisoConsulta) && !_esNuevo;
+            btnAceptar.Visible = btnAceptar.Enabled = PermisoActual > VarGlobal.PermisoConsulta;
 
             usIndicador.Enabled = _esNuevo;
             usIndicador.SelectedIndexChanged += usIndicador_SelectedIndexChanged;

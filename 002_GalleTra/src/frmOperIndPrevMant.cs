@@ -195,7 +195,7 @@ namespace GalleTra
 
             DataTable dtTipo = new DataTable();
             ZalviroUtilidades.LoadFromList<TipoCargaCombo>(dtTipo, TipoComb);
-            ComboBoxHelper.CargaCombo(usIndicador, dtTipo);
+            ComboBoxHelper.CargaCombo(usIndicador, dtTipo, null);
             // With no indicators available, the combo is disabled and the user cannot pick one.
             usIndicador.Enabled = listIndicadores.Count > 0;
 

@@ -100,7 +100,7 @@ namespace GalleTra
 				if (flag4)
 				{
 					dataTable5 = interprete.RecuperaDatos("SELECT * FROM GASTOS WHERE GAPROYECTO IN (" + text + ")").Tables[0];
-					flag5 = dataTable5.Select().Length > 0 && IAMessage.Show(this, REuropa2020.Instance.GetString("PreguntaDeficitFinanciacion"), REuropa2020.Instance.GetString("WarningDetalleGastosSubvencionables53") + Environment.NewLine + REuropa2020.Instance.GetString("WarningDetalleGastosSubvencionables54"), eButtonsIAMessage.YesNo, eIconIAMessage.Question, bAnyadirEspacio: true) == System.Windows.Forms.DialogResult.Yes;
+					flag5 = dataTable5.Select().Length > 0 && IAMessage.Show(this, REuropa2020.Instance.GetString("PreguntaDeficitFinanciacion"), REuropa2020.Instance.GetString("WarningDetalleGastosSubvencionables53") + Environment.NewLine + REuropa2020.Instance.GetString("WarningDetalleGastosSubvencionables54"), eButtonsIAMessage.YesNo, eIconIAMessage.Question, showDetail: true) == System.Windows.Forms.DialogResult.Yes;
 					dataTable6 = interprete.RecuperaDatos("SELECT MIN(G.GAPROYECTO) GAPROYECTO, GC.IDGASTO, MIN(GC.IDCONTRATO) IDCONTRATO, MIN(G.GAIMPELEG) GAIMPELEG FROM GASTO_CONTRATOS GC INNER JOIN GASTOS G ON GC.IDGASTO = G.GAID  GROUP BY GC.IDGASTO HAVING COUNT(GC.IDCONTRATO) = 1").Tables[0];
 					flag6 = dataTable6.AsEnumerable().Where((DataRow x) => prid.Contains(x["GAPROYECTO"].ToString())).Any() && IAMessage.Show(this, REuropa2020.Instance.GetString("PreguntaDeficitFinanciacionGastos"), "", eButtonsIAMessage.YesNo, eIconIAMessage.Question) == System.Windows.Forms.DialogResult.Yes;
 				}
@@ -338,21 +338,21 @@ namespace GalleTra
 				List<string> filtros = new List<string>();
 				List<string> campos = new List<string>();
 				Log.ComponerUpdateMultipleAsistente(array.ToArray(), "PROYECTOS", VarGlobal.nGUsuario, new List<string> { "PRID" }, result, ref campos, ref filtros);
-				Utilidades.UpdateMultiple("PROYECTOS", campos, filtros, bformatoValores: true, bRealizarComillasNulos: true, ref array2);
-				Utilidades.InsertMultiple("PROYCLASIF", "IDPROY, IDITEM, IDTIPO, IDCODN, PORCENTAJE", list2, bSaltarIdentity: true, "NULL", bHaySQLComillasNulos: true, ref array2);
-				Utilidades.InsertMultiple("PROYCLASIF", "IDPROY, IDITEM, IDTIPO, IDCODT, PORCENTAJE", list3, bSaltarIdentity: true, "NULL", bHaySQLComillasNulos: true, ref array2);
-				Utilidades.InsertMultiple("PROYCLASIF", "IDPROY, IDITEM, IDTIPO, IDCODT", list4, bSaltarIdentity: true, "NULL", bHaySQLComillasNulos: true, ref array2);
-				Utilidades.InsertMultiple("PROYCLASIF", "IDPROY, IDITEM, IDTIPO, IDCODN, FECHA, TEXTO", list5, bSaltarIdentity: true, "NULL", bHaySQLComillasNulos: true, ref array2);
-				Utilidades.InsertMultiple("PROYCLASIF", "IDPROY, IDITEM, IDTIPO, TEXTO", list6, bSaltarIdentity: true, "NULL", bHaySQLComillasNulos: true, ref array2);
+				Utilidades.UpdateMultiple("PROYECTOS", campos, filtros, guardaLog: true, bRealizarComillasNulos: true, ref array2);
+				Utilidades.InsertMultiple("PROYCLASIF", "IDPROY, IDITEM, IDTIPO, IDCODN, PORCENTAJE", list2, guardaLog: true, "NULL", bHaySQLComillasNulos: true, ref array2);
+				Utilidades.InsertMultiple("PROYCLASIF", "IDPROY, IDITEM, IDTIPO, IDCODT, PORCENTAJE", list3, guardaLog: true, "NULL", bHaySQLComillasNulos: true, ref array2);
+				Utilidades.InsertMultiple("PROYCLASIF", "IDPROY, IDITEM, IDTIPO, IDCODT", list4, guardaLog: true, "NULL", bHaySQLComillasNulos: true, ref array2);
+				Utilidades.InsertMultiple("PROYCLASIF", "IDPROY, IDITEM, IDTIPO, IDCODN, FECHA, TEXTO", list5, guardaLog: true, "NULL", bHaySQLComillasNulos: true, ref array2);
+				Utilidades.InsertMultiple("PROYCLASIF", "IDPROY, IDITEM, IDTIPO, TEXTO", list6, guardaLog: true, "NULL", bHaySQLComillasNulos: true, ref array2);
 				if (flag2 || flag3)
 				{
-					Utilidades.UpdateMultiple("PRINDPREV", list7, list8, bformatoValores: true, bRealizarComillasNulos: true, ref array2);
-					Utilidades.UpdateMultiple("PRPOLITICA", list9, list10, bformatoValores: true, bRealizarComillasNulos: true, ref array2);
+					Utilidades.UpdateMultiple("PRINDPREV", list7, list8, guardaLog: true, bRealizarComillasNulos: true, ref array2);
+					Utilidades.UpdateMultiple("PRPOLITICA", list9, list10, guardaLog: true, bRealizarComillasNulos: true, ref array2);
 				}
 				if (flag4)
 				{
-					Utilidades.UpdateMultiple("GASTOS", list11, list12, bformatoValores: true, bRealizarComillasNulos: true, ref array2);
-					Utilidades.UpdateMultiple("GASTO_CONTRATOS", list13, list14, bformatoValores: true, bRealizarComillasNulos: true, ref array2);
+					Utilidades.UpdateMultiple("GASTOS", list11, list12, guardaLog: true, bRealizarComillasNulos: true, ref array2);
+					Utilidades.UpdateMultiple("GASTO_CONTRATOS", list13, list14, guardaLog: true, bRealizarComillasNulos: true, ref array2);
 				}
 				interprete.EjecutaSentenciasEnTransaccion(array2);
 				return true;

@@ -292,8 +292,6 @@ namespace GalleTra
             this.Controls.SetChildIndex(this.btnAccionesExcluidas, 0);
             this.Controls.SetChildIndex(this.btnCondicionesExclusion, 0);
             this.Controls.SetChildIndex(this.txtCambiosVentana, 0);
-            this.Controls.SetChildIndex(this.btnAceptar, 0);
-            this.Controls.SetChildIndex(this.btnCancelar, 0);
             this.tabOperacion.ResumeLayout(false);
             this.tpgDatGen.ResumeLayout(false);
             this.panel1.ResumeLayout(false);

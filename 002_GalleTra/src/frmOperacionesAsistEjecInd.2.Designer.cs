@@ -3199,8 +3199,6 @@ namespace GalleTra
             this.Controls.SetChildIndex(this.chkEdicionValores, 0);
             this.Controls.SetChildIndex(this.lblValoresInfo, 0);
             this.Controls.SetChildIndex(this.lblUnidadesText, 0);
-            this.Controls.SetChildIndex(this.btnAceptar, 0);
-            this.Controls.SetChildIndex(this.btnCancelar, 0);
             this.Controls.SetChildIndex(this.txtObs, 0);
             this.pnlDesglose.ResumeLayout(false);
             this.groupBoxEx2.ResumeLayout(false);

@@ -1,3 +1,4 @@
+using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.BD;
 using SYRIVO.TELVANOR.Plataforma.Controles;
@@ -38,7 +39,7 @@ namespace GalleTra
                     int idInd = Utilidades.ObjAEntero(cboIndicador.ValorEx);
                     DataTable dtInd = BD.RecuperaDatos("SELECT * FROM IndGes WHERE IGCIND = " + idInd + " ORDER BY IGFECHA DESC", true).Tables[0];
                     DataTable dtIndAuto = BD.RecuperaDatos("SELECT * FROM INDGENERICOS").Tables[0];
-                    DataTable dtGruposTrs = BD.RecuperaDatos("SELECT ID, IDTIPO, IDELEMENTO, IDTERCERO FROM GRUPO_TERCEROS WHERE IDTIPO = " + (int)eTIPOSEXTQUICK.e_Ind_Gest).Tables[0];
+                    DataTable dtGruposTrs = BD.RecuperaDatos("SELECT ID, IDTIPO, IDELEMENTO, IDTERCERO FROM GRUPO_TERCEROS WHERE IDTIPO = " + (int)TipoInformacion.DefinicionIndicadores).Tables[0];
                     bool indAuto = Funciones.IndicadorValorAuto(Utilidades.ObjAEntero(cboIndicador.ValorEx), dtIndAuto, BD);
                     // Both the manual-entry flag and an automatically calculated indicator: the
                     // user must confirm that the typed values will override the calculation, since
@@ -130,7 +131,7 @@ namespace GalleTra
                             dc["IDOPER"] = row.Cells["PRID"].Value.ToString();
                             dc["CP"] = VarGlobal.nGPrograma;
                             dc["ESTADO"] = VarGlobal.estadoEdicion;
-                            dc["CODIGO"] = ((VarGlobal.nGFondo == (int)eGFondo.eG_ITI) && (VarGlobal.numComunidad != 11) ? REuropa2020.Instance.GetString("TextoTransIP") : REuropa2020.Instance.GetString("TextoComunicado")) + " " + Utilidades.ObjAFechaCorta(fecha);
+                            dc["CODIGO"] = ((VarGlobal.nGFondo == (int)Tipos.Fondos.ITI) && (VarGlobal.numComunidad != 11) ? REuropa2020.Instance.GetString("TextoTransIP") : REuropa2020.Instance.GetString("TextoComunicado")) + " " + Utilidades.ObjAFechaCorta(fecha);
                             dc["FCOMUNICADO"] = fecha;
                             dtOperCertif.Rows.Add(dc);
                         }
@@ -198,13 +199,13 @@ namespace GalleTra
                         // delete is queued either.
                         if (!String.IsNullOrEmpty(sbIdTercero))
                         {
-                            deleteCol.Add("IDTIPO = " + (int)eTIPOSEXTQUICK.e_Ind_Gest + " AND IDELEMENTO = '" + dr["IGID"].ToString() + "'");
+                            deleteCol.Add("IDTIPO = " + (int)TipoInformacion.DefinicionIndicadores + " AND IDELEMENTO = '" + dr["IGID"].ToString() + "'");
                             // New link IDs come from the MAX(ID) read once before the loop and are
                             // incremented locally, so each row in this batch gets a distinct ID.
                             // Example: with MAX(ID) = 40, three linked operations get 40, 41 and
                             // 42 in turn. The tercero ID has its quotes doubled because it is
                             // spliced into SQL text.
-                            insertCol.Add(grIdSgte++ + ", " + (int)eTIPOSEXTQUICK.e_Ind_Gest + ", '" + dr["IGID"].ToString() + "', '" + sbIdTercero.Replace("'", "''") + "'");
+                            insertCol.Add(grIdSgte++ + ", " + (int)TipoInformacion.DefinicionIndicadores + ", '" + dr["IGID"].ToString() + "', '" + sbIdTercero.Replace("'", "''") + "'");
                         }
                         AsistenteHelper.ActualizaRow(cs, dr);
                         if (chkEdicionValores.Checked)
@@ -314,13 +315,13 @@ namespace GalleTra
                     // wipe the link just added.
                     Utilidades.DeleteMultiple("GRUPO_TERCEROS", deleteCol);
 
-                    Log.ComponerSentenciasDataTable(dtOperCertif, "OPER_CERTIF_INDIC", ref sentencias, new List<string> { "ID" });
-                    Log.ComponerSentenciasDataTable(dtInd, "IndGes", ref sentencias, new List<string> { "IGID" });
+                    Log.ComponerSentenciasDataTable(dtOperCertif, "OPER_CERTIF_INDIC", ref sentencias, new List<string> { "ID" }, true);
+                    Log.ComponerSentenciasDataTable(dtInd, "IndGes", ref sentencias, new List<string> { "IGID" }, true);
 
                     Utilidades.InsertMultiple("GRUPO_TERCEROS", "ID, IDTIPO, IDELEMENTO, IDTERCERO", insertCol, true, "NULL", true, ref sentencias);
                     // Saves any changes made to dtGruposTrs, which is passed into the automatic
                     // calculation at line 255.
-                    Log.ComponerSentenciasDataTable(dtGruposTrs, "GRUPO_TERCEROS", ref sentencias, new List<string> { "ID" });
+                    Log.ComponerSentenciasDataTable(dtGruposTrs, "GRUPO_TERCEROS", ref sentencias, new List<string> { "ID" }, true);
 
                     // Everything queued above (deletes, then communications, then indicator rows,
                     // then the new GRUPO_TERCEROS links) runs in one transaction, so a failure

@@ -388,7 +388,7 @@ namespace GalleTra
                 return;
             }
             // The selector allows several applications to be picked for the operations.
-            frmSeleccionGrid selec = new frmSeleccionGrid(this._intLinea, this._intGestor, multiSelect: true, isOperacionSelec: true);
+            frmSeleccionGrid selec = new frmSeleccionGrid(this._intLinea, this._intGestor) { Seleccion = TipoSeleccion.Multiple };
             this.usSelSolicitud.Seleccionar(selec, "");
             selec.Dispose();
         }

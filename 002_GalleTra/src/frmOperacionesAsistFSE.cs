@@ -470,13 +470,13 @@ namespace GalleTra
 				datosTabla.Titulo = REuropa2020.Instance.GetString("Organismos");
 				datosTabla.NombreTabla = "TORGANOS";
 				datosTabla.CampoId = "IDORGANO";
-				list.Add(TablaMantHelper.AddCampoTablaMant("IDORGANO", REuropa2020.Instance.GetString("ColumnIdent"), isHidden: true));
+				list.Add(TablaMantHelper.AddCampoTablaMant("IDORGANO", REuropa2020.Instance.GetString("ColumnIdent"), true));
 				datosTabla.Clave = list;
 				list = new List<CampoTabla>();
 				list.Add(TablaMantHelper.AddCampoTablaMant("COD_ORGANO", REuropa2020.Instance.GetString("Codigo")));
-				list.Add(TablaMantHelper.AddCampoTablaMant("NOMBRE_ORGANO", REuropa2020.Instance.GetString("TextoNombre"), isMandatory: false, isAutoSize: true));
+				list.Add(TablaMantHelper.AddCampoTablaMant("NOMBRE_ORGANO", REuropa2020.Instance.GetString("TextoNombre"), false, true));
 				list.Add(TablaMantHelper.AddCheckTablaMant("ACTIVO", REuropa2020.Instance.GetString("ColumnACTIVO")));
-				list.Add(TablaMantHelper.AddCampoTablaMant("CP", REuropa2020.Instance.GetString("ColumnProg"), isHidden: true));
+				list.Add(TablaMantHelper.AddCampoTablaMant("CP", REuropa2020.Instance.GetString("ColumnProg"), true));
 				datosTabla.Campos = list;
 				frmMantTabla.CampoPrograma = "CP";
 				frmMantTabla.datosTabla = datosTabla;
@@ -556,11 +556,11 @@ namespace GalleTra
 				}
 				datosTabla.NombreTabla = "TDICCIONARIO";
 				datosTabla.CampoId = "ID";
-				list.Add(TablaMantHelper.AddCampoTablaMant("ID", REuropa2020.Instance.GetString("ColumnIdent"), isHidden: true));
+				list.Add(TablaMantHelper.AddCampoTablaMant("ID", REuropa2020.Instance.GetString("ColumnIdent"), true));
 				datosTabla.Clave = list;
 				list = new List<CampoTabla>();
 				list.Add(TablaMantHelper.AddCampoTablaMant("CODIGOT", REuropa2020.Instance.GetString("Codigo")));
-				list.Add(TablaMantHelper.AddCampoTablaMant("DESCRIPCION", REuropa2020.Instance.GetString("ColumnDESCRIPCION"), isMandatory: false, isAutoSize: true));
+				list.Add(TablaMantHelper.AddCampoTablaMant("DESCRIPCION", REuropa2020.Instance.GetString("ColumnDESCRIPCION"), false, true));
 				list.Add(TablaMantHelper.AddCheckTablaMant("ACTIVO", REuropa2020.Instance.GetString("ColumnACTIVO")));
 				list.Add(TablaMantHelper.AddCampoTablaMant("IDTIPO", REuropa2020.Instance.GetString("TextoTipo")));
 				list.Add(TablaMantHelper.AddCheckTablaMant("CP", REuropa2020.Instance.GetString("SoloParaEstePrograma")));
@@ -609,7 +609,7 @@ namespace GalleTra
 			// in a single warning.
 			if (text.Length > 0)
 			{
-				IAMessage.Show(this, REuropa2020.Instance.GetString("WarningOperacionNoGuardada"), text);
+				IAMessage.Show(this, REuropa2020.Instance.GetString("WarningOperacionNoGuardada"), text, eButtonsIAMessage.OK, eIconIAMessage.Information);
 				return false;
 			}
 			return true;

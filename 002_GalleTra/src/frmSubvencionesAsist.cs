@@ -168,7 +168,7 @@ namespace GalleTra
                 // inicializar título de los datos generales del Régimen de Ayudas
                 encabezadoPestaña.PITitulo = tabContol.SelectedTab.Text;
                 // The FEDER aid impact field applies only when the global fund is FEDER.
-                cbCodeIAF.Visible = VarGlobal.nGFondo == (int)eTipoFondo.FEDER;
+                cbCodeIAF.Visible = VarGlobal.nGFondo == (int)Tipos.Fondos.FEDER;
             }
             catch (Exception ex)
             {
@@ -341,7 +341,7 @@ namespace GalleTra
         {
             try
             {
-                frmMunicipiosMant frm = new frmMunicipiosMant(true);
+                frmMunicipiosMant frm = new frmMunicipiosMant(true, true);
 
                 // The municipality form is opened as a modal owned by the parent form. Only an OK
                 // result with at least one row changes the selector.
@@ -430,8 +430,8 @@ namespace GalleTra
                 .ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(
                     VarGlobal.nGPrograma.ToString(),
                     ((int)Tipos.TDiccionario.TipoSubvencion).ToString())
-                .Where(x => x.idtdiccionario != (int)Tipos.eTipoIntervencion.Ninguno).OrderBy(x => x.codigot).ToList();
-            // The "Ninguno" intervention type is excluded and the rest are sorted by code.
+                .Where(x => x.idtdiccionario != (int)TipoAyudas.Convenio).OrderBy(x => x.codigot).ToList();
+            // The agreement type (854) is excluded and the rest are sorted by code.
             ComboBoxHelper.CargaComboBackend(cbTipoSub, citTipoIntervencion, "", "codigot", "codigot", "clave");
 
             Tipos tConcurrencia = new Tipos(Tipos.TipoaCargar.TipoConcurrencia, true);

@@ -230,7 +230,7 @@ namespace GalleTra
                 {
                     // Reached when the selection is empty or contains a row outside the editing
                     // state.
-                    IAMessage.Show(this, REuropa2020.Instance.GetString("WarningSeleccionFilas"));
+                    IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("WarningSeleccionFilas"), eIconIAMessage.Alerta);
                 }
             }
             catch (Exception ex)

@@ -83,7 +83,7 @@ namespace GalleTra
             encabezadoPestaña.PITitulo = tabContol.SelectedTab.Text;
             
             // Refresca los campos visuales del formulario que dependen del programa
-            panelCodeIAF.Visible = VarGlobal.nGFondo == (int)TipoFondo.IAF;
+            panelCodeIAF.Visible = VarGlobal.nGFondo == (int)Tipos.Fondos.FEDER;
             
             // Refresco el estado de los controles del usuario
             btnVerOpe.Enabled = VarGlobal.dtPermisos.Select("IDTIPO = '71' AND EJECUCION = 1").Any();

@@ -802,8 +802,6 @@ namespace GalleTra
             this.Controls.SetChildIndex(this.groupBoxEx1, 0);
             this.Controls.SetChildIndex(this.groupBoxEx2, 0);
             this.Controls.SetChildIndex(this.cboPersona, 0);
-            this.Controls.SetChildIndex(this.btnAceptar, 0);
-            this.Controls.SetChildIndex(this.btnCancelar, 0);
             this.Controls.SetChildIndex(this.cboInformacionIVA, 0);
             this.groupBoxEx1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.txtLocalidad)).EndInit();

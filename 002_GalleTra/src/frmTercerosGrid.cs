@@ -57,7 +57,7 @@ namespace GalleTra
             }
             catch (Exception ex)
             {
-                this.Show(eTipoIAMessage.error, ex);
+                IAMessage.Show(this, eTipoIAMessage.error, ex);
             }
         }
 
@@ -83,7 +83,7 @@ namespace GalleTra
             }
             catch (Exception ex)
             {
-                this.Show(eTipoIAMessage.error, ex);
+                IAMessage.Show(this, eTipoIAMessage.error, ex);
             }
         }
 
@@ -117,7 +117,7 @@ namespace GalleTra
             }
             catch (Exception exception)
             {
-                this.Show(eTipoIAMessage.error, exception);
+                IAMessage.Show(this, eTipoIAMessage.error, exception);
             }
             finally
             {
@@ -142,7 +142,7 @@ namespace GalleTra
             }
             catch (Exception ex)
             {
-                this.Show(eTipoIAMessage.error, ex);
+                IAMessage.Show(this, eTipoIAMessage.error, ex);
             }
         }
 
@@ -202,11 +202,11 @@ namespace GalleTra
                 // Restores the cursor before showing the error so it is not left busy behind the
                 // message.
                 Cursor.Current = Cursors.Default;
-                this.MostrarError(restEx);
+                IAMessage.MostrarError(this, restEx);
             }
             catch (Exception exception)
             {
-                this.Show(eTipoIAMessage.error, exception);
+                IAMessage.Show(this, eTipoIAMessage.error, exception);
             }
         }
 

@@ -135,7 +135,7 @@ namespace GalleTra
                     // A new party is created; otherwise the existing one is updated under
                     // _idTercero. Validation errors come back in listErrores instead of as an
                     // exception.
-                    Tercero tercero_update = _bNuevo ? _terceroRepository.Crear(tercero) : _terceroRepository.Actualizar(tercero, _idTercero);
+                    TerceroGetFull tercero_update = _bNuevo ? _terceroRepository.Crear(tercero) : _terceroRepository.Actualizar(tercero, _idTercero);
 
                     // Comprobamos si el guardado ha devuelto errores
                     if (tercero_update.listErrores == null || !tercero_update.listErrores.Any())

@@ -70,6 +70,7 @@ namespace Backend
         {
             RegistrarAdministracion();
             RegistrarCalculos();
+            RegistrarListados();
         }
 
         /// <summary>The tables (other than the given one) with a row whose columns of these names hold these values.</summary>

@@ -213,12 +213,33 @@ namespace Backend
             if (ruta == null || !File.Exists(ruta)) return Respuesta.SinDatos();
             var bytes = File.ReadAllBytes(ruta);
             var nombre = (string)fila["filename"] ?? Path.GetFileName(ruta);
-            var tipo = System.Web.MimeMapping.GetMimeMapping(nombre);
+            var tipo = TipoMime(nombre);
             return Json(new DocumentoDownload
             {
                 headers = new Headers { ContentType = tipo },
                 body = new Body { file = new[] { Convert.ToBase64String(bytes) }, fileName = new[] { nombre }, contentType = new[] { tipo }, size = new[] { bytes.Length } }
             });
+        }
+
+        /// <summary>The content type of a file name (by its extension).</summary>
+        private static string TipoMime(string nombre)
+        {
+            switch (Path.GetExtension(nombre ?? "").ToLowerInvariant())
+            {
+                case ".pdf": return "application/pdf";
+                case ".doc": return "application/msword";
+                case ".docx": return "application/vnd.openxmlformats-officedocument.wordprocessingml.document";
+                case ".xls": return "application/vnd.ms-excel";
+                case ".xlsx": return "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet";
+                case ".odt": return "application/vnd.oasis.opendocument.text";
+                case ".txt": return "text/plain";
+                case ".xml": return "text/xml";
+                case ".htm": case ".html": return "text/html";
+                case ".png": return "image/png";
+                case ".jpg": case ".jpeg": return "image/jpeg";
+                case ".zip": return "application/zip";
+                default: return "application/octet-stream";
+            }
         }
 
         /// <summary>Where uploaded files are kept (BACKEND_DOCUMENTOS, else a folder in the temp directory).</summary>

@@ -165,8 +165,7 @@ namespace Backend
                 var valor = Uri.UnescapeDataString(s);
                 if (!(valor.StartsWith("{") && valor.EndsWith("}"))) p.Segmentos.Add(valor);
             }
-            var consulta = System.Web.HttpUtility.ParseQueryString(r.Url.Query);
-            foreach (string clave in consulta.AllKeys.Where(k => k != null)) p.Parametros[clave] = consulta[clave];
+            foreach (var par in Pares(r.Url.Query)) p.Parametros[par.Key] = par.Value;
             byte[] datos;
             using (var ms = new MemoryStream()) { r.InputStream.CopyTo(ms); datos = ms.ToArray(); }
             var tipo = r.ContentType ?? "";
@@ -174,12 +173,27 @@ namespace Backend
                 LeerMultiparte(p, datos, tipo);
             else if (tipo.StartsWith("application/x-www-form-urlencoded", StringComparison.OrdinalIgnoreCase))
             {
-                var campos = System.Web.HttpUtility.ParseQueryString(Encoding.UTF8.GetString(datos));
-                foreach (string clave in campos.AllKeys.Where(k => k != null)) p.Parametros[clave] = campos[clave];
+                foreach (var par in Pares(Encoding.UTF8.GetString(datos))) p.Parametros[par.Key] = par.Value;
             }
             else
                 p.Cuerpo = Encoding.UTF8.GetString(datos);
             return p;
+        }
+
+        /// <summary>
+        /// "a=1&amp;b=x+y" (query or form-urlencoded) as pairs. Not System.Web's parser: on Mono, loading System.Web's
+        /// runtime replaces the process's configuration system, and the program hosting this server in-process loses its appSettings.
+        /// </summary>
+        private static IEnumerable<KeyValuePair<string, string>> Pares(string texto)
+        {
+            foreach (var par in (texto ?? "").TrimStart('?').Split('&'))
+            {
+                if (par.Length == 0) continue;
+                int igual = par.IndexOf('=');
+                string clave = Uri.UnescapeDataString((igual < 0 ? par : par.Substring(0, igual)).Replace('+', ' '));
+                string valor = igual < 0 ? "" : Uri.UnescapeDataString(par.Substring(igual + 1).Replace('+', ' '));
+                yield return new KeyValuePair<string, string>(clave, valor);
+            }
         }
 
         /// <summary>

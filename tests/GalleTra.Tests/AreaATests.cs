@@ -1,15 +1,20 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Windows.Forms;
 using Backend;
 using GalleTra;
+using SYRIVO.TELVANOR.Plataforma;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
+using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
+using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using Xunit;
 
 namespace GalleTra.Tests
@@ -58,6 +63,76 @@ namespace GalleTra.Tests
             VarGlobal.Idioma = 1;
             VarGlobal.EmployeeFrw3940 = new UsuariosRepository().ConsultarEmployeePorIdemployee("1");
             RolesHelper.EstadosRol(VarGlobal.nGRol);
+            // The program runs on Spanish Windows: numbers and dates in the screens follow es-ES.
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
+        }
+
+        /// <summary>
+        /// Runs a user step with a watcher that closes any message the program puts up (IAMessageForm /
+        /// IAErroresForm, modal) and records unhandled exceptions, so a message fails the test (with its text) instead of blocking it.
+        /// </summary>
+        private static void SinMensajes(Action paso)
+        {
+            var mensajes = new List<string>();
+            using (var vigia = new System.Windows.Forms.Timer { Interval = 300 })
+            {
+                vigia.Tick += (o, e) =>
+                {
+                    foreach (Form abierto in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (abierto is IAMessageForm || abierto is IAErroresForm)
+                        {
+                            mensajes.Add(Textos(abierto));
+                            abierto.DialogResult = DialogResult.Cancel;
+                            abierto.Close();
+                        }
+                    }
+                };
+                // An exception the screen leaves unhandled (Mono ends the application on it when nobody listens).
+                System.Threading.ThreadExceptionEventHandler excepcion = (o, e) => mensajes.Add(e.Exception.ToString());
+                Application.ThreadException += excepcion;
+                vigia.Start();
+                try
+                {
+                    paso();
+                    Application.DoEvents();
+                }
+                finally
+                {
+                    vigia.Stop();
+                    Application.ThreadException -= excepcion;
+                }
+            }
+            Assert.True(mensajes.Count == 0, "The screen showed: " + string.Join(" | ", mensajes));
+        }
+
+        /// <summary>Opens the screen (Show runs its Load).</summary>
+        private static void Abrir(Form form)
+        {
+            SinMensajes(form.Show);
+        }
+
+        /// <summary>A control of the screen, by its field name.</summary>
+        private static T Control<T>(Form form, string nombre)
+        {
+            for (Type t = form.GetType(); t != null; t = t.BaseType)
+            {
+                var campo = t.GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (campo != null)
+                    return (T)campo.GetValue(form);
+            }
+            throw new ArgumentException(nombre);
+        }
+
+        /// <summary>The maintenance form's Aceptar button, as the user presses it.</summary>
+        private static void PulsarAceptar(WinBaseMant mant)
+        {
+            SinMensajes(() => typeof(WinBaseMant).GetMethod("btnAceptar_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(mant, new object[] { mant, EventArgs.Empty }));
+        }
+
+        private static string Textos(Control control)
+        {
+            return string.Join(" ", new[] { control.Text }.Concat(control.Controls.Cast<Control>().Select(Textos)).Where(t => !string.IsNullOrWhiteSpace(t)));
         }
 
         /// <summary>The grid's rows as the user sees them, one column.</summary>
@@ -82,10 +157,13 @@ namespace GalleTra.Tests
         {
             using (var grid = new frmEstadosGrid())
             {
-                grid.Show();
-                Application.DoEvents();
+                Abrir(grid);
                 Assert.Contains("En edición", Columna(grid, "NOMBRE"));
             }
+            using (var mant = new frmEstadosMant(1))
+                Abrir(mant);
+            using (var mapa = new frmMapaTransiciones())
+                Abrir(mapa);
         }
 
         [Fact]
@@ -93,10 +171,11 @@ namespace GalleTra.Tests
         {
             using (var grid = new frmRolesGrid())
             {
-                grid.Show();
-                Application.DoEvents();
+                Abrir(grid);
                 Assert.Contains("Administrador", Columna(grid, "description"));
             }
+            using (var mant = new frmRolesMant(1, VarGlobal.nGPrograma, false))
+                Abrir(mant);
         }
 
         [Fact]
@@ -104,10 +183,11 @@ namespace GalleTra.Tests
         {
             using (var grid = new frmTipoValidacionGrid())
             {
-                grid.Show();
-                Application.DoEvents();
+                Abrir(grid);
                 Assert.NotNull(grid.Grid.DataSource);
             }
+            using (var mant = new frmTipoValidacionMant(0, false))
+                Abrir(mant);
         }
 
         [Fact]
@@ -115,10 +195,18 @@ namespace GalleTra.Tests
         {
             using (var grid = new frmProgramasGrid())
             {
-                grid.Show();
-                Application.DoEvents();
+                Abrir(grid);
                 Assert.Contains("Programa FEDER", Columna(grid, "PRNOMBRE"));
             }
+            // The programme's options as its maintenance screen saves them (the seed leaves MOSTRARIBAN empty and
+            // CONFIGURACION with 10 of its 13 positions).
+            Sql("UPDATE PROGRAMAS SET MOSTRARIBAN = COALESCE(MOSTRARIBAN, FALSE), CONFIGURACION = RPAD(CONFIGURACION, 13, '0') WHERE CP = 1");
+            using (var mant = new frmProgramasMant(1))
+                Abrir(mant);
+            using (var crear = new frmProgramasCrear())
+                Abrir(crear);
+            using (var zonas = new frmZonasActuacionGrid())
+                Abrir(zonas);
         }
 
         [Fact]
@@ -127,27 +215,70 @@ namespace GalleTra.Tests
             new EstructuraRepository().Crear(new Estructura { codigo = "EJE1", descripcion = "Eje de prueba", nivel = 1, orden = 1, cp = new Programas { cp = 1 }, activo = 1 });
             using (var grid = new frmEstructuraProgramaGrid())
             {
-                grid.Show();
-                Application.DoEvents();
+                Abrir(grid);
                 Assert.Contains("EJE1", Columna(grid, "CODIGO_NIVEL"));
             }
+            using (var mant = new frmEstructuraProgramaMant(0))
+                Abrir(mant);
         }
 
         [Fact]
-        public void J10_Listas_LasRejillasDeListasYPreguntasSeCargan()
+        public void J7_LineasDeActuacion_LaRejillaYLaFichaSeAbren()
         {
+            using (var grid = new frmLineasActuacionGrid(VarGlobal.nGPrograma) { NumProceso = 86 })
+            {
+                Abrir(grid);
+                Assert.NotNull(grid.Grid.DataSource);
+            }
+            using (var mant = new frmLineasActuacionMant(VarGlobal.nGPrograma, 0))
+                Abrir(mant);
+        }
+
+        [Fact]
+        public void J8_Indicadores_LaRejillaYLaFichaSeAbren()
+        {
+            using (var grid = new frmIndGenericosGrid { TipoVentana = TipoVentataGrid.Mantenimiento })
+            {
+                Abrir(grid);
+                Assert.NotNull(grid.Grid.DataSource);
+            }
+            using (var mant = new frmIndGenericosMant(0))
+                Abrir(mant);
+        }
+
+        [Fact]
+        public void J9_Gestores_LaRejillaMuestraLosGestoresYLaFichaSeAbre()
+        {
+            Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, GEREF, CP) VALUES (8701, 'G87', 'Gestor de prueba', 'REF87', 1)");
+            using (var grid = new frmGestoresGrid())
+            {
+                Abrir(grid);
+                Assert.Contains("Gestor de prueba", Columna(grid, "genombre"));
+            }
+            using (var mant = new frmGestoresMant(0))
+                Abrir(mant);
+        }
+
+        [Fact]
+        public void J10_Listas_LaRejillaMuestraLasListasYLaDePreguntasAbreLaLista()
+        {
+            // A check-list of operations: its location is the dictionary entry of that kind of element.
+            Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (401, 0, 'Operaciones', 1) ON CONFLICT DO NOTHING;"
+                + "INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION) VALUES (8901, 1, 'Lista de prueba', 1, 1, 1, 1, 0, 401)");
             using (var listas = new frmListasGrid())
             {
-                listas.Show();
-                Application.DoEvents();
-                Assert.NotNull(listas.Grid.DataSource);
+                Abrir(listas);
+                Assert.Contains("Lista de prueba", Columna(listas, "NOMLISTA"));
             }
-            using (var preguntas = new frmPreguntaGrid(0, TipoLista.Lista))
+            using (var preguntas = new frmPreguntaGrid(8901, TipoLista.Lista))
             {
-                preguntas.Show();
-                Application.DoEvents();
+                Abrir(preguntas);
                 Assert.NotNull(preguntas.Grid.DataSource);
             }
+            using (var lista = new frmListasMant(8901, 0, TipoLista.Lista))
+                Abrir(lista);
+            using (var pregunta = new frmPreguntaMant(0, 8901, TipoLista.Lista))
+                Abrir(pregunta);
         }
 
         [Fact]
@@ -158,20 +289,39 @@ namespace GalleTra.Tests
             {
                 tabla.TipoTablaDiccionario = 16;
                 tabla.datosTabla = TablaMantHelper.ConfigTabActividadEconomica();
-                tabla.Show();
-                Application.DoEvents();
+                Abrir(tabla);
                 Assert.Contains("Agricultura de prueba", Columna(tabla, "DESCRIPCION"));
             }
+            using (var municipios = new frmMunicipiosMant(false, false))
+                Abrir(municipios);
         }
 
         [Fact]
-        public void J3_Usuarios_LaRejillaMuestraLosUsuarios()
+        public void J3_Usuarios_LaRejillaMuestraLosUsuariosYElAltaVuelveAEllaYALaBase()
         {
             using (var grid = new frmUsuariosGrid())
             {
-                grid.Show();
-                Application.DoEvents();
-                Assert.Contains("ADMIN", Columna(grid, "code"));
+                Abrir(grid);
+                Assert.Contains("admin", Columna(grid, "code").Select(c => c.ToLower()));
+
+                // Añadir: the detail form for a new user (id 0) of the current programme.
+                var mant = new frmUsuariosMant(0, VarGlobal.nGPrograma);
+                Abrir(mant);
+                Control<TextBoxEx>(mant, "txtLogin").Text = "PGARCIA";
+                Control<TextBoxEx>(mant, "txtNombre").Text = "Pilar";
+                Control<TextBoxEx>(mant, "txtApellido1").Text = "García";
+                Control<TextBoxEx>(mant, "txtEmail").Text = "pgarcia@example.org";
+                Control<TextBoxEx>(mant, "txtFInicial").Text = "01/01/2024";
+                PulsarAceptar(mant);
+
+                Assert.True(mant.IsDisposed || !mant.Visible);
+                Assert.Equal(DialogResult.OK, mant.DialogResult);
+                Assert.Equal("Pilar", bd.Valor("SELECT e.NAME FROM TUSUARIOS u JOIN EMPLOYEE e ON CAST(e.ID AS VARCHAR) = u.IDEMPLOYEEFW3940 WHERE u.TULOGIN = 'pgarcia'"));
+            }
+            using (var grid = new frmUsuariosGrid())
+            {
+                Abrir(grid);
+                Assert.Contains("pgarcia", Columna(grid, "code"));
             }
         }
     }

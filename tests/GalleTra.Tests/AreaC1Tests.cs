@@ -55,6 +55,8 @@ namespace GalleTra.Tests
             VarGlobal.nGRol = 1;
             VarGlobal.nGNodo = 1;
             VarGlobal.Idioma = 1;
+            VarGlobal.EmployeeFrw3940 = new UsuariosRepository().ConsultarEmployeePorIdemployee("1");
+            RolesHelper.EstadosRol(VarGlobal.nGRol);
         }
 
         /// <summary>
@@ -75,15 +77,24 @@ namespace GalleTra.Tests
                     }
                 };
                 vigia.Start();
-                accion();
-                Application.DoEvents();
+                try
+                {
+                    accion();
+                    Application.DoEvents();
+                }
+                catch (Exception ex)
+                {
+                    throw new Exception(string.Join(Environment.NewLine, mensajes), ex);
+                }
             }
             return mensajes;
         }
 
         private static T Control<T>(Form form, string nombre) where T : Control
         {
-            return (T)form.Controls.Find(nombre, true).Single();
+            var encontrados = form.Controls.Find(nombre, true);
+            Assert.True(encontrados.Length == 1, nombre + ": " + encontrados.Length);
+            return (T)encontrados[0];
         }
 
         private static string[] Columna(WinBaseGrid grid, string columna)
@@ -118,6 +129,36 @@ namespace GalleTra.Tests
                 Application.DoEvents();
                 Assert.Contains(codigo, Columna(grid, "IDCSOFONDOS"));
             }
+        }
+
+        [Fact]
+        public void J17_FicheroDeOperaciones_LaRejillaMuestraLaOperacionYLaFichaLaAbre()
+        {
+            string prid = "OPE-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (var con = bd.ConexionDirecta())
+            using (var cmd = new Npgsql.NpgsqlCommand("INSERT INTO PROYECTOS (PRID, COD_OPERACION, PRNOMBRE, ESTADO, PRBAJA, PRTIPOELEMENTO, CP, IDNODEFW3940) VALUES (@id, @id, 'Operación de prueba', 1, 0, 401, 1, 1)", con))
+            {
+                cmd.Parameters.AddWithValue("id", prid);
+                cmd.ExecuteNonQuery();
+            }
+
+            var mensajes = SinMensajesModales(() =>
+            {
+                using (var grid = new frmOperacionesGrid(0, 0, false, false, 401, false))
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    Assert.Contains(prid, Columna(grid, "PRID"));
+                }
+                using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    Assert.Equal(prid, ficha.Identificador);
+                    Assert.Contains(ficha.Controls.Find("txtNombre", true).Cast<Control>(), c => c.Text == "Operación de prueba");
+                }
+            });
+            Assert.Empty(mensajes);
         }
     }
 }

@@ -4,6 +4,7 @@ using System.Configuration;
 using System.IdentityModel.Tokens.Jwt;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading.Tasks;
 using Backend;
 using CefSharp.WinForms;
@@ -28,6 +29,8 @@ namespace GalleTra.Tests
         private static ServidorBackend servidor;
         private static string baseDatosServida;
         private static readonly object cerrojo = new object();
+        private static ChromiumWebBrowser navegador;
+        private static string raiz;
 
         public BackendTests(BaseDatosFixture fixture)
         {
@@ -41,13 +44,11 @@ namespace GalleTra.Tests
                     servidor.Start(puerto, "Host=" + BaseDatosFixture.Servidor + ";Port=" + BaseDatosFixture.Puerto + ";Database=" + fixture.NombreBD
                         + ";Username=" + BaseDatosFixture.Usuario + ";Password=" + BaseDatosFixture.Clave, "admin-kc-sub", "ADMIN");
                     baseDatosServida = fixture.NombreBD;
-                    // The program's settings (002_GalleTra/App.config keys) pointed at the hosted server, then loaded as the start does.
-                    string raiz = "http://127.0.0.1:" + puerto;
-                    Ajuste("rutaBackend", raiz + "/");
-                    Ajuste("KCURI", raiz);
-                    Ajuste("KCTenant", "galletra");
-                    Ajuste("KCRealm", "galletra");
-                    Ajuste("KCClientIDConect", "galletra-escritorio");
+                    // frmAccesoWeb's browser control, made before the settings change (WinForms reads the configuration when it starts).
+                    navegador = navegador ?? new ChromiumWebBrowser();
+                    // The settings loaded as the program's start does.
+                    raiz = "http://127.0.0.1:" + puerto;
+                    AjustesDelPrograma();
                     VarGlobal.rutaBackend = ConfigurationManager.AppSettings["rutaBackend"];
                     VarGlobal.CargaVariablesKeyCLoack();
                     // Every backend call refreshes the token first, so the session starts signed in.
@@ -66,8 +67,21 @@ namespace GalleTra.Tests
         }
 
         /// <summary>
-        /// An appSettings value written to the test's own configuration file and reloaded (the port of the hosted
-        /// server is only known at run time).
+        /// The program's sign-in and backend settings (002_GalleTra/App.config keys) pointed at the hosted server.
+        /// </summary>
+        private static void AjustesDelPrograma()
+        {
+            Ajuste("rutaBackend", raiz + "/");
+            Ajuste("KCURI", raiz);
+            Ajuste("KCTenant", "galletra");
+            Ajuste("KCRealm", "galletra");
+            Ajuste("KCClientIDConect", "galletra-escritorio");
+        }
+
+        /// <summary>
+        /// An appSettings value changed for this run (the port of the hosted server is only known at run time): the test's
+        /// configuration file is written and its section reloaded; Mono keeps its first reading of the file until it
+        /// reads it again, so there the loaded configuration takes the value as well.
         /// </summary>
         private static void Ajuste(string clave, string valor)
         {
@@ -77,6 +91,11 @@ namespace GalleTra.Tests
             configuracion.AppSettings.Settings.Add(clave, valor);
             configuracion.Save(ConfigurationSaveMode.Modified);
             ConfigurationManager.RefreshSection("appSettings");
+            if (ConfigurationManager.AppSettings[clave] == valor) return;
+            object sistema = typeof(ConfigurationManager).GetProperty("ConfigurationSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            configuracion = (Configuration)sistema.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(sistema);
+            configuracion.AppSettings.Settings.Remove(clave);
+            configuracion.AppSettings.Settings.Add(clave, valor);
         }
 
         /// <summary>
@@ -102,7 +121,7 @@ namespace GalleTra.Tests
             try
             {
                 Task<HttpListenerContext> espera = http.GetContextAsync();
-                new ChromiumWebBrowser().LoadUrl(kc.KCWebUrl + parametros);
+                navegador.LoadUrl(kc.KCWebUrl + parametros);
                 Assert.True(espera.Wait(TimeSpan.FromSeconds(30)), "the sign-in server never redirected to the program's listener: " + kc.KCWebUrl);
                 HttpListenerContext contexto = espera.Result;
                 contexto.Response.Close();

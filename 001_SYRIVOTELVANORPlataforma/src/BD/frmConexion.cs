@@ -501,7 +501,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BD
             // 
             // UsuarioDto
             // 
-            this.UsuarioDto.DataPropertyName = "UsuarioDto";
+            this.UsuarioDto.DataPropertyName = "Usuario";
             this.UsuarioDto.EsContadorJerarquia = false;
             this.UsuarioDto.HeaderSecondText = "";
             this.UsuarioDto.MergeCells = false;
@@ -771,17 +771,8 @@ namespace SYRIVO.TELVANOR.Plataforma.BD
             this.Controls.Add(this.btnProbar);
             this.Name = "frmConexion";
             this.Load += new System.EventHandler(this.LDConexion_Load);
-            this.Controls.SetChildIndex(this.uiFiltro, 0);
-            this.Controls.SetChildIndex(this.btnModificar, 0);
-            this.Controls.SetChildIndex(this.btnSalir, 0);
             this.Controls.SetChildIndex(this.btnProbar, 0);
             this.Controls.SetChildIndex(this.btnConfigurar, 0);
-            this.Controls.SetChildIndex(this.btnAceptar, 0);
-            this.Controls.SetChildIndex(this.dgvGrid, 0);
-            this.Controls.SetChildIndex(this.btnAnadir, 0);
-            this.Controls.SetChildIndex(this.btnBorrar, 0);
-            this.Controls.SetChildIndex(this.busBase, 0);
-            this.Controls.SetChildIndex(this.btnSeleccionar, 0);
             ((ISupportInitialize)this.dgvGrid).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

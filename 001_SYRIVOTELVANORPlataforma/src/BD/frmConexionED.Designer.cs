@@ -602,9 +602,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BD {
             this.Name = "frmConexionED";
             this.Load += new System.EventHandler(this.LDConexionED_Load);
             this.Controls.SetChildIndex(this.grpDatos, 0);
-            this.Controls.SetChildIndex(this.btnAceptar, 0);
             this.Controls.SetChildIndex(this.btnProbar, 0);
-            this.Controls.SetChildIndex(this.btnCancelar, 0);
             this.grpDatos.ResumeLayout(false);
             this.grpDatos.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtPuerto)).EndInit();

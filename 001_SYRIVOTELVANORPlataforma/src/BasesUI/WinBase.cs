@@ -244,9 +244,10 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
             }
         }
 
-        public bool AbrirFormWait(string titulo)
+        public bool AbrirFormWait(string titulo = null)
         {
-            if (_frmwait == null)
+            // Under Mono no second UI thread is started (see ShowWaitForm).
+            if (_frmwait == null && Type.GetType("Mono.Runtime") == null)
             {
 
                 // The wait form runs its own message loop on a separate STA thread, so it keeps

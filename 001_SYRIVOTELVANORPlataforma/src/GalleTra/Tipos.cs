@@ -385,6 +385,7 @@ namespace GalleTra
 		{
 			FEDER = 1,
 			FSE = 2,
+			ITI = 3,
 		}
 
 		/// <summary>

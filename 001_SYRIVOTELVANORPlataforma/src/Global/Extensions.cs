@@ -643,6 +643,9 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                             // A matching data column is renamed to the grid's name in lower case.
                             // Later filters therefore see lower-case names.
                             dcCol.ColumnName = nomcol.ToLower();
+                            // Mono looks the bound property up by DataPropertyName with its case (Sort fails otherwise).
+                            if (string.Equals(dgvCol.DataPropertyName, dcCol.ColumnName, StringComparison.OrdinalIgnoreCase))
+                                dgvCol.DataPropertyName = dcCol.ColumnName;
                         }
                     }
                 }

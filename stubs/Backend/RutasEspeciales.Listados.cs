@@ -1,0 +1,191 @@
+// Stand-in for the real backend: the searches and sums behind the grids of the main-menu jobs
+// (projects of an operation with their payments, sums of expenses by accounting phase, ...),
+// each computed from the tables as the calling form and repository imply.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
+
+namespace Backend
+{
+    public partial class RutasEspeciales
+    {
+        private void RegistrarListados()
+        {
+            rutas["GET generico/proyectos/findProyectosYGastos"] = ProyectosYGastos;
+            rutas["GET generico/gastos/calcularsumaporoperacion"] = SumaPorOperacion;
+            rutas["GET generico/proyecgastos/calcTotalesByOPeracion"] = TotalesPorOperacion;
+            rutas["GET generico/subvenciones/findSubvenciones"] = Subvenciones;
+            rutas["GET generico/gastos/buscargastosconsumatorio"] = GastosConSumatorio;
+            rutas["GET generico/subvenciones/resumenCalculos"] = CalculosSubvencion;
+            // frmProyectosMant: the project has a control whose population is closed (as frmProyectosAsist's own SQL asks).
+            rutas["GET generico/proyectos/controlPoblacionXProyGasto"] = (p, d) => Si(Bd.Valor("SELECT COUNT(*) FROM controlespoblacion cp JOIN controles co ON co.coid = cp.idcontrol "
+                + "WHERE cp.idproygasto = @p0 AND COALESCE(co.poblacioncerrada, 0) > 0", d.Valores.ElementAtOrDefault(0)));
+            // frmListaRespuestaGrid: the readable name of a control-operation pair: the control's verification code and the operation's code.
+            rutas["GET generico/controles/codigoVerificacionOperacion"] = (p, d) => Texto(Bd.Valor("SELECT CONCAT_WS(' - ', co.verificacion_id, o.cod_operacion) FROM controlesproyectos cp "
+                + "JOIN controles co ON co.coid = cp.idcontrol JOIN proyectos o ON o.prid = cp.idproyecto WHERE cp.idcontrol = @p0 AND cp.idproyecto = @p1", p.Parametro("1"), p.Parametro("2")));
+        }
+
+        /// <summary>
+        /// findProyectosYGastos?cp&amp;gestor&amp;gesProgLinea&amp;usSelOper&amp;estadoDesdePG&amp;estadoHastaPG&amp;estadoDesdeG&amp;estadoHastaG&amp;estadoExacto&amp;baja
+        /// (frmProyectosGrid): the projects (PROYEC_GASTOS) of the programme's operations (PROYECTOS), filtered by the
+        /// operation's manager and line, the operation itself, the project state (range or exact) and its withdrawal
+        /// ("S" only withdrawn, "N" none withdrawn, "T" all); with the operation's code, the state's name, the manager's
+        /// name, the beneficiary, and the count and sum of the project's expenses in the expense state range.
+        /// </summary>
+        private Respuesta ProyectosYGastos(Peticion p, Destino d)
+        {
+            string baja = p.Parametro("baja");
+            var filas = Bd.Consultar("SELECT pg.*, o.cod_operacion AS operacion, o.id_criterioseleccion AS idcriterioseleccion, o.prbaja, "
+                + "ep.nombre AS estdesc, ge.genombre AS gestor, COALESCE(b.businessname, TRIM(CONCAT_WS(' ', COALESCE(b.name, b.dpnombre), COALESCE(b.surname1, b.dpapellido1), COALESCE(b.surname2, b.dpapellido2)))) AS benef, "
+                + "COALESCE(b.documentnumber, b.dpcif) AS nifbenef, COALESCE(g.numpagos, 0) AS numpagos, COALESCE(g.sumapagos, 0) AS sumapagos "
+                + "FROM proyec_gastos pg JOIN proyectos o ON o.prid = pg.idoper "
+                + "LEFT JOIN testados_prog ep ON ep.id = pg.estado AND ep.cp = o.cp "
+                + "LEFT JOIN gestores ge ON ge.geid = o.prges "
+                + "LEFT JOIN proypromotores b ON b.id = pg.id_benef "
+                + "LEFT JOIN (SELECT gaproygasto, COUNT(*) AS numpagos, SUM(gaimptot) AS sumapagos FROM gastos "
+                + "WHERE (@p6::int IS NULL OR estado >= @p6) AND (@p7::int IS NULL OR estado <= @p7) GROUP BY gaproygasto) g ON g.gaproygasto = pg.id "
+                + "WHERE o.cp = @p0 AND (@p1::int IS NULL OR o.prges = @p1) AND (@p2::int IS NULL OR o.prmed = @p2) AND (@p3::text IS NULL OR pg.idoper = @p3) "
+                + "AND (@p4::int IS NULL OR pg.estado >= @p4) AND (@p5::int IS NULL OR pg.estado <= @p5) AND (@p8::int IS NULL OR pg.estado = @p8) "
+                + "AND (@p9::text IS NULL OR @p9 = 'T' OR (@p9 = 'S' AND COALESCE(pg.baja, 0) <> 0) OR (@p9 = 'N' AND COALESCE(pg.baja, 0) = 0)) "
+                + "ORDER BY pg.cod_proyecto, pg.id",
+                Entero(p.Parametro("cp")), Entero(p.Parametro("gestor")), Entero(p.Parametro("gesProgLinea")), Vacio(p.Parametro("usSelOper")),
+                Entero(p.Parametro("estadoDesdePG")), Entero(p.Parametro("estadoHastaPG")), Entero(p.Parametro("estadoDesdeG")), Entero(p.Parametro("estadoHastaG")),
+                Entero(p.Parametro("estadoExacto")), Vacio(baja));
+            return Json(Lista<ProyectosGastosCargaGridDTO>(filas, null));
+        }
+
+        /// <summary>
+        /// calcularsumaporoperacion/{idOperacion}/{tipoImporte}/{fase} (frmCalculosOperacion): the operation's expenses
+        /// (GASTOS.GAPROYECTO), each amount signed by its document type (TDOCCONT.TDOPER), of the document types that count
+        /// in the accounting phase (1 commitment, 2 obligation, 3 payment: TDINCCOMPRO/TDINCOBLIG/TDINCPAGO; any other, all);
+        /// amount 1 total (GAIMPTOT), 2 eligible (GAIMPELEG), 3 initial eligible (GAIMPELEGINIC, else GAIMPELEG).
+        /// </summary>
+        private Respuesta SumaPorOperacion(Peticion p, Destino d)
+        {
+            string importe;
+            switch (Entero(d.Valores.ElementAtOrDefault(1)))
+            {
+                case 1: importe = "g.gaimptot"; break;
+                case 2: importe = "g.gaimpeleg"; break;
+                case 3: importe = "COALESCE(g.gaimpeleginic, g.gaimpeleg)"; break;
+                default: return Respuesta.Texto("Tipo de importe no válido: " + d.Valores.ElementAtOrDefault(1), 400);
+            }
+            var suma = Bd.Valor("SELECT COALESCE(SUM(" + importe + " * td.tdoper), 0) FROM gastos g JOIN tdoccont td ON td.tdid = g.gatipodoc "
+                + "WHERE g.gaproyecto = @p0 AND CASE @p1 WHEN 1 THEN COALESCE(td.tdinccompro, FALSE) WHEN 2 THEN COALESCE(td.tdincoblig, FALSE) WHEN 3 THEN COALESCE(td.tdincpago, FALSE) ELSE TRUE END",
+                d.Valores.ElementAtOrDefault(0), Entero(d.Valores.ElementAtOrDefault(2)) ?? 0);
+            return Respuesta.Json(Convert.ToDecimal(suma).ToString(System.Globalization.CultureInfo.InvariantCulture));
+        }
+
+        /// <summary>
+        /// calcTotalesByOPeracion/{idOperacion}: the operation's projects not withdrawn, their subsidisable totals by cost
+        /// type (real, unit, flat rate, lump sum) added up, and "S" for each cost type any of them uses (else "N").
+        /// </summary>
+        private Respuesta TotalesPorOperacion(Peticion p, Destino d)
+        {
+            var fila = Bd.Consultar("SELECT SUM(real_tot_subv) AS realtotsubv, SUM(unit_tot_subv) AS unittotsubv, SUM(tasaf_tot_subv) AS tasaftotsubv, SUM(t_alz_tot_subv) AS talztotsubv, "
+                + "CASE WHEN BOOL_OR(existe_costereal = 'S') THEN 'S' ELSE 'N' END AS existecostereal, CASE WHEN BOOL_OR(existe_costeunitario = 'S') THEN 'S' ELSE 'N' END AS existecosteunitario, "
+                + "CASE WHEN BOOL_OR(existe_tantoalzado = 'S') THEN 'S' ELSE 'N' END AS existetantoalzado, CASE WHEN BOOL_OR(existe_tasafija = 'S') THEN 'S' ELSE 'N' END AS existetasafija "
+                + "FROM proyec_gastos WHERE idoper = @p0 AND COALESCE(baja, 0) = 0", d.Valores.ElementAtOrDefault(0)).First();
+            return Json(Uno<ProyectoGastoCostes>(fila, null));
+        }
+
+        // An aid scheme's operations (AYUDAS_PROYECTO), their projects (PROYEC_GASTOS.IDOPER) and expenses (GASTOS.GAPROYECTO),
+        // of a manager (@g: PROYECTOS.PRGES / GASTOS.GAGES) and in a state range (@d..@h; 0 or none = no bound), counted and added up.
+        private const string SqlCalculosSubvencion =
+            "(SELECT COUNT(*) FROM ayudas_proyecto a JOIN proyectos o ON o.prid = a.prid WHERE a.idregimen = r.idregimen AND (@g::int IS NULL OR @g = 0 OR o.prges = @g) "
+            + "AND (@d::int IS NULL OR @d = 0 OR o.estado >= @d) AND (@h::int IS NULL OR @h = 0 OR o.estado <= @h)) AS numoperaciones, "
+            + "(SELECT SUM(o.coste_total) FROM ayudas_proyecto a JOIN proyectos o ON o.prid = a.prid WHERE a.idregimen = r.idregimen AND (@g::int IS NULL OR @g = 0 OR o.prges = @g) "
+            + "AND (@d::int IS NULL OR @d = 0 OR o.estado >= @d) AND (@h::int IS NULL OR @h = 0 OR o.estado <= @h)) AS importeoperaciones, "
+            + "(SELECT COUNT(*) FROM ayudas_proyecto a JOIN proyectos o ON o.prid = a.prid JOIN proyec_gastos pg ON pg.idoper = o.prid WHERE a.idregimen = r.idregimen AND (@g::int IS NULL OR @g = 0 OR o.prges = @g) "
+            + "AND (@d::int IS NULL OR @d = 0 OR pg.estado >= @d) AND (@h::int IS NULL OR @h = 0 OR pg.estado <= @h)) AS numproyectos, "
+            + "(SELECT SUM(pg.imp_tot_subv) FROM ayudas_proyecto a JOIN proyectos o ON o.prid = a.prid JOIN proyec_gastos pg ON pg.idoper = o.prid WHERE a.idregimen = r.idregimen AND (@g::int IS NULL OR @g = 0 OR o.prges = @g) "
+            + "AND (@d::int IS NULL OR @d = 0 OR pg.estado >= @d) AND (@h::int IS NULL OR @h = 0 OR pg.estado <= @h)) AS importeproyectos, "
+            + "(SELECT SUM(pg.importeconcedido) FROM ayudas_proyecto a JOIN proyec_gastos pg ON pg.idoper = a.prid WHERE a.idregimen = r.idregimen) AS totalconcedido, "
+            + "(SELECT COUNT(*) FROM ayudas_proyecto a JOIN gastos ga ON ga.gaproyecto = a.prid WHERE a.idregimen = r.idregimen AND (@g::int IS NULL OR @g = 0 OR ga.gages = @g) "
+            + "AND (@d::int IS NULL OR @d = 0 OR ga.estado >= @d) AND (@h::int IS NULL OR @h = 0 OR ga.estado <= @h)) AS numgastos, "
+            + "(SELECT SUM(ga.gaimptot) FROM ayudas_proyecto a JOIN gastos ga ON ga.gaproyecto = a.prid WHERE a.idregimen = r.idregimen AND (@g::int IS NULL OR @g = 0 OR ga.gages = @g) "
+            + "AND (@d::int IS NULL OR @d = 0 OR ga.estado >= @d) AND (@h::int IS NULL OR @h = 0 OR ga.estado <= @h)) AS importegastos ";
+
+        private static string Calculos(int g, int d, int h)
+        {
+            return SqlCalculosSubvencion.Replace("@g", "@p" + g).Replace("@d", "@p" + d).Replace("@h", "@p" + h);
+        }
+
+        /// <summary>
+        /// findSubvenciones?cp&amp;nGUsuario&amp;nGRol[&amp;nGTAccion&amp;nGGestor&amp;estadoCDesde&amp;estadoCHasta | &amp;ids] (frmSubvencionesGrid): the
+        /// programme's aid schemes (TREGIMENAYUDAS), those named (ids) or those with the action type and the manager among
+        /// their fund lines (TREGIMENFONDOS.IDMED / IDGES) and in the state range; with their action-type count, operations,
+        /// projects and expenses, the amount granted and what remains of the budget.
+        /// </summary>
+        private Respuesta Subvenciones(Peticion p, Destino d)
+        {
+            var ids = p.Parametro("ids") == null ? null : Ids(p.Parametro("ids")).ToArray();
+            var filas = Bd.Consultar("SELECT c.*, c.importegastos AS impgastos, COALESCE(c.totalbudget, 0) - COALESCE(c.totalconcedido, 0) AS totalpendiente FROM ("
+                + "SELECT r.*, r.proyec_cooperacion AS proyeccooperacion, (SELECT COUNT(*) FROM tregimenfondos f WHERE f.idregimen = r.idregimen) AS numtaccion, "
+                + Calculos(4, 5, 6) + "FROM tregimenayudas r WHERE r.cp = @p0 "
+                + "AND (@p1::text[] IS NULL OR r.id::text = ANY(@p1) OR r.idregimen = ANY(@p1)) "
+                + "AND (@p1::text[] IS NOT NULL OR ((@p2::int IS NULL OR EXISTS (SELECT 1 FROM tregimenfondos f WHERE f.idregimen = r.idregimen AND f.idmed = @p2)) "
+                + "AND (@p3::int IS NULL OR @p3 = 0 OR EXISTS (SELECT 1 FROM tregimenfondos f WHERE f.idregimen = r.idregimen AND f.idges = @p3)) "
+                + "AND (@p5::int IS NULL OR @p5 = 0 OR r.estado >= @p5) AND (@p6::int IS NULL OR @p6 = 0 OR r.estado <= @p6)))) c ORDER BY c.id",
+                Entero(p.Parametro("cp")), ids, Entero(p.Parametro("nGTAccion")), Entero(p.Parametro("nGGestor")),
+                Entero(p.Parametro("nGGestor")), Entero(p.Parametro("estadoCDesde")), Entero(p.Parametro("estadoCHasta")));
+            return Json(Lista<SubvencionListado>(filas, null));
+        }
+
+        /// <summary>
+        /// resumenCalculos?id&amp;nGGestor&amp;estadoCDesde&amp;estadoCHasta (frmSubvencionesMant): one aid scheme's (TREGIMENAYUDAS.ID)
+        /// operations, projects and expenses of the manager in the state range, counted and added up, and the amount granted.
+        /// </summary>
+        private Respuesta CalculosSubvencion(Peticion p, Destino d)
+        {
+            var fila = Bd.Consultar("SELECT " + Calculos(1, 2, 3) + "FROM tregimenayudas r WHERE r.id = @p0",
+                Entero(p.Parametro("id")), Entero(p.Parametro("nGGestor")), Entero(p.Parametro("estadoCDesde")), Entero(p.Parametro("estadoCHasta"))).FirstOrDefault();
+            return Json(Uno<SubvencionCalculos>(fila, null));
+        }
+
+        /// <summary>
+        /// buscargastosconsumatorio (frmGastosGrid, frmProyectosMant, frmImpContabilidadGrid): the expenses of the programme's
+        /// operations, those named (ids) or those of the manager (idgestor), action line (tipoaccion), document type phase
+        /// (tipoGasto = TDOCCONT.TDTIPO) and withdrawal (tipofiltropagobaja S/N/T), state range (estadocdesde..estadochasta,
+        /// 0 = no bound) or state, operation (idoperacion), project (idproyecto) and dates (tipofiltrogastosfecha 1 accounting
+        /// date, 2 operation start; fechainicio/fechafin yyyy/MM/dd); with their operation, project, manager and document type;
+        /// and per document type phase the initial and current eligible amounts and their public part (eligible less private).
+        /// </summary>
+        private Respuesta GastosConSumatorio(Peticion p, Destino d)
+        {
+            var ids = p.Parametro("ids") == null ? null : Ids(p.Parametro("ids")).ToArray();
+            DateTime? FechaFiltro(string n) { var v = p.Parametro(n); return DateTime.TryParseExact(v, "yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var f) ? f : (DateTime?)null; }
+            var filas = Bd.Consultar("SELECT g.*, o.prid, o.cod_operacion AS codoperacion, o.prnombre, o.prbaja, o.prffinal, pg.id AS pgid, pg.nombre AS pgnom, pg.baja AS pgbaja, "
+                + "pg.cod_proyecto AS codproyecto, ge.geid, ge.gecod, ge.genombre AS gestnombre, g.gamed AS meid, td.tdnom, td.tdtipo, td.tdoper, td.tdinccompro, td.tdincoblig, td.tdincpago "
+                + "FROM gastos g JOIN proyectos o ON o.prid = g.gaproyecto LEFT JOIN proyec_gastos pg ON pg.id = g.gaproygasto "
+                + "LEFT JOIN gestores ge ON ge.geid = g.gages LEFT JOIN tdoccont td ON td.tdid = g.gatipodoc "
+                + "WHERE o.cp = @p0 AND (@p1::text[] IS NULL OR g.gaid::text = ANY(@p1)) AND (@p2::int IS NULL OR g.gages = @p2) AND (@p3::int IS NULL OR g.gamed = @p3) "
+                + "AND (@p4::int IS NULL OR td.tdtipo = @p4) AND (@p5::text IS NULL OR @p5 = 'T' OR (@p5 = 'S' AND COALESCE(g.gabaja, 0) <> 0) OR (@p5 = 'N' AND COALESCE(g.gabaja, 0) = 0)) "
+                + "AND (@p6::int IS NULL OR @p6 = 0 OR g.estado >= @p6) AND (@p7::int IS NULL OR @p7 = 0 OR g.estado <= @p7) AND (@p8::int IS NULL OR g.estado = @p8) "
+                + "AND (@p9::text IS NULL OR g.gaproyecto = @p9) AND (@p10::text IS NULL OR g.gaproygasto = @p10) "
+                + "AND (@p11::timestamp IS NULL OR CASE @p13 WHEN 2 THEN o.prfinicio ELSE g.gafechacont END >= @p11) "
+                + "AND (@p12::timestamp IS NULL OR CASE @p13 WHEN 2 THEN o.prfinicio ELSE g.gafechacont END <= @p12) ORDER BY g.gaid",
+                Entero(p.Parametro("cp")), ids, Entero(p.Parametro("idgestor")), Entero(p.Parametro("tipoaccion")), Entero(p.Parametro("tipoGasto")), Vacio(p.Parametro("tipofiltropagobaja")),
+                Entero(p.Parametro("estadocdesde")), Entero(p.Parametro("estadochasta")), Entero(p.Parametro("estado")), Vacio(p.Parametro("idoperacion")), Vacio(p.Parametro("idproyecto")),
+                FechaFiltro("fechainicio"), FechaFiltro("fechafin"), Entero(p.Parametro("tipofiltrogastosfecha")) ?? 1);
+            var resultado = new GastosGrid { resultList = Lista<GastosGridDTO>(filas, null) };
+            foreach (var grupo in filas.GroupBy(f => f["tdtipo"] == null ? 0 : Convert.ToInt32(f["tdtipo"])).OrderBy(x => x.Key))
+            {
+                decimal Suma(Func<Fila, object> valor) { return grupo.Sum(f => valor(f) == null ? 0m : Convert.ToDecimal(valor(f))); }
+                resultado.sumatories.Add(new SumatorioGastos
+                {
+                    tipoGasto = grupo.Key,
+                    importeElegInicial = Suma(f => f["gaimpeleginic"] ?? f["gaimpeleg"]),
+                    importePubInicial = Suma(f => f["gaimpeleginic"] ?? f["gaimpeleg"]) - Suma(f => f["gainvprivadainic"] ?? f["gainvprivada"]),
+                    importeSubActual = Suma(f => f["gaimpeleg"]),
+                    importeSubPubActual = Suma(f => f["gaimpeleg"]) - Suma(f => f["gainvprivada"])
+                });
+            }
+            return Json(resultado);
+        }
+
+        /// <summary>An empty text as no value (an absent filter).</summary>
+        private static string Vacio(string s) { return string.IsNullOrEmpty(s) ? null : s; }
+    }
+}

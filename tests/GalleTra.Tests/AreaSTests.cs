@@ -1,0 +1,150 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Configuration;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using Backend;
+using GalleTra;
+using SYRIVO.TELVANOR.Plataforma.Global;
+using SYRIVO.TELVANOR.Plataforma.Models;
+using Xunit;
+
+namespace GalleTra.Tests
+{
+    /// <summary>
+    /// Area S (the start and the main window): the sign-in as the start runs it (frmAccesoKC -> frmAccesoWeb against
+    /// the sign-in and REST stand-in hosted in-process over the fixture's database), and the log screen of
+    /// Utilidades > Log (frmLog) over LOGUSU.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class AreaSTests
+    {
+        private static ServidorBackend servidor;
+        private static string baseDatosServida;
+        private static readonly object cerrojo = new object();
+        private readonly BaseDatosFixture bd;
+
+        public AreaSTests(BaseDatosFixture fixture)
+        {
+            bd = fixture;
+            lock (cerrojo)
+            {
+                if (baseDatosServida != fixture.NombreBD)
+                {
+                    servidor?.Stop();
+                    servidor = new ServidorBackend();
+                    var escucha = new TcpListener(IPAddress.Loopback, 0);
+                    escucha.Start();
+                    int puerto = ((IPEndPoint)escucha.LocalEndpoint).Port;
+                    escucha.Stop();
+                    servidor.Start(puerto, "Host=" + BaseDatosFixture.Servidor + ";Port=" + BaseDatosFixture.Puerto + ";Database=" + fixture.NombreBD
+                        + ";Username=" + BaseDatosFixture.Usuario + ";Password=" + BaseDatosFixture.Clave);
+                    baseDatosServida = fixture.NombreBD;
+                    string raiz = "http://127.0.0.1:" + puerto;
+                    Ajuste("rutaBackend", raiz + "/");
+                    Ajuste("KCURI", raiz);
+                    Ajuste("KCTenant", "galletra");
+                    Ajuste("KCRealm", "galletra");
+                    Ajuste("KCClientIDConect", "galletra-escritorio");
+                    VarGlobal.rutaBackend = ConfigurationManager.AppSettings["rutaBackend"];
+                    VarGlobal.CargaVariablesKeyCLoack();
+                }
+            }
+        }
+
+        /// <summary>An appSettings value written to the test's own configuration file and reloaded (the port is known only at run time).</summary>
+        private static void Ajuste(string clave, string valor)
+        {
+            var mapa = new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
+            Configuration configuracion = ConfigurationManager.OpenMappedExeConfiguration(mapa, ConfigurationUserLevel.None);
+            configuracion.AppSettings.Settings.Remove(clave);
+            configuracion.AppSettings.Settings.Add(clave, valor);
+            configuracion.Save(ConfigurationSaveMode.Modified);
+            ConfigurationManager.RefreshSection("appSettings");
+            if (ConfigurationManager.AppSettings[clave] == valor) return;
+            // Mono keeps the settings read at start-up in spite of RefreshSection: change the loaded ones as well.
+            object sistema = typeof(ConfigurationManager).GetProperty("ConfigurationSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            configuracion = (Configuration)sistema.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(sistema);
+            configuracion.AppSettings.Settings.Remove(clave);
+            configuracion.AppSettings.Settings.Add(clave, valor);
+        }
+
+        [Fact]
+        public void Inicio_ElAccesoPorUsuarioYContrasenaDejaLaSesionDelUsuarioSembrado()
+        {
+            // The start's settings (loaded in the constructor), then the sign-in window as a dialog; the user picks
+            // "usuario y contraseña".
+            VarGlobal.nGUsuario = 0;
+            VarGlobal.nGPrograma = 0;
+
+            DialogResult resultado = DialogResult.None;
+            Exception fallo = null;
+            var hilo = new Thread(() =>
+            {
+                try
+                {
+                    using (var acceso = new frmAccesoKC())
+                    {
+                        acceso.Shown += (s, e) => acceso.BeginInvoke(new MethodInvoker(() =>
+                            ((Button)acceso.Controls.Find("menuOpcionEx2", true)[0].Controls.Find("_botonOpcion", true)[0]).PerformClick()));
+                        resultado = acceso.ShowDialog();
+                    }
+                }
+                catch (Exception ex)
+                {
+                    fallo = ex;
+                }
+            });
+            hilo.SetApartmentState(ApartmentState.STA);
+            hilo.IsBackground = true;
+            hilo.Start();
+            Assert.True(hilo.Join(TimeSpan.FromSeconds(60)), "the sign-in did not finish; open: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.Name)));
+            Assert.Null(fallo);
+
+            Assert.Equal(DialogResult.OK, resultado);
+            Assert.Equal("admin-kc-sub", VarGlobal.valoresKeyCloack.KCUserID);
+            Assert.Equal(1, VarGlobal.nGUsuario);
+            Assert.Equal(1, VarGlobal.nGPrograma);
+            Assert.NotNull(VarGlobal.EmployeeFrw3940);
+        }
+
+        [Fact]
+        public void Log_LaVentanaMuestraLasLineasDeLogUsuYFiltraPorTablaYClave()
+        {
+            using (var con = bd.ConexionDirecta())
+            using (var cmd = con.CreateCommand())
+            {
+                cmd.CommandText = "INSERT INTO LOGUSU (IDREGISTRO, IDUSUARIO, TIPOACCION, TABLA, DESCTABLA, SENTENCIASQL_BLOB, FECHA, CLAVETABLA, REGISTROS) VALUES "
+                    + "('LOG-S-1', 1, 4, 'GASTOS', 'GASTOS', 'UPDATE GASTOS SET GANUMERO = ''7''', CURRENT_TIMESTAMP, 'GAID=''G-1''', 1), "
+                    + "('LOG-S-2', 1, 3, 'CONTRATOS', 'CONTRATOS', 'INSERT INTO CONTRATOS ...', CURRENT_TIMESTAMP, 'IDCONT=''C-1''', 1)";
+                cmd.ExecuteNonQuery();
+            }
+
+            using (var log = new frmLog(new List<ClavesLog>()))
+            {
+                log.Show();
+                Application.DoEvents();
+                string[] ids = Registros(log);
+                Assert.Contains("LOG-S-1", ids);
+                Assert.Contains("LOG-S-2", ids);
+            }
+
+            using (var log = new frmLog("GASTOS", new List<UtilPK> { new UtilPK { nomCampo = "GAID", valorCampo = "G-1", tipoCampo = TipoCampo.Cadena } }))
+            {
+                log.Show();
+                Application.DoEvents();
+                Assert.Equal(new[] { "LOG-S-1" }, Registros(log));
+            }
+        }
+
+        private static string[] Registros(frmLog log)
+        {
+            var grid = (DataGridView)log.Controls.Find("dgvLog", true)[0];
+            return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells["IDREGISTRO"].Value)).ToArray();
+        }
+    }
+}
