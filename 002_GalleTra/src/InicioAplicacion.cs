@@ -1,6 +1,9 @@
 using System;
+using System.Configuration;
 using System.Linq;
+using System.Windows.Forms;
 using Microsoft.Extensions.DependencyInjection;
+using SYRIVO.TELVANOR.Plataforma.Global;
 
 namespace GalleTra
 {
@@ -28,6 +31,32 @@ namespace GalleTra
                 }
             }
             return servicios.BuildServiceProvider();
+        }
+
+        /// <summary>
+        /// Arranque: ajustes de App.config, conexión activa, acceso (frmAccesoKC) y, si es correcto, la ventana principal.
+        /// </summary>
+        [STAThread]
+        public static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            VarGlobal.rutaBackend = ConfigurationManager.AppSettings["rutaBackend"];
+            VarGlobal.CargaVariablesKeyCLoack();
+            VarGlobal.ColorScheme = ConfigurationManager.AppSettings["ColorScheme"];
+            VarGlobal.AllowAuthByCertificate = Convert.ToBoolean(ConfigurationManager.AppSettings["AllowAuthByCertificate"]);
+            VarGlobal.UsarIDPTerceros = Convert.ToBoolean(ConfigurationManager.AppSettings["UsarIDPTerceros"]);
+            VarGlobal.numComunidad = Convert.ToInt32(ConfigurationManager.AppSettings["numComunidad"]);
+            VarGlobal.nivelLog = Convert.ToInt32(ConfigurationManager.AppSettings["nivelLog"]);
+            VarGlobal.CargaVariablesConexion();
+
+            using (frmAccesoKC acceso = new frmAccesoKC())
+            {
+                if (acceso.ShowDialog() != DialogResult.OK)
+                    return;
+            }
+            Application.Run(new frmMain(frmMain.eOpcionEntrada.Normal));
         }
     }
 }

@@ -1070,7 +1070,7 @@ namespace GalleTra
             // State 6 is removed from the filter combo only; the grid column keeps it so rows in
             // state 6 still display. FindIndex returns -1 when 6 is absent, and RemoveAt(-1) then
             // throws.
-            tipo.EstadosGAUX.RemoveAt(tipo.EstadosGAUX.FindIndex(x => (int)x.Ident == 6));
+            tipo.EstadosGAUX.RemoveAt(tipo.EstadosGAUX.FindIndex(x => Convert.ToInt32(x.Ident) == 6));
             ComboBoxHelper.CargaComboBackend(cboEstado, tipo.EstadosGAUX);
         }
 

@@ -63,7 +63,7 @@ namespace GalleTra
 
                 // Index 0 is the empty entry added by ComboListWithEmpty, so no state filter is
                 // sent when it is selected; a negative ValorEx is also treated as "no state".
-                if (this.EstadoVal.SelectedIndex > 0 && (int)this.EstadoVal.ValorEx >= 0)
+                if (this.EstadoVal.SelectedIndex > 0 && Convert.ToInt32(this.EstadoVal.ValorEx) >= 0)
                 {
                     Criterios.Add(new ParametrosGetResponse
                     {

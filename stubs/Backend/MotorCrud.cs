@@ -24,6 +24,12 @@ namespace Backend
             { "lang", "idioma" }, { "nodo", "idnodefw3940" }, { "idnodo", "idnodefw3940" }, { "node", "idnodefw3940" }, { "username", "tulogin" }
         };
 
+        // Finder criteria whose value 0 means "all" (route/column): the structure grid sends level 0 when no level is chosen.
+        private static readonly HashSet<string> ceroEsTodos = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+        {
+            "generico/testructura/findAllByCpAndNivel/nivel"
+        };
+
         private static readonly Regex buscador = new Regex("^(?<verbo>[a-z]*)(?<nombre>[A-Za-z0-9]*?)[Bb]y(?<criterio>[A-Z_][A-Za-z0-9_]*|[a-z][a-z0-9_]*)$");
 
         public MotorCrud(ServidorBackend servidor)
@@ -239,10 +245,13 @@ namespace Backend
             var columnas = Criterios(criterio, t);
             var filtros = new List<KeyValuePair<string, object>>();
             var valores = new Queue<string>(d.Valores);
+            bool todos = false;   // a criterion sent as "no filter"
             foreach (var c in columnas)
             {
                 var v = p.Parametro(c) ?? p.Parametros.FirstOrDefault(x => Criterios(Capital(x.Key), t).SequenceEqual(new[] { c })).Value;
                 if (v == null && valores.Count > 0) v = valores.Dequeue();
+                // An empty value or -1 (an unselected combo), or 0 where the route reads it so, filters nothing.
+                if (v == "" || v == "-1" || (v == "0" && ceroEsTodos.Contains(d.Ruta + "/" + c))) { todos = true; continue; }
                 if (v != null) filtros.Add(new KeyValuePair<string, object>(c, v));
             }
             // Search parameters named as columns filter too (an empty value filters nothing).
@@ -250,7 +259,7 @@ namespace Backend
                 .Where(f => !filtros.Any(x => ComparadorNombres.Instancia.Equals(x.Key, f.Key)) && !string.IsNullOrEmpty(f.Value as string)));
             bool borrar = p.Metodo == "DELETE" || verbo.StartsWith("delete") || verbo.StartsWith("borr");
             var tipo = Catalogo.TipoDevuelto(d, p.Metodo);
-            if (filtros.Count == 0 && (d.Valores.Count > 0 || p.Parametros.Count(x => x.Key != "page" && x.Key != "size") > 0 || borrar))
+            if (filtros.Count == 0 && !todos && (d.Valores.Count > 0 || p.Parametros.Count(x => x.Key != "page" && x.Key != "size") > 0 || borrar))
                 return borrar ? RespuestaBorrado(tipo) : Responder(Conv().Como(tipo, new List<Fila>(), t, Entidad(d, t)), tipo);
             if (borrar)
             {

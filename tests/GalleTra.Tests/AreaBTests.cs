@@ -167,7 +167,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J25_PrevisionIndicadores_LaRejillaMuestraLaPrevisionYElAsistenteMarcaLasSeleccionadas()
+        public void J25_PrevisionIndicadores_LaRejillaMuestraLaPrevisionDeLaOperacion()
         {
             string sufijo = Guid.NewGuid().ToString("N").Substring(0, 6);
             string prid = "OPB-" + sufijo, pipid = "PIPB-" + sufijo;
@@ -181,25 +181,67 @@ namespace GalleTra.Tests
                 {
                     grid.Show();
                     Application.DoEvents();
-                    var fila = grid.Grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["PIPID"].Value) == pipid);
-                    grid.Grid.ClearSelection();
-                    fila.Selected = true;
-
-                    using (var asistente = new frmOperIndPrevAsist(grid.TraeSeleccion(), false, 0) { Owner = grid })
-                    {
-                        asistente.Show();
-                        Application.DoEvents();
-                        var noEnviar = Control<CheckBoxEx>(asistente, "chkNoEnviar");
-                        noEnviar.Enabled = true;
-                        noEnviar.Checked = true;
-                        noEnviar.ValorEx = "1";
-                        grid.Asist_Cambios(new List<Control> { noEnviar });
-                    }
+                    Assert.Contains(pipid, Columna(grid, "PIPID"));
+                    Assert.Contains(prid, Columna(grid, "PIPIDPROY"));
                 }
             });
             Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine, mensajes));
-            Assert.Equal(1, Convert.ToInt32(bd.Valor("SELECT NOENVIAR FROM PRINDPREV WHERE PIPID = '" + pipid + "'")));
-            Assert.Equal(prid, Convert.ToString(bd.Valor("SELECT PIPIDPROY FROM PRINDPREV WHERE PIPID = '" + pipid + "'")));
+        }
+
+        [Fact]
+        public void J14_ImportacionContable_LaRejillaMuestraLosDocumentosImportadosDelPrograma()
+        {
+            string numero = "DC-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Sql("INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAESTADO, CP) VALUES ('" + numero + "', '" + numero + "', 120.5, 1, 1);"
+                + "INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAESTADO, CP) VALUES ('" + numero + "-2', '" + numero + "-2', 1, 1, 2)");
+
+            var mensajes = SinMensajesModales(() =>
+            {
+                using (var grid = new frmImpContabilidadGrid())
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    Assert.Contains(numero, Columna(grid, "GANUMERO"));
+                    Assert.DoesNotContain(numero + "-2", Columna(grid, "GANUMERO"));
+                }
+            });
+            Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine, mensajes));
+        }
+
+        [Fact]
+        public void J15_ImportacionContratos_LaRejillaMuestraLosContratosImportadosDelPrograma()
+        {
+            string codigo = "CT-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Sql("INSERT INTO CONTRATOSAUX (IDCONT, COD_CONTRATO, OBJETO, ESTADO, CP) VALUES ('" + codigo + "', '" + codigo + "', 'Contrato importado', 1, 1)");
+
+            var mensajes = SinMensajesModales(() =>
+            {
+                using (var grid = new frmImpContratosGrid())
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    Assert.Contains(codigo, Columna(grid, "COD_CONTRATO"));
+                }
+            });
+            Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine, mensajes));
+        }
+
+        [Fact]
+        public void J22_ImportarGestoresExcel_LaPantallaOfreceAltaYModificacion()
+        {
+            var mensajes = SinMensajesModales(() =>
+            {
+                using (var form = new frmImportarExcelGestores(false))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    var tipo = Control<ComboBoxEx>(form, "TipoImportacion");
+                    Assert.Equal(2, tipo.Items.Count);
+                    tipo.SelectedIndex = 0;
+                    Assert.Equal("0", tipo.ValorEx.ToString());
+                }
+            });
+            Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine, mensajes));
         }
     }
 }

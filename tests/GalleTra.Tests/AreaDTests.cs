@@ -95,13 +95,14 @@ namespace GalleTra.Tests
             return grid.Grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[columna].Value)).ToArray();
         }
 
-        /// <summary>An operation of programme 1 and a project under it (PROYECTOS, PROYEC_GASTOS); returns both ids.</summary>
+        /// <summary>An operation of programme 1 with its manager and action line, and a project under it; returns both ids.</summary>
         private Tuple<string, string> OperacionYProyecto()
         {
             string prid = "OPE-" + Guid.NewGuid().ToString("N").Substring(0, 6);
             string pgid = "PRY-" + Guid.NewGuid().ToString("N").Substring(0, 6);
             using (var con = bd.ConexionDirecta())
-            using (var cmd = new Npgsql.NpgsqlCommand("INSERT INTO PROYECTOS (PRID, COD_OPERACION, PRNOMBRE, ESTADO, PRBAJA, PRTIPOELEMENTO, CP, IDNODEFW3940) VALUES (@o, @o, 'Operación de prueba', 1, 0, 401, 1, 1); "
+            using (var cmd = new Npgsql.NpgsqlCommand("WITH ge AS (INSERT INTO GESTORES (GECOD, GENOMBRE) VALUES (@o, 'Gestor de prueba') RETURNING GEID), me AS (INSERT INTO MEDIDAS (MECODT, MENOMBRE, CP) VALUES (@o, 'Línea de prueba', 1) RETURNING MEID) "
+                + "INSERT INTO PROYECTOS (PRID, COD_OPERACION, PRNOMBRE, ESTADO, PRBAJA, PRTIPOELEMENTO, CP, IDNODEFW3940, PRGES, PRMED) SELECT @o, @o, 'Operación de prueba', 1, 0, 401, 1, 1, ge.GEID, me.MEID FROM ge, me; "
                 + "INSERT INTO PROYEC_GASTOS (ID, IDOPER, COD_PROYECTO, NOMBRE, ESTADO, BAJA) VALUES (@p, @o, @p, 'Proyecto de prueba', 1, 0)", con))
             {
                 cmd.Parameters.AddWithValue("o", prid);
@@ -128,17 +129,16 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J20_Gastos_LaRejillaMuestraElGasto()
+        public void J20_Gastos_LaRejillaMuestraElGastoYLaFichaLoAbre()
         {
             var ids = OperacionYProyecto();
             string gaid = "GAS-" + Guid.NewGuid().ToString("N").Substring(0, 6);
             using (var con = bd.ConexionDirecta())
-            using (var cmd = new Npgsql.NpgsqlCommand("INSERT INTO GASTOS (GAID, GANUMERO, GAPROYECTO, GAPROYGASTO, GAOBJETO, GAIMPTOT, GAIMPELEG, ESTADO, GABAJA) "
-                + "VALUES (@g, @g, @o, @p, 'Gasto de prueba', 100, 100, 1, 0)", con))
+            using (var cmd = new Npgsql.NpgsqlCommand("INSERT INTO GASTOS (GAID, GANUMERO, GAPROYECTO, GAGES, GAMED, GAOBJETO, GAIMPTOT, GAIMPELEG, ESTADO, GABAJA) "
+                + "SELECT @g, @g, PRID, PRGES, PRMED, 'Gasto de prueba', 100, 100, 1, 0 FROM PROYECTOS WHERE PRID = @o", con))
             {
                 cmd.Parameters.AddWithValue("g", gaid);
                 cmd.Parameters.AddWithValue("o", ids.Item1);
-                cmd.Parameters.AddWithValue("p", ids.Item2);
                 cmd.ExecuteNonQuery();
             }
 
@@ -150,8 +150,14 @@ namespace GalleTra.Tests
                     Application.DoEvents();
                     Assert.Contains(gaid, Columna(grid, "GAID"));
                 }
+                using (var ficha = new frmGastosMant(gaid, ids.Item1, 0, 0, VarGlobal.estadoEdicion))
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    Assert.Equal("Gasto de prueba", ficha.Controls.Find("txtConcep", true).Single().Text);
+                }
             });
-            Assert.Empty(mensajes);
+            Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine + Environment.NewLine, mensajes));
         }
 
         [Fact(Skip = "The backend stand-in has no generico/gastos/reorganizar yet: its generic answer (the expense rows) reads as a list of errors.")]

@@ -115,54 +115,118 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void Convenios_LaConvocatoriaDeUnConvenioGuardaSuCodigoDeFondos()
+        public void J18_Contratos_LaRejillaMuestraElContratoYLaFichaLoAbre()
         {
-            string idRegimen = Guid.NewGuid().ToString();
-            Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO) VALUES ('" + idRegimen + "', 'CV-E1', 'Convenio de prueba', 1, 854, " + VarGlobal.estadoEdicion + ")");
-            Sql("INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP) VALUES (9701, 'ME-E1', 'Medida de prueba', 1)");
-            Sql("INSERT INTO TREGIMENFONDOS (IDREGIMEN, ITEM, IDMED) VALUES ('" + idRegimen + "', 1, 9701)");
-
+            Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES) VALUES ('C-E1', 'CON-E1', 'Contrato de prueba', 1, " + VarGlobal.estadoEdicion + ", 1)");
             var mensajes = SinMensajesModales(() =>
             {
-                using (var ficha = new frmConvocatoriasMant(idRegimen, 1))
+                using (var grid = new frmContratosGrid())
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    Assert.Contains("CON-E1", Columna(grid, "CODCONTRATO"));
+                    Assert.Contains("Contrato de prueba", Columna(grid, "OBJETO"));
+                }
+                using (var ficha = new frmContratosMant { Identificador = "C-E1", IdGestor = 1, Estado = VarGlobal.estadoEdicion })
                 {
                     ficha.Show();
                     Application.DoEvents();
-                    Assert.Equal("CV-E1 - Convenio de prueba", Control<TextBoxEx>(ficha, "txtConvenio").Text);
-                    Assert.Equal("ME-E1 - Medida de prueba", Control<TextBoxEx>(ficha, "txtActuacion").Text);
-                    Control<TextBoxEx>(ficha, "txtCodFondos").Text = "F-2021";
+                    Assert.Equal("CON-E1", Control<TextBoxEx>(ficha, "txtContrato").Text);
+                }
+            });
+            Assert.Empty(mensajes);
+        }
+
+        [Fact]
+        public void J21_Ayudas_LaRejillaMuestraElRegimenYLaFichaLoAbre()
+        {
+            Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, ID, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, HELPNUMBER, ANNOUNCEMENTVALUE, SUBTYPE, PROYEC_COOPERACION) "
+                + "VALUES ('9801', 9801, 'AY-E1', 'Ayuda de prueba', 1, 853, " + VarGlobal.estadoEdicion + ", 'AY-E1', 'Ayuda de prueba', 'ST01', FALSE)");
+            var mensajes = SinMensajesModales(() =>
+            {
+                using (var grid = new frmSubvencionesGrid())
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    Assert.Contains("AY-E1", Columna(grid, "HELPNUMBER"));
+                }
+                using (var ficha = new frmSubvencionesMant(9801, VarGlobal.estadoEdicion))
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    Assert.Equal("AY-E1", Control<TextBoxEx>(ficha, "tbNumAyuda").Text);
+                }
+            });
+            Assert.Empty(mensajes);
+        }
+
+        [Fact]
+        public void J23_Terceros_SeDaDeAltaEnLaFichaYApareceEnLaRejilla()
+        {
+            var mensajes = SinMensajesModales(() =>
+            {
+                using (var ficha = new frmTercerosMant())
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    Assert.True(false, ficha.IsDisposed + " " + ficha.Visible + " " + string.Join(",", ficha.Controls.Cast<Control>().Select(c => c.Name + "/" + c.Controls.Count)));
+                    Control<TextBoxEx>(ficha, "txtNIF").Text = "B87654321";
+                    Control<TextBoxEx>(ficha, "txtRazonSocial").Text = "Tercero de prueba SL";
                     Application.DoEvents();
                     Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
                     Application.DoEvents();
                 }
             });
             Assert.Empty(mensajes);
-            Assert.Equal("F-2021", bd.Valor("SELECT CODFONDOS FROM TREGIMENFONDOS WHERE IDREGIMEN = '" + idRegimen + "' AND ITEM = 1"));
-        }
-    
-        [Fact]
-        public void ZZ_Sonda()
-        {
-            Sql("INSERT INTO PROYPROMOTORES (ID, DPCIF, DPNOMBRE, DOCUMENTNUMBER, BUSINESSNAME, FKTHIRDPARTYTYPE) VALUES ('T-E1', 'B12345678', 'Tercero de prueba', 'b12345678', 'Tercero de prueba SL', 2)");
-            Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, ID, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, HELPNUMBER, ANNOUNCEMENTVALUE) VALUES ('9801', 9801, 'AY-E1', 'Ayuda de prueba', 1, 853, 1, 'AY-E1', 'Ayuda de prueba')");
-            Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO) VALUES ('cv-e2', 'CV-E2', 'Convenio dos', 1, 854, 1)");
-            Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES) VALUES ('C-E1', 'CON-E1', 'Contrato de prueba', 1, 1, 1)");
-            var salida = new System.Text.StringBuilder();
-            foreach (var crea in new Func<WinBaseGrid>[] { () => new frmTercerosGrid(), () => new frmSubvencionesGrid(), () => new frmConveniosGrid(), () => new frmContratosGrid() })
+            Assert.Equal("Tercero de prueba SL", bd.Valor("SELECT BUSINESSNAME FROM PROYPROMOTORES WHERE DOCUMENTNUMBER = 'b87654321'"));
+
+            using (var grid = new frmTercerosGrid())
             {
-                var m = SinMensajesModales(() =>
+                grid.Show();
+                Application.DoEvents();
+                Assert.Contains("b87654321", Columna(grid, "documentNumber"));
+            }
+        }
+
+        [Fact]
+        public void Convenios_LaRejillaMuestraElConvenioYSuConvocatoriaGuardaElCodigoDeFondos()
+        {
+            string idRegimen = Guid.NewGuid().ToString();
+            Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO) VALUES ('" + idRegimen + "', 'CV-E1', 'Convenio de prueba', 1, 854, " + VarGlobal.estadoEdicion + ")");
+            Sql("INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP) VALUES (9701, 'ME-E1', 'Medida de prueba', 1)");
+            Sql("INSERT INTO TREGIMENFONDOS (IDREGIMEN, ITEM, IDMED) VALUES ('" + idRegimen + "', 1, 9701)");
+            try
+            {
+                var mensajes = SinMensajesModales(() =>
                 {
-                    using (var g = crea())
+                    using (var grid = new frmConveniosGrid())
                     {
-                        g.Show();
+                        grid.Show();
                         Application.DoEvents();
-                        salida.AppendLine(g.GetType().Name + " rows=" + g.Grid.Rows.Count + " cols=" + string.Join(",", g.Grid.Columns.Cast<DataGridViewColumn>().Select(c => c.Name)));
-                        foreach (DataGridViewRow r in g.Grid.Rows) salida.AppendLine("  " + string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value))));
+                        Assert.Contains("CV-E1", Columna(grid, "NUMAYUDA"));
+                    }
+                    using (var ficha = new frmConvocatoriasMant(idRegimen, 1))
+                    {
+                        ficha.Show();
+                        Application.DoEvents();
+                        Assert.Equal("CV-E1 - Convenio de prueba", Control<TextBoxEx>(ficha, "txtConvenio").Text);
+                        Assert.Equal("ME-E1 - Medida de prueba", Control<TextBoxEx>(ficha, "txtActuacion").Text);
+                        Control<TextBoxEx>(ficha, "txtCodFondos").Text = "F-2021";
+                        Application.DoEvents();
+                        Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                        Application.DoEvents();
                     }
                 });
-                salida.AppendLine("  MSG: " + string.Join(" // ", m));
+                Assert.Empty(mensajes);
+                Assert.Equal("F-2021", bd.Valor("SELECT CODFONDOS FROM TREGIMENFONDOS WHERE IDREGIMEN = '" + idRegimen + "' AND ITEM = 1"));
             }
-            Assert.True(false, salida.ToString());
+            finally
+            {
+                // An agreement is an aid scheme of type 854 without the schemes' fields: it is removed so the schemes'
+                // list of the other tests does not meet it.
+                Sql("DELETE FROM TREGIMENFONDOS WHERE IDREGIMEN = '" + idRegimen + "'");
+                Sql("DELETE FROM TREGIMENAYUDAS WHERE IDREGIMEN = '" + idRegimen + "'");
+            }
         }
     }
 }

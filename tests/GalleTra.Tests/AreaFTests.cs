@@ -122,5 +122,31 @@ namespace GalleTra.Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void Certificaciones_LaFichaCargaLosDatosDeLaCertificacion()
+        {
+            using (var con = bd.ConexionDirecta())
+            using (var cmd = con.CreateCommand())
+            {
+                cmd.CommandText =
+                    "INSERT INTO CERTIFICACIONES (CEID, CENUMERO, CEFFINAL, CEDESCRIPCION, CECERRADO, CEOBSERVACIONES, COD_SPACE, CP, ESTADO, CESIGNO) VALUES " +
+                    "('C7401', 'CERT-7', '2024-12-31', 'Certificación de prueba', 0, 'Sin incidencias', 'SP-7', 1, 1, 0);";
+                cmd.ExecuteNonQuery();
+            }
+
+            using (var form = new frmCertificacionMant("C7401"))
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.Equal("CERT-7", Campo<TextBoxEx>(form, "txtNumCertif").Text);
+                Assert.Equal("Certificación de prueba", Campo<TextBoxEx>(form, "txtDesc").Text);
+                Assert.Equal("Sin incidencias", Campo<TextBoxEx>(form, "textBoxEx1").Text);
+                Assert.Equal("SP-7", Campo<TextBoxEx>(form, "txtCodSPaCE").Text);
+                Assert.False(Campo<CheckBoxEx>(form, "chkCerrada").Checked);
+                Assert.EndsWith("(0)", Campo<TabPage>(form, "tabPage2").Text);
+                form.Close();
+            }
+        }
     }
 }

@@ -113,6 +113,28 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void Principal_LaVentanaPrincipalCargaElContextoYMuestraLosMenusPermitidos()
+        {
+            // The seeded user's context as the sign-in leaves it.
+            VarGlobal.nGUsuario = 1; VarGlobal.nGPrograma = 1; VarGlobal.nGFondo = 1; VarGlobal.nGRol = 1; VarGlobal.nGNodo = 1; VarGlobal.Idioma = 1;
+            VarGlobal.EmployeeFrw3940 = new SYRIVO.TELVANOR.Plataforma.DAL.Repositories.UsuariosRepository().ConsultarEmployeePorIdemployee("1");
+            using (var principal = new frmMain(frmMain.eOpcionEntrada.Normal))
+            {
+                principal.Show();
+                Application.DoEvents();
+                var menu = (MenuStrip)principal.Controls.Find("mnuMain", true)[0];
+                Assert.Contains(menu.Items.Cast<ToolStripItem>(), i => i.Name == "mnuUtilidades" && i.Available);
+
+                // Utilidades > Log opens the log window (closed here as soon as it shows).
+                var log = (ToolStripMenuItem)typeof(frmMain).GetField("mnuUtiLog", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(principal);
+                Form abierta = null;
+                principal.BeginInvoke(new MethodInvoker(() => { abierta = Application.OpenForms.OfType<frmLog>().FirstOrDefault(); abierta?.Close(); }));
+                log.PerformClick();
+                Assert.IsType<frmLog>(abierta);
+            }
+        }
+
+        [Fact]
         public void Log_LaVentanaMuestraLasLineasDeLogUsuYFiltraPorTablaYClave()
         {
             using (var con = bd.ConexionDirecta())

@@ -693,6 +693,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		protected override void OnDataSourceChanged(EventArgs e)
 		{
 			PliegaGrid();
+			NumeraFilas();
 			EnlazaTabla();
 			_ignoraCambios = true;
 			try
@@ -706,6 +707,31 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			_bolCambios = false;
 			if (_pieMostrar)
 				PieRecalcularSumas();
+		}
+
+		/// <summary>
+		/// Da a cada fila de la tabla enlazada su posición en la columna $ROWID$ (texto de seis
+		/// dígitos) y la enlaza a una columna oculta del grid del mismo nombre, con la que
+		/// UpdateRowData localiza la fila que actualiza. El estado de las filas no cambia.
+		/// </summary>
+		private void NumeraFilas()
+		{
+			DataTable tabla = TablaOrigen();
+			if (tabla == null || tabla.Columns.Contains("$ROWID$"))
+				return;
+			tabla.Columns.Add("$ROWID$", typeof(string));
+			for (int i = 0; i < tabla.Rows.Count; i++)
+			{
+				DataRow fila = tabla.Rows[i];
+				if (fila.RowState == DataRowState.Deleted)
+					continue;
+				bool sinCambios = fila.RowState == DataRowState.Unchanged;
+				fila["$ROWID$"] = i.ToString("000000");
+				if (sinCambios)
+					fila.AcceptChanges();
+			}
+			if (!Columns.Contains("$ROWID$"))
+				Columns.Add(new DataGridViewTextBoxColumn { Name = "$ROWID$", DataPropertyName = "$ROWID$", Visible = false });
 		}
 
 		protected override void OnDataMemberChanged(EventArgs e)
