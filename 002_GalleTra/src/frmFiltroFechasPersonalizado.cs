@@ -2,6 +2,7 @@ using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace GalleTra
@@ -60,7 +61,7 @@ namespace GalleTra
                         error = REuropa2020.Instance.GetString("TextoFechaHasta") + ": " + REuropa2020.Instance.GetString("ErrorFechaVacia1");
                     else if (!Utilidades.EsFecha(txtFechaHasta.Text))
                         error = REuropa2020.Instance.GetString("TextoFechaHasta") + ": " + REuropa2020.Instance.GetString("ErrorFechaNoValida");
-                    else if (Utilidades.EsFecha(txtFechaDesde.Text) && DateTime.Compare(DateTime.Parse(txtFechaDesde.Text), DateTime.Parse(txtFechaHasta.Text)) > 0)
+                    else if (Utilidades.EsFecha(txtFechaDesde.Text) && DateTime.Compare(DateTime.Parse(txtFechaDesde.Text, CultureInfo.GetCultureInfo("es-ES")), DateTime.Parse(txtFechaHasta.Text, CultureInfo.GetCultureInfo("es-ES"))) > 0)
                         error = REuropa2020.Instance.GetString("ErrorFechaDesdeMenorHasta");
                     break;
             }

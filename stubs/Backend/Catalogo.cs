@@ -219,7 +219,15 @@ namespace Backend
         public Type TipoDevuelto(Destino d, string verbo)
         {
             var l = d.Llamadas.FirstOrDefault(x => x.Verbo == verbo) ?? d.Llamadas.FirstOrDefault(x => x.Verbo == "*");
-            return l?.Devuelve;
+            var tipo = l?.Devuelve;
+            // A route that is one of a repository's own endpoints answers with that repository's entity, also to a
+            // caller elsewhere that reads it as another entity (ControlesRepository over testructura/findAllByCpAndNivel).
+            var r = d.Repositorio;
+            var e = Elemento(tipo) ?? tipo;
+            if (r != null && EsEntidad(e) && e != r.T && e != r.S && r.EndPoints.Values.Any(v => v.Equals(d.Ruta, StringComparison.OrdinalIgnoreCase))
+                && TablaDeTipo(r.T) != null && TablaDeTipo(r.T) == TablaDeRuta(d) && TablaDeTipo(e) != TablaDeTipo(r.T))
+                return Elemento(tipo) != null ? typeof(List<>).MakeGenericType(r.T) : r.T;
+            return tipo;
         }
 
         /// <summary>

@@ -245,21 +245,21 @@ namespace Backend
             var columnas = Criterios(criterio, t);
             var filtros = new List<KeyValuePair<string, object>>();
             var valores = new Queue<string>(d.Valores);
-            bool todos = false;   // a criterion sent as "no filter"
+            var todos = new List<string>();   // criteria sent as "no filter"
             foreach (var c in columnas)
             {
                 var v = p.Parametro(c) ?? p.Parametros.FirstOrDefault(x => Criterios(Capital(x.Key), t).SequenceEqual(new[] { c })).Value;
                 if (v == null && valores.Count > 0) v = valores.Dequeue();
                 // An empty value or -1 (an unselected combo), or 0 where the route reads it so, filters nothing.
-                if (v == "" || v == "-1" || (v == "0" && ceroEsTodos.Contains(d.Ruta + "/" + c))) { todos = true; continue; }
+                if (v == "" || v == "-1" || (v == "0" && ceroEsTodos.Contains(d.Ruta + "/" + c))) { todos.Add(c); continue; }
                 if (v != null) filtros.Add(new KeyValuePair<string, object>(c, v));
             }
             // Search parameters named as columns filter too (an empty value filters nothing).
             filtros.AddRange(Filtros(p, new Destino { Valores = new List<string>() }, t)
-                .Where(f => !filtros.Any(x => ComparadorNombres.Instancia.Equals(x.Key, f.Key)) && !string.IsNullOrEmpty(f.Value as string)));
+                .Where(f => !filtros.Any(x => ComparadorNombres.Instancia.Equals(x.Key, f.Key)) && !todos.Contains(f.Key, ComparadorNombres.Instancia) && !string.IsNullOrEmpty(f.Value as string)));
             bool borrar = p.Metodo == "DELETE" || verbo.StartsWith("delete") || verbo.StartsWith("borr");
             var tipo = Catalogo.TipoDevuelto(d, p.Metodo);
-            if (filtros.Count == 0 && !todos && (d.Valores.Count > 0 || p.Parametros.Count(x => x.Key != "page" && x.Key != "size") > 0 || borrar))
+            if (filtros.Count == 0 && todos.Count == 0 && (d.Valores.Count > 0 || p.Parametros.Count(x => x.Key != "page" && x.Key != "size") > 0 || borrar))
                 return borrar ? RespuestaBorrado(tipo) : Responder(Conv().Como(tipo, new List<Fila>(), t, Entidad(d, t)), tipo);
             if (borrar)
             {

@@ -33,6 +33,21 @@ namespace Backend
             rutas["GET generico/config/getCfuslongminclave"] = (p, d) => Respuesta.Json(Convert.ToString(Bd.Valor("SELECT COALESCE(cfuslongminclave, 0) FROM config ORDER BY cfcod LIMIT 1") ?? 0));
             rutas["GET generico/usconfiggrid/columnasUsconfiggrid"] = ColumnasDeRejilla;
             rutas["PUT generico/usconfiggrid"] = GuardarRejilla;
+            rutas["GET generico/gestores/findAllByPerfil"] = GestoresPorPerfil;
+            rutas["GET generico/programas/findByTdiccionario"] = (p, d) => Json(Uno<Programas>(Bd.Consultar("SELECT p.* FROM programas p WHERE p.cp = @p0 "
+                + "AND (p.catregion IS NULL OR EXISTS (SELECT 1 FROM tdiccionario t WHERE t.id = p.catregion AND t.idtipo = @p1))", Entero(d.Valores.ElementAtOrDefault(0)), Entero(d.Valores.ElementAtOrDefault(1))).FirstOrDefault(), T("programas")));
+        }
+
+        /// <summary>
+        /// findAllByPerfil/{cp}/{perfeid}: the managers of the programme that hold the profile (gestperfil; -1: any), with
+        /// caux1 = their profile descriptions joined by ", " (the grid's perfil column).
+        /// </summary>
+        private Respuesta GestoresPorPerfil(Peticion p, Destino d)
+        {
+            var filas = Bd.Consultar("SELECT g.*, (SELECT string_agg(pe.descripcion, ', ' ORDER BY gp.gpid) FROM gestperfil gp JOIN perfilentidad pe ON pe.perfe_id = gp.perfe_id WHERE gp.geid = g.geid) AS caux1 "
+                + "FROM gestores g WHERE g.cp = @p0 AND (@p1 = -1 OR EXISTS (SELECT 1 FROM gestperfil gp WHERE gp.geid = g.geid AND gp.perfe_id = @p1)) ORDER BY g.geid",
+                Entero(d.Valores.ElementAtOrDefault(0)), Entero(d.Valores.ElementAtOrDefault(1)) ?? -1);
+            return Json(Lista<Gestores>(filas, T("gestores")));
         }
 
         /// <summary>

@@ -16,6 +16,9 @@ namespace Backend
             rutas["GET generico/gastos/calcularsumaporoperacion"] = SumaPorOperacion;
             rutas["GET generico/proyecgastos/calcTotalesByOPeracion"] = TotalesPorOperacion;
             rutas["GET generico/subvenciones/findSubvenciones"] = Subvenciones;
+            // CSOXEstructura/{cp}[?ids]: the programme's CSO requests (frmCSOGrid), or only those of the ids.
+            rutas["GET generico/cso/CSOXEstructura"] = (p, d) => Json(Lista<CSOEstructura>(Bd.Consultar("SELECT * FROM cso WHERE cp = @p0 AND (@p1::text[] IS NULL OR idcso = ANY(@p1)) ORDER BY idcsofondos",
+                Entero(d.Valores.ElementAtOrDefault(0)), p.Parametro("ids") == null ? null : Ids(p.Parametro("ids")).ToArray()), T("cso")));
             rutas["GET generico/gastos/buscargastosconsumatorio"] = GastosConSumatorio;
             rutas["GET generico/subvenciones/resumenCalculos"] = CalculosSubvencion;
             // frmProyectosMant: the project has a control whose population is closed (as frmProyectosAsist's own SQL asks).
@@ -123,7 +126,7 @@ namespace Backend
             var ids = p.Parametro("ids") == null ? null : Ids(p.Parametro("ids")).ToArray();
             var filas = Bd.Consultar("SELECT c.*, c.importegastos AS impgastos, COALESCE(c.totalbudget, 0) - COALESCE(c.totalconcedido, 0) AS totalpendiente FROM ("
                 + "SELECT r.*, r.proyec_cooperacion AS proyeccooperacion, (SELECT COUNT(*) FROM tregimenfondos f WHERE f.idregimen = r.idregimen) AS numtaccion, "
-                + Calculos(4, 5, 6) + "FROM tregimenayudas r WHERE r.cp = @p0 "
+                + Calculos(4, 5, 6) + "FROM tregimenayudas r WHERE r.cp = @p0 AND COALESCE(r.tiposub, 0) <> 854 "   // agreements (defTipos Convenio) have their own grid
                 + "AND (@p1::text[] IS NULL OR r.id::text = ANY(@p1) OR r.idregimen = ANY(@p1)) "
                 + "AND (@p1::text[] IS NOT NULL OR ((@p2::int IS NULL OR EXISTS (SELECT 1 FROM tregimenfondos f WHERE f.idregimen = r.idregimen AND f.idmed = @p2)) "
                 + "AND (@p3::int IS NULL OR @p3 = 0 OR EXISTS (SELECT 1 FROM tregimenfondos f WHERE f.idregimen = r.idregimen AND f.idges = @p3)) "

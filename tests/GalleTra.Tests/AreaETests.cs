@@ -58,6 +58,8 @@ namespace GalleTra.Tests
             VarGlobal.Idioma = 1;
             VarGlobal.EmployeeFrw3940 = new UsuariosRepository().ConsultarEmployeePorIdemployee("1");
             RolesHelper.EstadosRol(VarGlobal.nGRol);
+            // The programme's settings, as frmMain reads them once the programme is chosen.
+            VarGlobal.programa = new ProgramasRepository().CargarPorCp(VarGlobal.nGPrograma.ToString());
         }
 
         /// <summary>
@@ -169,7 +171,6 @@ namespace GalleTra.Tests
                 {
                     ficha.Show();
                     Application.DoEvents();
-                    Assert.True(false, ficha.IsDisposed + " " + ficha.Visible + " " + string.Join(",", ficha.Controls.Cast<Control>().Select(c => c.Name + "/" + c.Controls.Count)));
                     Control<TextBoxEx>(ficha, "txtNIF").Text = "B87654321";
                     Control<TextBoxEx>(ficha, "txtRazonSocial").Text = "Tercero de prueba SL";
                     Application.DoEvents();
