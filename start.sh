@@ -14,7 +14,7 @@ if ! psql -h 127.0.0.1 -U galletra -d postgres -qtAc "SELECT 1 FROM pg_database 
   psql -h 127.0.0.1 -U galletra -d postgres -qc "CREATE DATABASE galletra"
   psql -h 127.0.0.1 -U galletra -d galletra -q -v ON_ERROR_STOP=1 -f db/schema.sql -f db/seed.sql
 fi
-export MONO_IOMAP=all
+export MONO_IOMAP=all LANG=es_ES.UTF-8
 mono stubs/Backend/bin/Debug/net48/Backend.exe &
 backend=$!
 trap 'kill $backend 2>/dev/null || true' EXIT

@@ -100,6 +100,8 @@ namespace Backend
             var filtros = Filtros(p, d, t);
             var filas = Bd.Filas(t, filtros);
             var tipo = Catalogo.TipoDevuelto(d, "GET");
+            // The base path with the key in it reads one entity, also where a search of the program declares a list on that path.
+            if (d.EsBase && d.Valores.Count > 0 && d.Valores.Count == t.ClaveEfectiva.Count && Catalogo.Elemento(tipo) == Entidad(d, t)) tipo = null;
             var conv = Conv();
             // ConsultarListaPaginado: the base path with page/size -> the Spring page wrapper.
             if (p.Parametros.ContainsKey("page") && (d.EsBase || tipo == null || Catalogo.EsPaginado(tipo)) && d.Valores.Count == 0)
