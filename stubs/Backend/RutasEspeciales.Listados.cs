@@ -16,6 +16,16 @@ namespace Backend
             rutas["GET generico/gastos/calcularsumaporoperacion"] = SumaPorOperacion;
             rutas["GET generico/proyecgastos/calcTotalesByOPeracion"] = TotalesPorOperacion;
             rutas["GET generico/subvenciones/findSubvenciones"] = Subvenciones;
+            rutas["GET generico/terceros/relacionesEnCP"] = (p, d) => Json(Uno<Recuentos>(RelacionesTercero(p), null));
+            rutas["GET generico/terceros/papelesEnCP"] = PapelesTercero;
+            rutas["GET generico/proyectos/detalleproyectos"] = DetalleProyecto;
+            // comboSinPoliticaOPermiteVarias?idasig&ngprograma&tipoinformacion&idrol[&idasig2] (frmListaRespuestaIntermedio): the programme's
+            // check-lists of that location the role may consult (TPERMISOS, as the program's own list screens) that the element has not
+            // answered yet, or that allow several answers.
+            rutas["GET generico/lista/comboSinPoliticaOPermiteVarias"] = (p, d) => Json(Lista<ListaCombo>(Bd.Consultar("SELECT l.idlista, l.nomlista, l.filtro FROM lista l "
+                + "WHERE l.cp = @p1 AND l.ubicacion = @p2 AND (l.idproceso IS NULL OR EXISTS (SELECT 1 FROM tpermisos pe WHERE pe.idtipo = l.idproceso AND pe.idrol = @p3 AND pe.consulta = 1)) "
+                + "AND (COALESCE(l.permitevarias, 0) = 1 OR NOT EXISTS (SELECT 1 FROM prpolitica po WHERE po.idlista = l.idlista AND po.idasig = @p0 AND (@p4::text IS NULL OR po.idasig2 = @p4))) ORDER BY l.nomlista",
+                p.Parametro("idasig"), Entero(p.Parametro("ngprograma")), Entero(p.Parametro("tipoinformacion")), Entero(p.Parametro("idrol")), p.Parametro("idasig2")), null));
             // CSOXEstructura/{cp}[?ids]: the programme's CSO requests (frmCSOGrid), or only those of the ids.
             rutas["GET generico/cso/CSOXEstructura"] = (p, d) => Json(Lista<CSOEstructura>(Bd.Consultar("SELECT * FROM cso WHERE cp = @p0 AND (@p1::text[] IS NULL OR idcso = ANY(@p1)) ORDER BY idcsofondos",
                 Entero(d.Valores.ElementAtOrDefault(0)), p.Parametro("ids") == null ? null : Ids(p.Parametro("ids")).ToArray()), T("cso")));
@@ -121,6 +131,55 @@ namespace Backend
         /// their fund lines (TREGIMENFONDOS.IDMED / IDGES) and in the state range; with their action-type count, operations,
         /// projects and expenses, the amount granted and what remains of the budget.
         /// </summary>
+        /// <summary>relacionesEnCP?id&amp;cp: what refers to the third party in the programme (frmTercerosMant's counters).</summary>
+        private Fila RelacionesTercero(Peticion p)
+        {
+            return Bd.Consultar("SELECT (SELECT COUNT(*) FROM gastos g JOIN proyectos o ON o.prid = g.gaproyecto WHERE g.gaidtercero = @p0 AND o.cp = @p1)::int AS gastos, "
+                + "(SELECT COUNT(*) FROM proyec_gastos WHERE id_benef = @p0 AND cp = @p1)::int AS proyectos, "
+                + "(SELECT COUNT(*) FROM proyectos WHERE id_benef_ayuda = @p0 AND cp = @p1)::int AS operaciones, "
+                + "(SELECT COUNT(*) FROM contratos WHERE idadjudicatario = @p0 AND cp = @p1)::int AS contratos, "
+                + "(SELECT COUNT(*) FROM deudores de JOIN medidas m ON m.meid = de.idmed WHERE de.idbeneficiario = @p0 AND m.cp = @p1)::int AS deudores, "
+                + "(SELECT COUNT(*) FROM personal WHERE idpersona = @p0)::int AS personal", p.Parametro("id"), Entero(p.Parametro("cp"))).First();
+        }
+
+        /// <summary>papelesEnCP?id&amp;cp: the roles (Papel names) the third party plays in the programme.</summary>
+        private Respuesta PapelesTercero(Peticion p, Destino d)
+        {
+            var r = RelacionesTercero(p);
+            var papeles = new List<string>();
+            if ((int)r["operaciones"] + (int)r["proyectos"] > 0) papeles.Add(Papel.BENEFICIARIOS.ToString());
+            if ((int)r["contratos"] > 0) papeles.Add(Papel.ADJUDICATARIOS.ToString());
+            if ((int)r["deudores"] > 0) papeles.Add(Papel.DEUDORES.ToString());
+            if ((int)r["personal"] > 0) papeles.Add(Papel.PERSONAL.ToString());
+            return Json(new Papeles { papeles = papeles.ToArray() });
+        }
+
+        /// <summary>
+        /// detalleproyectos/{id} (frmProyectosMant): the project (PROYEC_GASTOS) with its scales (BAREMOS by TIPO: 1 unit
+        /// costs, 2 lump sums, 3 flat rates, whose total is MAUX1), its eligibility rectifications and the ids of its expenses.
+        /// </summary>
+        private Respuesta DetalleProyecto(Peticion p, Destino d)
+        {
+            var id = d.Valores.ElementAtOrDefault(0);
+            var fila = Bd.Filas(T("proyec_gastos"), Clave("id", id)).FirstOrDefault();
+            if (fila == null) return Respuesta.SinDatos();
+            var baremos = Bd.Consultar("SELECT * FROM baremos WHERE idproy = @p0 ORDER BY idbaremo", id);
+            int? Ent(object v) { return (int?)Conversor.Convertir(v, typeof(int?)); }
+            decimal? Dec(object v) { return (decimal?)Conversor.Convertir(v, typeof(decimal?)); }
+            var dto = new ProyectoGastosDTOCargaMant
+            {
+                proyecgastos = Uno<ProyectGastos>(fila, T("proyec_gastos")),
+                listacosteunitario = baremos.Where(b => Ent(b["tipo"]) == 1).Select(b => new LineaCosteUnitario { idbaremocu = Ent(b["idbaremo"]), descripcioncu = (string)b["descripcion"],
+                    unidadescu = Dec(b["unidades"]), importecu = Dec(b["importe"]), marcacu = Ent(b["marca"]), observacionescu = (string)b["observaciones"] }).ToList(),
+                listatantoalzado = Lista<LineaTantoAlzado>(baremos.Where(b => Ent(b["tipo"]) == 2), T("baremos")),
+                listatasafija = baremos.Where(b => Ent(b["tipo"]) == 3).Select(b => new LineaTasaFija { idbaremotf = Ent(b["idbaremo"]), unidadestf = Dec(b["unidades"]),
+                    importetf = Dec(b["importe"]), importetotaltf = Dec(b["maux1"]), marcatf = Ent(b["marca"]), observacionestf = (string)b["observaciones"] }).ToList(),
+                listarectificaciones = Lista<ProyGastEleg>(Bd.Filas(T("proy_gast_eleg"), Clave("idproy", id)), T("proy_gast_eleg")),
+                gastosIds = Bd.Consultar("SELECT gaid::text AS gaid FROM gastos WHERE gaproygasto = @p0 ORDER BY gaid", id).Select(f => (string)f["gaid"]).ToList()
+            };
+            return Json(dto);
+        }
+
         private Respuesta Subvenciones(Peticion p, Destino d)
         {
             var ids = p.Parametro("ids") == null ? null : Ids(p.Parametro("ids")).ToArray();
@@ -150,7 +209,7 @@ namespace Backend
         /// <summary>
         /// buscargastosconsumatorio (frmGastosGrid, frmProyectosMant, frmImpContabilidadGrid): the expenses of the programme's
         /// operations, those named (ids) or those of the manager (idgestor), action line (tipoaccion), document type phase
-        /// (tipoGasto = TDOCCONT.TDTIPO) and withdrawal (tipofiltropagobaja S/N/T), state range (estadocdesde..estadochasta,
+        /// (tipoGasto = TDOCCONT.TDTIPO) and withdrawal (tipofiltropagobaja: TipoFiltroPagoBaja 3 all, 2 active, 1 withdrawn), state range (estadocdesde..estadochasta,
         /// 0 = no bound) or state, operation (idoperacion), project (idproyecto) and dates (tipofiltrogastosfecha 1 accounting
         /// date, 2 operation start; fechainicio/fechafin yyyy/MM/dd); with their operation, project, manager and document type;
         /// and per document type phase the initial and current eligible amounts and their public part (eligible less private).
@@ -164,12 +223,12 @@ namespace Backend
                 + "FROM gastos g JOIN proyectos o ON o.prid = g.gaproyecto LEFT JOIN proyec_gastos pg ON pg.id = g.gaproygasto "
                 + "LEFT JOIN gestores ge ON ge.geid = g.gages LEFT JOIN tdoccont td ON td.tdid = g.gatipodoc "
                 + "WHERE o.cp = @p0 AND (@p1::text[] IS NULL OR g.gaid::text = ANY(@p1)) AND (@p2::int IS NULL OR g.gages = @p2) AND (@p3::int IS NULL OR g.gamed = @p3) "
-                + "AND (@p4::int IS NULL OR td.tdtipo = @p4) AND (@p5::text IS NULL OR @p5 = 'T' OR (@p5 = 'S' AND COALESCE(g.gabaja, 0) <> 0) OR (@p5 = 'N' AND COALESCE(g.gabaja, 0) = 0)) "
+                + "AND (@p4::int IS NULL OR td.tdtipo = @p4) AND (@p5::int IS NULL OR @p5 = 3 OR (@p5 = 1 AND COALESCE(g.gabaja, 0) <> 0) OR (@p5 = 2 AND COALESCE(g.gabaja, 0) = 0)) "
                 + "AND (@p6::int IS NULL OR @p6 = 0 OR g.estado >= @p6) AND (@p7::int IS NULL OR @p7 = 0 OR g.estado <= @p7) AND (@p8::int IS NULL OR g.estado = @p8) "
                 + "AND (@p9::text IS NULL OR g.gaproyecto = @p9) AND (@p10::text IS NULL OR g.gaproygasto = @p10) "
                 + "AND (@p11::timestamp IS NULL OR CASE @p13 WHEN 2 THEN o.prfinicio ELSE g.gafechacont END >= @p11) "
                 + "AND (@p12::timestamp IS NULL OR CASE @p13 WHEN 2 THEN o.prfinicio ELSE g.gafechacont END <= @p12) ORDER BY g.gaid",
-                Entero(p.Parametro("cp")), ids, Entero(p.Parametro("idgestor")), Entero(p.Parametro("tipoaccion")), Entero(p.Parametro("tipoGasto")), Vacio(p.Parametro("tipofiltropagobaja")),
+                Entero(p.Parametro("cp")), ids, Entero(p.Parametro("idgestor")), Entero(p.Parametro("tipoaccion")), Entero(p.Parametro("tipoGasto")), Entero(p.Parametro("tipofiltropagobaja")),
                 Entero(p.Parametro("estadocdesde")), Entero(p.Parametro("estadochasta")), Entero(p.Parametro("estado")), Vacio(p.Parametro("idoperacion")), Vacio(p.Parametro("idproyecto")),
                 FechaFiltro("fechainicio"), FechaFiltro("fechafin"), Entero(p.Parametro("tipofiltrogastosfecha")) ?? 1);
             var resultado = new GastosGrid { resultList = Lista<GastosGridDTO>(filas, null) };
