@@ -146,7 +146,7 @@ namespace GalleTra.Tests
             var fallos = new List<string>();
             using (var principal = new frmMain(frmMain.eOpcionEntrada.Normal))
             {
-                fallos.AddRange(Vigilar(principal.Show, null).Select(m => "frmMain: " + m));
+                fallos.AddRange(Vigilar(principal.Show, null, false).Select(m => "frmMain: " + m));
                 foreach (var opcion in Opciones)
                 {
                     object control = typeof(frmMain).GetField(opcion.Item2, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)?.GetValue(principal);
@@ -174,7 +174,9 @@ namespace GalleTra.Tests
                         fallos.Add(opcion.Item1 + " " + opcion.Item2 + ": no such item in frmMain");
                         continue;
                     }
-                    fallos.AddRange(Vigilar(pulsar, opcion.Item3).Select(m => opcion.Item1 + " " + opcion.Item2 + ": " + m));
+                    System.IO.File.AppendAllText("/tmp/h16.progress", DateTime.Now + " " + opcion.Item2 + "\n"); // TEMPORAL h16
+                    // Utilidades > Servidor tells the user to restart once the connection window is closed.
+                    fallos.AddRange(Vigilar(pulsar, opcion.Item3, opcion.Item2 == "mnuUtiServidor").Select(m => opcion.Item1 + " " + opcion.Item2 + ": " + m));
                 }
             }
             Assert.True(fallos.Count == 0, "Failures:\n" + string.Join("\n", fallos));
@@ -185,7 +187,7 @@ namespace GalleTra.Tests
         /// exceptions, and closes the expected form once it shows (a modal one from inside its loop, a modeless one afterwards).
         /// Returns what went wrong: messages, exceptions, the form not opening, other forms left open.
         /// </summary>
-        private static List<string> Vigilar(Action paso, Type esperada)
+        private static List<string> Vigilar(Action paso, Type esperada, bool avisoAlCerrar)
         {
             var mensajes = new List<string>();
             bool abierta = false;
@@ -200,7 +202,8 @@ namespace GalleTra.Tests
                         if (antes.Contains(form) || form is frmwait || form is frmMain) continue;
                         if (form is IAMessageForm || form is IAErroresForm)
                         {
-                            mensajes.Add("message: " + Textos(form));
+                            if (!(avisoAlCerrar && abierta))
+                                mensajes.Add("message: " + Textos(form));
                             form.DialogResult = DialogResult.Cancel;
                             form.Close();
                         }
@@ -211,6 +214,7 @@ namespace GalleTra.Tests
                         }
                         else if (!vistas.ContainsKey(form))
                         {
+                            System.IO.File.AppendAllText("/tmp/h16.progress", "  form " + form.GetType().Name + "\n"); // TEMPORAL h16
                             vistas[form] = DateTime.Now;
                         }
                         else if (DateTime.Now - vistas[form] > TimeSpan.FromSeconds(5))
