@@ -286,7 +286,7 @@ namespace GalleTra
             }
             catch (Exception mi)
             {
-                IAMessage.Show(this, eTipoIAMessage.AplicarExcSrv, mi);
+                System.IO.File.AppendAllText("/tmp/fix1.diag", "DOC "+mi+"\n"); IAMessage.Show(this, eTipoIAMessage.AplicarExcSrv, mi);
             }
         }
 

@@ -78,7 +78,7 @@ namespace GalleTra
             System.Data.DataTable dt = new System.Data.DataTable();
             // The list is filtered by the expense, the project and the expense's gages id. Both
             // Gasto and Operacion must be set before this runs.
-            ZalviroUtilidades.LoadFromList(dt, _Justexprop.Lista(Gasto.gaid, Operacion.prid, Gasto.gages.geid.ToString()));
+            ZalviroUtilidades.LoadFromList(dt, _Justexprop.Lista(Gasto?.gaid, Operacion?.prid, Gasto?.gages.geid.ToString()));
             dgvGrid.LoadFromDataTable(dt);
             dgvGrid.PieRecalcularSumas();
         }

@@ -345,7 +345,7 @@ namespace GalleTra
             }
             catch (Exception ex)
             {
-                IAMessage.Show(this, eTipoIAMessage.Error, ex);
+                System.IO.File.AppendAllText("/tmp/fix1.diag", "INI "+_datTab.NombreTabla+" "+ex+"\n"); IAMessage.Show(this, eTipoIAMessage.Error, ex);
             }
         }
 

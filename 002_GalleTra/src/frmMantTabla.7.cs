@@ -63,9 +63,9 @@ namespace GalleTra
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception dx)
             {
-                throw;
+                System.IO.File.AppendAllText("/tmp/fix1.diag", "CHK "+datosTabla.NombreTabla+" cur="+(dgvGrid.CurrentRow==null)+" "+dx+"\n"); throw;
             }
         }
 

@@ -209,7 +209,10 @@ namespace Backend
                 var d = new Destino { Ruta = ruta, Valores = segmentos.Skip(n).ToList(), Llamadas = llamadas };
                 var baseRepo = repos.FirstOrDefault(r => ruta.Equals(r.Lista, StringComparison.OrdinalIgnoreCase));
                 d.EsBase = baseRepo != null;
-                d.Repositorio = baseRepo ?? repos.FirstOrDefault() ?? llamadas.Select(l => l.Repositorio).FirstOrDefault(r => r != null);
+                // Else the repository that names this path for the request's verb (GET: its load endpoint, EndPointCarga ...).
+                var propia = p.Metodo == "GET" ? "EndPointCarga" : p.Metodo == "POST" ? "EndPointGuardar" : p.Metodo == "PUT" ? "EndPointActualizar" : "EndPointBorrar";
+                d.Repositorio = baseRepo ?? repos.FirstOrDefault(r => r.EndPoints.TryGetValue(propia, out var e) && e.Equals(ruta, StringComparison.OrdinalIgnoreCase))
+                    ?? repos.FirstOrDefault() ?? llamadas.Select(l => l.Repositorio).FirstOrDefault(r => r != null);
                 return d;
             }
             return null;

@@ -62,7 +62,8 @@ namespace Backend
         /// <summary>The entity of the route's table: the repository's T, else the T of a repository over that table.</summary>
         public Type Entidad(Destino d, Tabla tabla)
         {
-            if (d.Repositorio != null && Catalogo.TablaDeTipo(d.Repositorio.T) == tabla) return d.Repositorio.T;
+            // (A repository whose T has no table of its own reads the table of the path it names: PrevisionRepository over prindprev.)
+            if (d.Repositorio != null && (Catalogo.TablaDeTipo(d.Repositorio.T) ?? tabla) == tabla) return d.Repositorio.T;
             return Catalogo.Repositorios.FirstOrDefault(r => Catalogo.TablaDeTipo(r.T) == tabla)?.T
                 ?? d.Repositorio?.T ?? typeof(SYRIVO.TELVANOR.Plataforma.DAL.Entities.Entity);
         }

@@ -135,7 +135,6 @@ namespace GalleTra.Tests
         public void Principal_CadaOpcionDelMenuAbreSuVentanaSinErrores()
         {
             // The sign-in as the start runs it (frmAccesoKC, user and password), then Main's settings.
-            using (var con = bd.ConexionDirecta()) using (var cmd = con.CreateCommand()) { cmd.CommandText = "UPDATE PROGRAMAS SET CONFIGURACION = '0000000000000'"; cmd.ExecuteNonQuery(); } // TEMPORAL h16
             new AreaSTests(bd).Inicio_ElAccesoPorUsuarioYContrasenaDejaLaSesionDelUsuarioSembrado();
             VarGlobal.ColorScheme = ConfigurationManager.AppSettings["ColorScheme"];
             VarGlobal.AllowAuthByCertificate = Convert.ToBoolean(ConfigurationManager.AppSettings["AllowAuthByCertificate"]);
@@ -174,7 +173,6 @@ namespace GalleTra.Tests
                         fallos.Add(opcion.Item1 + " " + opcion.Item2 + ": no such item in frmMain");
                         continue;
                     }
-                    System.IO.File.AppendAllText("/tmp/h16.progress", DateTime.Now + " " + opcion.Item2 + "\n"); // TEMPORAL h16
                     // Utilidades > Servidor tells the user to restart once the connection window is closed.
                     fallos.AddRange(Vigilar(pulsar, opcion.Item3, opcion.Item2 == "mnuUtiServidor").Select(m => opcion.Item1 + " " + opcion.Item2 + ": " + m));
                 }
@@ -203,24 +201,36 @@ namespace GalleTra.Tests
                         if (form is IAMessageForm || form is IAErroresForm)
                         {
                             if (!(avisoAlCerrar && abierta))
-                                mensajes.Add("message: " + Textos(form));
-                            form.DialogResult = DialogResult.Cancel;
-                            form.Close();
+                                mensajes.Add((abierta ? "message on closing: " : "message: ") + Textos(form));
+                            // Asked while the form closes (leave?): yes; otherwise the message is dismissed.
+                            form.DialogResult = abierta ? DialogResult.Yes : DialogResult.Cancel;
+                            form.BeginInvoke(new MethodInvoker(form.Close));
                         }
-                        else if (esperada != null && esperada.IsInstanceOfType(form) && form.Visible)
+                        else if (esperada != null && esperada.IsInstanceOfType(form))
                         {
-                            abierta = true;
-                            form.Close();
+                            // Closed once the tick is over: its closing may ask something.
+                            if (form.Visible && !abierta)
+                            {
+                                form.BeginInvoke(new MethodInvoker(form.Close));
+                                vistas[form] = DateTime.Now;
+                            }
+                            else if (abierta && vistas.ContainsKey(form) && DateTime.Now - vistas[form] > TimeSpan.FromSeconds(5))
+                            {
+                                mensajes.Add(form.GetType().Name + " would not close");
+                                vistas.Remove(form);
+                                form.BeginInvoke(new MethodInvoker(form.Dispose));
+                            }
+                            abierta |= form.Visible;
                         }
                         else if (!vistas.ContainsKey(form))
                         {
-                            System.IO.File.AppendAllText("/tmp/h16.progress", "  form " + form.GetType().Name + "\n"); // TEMPORAL h16
                             vistas[form] = DateTime.Now;
                         }
                         else if (DateTime.Now - vistas[form] > TimeSpan.FromSeconds(5))
                         {
                             mensajes.Add("unexpected form " + form.GetType().Name + " \"" + form.Text + "\"");
-                            form.Close();
+                            vistas[form] = DateTime.MaxValue.AddDays(-1);
+                            form.BeginInvoke(new MethodInvoker(form.Close));
                         }
                     }
                 };

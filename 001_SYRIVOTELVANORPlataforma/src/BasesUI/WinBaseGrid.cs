@@ -932,10 +932,10 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
         /// </summary>
         public bool HayCambios()
         {
-            if (dgvGrid.DataSource != null)
+            if (dgvGrid.DataSource is DataTable || dgvGrid.DataSource is DataView)
             {
-                // Any DataSource that is not a DataView is cast to DataTable, so other source
-                // types throw here. GetChanges returns null when there are no pending changes.
+                // Only a DataTable or DataView keeps pending changes; any other source (a list, as
+                // in frmConexion) has none. GetChanges returns null when there are no pending changes.
                 if (dgvGrid.DataSource.GetType() == typeof(DataView))
                     return ((DataView)dgvGrid.DataSource).Table.GetChanges() != null;
                 else

@@ -712,7 +712,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		/// <summary>
 		/// Da a cada fila de la tabla enlazada su posición en la columna $ROWID$ (texto de seis
 		/// dígitos) y la enlaza a una columna oculta del grid del mismo nombre, con la que
-		/// UpdateRowData localiza la fila que actualiza. El estado de las filas no cambia.
+		/// UpdateRowData localiza la fila que actualiza. La tabla recién enlazada es el punto de
+		/// partida: sus filas quedan sin cambios pendientes (las de LoadFromList llegan como añadidas).
 		/// </summary>
 		private void NumeraFilas()
 		{
@@ -725,11 +726,9 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 				DataRow fila = tabla.Rows[i];
 				if (fila.RowState == DataRowState.Deleted)
 					continue;
-				bool sinCambios = fila.RowState == DataRowState.Unchanged;
 				fila["$ROWID$"] = i.ToString("000000");
-				if (sinCambios)
-					fila.AcceptChanges();
 			}
+			tabla.AcceptChanges();
 			if (!Columns.Contains("$ROWID$"))
 				Columns.Add(new DataGridViewTextBoxColumn { Name = "$ROWID$", DataPropertyName = "$ROWID$", Visible = false });
 		}
