@@ -247,27 +247,27 @@ namespace GalleTra
 
                 this.dgvGrid.Columns["DOCREFGESTOR"].Visible = this.dgvGrid.Columns["DOCFECHAASIGNADA"].Visible = colDoc.Visible = colExpdt.Visible = colAsignacion.Visible = chkDesagregar.Checked;
 
-                var colOp = this.dgvGrid.Columns["countfields_OPERACIONES"];
-                var colSol = this.dgvGrid.Columns["countfields_CONTRATOS"];
-                var colGasto = this.dgvGrid.Columns["countfields_GASTOS"];
-                var colTerc = this.dgvGrid.Columns["countfields_TERCEROS"];
-                var colReg = this.dgvGrid.Columns["countfields_REGIMENESAYUDA"];
-                var colInd = this.dgvGrid.Columns["countfields_INDICADORES"];
-                var colProy = this.dgvGrid.Columns["countfields_PROYECTOS"];
-                var colInf = this.dgvGrid.Columns["countfields_INFORMES"];
-                var colIndProy = this.dgvGrid.Columns["countfields_DEFINDICADORES"];
-                var colVerif = this.dgvGrid.Columns["countfields_VERIFICACIONES"];
-                var colVerifOp = this.dgvGrid.Columns["countfields_VERIFICACIONESOP"];
-                var colVerifGa = this.dgvGrid.Columns["countfields_VERIFICACIONESGA"];
-                var colVerifProy = this.dgvGrid.Columns["countfields_VERIFICACIONESPROY"];
-                var colDeclara = this.dgvGrid.Columns["countfields_DECLARACIONGASTOS"];
+                var colOp = this.dgvGrid.Columns["countFields_OPERACIONES"];
+                var colSol = this.dgvGrid.Columns["countFields_CONTRATOS"];
+                var colGasto = this.dgvGrid.Columns["countFields_GASTOS"];
+                var colTerc = this.dgvGrid.Columns["countFields_TERCEROS"];
+                var colReg = this.dgvGrid.Columns["countFields_REGIMENESAYUDA"];
+                var colInd = this.dgvGrid.Columns["countFields_INDICADORES"];
+                var colProy = this.dgvGrid.Columns["countFields_PROYECTOS"];
+                var colInf = this.dgvGrid.Columns["countFields_INFORMES"];
+                var colIndProy = this.dgvGrid.Columns["countFields_DEFINDICADORES"];
+                var colVerif = this.dgvGrid.Columns["countFields_VERIFICACIONES"];
+                var colVerifOp = this.dgvGrid.Columns["countFields_VERIFICACIONESOP"];
+                var colVerifGa = this.dgvGrid.Columns["countFields_VERIFICACIONESGA"];
+                var colVerifProy = this.dgvGrid.Columns["countFields_VERIFICACIONESPROY"];
+                var colDeclara = this.dgvGrid.Columns["countFields_DECLARACIONGASTOS"];
 
-                var colca = this.dgvGrid.Columns["countfields_CERTIFICACION"];
-                var colLista = this.dgvGrid.Columns["countfields_lista"];
-                var colListSol = this.dgvGrid.Columns["countfields_solicitudes"];
-                var colCtrls = this.dgvGrid.Columns["countfields_controles"];
+                var colca = this.dgvGrid.Columns["countFields_CERTIFICACION"];
+                var colLista = this.dgvGrid.Columns["countfields_Lista"];
+                var colListSol = this.dgvGrid.Columns["countfields_SOLICITUDES"];
+                var colCtrls = this.dgvGrid.Columns["countFields_controles"];
 
-                this.dgvGrid.Columns["countfields_controlesproyectos"].Visible = this.dgvGrid.Columns["countfields_controlesgastos"].Visible = !chkDesagregar.Checked;
+                this.dgvGrid.Columns["countFields_controlesproyectos"].Visible = this.dgvGrid.Columns["countFields_controlesgastos"].Visible = !chkDesagregar.Checked;
 
                 colCtrls.Visible = colListSol.Visible = colLista.Visible = colca.Visible = colDeclara.Visible = colVerifProy.Visible =
                     colVerifGa.Visible = colVerifOp.Visible = colVerif.Visible = colIndProy.Visible = colInf.Visible = colProy.Visible =
@@ -286,7 +286,7 @@ namespace GalleTra
             }
             catch (Exception mi)
             {
-                System.IO.File.AppendAllText("/tmp/fix1.diag", "DOC "+mi+"\n"); IAMessage.Show(this, eTipoIAMessage.AplicarExcSrv, mi);
+                IAMessage.Show(this, eTipoIAMessage.AplicarExcSrv, mi);
             }
         }
 

@@ -408,7 +408,7 @@ namespace GalleTra
                 var Lista = new List<CampoTabla>();
                 MDatosTabla.Titulo = REuropa2020.Instance.GetString("TextoPeriodos");
                 MDatosTabla.NombreTabla = "TFECHAS";
-                MDatosTabla.CampoId = "TFID";
+                MDatosTabla.CampoId = "tfid";
                 // TFORDEN is part of the key list, but it is added with a false flag, like the
                 // descriptive columns.
                 Lista.Add(TablaMantHelper.AddCampoTablaMant("tfid", REuropa2020.Instance.GetString("ColumnIdent"), true));

@@ -224,7 +224,7 @@ namespace GalleTra
 
                 DatosTabla.Titulo = REuropa2020.Instance.GetString("TextRegiones");
                 DatosTabla.NombreTabla = "TREGIONES";
-                DatosTabla.CampoId = "ID";
+                DatosTabla.CampoId = "id";
 
                 //Campos que conforma la clave
                 camposClave.Add(TablaMantHelper.AddCampoTablaMant("id", REuropa2020.Instance.GetString("ColumnIdent"), true));

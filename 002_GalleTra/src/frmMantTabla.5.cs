@@ -259,7 +259,7 @@ namespace GalleTra
             {
                 // Reads the de_sistema column of the current row. If the grid has no rows,
                 // CurrentRow is null and this line throws.
-                int idPerfil = dgvGrid.CurrentRow.DataGridView.Columns["de_sistema"].Index;
+                int idPerfil = dgvGrid.CurrentRow.DataGridView.Columns["DE_SISTEMA"].Index;
 
                 if (dgvGrid.CurrentRow.Cells[idPerfil].Value != DBNull.Value)
                 {
@@ -267,7 +267,7 @@ namespace GalleTra
                     // other profile, or one whose flag is DBNull, gets the plain call with null.
                     if (Convert.ToBoolean(dgvGrid.CurrentRow.Cells[idPerfil].Value))
                     {
-                        PermisoEdicionCelda(false, "descripcion");
+                        PermisoEdicionCelda(false, "DESCRIPCION");
                     }
                     else
                     {
@@ -345,7 +345,7 @@ namespace GalleTra
             }
             catch (Exception ex)
             {
-                System.IO.File.AppendAllText("/tmp/fix1.diag", "INI "+_datTab.NombreTabla+" "+ex+"\n"); IAMessage.Show(this, eTipoIAMessage.Error, ex);
+                IAMessage.Show(this, eTipoIAMessage.Error, ex);
             }
         }
 

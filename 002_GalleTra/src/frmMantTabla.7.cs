@@ -63,9 +63,9 @@ namespace GalleTra
                     }
                 }
             }
-            catch (Exception dx)
+            catch (Exception)
             {
-                System.IO.File.AppendAllText("/tmp/fix1.diag", "CHK "+datosTabla.NombreTabla+" cur="+(dgvGrid.CurrentRow==null)+" "+dx+"\n"); throw;
+                throw;
             }
         }
 
@@ -89,18 +89,18 @@ namespace GalleTra
                     // For TPROVINCIAS the condition column (tpid) differs from the code column
                     // (tpnombre): tpnombre is always locked, and the rest lock once tpid has a
                     // value.
-                    checkCellReadOnly(all, "tpid", "tpnombre", new string[] { "tpid", "tpnombre", "NombreCA", "NUTS3", "ineCode" }, false);
+                    checkCellReadOnly(all, "TPID", "TPNOMBRE", new string[] { "TPID", "TPNOMBRE", "NombreCA", "NUTS3", "ineCode" }, false);
                     break;
                 case "Comunidad":
                     checkCellReadOnly(all, "IDCA", "NOMBRE", new string[] { "IDCA", "NOMBRE", "CodISO", "NUT2" }, false);
                     break;
                 case "TTIPORESPUESTA":
-                    checkCellReadOnly(all, "idgrupo", "idgrupo", new string[] { "idgrupo" }, false);
+                    checkCellReadOnly(all, "IDGRUPO", "IDGRUPO", new string[] { "IDGRUPO" }, false);
                     break;
                 case "TREGIONES":
                     // For TREGIONES only nombreCA depends on ID; ID itself is both condition and
                     // always-locked code.
-                    checkCellReadOnly(all, "ID", "ID", new string[] { "nombreCA" }, false);
+                    checkCellReadOnly(all, "id", "id", new string[] { "NombreCA" }, false);
                     break;
             }
         }
@@ -175,12 +175,12 @@ namespace GalleTra
                 case "PerfilEntidad":
                     // System profiles keep descripcion locked as well. Non-system rows and DBNull
                     // both fall back to the default rules.
-                    int deSistema = dgvGrid.CurrentRow.DataGridView.Columns["de_sistema"].Index;
+                    int deSistema = dgvGrid.CurrentRow.DataGridView.Columns["DE_SISTEMA"].Index;
                     if (dgvGrid.CurrentRow.Cells[deSistema].Value != DBNull.Value)
                     {
                         if (Convert.ToBoolean(dgvGrid.CurrentRow.Cells[deSistema].Value))
                         {
-                            PermisoEdicionCelda(false, "descripcion");
+                            PermisoEdicionCelda(false, "DESCRIPCION");
                         }
                         else
                         {
@@ -211,7 +211,7 @@ namespace GalleTra
                     {
                         // A TFECHAS row with no programme in cp_cp is given the current global
                         // programme when any cell finishes editing.
-                        var cp_cp = dgvGrid.CurrentRow.DataGridView.Columns["cp_cp"].Index;
+                        var cp_cp = dgvGrid.CurrentRow.DataGridView.Columns["CP_cp"].Index;
                         if (dgvGrid.CurrentRow.Cells[cp_cp].Value == DBNull.Value)
                         {
                             dgvGrid.CurrentRow.Cells[CampoPrograma].Value = VarGlobal.nGPrograma;
@@ -244,12 +244,12 @@ namespace GalleTra
                 // condition column that decides locking.
                 if (_datTab.NombreTabla == "PerfilEntidad")
                 {
-                    var deSistema = dgvGrid.CurrentRow.DataGridView.Columns["de_sistema"].Index;
+                    var deSistema = dgvGrid.CurrentRow.DataGridView.Columns["DE_SISTEMA"].Index;
                     if (dgvGrid.CurrentRow.Cells[deSistema].Value != DBNull.Value)
                     {
                         if (Convert.ToBoolean(dgvGrid.CurrentRow.Cells[deSistema].Value))
                         {
-                            PermisoEdicionCelda(false, "descripcion");
+                            PermisoEdicionCelda(false, "DESCRIPCION");
                         }
                         else
                         {

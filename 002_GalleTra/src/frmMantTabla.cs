@@ -195,12 +195,12 @@ namespace GalleTra
         {
             if (_datTab.NombreTabla == "PerfilEntidad")
             {
-                int ind = dgvGrid.CurrentRow.DataGridView.Columns["de_sistema"].Index;
+                int ind = dgvGrid.CurrentRow.DataGridView.Columns["DE_SISTEMA"].Index;
                 if (dgvGrid.CurrentRow.Cells[ind].Value != DBNull.Value)
                 {
                     if (Convert.ToBoolean(dgvGrid.CurrentRow.Cells[ind].Value))
                     {
-                        PermisoEdicionCelda(false, "descripcion");
+                        PermisoEdicionCelda(false, "DESCRIPCION");
                         return;
                     }
                     PermisoEdicionCelda(false, null);
