@@ -134,7 +134,7 @@ namespace GalleTra.Tests
         /// <summary>
         /// Items still failing at the end of the session, reported on the issues: frmMantTabla reads the current row after
         /// loading a reference table that the seed leaves empty (and the periods filter fails), two tables are not shown for
-        /// the seeded programme's fund, and frmSeleccionGrid's SQL needs a column the schema lacks (P.GESTOR).
+        /// the seeded programme's fund, and frmSeleccionGrid stops in CargarCombos and on a type mismatch in its SQL joins.
         /// </summary>
         private static readonly HashSet<string> Pendientes = new HashSet<string>
         {
