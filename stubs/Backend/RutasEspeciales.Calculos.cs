@@ -71,7 +71,14 @@ namespace Backend
             RegistrarAdministracion();
             RegistrarCalculos();
             RegistrarListados();
+            RegistrarGastos();
+            RegistrarDocumentos();
+            RegistrarPoliticas();
         }
+
+        partial void RegistrarGastos();
+        partial void RegistrarDocumentos();
+        partial void RegistrarPoliticas();
 
         /// <summary>The tables (other than the given one) with a row whose columns of these names hold these values.</summary>
         private List<string> Usos(Dictionary<string, object> valores, Tabla propia)
