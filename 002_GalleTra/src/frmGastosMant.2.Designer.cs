@@ -786,7 +786,7 @@ namespace GalleTra
             this.cboTipoDoc.StartIndex = 0;
             this.cboTipoDoc.TablaCampo = "gatipodoc_tdid";
             this.cboTipoDoc.TipoAplicacion = 0;
-            this.cboTipoDoc.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Text;
+            this.cboTipoDoc.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipoDoc.ValorEx = resources.GetObject("cboTipoDoc.ValorEx");
             this.cboTipoDoc.ValorInicial = null;
             this.cboTipoDoc.SelectedIndexChanged += new System.EventHandler(this.cboTipoDoc_SelectedIndexChanged);

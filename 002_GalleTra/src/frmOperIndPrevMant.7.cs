@@ -724,6 +724,10 @@ public partial class frmOperIndPrevMant : WinBaseMantMarcas
 		this.tableLayoutWrapper.Controls.Add(this.pnlMujeres, 1, 0);
 		this.tableLayoutWrapper.Controls.Add(this.pnlIndef, 2, 0);
 		this.tableLayoutWrapper.Controls.Add(this.pnlTotal, 3, 0);
+		this.tableLayoutWrapper.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
+		this.tableLayoutWrapper.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
+		this.tableLayoutWrapper.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
+		this.tableLayoutWrapper.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
 		this.tableLayoutWrapper.Name = "tableLayoutWrapper";
 		resources.ApplyResources(this.pnlHombres, "pnlHombres");
 		this.pnlHombres.BackColor = System.Drawing.Color.Transparent;

@@ -421,7 +421,7 @@ namespace GalleTra
                 // Parent structures are taken by action type. Distinct removes duplicates that
                 // come from several child levels sharing the same parent.
                 var q = _estructuraNivelesRepository.findAllbyIdMedida(int.Parse(cboTipoAccion.ValorEx.ToString()))
-                    .Select(m => new { Codigo = m.idTestructuraPadre, Descripcion = (m.codigoPadre + " " + m.descripcionPadre) })
+                    .Select(m => new { idTestructuraPadre = m.idTestructuraPadre, descripcionPadre = (m.codigoPadre + " " + m.descripcionPadre) })
                     .Distinct()
                     .ToList();
 

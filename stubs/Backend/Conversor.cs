@@ -188,8 +188,8 @@ namespace Backend
                     var referida = t.Referencias.TryGetValue(c.Nombre, out var r) ? bd.Tabla(r) : catalogo.TablaDeTipo(prop?.PropertyType);
                     var clave = referida?.ClaveEfectiva.FirstOrDefault() ?? "id";
                     var hijo = jp.Value.EnumerateObject().FirstOrDefault(x => ComparadorNombres.Instancia.Equals(x.Name, clave));
-                    // Else the nested object's first own scalar value (payload variants carry only the key).
-                    if (hijo.Value.ValueKind == JsonValueKind.Undefined)
+                    // Else (no key, or the key left null) the nested object's first own scalar value (payload variants carry only the key).
+                    if (hijo.Value.ValueKind == JsonValueKind.Undefined || hijo.Value.ValueKind == JsonValueKind.Null)
                         hijo = jp.Value.EnumerateObject().FirstOrDefault(x => !basicos.Contains(x.Name) && (x.Value.ValueKind == JsonValueKind.Number || x.Value.ValueKind == JsonValueKind.String));
                     valores[c.Nombre] = hijo.Value.ValueKind == JsonValueKind.Undefined ? (object)null : hijo.Value;
                 }

@@ -171,6 +171,10 @@ namespace Backend
                 if (filtros.Count < t.ClaveEfectiva.Count)
                     filtros = t.ClaveEfectiva.Select(k => new KeyValuePair<string, object>(k, valores.TryGetValue(k, out var v) ? v : null)).ToList();
                 foreach (var k in filtros) valores.Remove(k.Key);
+                // The forms build the entity afresh from their controls (WinBaseMant.FormADatosBackend), so what a form does not
+                // show comes as null: an update keeps the stored value there (the element type, the node, the withdrawal mark ...).
+                foreach (var k in valores.Where(v => v.Value == null || (v.Value is JsonElement je && je.ValueKind == JsonValueKind.Null)).Select(v => v.Key).ToList())
+                    valores.Remove(k);
                 Bd.Actualizar(t, valores, filtros);
                 filas.AddRange(Bd.Filas(t, filtros));
             }
@@ -232,7 +236,8 @@ namespace Backend
                     {
                         var nombre = string.Concat(palabras.Take(n));
                         hallada = t.Columna(nombre)?.Nombre ?? t.Columna("fk" + nombre)?.Nombre ?? t.Columna("id" + nombre)?.Nombre
-                            ?? (sinonimos.TryGetValue(nombre, out var s) ? t.Columna(s)?.Nombre : null);
+                            ?? (sinonimos.TryGetValue(nombre, out var s) ? t.Columna(s)?.Nombre : null)
+                            ?? (nombre == "id" && t.ClaveEfectiva.Count == 1 ? t.ClaveEfectiva[0] : null);
                         if (hallada != null) break;
                     }
                     if (hallada == null) { palabras.RemoveAt(0); continue; }

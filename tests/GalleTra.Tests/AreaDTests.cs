@@ -73,6 +73,8 @@ namespace GalleTra.Tests
                     foreach (var f in Application.OpenForms.OfType<IAMessageForm>().ToList())
                     {
                         mensajes.Add(string.Join(" | ", new[] { "lblMessage", "txtDetalle" }.Select(n => f.Controls.Find(n, true).FirstOrDefault()?.Text)));
+                        // A question is answered yes (the user goes on); other boxes are just closed.
+                        f.DialogResult = DialogResult.Yes;
                         f.Close();
                     }
                 };
@@ -95,15 +97,25 @@ namespace GalleTra.Tests
             return grid.Grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[columna].Value)).ToArray();
         }
 
-        /// <summary>An operation of programme 1 with its manager and action line, and a project under it; returns both ids.</summary>
+        /// <summary>
+        /// An operation of programme 1 with its manager, action line (of the manager) and priority, and a project under it
+        /// on that line and a specific objective of it (the line hangs from a field of that objective); returns both ids.
+        /// </summary>
         private Tuple<string, string> OperacionYProyecto()
         {
             string prid = "OPE-" + Guid.NewGuid().ToString("N").Substring(0, 6);
             string pgid = "PRY-" + Guid.NewGuid().ToString("N").Substring(0, 6);
             using (var con = bd.ConexionDirecta())
-            using (var cmd = new Npgsql.NpgsqlCommand("WITH ge AS (INSERT INTO GESTORES (GECOD, GENOMBRE) VALUES (@o, 'Gestor de prueba') RETURNING GEID), me AS (INSERT INTO MEDIDAS (MECODT, MENOMBRE, CP) VALUES (@o, 'Línea de prueba', 1) RETURNING MEID) "
-                + "INSERT INTO PROYECTOS (PRID, COD_OPERACION, PRNOMBRE, ESTADO, PRBAJA, PRTIPOELEMENTO, CP, IDNODEFW3940, PRGES, PRMED) SELECT @o, @o, 'Operación de prueba', 1, 0, 401, 1, 1, ge.GEID, me.MEID FROM ge, me; "
-                + "INSERT INTO PROYEC_GASTOS (ID, IDOPER, COD_PROYECTO, NOMBRE, ESTADO, BAJA) VALUES (@p, @o, @p, 'Proyecto de prueba', 1, 0)", con))
+            using (var cmd = new Npgsql.NpgsqlCommand("WITH ge AS (INSERT INTO GESTORES (GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES (@o, 'Gestor de prueba', 1, 1) RETURNING GEID), me AS (INSERT INTO MEDIDAS (MECODT, MENOMBRE, CP) VALUES (@o, 'Línea de prueba', 1) RETURNING MEID), "
+                + "pr AS (INSERT INTO TESTRUCTURA (CODIGO, DESCRIPCION, CP, NIVEL) VALUES (@o, 'Prioridad de prueba', 1, 3) RETURNING ID), "
+                + "oe AS (INSERT INTO TESTRUCTURA (CODIGO, DESCRIPCION, CP, NIVEL, IDPADRE) SELECT @p, 'Objetivo de prueba', 1, 4, pr.ID FROM pr RETURNING ID), "
+                + "ca AS (INSERT INTO TESTRUCTURA (CODIGO, DESCRIPCION, CP, NIVEL, IDPADRE) SELECT @p || '.1', 'Campo de prueba', 1, 5, oe.ID FROM oe RETURNING ID), "
+                + "gm AS (INSERT INTO GESMED (GMCGESTOR, GMCMED) SELECT ge.GEID, me.MEID FROM ge, me), "
+                + "tn AS (INSERT INTO TESTRUCTURANIVELES (IDMEDIDA, NIVEL, IDTESTRUCTURA, NIVELTESTRUCTURA, CODIGO, DESCRIPCION, NIVEL_PADRE, IDTESTRUCTURAPADRE, NIVELTESTRUCTURAPADRE, CODIGOPADRE, DESCRIPCIONPADRE) "
+                + "SELECT me.MEID, ca.ID, ca.ID, 5, @p || '.1', 'Campo de prueba', oe.ID, oe.ID, 4, @p, 'Objetivo de prueba' FROM me, ca, oe), "
+                + "op AS (INSERT INTO PROYECTOS (PRID, COD_OPERACION, PRNOMBRE, ESTADO, PRBAJA, PRTIPOELEMENTO, CP, IDNODEFW3940, PRGES, PRMED, IDTESTRUCTURA, ES_DE_AYUDAS, ENVIADOFONDOS) "
+                + "SELECT @o, @o, 'Operación de prueba', 1, 0, 401, 1, 1, ge.GEID, me.MEID, pr.ID, 'N', 0 FROM ge, me, pr) "
+                + "INSERT INTO PROYEC_GASTOS (ID, IDOPER, COD_PROYECTO, NOMBRE, ESTADO, BAJA, IDMEDIDA, IDTESTRUCTURA, CP, ENVIADOFONDOS, DEVUELTO, NOENVIAR, NOTRANSITAR) SELECT @p, @o, @p, 'Proyecto de prueba', 1, 0, me.MEID, oe.ID, 1, 0, 0, 0, 0 FROM me, oe", con))
             {
                 cmd.Parameters.AddWithValue("o", prid);
                 cmd.Parameters.AddWithValue("p", pgid);
@@ -126,6 +138,59 @@ namespace GalleTra.Tests
                 }
             });
             Assert.Empty(mensajes);
+        }
+
+        [Fact]
+        public void J19_Proyectos_LaFichaAbreElProyectoYGuardaElCambio()
+        {
+            var ids = OperacionYProyecto();
+            var mensajes = SinMensajesModales(() =>
+            {
+                using (var ficha = new frmProyectosMant(ids.Item2, ids.Item1, VarGlobal.estadoEdicion))
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    Assert.Equal("Proyecto de prueba", ficha.Controls.Find("txtNombre", true).First().Text);
+                    ficha.Controls.Find("txtNombre", true).First().Text = "Proyecto cambiado";
+                    Application.DoEvents();
+                    ((ButtonEx)ficha.Controls.Find("btnAceptar", true).Single()).PerformClick();
+                    Application.DoEvents();
+                }
+            });
+            Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine + Environment.NewLine, mensajes));
+            Assert.Equal("Proyecto cambiado", bd.Valor("SELECT NOMBRE FROM PROYEC_GASTOS WHERE ID = '" + ids.Item2 + "'"));
+            Assert.Equal(ids.Item1, bd.Valor("SELECT IDOPER FROM PROYEC_GASTOS WHERE ID = '" + ids.Item2 + "'"));
+        }
+
+        [Fact]
+        public void J19_Proyectos_LaRejillaBorraElProyectoYSusGastosQuedanEnLaOperacion()
+        {
+            var ids = OperacionYProyecto();
+            string gaid = "GAS-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (var con = bd.ConexionDirecta())
+            using (var cmd = new Npgsql.NpgsqlCommand("INSERT INTO GASTOS (GAID, GANUMERO, GAPROYECTO, GAPROYGASTO, ESTADO) VALUES (@g, @g, @o, @p, 1)", con))
+            {
+                cmd.Parameters.AddWithValue("g", gaid);
+                cmd.Parameters.AddWithValue("o", ids.Item1);
+                cmd.Parameters.AddWithValue("p", ids.Item2);
+                cmd.ExecuteNonQuery();
+            }
+            SinMensajesModales(() =>
+            {
+                using (var grid = new frmProyectosGrid())
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    var fila = grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["ID"].Value) == ids.Item2);
+                    grid.Grid.ClearSelection();
+                    grid.Grid.CurrentCell = fila.Cells["ID"];
+                    fila.Selected = true;
+                    ((ButtonEx)typeof(WinBaseGrid).GetField("btnBorrar", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(grid)).PerformClick();
+                    Application.DoEvents();
+                }
+            });
+            Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM PROYEC_GASTOS WHERE ID = '" + ids.Item2 + "'")));
+            Assert.Equal(ids.Item1 + "|", bd.Valor("SELECT GAPROYECTO || '|' || COALESCE(GAPROYGASTO, '') FROM GASTOS WHERE GAID = '" + gaid + "'"));
         }
 
         [Fact]
@@ -160,21 +225,96 @@ namespace GalleTra.Tests
             Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine + Environment.NewLine, mensajes));
         }
 
-        [Fact(Skip = "The backend stand-in has no generico/gastos/reorganizar yet: its generic answer (the expense rows) reads as a list of errors.")]
+        [Fact]
+        public void J20_Gastos_LaFichaGuardaElCambioDelGasto()
+        {
+            var ids = OperacionYProyecto();
+            string gaid = "GAS-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (var con = bd.ConexionDirecta())
+            using (var cmd = new Npgsql.NpgsqlCommand("WITH td AS (INSERT INTO TDOCCONT (TDNOM, CP, TDMANUAL) VALUES ('Factura', 1, 1) RETURNING TDID) "
+                + "INSERT INTO GASTOS (GAID, GANUMERO, GAPROYECTO, GAPROYGASTO, GAGES, GAMED, IDTESTRUCTURA, GATIPODOC, GAOBJETO, GAFECHACONT, GAIMPTOT, GAIMPELEG, GASTO_TOTAL, GAINVPRIVADA, IMPORTE_IVA_NO_RECUP, ESTADO, GABAJA, DEVUELTO, ENVIADOFONDOS, NOENVIAR, NOTRANSITAR) "
+                + "SELECT @g, @g, p.PRID, pg.ID, p.PRGES, p.PRMED, pg.IDTESTRUCTURA, td.TDID, 'Gasto de prueba', '2024-03-01', 100, 100, 100, 0, 0, 1, 0, 0, 0, 0, 0 FROM PROYECTOS p JOIN PROYEC_GASTOS pg ON pg.IDOPER = p.PRID, td WHERE p.PRID = @o", con))
+            {
+                cmd.Parameters.AddWithValue("g", gaid);
+                cmd.Parameters.AddWithValue("o", ids.Item1);
+                cmd.ExecuteNonQuery();
+            }
+            var mensajes = SinMensajesModales(() =>
+            {
+                // As the expenses grid opens the row: its keys, manager and line.
+                using (var ficha = new frmGastosMant { Identificador = gaid, Operacion = ids.Item1, Proyecto = ids.Item2, Estado = VarGlobal.estadoEdicion,
+                    Gestor = Convert.ToInt32(bd.Valor("SELECT GAGES FROM GASTOS WHERE GAID = '" + gaid + "'")), Linea = Convert.ToInt32(bd.Valor("SELECT GAMED FROM GASTOS WHERE GAID = '" + gaid + "'")) })
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    ficha.Controls.Find("txtConcep", true).Single().Text = "Gasto cambiado";
+                    Application.DoEvents();
+                    ((ButtonEx)ficha.Controls.Find("btnAceptar", true).Single()).PerformClick();
+                    Application.DoEvents();
+                }
+            });
+            Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine + Environment.NewLine, mensajes));
+            Assert.Equal("Gasto cambiado", bd.Valor("SELECT GAOBJETO FROM GASTOS WHERE GAID = '" + gaid + "'"));
+            Assert.Equal(ids.Item2, bd.Valor("SELECT GAPROYGASTO FROM GASTOS WHERE GAID = '" + gaid + "'"));
+        }
+
+        [Fact]
+        public void J25_PrevisionIndicadores_LaFichaAbreLaPrevisionDeLaOperacion()
+        {
+            var ids = OperacionYProyecto();
+            string pipid = "PIP-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (var con = bd.ConexionDirecta())
+            using (var cmd = new Npgsql.NpgsqlCommand("WITH ig AS (INSERT INTO INDGENERICOS (INGNCODIGO, INGNDESCRIP, CP) VALUES (@i, 'Indicador de prueba', 1) RETURNING INGNID), "
+                + "im AS (INSERT INTO INDIC_MED (MEID, INGNID) SELECT p.PRMED, ig.INGNID FROM PROYECTOS p, ig WHERE p.PRID = @o) "
+                + "INSERT INTO PRINDPREV (PIPID, PIPIDPROY, PIPIDIND, PIPPREVISTO, ESTADO, DEVUELTO, ENVIADOFONDOS, NOENVIAR, NOTRANSITAR) SELECT @i, @o, ig.INGNID, 25, 1, 0, 0, 0, 0 FROM ig", con))
+            {
+                cmd.Parameters.AddWithValue("i", pipid);
+                cmd.Parameters.AddWithValue("o", ids.Item1);
+                cmd.ExecuteNonQuery();
+            }
+            var mensajes = SinMensajesModales(() =>
+            {
+                using (var ficha = new frmOperIndPrevMant(false, 0, pipid))
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    Assert.Contains("Indicador de prueba", ficha.Controls.Find("usIndicador", true).Single().Text);
+                }
+            });
+            Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine + Environment.NewLine, mensajes));
+        }
+
+        [Fact]
         public void J28_Reorganizar_ElProcesoDeGastosTerminaSinErrores()
         {
+            // A document and the one that follows it (GADOCANT = its number): the second joins the first's group as its child.
+            var ids = OperacionYProyecto();
+            string numero = "N-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (var con = bd.ConexionDirecta())
+            using (var cmd = new Npgsql.NpgsqlCommand("INSERT INTO GASTOS (GAID, GANUMERO, GADOCANT, GAPROYECTO, GAGES, GAMED, ESTADO) SELECT @n || x.s, @n || x.s, x.ant, PRID, PRGES, PRMED, 1 "
+                + "FROM PROYECTOS, (VALUES ('A', NULL), ('B', @n || 'A')) AS x(s, ant) WHERE PRID = @o", con))
+            {
+                cmd.Parameters.AddWithValue("n", numero);
+                cmd.Parameters.AddWithValue("o", ids.Item1);
+                cmd.ExecuteNonQuery();
+            }
             var mensajes = SinMensajesModales(() =>
             {
                 using (var form = new frmReorganiza())
                 {
                     form.Show();
                     Application.DoEvents();
-                    ((CheckBoxEx)form.Controls.Find("chkbGastos", true).Single()).Checked = true;
+                    // The manager of those documents (the user picks one), then the expenses box.
+                    ((uscGestorPrograma)form.Controls.Find("uscGestorPrograma1", true).Single()).Gestor = Convert.ToInt32(bd.Valor("SELECT PRGES FROM PROYECTOS WHERE PRID = '" + ids.Item1 + "'"));
+                    // CheckState, as a click sets it: under Mono setting Checked raises no CheckStateChanged, which the form tracks.
+                    ((CheckBoxEx)form.Controls.Find("chkbGastos", true).Single()).CheckState = CheckState.Checked;
                     ((ButtonEx)form.Controls.Find("btnAceptar", true).Single()).PerformClick();
                     Application.DoEvents();
                 }
             });
             Assert.Equal(new[] { REuropa2020.Instance.GetString("TextoProcesoExito") }, mensajes.Select(m => m.Split('|')[0].Trim()).ToArray());
+            Assert.Equal(bd.Valor("SELECT GAOCGR::text FROM GASTOS WHERE GAID = '" + numero + "A'"), bd.Valor("SELECT GAOCGR::text FROM GASTOS WHERE GAID = '" + numero + "B'"));
+            Assert.Equal("0001/1 00010001/0", bd.Valor("SELECT string_agg(GAOCPOS || '/' || GAOCHIJ, ' ' ORDER BY GAID) FROM GASTOS WHERE GAID LIKE '" + numero + "%'"));
         }
     }
 }
