@@ -29,6 +29,7 @@ namespace GalleTra
 
 		private void btnSelFichero_Click(object sender, EventArgs e)
 		{
+			miDialogoFic.ShowDialog(this);
 		}
 
 		/// <summary>
@@ -38,6 +39,7 @@ namespace GalleTra
         /// <param name="e"></param>
         private void btnProyectos_Click(object sender, EventArgs e)
 		{
+			miDialogoProy.ShowDialog(this);
 		}
 
 		private void frmImpContabilidad_Load(object sender, EventArgs e)
@@ -117,6 +119,15 @@ namespace GalleTra
 
 		private void FicheroSeleccionadoFic(object sender, CancelEventArgs e)
 		{
+			try
+			{
+				FileInfo miFichero = new FileInfo(miDialogoFic.FileName);
+				txtFichero.Text = miFichero.FullName;
+			}
+			catch (Exception ex)
+			{
+				IAMessage.Show(eTipoIAMessage.Error, ex);
+			}
 		}
 
 		/// <summary>

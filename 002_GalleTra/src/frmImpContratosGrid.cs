@@ -260,19 +260,19 @@ namespace GalleTra
                                         break;
 
                                     case DataGridViewButtonColumnEX col:
-                                        SeleccionFilas.Columns.Add(DataColumn.Name, col.ValueType);
+                                        SeleccionFilas.Columns.Add(DataColumn.Name, col.ValueType ?? typeof(object));
                                         break;
 
                                     case DataGridViewComboBoxColumnEX col:
-                                        SeleccionFilas.Columns.Add(DataColumn.Name, col.ValueType);
+                                        SeleccionFilas.Columns.Add(DataColumn.Name, col.ValueType ?? typeof(object));
                                         break;
 
                                     case DataGridViewImageColumnEX col:
-                                        SeleccionFilas.Columns.Add(DataColumn.Name, col.ValueType);
+                                        SeleccionFilas.Columns.Add(DataColumn.Name, col.ValueType ?? typeof(object));
                                         break;
 
                                     default:
-                                        SeleccionFilas.Columns.Add(DataColumn.Name, DataColumn.ValueType);
+                                        SeleccionFilas.Columns.Add(DataColumn.Name, DataColumn.ValueType ?? typeof(object));
                                         break;
                                 };
                             }

@@ -173,8 +173,7 @@ namespace Backend
         /// <summary>Document types of a programme and location that the profile may see (no role list, or the profile in it).</summary>
         private List<Fila> TiposVisibles(object idPerfil, object cp, object ubicacion, string soloReferencia)
         {
-            return Bd.Consultar("SELECT t.* FROM tipodocumento t WHERE (t.cp = @p1 OR t.cp IS NULL) AND (@p2::int IS NULL OR t.ttdubicacion = @p2) "
-                + "AND (@p3::int IS NULL OR COALESCE(t.soloreferencia, 0) = @p3) "
+            return Bd.Consultar("SELECT t.* FROM tipodocumento t WHERE (t.cp = @p1 OR (t.cp IS NULL AND COALESCE(@p3::int, 1) = 1)) AND (@p2::int IS NULL OR t.ttdubicacion = @p2) "
                 + "AND (t.idrol IS NULL OR t.idrol = @p0 OR EXISTS (SELECT 1 FROM tipodocumento_roles r WHERE r.idtipodocumento = t.ttdid AND r.idrol = @p0)) ORDER BY t.ttdnombre",
                 Entero(idPerfil?.ToString()), Entero(cp?.ToString()), Entero(ubicacion?.ToString()), Entero(soloReferencia));
         }

@@ -3,6 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
+using System.IO;
+using OfficeOpenXml;
+using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using System.Windows.Forms;
 using Backend;
 using GalleTra;
@@ -60,18 +64,19 @@ namespace GalleTra.Tests
         }
 
         /// <summary>Runs the action closing any message box the program opens, and returns the texts they showed.</summary>
-        private static List<string> SinMensajesModales(Action accion)
+        private static List<string> SinMensajesModales(Action accion, Action alAbrir = null)
         {
             var mensajes = new List<string>();
             using (var vigia = new Timer { Interval = 300 })
             {
                 vigia.Tick += (s, e) =>
                 {
-                    foreach (var f in Application.OpenForms.OfType<IAMessageForm>().ToList())
+                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f is IAMessageForm || f is IAErroresForm).ToList())
                     {
-                        mensajes.Add(string.Join(" | ", new[] { "lblMessage", "txtDetalle" }.Select(n => f.Controls.Find(n, true).FirstOrDefault()?.Text)));
+                        mensajes.Add(string.Join(" | ", new[] { "lblMessage", "txtDetalle" }.Select(n => f.Controls.Find(n, true).FirstOrDefault()?.Text)) + " " + Textos(f));
                         f.Close();
                     }
+                    alAbrir?.Invoke();
                 };
                 vigia.Start();
                 try
@@ -85,6 +90,18 @@ namespace GalleTra.Tests
                 }
             }
             return mensajes;
+        }
+
+        private static string Textos(Control c)
+        {
+            return string.Join(" ", new[] { c.Text }.Concat(c.Controls.Cast<Control>().Select(Textos)).Where(t => !string.IsNullOrWhiteSpace(t)));
+        }
+
+        private static void Pulsar(Form form, string manejador)
+        {
+            Type t = form.GetType();
+            while (t.GetMethod(manejador, BindingFlags.Instance | BindingFlags.NonPublic) == null) t = t.BaseType;
+            t.GetMethod(manejador, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
         }
 
         private void Sql(string sql)
@@ -209,39 +226,139 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J15_ImportacionContratos_LaRejillaMuestraLosContratosImportadosDelPrograma()
+        public void J15_ImportacionContratos_ImportaElXmlYAsignaElContratoALaOperacion()
         {
-            string codigo = "CT-" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            Sql("INSERT INTO CONTRATOSAUX (IDCONT, COD_CONTRATO, OBJETO, ESTADO, CP) VALUES ('" + codigo + "', '" + codigo + "', 'Contrato importado', 1, 1)");
+            string codigo = "CT-" + Guid.NewGuid().ToString("N").Substring(0, 6), prid = "OPC-" + codigo;
+            Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (7301, 'G7301', 'Gestor B', 1) ON CONFLICT DO NOTHING;"
+                + "INSERT INTO PROYECTOS (PRID, COD_OPERACION, PRNOMBRE, ESTADO, PRBAJA, PRTIPOELEMENTO, CP, PRGES, IDNODEFW3940) VALUES ('" + prid + "', '" + prid + "', 'Operación C', 1, 0, 401, 1, 7301, 1)");
+            var xml = Path.Combine(Path.GetTempPath(), codigo + ".xml");
+            File.WriteAllText(xml, "<Contratos><Contrato><COD_CONTRATO>" + codigo + "</COD_CONTRATO><OBJETO>Obras del puerto</OBJETO><IMPADJ_CI>1210.5</IMPADJ_CI>"
+                + "<FECHAINICIO>2024-03-01</FECHAINICIO></Contrato></Contratos>");
 
             var mensajes = SinMensajesModales(() =>
+            {
+                using (var form = new frmImpContratos())
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Control<ComboBoxEx>(form, "Gestor").SelectedValue = 7301;
+                    typeof(frmImpContratos).GetField("RutaXML", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, xml);
+                    Pulsar(form, "Importar_Click");
+                }
+            });
+            Assert.Equal(new[] { REuropa2020.Instance.GetString("ImpContratosOK") }, mensajes.Select(m => m.Split('|')[0].Trim()).ToArray());
+            string idAux = (string)bd.Valor("SELECT IDCONT FROM CONTRATOSAUX WHERE COD_CONTRATO = '" + codigo + "' AND CP = 1 AND IDGES = 7301 AND ESTADO = 0 AND OBJETO = 'Obras del puerto'");
+            Assert.NotNull(idAux);
+
+            // Assign it: the grid's selection opens frmImpContratosMant, where the user picks the operation and accepts.
+            bool aceptado = false;
+            mensajes = SinMensajesModales(() =>
             {
                 using (var grid = new frmImpContratosGrid())
                 {
                     grid.Show();
                     Application.DoEvents();
-                    Assert.Contains(codigo, Columna(grid, "COD_CONTRATO"));
+                    grid.Grid.ClearSelection();
+                    grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["COD_CONTRATO"].Value) == codigo).Selected = true;
+                    typeof(frmImpContratosGrid).GetMethod("LanzarAsignar", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, null);
                 }
+            }, () =>
+            {
+                var mant = Application.OpenForms.OfType<frmImpContratosMant>().FirstOrDefault(f => f.Visible);
+                if (mant == null || aceptado) return;
+                aceptado = true;
+                typeof(frmImpContratosMant).GetField("Operacion", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(mant, new ProyectosRepository().CargarbyID(prid));
+                Pulsar(mant, "btnAceptar_Click");
             });
             Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine, mensajes));
+            Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM CONTRATOS C JOIN CONTRATOS_OPER CO ON CO.IDCONT = C.IDCONT AND CO.IDOPER = '" + prid
+                + "' WHERE C.IDCONTRATOAUX = '" + idAux + "' AND C.COD_CONTRATO = '" + codigo + "' AND C.IDGES = 7301 AND C.IMPADJ_CI = 1210.5")));
+            Assert.Equal(1, Convert.ToInt32(bd.Valor("SELECT ESTADO FROM CONTRATOSAUX WHERE IDCONT = '" + idAux + "'")));
         }
 
-        [Fact]
-        public void J22_ImportarGestoresExcel_LaPantallaOfreceAltaYModificacion()
+        /// <summary>A manager's load sheet: one worksheet PROYECTOS with these rows under the header PRID, PRNOMBRE.</summary>
+        private static string HojaDeCarga(params string[][] filas)
         {
-            var mensajes = SinMensajesModales(() =>
+            var ruta = Path.Combine(Path.GetTempPath(), "carga-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            using (var paquete = new ExcelPackage())
             {
-                using (var form = new frmImportarExcelGestores(false))
+                var hoja = paquete.Workbook.Worksheets.Add("PROYECTOS");
+                hoja.Cells[1, 1].Value = "PRID";
+                hoja.Cells[1, 2].Value = "PRNOMBRE";
+                for (int i = 0; i < filas.Length; i++) { hoja.Cells[i + 2, 1].Value = filas[i][0]; hoja.Cells[i + 2, 2].Value = filas[i][1]; }
+                paquete.SaveAs(new FileInfo(ruta));
+            }
+            return ruta;
+        }
+
+        private List<string> ImportarHoja(string ruta, bool modificar)
+        {
+            return SinMensajesModales(() =>
+            {
+                using (var form = new frmImportarExcelGestores(modificar))
                 {
                     form.Show();
                     Application.DoEvents();
-                    var tipo = Control<ComboBoxEx>(form, "TipoImportacion");
-                    Assert.Equal(2, tipo.Items.Count);
-                    tipo.SelectedIndex = 0;
-                    Assert.Equal("0", tipo.ValorEx.ToString());
+                    Control<ComboBoxEx>(form, "TipoImportacion").SelectedIndex = modificar ? 1 : 0;
+                    Control<uscGestorPrograma>(form, "uscGestorPrograma1").Gestor = 7301;
+                    typeof(frmImportarExcelGestores).GetField("RutaExcelFile", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, ruta);
+                    Pulsar(form, "btnImportar_Click");
+                    Assert.DoesNotContain(REuropa2020.Instance.GetString("ImportacionExcel_KO"), Control<TextBox>(form, "Log").Text);
+                }
+            });
+        }
+
+        [Fact]
+        public void J22_ImportarExcelGestores_DaDeAltaYModificaLasOperacionesDelGestor()
+        {
+            Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (7301, 'G7301', 'Gestor B', 1) ON CONFLICT DO NOTHING");
+            string prid = "OPX-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+
+            Assert.Empty(ImportarHoja(HojaDeCarga(new[] { prid, "Alta desde Excel" }), false));
+            Assert.Equal("7301|1|1|Alta desde Excel", bd.Valor("SELECT PRGES || '|' || CP || '|' || ESTADO || '|' || PRNOMBRE FROM PROYECTOS WHERE PRID = '" + prid + "'"));
+
+            // Update: the manager's row changes; a row it does not have is reported and changes nothing.
+            var errores = ImportarHoja(HojaDeCarga(new[] { prid, "Cambiado" }, new[] { prid + "-NO", "Otra" }), true);
+            Assert.Single(errores);
+            Assert.Equal("Cambiado", bd.Valor("SELECT PRNOMBRE FROM PROYECTOS WHERE PRID = '" + prid + "'"));
+            Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM PROYECTOS WHERE PRID = '" + prid + "-NO'")));
+        }
+
+        [Fact]
+        public void J18_Contratos_LaFichaGuardaElContratoModificado()
+        {
+            string id = "C-B" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (7301, 'G7301', 'Gestor B', 1) ON CONFLICT DO NOTHING;"
+                + "INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (7324, 24, 'Obra civil', 1, 1), (7325, 25, 'Negociado', 1, 1) ON CONFLICT DO NOTHING;"
+                + "INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES, TIPOCONTRATO, PROCADJ) VALUES ('" + id + "', '" + id + "', 'Objeto inicial', 1, " + VarGlobal.estadoEdicion + ", 7301, 7324, 7325)");
+            var mensajes = SinMensajesModales(() =>
+            {
+                using (var ficha = new frmContratosMant { Identificador = id, IdGestor = 7301, Estado = VarGlobal.estadoEdicion })
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    Control<TextBoxEx>(ficha, "txtObjeto").Text = "Objeto cambiado";
+                    Pulsar(ficha, "btnAceptar_Click");
                 }
             });
             Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine, mensajes));
+            // A new contract from the same form.
+            mensajes = SinMensajesModales(() =>
+            {
+                using (var ficha = new frmContratosMant { IdGestor = 7301, Estado = VarGlobal.estadoEdicion })
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    Control<TextBoxEx>(ficha, "txtContrato").Text = id + "-N";
+                    Control<TextBoxEx>(ficha, "txtObjeto").Text = "Contrato nuevo";
+                    foreach (var combo in new[] { Tuple.Create("cboTipo", "Obra civil"), Tuple.Create("cboProcAdj", "Negociado") })
+                        Control<ComboBoxEx>(ficha, combo.Item1).SelectedIndex = Control<ComboBoxEx>(ficha, combo.Item1).FindStringExact(combo.Item2);
+                    Pulsar(ficha, "btnAceptar_Click");
+                }
+            });
+            Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine, mensajes));
+            Assert.Equal("Contrato nuevo|1|7301|7324", bd.Valor("SELECT OBJETO || '|' || CP || '|' || IDGES || '|' || TIPOCONTRATO FROM CONTRATOS WHERE COD_CONTRATO = '" + id + "-N'"));
+            Assert.Equal("Objeto cambiado|" + id + "|7301|7324|7325", bd.Valor("SELECT OBJETO || '|' || COD_CONTRATO || '|' || IDGES || '|' || TIPOCONTRATO || '|' || PROCADJ FROM CONTRATOS WHERE IDCONT = '" + id + "'"));
         }
     }
 }

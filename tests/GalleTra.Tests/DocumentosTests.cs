@@ -1,0 +1,200 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+using Backend;
+using GalleTra;
+using SYRIVO.TELVANOR.Plataforma.BasesUI;
+using SYRIVO.TELVANOR.Plataforma.Controles;
+using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
+using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
+using SYRIVO.TELVANOR.Plataforma.Global;
+using SYRIVO.TELVANOR.Plataforma.Mensajes;
+using Xunit;
+
+namespace GalleTra.Tests
+{
+    /// <summary>
+    /// J26 (general documents): attach a file in frmDocsAnexosMant, see it in frmDocsAnexosGrid, download it; the
+    /// grouped listing and the assignment rules behind the grid, over the fixture's database and the in-process backend.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class DocumentosTests
+    {
+        private static ServidorBackend servidor;
+        private static string baseDatosServida;
+        private static readonly object cerrojo = new object();
+        private readonly BaseDatosFixture bd;
+
+        public DocumentosTests(BaseDatosFixture fixture)
+        {
+            bd = fixture;
+            lock (cerrojo)
+            {
+                if (baseDatosServida != fixture.NombreBD)
+                {
+                    servidor?.Stop();
+                    servidor = new ServidorBackend();
+                    var escucha = new TcpListener(IPAddress.Loopback, 0);
+                    escucha.Start();
+                    int puerto = ((IPEndPoint)escucha.LocalEndpoint).Port;
+                    escucha.Stop();
+                    servidor.Start(puerto, "Host=" + BaseDatosFixture.Servidor + ";Port=" + BaseDatosFixture.Puerto + ";Database=" + fixture.NombreBD
+                        + ";Username=" + BaseDatosFixture.Usuario + ";Password=" + BaseDatosFixture.Clave);
+                    baseDatosServida = fixture.NombreBD;
+                }
+                VarGlobal.rutaBackend = "http://127.0.0.1:" + servidor.Puerto + "/";
+            }
+            VarGlobal.valoresKeyCloack = VarGlobal.valoresKeyCloack ?? new ValoresKeyCloack();
+            VarGlobal.valoresKeyCloack.refresco = DateTime.Now;
+            VarGlobal.valoresKeyCloack.KCResponseCompleto = VarGlobal.valoresKeyCloack.KCResponseCompleto ?? new KeycloackResponse { access_token = "prueba" };
+            VarGlobal.nGUsuario = 1;
+            VarGlobal.nGPrograma = 1;
+            VarGlobal.nGFondo = 1;
+            VarGlobal.nGRol = 1;
+            VarGlobal.nGNodo = 1;
+            VarGlobal.nGGestor = 0;
+            VarGlobal.Idioma = 1;
+            VarGlobal.EmployeeFrw3940 = new UsuariosRepository().ConsultarEmployeePorIdemployee("1");
+            RolesHelper.EstadosRol(VarGlobal.nGRol);
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
+        }
+
+        /// <summary>Runs a user step closing any message the program puts up; fails with their texts.</summary>
+        private static void SinMensajes(Action paso)
+        {
+            var mensajes = new List<string>();
+            using (var vigia = new Timer { Interval = 300 })
+            {
+                vigia.Tick += (o, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is IAMessageForm || f is IAErroresForm).ToList())
+                    {
+                        mensajes.Add(string.Join(" ", f.Controls.Find("lblMessage", true).Concat(f.Controls.Find("txtDetalle", true)).Select(c => c.Text)) + " " + f.Text);
+                        f.Close();
+                    }
+                };
+                vigia.Start();
+                try { paso(); Application.DoEvents(); }
+                finally { vigia.Stop(); }
+            }
+            Assert.True(mensajes.Count == 0, "The screen showed: " + string.Join(" | ", mensajes));
+        }
+
+        private static T Campo<T>(object form, string nombre)
+        {
+            for (Type t = form.GetType(); t != null; t = t.BaseType)
+            {
+                var c = t.GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (c != null) return (T)c.GetValue(form);
+            }
+            throw new ArgumentException(nombre);
+        }
+
+        private void Sql(string sql)
+        {
+            using (var con = bd.ConexionDirecta())
+            using (var cmd = new Npgsql.NpgsqlCommand(sql, con))
+                cmd.ExecuteNonQuery();
+        }
+
+        private static string[] Columna(WinBaseGrid grid, string columna)
+        {
+            return grid.Grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[columna].Value)).ToArray();
+        }
+
+        [Fact]
+        public void J26_GestionDocumental_AdjuntaUnFicheroLoVeEnLaRejillaYLoDescarga()
+        {
+            string nombre = "doc" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Sql("INSERT INTO TIPODOCUMENTO (TTDID, TTDNOMBRE, CP, IDPROCESO, SOLOREFERENCIA) VALUES (7601, 'Memoria', 1, 7601, 2) ON CONFLICT DO NOTHING");
+            var fichero = Path.Combine(Path.GetTempPath(), nombre + ".txt");
+            File.WriteAllText(fichero, "contenido " + nombre);
+
+            using (var grid = new frmDocsAnexosGrid(tipoAsignacion: 0, numGestor: VarGlobal.nGGestor, importando: false))
+            {
+                SinMensajes(grid.Show);
+                using (var mant = new frmDocsAnexosMant(grid.Grid, 0, "", "", "", VarGlobal.nGGestor, "", true))
+                {
+                    SinMensajes(mant.Show);
+                    // What btnAnadirDoc_Click puts in the file list for the file the user picks.
+                    var ficheros = new DataTable();
+                    ZalviroUtilidades.LoadFromList(ficheros, new List<ListaDocumentosMant>());
+                    ficheros.Rows.Add(nombre + ".txt", DateTime.Now, fichero, "0 KB (16 bytes)");
+                    Campo<DataGridView>(mant, "dgvDocs").DataSource = ficheros;
+                    Campo<TextBoxEx>(mant, "txtDenominacion").Text = nombre;
+                    var tipo = Campo<ComboBoxEx>(mant, "cmbTipo");
+                    tipo.SelectedIndex = tipo.FindStringExact("Memoria");
+                    Assert.True(tipo.SelectedIndex > 0, "the document type is not offered");
+                    Campo<TextBoxEx>(mant, "txtFAsignada").Text = DateTime.Today.ToString("dd/MM/yyyy");
+                    SinMensajes(() => typeof(WinBaseMant).GetMethod("btnAceptar_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(mant, new object[] { mant, EventArgs.Empty }));
+                }
+                SinMensajes(() => typeof(frmDocsAnexosGrid).GetMethod("CargaGrid", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, null));
+                int fila = Array.IndexOf(Columna(grid, "DOCDENOMINACION"), nombre);
+                Assert.True(fila >= 0, "the attached document is not in the grid");
+                Assert.Equal("Memoria", Columna(grid, "TTDNOMBRE")[fila]);
+                var descarga = new DocumentosRepository().downloadById(Columna(grid, "IDDOC")[fila]);
+                Assert.Equal("contenido " + nombre, System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(descarga.body.file[0])));
+            }
+        }
+
+        [Fact]
+        public void Documentos_AgrupadoCuentaLasAsignacionesVivasYDesasignarLoDejaSinAsignar()
+        {
+            string f = "F" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Sql("INSERT INTO PROYDOCUMENTO (ID, IDDOC, CP, DOCASIGNACION, DOCIDASIG, DOCDENOMINACION, BORRADO) VALUES "
+                + "('" + f + "a', '" + f + "', 1, 402, '71', 'Acta', 0), ('" + f + "b', '" + f + "', 1, 402, '72', 'Acta', 0), "
+                + "('" + f + "c', '" + f + "', 1, 401, 'OP1', 'Acta', 0), ('" + f + "d', '" + f + "', 1, 402, '73', 'Acta', 1)");
+            var repo = new ProyDocumentoRepository();
+
+            var agrupado = repo.ConsultarDocumentosPorAgregacion(new QueryProydocsDTO { cp = 1, idProyDocumento = f + "a" });
+            Assert.Single(agrupado);
+            Assert.Equal(2, agrupado[0].countFields.contratos);
+            Assert.Equal(1, agrupado[0].countFields.operaciones);
+            Assert.Equal(new[] { 71, 72 }, repo.ConsultarIdsRelacionadosPorTipo(f, "402", "1", null).Select(x => x.id).OrderBy(x => x).ToArray());
+
+            repo.AsignarDesasignar(new ProyDocumentoAsignar { docAsignacion = 402, docidasig = "72", asignar = false }, f + "b");
+            var delContrato = new QueryProydocsDTO { cp = 1, tipoAsignacion = 402, numAsignacion = "72", desagregado = true };
+            Assert.Empty(repo.ConsultarDocumentosPorAgregacion(delContrato));
+            delContrato.verSinAsignar = true;
+            Assert.Contains(f + "b", repo.ConsultarDocumentosPorAgregacion(delContrato).Select(x => x.idproydocumento));
+        }
+
+        [Fact]
+        public void TiposDocumento_ElAltaEnLaTablaDaAlTipoSuProceso()
+        {
+            // As Tablas > Tipos de documento adjunto opens it (frmMain.mnuTabDocAnexos_Click).
+            using (var tabla = new frmMantTabla(true))
+            {
+                tabla.datosTabla = new DatosTabla
+                {
+                    Titulo = "Tipos de documento", NombreTabla = "TIPODOCUMENTO", CampoId = "TTDID",
+                    Clave = new List<CampoTabla> { TablaMantHelper.AddCampoTablaMant("TTDID", "Id", true), TablaMantHelper.AddCampoTablaMant("CODFONDOS", "Código"),
+                        TablaMantHelper.AddCampoTablaMant("TTDNOMBRE", "Descripción", false, true) },
+                    Campos = new List<CampoTabla>
+                    {
+                        TablaMantHelper.AddComboTablaMant("ttdubicacion_id", "Ubicación", new TipoInformacionRepository().BuscarPorFuncionalidad(VarGlobal.Idioma, 2, "true"), "id", "nombre"),
+                        TablaMantHelper.AddCheckTablaMant("cp_cp", "Programa", true),
+                        TablaMantHelper.AddComboTablaMant("CAUX1", "Formato", new List<TipoCargaCombo> { new TipoCargaCombo("", "Todos"), new TipoCargaCombo("*.pdf", "PDF") }),
+                        TablaMantHelper.AddComboTablaMant("SOLOREFERENCIA", "Alcance", new List<TipoCargaCombo> { new TipoCargaCombo(0, "Todos"), new TipoCargaCombo(1, "Referencia"), new TipoCargaCombo(2, "Documento") }),
+                        TablaMantHelper.AddCampoTablaMant("IDPROCESO", "Proceso", true),
+                        TablaMantHelper.AddBotonTablaMant("BOTON", "", 40)
+                    }
+                };
+                SinMensajes(tabla.Show);
+                var datos = tabla.Grid.DataSource as DataTable ?? ((DataView)tabla.Grid.DataSource).Table;
+                var fila = datos.NewRow();
+                fila["TTDNOMBRE"] = "Informe de auditoría";
+                datos.Rows.Add(fila);
+                SinMensajes(() => typeof(frmMantTabla).GetMethod("GuardaDatos", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tabla, null));
+            }
+            var proceso = bd.Valor("SELECT IDPROCESO FROM TIPODOCUMENTO WHERE TTDNOMBRE = 'Informe de auditoría'");
+            Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM SECURITYUNIT WHERE PROCESSNUMBER = " + proceso + " AND NAME = 'Informe de auditoría'")));
+        }
+    }
+}
