@@ -145,7 +145,7 @@ namespace GalleTra
         private bool Validar()
         {
             StringBuilder sb = new StringBuilder();
-            sb.AppendLine(GetErroresControles());
+            sb.Append(GetErroresControles());
 
             try
             {
@@ -217,9 +217,7 @@ namespace GalleTra
                     IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("ErrorGuardarMensaje"), sb.ToString());
                 }
 
-                // Any text in sb means failure. sb starts with the result of GetErroresControles
-                // plus a line break, so its length is above zero even when no control error
-                // exists.
+                // Any text in sb means failure.
                 return sb.Length > 0 ? false : true;
             }
             catch (Exception e)

@@ -326,9 +326,8 @@ namespace GalleTra
 
         private void cbProyCoop_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // ValorEx must convert to the text "True" or "False". Boolean.Parse throws on anything
-            // else, and this handler has no try block.
-            btProyectoCooperacion.Visible = Boolean.Parse(cbProyCoop.ValorEx.ToString());
+            // The blank entry (no value stored) reads as no cooperation project.
+            btProyectoCooperacion.Visible = Utilidades.ObjABoolean(cbProyCoop.ValorEx);
             // The cooperation-project button only works once the grant has a saved id.
             btProyectoCooperacion.Enabled = this.IdSubvencion > 0;
             // The combo is narrowed or widened by 48 px, relative to its current width, to make

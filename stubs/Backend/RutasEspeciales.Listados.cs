@@ -18,7 +18,25 @@ namespace Backend
             rutas["GET generico/subvenciones/findSubvenciones"] = Subvenciones;
             rutas["GET generico/terceros/relacionesEnCP"] = (p, d) => Json(Uno<Recuentos>(RelacionesTercero(p), null));
             rutas["GET generico/terceros/papelesEnCP"] = PapelesTercero;
+            // terceros/{id}: TerceroRepository.Cargar and CargarView read this same reply; the rest of the base path is plain CRUD.
+            rutas["GET generico/terceros"] = (p, d) => d.Valores.Count == 1 ? Tercero(d.Valores[0]) : null;
+            // Crear (POST terceros) and Actualizar (PUT terceros/{id}) send the flat Tercero and read back that same TerceroGetFull.
+            rutas["POST generico/terceros"] = (p, d) => Tercero(Convert.ToString(Bd.Insertar(T("proypromotores"), Conv().AColumnas(T("proypromotores"), Cuerpo(p), typeof(Tercero)),
+                typeof(Tercero), typeof(TerceroGetFull))["id"]));
+            rutas["PUT generico/terceros"] = (p, d) =>
+            {
+                Bd.Actualizar(T("proypromotores"), Conv().AColumnas(T("proypromotores"), Cuerpo(p), typeof(Tercero)), Clave("id", d.Valores.ElementAtOrDefault(0)));
+                return Tercero(d.Valores.ElementAtOrDefault(0));
+            };
             rutas["GET generico/proyectos/detalleproyectos"] = DetalleProyecto;
+            // buscarRegimenesCooperacion?cp&idRegimen (frmCooperacionGrid): the cooperation projects of the programme's aid schemes (of the
+            // one scheme when given), with the scheme's number and state and the representative body's name.
+            rutas["GET generico/tregimencooperacion/buscarRegimenesCooperacion"] = (p, d) => Json(Lista<CooperacionGrid>(Bd.Consultar(
+                "SELECT c.id, c.idregimen, r.numayuda, c.cod_fondos AS codfondos, c.nombre, c.descripcion, COALESCE(c.presupuesto, 0) AS presupuesto, "
+                + "g.genombre AS organismo, r.estado FROM tregimencooperacion c JOIN tregimenayudas r ON r.idregimen = c.idregimen "
+                + "LEFT JOIN gestores g ON g.geid = COALESCE(c.idorgrepresentante, c.orgrpresentante) "
+                + "WHERE r.cp = @p0 AND (@p1::text IS NULL OR c.idregimen = @p1) ORDER BY r.numayuda, c.nombre",
+                Entero(p.Parametro("cp")), Vacio(p.Parametro("idRegimen"))), null));
             // comboSinPoliticaOPermiteVarias?idasig&ngprograma&tipoinformacion&idrol[&idasig2] (frmListaRespuestaIntermedio): the programme's
             // check-lists of that location the role may consult (TPERMISOS, as the program's own list screens) that the element has not
             // answered yet, or that allow several answers.
@@ -140,6 +158,22 @@ namespace Backend
                 + "(SELECT COUNT(*) FROM contratos WHERE idadjudicatario = @p0 AND cp = @p1)::int AS contratos, "
                 + "(SELECT COUNT(*) FROM deudores de JOIN medidas m ON m.meid = de.idmed WHERE de.idbeneficiario = @p0 AND m.cp = @p1)::int AS deudores, "
                 + "(SELECT COUNT(*) FROM personal WHERE idpersona = @p0)::int AS personal", p.Parametro("id"), Entero(p.Parametro("cp"))).First();
+        }
+
+        /// <summary>
+        /// One third party (PROYPROMOTORES) as TerceroGetFull: type and subtype as nested objects, and its contact and address
+        /// columns (of the same row) as the nested fkContactInfo with its street type, town, municipality and province. Both
+        /// TerceroGetFull (ContactInfo) and TerceroGetFullView (ContactInfoView, whose ids read through the nested objects) read it.
+        /// </summary>
+        private Respuesta Tercero(string id)
+        {
+            var t = T("proypromotores");
+            var fila = Bd.Filas(t, Clave("id", id)).FirstOrDefault();
+            if (fila == null) return Respuesta.SinDatos();
+            var conv = Conv();
+            var tercero = (TerceroGetFull)conv.DeFila(typeof(TerceroGetFull), fila, t);
+            tercero.fkContactInfo = (ContactInfo)conv.DeFila(typeof(ContactInfo), fila, t, 1);
+            return Json(tercero);
         }
 
         /// <summary>papelesEnCP?id&amp;cp: the roles (Papel names) the third party plays in the programme.</summary>

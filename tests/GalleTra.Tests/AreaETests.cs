@@ -119,7 +119,9 @@ namespace GalleTra.Tests
         [Fact]
         public void J18_Contratos_LaRejillaMuestraElContratoYLaFichaLoAbre()
         {
-            Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES) VALUES ('C-E1', 'CON-E1', 'Contrato de prueba', 1, " + VarGlobal.estadoEdicion + ", 1)");
+            // The contract's type (dictionary 24) and award procedure (25) are required to save it.
+            Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING");
+            Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES, TIPOCONTRATO, PROCADJ) VALUES ('C-E1', 'CON-E1', 'Contrato de prueba', 1, " + VarGlobal.estadoEdicion + ", 1, 9501, 9502)");
             var mensajes = SinMensajesModales(() =>
             {
                 using (var grid = new frmContratosGrid())
@@ -134,16 +136,77 @@ namespace GalleTra.Tests
                     ficha.Show();
                     Application.DoEvents();
                     Assert.Equal("CON-E1", Control<TextBoxEx>(ficha, "txtContrato").Text);
+                    Control<TextBoxEx>(ficha, "txtObjeto").Text = "Contrato de prueba editado";
+                    Application.DoEvents();
+                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    Application.DoEvents();
                 }
             });
-            Assert.Empty(mensajes);
+            Assert.True(mensajes.Count == 0, string.Join("##", mensajes));
+            Assert.Equal("Contrato de prueba editado", bd.Valor("SELECT OBJETO FROM CONTRATOS WHERE IDCONT = 'C-E1'"));
+        }
+
+        [Fact]
+        public void J18_Contratos_ElSubcontratistaSeAnadeEnLaFichaSeGuardaYSeVeConSuNombre()
+        {
+            Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING");
+            Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES, TIPOCONTRATO, PROCADJ) VALUES ('C-E2', 'CON-E2', 'Contrato con subcontrata', 1, " + VarGlobal.estadoEdicion + ", 1, 9501, 9502)");
+            Sql("INSERT INTO PROYPROMOTORES (ID, DOCUMENTNUMBER, BUSINESSNAME) VALUES ('9602', 'b87654323', 'Subcontratas SL')");
+            var mensajes = SinMensajesModales(() =>
+            {
+                using (var ficha = new frmContratosMant { Identificador = "C-E2", IdGestor = 1, Estado = VarGlobal.estadoEdicion })
+                using (var dialogo = new Timer { Interval = 300 })
+                {
+                    // The subcontractor dialog (modal) is filled in and accepted as a user would.
+                    dialogo.Tick += (s, e) =>
+                    {
+                        var sub = Application.OpenForms.OfType<frmContratosSub>().FirstOrDefault();
+                        if (sub == null) return;
+                        dialogo.Stop();
+                        sub.Subcontratista = "9602";
+                        Control<TextBoxEx>(sub, "txtTituloContrato").Text = "Subcontrato de prueba";
+                        Control<TextBoxEx>(sub, "txtFecha").Text = "01/02/2024";
+                        Control<TextBoxEx>(sub, "txtImporteBase").Text = "1000";
+                        Control<ButtonEx>(sub, "btnAceptar").PerformClick();
+                    };
+                    ficha.Show();
+                    Application.DoEvents();
+                    dialogo.Start();
+                    var anadir = Control<ButtonEx>(ficha, "btnAnadirSubcontratista");
+                    // Its tab is brought to the front first, as the user does (a button on a hidden tab does not click).
+                    for (Control c = anadir; c != null; c = c.Parent)
+                        if (c is TabPage pagina) ((TabControl)pagina.Parent).SelectedTab = pagina;
+                    Application.DoEvents();
+                    Assert.True(anadir.Enabled && anadir.Visible, "btnAnadirSubcontratista");
+                    anadir.PerformClick();
+                    Assert.Equal(1, Control<DataGridView>(ficha, "dgvSubcontratistas").Rows.Count);
+                    // (A row added to the grid by code does not enable Aceptar: a field is edited too.)
+                    Control<TextBoxEx>(ficha, "txtObjeto").Text = "Contrato con subcontrata editado";
+                    Application.DoEvents();
+                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    Application.DoEvents();
+                }
+                // Opened again as the contract's subcontractor list opens it: the third party is shown by its name.
+                using (var sub = new frmContratosSub { Subcontratista = "9602" })
+                {
+                    sub.Show();
+                    Application.DoEvents();
+                    Assert.Equal("Subcontratas SL", Control<Control>(sub, "txtDescripcion").Text);
+                }
+            });
+            Assert.True(mensajes.Count == 0, string.Join("##", mensajes));
+            Assert.Equal("9602", bd.Valor("SELECT CODIGOT FROM CONTRATOSCRITERIOS WHERE IDCONT = 'C-E2' AND TIPO = 3"));
         }
 
         [Fact]
         public void J21_Ayudas_LaRejillaMuestraElRegimenYLaFichaLoAbre()
         {
             Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, ID, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, HELPNUMBER, ANNOUNCEMENTVALUE, SUBTYPE, PROYEC_COOPERACION) "
-                + "VALUES ('9801', 9801, 'AY-E1', 'Ayuda de prueba', 1, 853, " + VarGlobal.estadoEdicion + ", 'AY-E1', 'Ayuda de prueba', 'ST01', FALSE)");
+                + "VALUES ('9801', 9801, 'AY-E1', 'Ayuda de prueba', 1, 853, " + VarGlobal.estadoEdicion + ", 'AY-E1', 'Ayuda de prueba', '0', NULL)");
+            Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGOT, CLAVE, DESCRIPCION, ACTIVO, CP) VALUES (9503, 28, '0', 'Régimen de ayudas', 'Régimen de ayudas', 1, 1)");
+            // Its action type (fund line): a scheme without one asks before saving.
+            Sql("INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP) VALUES (9702, 'ME-E2', 'Medida de la ayuda', 1)");
+            Sql("INSERT INTO TREGIMENFONDOS (IDREGIMEN, ITEM, IDMED) VALUES ('9801', 1, 9702)");
             var mensajes = SinMensajesModales(() =>
             {
                 using (var grid = new frmSubvencionesGrid())
@@ -157,21 +220,110 @@ namespace GalleTra.Tests
                     ficha.Show();
                     Application.DoEvents();
                     Assert.Equal("AY-E1", Control<TextBoxEx>(ficha, "tbNumAyuda").Text);
+                    Control<TextBoxEx>(ficha, "tbNombre").Text = "Ayuda de prueba editada";
+                    Application.DoEvents();
+                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    Application.DoEvents();
                 }
             });
-            Assert.Empty(mensajes);
+            Assert.True(mensajes.Count == 0, string.Join("##", mensajes));
+            Assert.Equal("Ayuda de prueba editada", bd.Valor("SELECT ANNOUNCEMENTVALUE FROM TREGIMENAYUDAS WHERE IDREGIMEN = '9801'"));
+        }
+
+        [Fact]
+        public void J21_Cooperacion_ElProyectoSeDaDeAltaEnLaFichaYApareceEnLaRejillaDelRegimen()
+        {
+            Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, ID, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, HELPNUMBER, ANNOUNCEMENTVALUE, SUBTYPE, PROYEC_COOPERACION) "
+                + "VALUES ('9802', 9802, 'AY-E2', 'Ayuda de cooperación', 1, 853, " + VarGlobal.estadoEdicion + ", 'AY-E2', 'Ayuda de cooperación', '0', TRUE)");
+            Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (9901, 'G-E1', 'Organismo representante', 1)");
+            var mensajes = SinMensajesModales(() =>
+            {
+                // As frmCooperacionGrid opens it for a new project of the scheme.
+                using (var ficha = new frmCooperacionMant(string.Empty, "9802", int.MinValue))
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    Control<TextBoxEx>(ficha, "txtNombre").Text = "Proyecto de cooperación";
+                    Control<usSelectorTabla>(ficha, "usSelOrgRepresentante").SetValores("G-E1", "Organismo representante", "9901");
+                    Application.DoEvents();
+                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    Application.DoEvents();
+                }
+                using (var grid = new frmCooperacionGrid("9802"))
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    Assert.Contains("Proyecto de cooperación", Columna(grid, "NOMBRE"));
+                }
+            });
+            Assert.True(mensajes.Count == 0, string.Join("##", mensajes));
+            Assert.Equal(9901, bd.Valor("SELECT ORGRPRESENTANTE FROM TREGIMENCOOPERACION WHERE IDREGIMEN = '9802'"));
+        }
+
+        [Fact]
+        public void J18_J21_LosAsistentesSeAbrenConLasFilasElegidasEnSuRejilla()
+        {
+            Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES) VALUES ('C-E3', 'CON-E3', 'Contrato del asistente', 1, " + VarGlobal.estadoEdicion + ", 1)");
+            Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, ID, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, HELPNUMBER, ANNOUNCEMENTVALUE, SUBTYPE) "
+                + "VALUES ('9803', 9803, 'AY-E3', 'Ayuda del asistente', 1, 853, " + VarGlobal.estadoEdicion + ", 'AY-E3', 'Ayuda del asistente', '0')");
+            var mensajes = SinMensajesModales(() =>
+            {
+                using (var grid = new frmContratosGrid())
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    grid.Grid.ClearSelection();
+                    grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["CODCONTRATO"].Value) == "CON-E3").Selected = true;
+                    using (var asistente = new frmContratosAsist(grid.TraeSeleccion()))
+                    {
+                        asistente.Show();
+                        Application.DoEvents();
+                    }
+                }
+                using (var grid = new frmSubvencionesGrid())
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    grid.Grid.ClearSelection();
+                    grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["HELPNUMBER"].Value) == "AY-E3").Selected = true;
+                    using (var asistente = new frmSubvencionesAsist(grid.TraeSeleccion()))
+                    using (var si = new Timer { Interval = 50 })
+                    {
+                        asistente.Show();
+                        Application.DoEvents();
+                        // The wizard's confirmations (no action types; overwrite) are answered Yes.
+                        si.Tick += (s, e) =>
+                        {
+                            foreach (var f in Application.OpenForms.OfType<IAMessageForm>().ToList())
+                            {
+                                var opcSi = f.Controls.Find("btnOpcDos", true).OfType<Button>().FirstOrDefault(b => b.Visible && b.DialogResult == DialogResult.Yes);
+                                if (opcSi != null) opcSi.PerformClick();
+                            }
+                        };
+                        si.Start();
+                        Control<TextBoxEx>(asistente, "tbEmplazamDoc").Text = "Archivo central";
+                        Application.DoEvents();
+                        Control<ButtonEx>(asistente, "btnAceptar").PerformClick();
+                        Application.DoEvents();
+                    }
+                }
+            });
+            Assert.True(mensajes.Count == 0, string.Join("##", mensajes));
+            Assert.Equal("Archivo central", bd.Valor("SELECT EMPLAZAMDOC FROM TREGIMENAYUDAS WHERE IDREGIMEN = '9803'"));
         }
 
         [Fact]
         public void J23_Terceros_SeDaDeAltaEnLaFichaYApareceEnLaRejilla()
         {
+            Sql("INSERT INTO THIRDPARTYTYPES (ID, CODE, DESCRIPTION, NAME) VALUES (1, 'PF', 'Persona física', 'Persona física'), (2, 'PJ', 'Persona jurídica', 'Persona jurídica') ON CONFLICT DO NOTHING");
             var mensajes = SinMensajesModales(() =>
             {
                 using (var ficha = new frmTercerosMant())
                 {
                     ficha.Show();
                     Application.DoEvents();
-                    Control<TextBoxEx>(ficha, "txtNIF").Text = "B87654321";
+                    Control<ComboBox>(ficha, "cboPersonalidad").SelectedValue = "2";
+                    Control<TextBoxEx>(ficha, "txtNIF").Text = "B87654323";
                     Control<TextBoxEx>(ficha, "txtRazonSocial").Text = "Tercero de prueba SL";
                     Application.DoEvents();
                     Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
@@ -179,14 +331,55 @@ namespace GalleTra.Tests
                 }
             });
             Assert.Empty(mensajes);
-            Assert.Equal("Tercero de prueba SL", bd.Valor("SELECT BUSINESSNAME FROM PROYPROMOTORES WHERE DOCUMENTNUMBER = 'b87654321'"));
+            Assert.Equal("Tercero de prueba SL", bd.Valor("SELECT BUSINESSNAME FROM PROYPROMOTORES WHERE DOCUMENTNUMBER = 'b87654323' AND FKTHIRDPARTYTYPE = 2"));
 
             using (var grid = new frmTercerosGrid())
             {
                 grid.Show();
                 Application.DoEvents();
-                Assert.Contains("b87654321", Columna(grid, "documentNumber"));
+                Assert.Contains("b87654323", Columna(grid, "documentNumber"));
             }
+        }
+
+        [Fact]
+        public void J23_Terceros_ElExistenteSeAbreConSusDatosYSeGuardaEditado()
+        {
+            Sql("INSERT INTO THIRDPARTYTYPES (ID, CODE, DESCRIPTION, NAME) VALUES (1, 'PF', 'Persona física', 'Persona física') ON CONFLICT DO NOTHING");
+            Sql("INSERT INTO STREETTYPES (ID, ABBREVIATION, CODE, NAME) VALUES (9601, 'C/', 'CL', 'Calle') ON CONFLICT DO NOTHING");
+            Sql("INSERT INTO PROYPROMOTORES (ID, DOCUMENTNUMBER, FKTHIRDPARTYTYPE, NAME, SURNAME1, EMAIL, FKSTREETTYPE, STREET, NUMBER, ZIPCODE) "
+                + "VALUES ('9601', '12345678z', 1, 'Ana', 'Ruiz', 'ana@prueba.es', 9601, 'Mayor', '3', '30001')");
+            var mensajes = SinMensajesModales(() =>
+            {
+                using (var ficha = new frmTercerosMant("9601"))
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    Assert.Equal("ana@prueba.es", Control<TextBoxEx>(ficha, "txtEmail").Text);
+                    Assert.Equal("Mayor", Control<TextBoxEx>(ficha, "txtNombreVia").Text);
+                    Control<TextBoxEx>(ficha, "txtEmail").Text = "ana.ruiz@prueba.es";
+                    Application.DoEvents();
+                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    Application.DoEvents();
+                }
+            });
+            Assert.Empty(mensajes);
+            Assert.Equal("ana.ruiz@prueba.es", bd.Valor("SELECT EMAIL FROM PROYPROMOTORES WHERE ID = '9601'"));
+            Assert.Equal("Mayor", bd.Valor("SELECT STREET FROM PROYPROMOTORES WHERE ID = '9601'"));
+
+            // The grid's delete (its button is hidden: reached as the base grid calls it) removes the selected third party.
+            Assert.Empty(SinMensajesModales(() =>
+            {
+                using (var grid = new frmTercerosGrid())
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    grid.Grid.ClearSelection();
+                    grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["id"].Value) == "9601").Selected = true;
+                    typeof(frmTercerosGrid).GetMethod("Eliminar", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grid, null);
+                    Assert.DoesNotContain("9601", Columna(grid, "id"));
+                }
+            }));
+            Assert.Equal(0L, bd.Valor("SELECT COUNT(*) FROM PROYPROMOTORES WHERE ID = '9601'"));
         }
 
         [Fact]
@@ -205,6 +398,13 @@ namespace GalleTra.Tests
                         grid.Show();
                         Application.DoEvents();
                         Assert.Contains("CV-E1", Columna(grid, "NUMAYUDA"));
+                    }
+                    // As the grid opens the selected agreement: its fund lines are listed.
+                    using (var ficha = new frmConveniosMant(idRegimen, VarGlobal.estadoEdicion))
+                    {
+                        ficha.Show();
+                        Application.DoEvents();
+                        Assert.Equal(1, Control<DataGridView>(ficha, "dgvLineas").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
                     }
                     using (var ficha = new frmConvocatoriasMant(idRegimen, 1))
                     {
