@@ -297,7 +297,7 @@ namespace GalleTra
                         // n is incremented before use the first copy skips a value: with a highest
                         // id of 40, nMaxListaCondic is 41 and three copied conditions get 42, 43
                         // and 44.
-                        int nMaxListaCondic = _listaCondicRepository.ConsultarListaPaginado().Content.Select(x => x.idlistacondic).Max() + 1;
+                        int nMaxListaCondic = _listaCondicRepository.ConsultarListaPaginado().Content.Select(x => x.idlistacondic).DefaultIfEmpty().Max() + 1;
                         int n = 0;
                         foreach (ListaCondic item in listaCondic)
                         {
@@ -411,8 +411,8 @@ namespace GalleTra
                     DataTable dc = new DataTable();
                     dc.LoadFromList(listaAclonable);
 
-                    //El CP se pasa a null, ya que al cambiar el combo lista si se cambia el cp, pero sale bien.
-                    ComboBoxHelper.CargaComboBackend(cboLista, dc, null, "idlista", "nomlista");
+                    // Index 0 is the empty entry, as GuardarDatos and chkCopiar_CheckedChanged expect.
+                    ComboBoxHelper.CargaComboBackend(cboLista, dc, "", "idlista", "nomlista");
                 }
                 else
                 {

@@ -311,6 +311,7 @@ namespace GalleTra
             this.cboEstado.Name = "cboEstado";
             this.cboEstado.TabIndex = 3;
             this.cboEstado.PIPlaceHolder = "Estado destino";
+            this.cboEstado.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.cboEstado.SelectionChangeCommitted += new System.EventHandler(this.cboEstado_SelectionChangeCommitted);
             // 
             // pgProgreso

@@ -1,12 +1,17 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using Backend;
 using System.Reflection;
 using System.Windows.Forms;
 using GalleTra;
+using SYRIVO.TELVANOR.Plataforma;
+using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Controles;
+using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using Xunit;
@@ -58,11 +63,84 @@ namespace GalleTra.Tests
             VarGlobal.nGNodo = 1;
             VarGlobal.EmployeeFrw3940 = new UsuariosRepository().ConsultarEmployeePorIdemployee("1");
             RolesHelper.EstadosRol(VarGlobal.nGRol);
+            // The program runs on Spanish Windows: dates in the screens follow es-ES.
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
         }
 
         private static T Campo<T>(object form, string nombre)
         {
             return (T)form.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        /// <summary>Area A's watcher (AreaATests.SinMensajes): the step must show no message and leave no exception.</summary>
+        private static void SinMensajes(Action paso)
+        {
+            try { typeof(AreaATests).GetMethod("SinMensajes", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { paso }); }
+            catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
+        }
+
+        /// <summary>A user step whose messages are part of it: closes each message the program puts up and returns their texts.</summary>
+        private static List<string> Mensajes(Action paso)
+        {
+            var textos = new List<string>();
+            using (var vigia = new Timer { Interval = 300 })
+            {
+                vigia.Tick += (o, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is IAMessageForm || f is IAErroresForm).ToList())
+                    {
+                        textos.Add(f.Text + " " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                        f.DialogResult = DialogResult.Cancel;
+                        f.Close();
+                    }
+                };
+                vigia.Start();
+                try { paso(); Application.DoEvents(); }
+                finally { vigia.Stop(); }
+            }
+            return textos;
+        }
+
+        /// <summary>A private member of the form run as the user's button runs it.</summary>
+        private static object Llamar(object form, string metodo, params object[] argumentos)
+        {
+            for (Type t = form.GetType(); t != null; t = t.BaseType)
+            {
+                var m = t.GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (m != null) return m.Invoke(form, argumentos);
+            }
+            throw new ArgumentException(metodo);
+        }
+
+        private void Sql(string sql)
+        {
+            using (var con = bd.ConexionDirecta())
+            using (var cmd = con.CreateCommand())
+            {
+                cmd.CommandText = sql;
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>The programme's workflow "En edición" (1) -> "Revisada" (2) for these kinds of element (401 operations, 404 list answers).</summary>
+        private void Revisada()
+        {
+            Sql("INSERT INTO STATE (ID, FKPREVIOUSSTATE, NAME, APPTYPE) VALUES (2, 1, 'Revisada', 1) ON CONFLICT DO NOTHING;"
+                + "INSERT INTO TESTADOS (ID, NOMBRE) VALUES (2, 'Revisada') ON CONFLICT DO NOTHING;"
+                + "INSERT INTO TESTADOS_I (ID, IDIOMA, NOMBRE) VALUES (2, 1, 'Revisada') ON CONFLICT DO NOTHING;"
+                + "INSERT INTO TESTADOS_PROG (ID, CP, IDIOMA, NOMBRE, ACTIVO, IDSTATEFW3940) VALUES (2, 1, 1, 'Revisada', 1, 2) ON CONFLICT DO NOTHING;"
+                + "INSERT INTO TESTADOS_PROG_I (ID, CP, IDIOMA, NOMBRE) VALUES (2, 1, 1, 'Revisada') ON CONFLICT DO NOTHING;"
+                + "INSERT INTO TESTADOS_INF (IDINF, IDESTADO, CP) VALUES (401, 1, 1), (401, 2, 1), (404, 1, 1), (404, 2, 1) ON CONFLICT DO NOTHING");
+        }
+
+        /// <summary>A list of operations (location 401) on process 1001 (every right for role 1) with two questions, the second mandatory.</summary>
+        private void ListaDeOperaciones(int idLista, string nombre)
+        {
+            Sql("INSERT INTO TIPOINFORMACION (ID, NOMBRE, ACTIVO, ORDEN) VALUES (401, 'Operaciones', TRUE, 1) ON CONFLICT DO NOTHING;"
+                + "INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (401, 0, 'Operaciones', 1) ON CONFLICT DO NOTHING;"
+                + "INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION, IDPROCESO) VALUES (" + idLista + ", 1, '" + nombre + "', " + idLista + ", 1, 1, 1, 1, 401, 1001);"
+                + "INSERT INTO LISTADET (IDLISTA, IDITEM, ORDEN, NPREGUNTA, TEXTO, ESTITULO, OBLIGATORIA, ACTIVO) VALUES "
+                + "(" + idLista + ", 1, 1, '1', '¿Hay contrato?', 0, 0, 1), (" + idLista + ", 2, 2, '2', '¿Se publicó?', 0, 1, 1);");
         }
 
         [Fact]
@@ -82,7 +160,7 @@ namespace GalleTra.Tests
 
             using (var form = new frmNotificacionesAvisosGrid())
             {
-                form.Show();
+                SinMensajes(form.Show);
                 Application.DoEvents();
                 var enviadas = Campo<DataGridViewEX>(form, "dgvGridSal");
                 var recibidas = Campo<DataGridViewEX>(form, "dgvGridEnt");
@@ -113,7 +191,7 @@ namespace GalleTra.Tests
 
             using (var form = new frmDeclaracionGrid())
             {
-                form.Show();
+                SinMensajes(form.Show);
                 Application.DoEvents();
                 var filas = new System.Collections.Generic.List<string>();
                 foreach (DataGridViewRow fila in form.Grid.Rows)
@@ -137,7 +215,7 @@ namespace GalleTra.Tests
 
             using (var form = new frmCertificacionMant("C7401"))
             {
-                form.Show();
+                SinMensajes(form.Show);
                 Application.DoEvents();
                 Assert.Equal("CERT-7", Campo<TextBoxEx>(form, "txtNumCertif").Text);
                 Assert.Equal("Certificación de prueba", Campo<TextBoxEx>(form, "txtDesc").Text);
@@ -147,6 +225,199 @@ namespace GalleTra.Tests
                 Assert.EndsWith("(0)", Campo<TabPage>(form, "tabPage2").Text);
                 form.Close();
             }
+        }
+
+        [Fact]
+        public void J10_Listas_LaNuevaListaCopiaLasPreguntasYTieneSuProcesoConPermisosDelRol()
+        {
+            ListaDeOperaciones(8901, "Lista origen");
+            // Question 2 is asked only when question 1 is answered "S".
+            Sql("INSERT INTO LISTACONDIC (IDLISTACONDIC, IDLISTA, PREGUNTA, IDITEM, VALOR, ACTIVO) VALUES (8951, 8901, 2, 1, 'S', 1)");
+            using (var mant = new frmListasMant(0, 0, TipoLista.Lista))
+            {
+                SinMensajes(mant.Show);
+                Campo<TextBoxEx>(mant, "txtNombre").Text = "Lista copiada";
+                Campo<ComboBoxEx>(mant, "cboUbicacion").ValorEx = 401;
+                Campo<CheckBoxEx>(mant, "chkCopiar").Checked = true;
+                Campo<ComboBoxEx>(mant, "cboLista").ValorEx = 8901;
+                SinMensajes(() => Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty));
+            }
+            var proceso = bd.Valor("SELECT IDPROCESO FROM LISTA WHERE NOMLISTA = 'Lista copiada' AND UBICACION = 401 AND CP = 1");
+            Assert.Equal("2", Convert.ToString(bd.Valor("SELECT COUNT(*) FROM LISTADET d JOIN LISTA l ON l.IDLISTA = d.IDLISTA WHERE l.NOMLISTA = 'Lista copiada'")));
+            Assert.Equal("1", Convert.ToString(bd.Valor("SELECT COUNT(*) FROM LISTACONDIC c JOIN LISTA l ON l.IDLISTA = c.IDLISTA WHERE l.NOMLISTA = 'Lista copiada' AND c.PREGUNTA = 2 AND c.IDITEM = 1 AND c.IDLISTACONDIC = 8953")));
+            Assert.Equal("True", Convert.ToString(bd.Valor("SELECT e.CANDELETE FROM ELEMENTPROFILE e JOIN SECURITYUNIT s ON s.ID = e.FKSECURITYUNIT WHERE s.PROCESSNUMBER = " + proceso + " AND e.FKPROFILE = 1")));
+            // The role's rights on the new list's process reach the session, so its answers can be edited.
+            Assert.Equal(4, RolesHelper.PermisoRolProceso(Convert.ToInt32(proceso)));
+        }
+
+        [Fact]
+        public void J10_Respuestas_SeGuardaCopiaYBorraLaRespuestaDeUnaOperacion()
+        {
+            ListaDeOperaciones(8911, "Lista de control");
+            Sql("INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO) VALUES ('OP8911', 1, 'Operación A', 'A-1', 1), ('OP8912', 1, 'Operación B', 'B-1', 1)");
+            // Answer the list for operation A (the grid's "Añadir" opens this form for the chosen list).
+            using (var mant = new frmListaRespuestaMant("", TipoInformacion.Operacion, "OP8911", "", false, true, 8911, false, "A-1", false, false))
+            {
+                SinMensajes(mant.Show);
+                var lista = Campo<DataGridViewEX>(mant, "dgvLista").DataSource;
+                var preguntas = lista as DataTable ?? ((DataView)lista).Table;
+                Assert.Equal(2, preguntas.Rows.Count);
+                foreach (DataRow pregunta in preguntas.Rows) pregunta["VALOR"] = "S";
+                Campo<TextBoxEx>(mant, "txtFecha").Text = "15/03/2024";
+                Campo<TextBoxEx>(mant, "txtResp").Text = "Técnico de control";
+                SinMensajes(() => Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty));
+            }
+            Assert.Equal("2", Convert.ToString(bd.Valor("SELECT COUNT(*) FROM PRPOLITICADET d JOIN PRPOLITICA p ON p.IDPOLITICA = d.IDPOLITICA WHERE p.IDASIG = 'OP8911' AND p.IDLISTA = 8911 AND d.VALOR = 'S' AND p.ESTADO = 1")));
+
+            using (var grid = new frmListaRespuestaGrid(TipoInformacion.Operacion, "OP8911", "A-1"))
+            {
+                SinMensajes(grid.Show);
+                Assert.Equal(new[] { "Lista de control|Completada|4" }, grid.Grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["NOMLISTA"].Value + "|" + r.Cells["ESTLISTA"].Value + "|" + r.Cells["PERMISO"].Value).ToArray());
+                // Copy it to operation B, then delete the original.
+                Assert.Contains(Mensajes(() => Llamar(grid, "CopiarListas", new List<string> { "OP8912" }, new List<string> { "B-1" }, 0, 0)), m => m.Contains("copiado correctamente"));
+                Assert.Equal("2", Convert.ToString(bd.Valor("SELECT COUNT(*) FROM PRPOLITICADET d JOIN PRPOLITICA p ON p.IDPOLITICA = d.IDPOLITICA WHERE p.IDASIG = 'OP8912' AND p.CODIFICACIONLISTA = 'B-1'")));
+                grid.Grid.Rows[0].Selected = true;
+                Mensajes(() => Llamar(grid, "Eliminar"));
+                Assert.Empty(grid.Grid.Rows.Cast<DataGridViewRow>());
+            }
+            Assert.Equal("0", Convert.ToString(bd.Valor("SELECT COUNT(*) FROM PRPOLITICADET d JOIN PRPOLITICA p ON p.IDPOLITICA = d.IDPOLITICA WHERE p.IDASIG = 'OP8911'")));
+            Assert.Equal("1", Convert.ToString(bd.Valor("SELECT COUNT(*) FROM PRPOLITICA WHERE IDASIG = 'OP8912'")));
+        }
+
+        [Fact]
+        public void J30_Transiciones_LaOperacionEnviadaPasaDeEstadoYSeVeEnEnviosYRecepciones()
+        {
+            Revisada();
+            Sql("INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO) VALUES ('OP8931', 1, 'Operación a revisar', 'R-1', 1)");
+            using (var envios = new frmTransicionEnviosGrid())
+            {
+                SinMensajes(envios.Show);
+                using (var transitar = new frmTransitar())
+                {
+                    SinMensajes(transitar.Show);
+                    SinMensajes(() => Campo<RadioButton>(transitar, "rbOperaciones").Checked = true);
+                    Assert.Equal("1", Campo<TextBoxEx>(transitar, "txtSiOpe").Text);
+                    Campo<TextBoxEx>(transitar, "txtIdentificador").Text = "31";
+                    Campo<TextBoxEx>(transitar, "txtFecha").Text = "20/05/2024";
+                    var mensajes = Mensajes(() => Llamar(transitar, "btnTransitar_Click", transitar, EventArgs.Empty));
+                    Assert.True(transitar.PulsaOK, string.Join(" | ", mensajes));
+                }
+                Assert.Equal("31|1|401|2", Convert.ToString(bd.Valor("SELECT CONCAT_WS('|', t.NUMERO, t.ESTADOINICIAL, d.TIPODATO, d.ESTADOFINAL) FROM TRANSICION t JOIN TRANSICDET d ON d.ID_TRANS = t.ID WHERE d.ID_DATO = 'OP8931'")));
+                Llamar(envios, "CargarGrid");
+                Assert.Contains("31", envios.Grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["numero"].Value)));
+            }
+            Assert.Equal("2", Convert.ToString(bd.Valor("SELECT ESTADO FROM PROYECTOS WHERE PRID = 'OP8931'")));
+            // The receiving role edits state 2: the transition is in its received grid.
+            VarGlobal.estadoEdicion = 2;
+            using (var recepciones = new frmTransicionRecepcionesGrid())
+            {
+                SinMensajes(recepciones.Show);
+                Assert.Contains("31", recepciones.Grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["numero"].Value)));
+            }
+        }
+
+        [Fact]
+        public void Certificaciones_AltaYCierreFijanElImporteCertificadoDeSusGastos()
+        {
+            string ceid;
+            using (var alta = new frmCertificacionMant())
+            {
+                SinMensajes(alta.Show);
+                Campo<TextBoxEx>(alta, "txtNumCertif").Text = "CERT-9";
+                Campo<TextBoxEx>(alta, "txtDesc").Text = "Primera solicitud";
+                Campo<TextBoxEx>(alta, "txtFechaSolReembolso").Text = "30/06/2024";
+                SinMensajes(() => Llamar(alta, "btnAceptar_Click", alta, EventArgs.Empty));
+                ceid = Campo<string>(alta, "_strIdentificador");
+            }
+            Assert.Equal("CERT-9|1|1|Primera solicitud", Convert.ToString(bd.Valor("SELECT CONCAT_WS('|', CENUMERO, CP, ESTADO, CEDESCRIPCION) FROM CERTIFICACIONES WHERE CEID = '" + ceid + "'")));
+
+            // An expense of 200 certified in it (a document type that counts positive), and one withdrawn.
+            Sql("INSERT INTO TDOCCONT (TDID, TDOPER, CP) VALUES (8961, 1, 1);"
+                + "INSERT INTO GASTOS (GAID, GAIMPELEG, GATIPODOC, GANUMCERTIF, GABAJA) VALUES ('G8961', 200, 8961, '" + ceid + "', 0), ('G8962', 50, 8961, '" + ceid + "', 1)");
+            using (var cierre = new frmCertificacionMant(ceid))
+            {
+                SinMensajes(cierre.Show);
+                Campo<CheckBoxEx>(cierre, "chkCerrada").Checked = true;
+                SinMensajes(() => Llamar(cierre, "btnAceptar_Click", cierre, EventArgs.Empty));
+            }
+            Assert.Equal("200|0", Convert.ToString(bd.Valor("SELECT string_agg(TRIM_SCALE(IMP_CERTIFICADO)::text, '|' ORDER BY GAID) FROM GASTOS WHERE GANUMCERTIF = '" + ceid + "'")));
+            Assert.Equal("2", Convert.ToString(bd.Valor("SELECT COUNT(*) FROM GRUPO_INF g JOIN GRUPO_INF_DET d ON d.IDGRUPO = g.IDGRUPO WHERE g.NOMBRE = '" + ceid + "'")));
+        }
+
+        [Fact]
+        public void Respuestas_LaPreguntaCuyaCondicionNoSeCumpleSeOcultaYNoSeGuarda()
+        {
+            // Question 2 is asked only when question 1 is answered "S"; the stored answer has 1 = "N" and a stale 2 = "S".
+            ListaDeOperaciones(8941, "Lista condicionada");
+            Sql("INSERT INTO LISTACONDIC (IDLISTACONDIC, IDLISTA, PREGUNTA, IDITEM, VALOR, ACTIVO) VALUES (8942, 8941, 2, 1, 'S', 1);"
+                + "INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO) VALUES ('OP8941', 1, 'Operación C', 'C-1', 1);"
+                + "INSERT INTO PRPOLITICA (IDPOLITICA, IDLISTA, LISTAID, IDASIG, ESTADO, IDTIPOINF, IDVERSION, CODIFICACIONLISTA, FECHA, FIRMA) VALUES ('P8941', 8941, 8941, 'OP8941', 1, 401, 0, 'C-1', '2024-03-01', 'Técnico');"
+                + "INSERT INTO PRPOLITICADET (IDPOLITICA, IDLISTA, IDITEM, VALOR) VALUES ('P8941', 8941, 1, 'N'), ('P8941', 8941, 2, 'S')");
+            using (var mant = new frmListaRespuestaMant("P8941", TipoInformacion.Operacion, "OP8941", "", false, true, 8941, false, "C-1", false, false))
+            {
+                SinMensajes(mant.Show);
+                var lista = Campo<DataGridViewEX>(mant, "dgvLista").DataSource;
+                var preguntas = (lista as DataTable ?? ((DataView)lista).Table).Select("", "IDITEM");
+                Assert.Equal(new[] { "1|N", "0|" }, preguntas.Select(r => r["ACTIVA"] + "|" + r["VALOR"]).ToArray());
+                Mensajes(() => Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty));
+            }
+            Assert.Equal("1=N", Convert.ToString(bd.Valor("SELECT string_agg(IDITEM || '=' || VALOR, ',') FROM PRPOLITICADET WHERE IDPOLITICA = 'P8941'")));
+        }
+
+        [Fact]
+        public void Respuestas_CopiarSobreescribeLaQueSeEditaYRechazaLoQueElFiltroDeLaListaDejaFuera()
+        {
+            // A list that allows one answer per operation, only for operations of programme 1.
+            ListaDeOperaciones(8951, "Lista filtrada");
+            Sql("UPDATE LISTA SET PERMITEVARIAS = 0, FILTRO = 'SELECT PRID FROM PROYECTOS WHERE CP = 1 <FILTRO>AND PRID = {ID}' WHERE IDLISTA = 8951;"
+                + "INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO) VALUES ('OP8951', 1, 'Origen', 'A', 1), ('OP8952', 1, 'Destino', 'B', 1), ('OP8953', 2, 'Otro programa', 'X', 1);"
+                + "INSERT INTO PRPOLITICA (IDPOLITICA, IDLISTA, LISTAID, IDASIG, ESTADO, IDTIPOINF, IDVERSION, CODIFICACIONLISTA, COMENT1) VALUES "
+                + "('P8951', 8951, 8951, 'OP8951', 1, 401, 0, 'A', 'Revisado por el gestor'), ('P8952', 8951, 8951, 'OP8952', 1, 401, 0, 'B', NULL);"
+                + "INSERT INTO PRPOLITICADET (IDPOLITICA, IDLISTA, IDITEM, VALOR) VALUES ('P8951', 8951, 1, 'S'), ('P8952', 8951, 2, 'N')");
+            using (var grid = new frmListaRespuestaGrid(TipoInformacion.Operacion, "OP8951", "A"))
+            {
+                SinMensajes(grid.Show);
+                var mensajes = Mensajes(() => Llamar(grid, "CopiarListas", new List<string> { "OP8952", "OP8953" }, new List<string> { "B", "X" }, 0, 0));
+                Assert.Contains(mensajes, m => m.Contains("Otro programa") && !m.Contains("Destino"));
+            }
+            Assert.Equal("P8952|1=S|Revisado por el gestor", Convert.ToString(bd.Valor("SELECT CONCAT_WS('|', p.IDPOLITICA, (SELECT string_agg(IDITEM || '=' || VALOR, ',') FROM PRPOLITICADET d WHERE d.IDPOLITICA = p.IDPOLITICA), p.COMENT1) FROM PRPOLITICA p WHERE p.IDASIG = 'OP8952'")));
+            Assert.Equal("0", Convert.ToString(bd.Valor("SELECT COUNT(*) FROM PRPOLITICA WHERE IDASIG = 'OP8953'")));
+        }
+
+        [Fact]
+        public void Respuestas_LaTransicionIndividualLlevaLaRespuestaAlEstadoSiguienteYLaRegistra()
+        {
+            ListaDeOperaciones(8981, "Lista a revisar");
+            Revisada();
+            Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (404, 0, 'Listas de comprobación', 1);"
+                // A reviewer role edits state 2 and may read the answers' unit (76), so there is someone to send it to.
+                + "INSERT INTO PROFILE (ID, CODE, DESCRIPTION, FKEDITIONSTATE, FKREADSTATED, FORSYSTEM) VALUES (2, 'REV', 'Revisor', 2, 2, FALSE);"
+                + "INSERT INTO ELEMENTPROFILE (FKSECURITYUNIT, FKPROFILE, CANREAD) VALUES (76, 2, TRUE);"
+                + "INSERT INTO PRPOLITICA (IDPOLITICA, IDLISTA, LISTAID, IDASIG, ESTADO, IDTIPOINF, IDVERSION, CODIFICACIONLISTA) VALUES ('P8981', 8981, 8981, 'OP8981', 1, 401, 0, 'T-1')");
+            using (var mant = new frmListaRespuestaMant("P8981", TipoInformacion.Operacion, "OP8981", "", false, true, 8981, false, "T-1", false, false))
+            using (var dialogo = new Timer { Interval = 300 })
+            {
+                SinMensajes(mant.Show);
+                // The user gives the transition's number in the confirmation dialog and accepts it.
+                var vistos = new HashSet<Form>();
+                dialogo.Tick += (o, e) =>
+                {
+                    foreach (var f in Application.OpenForms.OfType<frmTransicionNegativa>().ToList())
+                    {
+                        // A dialog that did not accept (a warning) is cancelled, so the step ends.
+                        if (!vistos.Add(f)) { f.DialogResult = DialogResult.Cancel; continue; }
+                        Campo<TextBoxEx>(f, "txtDesc").Text = "41";
+                        Campo<TextBoxEx>(f, "txtObserv").Text = "Revisada sin incidencias";
+                        Llamar(f, "btnAceptar_Click", f, EventArgs.Empty);
+                    }
+                };
+                dialogo.Start();
+                var hecho = false;
+                var mensajes = Mensajes(() => hecho = (bool)Llamar(mant, "IniciaTransicionIndividual", "P8981", false, 2));
+                dialogo.Stop();
+                Assert.True(hecho, string.Join(" | ", mensajes));
+            }
+            Assert.Equal("2|41|404|2", Convert.ToString(bd.Valor("SELECT CONCAT_WS('|', p.ESTADO, t.NUMERO, d.TIPODATO, d.ESTADOFINAL) FROM PRPOLITICA p JOIN TRANSICDET d ON d.ID_DATO = p.IDPOLITICA JOIN TRANSICION t ON t.ID = d.ID_TRANS WHERE p.IDPOLITICA = 'P8981'")));
         }
     }
 }
