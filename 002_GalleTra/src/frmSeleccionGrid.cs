@@ -326,11 +326,11 @@ namespace GalleTra
                 }
                 ((ComboBoxEx)uscGestorPrograma.Controls["cboGestores"]).ReadOnly = _intGestor > 0 && _boolFijarGestor;
                 uscGestorPrograma.Controls["cboLineas"].Visible = false;
-                uscGestorPrograma.Controls["lblLinea"].Visible = false;
+                uscGestorPrograma.Controls["lblLinea"]?.Visible = false;
                 uscGestorPrograma.OrdenFiltro = 1;
                 if (Variables.nGFondo == 2 && VarGlobal.numComunidad == 3)
                 {
-                    uscGestorPrograma.Controls["lblLinea"].Visible = false;
+                    uscGestorPrograma.Controls["lblLinea"]?.Visible = false;
                     uscGestorPrograma.Controls["cboLineas"].Visible = false;
                     uscGestorPrograma.OrdenFiltroFijo = true;
                     uscGestorPrograma.OrdenFiltro = 1;

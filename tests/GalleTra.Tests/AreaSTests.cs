@@ -112,12 +112,12 @@ namespace GalleTra.Tests
             Assert.NotNull(VarGlobal.EmployeeFrw3940);
         }
 
-        [Fact(Skip = "Hangs now and then under Mono: building frmMain after other forms in the same test process; passes when it runs")]
+        [Fact]
         public void Principal_LaVentanaPrincipalCargaElContextoYMuestraLosMenusPermitidos()
         {
-            // The seeded user's context as the sign-in leaves it.
-            VarGlobal.nGUsuario = 1; VarGlobal.nGPrograma = 1; VarGlobal.nGFondo = 1; VarGlobal.nGRol = 1; VarGlobal.nGNodo = 1; VarGlobal.Idioma = 1;
-            VarGlobal.EmployeeFrw3940 = new SYRIVO.TELVANOR.Plataforma.DAL.Repositories.UsuariosRepository().ConsultarEmployeePorIdemployee("1");
+            // The seeded user's session as the sign-in leaves it: with no sign-in the first backend call finds no token
+            // refresh time and the program ends the session (a message, then Environment.Exit), which hung the test host.
+            Inicio_ElAccesoPorUsuarioYContrasenaDejaLaSesionDelUsuarioSembrado();
             using (var principal = new frmMain(frmMain.eOpcionEntrada.Normal))
             {
                 principal.Show();

@@ -132,27 +132,18 @@ namespace GalleTra.Tests
         };
 
         /// <summary>
-        /// Items still failing at the end of the session, reported on the issues: frmMantTabla reads the current row after
-        /// loading a reference table that the seed leaves empty (and the periods filter fails), two tables are not shown for
-        /// the seeded programme's fund, and frmSeleccionGrid stops in CargarCombos and on a type mismatch in its SQL joins.
+        /// Items still failing at the end of the session, reported on the issues: two tables are not shown for the seeded
+        /// programme's fund.
         /// </summary>
         private static readonly HashSet<string> Pendientes = new HashSet<string>
         {
-            "mnuTabTerRegiones", "mnuTabTerProvincias", "mnuTabComunidadesAutonomas", "mnuPerfilesOrganismos",
-            "mnuTabTemaSecundario", "mnuTabIndCualitativos", "mnuTabTiposRespuesta", "mnuTabPeriodos", "mnuGesSelOpe",
+            "mnuTabTemaSecundario", "mnuTabIndCualitativos",
         };
 
-        [Fact(Skip = "Hangs now and then under Mono: building frmMain after other forms in the same test process; passes when it runs")]
+        [Fact]
         public void Principal_CadaOpcionDelMenuAbreSuVentanaSinErrores()
         {
-            // The sign-in as the start runs it (frmAccesoKC, user and password), then Main's settings.
-            new AreaSTests(bd).Inicio_ElAccesoPorUsuarioYContrasenaDejaLaSesionDelUsuarioSembrado();
-            VarGlobal.ColorScheme = ConfigurationManager.AppSettings["ColorScheme"];
-            VarGlobal.AllowAuthByCertificate = Convert.ToBoolean(ConfigurationManager.AppSettings["AllowAuthByCertificate"]);
-            VarGlobal.UsarIDPTerceros = Convert.ToBoolean(ConfigurationManager.AppSettings["UsarIDPTerceros"]);
-            VarGlobal.numComunidad = Convert.ToInt32(ConfigurationManager.AppSettings["numComunidad"]);
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
-
+            Entrar();
             var fallos = new List<string>();
             using (var principal = new frmMain(frmMain.eOpcionEntrada.Normal))
             {
@@ -190,6 +181,87 @@ namespace GalleTra.Tests
             }
             fallos = fallos.Where(f => !Pendientes.Contains(f.Split(' ', ':').ElementAtOrDefault(1) ?? "")).ToList();
             Assert.True(fallos.Count == 0, "Failures:\n" + string.Join("\n", fallos));
+        }
+
+        /// <summary>The sign-in as the start runs it (frmAccesoKC, user and password), then Main's settings.</summary>
+        private void Entrar()
+        {
+            new AreaSTests(bd).Inicio_ElAccesoPorUsuarioYContrasenaDejaLaSesionDelUsuarioSembrado();
+            VarGlobal.ColorScheme = ConfigurationManager.AppSettings["ColorScheme"];
+            VarGlobal.AllowAuthByCertificate = Convert.ToBoolean(ConfigurationManager.AppSettings["AllowAuthByCertificate"]);
+            VarGlobal.UsarIDPTerceros = Convert.ToBoolean(ConfigurationManager.AppSettings["UsarIDPTerceros"]);
+            VarGlobal.numComunidad = Convert.ToInt32(ConfigurationManager.AppSettings["numComunidad"]);
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
+        }
+
+        /// <summary>
+        /// J24: a report configured for the programme (TLISTADOS, with one parameter in TLISTADOSPARAM) shows under
+        /// Informes; its item asks the parameter (frmExplotParamValores), runs the SQL with it and shows the rows (frmExplotResult).
+        /// </summary>
+        [Fact]
+        public void J24_InformeConfigurado_SuMenuPideElParametroYMuestraLasFilas()
+        {
+            using (var con = bd.ConexionDirecta())
+            using (var cmd = con.CreateCommand())
+            {
+                cmd.CommandText = "INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, GEREF, CP) VALUES (2401, 'G24', 'Gestor del informe', 'R24', 1), (2402, 'G25', 'Otro gestor', 'R25', 1);"
+                    + "INSERT INTO TLISTADOS (IDTLISTADOS, CP, NOMBRE, CSQL) VALUES (2401, 1, 'Gestores por código', 'SELECT GENOMBRE FROM GESTORES WHERE GECOD = {CODGES}');"
+                    + "INSERT INTO TLISTADOSPARAM (IDPARAM, CODPARAM, CP, DESCRIPCION, TIPOPARAM, TIPOVALOR, LIMITADO) VALUES ('P2401', 'CODGES', 1, 'Código del gestor', 2, 0, 0)";
+                cmd.ExecuteNonQuery();
+            }
+            Entrar();
+
+            var mensajes = new List<string>();
+            var filas = new List<string>();
+            bool pedido = false;
+            using (var principal = new frmMain(frmMain.eOpcionEntrada.Normal))
+            using (var vigia = new Timer { Interval = 300 })
+            {
+                principal.Show();
+                Application.DoEvents();
+                var informes = (ToolStripMenuItem)typeof(frmMain).GetField("mnuInformes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(principal);
+                var item = informes.DropDownItems.OfType<ToolStripMenuItem>().SelectMany(g => g.DropDownItems.OfType<ToolStripMenuItem>())
+                    .FirstOrDefault(i => i.Name == "mnuInformesDinamico2401");
+                Assert.True(item != null, "the report is not under Informes");
+
+                vigia.Tick += (o, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+                    try
+                    {
+                        if (form is IAMessageForm || form is IAErroresForm)
+                        {
+                            mensajes.Add(Textos(form));
+                            form.DialogResult = DialogResult.Cancel;
+                            form.BeginInvoke(new MethodInvoker(form.Close));
+                        }
+                        else if (form is frmExplotParamValores valores && !pedido)
+                        {
+                            // The user types the code and accepts.
+                            pedido = true;
+                            valores.Controls.Find("CODGES", true)[0].Text = "G24";
+                            form.BeginInvoke(new MethodInvoker(() => typeof(frmExplotParamValores).GetMethod("btnAceptar_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(valores, new object[] { valores, EventArgs.Empty })));
+                        }
+                        else if (form is frmExplotResult resultado)
+                        {
+                            var grid = (DataGridView)resultado.Controls.Find("dgvDatos", true)[0];
+                            filas.AddRange(grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["genombre"].Value)));
+                            form.BeginInvoke(new MethodInvoker(form.Close));
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        mensajes.Add("exception: " + ex);
+                        form.BeginInvoke(new MethodInvoker(form.Close));
+                    }
+                };
+                vigia.Start();
+                item.PerformClick();
+                vigia.Stop();
+            }
+            Assert.Empty(mensajes);
+            Assert.True(pedido, "the parameter was not asked");
+            Assert.Equal(new[] { "Gestor del informe" }, filas);
         }
 
         /// <summary>

@@ -159,7 +159,6 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                 {
                     //Label del control
                     LabelEx etqDescParam = new LabelEx();
-                    panContenido.Controls.Add(etqDescParam);
                     etqDescParam.AutoSize = false;
                     etqDescParam.Height = 17;
                     etqDescParam.Width = _maxAnchoLabel;
@@ -175,6 +174,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                     {
                        etqDescParam.Text = _parametrosListado[i].DescParam;
                     }
+                    panContenido.Controls.Add(etqDescParam);
                     etqDescParam.Visible = true;
                     etqDescParam.Show();
 
@@ -228,13 +228,13 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                         {
                             //Control textBox limitado
                             LabelEx etqEntre = new LabelEx();
-                            panContenido.Controls.Add(etqEntre);
                             etqEntre.AutoSize = false;
                             etqEntre.Height = 17;
                             etqEntre.Width = 30;
                             etqEntre.TextAlign = ContentAlignment.MiddleLeft;
                             etqEntre.Location = _puntoInicioCaja;
                             etqEntre.Text = resources.GetString("Entre.Text");
+                            panContenido.Controls.Add(etqEntre);
                             etqEntre.Visible = true;
                             etqEntre.Show();
 
@@ -264,7 +264,6 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
 
                             //Etiqueta Y
                             LabelEx etqY = new LabelEx();
-                            panContenido.Controls.Add(etqY);
                             etqY.AutoSize = false;
                             etqY.Height = 17;
                             etqY.Width = 15;
@@ -273,6 +272,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                             // "between" label plus the first box width.
                             etqY.Location = new Point(_puntoInicioCaja.X + 30 + tbxValorUsuario1.Width, _puntoInicioCaja.Y);
                             etqY.Text = resources.GetString("Y.Text");
+                            panContenido.Controls.Add(etqY);
                             etqY.Visible = true;
                             etqY.Show();
 

@@ -6,22 +6,22 @@ using SYRIVO.TELVANOR.Plataforma.Clases;
 namespace SYRIVO.TELVANOR.Plataforma.DAL.Entities
 {
     /// <summary>
-    /// Report parameter. All members are public fields, not properties.
+    /// Report parameter.
     /// </summary>
     public class ListadosParam : Entity
     {
-        public string comboLabel;
+        public string comboLabel { get; set; }
         /// <summary>
         /// Initialised so that a new parameter never starts with a null code.
         /// </summary>
-        public string codparam = "";
-        public string idparam;
-        public Programas cp;
-        public string descripcion;
-        public int? tipoparam;
-        public int? tipovalor;
-        public string consulta;
-        public int? limitado;
+        public string codparam { get; set; } = "";
+        public string idparam { get; set; }
+        public Programas cp { get; set; }
+        public string descripcion { get; set; }
+        public int? tipoparam { get; set; }
+        public int? tipovalor { get; set; }
+        public string consulta { get; set; }
+        public int? limitado { get; set; }
     }
 
     /// <summary>
