@@ -194,10 +194,13 @@ namespace GalleTra
             // ItemArray is copied by position, so the columns left in dt must line up in order
             // with dts, not just by name.
             filaModificada1.ItemArray = dt.Rows[0].ItemArray;
-            // The flag is raised before Rows.Add, which makes the grid's handlers run during the
-            // add.
+            // The flag is raised around Rows.Add, so the grid's handlers run during the add save
+            // nothing; the row is stored already, so it is accepted and stays when the caller
+            // settles the table's changes.
             _esCargaInicial = true;
             dts.Rows.Add(filaModificada1);
+            dts.AcceptChanges();
+            _esCargaInicial = false;
         }
     }
 }

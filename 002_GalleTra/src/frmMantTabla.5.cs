@@ -233,9 +233,9 @@ namespace GalleTra
                 CenterToScreen();
             }
 
-            // This loop assumes the grid's DataSource is a DataView. Numeric and date text columns
-            // are right-aligned, and other column types keep their alignment.
-            foreach (DataColumn column in (dgvGrid.DataSource as DataView).Table.Columns)
+            // Numeric and date text columns are right-aligned, and other column types keep their
+            // alignment. dtDatos is the table behind the grid, bound directly or through a DataView.
+            foreach (DataColumn column in dtDatos.Columns)
             {
                 if (dgvGrid.Columns[column.ColumnName] is DataGridViewTextBoxColumnEX)
                 {
@@ -255,10 +255,11 @@ namespace GalleTra
                 uiFiltro.Controls["gbBarraFiltro"].Controls["btnBFColumn"].Visible = false;
             }
 
-            if (_datTab.NombreTabla == "PerfilEntidad")
+            // An empty table (as on a fresh install) has no current row: there is no cell to lock yet.
+            if (dgvGrid.CurrentRow == null) { }
+            else if (_datTab.NombreTabla == "PerfilEntidad")
             {
-                // Reads the de_sistema column of the current row. If the grid has no rows,
-                // CurrentRow is null and this line throws.
+                // Reads the de_sistema column of the current row.
                 int idPerfil = dgvGrid.CurrentRow.DataGridView.Columns["DE_SISTEMA"].Index;
 
                 if (dgvGrid.CurrentRow.Cells[idPerfil].Value != DBNull.Value)

@@ -232,6 +232,11 @@ namespace GalleTra
                 }
             }
 
+            // Under Mono the grid also leaves its new-row placeholder while its handle is created,
+            // before anything is bound: there is nothing to save then.
+            if (dgvGrid.DataSource == null || dgvGrid.CurrentRow == null)
+                return;
+
             // The grid can be bound to a DataView (filtered or sorted) or straight to a DataTable.
             // When the current index is at or past the bound row count, it is the new-row
             // placeholder, which has nothing behind it to save.
@@ -539,7 +544,9 @@ namespace GalleTra
             {
                 if (dc.IsDateTime())
                 {
-                    ((DataGridViewTextBoxColumnEX)dgvGrid.Columns[dc.ColumnName]).TipoDatoEdicion = eTipoDatoColTextBoxEX.Fecha;
+                    // The grid column is named in upper case and the bound column in lower case: found
+                    // ignoring case, as Windows does (Mono's lookup by name heeds case).
+                    ((DataGridViewTextBoxColumnEX)dgvGrid.Columns.Cast<DataGridViewColumn>().First(c => string.Equals(c.Name, dc.ColumnName, StringComparison.OrdinalIgnoreCase))).TipoDatoEdicion = eTipoDatoColTextBoxEX.Fecha;
                 }
             }
             PintaColumna();
@@ -594,6 +601,9 @@ namespace GalleTra
         /// </summary>
         private void dgvGrid_UserDeletedRow(object sender, DataGridViewRowEventArgs e)
         {
+            // Under Mono the new-row placeholder is also removed this way before anything is bound.
+            if (dgvGrid.DataSource == null)
+                return;
             dgvGrid.EndEdit();
             GuardaDatos();
         }

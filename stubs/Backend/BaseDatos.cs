@@ -206,8 +206,9 @@ namespace Backend
             {
                 var k = t.Columna(t.Clave[0]);
                 bool falta = !valores.TryGetValue(k.Nombre, out var kv) || kv == null || (kv is JsonElement je && je.ValueKind == JsonValueKind.Null);
-                // A numeric key left out gets MAX+1 (also for identity columns, whose sequence the seed rows do not move).
-                if (falta && k.EsNumero)
+                // A numeric key left out (or 0, what an int field of a new entity holds) gets MAX+1 (also for identity columns,
+                // whose sequence the seed rows do not move).
+                if (k.EsNumero && (falta || Convert.ToString(kv is JsonElement n ? n.ToString() : kv, CultureInfo.InvariantCulture) == "0"))
                     valores[k.Nombre] = Convert.ToInt64(Valor("SELECT COALESCE(MAX(" + Q(k.Nombre) + "), 0) + 1 FROM " + Q(t.Nombre)));
                 // A text key that the entity reads as a number (TerceroGet.id over PROYPROMOTORES.ID) gets the next number too.
                 else if (falta && tipos.Any(x => x != null && x.GetProperties().Any(p => t.Columna(p.Name) == k && EsTipoNumero(p.PropertyType))))

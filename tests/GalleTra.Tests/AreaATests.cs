@@ -264,25 +264,25 @@ namespace GalleTra.Tests
         {
             // A check-list of operations: its location is the dictionary entry of that kind of element.
             Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (401, 0, 'Operaciones', 1) ON CONFLICT DO NOTHING;"
-                + "INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION) VALUES (8901, 1, 'Lista de prueba', 1, 1, 1, 1, 0, 401)");
+                + "INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION) VALUES (8701, 1, 'Lista de prueba', 1, 1, 1, 1, 0, 401)");
             using (var listas = new frmListasGrid())
             {
                 Abrir(listas);
                 Assert.Contains("Lista de prueba", Columna(listas, "NOMLISTA"));
             }
-            using (var preguntas = new frmPreguntaGrid(8901, TipoLista.Lista))
+            using (var preguntas = new frmPreguntaGrid(8701, TipoLista.Lista))
             {
                 Abrir(preguntas);
                 Assert.NotNull(preguntas.Grid.DataSource);
             }
-            using (var lista = new frmListasMant(8901, 0, TipoLista.Lista))
+            using (var lista = new frmListasMant(8701, 0, TipoLista.Lista))
                 Abrir(lista);
-            using (var pregunta = new frmPreguntaMant(0, 8901, TipoLista.Lista))
+            using (var pregunta = new frmPreguntaMant(0, 8701, TipoLista.Lista))
                 Abrir(pregunta);
         }
 
         [Fact]
-        public void J11_Tablas_ElMantenimientoGenericoMuestraLasFilasDelDiccionario()
+        public void J11_Tablas_LasTablasMuestranSusFilasYSeEditanEnLaRejilla()
         {
             Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGOT, DESCRIPCION, ACTIVO, CP) VALUES (8801, 16, 'A01', 'Agricultura de prueba', 1, 1)");
             using (var tabla = new frmMantTabla(false))
@@ -294,6 +294,185 @@ namespace GalleTra.Tests
             }
             using (var municipios = new frmMunicipiosMant(false, false))
                 Abrir(municipios);
+
+            // Tablas > Categorías > Tipo de financiación: rows are added, changed and deleted in the grid, each saved as the user leaves it.
+            Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGOT, DESCRIPCION, ACTIVO, CP, CODIGON) VALUES (8811, 1, 'F01', 'Subvencion', 1, 1, 1), (8812, 1, 'F02', 'Prestamo', 1, 1, 2)");
+            PorElMenu("mnuTabTipoFinan_Click", g =>
+            {
+                Escribir(g, NuevaFila(g, "codigot", "F03"), "DESCRIPCION", "Garantia");
+                Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TDICCIONARIO WHERE DESCRIPCION = 'Garantia' AND CODIGOT = 'F03' AND IDTIPO = 1 AND CP = 1")));
+                Escribir(g, 1, "DESCRIPCION", "Prestamo blando");
+                Assert.Equal("Prestamo blando", bd.Valor("SELECT DESCRIPCION FROM TDICCIONARIO WHERE ID = 8812"));
+                Assert.Contains(Borrar(g, 0), m => m.Contains("?"));
+                Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TDICCIONARIO WHERE ID = 8811")));
+            });
+            // Tablas > Territorio > Regiones: a table of its own, same editing.
+            PorElMenu("mnuTabTerRegiones_Click", g =>
+            {
+                int nueva = NuevaFila(g, "codfondos", 13, "nut2", "ES13", "cofinanciacion", 80m);
+                SinMensajes(() =>
+                {
+                    g.CurrentCell = g.Rows[nueva].Cells["NOMBRE"];
+                    g.BeginEdit(false);
+                    g.EditingControl.Text = "Cantabria";
+                    g.CurrentCell = g.Rows[0].Cells["NOMBRE"];
+                });
+                Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TREGIONES WHERE NOMBRE = 'Cantabria' AND NUT2 = 'ES13' AND CP = 1")));
+                Escribir(g, 0, "ABREV", "GC");
+                Assert.Equal("GC", bd.Valor("SELECT ABREV FROM TREGIONES WHERE NOMBRE = 'Galicia'"));
+            });
+        }
+
+        /// <summary>
+        /// Opens the table from frmMain's menu handler (modal, as the user opens it), runs the user's steps on the
+        /// grid and closes it. A message the handler itself puts up while no step runs fails the test.
+        /// </summary>
+        private static void PorElMenu(string manejador, Action<DataGridViewEX> pasos)
+        {
+            Exception fallo = null;
+            using (var principal = new frmMain())
+            using (var vigia = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                vigia.Tick += (o, e) =>
+                {
+                    foreach (var caja in Application.OpenForms.OfType<IAMessageForm>().ToList())
+                    {
+                        fallo = fallo ?? new Exception("The screen showed: " + Textos(caja));
+                        caja.Close();
+                    }
+                    var tabla = Application.OpenForms.OfType<frmMantTabla>().FirstOrDefault(f => f.Visible);
+                    if (tabla == null) return;
+                    vigia.Stop();
+                    try { pasos(tabla.Grid); }
+                    catch (Exception ex) { fallo = fallo ?? ex; }
+                    tabla.Close();
+                };
+                vigia.Start();
+                typeof(frmMain).GetMethod(manejador, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(principal, new object[] { principal, EventArgs.Empty });
+            }
+            if (fallo != null)
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(fallo).Throw();
+        }
+
+        /// <summary>
+        /// A row the user starts in the grid, with its first values (Mono's grid mishandles its own new-row
+        /// placeholder over a DataView, so the row is put where typing in the placeholder puts it).
+        /// </summary>
+        private static int NuevaFila(DataGridView g, params object[] valores)
+        {
+            var tabla = ((DataView)g.DataSource).Table;
+            var fila = tabla.NewRow();
+            for (int i = 0; i < valores.Length; i += 2)
+                fila[(string)valores[i]] = valores[i + 1];
+            tabla.Rows.Add(fila);
+            return g.Rows.Cast<DataGridViewRow>().First(r => r.DataBoundItem != null && ((DataRowView)r.DataBoundItem).Row == fila).Index;
+        }
+
+        /// <summary>
+        /// Types a value in a cell and leaves the row (the form saves the row it leaves). The row is left by
+        /// clearing the current cell: when the save resets the bound table, Mono's grid (unlike Windows) does
+        /// not re-check its indexes before entering another row, and fails there.
+        /// </summary>
+        private static void Escribir(DataGridView g, int fila, string columna, string texto)
+        {
+            SinMensajes(() =>
+            {
+                g.CurrentCell = g.Rows[fila].Cells[columna];
+                g.BeginEdit(false);
+                g.EditingControl.Text = texto;
+                g.CurrentCell = null;
+            });
+        }
+
+        /// <summary>
+        /// The user deletes the row with the Delete key and answers yes; returns the texts shown. Windows' grid
+        /// raises UserDeletingRow/UserDeletedRow around the removal; Mono's removes the row without them, so they
+        /// are raised here as Windows raises them.
+        /// </summary>
+        private static List<string> Borrar(DataGridView g, int fila)
+        {
+            var mensajes = new List<string>();
+            using (var vigia = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                vigia.Tick += (o, e) =>
+                {
+                    foreach (var f in Application.OpenForms.OfType<IAMessageForm>().ToList())
+                    {
+                        mensajes.Add(Textos(f));
+                        f.DialogResult = DialogResult.Yes;
+                        f.Close();
+                    }
+                };
+                vigia.Start();
+                g.CurrentCell = g.Rows[fila].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                var row = g.Rows[fila];
+                var borrando = new DataGridViewRowCancelEventArgs(row);
+                typeof(DataGridView).GetMethod("OnUserDeletingRow", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { borrando });
+                if (!borrando.Cancel)
+                {
+                    g.BindingContext[g.DataSource].RemoveAt(fila);
+                    typeof(DataGridView).GetMethod("OnUserDeletedRow", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new DataGridViewRowEventArgs(row) });
+                }
+                Application.DoEvents();
+                vigia.Stop();
+            }
+            return mensajes;
+        }
+
+        [Fact]
+        public void J11_Tablas_LosPerfilesSeEditanEnLaRejillaYLosPeriodosAbrenSinFilas()
+        {
+            // Tablas > Perfiles de organismos as the menu opens it: edited in the grid, each row checked and saved when the user leaves it.
+            using (var tabla = new frmMantTabla(false, false))
+            {
+                tabla.datosTabla = new DatosTabla
+                {
+                    Titulo = "Perfiles", NombreTabla = "PerfilEntidad", CampoId = "PERFE_ID",
+                    Clave = new List<CampoTabla> { TablaMantHelper.AddCampoTablaMant("PERFE_ID", "Id", true), TablaMantHelper.AddCampoTablaMant("PERFE_COD", "Código"), TablaMantHelper.AddCampoTablaMant("DESCRIPCION", "Nombre", false, true) },
+                    Campos = new List<CampoTabla> { TablaMantHelper.AddCheckTablaMant("ACTIVO", "Activo"), TablaMantHelper.AddCheckTablaMant("DE_SISTEMA", "De sistema") }
+                };
+                tabla.TipoVentana = TipoVentataGrid.Edicion;
+                Abrir(tabla);
+                Assert.Contains("Beneficiario", Columna(tabla, "DESCRIPCION"));
+                var g = tabla.Grid;
+                // A new row left without its code (a required key) is refused and not saved.
+                var rechazo = Assert.ThrowsAny<Exception>(() => SinMensajes(() =>
+                {
+                    g.CurrentCell = g.Rows[g.NewRowIndex].Cells["DESCRIPCION"];
+                    g.BeginEdit(false);
+                    g.EditingControl.Text = "Socio";
+                    g.CurrentCell = g.Rows[0].Cells["DESCRIPCION"];
+                }));
+                Assert.Contains("El valor de Código es obligatorio", rechazo.Message);
+                Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM PERFILENTIDAD WHERE DESCRIPCION = 'Socio'")));
+            }
+            // Tablas > Periodos: the programme has none yet; its date columns are set up once bound.
+            using (var tabla = new frmMantTabla(false) { CampoPrograma = "CP_cp" })
+            {
+                tabla.datosTabla = new DatosTabla
+                {
+                    Titulo = "Periodos", NombreTabla = "TFECHAS", CampoId = "tfid",
+                    Clave = new List<CampoTabla> { TablaMantHelper.AddCampoTablaMant("tfid", "Id", true), TablaMantHelper.AddCampoTablaMant("tfdescrip", "Periodo", false, true) },
+                    Campos = new List<CampoTabla> { TablaMantHelper.AddCampoTablaMant("TFINICIAL", "Desde", eTipoDatoColTextBoxEX.Fecha), TablaMantHelper.AddCampoTablaMant("CP_cp", "Programa") }
+                };
+                Abrir(tabla);
+                Assert.Empty(Columna(tabla, "tfdescrip"));
+            }
+        }
+
+        [Fact]
+        public void SeleccionDeOperaciones_LaRejillaListaLasSolicitudesDelProgramaYFiltraPorEstado()
+        {
+            Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, GEREF, CP) VALUES (8702, 'G88', 'Gestor de solicitudes', 'REF88', 1);"
+                + "INSERT INTO SOLICITUDES (IDSOLICITUD, CP, COD_SOLICITUD, ESTADO_SOLIC, GESTOR) VALUES ('S-1', 1, 'SOL-001', 1, 8702), ('S-2', 1, 'SOL-002', 2, 8702)");
+            using (var grid = new frmSeleccionGrid())
+            {
+                Abrir(grid);
+                Assert.Equal(new[] { "SOL-001", "SOL-002" }, Columna(grid, "COD_SOLICITUD").OrderBy(c => c));
+                var estado = Control<ComboBox>(grid, "cboEstado");
+                SinMensajes(() => estado.SelectedItem = estado.Items.Cast<TipoCargaCombo>().First(i => Convert.ToInt32(i.Ident) == 2));
+                Assert.Equal(new[] { "SOL-002" }, Columna(grid, "COD_SOLICITUD"));
+            }
         }
 
         [Fact]

@@ -449,7 +449,9 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
 
         private void WinBaseGrid_Load(object sender, EventArgs e)
         {
-            dgvGrid.AlternatingRowsDefaultCellStyle.BackColor = Color.Transparent;
+            // Windows gives a cell's editing box an opaque copy of a transparent back colour; Mono's editing boxes
+            // refuse it, so there the alternate rows take the opaque colour of their gradient.
+            dgvGrid.AlternatingRowsDefaultCellStyle.BackColor = Type.GetType("Mono.Runtime") == null ? Color.Transparent : dgvGrid.AlternatingRowsGradientBackColorBegin;
             CambiaEstadoPantalla();
             Redibujar();
         }
