@@ -34,6 +34,32 @@ namespace Backend
             rutas["GET generico/usconfiggrid/columnasUsconfiggrid"] = ColumnasDeRejilla;
             rutas["PUT generico/usconfiggrid"] = GuardarRejilla;
             rutas["GET generico/gestores/findAllByPerfil"] = GestoresPorPerfil;
+            rutas["POST generico/gestores/createGestor"] = GuardarGestor;
+            rutas["GET generico/medidas/findMedidasProjectionByMeid"] = (p, d) => Json(Uno<MedidasProjection>(Bd.Consultar("SELECT m.meid, m.mecodt, m.cp, m.menombre, m.metasacofinan, m.mecodfondos, m.mecodconta, "
+                + "COALESCE(m.meidpadre, (SELECT MIN(tn.nivel) FROM testructuraniveles tn WHERE tn.idmedida = m.meid)) AS meidpadre, "
+                + "(SELECT string_agg(DISTINCT t.codigo, ', ') FROM testructuraniveles tn JOIN testructura t ON t.id = tn.nivel WHERE tn.idmedida = m.meid) AS prioridad, "
+                + "(SELECT string_agg(DISTINCT t.codigo, ', ') FROM testructuraniveles tn JOIN testructura t ON t.id = tn.nivel_padre WHERE tn.idmedida = m.meid) AS objetivo "
+                + "FROM medidas m WHERE m.meid = @p0", Entero(d.Valores.ElementAtOrDefault(0))).FirstOrDefault(), null));
+            rutas["PUT generico/medidas/actualizarMedidaTransaccional"] = ActualizarMedida;
+            // The structure links of a programme (those whose structure, NIVEL, is the programme's), and those of a line under a priority.
+            rutas["GET generico/testructuraniveles/findAllByNivelCpCp"] = (p, d) => Json(Lista<EstructuraNiveles>(Bd.Consultar("SELECT tn.* FROM testructuraniveles tn JOIN testructura t ON t.id = tn.nivel WHERE t.cp = @p0 ORDER BY tn.nivelid",
+                Entero(d.Valores.ElementAtOrDefault(0))), T("testructuraniveles")));
+            rutas["GET generico/testructuraniveles/findAllByNivelIdtestructuraAndIdmedida"] = (p, d) => Json(Lista<EstructuraNiveles>(Bd.Consultar("SELECT * FROM testructuraniveles WHERE nivel = @p0 AND idmedida = @p1 ORDER BY nivelid",
+                Entero(p.Parametro("idEstructuraPrioridad")), Entero(p.Parametro("idMedida"))), T("testructuraniveles")));
+            // PUT programas (ProgramasActualiza): the programme as the generic update stores it, and each of its settings (programasconfig) stored too.
+            rutas["PUT generico/programas"] = (p, d) =>
+            {
+                var config = Propiedad(Cuerpo(p), "programasConfig");
+                if (config.ValueKind == JsonValueKind.Array)
+                    foreach (var c in config.EnumerateArray())
+                    {
+                        var id = Propiedad(c, "id");
+                        Bd.Ejecutar("INSERT INTO programasconfig (cp, idclave, valor) VALUES (@p0, @p1, @p2) ON CONFLICT (cp, idclave) DO UPDATE SET valor = EXCLUDED.valor",
+                            Entero(Propiedad(id, "cp").ToString()), Propiedad(id, "idclave").GetString(), Propiedad(c, "valor").ValueKind == JsonValueKind.String ? Propiedad(c, "valor").GetString() : null);
+                    }
+                return servidor.Crud.Atender(p);
+            };
+            rutas["PUT generico/gestores/updateGestor"] = GuardarGestor;
             rutas["GET generico/programas/findByTdiccionario"] = (p, d) => Json(Uno<Programas>(Bd.Consultar("SELECT p.* FROM programas p WHERE p.cp = @p0 "
                 + "AND (p.catregion IS NULL OR EXISTS (SELECT 1 FROM tdiccionario t WHERE t.id = p.catregion AND t.idtipo = @p1))", Entero(d.Valores.ElementAtOrDefault(0)), Entero(d.Valores.ElementAtOrDefault(1))).FirstOrDefault(), T("programas")));
         }
@@ -48,6 +74,105 @@ namespace Backend
                 + "FROM gestores g WHERE g.cp = @p0 AND (@p1 = -1 OR EXISTS (SELECT 1 FROM gestperfil gp WHERE gp.geid = g.geid AND gp.perfe_id = @p1)) ORDER BY g.geid",
                 Entero(d.Valores.ElementAtOrDefault(0)), Entero(d.Valores.ElementAtOrDefault(1)) ?? -1);
             return Json(Lista<Gestores>(filas, T("gestores")));
+        }
+
+        /// <summary>
+        /// createGestor / updateGestor/{id} (GestoresUpdate): the body's own fields; its profiles (gestperfil), which replace the old
+        /// ones; for an executing body its default bodies (gestgest, between gestperfil rows: its executing profile and the associated
+        /// body's profile), and its node: a new one under idNodoDependiente owned by idEmployee with idProfile, or the old one moved
+        /// there with its trust. Answers the stored body.
+        /// </summary>
+        private Respuesta GuardarGestor(Peticion p, Destino d)
+        {
+            var cuerpo = Cuerpo(p);
+            var t = T("gestores");
+            var valores = Conv().AColumnas(t, Propiedad(cuerpo, "gestorDto"), typeof(Gestores));
+            object geid = d.Valores.Count > 0 ? Entero(d.Valores[0]) : (valores.TryGetValue("geid", out var v) ? BaseDatos.ParaColumna(t.Columna("geid"), v) : null);
+            valores.Remove("geid");
+            if (geid == null)
+                geid = Bd.Insertar(t, valores)["geid"];
+            else
+                Bd.Actualizar(t, valores, Clave("geid", geid));
+            Bd.Ejecutar("DELETE FROM gestgest WHERE geid IN (SELECT gpid FROM gestperfil WHERE geid = @p0)", geid);
+            Bd.Ejecutar("DELETE FROM gestperfil WHERE geid = @p0", geid);
+            var perfiles = Propiedad(cuerpo, "perfilesGestor");
+            if (perfiles.ValueKind == JsonValueKind.Array)
+                foreach (var perfil in perfiles.EnumerateArray())
+                    Bd.Ejecutar("INSERT INTO gestperfil (gpid, geid, perfe_id) VALUES ((SELECT COALESCE(MAX(gpid), 0) + 1 FROM gestperfil), @p0, @p1)", geid, perfil.GetInt32());
+            var ejecutor = Propiedad(cuerpo, "esEjecutor");
+            if (ejecutor.ValueKind == JsonValueKind.True)
+            {
+                var asociados = Propiedad(cuerpo, "gestoresAsociados");
+                if (asociados.ValueKind == JsonValueKind.Array)
+                    foreach (var a in asociados.EnumerateArray())
+                        Bd.Ejecutar("INSERT INTO gestgest (ggid, geid, geidasociado, perfe_id) SELECT (SELECT COALESCE(MAX(ggid), 0) + 1 FROM gestgest), "
+                            + "(SELECT MIN(gp.gpid) FROM gestperfil gp JOIN perfilentidad pe ON pe.perfe_id = gp.perfe_id WHERE gp.geid = @p0 AND pe.perfe_cod = '1'), "
+                            + "(SELECT MIN(gpid) FROM gestperfil WHERE geid = @p1 AND perfe_id = @p2), @p2",
+                            geid, Propiedad(a, "idGestorAsociado").GetInt32(), Propiedad(a, "idGestorAsociadoPerfil").GetInt32());
+                int? padre = Entero(Propiedad(cuerpo, "idNodoDependiente").ToString());
+                int? empleado = Entero(Propiedad(cuerpo, "idEmployee").ToString());
+                var nodo = Bd.Valor("SELECT idnodefw3940 FROM gestores WHERE geid = @p0", geid);
+                if ((nodo == null || nodo is DBNull) && empleado != null)
+                {
+                    nodo = Bd.Valor("INSERT INTO node (id, level, name, apptype, fkparent) SELECT (SELECT COALESCE(MAX(id), 0) + 1 FROM node), COALESCE((SELECT level + 1 FROM node WHERE id = @p1), 1), g.genombre, g.cp, @p1 "
+                        + "FROM gestores g WHERE g.geid = @p0 RETURNING id", geid, padre);
+                    Bd.Ejecutar("UPDATE gestores SET idnodefw3940 = @p0 WHERE geid = @p1", nodo, geid);
+                    Bd.Ejecutar("INSERT INTO employeeprofile (id, fkprofile, fknode, fkemployee, owner, cp) VALUES ((SELECT COALESCE(MAX(id), 0) + 1 FROM employeeprofile), @p0, @p1, @p2, TRUE, "
+                        + "(SELECT cp FROM gestores WHERE geid = @p3))", Entero(Propiedad(cuerpo, "idProfile").ToString()), nodo, empleado, geid);
+                }
+                else if (nodo != null && !(nodo is DBNull))
+                    Bd.Ejecutar("UPDATE node SET fkparent = COALESCE(@p1, fkparent), trust = COALESCE(@p2, trust) WHERE id = @p0", nodo, padre, Entero(Propiedad(cuerpo, "trust").ToString()));
+            }
+            return Json(Uno<Gestores>(Bd.Filas(t, Clave("geid", geid)).First(), t));
+        }
+
+        /// <summary>
+        /// medidas/actualizarMedidaTransaccional, body CreacionMedida (frmLineasActuacionMant, an existing line): the line's own fields
+        /// (what the form leaves null keeps its stored value), and its links, which replace the old ones: one TESTRUCTURANIVELES row
+        /// per specific objective under the chosen priority (NIVEL the priority, NIVEL_PADRE the objective, as the form reads them
+        /// back), its executing bodies (GESMED) and classifications (MEDIDASCLASIF). Answers MedidasTransaccional.
+        /// </summary>
+        private Respuesta ActualizarMedida(Peticion p, Destino d)
+        {
+            var cuerpo = Cuerpo(p);
+            var conv = Conv();
+            Tabla tm = T("medidas"), tn = T("testructuraniveles"), tg = T("gesmed"), tc = T("medidasclasif");
+            var valores = conv.AColumnas(tm, Propiedad(cuerpo, "medida"), typeof(Medidas));
+            var meid = BaseDatos.ParaColumna(tm.Columna("meid"), valores["meid"]);
+            foreach (var k in valores.Where(v => v.Key.Equals("meid", StringComparison.OrdinalIgnoreCase) || v.Value == null || (v.Value is JsonElement je && je.ValueKind == JsonValueKind.Null)).Select(v => v.Key).ToList())
+                valores.Remove(k);
+            Bd.Actualizar(tm, valores, Clave("meid", meid));
+            Bd.Ejecutar("DELETE FROM testructuraniveles WHERE idmedida = @p0", meid);
+            Bd.Ejecutar("DELETE FROM gesmed WHERE gmcmed = @p0", meid);
+            Bd.Ejecutar("DELETE FROM medidasclasif WHERE idmedida = @p0", meid);
+            var prioridad = Bd.Filas(T("testructura"), Clave("id", Entero(Propiedad(cuerpo, "idPrioridad").ToString()))).FirstOrDefault();
+            var objetivos = Propiedad(cuerpo, "estructuraList");
+            foreach (var o in objetivos.ValueKind == JsonValueKind.Array ? objetivos.EnumerateArray() : Enumerable.Empty<JsonElement>())
+            {
+                var objetivo = Bd.Filas(T("testructura"), Clave("id", o.GetInt32())).FirstOrDefault();
+                Bd.Insertar(tn, new Dictionary<string, object>(ComparadorNombres.Instancia)
+                {
+                    { "idmedida", meid }, { "nivel", prioridad?["id"] }, { "idtestructura", prioridad?["id"] }, { "niveltestructura", prioridad?["nivel"] }, { "codigo", prioridad?["codigo"] }, { "descripcion", prioridad?["descripcion"] },
+                    { "nivel_padre", objetivo?["id"] }, { "idtestructurapadre", objetivo?["id"] }, { "niveltestructurapadre", objetivo?["nivel"] }, { "codigopadre", objetivo?["codigo"] }, { "descripcionpadre", objetivo?["descripcion"] }
+                });
+            }
+            var organos = Propiedad(cuerpo, "organosEjecutores");
+            foreach (var g in organos.ValueKind == JsonValueKind.Array ? organos.EnumerateArray() : Enumerable.Empty<JsonElement>())
+                Bd.Insertar(tg, new Dictionary<string, object>(ComparadorNombres.Instancia) { { "gmcgestor", g.GetInt32() }, { "gmcmed", meid } });
+            var clasif = Propiedad(cuerpo, "medidasClasifList");
+            foreach (var c in clasif.ValueKind == JsonValueKind.Array ? clasif.EnumerateArray() : Enumerable.Empty<JsonElement>())
+            {
+                var vc = conv.AColumnas(tc, c, typeof(MedidasClasif));
+                vc["idmedida"] = meid;
+                Bd.Insertar(tc, vc);
+            }
+            return Json(new MedidasTransaccional
+            {
+                medida = Uno<Medidas>(Bd.Filas(tm, Clave("meid", meid)).FirstOrDefault(), tm),
+                testructuranivelesList = Lista<EstructuraNiveles>(Bd.Filas(tn, Clave("idmedida", meid)), tn),
+                gesmedList = Lista<GesMed>(Bd.Filas(tg, Clave("gmcmed", meid)), tg),
+                medidasclasifList = Lista<MedidasClasif>(Bd.Filas(tc, Clave("idmedida", meid)), tc)
+            });
         }
 
         /// <summary>

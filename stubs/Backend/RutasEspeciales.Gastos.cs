@@ -389,14 +389,15 @@ namespace Backend
             if (Convert.ToInt64(Bd.Valor("SELECT COUNT(*) FROM medidas WHERE cp IS NOT DISTINCT FROM @p0::int AND UPPER(mecodt) = UPPER(@p1::text)", cp, codigo)) > 0)
                 return Respuesta.Texto("Ya existe una línea de actuación con el código " + codigo + " en el programa.", 409);
             var meid = Bd.Insertar(tm, valores)["meid"];
+            // Each link: the line's priority (idPrioridad) over each objective of estructuraList, as the readers of the links expect.
+            var prioridad = Bd.Filas(T("testructura"), Clave("id", Entero(Propiedad(cuerpo, "idPrioridad").ToString()))).FirstOrDefault();
             foreach (var e in ListaJson(cuerpo, "estructuraList").Select(Entero).Where(x => x != null))
             {
-                var est = Bd.Filas(T("testructura"), Clave("id", e)).FirstOrDefault();
-                var padre = est?["idpadre"] == null ? null : Bd.Filas(T("testructura"), Clave("id", est["idpadre"])).FirstOrDefault();
+                var objetivo = Bd.Filas(T("testructura"), Clave("id", e)).FirstOrDefault();
                 Bd.Insertar(tn, new Dictionary<string, object>(ComparadorNombres.Instancia)
                 {
-                    { "idmedida", meid }, { "nivel", e }, { "idtestructura", e }, { "niveltestructura", est?["nivel"] }, { "codigo", est?["codigo"] }, { "descripcion", est?["descripcion"] },
-                    { "nivel_padre", padre?["id"] }, { "idtestructurapadre", padre?["id"] }, { "niveltestructurapadre", padre?["nivel"] }, { "codigopadre", padre?["codigo"] }, { "descripcionpadre", padre?["descripcion"] }
+                    { "idmedida", meid }, { "nivel", prioridad?["id"] }, { "idtestructura", prioridad?["id"] }, { "niveltestructura", prioridad?["nivel"] }, { "codigo", prioridad?["codigo"] }, { "descripcion", prioridad?["descripcion"] },
+                    { "nivel_padre", objetivo?["id"] }, { "idtestructurapadre", objetivo?["id"] }, { "niveltestructurapadre", objetivo?["nivel"] }, { "codigopadre", objetivo?["codigo"] }, { "descripcionpadre", objetivo?["descripcion"] }
                 });
             }
             foreach (var g in ListaJson(cuerpo, "organosEjecutores").Select(Entero).Where(x => x != null))

@@ -62,6 +62,7 @@ namespace GalleTra.Tests
             VarGlobal.nGNodo = 1;
             VarGlobal.Idioma = 1;
             VarGlobal.EmployeeFrw3940 = new UsuariosRepository().ConsultarEmployeePorIdemployee("1");
+            VarGlobal.programa = new ProgramasRepository().CargarPorCp("1");
             RolesHelper.EstadosRol(VarGlobal.nGRol);
             // The program runs on Spanish Windows: numbers and dates in the screens follow es-ES.
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
@@ -160,8 +161,15 @@ namespace GalleTra.Tests
                 Abrir(grid);
                 Assert.Contains("En edición", Columna(grid, "NOMBRE"));
             }
+            // The state's transition text edited and saved (states are only edited: their code is fixed).
             using (var mant = new frmEstadosMant(1))
+            {
                 Abrir(mant);
+                Control<TextBoxEx>(mant, "txtTransicion").Text = "Pasar a edición";
+                PulsarAceptar(mant);
+                Assert.Equal(DialogResult.OK, mant.DialogResult);
+            }
+            Assert.Equal("Pasar a edición|En edición", bd.Valor("SELECT TRANSICION || '|' || NOMBRE FROM TESTADOS_PROG WHERE ID = 1 AND CP = 1"));
             using (var mapa = new frmMapaTransiciones())
                 Abrir(mapa);
         }
@@ -176,6 +184,30 @@ namespace GalleTra.Tests
             }
             using (var mant = new frmRolesMant(1, VarGlobal.nGPrograma, false))
                 Abrir(mant);
+            // Añadir, renombrar y borrar un rol sin usuarios.
+            using (var mant = new frmRolesMant(0, VarGlobal.nGPrograma, false))
+            {
+                Abrir(mant);
+                Control<TextBoxEx>(mant, "txtDescripcion").Text = "Rol de prueba";
+                PulsarAceptar(mant);
+                Assert.Equal(DialogResult.OK, mant.DialogResult);
+            }
+            var id = Convert.ToInt32(bd.Valor("SELECT ID FROM PROFILE WHERE DESCRIPTION = 'Rol de prueba'"));
+            using (var mant = new frmRolesMant(id, VarGlobal.nGPrograma, false))
+            {
+                Abrir(mant);
+                Control<TextBoxEx>(mant, "txtDescripcion").Text = "Rol renombrado";
+                PulsarAceptar(mant);
+                Assert.Equal(DialogResult.OK, mant.DialogResult);
+            }
+            Assert.Equal("Rol renombrado", bd.Valor("SELECT DESCRIPTION FROM PROFILE WHERE ID = " + id));
+            using (var grid = new frmRolesGrid())
+            {
+                Abrir(grid);
+                Assert.Empty(Eliminar(grid, Array.IndexOf(Columna(grid, "description"), "Rol renombrado")));
+                Assert.DoesNotContain("Rol renombrado", Columna(grid, "description"));
+            }
+            Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM PROFILE WHERE ID = " + id)));
         }
 
         [Fact]
@@ -186,8 +218,40 @@ namespace GalleTra.Tests
                 Abrir(grid);
                 Assert.NotNull(grid.Grid.DataSource);
             }
+            // Añadir, cambiar y borrar una regla de validación de operaciones.
+            Sql("INSERT INTO TIPOINFORMACION (ID, NOMBRE, ACTIVO, ORDEN) VALUES (8401, 'Operaciones', TRUE, 1)");
             using (var mant = new frmTipoValidacionMant(0, false))
+            {
                 Abrir(mant);
+                Control<TextBoxEx>(mant, "txtOrden").Text = "1";
+                Control<TextBoxEx>(mant, "txtFCreacion").Text = "01/01/2024";
+                Control<TextBoxEx>(mant, "txtDENOMINACION").Text = "Regla de prueba";
+                SinMensajes(() =>
+                {
+                    foreach (var combo in new[] { "cboAmbito", "cboAvisoError", "cboEstado", "cboTipoDato", "cboTipoValid" })
+                        Control<ComboBoxEx>(mant, combo).SelectedIndex = 1;
+                    // The user's choices of data type and kind, committed as the combos commit them.
+                    foreach (var manejador in new[] { "cboTipoDato_SelectionChangeCommitted", "cboTipoValid_SelectedValueChanged" })
+                        typeof(frmTipoValidacionMant).GetMethod(manejador, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(mant, new object[] { mant, EventArgs.Empty });
+                });
+                PulsarAceptar(mant);
+                Assert.Equal(DialogResult.OK, mant.DialogResult);
+            }
+            var id = Convert.ToInt32(bd.Valor("SELECT IDVALID FROM TVALIDACIONES WHERE DESCRIPCION = 'Regla de prueba' AND CP = 1"));
+            using (var mant = new frmTipoValidacionMant(id, false))
+            {
+                Abrir(mant);
+                Control<TextBoxEx>(mant, "txtDENOMINACION").Text = "Regla cambiada";
+                PulsarAceptar(mant);
+                Assert.Equal(DialogResult.OK, mant.DialogResult);
+            }
+            using (var grid = new frmTipoValidacionGrid())
+            {
+                Abrir(grid);
+                Assert.Empty(Eliminar(grid, Array.IndexOf(Columna(grid, "DESCRIPCION"), "Regla cambiada")));
+                Assert.DoesNotContain("Regla cambiada", Columna(grid, "DESCRIPCION"));
+            }
+            Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TVALIDACIONES WHERE IDVALID = " + id)));
         }
 
         [Fact]
@@ -201,12 +265,65 @@ namespace GalleTra.Tests
             // The programme's options as its maintenance screen saves them (the seed leaves MOSTRARIBAN empty and
             // CONFIGURACION with 10 of its 13 positions).
             Sql("UPDATE PROGRAMAS SET MOSTRARIBAN = COALESCE(MOSTRARIBAN, FALSE), CONFIGURACION = RPAD(CONFIGURACION, 13, '0') WHERE CP = 1");
+            // Configuración: a default body for a profile chosen in its dialog, and the spending option, saved with the programme.
+            Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, GEREF, CP) VALUES (8901, 'G91', 'Organismo por defecto', 'REF91', 1);"
+                + "INSERT INTO GESTPERFIL (GPID, GEID, PERFE_ID) VALUES (8901, 8901, 1)");
             using (var mant = new frmProgramasMant(1))
+            {
                 Abrir(mant);
+                EnDialogo<frmOrganismoDefecto>(() => typeof(frmProgramasMant).GetMethod("Add_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(mant, null), dialogo =>
+                {
+                    Control<ComboBoxEx>(dialogo, "cboPerfil").SelectedValue = "1";
+                    Control<ComboBoxEx>(dialogo, "cboEntidad").SelectedValue = "8901";
+                    PulsarAceptar(dialogo);
+                });
+                Control<CheckBoxEx>(mant, "chkUsoPotencialGastos").Checked = true;
+                PulsarAceptar(mant);
+                Assert.Equal(DialogResult.OK, mant.DialogResult);
+            }
+            Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM PROGGESTPERFIL WHERE CP = 1 AND GEID = 8901 AND PERFE_ID = 1")));
+            Assert.Equal("1", bd.Valor("SELECT VALOR FROM PROGRAMASCONFIG WHERE CP = 1 AND IDCLAVE = 'usoPotencialGastos'"));
+            // Definir programa: the programme's general data, region category, security scheme and users' action saved.
+            Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CLAVE, DESCRIPCION, ACTIVO, CP) VALUES (8901, 75, 'Jerarquico', 'Jerarquico', 1, 1), (8902, 76, 'Ver', 'Ver', 1, 1), (8903, 76, 'Activo', 'Activo', 1, 1), (8904, 32, 'Mas desarrollada', 'Region mas desarrollada', 1, 1)");
             using (var crear = new frmProgramasCrear())
+            {
                 Abrir(crear);
+                Control<TextBoxEx>(crear, "txtCodPO").Text = "PO-2127";
+                Control<TextBoxEx>(crear, "txtNombre").Text = "Programa FEDER 21-27";
+                Control<TextBoxEx>(crear, "txtFIni").Text = "01/01/2021";
+                Control<TextBoxEx>(crear, "txtFFin").Text = "31/12/2027";
+                Control<ComboBoxEx>(crear, "cboCatRegion").SelectedValue = "8904";
+                Control<ComboBoxEx>(crear, "cboEsquema").SelectedValue = "8901";
+                Control<ComboBoxEx>(crear, "cboUserAccion").SelectedValue = "8903";
+                PulsarAceptar(crear);
+                Assert.Equal(DialogResult.OK, crear.DialogResult);
+            }
+            Assert.Equal("Programa FEDER 21-27|PO-2127|8904|8901|8903|2021-01-01", bd.Valor("SELECT PRNOMBRE || '|' || CODPROGRAMA || '|' || CATREGION || '|' || IDESQUEMA || '|' || USERACCION || '|' || TO_CHAR(PRFINICIAL, 'YYYY-MM-DD') FROM PROGRAMAS WHERE CP = 1"));
+            Assert.Equal("Programa FEDER 21-27", bd.Valor("SELECT NAME FROM NODE WHERE ID = 1"));
+            // Zonas de actuación: a zone entered by hand, renamed, shown in the grid and deleted from it.
+            using (var zona = new frmZonasActuacionMant(0))
+            {
+                Abrir(zona);
+                Control<TextBoxEx>(zona, "txtNombre").Text = "Comarca de prueba";
+                Control<TextBoxEx>(zona, "txtNut3").Text = "ES111";
+                PulsarAceptar(zona);
+                Assert.Equal(DialogResult.OK, zona.DialogResult);
+            }
+            var idZona = Convert.ToInt32(bd.Valor("SELECT ID FROM ZONA WHERE NOMBRE = 'Comarca de prueba' AND NUT3 = 'ES111' AND CP = 1"));
+            using (var zona = new frmZonasActuacionMant(idZona))
+            {
+                Abrir(zona);
+                Control<TextBoxEx>(zona, "txtNombre").Text = "Comarca renombrada";
+                PulsarAceptar(zona);
+            }
             using (var zonas = new frmZonasActuacionGrid())
+            {
                 Abrir(zonas);
+                var fila = Array.IndexOf(Columna(zonas, "nombre"), "Comarca renombrada");
+                Assert.True(fila >= 0);
+                Assert.Empty(Eliminar(zonas, fila));
+                Assert.DoesNotContain("Comarca renombrada", Columna(zonas, "nombre"));
+            }
         }
 
         [Fact]
@@ -218,8 +335,42 @@ namespace GalleTra.Tests
                 Abrir(grid);
                 Assert.Contains("EJE1", Columna(grid, "CODIGO_NIVEL"));
             }
-            using (var mant = new frmEstructuraProgramaMant(0))
+            // Añadir: an axis (level 1) and an objective contributing to it (level 2); the objective renamed, then deleted from the grid.
+            Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGON, CLAVE, DESCRIPCION, ACTIVO, CP) VALUES (8741, 74, 1, 'Eje', 'Eje', 1, 1), (8742, 74, 2, 'Objetivo', 'Objetivo', 1, 1), (8743, 74, 3, 'Prioridad', 'Prioridad', 1, 1)");
+            Func<string, int, string, int> crear = (codigo, nivel, contribuye) =>
+            {
+                using (var mant = new frmEstructuraProgramaMant(0))
+                {
+                    Abrir(mant);
+                    Control<TextBoxEx>(mant, "txtCod").Text = codigo;
+                    Control<TextBoxEx>(mant, "txtDescripcion").Text = "Descripcion " + codigo;
+                    Control<TextBoxEx>(mant, "txtOrden").Text = "1";
+                    SinMensajes(() => Control<ComboBoxEx>(mant, "cboNivel").SelectedValue = nivel.ToString());
+                    if (contribuye != null)
+                        SinMensajes(() => Control<ComboBoxEx>(mant, "cboContribuye").SelectedValue = contribuye);
+                    PulsarAceptar(mant);
+                    Assert.Equal(DialogResult.OK, mant.DialogResult);
+                    return mant.IdEstructura;
+                }
+            };
+            int eje = crear("EJE9", 1, null);
+            int objetivo = crear("OE9", 2, eje.ToString());
+            Assert.Equal("EJE9|OE9|1", bd.Valor("SELECT p.CODIGO || '|' || h.CODIGO || '|' || h.CP FROM TESTRUCTURANIVELES n JOIN TESTRUCTURA h ON h.ID = n.NIVEL JOIN TESTRUCTURA p ON p.ID = n.NIVEL_PADRE WHERE h.ID = " + objetivo + " AND p.ID = " + eje));
+            using (var mant = new frmEstructuraProgramaMant(objetivo))
+            {
                 Abrir(mant);
+                Control<TextBoxEx>(mant, "txtDescripcion").Text = "Objetivo renombrado";
+                PulsarAceptar(mant);
+                Assert.Equal(DialogResult.OK, mant.DialogResult);
+            }
+            Assert.Equal("Objetivo renombrado|1", bd.Valor("SELECT h.DESCRIPCION || '|' || COUNT(n.ID) FROM TESTRUCTURA h LEFT JOIN TESTRUCTURANIVELES n ON n.NIVEL = h.ID AND n.NIVEL_PADRE = " + eje + " WHERE h.ID = " + objetivo + " GROUP BY h.DESCRIPCION"));
+            using (var grid = new frmEstructuraProgramaGrid())
+            {
+                Abrir(grid);
+                Assert.Contains(Eliminar(grid, Array.IndexOf(Columna(grid, "CODIGO_NIVEL"), "OE9")), m => m.Contains("eliminado correctamente"));
+                Assert.DoesNotContain("OE9", Columna(grid, "CODIGO_NIVEL"));
+            }
+            Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TESTRUCTURANIVELES WHERE NIVEL = " + objetivo)));
         }
 
         [Fact]
@@ -230,8 +381,39 @@ namespace GalleTra.Tests
                 Abrir(grid);
                 Assert.NotNull(grid.Grid.DataSource);
             }
+            // Añadir: a line under a priority (its objective, the priority's parent, comes with it).
+            Sql("INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (8711, 'OE1', 'Objetivo de prueba', 1, 2, 1, 1), (8712, 'P1', 'Prioridad de prueba', 1, 3, 1, 1);"
+                + "INSERT INTO TESTRUCTURANIVELES (ID, NIVELID, NIVEL, NIVEL_PADRE) VALUES (8711, 8711, 8712, 8711)");
             using (var mant = new frmLineasActuacionMant(VarGlobal.nGPrograma, 0))
+            {
                 Abrir(mant);
+                SinMensajes(() => Control<ComboBoxEx>(mant, "cboPrioridad").SelectedValue = "8712");
+                Assert.True(Control<tablaAsigMultiple>(mant, "tamObjetivosEspecificos").mDataGridView.RowCount == 1, "objetivos");
+                Control<TextBoxEx>(mant, "txtPO").Text = "L87";
+                Control<TextBoxEx>(mant, "txtNombre").Text = "Linea de prueba";
+                PulsarAceptar(mant);
+                Assert.Equal(DialogResult.OK, mant.DialogResult);
+            }
+            Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM MEDIDAS WHERE MECODT = 'L87' AND MENOMBRE = 'Linea de prueba' AND CP = 1")));
+            // An existing line (linked to its priority and objective as the screen reads them) opens with them and is renamed.
+            Sql("INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP) VALUES (8713, 'L88', 'Linea guardada', 1);"
+                + "INSERT INTO TESTRUCTURANIVELES (ID, NIVELID, NIVEL, NIVEL_PADRE, IDMEDIDA) VALUES (8790, 8790, 8712, 8711, 8713)");
+            using (var mant = new frmLineasActuacionMant(VarGlobal.nGPrograma, 8713))
+            {
+                Abrir(mant);
+                Assert.Equal("L88|1", Control<TextBoxEx>(mant, "txtPO").Text + "|" + Control<tablaAsigMultiple>(mant, "tamObjetivosEspecificos").mDataGridView.RowCount);
+                Control<TextBoxEx>(mant, "txtNombre").Text = "Linea renombrada";
+                PulsarAceptar(mant);
+                Assert.Equal(DialogResult.OK, mant.DialogResult);
+            }
+            Assert.Equal("Linea renombrada|8712|8711", bd.Valor("SELECT m.MENOMBRE || '|' || n.NIVEL || '|' || n.NIVEL_PADRE FROM MEDIDAS m JOIN TESTRUCTURANIVELES n ON n.IDMEDIDA = m.MEID WHERE m.MEID = 8713"));
+            using (var grid = new frmLineasActuacionGrid(VarGlobal.nGPrograma) { NumProceso = 86 })
+            {
+                Abrir(grid);
+                Assert.Contains("Linea renombrada", Columna(grid, "MENOMBRE"));
+                Assert.Empty(Eliminar(grid, Array.IndexOf(Columna(grid, "MENOMBRE"), "Linea de prueba")));
+                Assert.DoesNotContain("Linea de prueba", Columna(grid, "MENOMBRE"));
+            }
         }
 
         [Fact]
@@ -242,8 +424,33 @@ namespace GalleTra.Tests
                 Abrir(grid);
                 Assert.NotNull(grid.Grid.DataSource);
             }
+            // Añadir, renombrar y borrar un indicador del tipo del programa.
+            Sql("INSERT INTO TINDICADORES (TIID, TINOMBRE, CP) VALUES (8801, 'Productividad', 1)");
             using (var mant = new frmIndGenericosMant(0))
+            {
                 Abrir(mant);
+                Control<TextBoxEx>(mant, "txtIdent").Text = "IND87";
+                Control<TextBoxEx>(mant, "txtNombre").Text = "Indicador de prueba";
+                Control<ComboBoxEx>(mant, "cboTipoCID").SelectedValue = "8801";
+                PulsarAceptar(mant);
+                Assert.Equal(DialogResult.OK, mant.DialogResult);
+            }
+            var id = Convert.ToInt32(bd.Valor("SELECT INGNID FROM INDGENERICOS WHERE INGNCODIGO = 'IND87' AND INGNDESCRIP = 'Indicador de prueba' AND INGNTIPO = 8801 AND CP = 1"));
+            using (var mant = new frmIndGenericosMant(id))
+            {
+                Abrir(mant);
+                Control<TextBoxEx>(mant, "txtNombre").Text = "Indicador renombrado";
+                PulsarAceptar(mant);
+                Assert.Equal(DialogResult.OK, mant.DialogResult);
+            }
+            using (var grid = new frmIndGenericosGrid { TipoVentana = TipoVentataGrid.Mantenimiento })
+            {
+                Abrir(grid);
+                var fila = Array.IndexOf(Columna(grid, "INGNDESCRIP"), "Indicador renombrado");
+                Assert.True(fila >= 0);
+                Assert.Empty(Eliminar(grid, fila));
+                Assert.DoesNotContain("Indicador renombrado", Columna(grid, "INGNDESCRIP"));
+            }
         }
 
         [Fact]
@@ -255,8 +462,104 @@ namespace GalleTra.Tests
                 Abrir(grid);
                 Assert.Contains("Gestor de prueba", Columna(grid, "genombre"));
             }
+            // Añadir: a body with a (non-executing) profile, first without its name (refused, nothing saved), then complete.
+            Sql("INSERT INTO PERFILENTIDAD (PERFE_ID, PERFE_COD, DESCRIPCION, ACTIVO, DE_SISTEMA) VALUES (8702, 2, 'Organismo intermedio', TRUE, FALSE)");
             using (var mant = new frmGestoresMant(0))
+            {
                 Abrir(mant);
+                var perfiles = new DataTable("PerfilEntidad");
+                perfiles.Columns.Add("PERFE_ID", typeof(int));
+                perfiles.Columns.Add("PERFE_COD", typeof(string));
+                perfiles.Columns.Add("ACTIVO", typeof(bool));
+                perfiles.Columns.Add("DE_SISTEMA", typeof(bool));
+                perfiles.Columns.Add("DESCRIPCION", typeof(string));
+                perfiles.Rows.Add(8702, "2", true, false, "Organismo intermedio");
+                Control<tablaAsigMultiple>(mant, "tamPerfilOrganismo").mDataGridView.DataSource = perfiles;
+                Control<TextBoxEx>(mant, "txtGECOD").Text = "G89";
+                Control<TextBoxEx>(mant, "txtGEREF").Text = "REF89";
+                var rechazo = Assert.ThrowsAny<Exception>(() => PulsarAceptar(mant));
+                Assert.Contains(REuropa2020.Instance.GetString("TextoNombreObligatorio"), rechazo.Message);
+                Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM GESTORES WHERE GECOD = 'G89'")));
+                Control<TextBoxEx>(mant, "txtGENOMBRE").Text = "Gestor nuevo";
+                PulsarAceptar(mant);
+                Assert.Equal(DialogResult.OK, mant.DialogResult);
+            }
+            var geid = Convert.ToInt32(bd.Valor("SELECT GEID FROM GESTORES WHERE GECOD = 'G89' AND GENOMBRE = 'Gestor nuevo' AND CP = 1"));
+            Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM GESTPERFIL WHERE GEID = " + geid + " AND PERFE_ID = 8702")));
+            // Its contacts: one added from the contacts grid.
+            using (var contactos = new frmContactosGesGrid { IdGestor = geid })
+            {
+                Abrir(contactos);
+                var contacto = new frmContactoGesMant(geid, 0);
+                Abrir(contacto);
+                Control<TextBoxEx>(contacto, "txtCargo").Text = "Director";
+                Control<TextBoxEx>(contacto, "txtNombre").Text = "Ana Pérez";
+                Control<TextBoxEx>(contacto, "txtNivel").Text = "1";
+                PulsarAceptar(contacto);
+                Assert.Equal(DialogResult.OK, contacto.DialogResult);
+                Assert.Equal("Ana Pérez", bd.Valor("SELECT GDNOMBRE FROM GESTDIREC WHERE GDGES = " + geid));
+            }
+            // An edit of the body is saved.
+            using (var mant = new frmGestoresMant(geid))
+            {
+                Abrir(mant);
+                Control<TextBoxEx>(mant, "txtGENOMBRE").Text = "Gestor renombrado";
+                PulsarAceptar(mant);
+            }
+            Assert.Equal("Gestor renombrado", bd.Valor("SELECT GENOMBRE FROM GESTORES WHERE GEID = " + geid));
+            using (var grid = new frmGestoresGrid())
+            {
+                Abrir(grid);
+                Assert.Contains("Gestor renombrado", Columna(grid, "genombre"));
+                // Borrar (confirmed): the body goes from the base and the grid.
+                Assert.Empty(Eliminar(grid, Array.IndexOf(Columna(grid, "genombre"), "Gestor renombrado")));
+                Assert.DoesNotContain("Gestor renombrado", Columna(grid, "genombre"));
+            }
+            Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM GESTORES WHERE GEID = " + geid)));
+        }
+
+        /// <summary>Runs the step that opens a modal dialog of type T, and the user's steps on that dialog once it shows.</summary>
+        private static void EnDialogo<T>(Action abrir, Action<T> pasos) where T : Form
+        {
+            Exception fallo = null;
+            using (var vigia = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                vigia.Tick += (o, e) =>
+                {
+                    var dialogo = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                    if (dialogo == null) return;
+                    vigia.Stop();
+                    try { pasos(dialogo); }
+                    catch (Exception ex) { fallo = ex; dialogo.Close(); }
+                };
+                vigia.Start();
+                SinMensajes(abrir);
+            }
+            if (fallo != null)
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(fallo).Throw();
+        }
+
+        /// <summary>The grid's Eliminar on the row, as its Borrar button runs it once the user confirms; returns the texts shown.</summary>
+        private static List<string> Eliminar(WinBaseGrid grid, int fila)
+        {
+            var mensajes = new List<string>();
+            using (var vigia = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                vigia.Tick += (o, e) =>
+                {
+                    foreach (var f in Application.OpenForms.OfType<IAMessageForm>().ToList())
+                    {
+                        mensajes.Add(Textos(f));
+                        f.Close();
+                    }
+                };
+                vigia.Start();
+                grid.Grid.CurrentCell = grid.Grid.Rows[fila].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                grid.GetType().GetMethod("Eliminar", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, null);
+                Application.DoEvents();
+                vigia.Stop();
+            }
+            return mensajes;
         }
 
         [Fact]
