@@ -173,14 +173,15 @@ namespace Backend
 
         /// <summary>
         /// numeroFilasValidacionGenerica?idValid[&amp;sustituciones]: the rows the generic check (TVALIDACIONES.EXPRESION, a query whose
-        /// {0}, {1} ... are the element's values, already written as SQL literals by the program) gives; any row means it fails.
+        /// {1}, {2} ... are the element's values in PARAMETROS order, as Funciones.ReemplazarParametro numbers them, already written as
+        /// SQL literals by the program) gives; any row means it fails.
         /// </summary>
         private Respuesta FilasValidacionGenerica(Peticion p, Destino d)
         {
             var expresion = Convert.ToString(Bd.Valor("SELECT expresion FROM tvalidaciones WHERE idvalid = @p0", Entero(p.Parametro("idValid"))));
             if (string.IsNullOrWhiteSpace(expresion)) return Cuenta(0);
             var valores = (p.Parametro("sustituciones") ?? "").Split(',');
-            var sql = Regex.Replace(expresion, @"\{(\d+)\}", m => int.Parse(m.Groups[1].Value) < valores.Length ? valores[int.Parse(m.Groups[1].Value)] : "NULL");
+            var sql = Regex.Replace(expresion, @"\{(\d+)\}", m => { int i = int.Parse(m.Groups[1].Value) - 1; return i >= 0 && i < valores.Length ? valores[i] : "NULL"; });
             sql = Regex.Replace(sql, @"\bNVL\s*\(", "COALESCE(", RegexOptions.IgnoreCase);
             return Cuenta(Convert.ToInt64(Bd.Valor("SELECT COUNT(*) FROM (" + sql + ") v")));
         }

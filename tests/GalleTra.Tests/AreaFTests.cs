@@ -419,5 +419,32 @@ namespace GalleTra.Tests
             }
             Assert.Equal("2|41|404|2", Convert.ToString(bd.Valor("SELECT CONCAT_WS('|', p.ESTADO, t.NUMERO, d.TIPODATO, d.ESTADOFINAL) FROM PRPOLITICA p JOIN TRANSICDET d ON d.ID_DATO = p.IDPOLITICA JOIN TRANSICION t ON t.ID = d.ID_TRANS WHERE p.IDPOLITICA = 'P8981'")));
         }
+
+        [Fact]
+        public void Validaciones_LaListaObligatoriaSinResponderYLaComprobacionGenericaFrenanLaTransicion()
+        {
+            // To state 2 an operation needs list 8991 answered (type 3) and a name (type 2, a warning):
+            // OP8991 has no answer of the list, OP8992 has one but no name.
+            ListaDeOperaciones(8991, "Lista obligatoria");
+            Sql("INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO) VALUES ('OP8991', 1, 'Sin lista', 'V-1', 1), ('OP8992', 1, NULL, 'V-2', 1);"
+                + "INSERT INTO PRPOLITICA (IDPOLITICA, IDLISTA, LISTAID, IDASIG, ESTADO, IDTIPOINF, IDVERSION, CODIFICACIONLISTA) VALUES ('P8992', 8991, 8991, 'OP8992', 1, 401, 0, 'V-2');"
+                + "INSERT INTO TVALIDACIONES (IDVALID, CP, IDESTADO, ORDEN, TIPOVALID, EXPRESION, MENSAJE, PARAMETROS, TIPODATO, ACTIVO, AVISOERROR) VALUES "
+                + "(8991, 1, 2, 1, 3, '8991', 'Falta la lista', '', 401, 1, 2), (8992, 1, 2, 2, 2, 'SELECT PRID FROM PROYECTOS WHERE PRID = {1} AND PRNOMBRE IS NULL', 'Sin nombre', 'PRID', 401, 1, 1)");
+            VarGlobal.estadoEdicion = 1;
+            // As frmTransitar.ValidaTipoInfo builds it for the chosen operations.
+            var parametros = new TipoInfParamsHelper(TipoInformacion.Operacion, "2") { DTGen = new DataTable() };
+            ZalviroUtilidades.LoadFromList(parametros.DTGen, new List<SYRIVO.TELVANOR.Plataforma.DAL.Entities.Proyectos> { new ProyectosRepository().CargarbyID("OP8991"), new ProyectosRepository().CargarbyID("OP8992") });
+            var errores = new List<ErrorValidacion>();
+            object resultado;
+            // The rules go at once: the tests share one database, and they would stop later transitions of operations.
+            try { resultado = typeof(TipoInfParamsHelper).Assembly.GetType("GalleTra.ValidacionesHelper").GetMethod("ValidarTransicionGenerico").Invoke(null, new object[] { parametros, errores, ResultadoValidacion.OK }); }
+            finally { Sql("DELETE FROM TVALIDACIONES WHERE IDVALID IN (8991, 8992)"); }
+
+            Assert.Equal(ResultadoValidacion.ERROR, resultado);
+            Assert.Equal(new[] { "OP8992|8992", "OP8991|Lista obligatoria" }, errores.Select(e => e.Ident + "|" + (e.Mensaje.Contains("Lista obligatoria") ? "Lista obligatoria" : e.Mensaje.Contains("8992") ? "8992" : e.Mensaje)).ToArray());
+            // The checks' requests (a quoted id in the query) leave the program's settings whole: the SQL path still reads.
+            using (var interprete = new SYRIVO.TELVANOR.Plataforma.BD.Interprete())
+                Assert.Equal("Sin lista", interprete.RecuperaDatos("SELECT PRNOMBRE FROM PROYECTOS WHERE PRID = 'OP8991'").Tables[0].Rows[0][0]);
+        }
     }
 }

@@ -42,6 +42,9 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                 MaxTimeout = (int)_TIMEOUT
             });
             _client.Authenticator = new JwtAuthenticator(_token);
+            // RestSharp's default query encoder is System.Web's HttpUtility; under Mono its first encoding of a character
+            // (a quote, comma, space...) replaces the process's configuration, and appSettings (tipoWS...) read empty after.
+            _client.UseQueryEncoder((valor, codificacion) => Uri.EscapeDataString(valor));
 
             request = new RestRequest(resourceUrl, method);
 
