@@ -256,6 +256,40 @@ namespace GalleTra.Tests
             Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine + Environment.NewLine, mensajes));
             Assert.Equal("Gasto cambiado", bd.Valor("SELECT GAOBJETO FROM GASTOS WHERE GAID = '" + gaid + "'"));
             Assert.Equal(ids.Item2, bd.Valor("SELECT GAPROYGASTO FROM GASTOS WHERE GAID = '" + gaid + "'"));
+
+            // A new expense: the grid opened for the operation, Añadir, the required fields filled, Aceptar.
+            bool aceptado = false;
+            string[] filas = null;
+            mensajes = SinMensajesModales(() =>
+            {
+                using (var grid = new frmGastosGrid { Operacion = ids.Item1 })
+                using (var paso = new Timer { Interval = 500 })
+                {
+                    paso.Tick += (s, e) =>
+                    {
+                        var mant = Application.OpenForms.OfType<frmGastosMant>().FirstOrDefault(f => f.Visible);
+                        if (mant == null || aceptado) return;
+                        aceptado = true;
+                        foreach (var cbo in new[] { "cboTipoAccion", "cboOEspecifico", "cboTipoDoc" })
+                        {
+                            var c = (ComboBox)mant.Controls.Find(cbo, true).Single();
+                            if (c.SelectedIndex < 0 && c.Items.Count > 0) c.SelectedIndex = c.Items.Count - 1;
+                        }
+                        foreach (var campo in new[] { "txtCodDoc:DOC-NUEVO", "txtConcep:Gasto nuevo", "txtFechaCont:01/04/2024", "txtImpCont:50", "txtImpTotal:50", "txtGastPrivSubv:0", "txtGastPubSubv:50", "txtIVANoRec:0" })
+                            mant.Controls.Find(campo.Split(':')[0], true).Single().Text = campo.Split(':')[1];
+                        Application.DoEvents();
+                        ((ButtonEx)mant.Controls.Find("btnAceptar", true).Single()).PerformClick();
+                    };
+                    grid.Show();
+                    Application.DoEvents();
+                    paso.Start();
+                    ((ButtonEx)grid.Controls.Find("btnAnadir", true).Single()).PerformClick();
+                    filas = Columna(grid, "GAOBJETO");
+                }
+            });
+            Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine + Environment.NewLine, mensajes));
+            Assert.Contains("Gasto nuevo", filas);
+            Assert.Equal(ids.Item1, bd.Valor("SELECT GAPROYECTO FROM GASTOS WHERE GAOBJETO = 'Gasto nuevo'"));
         }
 
         [Fact]

@@ -1162,7 +1162,7 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
                         {
                             if (config.DisplayIndex == columnDisplayIndex && !datagridCol.Name.Equals(config.Nombre))
                             {
-                                columnDisplayIndex = _DG.Columns.GetLastColumn(DataGridViewElementStates.Visible, DataGridViewElementStates.None).DisplayIndex + 1;
+                                columnDisplayIndex = _DG.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Max(c => c.DisplayIndex) + 1;
                                 break;
                             }
                         }
