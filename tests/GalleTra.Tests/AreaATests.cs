@@ -27,30 +27,12 @@ namespace GalleTra.Tests
     [Collection("BaseDatos")]
     public class AreaATests
     {
-        private static ServidorBackend servidor;
-        private static string baseDatosServida;
-        private static readonly object cerrojo = new object();
         private readonly BaseDatosFixture bd;
 
         public AreaATests(BaseDatosFixture fixture)
         {
             bd = fixture;
-            lock (cerrojo)
-            {
-                if (baseDatosServida != fixture.NombreBD)
-                {
-                    servidor?.Stop();
-                    servidor = new ServidorBackend();
-                    var escucha = new TcpListener(IPAddress.Loopback, 0);
-                    escucha.Start();
-                    int puerto = ((IPEndPoint)escucha.LocalEndpoint).Port;
-                    escucha.Stop();
-                    servidor.Start(puerto, "Host=" + BaseDatosFixture.Servidor + ";Port=" + BaseDatosFixture.Puerto + ";Database=" + fixture.NombreBD
-                        + ";Username=" + BaseDatosFixture.Usuario + ";Password=" + BaseDatosFixture.Clave);
-                    baseDatosServida = fixture.NombreBD;
-                    VarGlobal.rutaBackend = "http://127.0.0.1:" + puerto + "/";
-                }
-            }
+            fixture.ServirBackend();
             // A session signed in a moment ago (no token refresh), in the seeded user's context.
             VarGlobal.valoresKeyCloack = VarGlobal.valoresKeyCloack ?? new ValoresKeyCloack();
             VarGlobal.valoresKeyCloack.refresco = DateTime.Now;

@@ -23,30 +23,12 @@ namespace GalleTra.Tests
     [Collection("BaseDatos")]
     public class AreaETests
     {
-        private static ServidorBackend servidor;
-        private static string baseDatosServida;
-        private static readonly object cerrojo = new object();
         private readonly BaseDatosFixture bd;
 
         public AreaETests(BaseDatosFixture fixture)
         {
             bd = fixture;
-            lock (cerrojo)
-            {
-                if (baseDatosServida != fixture.NombreBD)
-                {
-                    servidor?.Stop();
-                    servidor = new ServidorBackend();
-                    var escucha = new TcpListener(IPAddress.Loopback, 0);
-                    escucha.Start();
-                    int puerto = ((IPEndPoint)escucha.LocalEndpoint).Port;
-                    escucha.Stop();
-                    servidor.Start(puerto, "Host=" + BaseDatosFixture.Servidor + ";Port=" + BaseDatosFixture.Puerto + ";Database=" + fixture.NombreBD
-                        + ";Username=" + BaseDatosFixture.Usuario + ";Password=" + BaseDatosFixture.Clave);
-                    baseDatosServida = fixture.NombreBD;
-                    VarGlobal.rutaBackend = "http://127.0.0.1:" + puerto + "/";
-                }
-            }
+            fixture.ServirBackend();
             VarGlobal.valoresKeyCloack = VarGlobal.valoresKeyCloack ?? new ValoresKeyCloack();
             VarGlobal.valoresKeyCloack.refresco = DateTime.Now;
             VarGlobal.valoresKeyCloack.KCResponseCompleto = VarGlobal.valoresKeyCloack.KCResponseCompleto ?? new KeycloackResponse { access_token = "prueba" };

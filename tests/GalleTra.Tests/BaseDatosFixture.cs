@@ -1,7 +1,10 @@
 using System;
 using System.Configuration;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Runtime.CompilerServices;
+using Backend;
 using Npgsql;
 using SYRIVO.TELVANOR.Plataforma.BD;
 using SYRIVO.TELVANOR.Plataforma.Global;
@@ -77,8 +80,32 @@ namespace GalleTra.Tests
                 return cmd.ExecuteScalar();
         }
 
+        private ServidorBackend backend;
+
+        /// <summary>
+        /// The backend stand-in over this run's database, hosted in-process (started once, on a free port), with
+        /// VarGlobal.rutaBackend pointed at it as App.config points the program at its backend.
+        /// </summary>
+        public void ServirBackend()
+        {
+            lock (this)
+            {
+                if (backend == null)
+                {
+                    var escucha = new TcpListener(IPAddress.Loopback, 0);
+                    escucha.Start();
+                    int puerto = ((IPEndPoint)escucha.LocalEndpoint).Port;
+                    escucha.Stop();
+                    backend = new ServidorBackend();
+                    backend.Start(puerto, "Host=" + Servidor + ";Port=" + Puerto + ";Database=" + NombreBD + ";Username=" + Usuario + ";Password=" + Clave);
+                }
+            }
+            VarGlobal.rutaBackend = "http://127.0.0.1:" + backend.Puerto + "/";
+        }
+
         public void Dispose()
         {
+            backend?.Stop();
             try
             {
                 new Interprete().EliminarConexion(IdentConexion);
