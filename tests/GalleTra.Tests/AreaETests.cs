@@ -48,7 +48,7 @@ namespace GalleTra.Tests
         /// Runs the action with a watcher that closes any message box the program opens (a modal box would
         /// stop the test run) and returns the texts those boxes showed.
         /// </summary>
-        private static List<string> SinMensajesModales(Action accion)
+        private static List<string> SinMensajesModales(Action accion, bool siAPreguntas = false)
         {
             var mensajes = new List<string>();
             using (var vigia = new Timer { Interval = 300 })
@@ -57,6 +57,13 @@ namespace GalleTra.Tests
                 {
                     foreach (var f in Application.OpenForms.OfType<IAMessageForm>().ToList())
                     {
+                        // Where the job's confirmations are expected, a question is answered Yes.
+                        var opcSi = f.Controls.Find("btnOpcDos", true).OfType<Button>().FirstOrDefault(b => b.Visible && b.DialogResult == DialogResult.Yes);
+                        if (siAPreguntas && opcSi != null)
+                        {
+                            opcSi.PerformClick();
+                            continue;
+                        }
                         mensajes.Add(string.Join(" | ", new[] { "lblMessage", "txtDetalle" }.Select(n => f.Controls.Find(n, true).FirstOrDefault()?.Text)));
                         f.Close();
                     }
@@ -269,27 +276,16 @@ namespace GalleTra.Tests
                     grid.Grid.ClearSelection();
                     grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["HELPNUMBER"].Value) == "AY-E3").Selected = true;
                     using (var asistente = new frmSubvencionesAsist(grid.TraeSeleccion()))
-                    using (var si = new Timer { Interval = 50 })
                     {
                         asistente.Show();
                         Application.DoEvents();
-                        // The wizard's confirmations (no action types; overwrite) are answered Yes.
-                        si.Tick += (s, e) =>
-                        {
-                            foreach (var f in Application.OpenForms.OfType<IAMessageForm>().ToList())
-                            {
-                                var opcSi = f.Controls.Find("btnOpcDos", true).OfType<Button>().FirstOrDefault(b => b.Visible && b.DialogResult == DialogResult.Yes);
-                                if (opcSi != null) opcSi.PerformClick();
-                            }
-                        };
-                        si.Start();
                         Control<TextBoxEx>(asistente, "tbEmplazamDoc").Text = "Archivo central";
                         Application.DoEvents();
                         Control<ButtonEx>(asistente, "btnAceptar").PerformClick();
                         Application.DoEvents();
                     }
                 }
-            });
+            }, siAPreguntas: true);
             Assert.True(mensajes.Count == 0, string.Join("##", mensajes));
             Assert.Equal("Archivo central", bd.Valor("SELECT EMPLAZAMDOC FROM TREGIMENAYUDAS WHERE IDREGIMEN = '9803'"));
         }
