@@ -16,6 +16,7 @@ using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using Xunit;
+using static GalleTra.Tests.Pantallas;
 
 namespace GalleTra.Tests
 {
@@ -31,85 +32,14 @@ namespace GalleTra.Tests
         public AreaBTests(BaseDatosFixture fixture)
         {
             bd = fixture;
-            fixture.ServirBackend();
-            VarGlobal.valoresKeyCloack = VarGlobal.valoresKeyCloack ?? new ValoresKeyCloack();
-            VarGlobal.valoresKeyCloack.refresco = DateTime.Now;
-            VarGlobal.valoresKeyCloack.KCResponseCompleto = VarGlobal.valoresKeyCloack.KCResponseCompleto ?? new KeycloackResponse { access_token = "prueba" };
-            VarGlobal.nGUsuario = 1;
-            VarGlobal.nGPrograma = 1;
-            VarGlobal.nGFondo = 1;
-            VarGlobal.nGRol = 1;
-            VarGlobal.nGNodo = 1;
-            VarGlobal.Idioma = 1;
-            VarGlobal.EmployeeFrw3940 = new UsuariosRepository().ConsultarEmployeePorIdemployee("1");
-            RolesHelper.EstadosRol(VarGlobal.nGRol);
-        }
-
-        /// <summary>Runs the action closing any message box the program opens, and returns the texts they showed.</summary>
-        private static List<string> SinMensajesModales(Action accion, Action alAbrir = null)
-        {
-            var mensajes = new List<string>();
-            using (var vigia = new Timer { Interval = 300 })
-            {
-                vigia.Tick += (s, e) =>
-                {
-                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f is IAMessageForm || f is IAErroresForm).ToList())
-                    {
-                        mensajes.Add(string.Join(" | ", new[] { "lblMessage", "txtDetalle" }.Select(n => f.Controls.Find(n, true).FirstOrDefault()?.Text)) + " " + Textos(f));
-                        f.Close();
-                    }
-                    alAbrir?.Invoke();
-                };
-                vigia.Start();
-                try
-                {
-                    accion();
-                    Application.DoEvents();
-                }
-                catch (Exception ex)
-                {
-                    throw new Exception(string.Join(Environment.NewLine, mensajes), ex);
-                }
-            }
-            return mensajes;
-        }
-
-        private static string Textos(Control c)
-        {
-            return string.Join(" ", new[] { c.Text }.Concat(c.Controls.Cast<Control>().Select(Textos)).Where(t => !string.IsNullOrWhiteSpace(t)));
-        }
-
-        private static void Pulsar(Form form, string manejador)
-        {
-            Type t = form.GetType();
-            while (t.GetMethod(manejador, BindingFlags.Instance | BindingFlags.NonPublic) == null) t = t.BaseType;
-            t.GetMethod(manejador, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
-        }
-
-        private void Sql(string sql)
-        {
-            using (var con = bd.ConexionDirecta())
-            using (var cmd = new Npgsql.NpgsqlCommand(sql, con))
-                cmd.ExecuteNonQuery();
-        }
-
-        private static T Control<T>(Form form, string nombre) where T : Control
-        {
-            var encontrados = form.Controls.Find(nombre, true);
-            Assert.True(encontrados.Length == 1, nombre + ": " + encontrados.Length);
-            return (T)encontrados[0];
-        }
-
-        private static string[] Columna(WinBaseGrid grid, string columna)
-        {
-            return grid.Grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[columna].Value)).ToArray();
+            fixture.IniciarSesion();
         }
 
         [Fact]
         public void J12_TiposDocumentoContable_SeDaDeAltaEnLaFichaYApareceEnLaRejilla()
         {
             string nombre = "TD-" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            var mensajes = SinMensajesModales(() =>
+            var mensajes = Mensajes(() =>
             {
                 using (var ficha = new frmTDocsContaMant(0))
                 {
@@ -138,9 +68,9 @@ namespace GalleTra.Tests
         [Fact]
         public void J13_AplicacionesPresupuestarias_SeDaDeAltaEnLaFichaYApareceEnLaRejilla()
         {
-            Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (7301, 'G7301', 'Gestor B', 1) ON CONFLICT DO NOTHING");
+            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (7301, 'G7301', 'Gestor B', 1) ON CONFLICT DO NOTHING");
             string aplicacion = "AP-" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            var mensajes = SinMensajesModales(() =>
+            var mensajes = Mensajes(() =>
             {
                 using (var ficha = new frmAplicacionesMant(0))
                 {
@@ -170,11 +100,11 @@ namespace GalleTra.Tests
         {
             string sufijo = Guid.NewGuid().ToString("N").Substring(0, 6);
             string prid = "OPB-" + sufijo, pipid = "PIPB-" + sufijo;
-            Sql("INSERT INTO PROYECTOS (PRID, COD_OPERACION, PRNOMBRE, ESTADO, PRBAJA, PRTIPOELEMENTO, CP, IDNODEFW3940) VALUES ('" + prid + "', '" + prid + "', 'Operación B', 1, 0, 401, 1, 1);"
+            bd.Sql("INSERT INTO PROYECTOS (PRID, COD_OPERACION, PRNOMBRE, ESTADO, PRBAJA, PRTIPOELEMENTO, CP, IDNODEFW3940) VALUES ('" + prid + "', '" + prid + "', 'Operación B', 1, 0, 401, 1, 1);"
                 + "INSERT INTO INDGENERICOS (INGNID, INGNCODIGO, INGNDESCRIP, CP) VALUES (7501, 'IB1', 'Indicador B', 1) ON CONFLICT DO NOTHING;"
                 + "INSERT INTO PRINDPREV (PIPID, PIPIDPROY, PIPIDIND, ESTADO, NOENVIAR, PIPPREVISTO) VALUES ('" + pipid + "', '" + prid + "', 7501, 1, 0, 10)");
 
-            var mensajes = SinMensajesModales(() =>
+            var mensajes = Mensajes(() =>
             {
                 using (var grid = new frmOperIndPrevGrid())
                 {
@@ -191,10 +121,10 @@ namespace GalleTra.Tests
         public void J14_ImportacionContable_LaRejillaMuestraLosDocumentosImportadosDelPrograma()
         {
             string numero = "DC-" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            Sql("INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAESTADO, CP) VALUES ('" + numero + "', '" + numero + "', 120.5, 1, 1);"
+            bd.Sql("INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAESTADO, CP) VALUES ('" + numero + "', '" + numero + "', 120.5, 1, 1);"
                 + "INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAESTADO, CP) VALUES ('" + numero + "-2', '" + numero + "-2', 1, 1, 2)");
 
-            var mensajes = SinMensajesModales(() =>
+            var mensajes = Mensajes(() =>
             {
                 using (var grid = new frmImpContabilidadGrid())
                 {
@@ -211,13 +141,13 @@ namespace GalleTra.Tests
         public void J15_ImportacionContratos_ImportaElXmlYAsignaElContratoALaOperacion()
         {
             string codigo = "CT-" + Guid.NewGuid().ToString("N").Substring(0, 6), prid = "OPC-" + codigo;
-            Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (7301, 'G7301', 'Gestor B', 1) ON CONFLICT DO NOTHING;"
+            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (7301, 'G7301', 'Gestor B', 1) ON CONFLICT DO NOTHING;"
                 + "INSERT INTO PROYECTOS (PRID, COD_OPERACION, PRNOMBRE, ESTADO, PRBAJA, PRTIPOELEMENTO, CP, PRGES, IDNODEFW3940) VALUES ('" + prid + "', '" + prid + "', 'Operación C', 1, 0, 401, 1, 7301, 1)");
             var xml = Path.Combine(Path.GetTempPath(), codigo + ".xml");
             File.WriteAllText(xml, "<Contratos><Contrato><COD_CONTRATO>" + codigo + "</COD_CONTRATO><OBJETO>Obras del puerto</OBJETO><IMPADJ_CI>1210.5</IMPADJ_CI>"
                 + "<FECHAINICIO>2024-03-01</FECHAINICIO></Contrato></Contratos>");
 
-            var mensajes = SinMensajesModales(() =>
+            var mensajes = Mensajes(() =>
             {
                 using (var form = new frmImpContratos())
                 {
@@ -233,8 +163,7 @@ namespace GalleTra.Tests
             Assert.NotNull(idAux);
 
             // Assign it: the grid's selection opens frmImpContratosMant, where the user picks the operation and accepts.
-            bool aceptado = false;
-            mensajes = SinMensajesModales(() =>
+            EnDialogo<frmImpContratosMant>(() =>
             {
                 using (var grid = new frmImpContratosGrid())
                 {
@@ -244,15 +173,11 @@ namespace GalleTra.Tests
                     grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["COD_CONTRATO"].Value) == codigo).Selected = true;
                     typeof(frmImpContratosGrid).GetMethod("LanzarAsignar", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, null);
                 }
-            }, () =>
+            }, mant =>
             {
-                var mant = Application.OpenForms.OfType<frmImpContratosMant>().FirstOrDefault(f => f.Visible);
-                if (mant == null || aceptado) return;
-                aceptado = true;
                 typeof(frmImpContratosMant).GetField("Operacion", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(mant, new ProyectosRepository().CargarbyID(prid));
                 Pulsar(mant, "btnAceptar_Click");
             });
-            Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine, mensajes));
             Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM CONTRATOS C JOIN CONTRATOS_OPER CO ON CO.IDCONT = C.IDCONT AND CO.IDOPER = '" + prid
                 + "' WHERE C.IDCONTRATOAUX = '" + idAux + "' AND C.COD_CONTRATO = '" + codigo + "' AND C.IDGES = 7301 AND C.IMPADJ_CI = 1210.5")));
             Assert.Equal(1, Convert.ToInt32(bd.Valor("SELECT ESTADO FROM CONTRATOSAUX WHERE IDCONT = '" + idAux + "'")));
@@ -275,7 +200,7 @@ namespace GalleTra.Tests
 
         private List<string> ImportarHoja(string ruta, bool modificar)
         {
-            return SinMensajesModales(() =>
+            return Mensajes(() =>
             {
                 using (var form = new frmImportarExcelGestores(modificar))
                 {
@@ -293,7 +218,7 @@ namespace GalleTra.Tests
         [Fact]
         public void J22_ImportarExcelGestores_DaDeAltaYModificaLasOperacionesDelGestor()
         {
-            Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (7301, 'G7301', 'Gestor B', 1) ON CONFLICT DO NOTHING");
+            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (7301, 'G7301', 'Gestor B', 1) ON CONFLICT DO NOTHING");
             string prid = "OPX-" + Guid.NewGuid().ToString("N").Substring(0, 6);
 
             Assert.Empty(ImportarHoja(HojaDeCarga(new[] { prid, "Alta desde Excel" }), false));
@@ -310,10 +235,10 @@ namespace GalleTra.Tests
         public void J18_Contratos_LaFichaGuardaElContratoModificado()
         {
             string id = "C-B" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (7301, 'G7301', 'Gestor B', 1) ON CONFLICT DO NOTHING;"
+            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (7301, 'G7301', 'Gestor B', 1) ON CONFLICT DO NOTHING;"
                 + "INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (7324, 24, 'Obra civil', 1, 1), (7325, 25, 'Negociado', 1, 1) ON CONFLICT DO NOTHING;"
                 + "INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES, TIPOCONTRATO, PROCADJ) VALUES ('" + id + "', '" + id + "', 'Objeto inicial', 1, " + VarGlobal.estadoEdicion + ", 7301, 7324, 7325)");
-            var mensajes = SinMensajesModales(() =>
+            var mensajes = Mensajes(() =>
             {
                 using (var ficha = new frmContratosMant { Identificador = id, IdGestor = 7301, Estado = VarGlobal.estadoEdicion })
                 {
@@ -325,7 +250,7 @@ namespace GalleTra.Tests
             });
             Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine, mensajes));
             // A new contract from the same form.
-            mensajes = SinMensajesModales(() =>
+            mensajes = Mensajes(() =>
             {
                 using (var ficha = new frmContratosMant { IdGestor = 7301, Estado = VarGlobal.estadoEdicion })
                 {

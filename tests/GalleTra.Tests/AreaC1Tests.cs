@@ -12,6 +12,7 @@ using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using Xunit;
+using static GalleTra.Tests.Pantallas;
 
 namespace GalleTra.Tests
 {
@@ -27,76 +28,14 @@ namespace GalleTra.Tests
         public AreaC1Tests(BaseDatosFixture fixture)
         {
             bd = fixture;
-            fixture.ServirBackend();
-            VarGlobal.valoresKeyCloack = VarGlobal.valoresKeyCloack ?? new ValoresKeyCloack();
-            VarGlobal.valoresKeyCloack.refresco = DateTime.Now;
-            VarGlobal.valoresKeyCloack.KCResponseCompleto = VarGlobal.valoresKeyCloack.KCResponseCompleto ?? new KeycloackResponse { access_token = "prueba" };
-            VarGlobal.nGUsuario = 1;
-            VarGlobal.nGPrograma = 1;
-            VarGlobal.nGFondo = 1;
-            VarGlobal.nGRol = 1;
-            VarGlobal.nGNodo = 1;
-            VarGlobal.Idioma = 1;
-            VarGlobal.EmployeeFrw3940 = new UsuariosRepository().ConsultarEmployeePorIdemployee("1");
-            RolesHelper.EstadosRol(VarGlobal.nGRol);
-        }
-
-        /// <summary>
-        /// Runs the action with a watcher that closes any message box the program opens (a modal box would
-        /// stop the test run) and returns the texts those boxes showed.
-        /// </summary>
-        private static List<string> SinMensajesModales(Action accion)
-        {
-            var mensajes = new List<string>();
-            using (var vigia = new Timer { Interval = 300 })
-            {
-                vigia.Tick += (s, e) =>
-                {
-                    foreach (var f in Application.OpenForms.OfType<IAMessageForm>().ToList())
-                    {
-                        mensajes.Add(string.Join(" | ", new[] { "lblMessage", "txtDetalle" }.Select(n => f.Controls.Find(n, true).FirstOrDefault()?.Text)));
-                        // A question is answered yes (the user goes on); other boxes are just closed.
-                        f.DialogResult = DialogResult.Yes;
-                        f.Close();
-                    }
-                    foreach (var f in Application.OpenForms.OfType<IAErroresForm>().ToList())
-                    {
-                        mensajes.Add(string.Join(" | ", Utilidades.RecuperaControles(f).OfType<DataGridView>().SelectMany(g => g.Rows.Cast<DataGridViewRow>())
-                            .SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => Convert.ToString(c.Value))));
-                        f.Close();
-                    }
-                };
-                vigia.Start();
-                try
-                {
-                    accion();
-                    Application.DoEvents();
-                }
-                catch (Exception ex)
-                {
-                    throw new Exception(string.Join(Environment.NewLine, mensajes), ex);
-                }
-            }
-            return mensajes;
-        }
-
-        private static T Control<T>(Form form, string nombre) where T : Control
-        {
-            var encontrados = form.Controls.Find(nombre, true);
-            Assert.True(encontrados.Length == 1, nombre + ": " + encontrados.Length);
-            return (T)encontrados[0];
-        }
-
-        private static string[] Columna(WinBaseGrid grid, string columna)
-        {
-            return grid.Grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[columna].Value)).ToArray();
+            fixture.IniciarSesion();
         }
 
         [Fact]
         public void J16_SolicitudesCSO_SeDaDeAltaEnLaFichaYApareceEnLaRejilla()
         {
             string codigo = "CSO-" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            var mensajes = SinMensajesModales(() =>
+            var mensajes = Mensajes(() =>
             {
                 using (var ficha = new frmCSOMant(""))
                 {
@@ -140,7 +79,7 @@ namespace GalleTra.Tests
         public void J17_FicheroDeOperaciones_LaFichaGuardaElCambioYLaRejillaLaBorra()
         {
             string prid = NuevaOperacion();
-            var mensajes = SinMensajesModales(() =>
+            var mensajes = Mensajes(() =>
             {
                 using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
                 {
@@ -162,7 +101,7 @@ namespace GalleTra.Tests
         /// <summary>Selects the operation's row in the operations grid and deletes it with the grid's delete button (answering yes).</summary>
         private List<string> BorrarEnLaRejilla(string prid)
         {
-            return SinMensajesModales(() =>
+            return Mensajes(() =>
             {
                 using (var grid = new frmOperacionesGrid(0, 0, false, false, 401, false))
                 {
@@ -175,7 +114,7 @@ namespace GalleTra.Tests
                     Control<ButtonEx>(grid, "btnBorrar").PerformClick();
                     Application.DoEvents();
                 }
-            });
+            }, siAPreguntas: true);
         }
 
         [Fact]
@@ -183,7 +122,7 @@ namespace GalleTra.Tests
         {
             string codigo = "OPE-" + Guid.NewGuid().ToString("N").Substring(0, 6);
             var prioridad = Convert.ToString(bd.Valor("INSERT INTO TESTRUCTURA (CODIGO, DESCRIPCION, CP, NIVEL) VALUES ('" + codigo + "', 'Prioridad nueva', 1, 3) RETURNING ID"));
-            var mensajes = SinMensajesModales(() =>
+            var mensajes = Mensajes(() =>
             {
                 using (var ficha = new frmOperacionesMant("", VarGlobal.estadoEdicion, 0, 0))
                 {
@@ -206,7 +145,7 @@ namespace GalleTra.Tests
         public void J17_FicheroDeOperaciones_UnaOperacionNuevaSinNombreNoSeGuarda()
         {
             string codigo = "OPE-" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            var mensajes = SinMensajesModales(() =>
+            var mensajes = Mensajes(() =>
             {
                 using (var ficha = new frmOperacionesMant("", VarGlobal.estadoEdicion, 0, 0))
                 {
@@ -233,7 +172,7 @@ namespace GalleTra.Tests
                 cmd.ExecuteNonQuery();
             }
 
-            var mensajes = SinMensajesModales(() =>
+            var mensajes = Mensajes(() =>
             {
                 using (var grid = new frmOperacionesGrid(0, 0, false, false, 401, false))
                 {

@@ -12,6 +12,7 @@ using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using Xunit;
+using static GalleTra.Tests.Pantallas;
 
 namespace GalleTra.Tests
 {
@@ -28,90 +29,16 @@ namespace GalleTra.Tests
         public AreaETests(BaseDatosFixture fixture)
         {
             bd = fixture;
-            fixture.ServirBackend();
-            VarGlobal.valoresKeyCloack = VarGlobal.valoresKeyCloack ?? new ValoresKeyCloack();
-            VarGlobal.valoresKeyCloack.refresco = DateTime.Now;
-            VarGlobal.valoresKeyCloack.KCResponseCompleto = VarGlobal.valoresKeyCloack.KCResponseCompleto ?? new KeycloackResponse { access_token = "prueba" };
-            VarGlobal.nGUsuario = 1;
-            VarGlobal.nGPrograma = 1;
-            VarGlobal.nGFondo = 1;
-            VarGlobal.nGRol = 1;
-            VarGlobal.nGNodo = 1;
-            VarGlobal.Idioma = 1;
-            VarGlobal.EmployeeFrw3940 = new UsuariosRepository().ConsultarEmployeePorIdemployee("1");
-            RolesHelper.EstadosRol(VarGlobal.nGRol);
-            // The programme's settings, as frmMain reads them once the programme is chosen.
-            VarGlobal.programa = new ProgramasRepository().CargarPorCp(VarGlobal.nGPrograma.ToString());
-        }
-
-        /// <summary>
-        /// Runs the action with a watcher that closes any message box the program opens (a modal box would
-        /// stop the test run) and returns the texts those boxes showed.
-        /// </summary>
-        private static List<string> SinMensajesModales(Action accion, bool siAPreguntas = false)
-        {
-            var mensajes = new List<string>();
-            using (var vigia = new Timer { Interval = 300 })
-            {
-                vigia.Tick += (s, e) =>
-                {
-                    foreach (var f in Application.OpenForms.OfType<IAMessageForm>().ToList())
-                    {
-                        // Where the job's confirmations are expected, a question is answered Yes.
-                        var opcSi = f.Controls.Find("btnOpcDos", true).OfType<Button>().FirstOrDefault(b => b.Visible && b.DialogResult == DialogResult.Yes);
-                        if (siAPreguntas && opcSi != null)
-                        {
-                            opcSi.PerformClick();
-                            continue;
-                        }
-                        mensajes.Add(string.Join(" | ", new[] { "lblMessage", "txtDetalle" }.Select(n => f.Controls.Find(n, true).FirstOrDefault()?.Text)));
-                        f.Close();
-                    }
-                };
-                vigia.Start();
-                try
-                {
-                    accion();
-                    Application.DoEvents();
-                }
-                catch (Exception ex)
-                {
-                    throw new Exception(string.Join(Environment.NewLine, mensajes), ex);
-                }
-            }
-            return mensajes;
-        }
-
-        private static T Control<T>(Form form, string nombre) where T : Control
-        {
-            var encontrados = form.Controls.Find(nombre, true);
-            Assert.True(encontrados.Length == 1, nombre + ": " + encontrados.Length);
-            return (T)encontrados[0];
-        }
-
-        private static string[] Columna(WinBaseGrid grid, string columna)
-        {
-            return grid.Grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[columna].Value)).ToArray();
-        }
-
-        /// <summary>Runs a statement on the test's own connection (rows the screens must then show).</summary>
-        private void Sql(string sql)
-        {
-            using (var con = bd.ConexionDirecta())
-            using (var cmd = con.CreateCommand())
-            {
-                cmd.CommandText = sql;
-                cmd.ExecuteNonQuery();
-            }
+            fixture.IniciarSesion();
         }
 
         [Fact]
         public void J18_Contratos_LaRejillaMuestraElContratoYLaFichaLoAbre()
         {
             // The contract's type (dictionary 24) and award procedure (25) are required to save it.
-            Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING");
-            Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES, TIPOCONTRATO, PROCADJ) VALUES ('C-E1', 'CON-E1', 'Contrato de prueba', 1, " + VarGlobal.estadoEdicion + ", 1, 9501, 9502)");
-            var mensajes = SinMensajesModales(() =>
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING");
+            bd.Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES, TIPOCONTRATO, PROCADJ) VALUES ('C-E1', 'CON-E1', 'Contrato de prueba', 1, " + VarGlobal.estadoEdicion + ", 1, 9501, 9502)");
+            var mensajes = Mensajes(() =>
             {
                 using (var grid = new frmContratosGrid())
                 {
@@ -138,10 +65,10 @@ namespace GalleTra.Tests
         [Fact]
         public void J18_Contratos_ElSubcontratistaSeAnadeEnLaFichaSeGuardaYSeVeConSuNombre()
         {
-            Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING");
-            Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES, TIPOCONTRATO, PROCADJ) VALUES ('C-E2', 'CON-E2', 'Contrato con subcontrata', 1, " + VarGlobal.estadoEdicion + ", 1, 9501, 9502)");
-            Sql("INSERT INTO PROYPROMOTORES (ID, DOCUMENTNUMBER, BUSINESSNAME) VALUES ('9602', 'b87654323', 'Subcontratas SL')");
-            var mensajes = SinMensajesModales(() =>
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING");
+            bd.Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES, TIPOCONTRATO, PROCADJ) VALUES ('C-E2', 'CON-E2', 'Contrato con subcontrata', 1, " + VarGlobal.estadoEdicion + ", 1, 9501, 9502)");
+            bd.Sql("INSERT INTO PROYPROMOTORES (ID, DOCUMENTNUMBER, BUSINESSNAME) VALUES ('9602', 'b87654323', 'Subcontratas SL')");
+            var mensajes = Mensajes(() =>
             {
                 using (var ficha = new frmContratosMant { Identificador = "C-E2", IdGestor = 1, Estado = VarGlobal.estadoEdicion })
                 using (var dialogo = new Timer { Interval = 300 })
@@ -190,13 +117,13 @@ namespace GalleTra.Tests
         [Fact]
         public void J21_Ayudas_LaRejillaMuestraElRegimenYLaFichaLoAbre()
         {
-            Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, ID, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, HELPNUMBER, ANNOUNCEMENTVALUE, SUBTYPE, PROYEC_COOPERACION) "
+            bd.Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, ID, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, HELPNUMBER, ANNOUNCEMENTVALUE, SUBTYPE, PROYEC_COOPERACION) "
                 + "VALUES ('9801', 9801, 'AY-E1', 'Ayuda de prueba', 1, 853, " + VarGlobal.estadoEdicion + ", 'AY-E1', 'Ayuda de prueba', '0', NULL)");
-            Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGOT, CLAVE, DESCRIPCION, ACTIVO, CP) VALUES (9503, 28, '0', 'Régimen de ayudas', 'Régimen de ayudas', 1, 1)");
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGOT, CLAVE, DESCRIPCION, ACTIVO, CP) VALUES (9503, 28, '0', 'Régimen de ayudas', 'Régimen de ayudas', 1, 1)");
             // Its action type (fund line): a scheme without one asks before saving.
-            Sql("INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP) VALUES (9702, 'ME-E2', 'Medida de la ayuda', 1)");
-            Sql("INSERT INTO TREGIMENFONDOS (IDREGIMEN, ITEM, IDMED) VALUES ('9801', 1, 9702)");
-            var mensajes = SinMensajesModales(() =>
+            bd.Sql("INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP) VALUES (9702, 'ME-E2', 'Medida de la ayuda', 1)");
+            bd.Sql("INSERT INTO TREGIMENFONDOS (IDREGIMEN, ITEM, IDMED) VALUES ('9801', 1, 9702)");
+            var mensajes = Mensajes(() =>
             {
                 using (var grid = new frmSubvencionesGrid())
                 {
@@ -222,10 +149,10 @@ namespace GalleTra.Tests
         [Fact]
         public void J21_Cooperacion_ElProyectoSeDaDeAltaEnLaFichaYApareceEnLaRejillaDelRegimen()
         {
-            Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, ID, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, HELPNUMBER, ANNOUNCEMENTVALUE, SUBTYPE, PROYEC_COOPERACION) "
+            bd.Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, ID, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, HELPNUMBER, ANNOUNCEMENTVALUE, SUBTYPE, PROYEC_COOPERACION) "
                 + "VALUES ('9802', 9802, 'AY-E2', 'Ayuda de cooperación', 1, 853, " + VarGlobal.estadoEdicion + ", 'AY-E2', 'Ayuda de cooperación', '0', TRUE)");
-            Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (9901, 'G-E1', 'Organismo representante', 1)");
-            var mensajes = SinMensajesModales(() =>
+            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (9901, 'G-E1', 'Organismo representante', 1)");
+            var mensajes = Mensajes(() =>
             {
                 // As frmCooperacionGrid opens it for a new project of the scheme.
                 using (var ficha = new frmCooperacionMant(string.Empty, "9802", int.MinValue))
@@ -252,10 +179,10 @@ namespace GalleTra.Tests
         [Fact]
         public void J18_J21_LosAsistentesSeAbrenConLasFilasElegidasEnSuRejilla()
         {
-            Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES) VALUES ('C-E3', 'CON-E3', 'Contrato del asistente', 1, " + VarGlobal.estadoEdicion + ", 1)");
-            Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, ID, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, HELPNUMBER, ANNOUNCEMENTVALUE, SUBTYPE) "
+            bd.Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES) VALUES ('C-E3', 'CON-E3', 'Contrato del asistente', 1, " + VarGlobal.estadoEdicion + ", 1)");
+            bd.Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, ID, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, HELPNUMBER, ANNOUNCEMENTVALUE, SUBTYPE) "
                 + "VALUES ('9803', 9803, 'AY-E3', 'Ayuda del asistente', 1, 853, " + VarGlobal.estadoEdicion + ", 'AY-E3', 'Ayuda del asistente', '0')");
-            var mensajes = SinMensajesModales(() =>
+            var mensajes = Mensajes(() =>
             {
                 using (var grid = new frmContratosGrid())
                 {
@@ -293,8 +220,8 @@ namespace GalleTra.Tests
         [Fact]
         public void J23_Terceros_SeDaDeAltaEnLaFichaYApareceEnLaRejilla()
         {
-            Sql("INSERT INTO THIRDPARTYTYPES (ID, CODE, DESCRIPTION, NAME) VALUES (1, 'PF', 'Persona física', 'Persona física'), (2, 'PJ', 'Persona jurídica', 'Persona jurídica') ON CONFLICT DO NOTHING");
-            var mensajes = SinMensajesModales(() =>
+            bd.Sql("INSERT INTO THIRDPARTYTYPES (ID, CODE, DESCRIPTION, NAME) VALUES (1, 'PF', 'Persona física', 'Persona física'), (2, 'PJ', 'Persona jurídica', 'Persona jurídica') ON CONFLICT DO NOTHING");
+            var mensajes = Mensajes(() =>
             {
                 using (var ficha = new frmTercerosMant())
                 {
@@ -322,11 +249,11 @@ namespace GalleTra.Tests
         [Fact]
         public void J23_Terceros_ElExistenteSeAbreConSusDatosYSeGuardaEditado()
         {
-            Sql("INSERT INTO THIRDPARTYTYPES (ID, CODE, DESCRIPTION, NAME) VALUES (1, 'PF', 'Persona física', 'Persona física') ON CONFLICT DO NOTHING");
-            Sql("INSERT INTO STREETTYPES (ID, ABBREVIATION, CODE, NAME) VALUES (9601, 'C/', 'CL', 'Calle') ON CONFLICT DO NOTHING");
-            Sql("INSERT INTO PROYPROMOTORES (ID, DOCUMENTNUMBER, FKTHIRDPARTYTYPE, NAME, SURNAME1, EMAIL, FKSTREETTYPE, STREET, NUMBER, ZIPCODE) "
+            bd.Sql("INSERT INTO THIRDPARTYTYPES (ID, CODE, DESCRIPTION, NAME) VALUES (1, 'PF', 'Persona física', 'Persona física') ON CONFLICT DO NOTHING");
+            bd.Sql("INSERT INTO STREETTYPES (ID, ABBREVIATION, CODE, NAME) VALUES (9601, 'C/', 'CL', 'Calle') ON CONFLICT DO NOTHING");
+            bd.Sql("INSERT INTO PROYPROMOTORES (ID, DOCUMENTNUMBER, FKTHIRDPARTYTYPE, NAME, SURNAME1, EMAIL, FKSTREETTYPE, STREET, NUMBER, ZIPCODE) "
                 + "VALUES ('9601', '12345678z', 1, 'Ana', 'Ruiz', 'ana@prueba.es', 9601, 'Mayor', '3', '30001')");
-            var mensajes = SinMensajesModales(() =>
+            var mensajes = Mensajes(() =>
             {
                 using (var ficha = new frmTercerosMant("9601"))
                 {
@@ -345,7 +272,7 @@ namespace GalleTra.Tests
             Assert.Equal("Mayor", bd.Valor("SELECT STREET FROM PROYPROMOTORES WHERE ID = '9601'"));
 
             // The grid's delete (its button is hidden: reached as the base grid calls it) removes the selected third party.
-            Assert.Empty(SinMensajesModales(() =>
+            Assert.Empty(Mensajes(() =>
             {
                 using (var grid = new frmTercerosGrid())
                 {
@@ -364,12 +291,12 @@ namespace GalleTra.Tests
         public void Convenios_LaRejillaMuestraElConvenioYSuConvocatoriaGuardaElCodigoDeFondos()
         {
             string idRegimen = Guid.NewGuid().ToString();
-            Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO) VALUES ('" + idRegimen + "', 'CV-E1', 'Convenio de prueba', 1, 854, " + VarGlobal.estadoEdicion + ")");
-            Sql("INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP) VALUES (9701, 'ME-E1', 'Medida de prueba', 1)");
-            Sql("INSERT INTO TREGIMENFONDOS (IDREGIMEN, ITEM, IDMED) VALUES ('" + idRegimen + "', 1, 9701)");
+            bd.Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO) VALUES ('" + idRegimen + "', 'CV-E1', 'Convenio de prueba', 1, 854, " + VarGlobal.estadoEdicion + ")");
+            bd.Sql("INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP) VALUES (9701, 'ME-E1', 'Medida de prueba', 1)");
+            bd.Sql("INSERT INTO TREGIMENFONDOS (IDREGIMEN, ITEM, IDMED) VALUES ('" + idRegimen + "', 1, 9701)");
             try
             {
-                var mensajes = SinMensajesModales(() =>
+                var mensajes = Mensajes(() =>
                 {
                     using (var grid = new frmConveniosGrid())
                     {
@@ -403,8 +330,8 @@ namespace GalleTra.Tests
             {
                 // An agreement is an aid scheme of type 854 without the schemes' fields: it is removed so the schemes'
                 // list of the other tests does not meet it.
-                Sql("DELETE FROM TREGIMENFONDOS WHERE IDREGIMEN = '" + idRegimen + "'");
-                Sql("DELETE FROM TREGIMENAYUDAS WHERE IDREGIMEN = '" + idRegimen + "'");
+                bd.Sql("DELETE FROM TREGIMENFONDOS WHERE IDREGIMEN = '" + idRegimen + "'");
+                bd.Sql("DELETE FROM TREGIMENAYUDAS WHERE IDREGIMEN = '" + idRegimen + "'");
             }
         }
     }

@@ -7,6 +7,7 @@ using System.Runtime.CompilerServices;
 using Backend;
 using Npgsql;
 using SYRIVO.TELVANOR.Plataforma.BD;
+using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using Xunit;
 
@@ -78,6 +79,37 @@ namespace GalleTra.Tests
             using (var con = ConexionDirecta())
             using (var cmd = new NpgsqlCommand(sql, con))
                 return cmd.ExecuteScalar();
+        }
+
+        /// <summary>Runs a statement on the test's own connection (rows the screens must then show).</summary>
+        public void Sql(string sql)
+        {
+            using (var con = ConexionDirecta())
+                Ejecutar(con, sql);
+        }
+
+        /// <summary>
+        /// The seeded user's session as the start leaves it, signed in a moment ago (no token refresh): the backend
+        /// served, programme 1 (fund 1) and its settings, role 1, node 1, no manager chosen; numbers and dates in es-ES,
+        /// as on the Spanish Windows the program runs on.
+        /// </summary>
+        public void IniciarSesion()
+        {
+            ServirBackend();
+            VarGlobal.valoresKeyCloack = VarGlobal.valoresKeyCloack ?? new ValoresKeyCloack();
+            VarGlobal.valoresKeyCloack.refresco = DateTime.Now;
+            VarGlobal.valoresKeyCloack.KCResponseCompleto = VarGlobal.valoresKeyCloack.KCResponseCompleto ?? new KeycloackResponse { access_token = "prueba" };
+            VarGlobal.nGUsuario = 1;
+            VarGlobal.nGPrograma = 1;
+            VarGlobal.nGFondo = 1;
+            VarGlobal.nGRol = 1;
+            VarGlobal.nGNodo = 1;
+            VarGlobal.nGGestor = 0;
+            VarGlobal.Idioma = 1;
+            VarGlobal.EmployeeFrw3940 = new UsuariosRepository().ConsultarEmployeePorIdemployee("1");
+            VarGlobal.programa = new ProgramasRepository().CargarPorCp("1");
+            RolesHelper.EstadosRol(VarGlobal.nGRol);
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
         }
 
         private ServidorBackend backend;

@@ -16,6 +16,7 @@ using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using Xunit;
+using static GalleTra.Tests.Pantallas;
 
 namespace GalleTra.Tests
 {
@@ -31,70 +32,14 @@ namespace GalleTra.Tests
         public DocumentosTests(BaseDatosFixture fixture)
         {
             bd = fixture;
-            fixture.ServirBackend();
-            VarGlobal.valoresKeyCloack = VarGlobal.valoresKeyCloack ?? new ValoresKeyCloack();
-            VarGlobal.valoresKeyCloack.refresco = DateTime.Now;
-            VarGlobal.valoresKeyCloack.KCResponseCompleto = VarGlobal.valoresKeyCloack.KCResponseCompleto ?? new KeycloackResponse { access_token = "prueba" };
-            VarGlobal.nGUsuario = 1;
-            VarGlobal.nGPrograma = 1;
-            VarGlobal.nGFondo = 1;
-            VarGlobal.nGRol = 1;
-            VarGlobal.nGNodo = 1;
-            VarGlobal.nGGestor = 0;
-            VarGlobal.Idioma = 1;
-            VarGlobal.EmployeeFrw3940 = new UsuariosRepository().ConsultarEmployeePorIdemployee("1");
-            RolesHelper.EstadosRol(VarGlobal.nGRol);
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
-        }
-
-        /// <summary>Runs a user step closing any message the program puts up; fails with their texts.</summary>
-        private static void SinMensajes(Action paso)
-        {
-            var mensajes = new List<string>();
-            using (var vigia = new Timer { Interval = 300 })
-            {
-                vigia.Tick += (o, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is IAMessageForm || f is IAErroresForm).ToList())
-                    {
-                        mensajes.Add(string.Join(" ", f.Controls.Find("lblMessage", true).Concat(f.Controls.Find("txtDetalle", true)).Select(c => c.Text)) + " " + f.Text);
-                        f.Close();
-                    }
-                };
-                vigia.Start();
-                try { paso(); Application.DoEvents(); }
-                finally { vigia.Stop(); }
-            }
-            Assert.True(mensajes.Count == 0, "The screen showed: " + string.Join(" | ", mensajes));
-        }
-
-        private static T Campo<T>(object form, string nombre)
-        {
-            for (Type t = form.GetType(); t != null; t = t.BaseType)
-            {
-                var c = t.GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (c != null) return (T)c.GetValue(form);
-            }
-            throw new ArgumentException(nombre);
-        }
-
-        private void Sql(string sql)
-        {
-            using (var con = bd.ConexionDirecta())
-            using (var cmd = new Npgsql.NpgsqlCommand(sql, con))
-                cmd.ExecuteNonQuery();
-        }
-
-        private static string[] Columna(WinBaseGrid grid, string columna)
-        {
-            return grid.Grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[columna].Value)).ToArray();
+            fixture.IniciarSesion();
         }
 
         [Fact]
         public void J26_GestionDocumental_AdjuntaUnFicheroLoVeEnLaRejillaYLoDescarga()
         {
             string nombre = "doc" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            Sql("INSERT INTO TIPODOCUMENTO (TTDID, TTDNOMBRE, CP, IDPROCESO, SOLOREFERENCIA) VALUES (7601, 'Memoria', 1, 7601, 2) ON CONFLICT DO NOTHING");
+            bd.Sql("INSERT INTO TIPODOCUMENTO (TTDID, TTDNOMBRE, CP, IDPROCESO, SOLOREFERENCIA) VALUES (7601, 'Memoria', 1, 7601, 2) ON CONFLICT DO NOTHING");
             var fichero = Path.Combine(Path.GetTempPath(), nombre + ".txt");
             File.WriteAllText(fichero, "contenido " + nombre);
 
@@ -108,12 +53,12 @@ namespace GalleTra.Tests
                     var ficheros = new DataTable();
                     ZalviroUtilidades.LoadFromList(ficheros, new List<ListaDocumentosMant>());
                     ficheros.Rows.Add(nombre + ".txt", DateTime.Now, fichero, "0 KB (16 bytes)");
-                    Campo<DataGridView>(mant, "dgvDocs").DataSource = ficheros;
-                    Campo<TextBoxEx>(mant, "txtDenominacion").Text = nombre;
-                    var tipo = Campo<ComboBoxEx>(mant, "cmbTipo");
+                    Control<DataGridView>(mant, "dgvDocs").DataSource = ficheros;
+                    Control<TextBoxEx>(mant, "txtDenominacion").Text = nombre;
+                    var tipo = Control<ComboBoxEx>(mant, "cmbTipo");
                     tipo.SelectedIndex = tipo.FindStringExact("Memoria");
                     Assert.True(tipo.SelectedIndex > 0, "the document type is not offered");
-                    Campo<TextBoxEx>(mant, "txtFAsignada").Text = DateTime.Today.ToString("dd/MM/yyyy");
+                    Control<TextBoxEx>(mant, "txtFAsignada").Text = DateTime.Today.ToString("dd/MM/yyyy");
                     SinMensajes(() => typeof(WinBaseMant).GetMethod("btnAceptar_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(mant, new object[] { mant, EventArgs.Empty }));
                 }
                 SinMensajes(() => typeof(frmDocsAnexosGrid).GetMethod("CargaGrid", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, null));
@@ -129,7 +74,7 @@ namespace GalleTra.Tests
         public void Documentos_AgrupadoCuentaLasAsignacionesVivasYDesasignarLoDejaSinAsignar()
         {
             string f = "F" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            Sql("INSERT INTO PROYDOCUMENTO (ID, IDDOC, CP, DOCASIGNACION, DOCIDASIG, DOCDENOMINACION, BORRADO) VALUES "
+            bd.Sql("INSERT INTO PROYDOCUMENTO (ID, IDDOC, CP, DOCASIGNACION, DOCIDASIG, DOCDENOMINACION, BORRADO) VALUES "
                 + "('" + f + "a', '" + f + "', 1, 402, '71', 'Acta', 0), ('" + f + "b', '" + f + "', 1, 402, '72', 'Acta', 0), "
                 + "('" + f + "c', '" + f + "', 1, 401, 'OP1', 'Acta', 0), ('" + f + "d', '" + f + "', 1, 402, '73', 'Acta', 1)");
             var repo = new ProyDocumentoRepository();
