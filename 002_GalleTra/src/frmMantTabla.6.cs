@@ -54,7 +54,7 @@ namespace GalleTra
                         validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoProyectoos") });
                         break;
                     case "TREGIONES":
-                        dataTable.LoadFromList(_regionesRepository.ValidaBorrado(dgvGrid.CurrentRow.Cells["id"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                        dataTable.LoadFromList(CreaModelValidaciones(_regionesRepository.ValidaBorrado(dgvGrid.CurrentRow.Cells["id"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero))));
                         validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("ColumnaNombreZona/s") });
                         break;
                     case "TCOMARCAS":

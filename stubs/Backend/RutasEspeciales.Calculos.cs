@@ -80,11 +80,16 @@ namespace Backend
         partial void RegistrarDocumentos();
         partial void RegistrarPoliticas();
 
-        /// <summary>The tables (other than the given one) with a row whose columns of these names hold these values.</summary>
+        /// <summary>
+        /// The tables (other than the given one) with a row whose columns of these names hold these values; a column that is
+        /// its table's own single key, or a plain "id", numbers that table's rows and is no use of another's.
+        /// </summary>
         private List<string> Usos(Dictionary<string, object> valores, Tabla propia)
         {
             var usos = new List<string>();
-            foreach (var t in Bd.Tablas.Values.Where(t => t != propia && valores.Keys.All(k => t.Columna(k) != null)).OrderBy(t => t.Nombre))
+            foreach (var t in Bd.Tablas.Values.Where(t => t != propia && valores.Keys.All(k => t.Columna(k) != null
+                && !string.Equals(t.Columna(k).Nombre, "id", StringComparison.OrdinalIgnoreCase)
+                && !(t.ClaveEfectiva.Count == 1 && string.Equals(t.ClaveEfectiva[0], t.Columna(k).Nombre, StringComparison.OrdinalIgnoreCase)))).OrderBy(t => t.Nombre))
             {
                 var condiciones = valores.Keys.Select((k, i) => BaseDatos.Q(t.Columna(k).Nombre) + "::text = @p" + i);
                 if (Convert.ToInt64(Bd.Valor("SELECT COUNT(*) FROM " + BaseDatos.Q(t.Nombre) + " WHERE " + string.Join(" AND ", condiciones), valores.Values.Select(v => (object)Convert.ToString(v)).ToArray())) > 0)

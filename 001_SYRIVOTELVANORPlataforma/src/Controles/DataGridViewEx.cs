@@ -104,6 +104,10 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		private bool _ignoraCambios;
 		private bool _validarCeldas = true;
 		private DataTable _tablaEnlazada;
+		private static readonly bool EsMono = Type.GetType("Mono.Runtime") != null;
+		private int _moviendo;
+		private bool _mismaFila;
+		private DataRowView _filaNueva;
 
 		private bool _noBloquear;
 		private int _numProceso;
@@ -620,6 +624,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
 		{
 			base.OnCellValueChanged(e);
+			if (e.RowIndex == CurrentCellAddress.Y)
+				_filaNueva = null;
 			if (e.RowIndex < 0 || _ignoraCambios)
 				return;
 			if (_editando || IsCurrentCellDirty || (_haCambiadoManual && DataSource == null))
@@ -759,6 +765,116 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			{
 				_ignoraCambios = false;
 			}
+		}
+		#endregion
+
+		#region Fila nueva y tecla Supr en Mono
+		/// <summary>
+		/// El grid de Mono, enlazado a una lista, trata su fila nueva de otro modo que Windows: al
+		/// entrar en ella quita la fila para añadir el elemento a la lista (y el cambio de fila que eso
+		/// provoca lo añade otra vez), lee vacía esa fila mientras se edita, al acabar su primera
+		/// edición salta a otra fila nueva, y lanza RowLeave/RowEnter al pasar de una celda a otra de
+		/// la misma fila. Aquí, como en Windows: el elemento se añade dejando detrás la fila nueva,
+		/// moverse dentro de una fila no la deja, y el elemento nuevo que se deja sin tocar se quita.
+		/// </summary>
+		protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+		{
+			bool mismaFila = _mismaFila;
+			DataRowView sinTocar = null;
+			if (EsMono && DataSource != null && _moviendo == 0 && rowIndex != CurrentCellAddress.Y)
+			{
+				if (_filaNueva != null && rowIndex == NewRowIndex)
+					return true;
+				sinTocar = _filaNueva;
+				_filaNueva = null;
+				// Se deja antes la fila: guardarla puede rehacer las filas, y Mono entraría después en
+				// la celda que buscó antes.
+				if (rowIndex >= 0 && CurrentCellAddress.Y >= 0)
+				{
+					SetCurrentCellAddressCore(-1, -1, setAnchorCellAddress, validateCurrentCell, false);
+					rowIndex = Math.Min(rowIndex, Rows.Count - 1);
+				}
+			}
+			_mismaFila = EsMono && DataSource != null && rowIndex == CurrentCellAddress.Y;
+			_moviendo++;
+			try
+			{
+				return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+			}
+			finally
+			{
+				_moviendo--;
+				_mismaFila = mismaFila;
+				if (sinTocar != null && sinTocar.IsNew)
+					sinTocar.CancelEdit();
+				else if (sinTocar != null && sinTocar.Row.RowState == DataRowState.Added)
+					sinTocar.Row.Delete();
+			}
+		}
+
+		protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+		{
+			if (!EsMono || DataSource == null)
+			{
+				base.OnUserAddedRow(e);
+				return;
+			}
+			// Sólo al entrar el usuario, no en los cambios de fila que provocan los de la lista.
+			if (_moviendo > 1)
+				return;
+			CurrencyManager cm = (CurrencyManager)BindingContext[DataSource, DataMember];
+			cm.AddNew();
+			_filaNueva = cm.Current as DataRowView;
+		}
+
+		protected override void OnRowEnter(DataGridViewCellEventArgs e)
+		{
+			if (!_mismaFila)
+				base.OnRowEnter(e);
+		}
+
+		protected override void OnRowLeave(DataGridViewCellEventArgs e)
+		{
+			if (!_mismaFila)
+				base.OnRowLeave(e);
+		}
+
+		/// <summary>
+		/// Mono borra con Supr las filas seleccionadas sin lanzar UserDeletingRow ni UserDeletedRow:
+		/// se borran aquí como en Windows.
+		/// </summary>
+		protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+		{
+			if (!EsMono || e.KeyCode != Keys.Delete || !AllowUserToDeleteRows || IsCurrentCellInEditMode || SelectedRows.Count == 0)
+				return base.ProcessDataGridViewKey(e);
+			List<DataGridViewRow> filas = new List<DataGridViewRow>();
+			foreach (DataGridViewRow fila in SelectedRows)
+			{
+				if (!fila.IsNewRow)
+					filas.Add(fila);
+			}
+			// Las filas que el borrado hace actuales no añaden elemento nuevo (OnUserAddedRow).
+			_moviendo++;
+			try
+			{
+				foreach (DataGridViewRow fila in filas)
+				{
+					DataGridViewRowCancelEventArgs borrando = new DataGridViewRowCancelEventArgs(fila);
+					OnUserDeletingRow(borrando);
+					if (borrando.Cancel)
+						continue;
+					if (DataSource != null)
+						BindingContext[DataSource, DataMember].RemoveAt(fila.Index);
+					else
+						Rows.Remove(fila);
+					OnUserDeletedRow(new DataGridViewRowEventArgs(fila));
+				}
+			}
+			finally
+			{
+				_moviendo--;
+			}
+			return true;
 		}
 		#endregion
 
