@@ -276,10 +276,10 @@ namespace Backend
         /// <summary>findNotificacionesTipo/{'id1','id2'}: the type details of those notifications (priority, labels).</summary>
         private Respuesta TiposDeNotificaciones(Peticion p, Destino d)
         {
-            var ids = Ids(d.Valores.FirstOrDefault()).Select(Entero).Where(x => x != null).Select(x => x.Value).ToArray();
+            var ids = Ids(d.Valores.FirstOrDefault()).ToArray();
             var filas = Bd.Consultar("SELECT nt.idnotificacion, td.idtipo, td.iddetalle, td.nomdetalle, t.color::text AS color, t.fijo, t.nomtipo "
                 + "FROM notificacionestipos nt JOIN tiponotificacion_detalle td ON td.iddetalle = nt.iddetalle LEFT JOIN tiponotificacion t ON t.idtipo = td.idtipo "
-                + "WHERE nt.idnotificacion = ANY(@p0) ORDER BY nt.idnotificacion, td.orden", ids);
+                + "WHERE nt.idnotificacion = ANY(@p0) ORDER BY nt.idnotificacion, td.orden", (object)ids);
             return Json(Lista<INotificacionesTipoProjection>(filas, null));
         }
         #endregion

@@ -8,11 +8,11 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Entities
     /// </summary>
     public class INotificacionesProjection : Entity
     {
-        public int? idnotificacion { get; set; }
+        public string idnotificacion { get; set; }
         public string mensaje { get; set; }
         public string descripcion { get; set; }
         public string tunombre { get; set; }
-        public int? idnotifdest { get; set; }
+        public string idnotifdest { get; set; }
         public string tipodest { get; set; }
     }
 
@@ -33,7 +33,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Entities
     /// </summary>
     public class INotificacionesTipoProjection : Entity
     {
-        public int? idnotificacion { get; set; }
+        public string idnotificacion { get; set; }
         public int? idtipo { get; set; }
         public int? iddetalle { get; set; }
         public string nomdetalle { get; set; }
