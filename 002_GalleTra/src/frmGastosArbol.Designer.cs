@@ -42,12 +42,12 @@ namespace GalleTra
             resources.ApplyResources(this.treeGridEx1, "treeGridEx1");
             this.treeGridEx1.AutoAjustarLineasTexto = false;
             this.treeGridEx1.BackColor = System.Drawing.SystemColors.ActiveCaption;
-            this.treeGridEx1.CampoJerarquia = "GAOCPos";
+            this.treeGridEx1.CampoJerarquia = "gaocpos";
             this.treeGridEx1.CampoJerarquiaEditable = false;
             this.treeGridEx1.CausesValidation = false;
             this.treeGridEx1.ClaseArbol = SYRIVO.TELVANOR.Plataforma.Controles.eClaseJerarquia.TamFijo;
             columnTreeGridEx1.Ancho = 170;
-            columnTreeGridEx1.Campo = "NOMGASTO";
+            columnTreeGridEx1.Campo = "nomgasto";
             columnTreeGridEx1.Check = false;
             columnTreeGridEx1.Editable = false;
             columnTreeGridEx1.Multilinea = false;
@@ -58,7 +58,7 @@ namespace GalleTra
             columnTreeGridEx1.ValorSiChk = null;
             columnTreeGridEx1.Visible = true;
             columnTreeGridEx2.Ancho = 90;
-            columnTreeGridEx2.Campo = "GAIMPELEG";
+            columnTreeGridEx2.Campo = "gaimpeleg";
             columnTreeGridEx2.Check = false;
             columnTreeGridEx2.Editable = false;
             columnTreeGridEx2.Multilinea = false;
@@ -69,7 +69,7 @@ namespace GalleTra
             columnTreeGridEx2.ValorSiChk = null;
             columnTreeGridEx2.Visible = false;
             columnTreeGridEx3.Ancho = 90;
-            columnTreeGridEx3.Campo = "SALDO";
+            columnTreeGridEx3.Campo = "saldo";
             columnTreeGridEx3.Check = false;
             columnTreeGridEx3.Editable = false;
             columnTreeGridEx3.Multilinea = false;
@@ -80,7 +80,7 @@ namespace GalleTra
             columnTreeGridEx3.ValorSiChk = null;
             columnTreeGridEx3.Visible = false;
             columnTreeGridEx4.Ancho = 100;
-            columnTreeGridEx4.Campo = "CODOPERACION";
+            columnTreeGridEx4.Campo = "codoperacion";
             columnTreeGridEx4.Check = false;
             columnTreeGridEx4.Editable = false;
             columnTreeGridEx4.Multilinea = false;
@@ -91,7 +91,7 @@ namespace GalleTra
             columnTreeGridEx4.ValorSiChk = null;
             columnTreeGridEx4.Visible = true;
             columnTreeGridEx5.Ancho = 200;
-            columnTreeGridEx5.Campo = "PRNOMBRE";
+            columnTreeGridEx5.Campo = "prnombre";
             columnTreeGridEx5.Check = false;
             columnTreeGridEx5.Editable = false;
             columnTreeGridEx5.Multilinea = false;
@@ -102,7 +102,7 @@ namespace GalleTra
             columnTreeGridEx5.ValorSiChk = null;
             columnTreeGridEx5.Visible = true;
             columnTreeGridEx6.Ancho = 220;
-            columnTreeGridEx6.Campo = "GAOBJETO";
+            columnTreeGridEx6.Campo = "gaobjeto";
             columnTreeGridEx6.Check = false;
             columnTreeGridEx6.Editable = false;
             columnTreeGridEx6.Multilinea = false;
@@ -113,7 +113,7 @@ namespace GalleTra
             columnTreeGridEx6.ValorSiChk = null;
             columnTreeGridEx6.Visible = true;
             columnTreeGridEx7.Ancho = 100;
-            columnTreeGridEx7.Campo = "GAIMPELEG";
+            columnTreeGridEx7.Campo = "gaimpeleg";
             columnTreeGridEx7.Check = false;
             columnTreeGridEx7.Editable = false;
             columnTreeGridEx7.Multilinea = false;
@@ -124,7 +124,7 @@ namespace GalleTra
             columnTreeGridEx7.ValorSiChk = null;
             columnTreeGridEx7.Visible = true;
             columnTreeGridEx8.Ancho = 0;
-            columnTreeGridEx8.Campo = "PRID";
+            columnTreeGridEx8.Campo = "prid";
             columnTreeGridEx8.Check = false;
             columnTreeGridEx8.Editable = false;
             columnTreeGridEx8.Multilinea = false;

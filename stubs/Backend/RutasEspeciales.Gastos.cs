@@ -19,6 +19,13 @@ namespace Backend
             rutas["PUT generico/gastos/agrupargastos"] = AgruparGastos;
             rutas["PUT generico/gastos/asignargastos"] = AsignarGastos;
             rutas["GET generico/proyectos/resumenGastos"] = ResumenGastosProyecto;
+            // gastos/visualizararbol/{cp}/{grupo} (frmGastosArbol): the documents of that group (GAOCGR) of the programme in tree
+            // order (GAOCPOS), each balance its eligible amount with its document type's sign (TDOPER); the form folds them.
+            rutas["GET generico/gastos/visualizararbol"] = (p, d) => Json(Lista<GastosArbol>(Bd.Consultar("SELECT g.gaid, COALESCE(td.tdnom || ' ', '') || g.ganumero AS nomgasto, "
+                + "g.gaimpeleg, g.gaimpeleg * COALESCE(td.tdoper, 1) AS saldo, g.gaocpos, g.gaobjeto, o.prnombre, o.cod_operacion AS codoperacion, COALESCE(g.estado, 0) AS estado, td.tdgrupo, td.tdnom, "
+                + "COALESCE(td.tdtipo, 0) AS tdtipo, COALESCE(td.tdoper, 1) AS tdoper FROM gastos g LEFT JOIN proyectos o ON o.prid = g.gaproyecto LEFT JOIN tdoccont td ON td.tdid = g.gatipodoc "
+                + "WHERE g.gaocgr = @p1 AND (o.cp = @p0 OR g.gamed IN (SELECT meid FROM medidas WHERE cp = @p0)) ORDER BY g.gaocpos, g.gaid",
+                Entero(d.Valores.ElementAtOrDefault(0)), Entero(d.Valores.ElementAtOrDefault(1))), null));
             rutas["GET generico/medidas/findMedidasProjectionByGeidEstruct"] = MedidasDeGestor;
             // medidas/findByGeid/{geid}: the action lines assigned to the manager (GESMED).
             rutas["GET generico/medidas/findByGeid"] = (p, d) => Json(Lista<Medidas>(Bd.Consultar("SELECT * FROM medidas WHERE meid IN (SELECT gmcmed FROM gesmed WHERE gmcgestor = @p0) ORDER BY menombre, meid",
@@ -30,7 +37,7 @@ namespace Backend
             rutas["GET generico/gastosaux/findByGastosAux"] = BuscarGastosAux;
             rutas["DELETE generico/gastosaux/borrarGastosAuxByIds"] = (p, d) =>
             {
-                Bd.Ejecutar("DELETE FROM gastosaux WHERE gaid = ANY(@p0)", Ids(p.Parametro("idList")).ToArray());
+                Bd.Ejecutar("DELETE FROM gastosaux WHERE gaid = ANY(@p0)", (object)Ids(p.Parametro("idList")).ToArray());
                 return Json(new List<Errores>());
             };
             rutas["PUT generico/gastosaux/cambiarEstado"] = (p, d) => CambiarGastosAux(p, "gaestado", "estado");
@@ -345,7 +352,7 @@ namespace Backend
         {
             var ids = Ids(p.Parametro("ids"));
             Bd.Ejecutar("UPDATE gastosaux SET gaestado = CASE WHEN COALESCE(gaimptot, 0) <> 0 AND ABS(COALESCE(eleg_inc, 0) + COALESCE(noeleg_inc, 0)) >= ABS(gaimptot) THEN 1 "
-                + "WHEN COALESCE(eleg_inc, 0) + COALESCE(noeleg_inc, 0) <> 0 THEN 2 ELSE 0 END WHERE COALESCE(gaestado, 0) NOT IN (4, 5) AND (cardinality(@p0::text[]) = 0 OR gaid = ANY(@p0))", ids.ToArray());
+                + "WHEN COALESCE(eleg_inc, 0) + COALESCE(noeleg_inc, 0) <> 0 THEN 2 ELSE 0 END WHERE COALESCE(gaestado, 0) NOT IN (4, 5) AND (cardinality(@p0::text[]) = 0 OR gaid = ANY(@p0))", (object)ids.ToArray());
             return Json(new List<Errores>());
         }
         #endregion
