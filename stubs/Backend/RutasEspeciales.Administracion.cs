@@ -62,6 +62,62 @@ namespace Backend
             rutas["PUT generico/gestores/updateGestor"] = GuardarGestor;
             rutas["GET generico/programas/findByTdiccionario"] = (p, d) => Json(Uno<Programas>(Bd.Consultar("SELECT p.* FROM programas p WHERE p.cp = @p0 "
                 + "AND (p.catregion IS NULL OR EXISTS (SELECT 1 FROM tdiccionario t WHERE t.id = p.catregion AND t.idtipo = @p1))", Entero(d.Valores.ElementAtOrDefault(0)), Entero(d.Valores.ElementAtOrDefault(1))).FirstOrDefault(), T("programas")));
+            // findAllByGestorNivel?idGestor&nivel (frmOperacionesGrid/Mant): the structures of that level linked (testructuraniveles) to a line the
+            // manager holds (gesmed); with no manager (0) all of that level.
+            rutas["GET generico/testructura/findAllByGestorNivel"] = (p, d) => Json(Lista<Estructura>(Bd.Consultar("SELECT t.* FROM testructura t WHERE t.nivel = @p1 AND (COALESCE(@p0, 0) = 0 OR EXISTS ("
+                + "SELECT 1 FROM testructuraniveles tn JOIN gesmed gm ON gm.gmcmed = tn.idmedida WHERE tn.nivel = t.id AND gm.gmcgestor = @p0)) ORDER BY t.orden, t.id", Entero(p.Parametro("idGestor")), Entero(p.Parametro("nivel"))), T("testructura")));
+            // indicmed/findTestructuraByIncindIngnid/{ingnid} (frmIndGenericosMant): the structures the indicator is assigned to (indic_med.intestruc).
+            rutas["GET generico/indicmed/findTestructuraByIncindIngnid"] = (p, d) => Json(Lista<Estructura>(Bd.Consultar("SELECT * FROM testructura WHERE id IN (SELECT intestruc FROM indic_med WHERE ingnid = @p0) ORDER BY corden, id",
+                Entero(d.Valores.ElementAtOrDefault(0))), T("testructura")));
+            // uscGestorPrograma's manager combos: the programme's managers holding the line (gesmed).
+            rutas["GET generico/gestores/findByCpAndMedida"] = (p, d) => Json(Lista<Gestores>(Bd.Consultar("SELECT g.* FROM gestores g WHERE g.cp = @p0 AND EXISTS (SELECT 1 FROM gesmed gm "
+                + "WHERE gm.gmcgestor = g.geid AND gm.gmcmed = @p1) ORDER BY g.gecod, g.geid", Entero(p.Parametro("cp")), Entero(p.Parametro("gmcmed"))), T("gestores")));
+            // ...of a programme of another node: the managers of the node and its descendants (and of its parent when asked), of the line if given.
+            rutas["GET generico/gestores/findByNodeDescAndParent"] = GestoresDelNodo;
+            rutas["GET generico/gestores/findNodeDescAndParentByMedidas"] = GestoresDelNodo;
+            // findGesmedProjectionByCP/{cp} | ByGeid/{geid} (frmLineasActuacionMant, frmGestoresMant): each manager-line link with both sides' fields;
+            // perfil is the lowest entity profile code the manager holds (1: executing body).
+            rutas["GET generico/gesmed/findGesmedProjectionByCP"] = (p, d) => GestoresGesmed("m.cp", d);
+            rutas["GET generico/gesmed/findGesmedProjectionByGeid"] = (p, d) => GestoresGesmed("gm.gmcgestor", d);
+            // findMedidasClasifProjectionByMeidAndIdtipo/{meid}/{idtipo} (frmLineasActuacionMant): the line's classifications of that type with their dictionary text.
+            rutas["GET generico/medidasclasif/findMedidasClasifProjectionByMeidAndIdtipo"] = (p, d) => Json(Lista<MedidasClasifProjection>(Bd.Consultar("SELECT mc.idmedida, mc.idtipo, mc.iddiccionario, t.codigot, t.descripcion "
+                + "FROM medidasclasif mc LEFT JOIN tdiccionario t ON t.id = mc.iddiccionario WHERE mc.idmedida = @p0 AND mc.idtipo = @p1 ORDER BY t.codigot, mc.iddiccionario",
+                Entero(d.Valores.ElementAtOrDefault(0)), Entero(d.Valores.ElementAtOrDefault(1))), null));
+            // obtenerOrganosEjecutoresComboDependencia?cp&idEmployee&idProfile (frmGestoresMant): the programme's executing bodies (entity profile
+            // code 1) on the nodes the user owns with that profile, or below them.
+            rutas["GET generico/gestores/obtenerOrganosEjecutoresComboDependencia"] = (p, d) => Json(Lista<Gestores>(Bd.Consultar("WITH RECURSIVE abajo AS (SELECT ep.fknode AS id FROM employeeprofile ep "
+                + "WHERE ep.fkemployee = @p1 AND ep.fkprofile = @p2 AND ep.owner UNION SELECT n.id FROM node n JOIN abajo a ON n.fkparent = a.id) SELECT g.* FROM gestores g WHERE g.cp = @p0 "
+                + "AND g.idnodefw3940 IN (SELECT id FROM abajo) AND EXISTS (SELECT 1 FROM gestperfil gp JOIN perfilentidad pe ON pe.perfe_id = gp.perfe_id WHERE gp.geid = g.geid AND pe.perfe_cod = 1) ORDER BY g.genombre, g.geid",
+                Entero(p.Parametro("cp")), Entero(p.Parametro("idEmployee")), Entero(p.Parametro("idProfile"))), T("gestores")));
+            rutas["GET generico/gestdirec/findAllByGestor"] = (p, d) => Json(Lista<GestDirec>(Bd.Consultar("SELECT * FROM gestdirec WHERE gdges = @p0 ORDER BY gdid", Entero(d.Valores.ElementAtOrDefault(0))), T("gestdirec")));
+            rutas["GET generico/tmunicipios/byProvinciaId"] = (p, d) => Json(Lista<Municipios>(Bd.Consultar("SELECT * FROM tmunicipios WHERE tmcprov = @p0 ORDER BY tmnombre", d.Valores.ElementAtOrDefault(0)), T("tmunicipios")));
+            // findByOwner/{fkEmployee}/{fkProfile} (frmUsuariosAsignNodo): the nodes the employee owns with that profile.
+            rutas["GET fw3940/node/findByOwner"] = (p, d) => Json(Lista<Nodo>(Bd.Consultar("SELECT n.* FROM node n WHERE EXISTS (SELECT 1 FROM employeeprofile ep WHERE ep.fknode = n.id AND ep.fkemployee = @p0 "
+                + "AND ep.fkprofile = @p1 AND ep.owner) ORDER BY n.id", Entero(d.Valores.ElementAtOrDefault(0)), Entero(d.Valores.ElementAtOrDefault(1))), T("node")));
+            // przona/province/{cp} (frmOperacionesMant): the provinces of the programme's zones.
+            rutas["GET generico/przona/province"] = (p, d) => Json(Lista<Provincia>(Bd.Consultar("SELECT * FROM province WHERE id::text IN (SELECT pzcprov FROM przona WHERE cp = @p0) ORDER BY name",
+                Entero(d.Valores.ElementAtOrDefault(0))), T("province")));
+            rutas["GET generico/tcomarcas/findByProvincia"] = (p, d) => Json(Lista<Comarcas>(Bd.Consultar("SELECT * FROM tcomarcas WHERE tccprovincia = @p0 ORDER BY tcnombre", d.Valores.ElementAtOrDefault(0)), T("tcomarcas")));
+            // findByProfileAndProcessNumber/{idProfile}/{processNumber} (frmTransitar, frmProgramasCrear): the profile's permissions on the units of that process.
+            rutas["GET fw3940/elementProfile/findByProfileAndProcessNumber"] = (p, d) => Json(Lista<PermissionProfile>(Bd.Consultar("SELECT e.* FROM elementprofile e JOIN securityunit s ON s.id = e.fksecurityunit "
+                + "WHERE e.fkprofile = @p0 AND s.processnumber = @p1 ORDER BY e.id", Entero(d.Valores.ElementAtOrDefault(0)), Entero(d.Valores.ElementAtOrDefault(1))), T("elementprofile")));
+        }
+
+        private Respuesta GestoresGesmed(string columna, Destino d)
+        {
+            return Json(Lista<GestoresGesmed>(Bd.Consultar("SELECT gm.gmcgestor AS idgestor, gm.gmcmed AS idmed, gm.gmfinicial, gm.gmffinal, gm.gmpublicacion, g.gecod, g.geref, g.genombre, g.geobs, g.externo, "
+                + "g.geconectado, g.gecodfondos, g.gedestfondos, g.tipo, g.gefiltroconta, g.infnuevapublicable, COALESCE((SELECT MIN(pe.perfe_cod) FROM gestperfil gp JOIN perfilentidad pe "
+                + "ON pe.perfe_id = gp.perfe_id WHERE gp.geid = g.geid), g.perfil) AS perfil, m.orden, m.mecodt, m.menombre, m.mecodfondos, m.mecodconta, m.metasacofinan, m.formafinanciacion, m.estructura "
+                + "FROM gesmed gm JOIN gestores g ON g.geid = gm.gmcgestor JOIN medidas m ON m.meid = gm.gmcmed WHERE " + columna + " = @p0 ORDER BY m.orden, m.mecodt, g.gecod",
+                Entero(d.Valores.ElementAtOrDefault(0))), null));
+        }
+
+        private Respuesta GestoresDelNodo(Peticion p, Destino d)
+        {
+            return Json(Lista<Gestores>(Bd.Consultar("WITH RECURSIVE abajo AS (SELECT id FROM node WHERE id = @p1 UNION SELECT n.id FROM node n JOIN abajo a ON n.fkparent = a.id) "
+                + "SELECT g.* FROM gestores g WHERE g.cp = @p0 AND (g.idnodefw3940 IN (SELECT id FROM abajo) OR (@p2 AND g.idnodefw3940 = (SELECT fkparent FROM node WHERE id = @p1))) "
+                + "AND (@p3::int IS NULL OR EXISTS (SELECT 1 FROM gesmed gm WHERE gm.gmcgestor = g.geid AND gm.gmcmed = @p3)) ORDER BY g.gecod, g.geid",
+                Entero(p.Parametro("cp")), Entero(p.Parametro("idNode")), "true".Equals(p.Parametro("parent"), StringComparison.OrdinalIgnoreCase), Entero(p.Parametro("meid"))), T("gestores")));
         }
 
         /// <summary>

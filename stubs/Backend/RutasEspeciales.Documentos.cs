@@ -34,7 +34,15 @@ namespace Backend
                 "SELECT * FROM proydocumento WHERE iddoc = @p0 AND (@p1::int IS NULL OR COALESCE(borrado, 0) = @p1) AND (@p2::text IS NULL OR docreferencia = @p2) ORDER BY id",
                 d.Valores.ElementAtOrDefault(0), Entero(d.Valores.ElementAtOrDefault(1)), d.Valores.ElementAtOrDefault(2)), T("proydocumento")));
             rutas["PUT generico/proydocumento/asignar"] = AsignarDocumento;
+            // findIDocAnexosByDocidasigAndDocasignacionAndIdrol?docidasig&docasignacion&idrol (frmGestoresMant, frmIndGenericosMant): the element's
+            // documents not deleted whose type the role may see, as numeroDocumentosPermisos counts them.
+            rutas["GET generico/proydocumento/findIDocAnexosByDocidasigAndDocasignacionAndIdrol"] = (p, d) => Json(Lista<IDocAnexos>(Bd.Consultar("SELECT pd.* FROM proydocumento pd JOIN tipodocumento t ON t.ttdid = pd.doctipo "
+                + "WHERE pd.docidasig = @p0 AND pd.docasignacion = @p1 AND COALESCE(pd.borrado, 0) = 0 AND (t.idrol IS NULL OR t.idrol = @p2 OR EXISTS (SELECT 1 FROM tipodocumento_roles r WHERE r.idtipodocumento = t.ttdid AND r.idrol = @p2)) ORDER BY pd.id",
+                p.Parametro("docidasig"), Entero(p.Parametro("docasignacion")), Entero(p.Parametro("idrol"))), T("proydocumento")));
             rutas["POST generico/tipodocumento/crearTipoDocumento"] = CrearTipoDocumento;
+            // findAllByCpIdUbicacion/{cp}/{ubicacion} (frmTipoValidacionMant): the document types of that location the programme may use.
+            rutas["GET generico/tipodocumento/findAllByCpIdUbicacion"] = (p, d) => Json(Lista<TipoDocumento>(Bd.Consultar("SELECT * FROM tipodocumento WHERE ttdubicacion = @p1 AND (cp = @p0 OR cp IS NULL) ORDER BY ttdnombre",
+                Entero(d.Valores.ElementAtOrDefault(0)), Entero(d.Valores.ElementAtOrDefault(1))), T("tipodocumento")));
             rutas["GET generico/tipodocumento/hayDocumentosUbicacionPerfil"] = (p, d) => Json(new NumeroDeDocumentos
             {
                 numero = Convert.ToInt32(Bd.Valor("SELECT COUNT(*) FROM tipodocumento WHERE ttdubicacion = @p0 AND (cp = @p1 OR cp IS NULL)",
@@ -50,6 +58,13 @@ namespace Backend
                 "SELECT * FROM contratosaux WHERE cp = @p0 AND (@p1::int IS NULL OR estado = @p1) AND (@p2::int IS NULL OR idges = @p2) AND (@p3::text IS NULL OR idproyecto = @p3) ORDER BY cod_contrato, idcont",
                 Entero(p.Parametro("cp")), Entero(p.Parametro("estId")), Entero(p.Parametro("idGest") ?? p.Parametro("idges")), string.IsNullOrEmpty(p.Parametro("idProy")) ? null : p.Parametro("idProy")), T("contratosaux")));
             rutas["POST generico/contratos/asignarContratos"] = AsignarContratos;
+            // frmImpContratosGrid: the imported contracts of idList set to a state, or deleted; and the contracts assigned from one (idcontratoaux).
+            rutas["PUT generico/contratosaux/cambiarEstado"] = (p, d) => { Bd.Ejecutar("UPDATE contratosaux SET estado = @p0 WHERE idcont = ANY(@p1)", Entero(p.Parametro("estado")), Ids(p.Parametro("idList")).ToArray()); return Respuesta.Json("[]"); };
+            rutas["DELETE generico/contratosaux/borrarContratosAuxByIds"] = (p, d) => { Bd.Ejecutar("DELETE FROM contratosaux WHERE idcont = ANY(@p0)", (object)Ids(p.Parametro("idList")).ToArray()); return Respuesta.Json("[]"); };
+            rutas["GET generico/contratos/findcontratosbyidaux"] = (p, d) => Json(Lista<Contratos>(Bd.Consultar("SELECT * FROM contratos WHERE idcontratoaux = @p0 ORDER BY idcont", d.Valores.ElementAtOrDefault(0)), T("contratos")));
+            // findAllContratosoper?idContrato (frmContratosMant): the contract's operations, with the contract and operation read by their keys.
+            rutas["GET generico/contratosoper/findAllContratosoper"] = (p, d) => Json(Lista<ContratosOper>(Bd.Consultar("SELECT co.*, co.idcont AS contratos, co.idoper AS proyectos FROM contratos_oper co "
+                + "WHERE co.idcont = @p0 ORDER BY co.idoper", p.Parametro("idContrato")), null));
             rutas["POST generico/contratos/creaContrato"] = CrearContrato;
         }
 

@@ -16,8 +16,16 @@ namespace Backend
             rutas["GET generico/gastos/calcularsumaporoperacion"] = SumaPorOperacion;
             rutas["GET generico/proyecgastos/calcTotalesByOPeracion"] = TotalesPorOperacion;
             rutas["GET generico/subvenciones/findSubvenciones"] = Subvenciones;
+            // carga|delete?idList=a,b (frmSubvencionesAsist, frmSubvencionesGrid): the aid schemes of those ids (the grids' ID) read, or deleted (no errors).
+            rutas["GET generico/subvenciones/carga"] = (p, d) => Json(Lista<Subvencion>(Bd.Consultar("SELECT * FROM tregimenayudas WHERE id::text = ANY(@p0) OR idregimen = ANY(@p0) ORDER BY numayuda", (object)Ids(p.Parametro("idList")).ToArray()), T("tregimenayudas")));
+            rutas["DELETE generico/subvenciones/delete"] = (p, d) => { Bd.Ejecutar("DELETE FROM tregimenayudas WHERE id::text = ANY(@p0) OR idregimen = ANY(@p0)", (object)Ids(p.Parametro("idList")).ToArray()); return Respuesta.Json("[]"); };
+            // organismosRelacionados?id&nggestor (frmSubvencionesMant): the managers of the scheme's lines of action (tregimenfondos.idges), only the given one if not 0.
+            rutas["GET generico/subvenciones/organismosRelacionados"] = (p, d) => Json(Lista<SubvencionOrganismosRelacionados>(Bd.Consultar("SELECT DISTINCT g.geid, g.gecod, g.genombre FROM tregimenfondos f "
+                + "JOIN tregimenayudas r ON r.idregimen = f.idregimen JOIN gestores g ON g.geid = f.idges WHERE (r.id::text = @p0 OR r.idregimen = @p0) AND (@p1::int IS NULL OR @p1 = 0 OR f.idges = @p1) ORDER BY g.gecod, g.geid",
+                p.Parametro("id"), Entero(p.Parametro("nggestor"))), null));
             rutas["GET generico/terceros/relacionesEnCP"] = (p, d) => Json(Uno<Recuentos>(RelacionesTercero(p), null));
             rutas["GET generico/terceros/papelesEnCP"] = PapelesTercero;
+            rutas["GET generico/terceros/findListByPapelCP"] = TercerosPorPapel;
             // terceros/{id}: TerceroRepository.Cargar and CargarView read this same reply; the rest of the base path is plain CRUD.
             rutas["GET generico/terceros"] = (p, d) => d.Valores.Count == 1 ? Tercero(d.Valores[0]) : null;
             // Crear (POST terceros) and Actualizar (PUT terceros/{id}) send the flat Tercero and read back that same TerceroGetFull.
@@ -47,6 +55,18 @@ namespace Backend
             // CSOXEstructura/{cp}[?ids]: the programme's CSO requests (frmCSOGrid), or only those of the ids.
             rutas["GET generico/cso/CSOXEstructura"] = (p, d) => Json(Lista<CSOEstructura>(Bd.Consultar("SELECT * FROM cso WHERE cp = @p0 AND (@p1::text[] IS NULL OR idcso = ANY(@p1)) ORDER BY idcsofondos",
                 Entero(d.Valores.ElementAtOrDefault(0)), p.Parametro("ids") == null ? null : Ids(p.Parametro("ids")).ToArray()), T("cso")));
+            // frmCSOMant: the request's links of a kind (csoclasif.tipo) as its grids show them ("code.-description"): operation types
+            // (tdiccionario) and priorities (testructura), and its management methods.
+            rutas["GET generico/csoclasif/findAllByTdiccionario"] = (p, d) => Json(Lista<CSOClasif>(Bd.Consultar("SELECT c.idclasif AS id, CONCAT(t.codigot, '.-', t.descripcion) AS descripcion "
+                + "FROM csoclasif c JOIN tdiccionario t ON t.id = c.idclasif WHERE c.idcso = @p0 AND c.tipo = @p1 ORDER BY t.codigot, c.idclasif", d.Valores.ElementAtOrDefault(0), Entero(d.Valores.ElementAtOrDefault(1))), null));
+            rutas["GET generico/csoclasif/findIdDescripcionCsoclasif"] = (p, d) => Json(Lista<CSOClasif>(Bd.Consultar("SELECT c.idclasif AS id, CONCAT(e.codigo, '.-', e.descripcion) AS descripcion "
+                + "FROM csoclasif c JOIN testructura e ON e.id = c.idclasif WHERE c.idcso = @p0 AND c.tipo = @p1 ORDER BY e.codigo, c.idclasif", d.Valores.ElementAtOrDefault(0), Entero(d.Valores.ElementAtOrDefault(1))), null));
+            rutas["GET generico/tmetodogestion/findAllByCSO"] = (p, d) => Json(Lista<MetodoGestionXCso>(Bd.Consultar("SELECT m.nombre, m.codcontab, m.idmetodo, m.es_de_ayudas AS esdeayudas FROM csoclasif c "
+                + "JOIN tmetodogestion m ON m.idmetodo = c.idclasif WHERE c.tipo = @p0 AND c.idcso = @p1 ORDER BY m.nombre", Entero(d.Valores.ElementAtOrDefault(0)), d.Valores.ElementAtOrDefault(1)), null));
+            // The operations selected under a request (proyectos.id_criterioseleccion: its idcsofondos, or its idcso).
+            rutas["GET generico/proyectos/findAllByCSO"] = (p, d) => Json(Uno<Proyectos>(Bd.Consultar("SELECT p.* FROM proyectos p WHERE p.id_criterioseleccion = @p0 "
+                + "OR p.id_criterioseleccion IN (SELECT idcsofondos FROM cso WHERE idcso = @p0) ORDER BY p.prid", d.Valores.ElementAtOrDefault(0)).FirstOrDefault(), T("proyectos")));
+            rutas["GET generico/proyectos/findAllByidCSOFondos"] = (p, d) => Json(Lista<Proyectos>(Bd.Consultar("SELECT * FROM proyectos WHERE id_criterioseleccion = @p0 ORDER BY prid", d.Valores.ElementAtOrDefault(0)), T("proyectos")));
             rutas["GET generico/gastos/buscargastosconsumatorio"] = GastosConSumatorio;
             rutas["GET generico/subvenciones/resumenCalculos"] = CalculosSubvencion;
             // frmProyectosMant: the project has a control whose population is closed (as frmProyectosAsist's own SQL asks).
@@ -186,6 +206,20 @@ namespace Backend
             if ((int)r["deudores"] > 0) papeles.Add(Papel.DEUDORES.ToString());
             if ((int)r["personal"] > 0) papeles.Add(Papel.PERSONAL.ToString());
             return Json(new Papeles { papeles = papeles.ToArray() });
+        }
+
+        /// <summary>findListByPapelCP?papel&amp;cp (frmTercerosGrid): the third parties with that role in the programme, by the relations papelesEnCP reads.</summary>
+        private Respuesta TercerosPorPapel(Peticion p, Destino d)
+        {
+            var papeles = new Dictionary<string, string>
+            {
+                { Papel.BENEFICIARIOS.ToString(), "EXISTS (SELECT 1 FROM proyectos o WHERE o.id_benef_ayuda = t.id AND o.cp = @p0) OR EXISTS (SELECT 1 FROM proyec_gastos pg WHERE pg.id_benef = t.id AND pg.cp = @p0)" },
+                { Papel.ADJUDICATARIOS.ToString(), "EXISTS (SELECT 1 FROM contratos c WHERE c.idadjudicatario = t.id AND c.cp = @p0)" },
+                { Papel.DEUDORES.ToString(), "EXISTS (SELECT 1 FROM deudores de JOIN medidas m ON m.meid = de.idmed WHERE de.idbeneficiario = t.id AND m.cp = @p0)" },
+                { Papel.PERSONAL.ToString(), "EXISTS (SELECT 1 FROM personal pe WHERE pe.idpersona = t.id)" }
+            };
+            var condicion = papeles.TryGetValue(p.Parametro("papel") ?? "", out var c) ? c : "FALSE";
+            return Json(Lista<TerceroGet>(Bd.Consultar("SELECT * FROM proypromotores t WHERE " + condicion + " ORDER BY t.id", Entero(p.Parametro("cp"))), T("proypromotores")));
         }
 
         /// <summary>

@@ -52,6 +52,32 @@ namespace Backend
             rutas["POST generico/transicion"] = (p, d) => d.Valores.Count == 1 && rutas.TryGetValue("POST generico/transicion/" + d.Valores[0], out var f)
                 ? f(p, new Destino { Ruta = d.Ruta + "/" + d.Valores[0], Valores = new List<string>(), Llamadas = d.Llamadas, Repositorio = d.Repositorio }) : null;
             rutas["GET generico/testadosinf/testadosParaTransitar"] = EstadosParaTransitar;
+            // findAllActivosByCp/{cp}: the programme's states of each element kind whose state is active; cargarCombos: the active answer values.
+            rutas["GET generico/testadosinf/findAllActivosByCp"] = (p, d) => Json(Lista<EstadosInf>(Bd.Consultar("SELECT i.* FROM testados_inf i WHERE i.cp = @p0 AND EXISTS (SELECT 1 FROM testados_prog e "
+                + "WHERE e.id = i.idestado AND e.cp = i.cp AND COALESCE(e.activo, 1) = 1) ORDER BY i.idinf, i.idestado", Entero(d.Valores.ElementAtOrDefault(0))), T("testados_inf")));
+            rutas["GET generico/ttiporespuestadet/cargarCombos"] = (p, d) => Json(Lista<TipoRespuestaDetCombo>(Bd.Consultar("SELECT id, idgrupo, valor FROM ttiporespuestadet WHERE COALESCE(activo, 1) = 1 ORDER BY idgrupo, id"), null));
+            // frmListasGrid: the programme's lists (only those of the ids when given); delete/{idProceso}/{idLista} deletes the list by its own id.
+            rutas["GET generico/lista/findListasByCP"] = (p, d) => Json(Lista<GridLista>(Bd.Consultar("SELECT * FROM lista WHERE cp = @p0 AND (@p1::text[] IS NULL OR idlista::text = ANY(@p1)) ORDER BY idlista",
+                Entero(d.Valores.ElementAtOrDefault(0)), p.Parametro("ids") == null ? null : Ids(p.Parametro("ids")).ToArray()), null));
+            rutas["DELETE generico/lista/delete"] = (p, d) => { Bd.Ejecutar("DELETE FROM lista WHERE idlista = @p0", Entero(d.Valores.ElementAtOrDefault(1))); return Respuesta.Json("[]"); };
+            // hayListasUbicacionPerfil/{tipoInformacion}/{cp}/{idrol} (the Listas buttons): the programme's lists of that location the role may consult.
+            rutas["GET generico/lista/hayListasUbicacionPerfil"] = (p, d) => Json(new NumeroDeListas { numero = Convert.ToInt32(Bd.Valor("SELECT COUNT(*) FROM lista l WHERE l.ubicacion = @p0 AND l.cp = @p1 "
+                + "AND (l.idproceso IS NULL OR EXISTS (SELECT 1 FROM tpermisos pe WHERE pe.idtipo = l.idproceso AND pe.idrol = @p2 AND pe.consulta = 1))",
+                Entero(d.Valores.ElementAtOrDefault(0)), Entero(d.Valores.ElementAtOrDefault(1)), Entero(d.Valores.ElementAtOrDefault(2)))) });
+            // A question's conditions (listacondic: pregunta depends on iditem answering valor), with the item they depend on:
+            // preguntasDependencia/{idlista}/{pregunta} (frmPreguntaDependenciasMant), listaCondicXListaDet/{idlista}/{pregunta} (frmListaRespuestaMant).
+            rutas["GET generico/listadet/preguntasDependencia"] = (p, d) => Json(Lista<PreguntaDependenciaProjection>(Bd.Consultar("SELECT c.idlistacondic AS id, c.idlista, c.iditem, ld.orden, ld.texto, c.valor, "
+                + "ld.tiporespuesta, ld.tamanocampo, c.activo FROM listacondic c LEFT JOIN listadet ld ON ld.idlista = c.idlista AND ld.iditem = c.iditem WHERE c.idlista = @p0 AND c.pregunta = @p1 ORDER BY ld.orden, c.iditem",
+                Entero(d.Valores.ElementAtOrDefault(0)), Entero(d.Valores.ElementAtOrDefault(1))), null));
+            rutas["GET generico/listadet/listaCondicXListaDet"] = (p, d) => Json(Lista<ListaCondicDetalle>(Bd.Consultar("SELECT c.idlista AS idlistapadre, c.pregunta, c.iditem AS iditempadre, ld.orden AS ordenpadre, "
+                + "ld.texto AS textopadre, c.valor AS respuestaesperada FROM listacondic c LEFT JOIN listadet ld ON ld.idlista = c.idlista AND ld.iditem = c.iditem WHERE c.idlista = @p0 AND c.pregunta = @p1 ORDER BY ld.orden, c.iditem",
+                Entero(d.Valores.ElementAtOrDefault(0)), Entero(d.Valores.ElementAtOrDefault(1))), null));
+            // ListaDetRepository.Actualizar sends update/{iditem}/{idlista}: the question updated as the base path keys it (idlista, iditem).
+            rutas["PUT generico/listadet/update"] = (p, d) =>
+            {
+                p.Segmentos = new List<string> { "generico", "listadet", d.Valores.ElementAtOrDefault(1), d.Valores.ElementAtOrDefault(0) };
+                return servidor.Crud.Atender(p);
+            };
             // frmTransicionEnviosGrid: the transitions of the programme sent from a state (by a manager, or any when none is given).
             rutas["GET generico/transicion/findByCpEstadoGestor"] = (p, d) => Json(Lista<Transicion>(Bd.Consultar("SELECT * FROM transicion WHERE cp = @p0 AND estadoinicial = @p1 "
                 + "AND (@p2::int IS NULL OR idgestor = @p2) ORDER BY fecha DESC, numero", Entero(p.Parametro("cp")), Entero(p.Parametro("estadoInicial")), Entero(p.Parametro("idGestor"))), T("transicion")));
