@@ -16,6 +16,7 @@ using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using Xunit;
+using static GalleTra.Tests.Pantallas;
 
 namespace GalleTra.Tests
 {
@@ -32,61 +33,7 @@ namespace GalleTra.Tests
         public AreaATests(BaseDatosFixture fixture)
         {
             bd = fixture;
-            fixture.ServirBackend();
-            // A session signed in a moment ago (no token refresh), in the seeded user's context.
-            VarGlobal.valoresKeyCloack = VarGlobal.valoresKeyCloack ?? new ValoresKeyCloack();
-            VarGlobal.valoresKeyCloack.refresco = DateTime.Now;
-            VarGlobal.valoresKeyCloack.KCResponseCompleto = VarGlobal.valoresKeyCloack.KCResponseCompleto ?? new KeycloackResponse { access_token = "prueba" };
-            VarGlobal.nGUsuario = 1;
-            VarGlobal.nGPrograma = 1;
-            VarGlobal.nGFondo = 1;
-            VarGlobal.nGRol = 1;
-            VarGlobal.nGNodo = 1;
-            VarGlobal.Idioma = 1;
-            VarGlobal.EmployeeFrw3940 = new UsuariosRepository().ConsultarEmployeePorIdemployee("1");
-            VarGlobal.programa = new ProgramasRepository().CargarPorCp("1");
-            RolesHelper.EstadosRol(VarGlobal.nGRol);
-            // The program runs on Spanish Windows: numbers and dates in the screens follow es-ES.
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
-        }
-
-        /// <summary>
-        /// Runs a user step with a watcher that closes any message the program puts up (IAMessageForm /
-        /// IAErroresForm, modal) and records unhandled exceptions, so a message fails the test (with its text) instead of blocking it.
-        /// </summary>
-        private static void SinMensajes(Action paso)
-        {
-            var mensajes = new List<string>();
-            using (var vigia = new System.Windows.Forms.Timer { Interval = 300 })
-            {
-                vigia.Tick += (o, e) =>
-                {
-                    foreach (Form abierto in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (abierto is IAMessageForm || abierto is IAErroresForm)
-                        {
-                            mensajes.Add(Textos(abierto));
-                            abierto.DialogResult = DialogResult.Cancel;
-                            abierto.Close();
-                        }
-                    }
-                };
-                // An exception the screen leaves unhandled (Mono ends the application on it when nobody listens).
-                System.Threading.ThreadExceptionEventHandler excepcion = (o, e) => mensajes.Add(e.Exception.ToString());
-                Application.ThreadException += excepcion;
-                vigia.Start();
-                try
-                {
-                    paso();
-                    Application.DoEvents();
-                }
-                finally
-                {
-                    vigia.Stop();
-                    Application.ThreadException -= excepcion;
-                }
-            }
-            Assert.True(mensajes.Count == 0, "The screen showed: " + string.Join(" | ", mensajes));
+            fixture.IniciarSesion();
         }
 
         /// <summary>Opens the screen (Show runs its Load).</summary>
@@ -95,44 +42,10 @@ namespace GalleTra.Tests
             SinMensajes(form.Show);
         }
 
-        /// <summary>A control of the screen, by its field name.</summary>
-        private static T Control<T>(Form form, string nombre)
-        {
-            for (Type t = form.GetType(); t != null; t = t.BaseType)
-            {
-                var campo = t.GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (campo != null)
-                    return (T)campo.GetValue(form);
-            }
-            throw new ArgumentException(nombre);
-        }
-
         /// <summary>The maintenance form's Aceptar button, as the user presses it.</summary>
         private static void PulsarAceptar(WinBaseMant mant)
         {
             SinMensajes(() => typeof(WinBaseMant).GetMethod("btnAceptar_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(mant, new object[] { mant, EventArgs.Empty }));
-        }
-
-        private static string Textos(Control control)
-        {
-            return string.Join(" ", new[] { control.Text }.Concat(control.Controls.Cast<Control>().Select(Textos)).Where(t => !string.IsNullOrWhiteSpace(t)));
-        }
-
-        /// <summary>The grid's rows as the user sees them, one column.</summary>
-        private static string[] Columna(WinBaseGrid grid, string columna)
-        {
-            return grid.Grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[columna].Value)).ToArray();
-        }
-
-        /// <summary>Runs a statement on the test's own connection (rows the screens must then show).</summary>
-        private void Sql(string sql)
-        {
-            using (var con = bd.ConexionDirecta())
-            using (var cmd = con.CreateCommand())
-            {
-                cmd.CommandText = sql;
-                cmd.ExecuteNonQuery();
-            }
         }
 
         [Fact]
@@ -201,7 +114,7 @@ namespace GalleTra.Tests
                 Assert.NotNull(grid.Grid.DataSource);
             }
             // Añadir, cambiar y borrar una regla de validación de operaciones.
-            Sql("INSERT INTO TIPOINFORMACION (ID, NOMBRE, ACTIVO, ORDEN) VALUES (8401, 'Operaciones', TRUE, 1)");
+            bd.Sql("INSERT INTO TIPOINFORMACION (ID, NOMBRE, ACTIVO, ORDEN) VALUES (8401, 'Operaciones', TRUE, 1)");
             using (var mant = new frmTipoValidacionMant(0, false))
             {
                 Abrir(mant);
@@ -246,9 +159,9 @@ namespace GalleTra.Tests
             }
             // The programme's options as its maintenance screen saves them (the seed leaves MOSTRARIBAN empty and
             // CONFIGURACION with 10 of its 13 positions).
-            Sql("UPDATE PROGRAMAS SET MOSTRARIBAN = COALESCE(MOSTRARIBAN, FALSE), CONFIGURACION = RPAD(CONFIGURACION, 13, '0') WHERE CP = 1");
+            bd.Sql("UPDATE PROGRAMAS SET MOSTRARIBAN = COALESCE(MOSTRARIBAN, FALSE), CONFIGURACION = RPAD(CONFIGURACION, 13, '0') WHERE CP = 1");
             // Configuración: a default body for a profile chosen in its dialog, and the spending option, saved with the programme.
-            Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, GEREF, CP) VALUES (8901, 'G91', 'Organismo por defecto', 'REF91', 1);"
+            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, GEREF, CP) VALUES (8901, 'G91', 'Organismo por defecto', 'REF91', 1);"
                 + "INSERT INTO GESTPERFIL (GPID, GEID, PERFE_ID) VALUES (8901, 8901, 1)");
             using (var mant = new frmProgramasMant(1))
             {
@@ -266,7 +179,7 @@ namespace GalleTra.Tests
             Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM PROGGESTPERFIL WHERE CP = 1 AND GEID = 8901 AND PERFE_ID = 1")));
             Assert.Equal("1", bd.Valor("SELECT VALOR FROM PROGRAMASCONFIG WHERE CP = 1 AND IDCLAVE = 'usoPotencialGastos'"));
             // Definir programa: the programme's general data, region category, security scheme and users' action saved.
-            Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CLAVE, DESCRIPCION, ACTIVO, CP) VALUES (8901, 75, 'Jerarquico', 'Jerarquico', 1, 1), (8902, 76, 'Ver', 'Ver', 1, 1), (8903, 76, 'Activo', 'Activo', 1, 1), (8904, 32, 'Mas desarrollada', 'Region mas desarrollada', 1, 1)");
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CLAVE, DESCRIPCION, ACTIVO, CP) VALUES (8901, 75, 'Jerarquico', 'Jerarquico', 1, 1), (8902, 76, 'Ver', 'Ver', 1, 1), (8903, 76, 'Activo', 'Activo', 1, 1), (8904, 32, 'Mas desarrollada', 'Region mas desarrollada', 1, 1)");
             using (var crear = new frmProgramasCrear())
             {
                 Abrir(crear);
@@ -318,7 +231,7 @@ namespace GalleTra.Tests
                 Assert.Contains("EJE1", Columna(grid, "CODIGO_NIVEL"));
             }
             // Añadir: an axis (level 1) and an objective contributing to it (level 2); the objective renamed, then deleted from the grid.
-            Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGON, CLAVE, DESCRIPCION, ACTIVO, CP) VALUES (8741, 74, 1, 'Eje', 'Eje', 1, 1), (8742, 74, 2, 'Objetivo', 'Objetivo', 1, 1), (8743, 74, 3, 'Prioridad', 'Prioridad', 1, 1)");
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGON, CLAVE, DESCRIPCION, ACTIVO, CP) VALUES (8741, 74, 1, 'Eje', 'Eje', 1, 1), (8742, 74, 2, 'Objetivo', 'Objetivo', 1, 1), (8743, 74, 3, 'Prioridad', 'Prioridad', 1, 1)");
             Func<string, int, string, int> crear = (codigo, nivel, contribuye) =>
             {
                 using (var mant = new frmEstructuraProgramaMant(0))
@@ -364,7 +277,7 @@ namespace GalleTra.Tests
                 Assert.NotNull(grid.Grid.DataSource);
             }
             // Añadir: a line under a priority (its objective, the priority's parent, comes with it).
-            Sql("INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (8711, 'OE1', 'Objetivo de prueba', 1, 2, 1, 1), (8712, 'P1', 'Prioridad de prueba', 1, 3, 1, 1);"
+            bd.Sql("INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (8711, 'OE1', 'Objetivo de prueba', 1, 2, 1, 1), (8712, 'P1', 'Prioridad de prueba', 1, 3, 1, 1);"
                 + "INSERT INTO TESTRUCTURANIVELES (ID, NIVELID, NIVEL, NIVEL_PADRE) VALUES (8711, 8711, 8712, 8711)");
             using (var mant = new frmLineasActuacionMant(VarGlobal.nGPrograma, 0))
             {
@@ -378,7 +291,7 @@ namespace GalleTra.Tests
             }
             Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM MEDIDAS WHERE MECODT = 'L87' AND MENOMBRE = 'Linea de prueba' AND CP = 1")));
             // An existing line (linked to its priority and objective as the screen reads them) opens with them and is renamed.
-            Sql("INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP) VALUES (8713, 'L88', 'Linea guardada', 1);"
+            bd.Sql("INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP) VALUES (8713, 'L88', 'Linea guardada', 1);"
                 + "INSERT INTO TESTRUCTURANIVELES (ID, NIVELID, NIVEL, NIVEL_PADRE, IDMEDIDA) VALUES (8790, 8790, 8712, 8711, 8713)");
             using (var mant = new frmLineasActuacionMant(VarGlobal.nGPrograma, 8713))
             {
@@ -407,7 +320,7 @@ namespace GalleTra.Tests
                 Assert.NotNull(grid.Grid.DataSource);
             }
             // Añadir, renombrar y borrar un indicador del tipo del programa.
-            Sql("INSERT INTO TINDICADORES (TIID, TINOMBRE, CP) VALUES (8801, 'Productividad', 1)");
+            bd.Sql("INSERT INTO TINDICADORES (TIID, TINOMBRE, CP) VALUES (8801, 'Productividad', 1)");
             using (var mant = new frmIndGenericosMant(0))
             {
                 Abrir(mant);
@@ -438,14 +351,14 @@ namespace GalleTra.Tests
         [Fact]
         public void J9_Gestores_LaRejillaMuestraLosGestoresYLaFichaSeAbre()
         {
-            Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, GEREF, CP) VALUES (8701, 'G87', 'Gestor de prueba', 'REF87', 1)");
+            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, GEREF, CP) VALUES (8701, 'G87', 'Gestor de prueba', 'REF87', 1)");
             using (var grid = new frmGestoresGrid())
             {
                 Abrir(grid);
                 Assert.Contains("Gestor de prueba", Columna(grid, "genombre"));
             }
             // Añadir: a body with a (non-executing) profile, first without its name (refused, nothing saved), then complete.
-            Sql("INSERT INTO PERFILENTIDAD (PERFE_ID, PERFE_COD, DESCRIPCION, ACTIVO, DE_SISTEMA) VALUES (8702, 2, 'Organismo intermedio', TRUE, FALSE)");
+            bd.Sql("INSERT INTO PERFILENTIDAD (PERFE_ID, PERFE_COD, DESCRIPCION, ACTIVO, DE_SISTEMA) VALUES (8702, 2, 'Organismo intermedio', TRUE, FALSE)");
             using (var mant = new frmGestoresMant(0))
             {
                 Abrir(mant);
@@ -500,27 +413,6 @@ namespace GalleTra.Tests
             Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM GESTORES WHERE GEID = " + geid)));
         }
 
-        /// <summary>Runs the step that opens a modal dialog of type T, and the user's steps on that dialog once it shows.</summary>
-        private static void EnDialogo<T>(Action abrir, Action<T> pasos) where T : Form
-        {
-            Exception fallo = null;
-            using (var vigia = new System.Windows.Forms.Timer { Interval = 200 })
-            {
-                vigia.Tick += (o, e) =>
-                {
-                    var dialogo = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                    if (dialogo == null) return;
-                    vigia.Stop();
-                    try { pasos(dialogo); }
-                    catch (Exception ex) { fallo = ex; dialogo.Close(); }
-                };
-                vigia.Start();
-                SinMensajes(abrir);
-            }
-            if (fallo != null)
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(fallo).Throw();
-        }
-
         /// <summary>The grid's Eliminar on the row, as its Borrar button runs it once the user confirms; returns the texts shown.</summary>
         private static List<string> Eliminar(WinBaseGrid grid, int fila)
         {
@@ -548,7 +440,7 @@ namespace GalleTra.Tests
         public void J10_Listas_LaRejillaMuestraLasListasYLaDePreguntasAbreLaLista()
         {
             // A check-list of operations: its location is the dictionary entry of that kind of element.
-            Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (401, 0, 'Operaciones', 1) ON CONFLICT DO NOTHING;"
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (401, 0, 'Operaciones', 1) ON CONFLICT DO NOTHING;"
                 + "INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION) VALUES (8701, 1, 'Lista de prueba', 1, 1, 1, 1, 0, 401)");
             using (var listas = new frmListasGrid())
             {
@@ -569,7 +461,7 @@ namespace GalleTra.Tests
         [Fact]
         public void J11_Tablas_LasTablasMuestranSusFilasYSeEditanEnLaRejilla()
         {
-            Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGOT, DESCRIPCION, ACTIVO, CP) VALUES (8801, 16, 'A01', 'Agricultura de prueba', 1, 1)");
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGOT, DESCRIPCION, ACTIVO, CP) VALUES (8801, 16, 'A01', 'Agricultura de prueba', 1, 1)");
             using (var tabla = new frmMantTabla(false))
             {
                 tabla.TipoTablaDiccionario = 16;
@@ -580,31 +472,32 @@ namespace GalleTra.Tests
             using (var municipios = new frmMunicipiosMant(false, false))
                 Abrir(municipios);
 
-            // Tablas > Categorías > Tipo de financiación: rows are added, changed and deleted in the grid, each saved as the user leaves it.
-            Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGOT, DESCRIPCION, ACTIVO, CP, CODIGON) VALUES (8811, 1, 'F01', 'Subvencion', 1, 1, 1), (8812, 1, 'F02', 'Prestamo', 1, 1, 2)");
+            // Tablas > Categorías > Tipo de financiación: the user types a row in the grid's new row, changes a cell and
+            // deletes a row with the Delete key; each is saved as the user leaves the row.
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGOT, DESCRIPCION, ACTIVO, CP, CODIGON) VALUES (8811, 1, 'F01', 'Subvencion', 1, 1, 1), (8812, 1, 'F02', 'Prestamo', 1, 1, 2)");
             PorElMenu("mnuTabTipoFinan_Click", g =>
             {
-                Escribir(g, NuevaFila(g, "codigot", "F03"), "DESCRIPCION", "Garantia");
+                Escribir(g, g.NewRowIndex, 0, "codigot", "F03", "DESCRIPCION", "Garantia");
                 Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TDICCIONARIO WHERE DESCRIPCION = 'Garantia' AND CODIGOT = 'F03' AND IDTIPO = 1 AND CP = 1")));
-                Escribir(g, 1, "DESCRIPCION", "Prestamo blando");
+                Escribir(g, 1, 0, "DESCRIPCION", "Prestamo blando");
                 Assert.Equal("Prestamo blando", bd.Valor("SELECT DESCRIPCION FROM TDICCIONARIO WHERE ID = 8812"));
                 Assert.Contains(Borrar(g, 0), m => m.Contains("?"));
                 Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TDICCIONARIO WHERE ID = 8811")));
+                Assert.Equal(new[] { "Prestamo blando", "Garantia" }, g.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells["DESCRIPCION"].Value)));
             });
             // Tablas > Territorio > Regiones: a table of its own, same editing.
             PorElMenu("mnuTabTerRegiones_Click", g =>
             {
-                int nueva = NuevaFila(g, "codfondos", 13, "nut2", "ES13", "cofinanciacion", 80m);
-                SinMensajes(() =>
-                {
-                    g.CurrentCell = g.Rows[nueva].Cells["NOMBRE"];
-                    g.BeginEdit(false);
-                    g.EditingControl.Text = "Cantabria";
-                    g.CurrentCell = g.Rows[0].Cells["NOMBRE"];
-                });
+                Escribir(g, g.NewRowIndex, 0, "codfondos", "13", "nut2", "ES13", "NOMBRE", "Cantabria", "cofinanciacion", "80");
                 Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TREGIONES WHERE NOMBRE = 'Cantabria' AND NUT2 = 'ES13' AND CP = 1")));
-                Escribir(g, 0, "ABREV", "GC");
+                Escribir(g, 0, 1, "ABREV", "GC");
                 Assert.Equal("GC", bd.Valor("SELECT ABREV FROM TREGIONES WHERE NOMBRE = 'Galicia'"));
+                // The new row entered and left untouched leaves no row behind.
+                SinMensajes(() => { g.CurrentCell = g.Rows[g.NewRowIndex].Cells["NOMBRE"]; g.CurrentCell = g.Rows[0].Cells["NOMBRE"]; });
+                Assert.Equal(2, ((DataView)g.DataSource).Table.Rows.Count);
+                // A region no other table uses is deleted (Delete key, confirmed).
+                Borrar(g, 1);
+                Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TREGIONES WHERE NOMBRE = 'Cantabria'")));
             });
         }
 
@@ -640,40 +533,24 @@ namespace GalleTra.Tests
         }
 
         /// <summary>
-        /// A row the user starts in the grid, with its first values (Mono's grid mishandles its own new-row
-        /// placeholder over a DataView, so the row is put where typing in the placeholder puts it).
+        /// The user types in cells of a row (the cell's editing box), one after another, and then leaves the row
+        /// for another (the form saves the row it leaves).
         /// </summary>
-        private static int NuevaFila(DataGridView g, params object[] valores)
-        {
-            var tabla = ((DataView)g.DataSource).Table;
-            var fila = tabla.NewRow();
-            for (int i = 0; i < valores.Length; i += 2)
-                fila[(string)valores[i]] = valores[i + 1];
-            tabla.Rows.Add(fila);
-            return g.Rows.Cast<DataGridViewRow>().First(r => r.DataBoundItem != null && ((DataRowView)r.DataBoundItem).Row == fila).Index;
-        }
-
-        /// <summary>
-        /// Types a value in a cell and leaves the row (the form saves the row it leaves). The row is left by
-        /// clearing the current cell: when the save resets the bound table, Mono's grid (unlike Windows) does
-        /// not re-check its indexes before entering another row, and fails there.
-        /// </summary>
-        private static void Escribir(DataGridView g, int fila, string columna, string texto)
+        private static void Escribir(DataGridView g, int fila, int salirA, params string[] columnasYTextos)
         {
             SinMensajes(() =>
             {
-                g.CurrentCell = g.Rows[fila].Cells[columna];
-                g.BeginEdit(false);
-                g.EditingControl.Text = texto;
-                g.CurrentCell = null;
+                for (int i = 0; i < columnasYTextos.Length; i += 2)
+                {
+                    g.CurrentCell = g.Rows[fila].Cells[columnasYTextos[i]];
+                    g.BeginEdit(false);
+                    g.EditingControl.Text = columnasYTextos[i + 1];
+                }
+                g.CurrentCell = g.Rows[salirA].Cells[columnasYTextos[0]];
             });
         }
 
-        /// <summary>
-        /// The user deletes the row with the Delete key and answers yes; returns the texts shown. Windows' grid
-        /// raises UserDeletingRow/UserDeletedRow around the removal; Mono's removes the row without them, so they
-        /// are raised here as Windows raises them.
-        /// </summary>
+        /// <summary>The user selects the row, presses Delete and answers yes; returns the texts shown.</summary>
         private static List<string> Borrar(DataGridView g, int fila)
         {
             var mensajes = new List<string>();
@@ -690,14 +567,7 @@ namespace GalleTra.Tests
                 };
                 vigia.Start();
                 g.CurrentCell = g.Rows[fila].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-                var row = g.Rows[fila];
-                var borrando = new DataGridViewRowCancelEventArgs(row);
-                typeof(DataGridView).GetMethod("OnUserDeletingRow", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { borrando });
-                if (!borrando.Cancel)
-                {
-                    g.BindingContext[g.DataSource].RemoveAt(fila);
-                    typeof(DataGridView).GetMethod("OnUserDeletedRow", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new DataGridViewRowEventArgs(row) });
-                }
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new KeyEventArgs(Keys.Delete) });
                 Application.DoEvents();
                 vigia.Stop();
             }
@@ -748,7 +618,7 @@ namespace GalleTra.Tests
         [Fact]
         public void SeleccionDeOperaciones_LaRejillaListaLasSolicitudesDelProgramaYFiltraPorEstado()
         {
-            Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, GEREF, CP) VALUES (8702, 'G88', 'Gestor de solicitudes', 'REF88', 1);"
+            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, GEREF, CP) VALUES (8702, 'G88', 'Gestor de solicitudes', 'REF88', 1);"
                 + "INSERT INTO SOLICITUDES (IDSOLICITUD, CP, COD_SOLICITUD, ESTADO_SOLIC, GESTOR) VALUES ('S-1', 1, 'SOL-001', 1, 8702), ('S-2', 1, 'SOL-002', 2, 8702)");
             using (var grid = new frmSeleccionGrid())
             {

@@ -12,6 +12,7 @@ using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using Xunit;
+using static GalleTra.Tests.Pantallas;
 
 namespace GalleTra.Tests
 {
@@ -27,56 +28,7 @@ namespace GalleTra.Tests
         public AreaDTests(BaseDatosFixture fixture)
         {
             bd = fixture;
-            fixture.ServirBackend();
-            VarGlobal.valoresKeyCloack = VarGlobal.valoresKeyCloack ?? new ValoresKeyCloack();
-            VarGlobal.valoresKeyCloack.refresco = DateTime.Now;
-            VarGlobal.valoresKeyCloack.KCResponseCompleto = VarGlobal.valoresKeyCloack.KCResponseCompleto ?? new KeycloackResponse { access_token = "prueba" };
-            VarGlobal.nGUsuario = 1;
-            VarGlobal.nGPrograma = 1;
-            VarGlobal.nGFondo = 1;
-            VarGlobal.nGRol = 1;
-            VarGlobal.nGNodo = 1;
-            VarGlobal.Idioma = 1;
-            VarGlobal.EmployeeFrw3940 = new UsuariosRepository().ConsultarEmployeePorIdemployee("1");
-            RolesHelper.EstadosRol(VarGlobal.nGRol);
-        }
-
-        /// <summary>
-        /// Runs the action with a watcher that closes any message box the program opens (a modal box would stop the
-        /// test run) and returns the texts those boxes showed.
-        /// </summary>
-        private static List<string> SinMensajesModales(Action accion)
-        {
-            var mensajes = new List<string>();
-            using (var vigia = new Timer { Interval = 300 })
-            {
-                vigia.Tick += (s, e) =>
-                {
-                    foreach (var f in Application.OpenForms.OfType<IAMessageForm>().ToList())
-                    {
-                        mensajes.Add(string.Join(" | ", new[] { "lblMessage", "txtDetalle" }.Select(n => f.Controls.Find(n, true).FirstOrDefault()?.Text)));
-                        // A question is answered yes (the user goes on); other boxes are just closed.
-                        f.DialogResult = DialogResult.Yes;
-                        f.Close();
-                    }
-                };
-                vigia.Start();
-                try
-                {
-                    accion();
-                    Application.DoEvents();
-                }
-                catch (Exception ex)
-                {
-                    throw new Exception(string.Join(Environment.NewLine, mensajes), ex);
-                }
-            }
-            return mensajes;
-        }
-
-        private static string[] Columna(WinBaseGrid grid, string columna)
-        {
-            return grid.Grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[columna].Value)).ToArray();
+            fixture.IniciarSesion();
         }
 
         /// <summary>
@@ -110,7 +62,7 @@ namespace GalleTra.Tests
         public void J19_Proyectos_LaRejillaMuestraElProyectoDeLaOperacion()
         {
             var ids = OperacionYProyecto();
-            var mensajes = SinMensajesModales(() =>
+            var mensajes = Mensajes(() =>
             {
                 using (var grid = new frmProyectosGrid())
                 {
@@ -126,7 +78,7 @@ namespace GalleTra.Tests
         public void J19_Proyectos_LaFichaAbreElProyectoYGuardaElCambio()
         {
             var ids = OperacionYProyecto();
-            var mensajes = SinMensajesModales(() =>
+            var mensajes = Mensajes(() =>
             {
                 using (var ficha = new frmProyectosMant(ids.Item2, ids.Item1, VarGlobal.estadoEdicion))
                 {
@@ -157,7 +109,7 @@ namespace GalleTra.Tests
                 cmd.Parameters.AddWithValue("p", ids.Item2);
                 cmd.ExecuteNonQuery();
             }
-            SinMensajesModales(() =>
+            Mensajes(() =>
             {
                 using (var grid = new frmProyectosGrid())
                 {
@@ -170,7 +122,7 @@ namespace GalleTra.Tests
                     ((ButtonEx)typeof(WinBaseGrid).GetField("btnBorrar", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(grid)).PerformClick();
                     Application.DoEvents();
                 }
-            });
+            }, siAPreguntas: true);
             Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM PROYEC_GASTOS WHERE ID = '" + ids.Item2 + "'")));
             Assert.Equal(ids.Item1 + "|", bd.Valor("SELECT GAPROYECTO || '|' || COALESCE(GAPROYGASTO, '') FROM GASTOS WHERE GAID = '" + gaid + "'"));
         }
@@ -189,7 +141,7 @@ namespace GalleTra.Tests
                 cmd.ExecuteNonQuery();
             }
 
-            var mensajes = SinMensajesModales(() =>
+            var mensajes = Mensajes(() =>
             {
                 using (var grid = new frmGastosGrid())
                 {
@@ -221,7 +173,7 @@ namespace GalleTra.Tests
                 cmd.Parameters.AddWithValue("o", ids.Item1);
                 cmd.ExecuteNonQuery();
             }
-            var mensajes = SinMensajesModales(() =>
+            var mensajes = Mensajes(() =>
             {
                 // As the expenses grid opens the row: its keys, manager and line.
                 using (var ficha = new frmGastosMant { Identificador = gaid, Operacion = ids.Item1, Proyecto = ids.Item2, Estado = VarGlobal.estadoEdicion,
@@ -242,7 +194,7 @@ namespace GalleTra.Tests
             // A new expense: the grid opened for the operation, Añadir, the required fields filled, Aceptar.
             bool aceptado = false;
             string[] filas = null;
-            mensajes = SinMensajesModales(() =>
+            mensajes = Mensajes(() =>
             {
                 using (var grid = new frmGastosGrid { Operacion = ids.Item1 })
                 using (var paso = new Timer { Interval = 500 })
@@ -274,6 +226,149 @@ namespace GalleTra.Tests
             Assert.Equal(ids.Item1, bd.Valor("SELECT GAPROYECTO FROM GASTOS WHERE GAOBJETO = 'Gasto nuevo'"));
         }
 
+        /// <summary>
+        /// A modal step each tick (posted, so that a dialog it opens does not hold the tick): a selector grid picks the row whose
+        /// column holds the id, a form fills itself; after 40 ticks whatever is still open is closed.
+        /// </summary>
+        private static Timer PasoModal(Form principal, Func<string, string> idDe, Action<Form> rellenar)
+        {
+            int vueltas = 0;
+            var paso = new Timer { Interval = 400 };
+            paso.Tick += (s, e) =>
+            {
+                var abiertas = Application.OpenForms.Cast<Form>().Where(f => f.Visible && f != principal && !(f is IAMessageForm)).ToList();
+                if (++vueltas > 40) { abiertas.ForEach(f => f.Close()); return; }
+                var sel = abiertas.OfType<WinBaseGrid>().LastOrDefault();
+                if (sel == null) { abiertas.LastOrDefault()?.BeginInvoke(rellenar, abiertas.Last()); return; }
+                string col = sel is frmOperacionesGrid ? "PRID" : "ID";
+                var fila = sel.Grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells[col].Value) == idDe(col));
+                if (fila == null) return;
+                sel.Grid.ClearSelection(); sel.Grid.CurrentCell = fila.Cells[col]; fila.Selected = true;
+                sel.BeginInvoke((Action)((ButtonEx)sel.Controls.Find("btnSeleccionar", true).Single()).PerformClick);
+            };
+            return paso;
+        }
+
+        private static void PulsarBoton(Control padre, string boton)
+        {
+            ((ButtonEx)padre.Controls.Find(boton, true).Single()).PerformClick();
+        }
+
+        [Fact]
+        public void J20_Gastos_AgruparLlevaLosGastosElegidosAlProyectoDeLaOperacion()
+        {
+            // Two expenses of the operation without project: the user picks them, Agrupar, the operation and its project, Aceptar.
+            var ids = OperacionYProyecto();
+            string numero = "AG-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (var con = bd.ConexionDirecta())
+            using (var cmd = new Npgsql.NpgsqlCommand("INSERT INTO GASTOS (GAID, GANUMERO, GAPROYECTO, GAGES, GAMED, GAOBJETO, GAIMPTOT, GAIMPELEG, ESTADO, GABAJA) "
+                + "SELECT @n || x, @n || x, PRID, PRGES, PRMED, 'Gasto ' || x, 10, 10, 1, 0 FROM PROYECTOS, unnest(ARRAY['A', 'B']) AS x WHERE PRID = @o", con))
+            {
+                cmd.Parameters.AddWithValue("n", numero);
+                cmd.Parameters.AddWithValue("o", ids.Item1);
+                cmd.ExecuteNonQuery();
+            }
+            var mensajes = Mensajes(() =>
+            {
+                using (var grid = new frmGastosGrid { Operacion = ids.Item1 })
+                using (var paso = PasoModal(grid, col => col == "PRID" ? ids.Item1 : ids.Item2, f =>
+                {
+                    var op = (usSelectorTabla)f.Controls.Find("usSelOperacion", true).Single();
+                    var py = (usSelectorTabla)f.Controls.Find("usSelProyecto", true).Single();
+                    PulsarBoton(string.IsNullOrEmpty(Convert.ToString(op.ValorEx)) ? op : string.IsNullOrEmpty(Convert.ToString(py.ValorEx)) ? py : f,
+                        string.IsNullOrEmpty(Convert.ToString(op.ValorEx)) || string.IsNullOrEmpty(Convert.ToString(py.ValorEx)) ? "btnSelec" : "btnAceptar");
+                }))
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    grid.Grid.ClearSelection();
+                    foreach (var f in grid.Grid.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["GAID"].Value).StartsWith(numero))) f.Selected = true;
+                    paso.Start();
+                    ((CtrlBotonAcciones)grid.Controls.Find("ctrlBotonMenu", true).Single()).Menu.Items["mnuAgrupar"].PerformClick();
+                }
+            });
+            Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine + Environment.NewLine, mensajes));
+            Assert.Equal(ids.Item1 + "|" + ids.Item2 + "|2", bd.Valor("SELECT MIN(GAPROYECTO) || '|' || MIN(GAPROYGASTO) || '|' || COUNT(GAPROYGASTO) FROM GASTOS WHERE GAID LIKE '" + numero + "%'"));
+        }
+
+        [Fact]
+        public void J14_AsignarDocumentos_ElDocumentoContablePasaAGastoDeLaOperacion()
+        {
+            // A pending accounting document of the operation's manager and line: the user picks it, Asignar, the operation, Aceptar.
+            var ids = OperacionYProyecto();
+            string gaid = "AS-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (var con = bd.ConexionDirecta())
+            using (var cmd = new Npgsql.NpgsqlCommand("INSERT INTO GASTOSAUX (GAID, GANUMERO, GAGES, GAMED, GAOBJETO, GAIMPTOT, GAIMPELEG, GAESTADO, CP) "
+                + "SELECT @g, @g, PRGES, PRMED, 'Documento contable', 80, 80, 0, 1 FROM PROYECTOS WHERE PRID = @o", con))
+            {
+                cmd.Parameters.AddWithValue("g", gaid);
+                cmd.Parameters.AddWithValue("o", ids.Item1);
+                cmd.ExecuteNonQuery();
+            }
+            var mensajes = Mensajes(() =>
+            {
+                using (var grid = new frmImpContabilidadGrid())
+                using (var paso = PasoModal(grid, col => ids.Item1, f =>
+                {
+                    var op = (usSelectorTabla)f.Controls.Find("usSelOperacion", true).Single();
+                    // The operation's line and objective come as the only choice of each combo.
+                    PulsarBoton(string.IsNullOrEmpty(Convert.ToString(op.ValorEx)) ? op : f, string.IsNullOrEmpty(Convert.ToString(op.ValorEx)) ? "btnSelec" : "btnAceptar");
+                }))
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    var fila = grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["GAID"].Value) == gaid);
+                    grid.Grid.ClearSelection(); grid.Grid.CurrentCell = fila.Cells["GAID"]; fila.Selected = true;
+                    paso.Start();
+                    ((CtrlBotonAcciones)grid.Controls.Find("ctrlBotonMenu", true).Single()).Menu.Items["asignarToolStripMenuItem"].PerformClick();
+                }
+            });
+            Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine + Environment.NewLine, mensajes));
+            Assert.Equal("Documento contable|80|1", bd.Valor("SELECT GAOBJETO || '|' || GAIMPELEG || '|' || ESTADO FROM GASTOS WHERE GAPROYECTO = '" + ids.Item1 + "' AND AXGANUMERO = '" + gaid + "'"));
+            Assert.Equal("1|80", bd.Valor("SELECT GAESTADO || '|' || ELEG_INC FROM GASTOSAUX WHERE GAID = '" + gaid + "'"));
+        }
+
+        [Fact]
+        public void J20_Gastos_ArbolSumaLosSaldosDelGrupoDelGasto()
+        {
+            // A commitment of 100 and, under it, a payment of 40: 60 still committed and 40 paid.
+            var ids = OperacionYProyecto();
+            string numero = "AR-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (var con = bd.ConexionDirecta())
+            using (var cmd = new Npgsql.NpgsqlCommand("WITH td AS (INSERT INTO TDOCCONT (TDNOM, CP, TDTIPO, TDGRUPO, TDOPER) VALUES ('Compromiso', 1, 1, 1, 1), ('Pago', 1, 3, 3, 1) RETURNING TDID, TDTIPO) "
+                + "INSERT INTO GASTOS (GAID, GANUMERO, GAPROYECTO, GAGES, GAMED, GATIPODOC, GAIMPTOT, GAIMPELEG, ESTADO, GABAJA, GAOCGR, GAOCPOS, GAOCHIJ) "
+                + "SELECT @n || td.TDTIPO, @n || td.TDTIPO, PRID, PRGES, PRMED, td.TDID, 130 - 30 * td.TDTIPO, 130 - 30 * td.TDTIPO, 1, 0, 987001, CASE td.TDTIPO WHEN 1 THEN '0001' ELSE '00010001' END, 0 "
+                + "FROM PROYECTOS, td WHERE PRID = @o", con))
+            {
+                cmd.Parameters.AddWithValue("n", numero);
+                cmd.Parameters.AddWithValue("o", ids.Item1);
+                cmd.ExecuteNonQuery();
+            }
+            string saldos = null;
+            var mensajes = Mensajes(() =>
+            {
+                using (var grid = new frmGastosGrid { Operacion = ids.Item1 })
+                using (var paso = PasoModal(grid, col => null, f =>
+                {
+                    // Read once the tree has loaded and folded its totals (a tick may come while the dialog loads).
+                    var totales = new[] { "txtComprometido", "txtObligado", "txtPagado" }.Select(n => f.Controls.Find(n, true).Single().Text).ToArray();
+                    if (totales.All(t => Utilidades.ObjADecimal(t) == 0)) return;
+                    saldos = string.Join("|", totales);
+                    f.DialogResult = DialogResult.Cancel;
+                }))
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    var fila = grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["GAID"].Value) == numero + "3");
+                    grid.Grid.ClearSelection(); grid.Grid.CurrentCell = fila.Cells["GAID"]; fila.Selected = true;
+                    paso.Start();
+                    PulsarBoton(grid, "btnArbol");
+                }
+            });
+            Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine + Environment.NewLine, mensajes));
+            Assert.Equal("60|0|40", saldos);
+        }
+
         [Fact]
         public void J25_PrevisionIndicadores_LaFichaAbreLaPrevisionDeLaOperacion()
         {
@@ -288,7 +383,7 @@ namespace GalleTra.Tests
                 cmd.Parameters.AddWithValue("o", ids.Item1);
                 cmd.ExecuteNonQuery();
             }
-            var mensajes = SinMensajesModales(() =>
+            var mensajes = Mensajes(() =>
             {
                 using (var ficha = new frmOperIndPrevMant(false, 0, pipid))
                 {
@@ -314,7 +409,7 @@ namespace GalleTra.Tests
                 cmd.Parameters.AddWithValue("o", ids.Item1);
                 cmd.ExecuteNonQuery();
             }
-            var mensajes = SinMensajesModales(() =>
+            var mensajes = Mensajes(() =>
             {
                 using (var form = new frmReorganiza())
                 {

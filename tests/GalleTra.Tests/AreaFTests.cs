@@ -15,6 +15,7 @@ using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using Xunit;
+using static GalleTra.Tests.Pantallas;
 
 namespace GalleTra.Tests
 {
@@ -31,83 +32,13 @@ namespace GalleTra.Tests
         {
             bd = fixture;
             // The grids read their column set-up from the backend: the stand-in serves the fixture's database.
-            fixture.ServirBackend();
-            // A session signed in a moment ago, in the seeded user's context.
-            VarGlobal.valoresKeyCloack = VarGlobal.valoresKeyCloack ?? new ValoresKeyCloack();
-            VarGlobal.valoresKeyCloack.refresco = DateTime.Now;
-            VarGlobal.valoresKeyCloack.KCResponseCompleto = VarGlobal.valoresKeyCloack.KCResponseCompleto ?? new KeycloackResponse { access_token = "prueba" };
-            VarGlobal.Idioma = 1;
-            VarGlobal.nGFondo = 1;
-            VarGlobal.nGPrograma = 1;
-            VarGlobal.nGUsuario = 1;
-            VarGlobal.nGRol = 1;
-            VarGlobal.nGGestor = 0;
-            VarGlobal.nGNodo = 1;
-            VarGlobal.EmployeeFrw3940 = new UsuariosRepository().ConsultarEmployeePorIdemployee("1");
-            RolesHelper.EstadosRol(VarGlobal.nGRol);
-            // The program runs on Spanish Windows: dates in the screens follow es-ES.
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
-        }
-
-        private static T Campo<T>(object form, string nombre)
-        {
-            return (T)form.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        /// <summary>Area A's watcher (AreaATests.SinMensajes): the step must show no message and leave no exception.</summary>
-        private static void SinMensajes(Action paso)
-        {
-            try { typeof(AreaATests).GetMethod("SinMensajes", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { paso }); }
-            catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
-        }
-
-        /// <summary>A user step whose messages are part of it: closes each message the program puts up and returns their texts.</summary>
-        private static List<string> Mensajes(Action paso)
-        {
-            var textos = new List<string>();
-            using (var vigia = new Timer { Interval = 300 })
-            {
-                vigia.Tick += (o, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is IAMessageForm || f is IAErroresForm).ToList())
-                    {
-                        textos.Add(f.Text + " " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
-                        f.DialogResult = DialogResult.Cancel;
-                        f.Close();
-                    }
-                };
-                vigia.Start();
-                try { paso(); Application.DoEvents(); }
-                finally { vigia.Stop(); }
-            }
-            return textos;
-        }
-
-        /// <summary>A private member of the form run as the user's button runs it.</summary>
-        private static object Llamar(object form, string metodo, params object[] argumentos)
-        {
-            for (Type t = form.GetType(); t != null; t = t.BaseType)
-            {
-                var m = t.GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (m != null) return m.Invoke(form, argumentos);
-            }
-            throw new ArgumentException(metodo);
-        }
-
-        private void Sql(string sql)
-        {
-            using (var con = bd.ConexionDirecta())
-            using (var cmd = con.CreateCommand())
-            {
-                cmd.CommandText = sql;
-                cmd.ExecuteNonQuery();
-            }
+            fixture.IniciarSesion();
         }
 
         /// <summary>The programme's workflow "En edición" (1) -> "Revisada" (2) for these kinds of element (401 operations, 404 list answers).</summary>
         private void Revisada()
         {
-            Sql("INSERT INTO STATE (ID, FKPREVIOUSSTATE, NAME, APPTYPE) VALUES (2, 1, 'Revisada', 1) ON CONFLICT DO NOTHING;"
+            bd.Sql("INSERT INTO STATE (ID, FKPREVIOUSSTATE, NAME, APPTYPE) VALUES (2, 1, 'Revisada', 1) ON CONFLICT DO NOTHING;"
                 + "INSERT INTO TESTADOS (ID, NOMBRE) VALUES (2, 'Revisada') ON CONFLICT DO NOTHING;"
                 + "INSERT INTO TESTADOS_I (ID, IDIOMA, NOMBRE) VALUES (2, 1, 'Revisada') ON CONFLICT DO NOTHING;"
                 + "INSERT INTO TESTADOS_PROG (ID, CP, IDIOMA, NOMBRE, ACTIVO, IDSTATEFW3940) VALUES (2, 1, 1, 'Revisada', 1, 2) ON CONFLICT DO NOTHING;"
@@ -118,7 +49,7 @@ namespace GalleTra.Tests
         /// <summary>A list of operations (location 401) on process 1001 (every right for role 1) with two questions, the second mandatory.</summary>
         private void ListaDeOperaciones(int idLista, string nombre)
         {
-            Sql("INSERT INTO TIPOINFORMACION (ID, NOMBRE, ACTIVO, ORDEN) VALUES (401, 'Operaciones', TRUE, 1) ON CONFLICT DO NOTHING;"
+            bd.Sql("INSERT INTO TIPOINFORMACION (ID, NOMBRE, ACTIVO, ORDEN) VALUES (401, 'Operaciones', TRUE, 1) ON CONFLICT DO NOTHING;"
                 + "INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (401, 0, 'Operaciones', 1) ON CONFLICT DO NOTHING;"
                 + "INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION, IDPROCESO) VALUES (" + idLista + ", 1, '" + nombre + "', " + idLista + ", 1, 1, 1, 1, 401, 1001);"
                 + "INSERT INTO LISTADET (IDLISTA, IDITEM, ORDEN, NPREGUNTA, TEXTO, ESTITULO, OBLIGATORIA, ACTIVO) VALUES "
@@ -144,14 +75,77 @@ namespace GalleTra.Tests
             {
                 SinMensajes(form.Show);
                 Application.DoEvents();
-                var enviadas = Campo<DataGridViewEX>(form, "dgvGridSal");
-                var recibidas = Campo<DataGridViewEX>(form, "dgvGridEnt");
+                var enviadas = Control<DataGridViewEX>(form, "dgvGridSal");
+                var recibidas = Control<DataGridViewEX>(form, "dgvGridEnt");
 
                 Assert.Equal(2, enviadas.Rows.Count);
                 Assert.Equal(1, recibidas.Rows.Count);
                 Assert.Equal("Aviso propio", recibidas.Rows[0].Cells["MENSAJEEnt"].Value.ToString());
                 form.Close();
             }
+        }
+
+        /// <summary>The notice's form as the user fills it: message, dates, priority "Alta", detail, and himself as recipient.</summary>
+        private static void RellenarAviso(frmNotificacionesMant mant, string detalle)
+        {
+            Control<TextBoxEx>(mant, "txtMensaje").Text = "Aviso J27";
+            Control<TextBoxEx>(mant, "txtFechaDesde").Text = "01/01/2024";
+            Control<TextBoxEx>(mant, "txtFechaHasta").Text = "31/12/2029";
+            Control<ComboBoxEx>(mant, "cboPrioridad").ValorEx = 1;
+            Control<RichTextEx>(mant, "rtbDetalle").Text = detalle;
+            Control<RadioButtonEx>(mant, "rbUsuario").Checked = true;
+            EnDialogo<frmNotificacionesSeleccion>(() => Llamar(mant, "btnAddDestin_Click", mant, EventArgs.Empty), sel =>
+            {
+                Control<DataGridViewEX>(sel, "dgvUsuarios").Rows.Cast<DataGridViewRow>().First(r => r.Cells["TUID"].Value.ToString() == "1").Selected = true;
+                Llamar(sel, "btnSeleccionar_Click", sel, EventArgs.Empty);
+                if (sel.Visible) sel.Close();
+            });
+        }
+
+        [Fact]
+        public void J27_Avisos_ElAvisoNuevoSeGuardaSeVeSeEditaYSeBorra()
+        {
+            using (var grid = new frmNotificacionesAvisosGrid())
+            {
+                SinMensajes(grid.Show);
+                var enviadas = Control<DataGridViewEX>(grid, "dgvGridSal");
+                EnDialogo<frmNotificacionesMant>(() => Llamar(grid, "btnAnadirSal_Click", grid, EventArgs.Empty), mant =>
+                {
+                    RellenarAviso(mant, "Detalle del aviso");
+                    Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty);
+                    if (mant.Visible) mant.Close();
+                });
+                var fila = enviadas.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["MENSAJESal"].Value.ToString() == "Aviso J27");
+                var id = fila.Cells["IDNOTIFICACIONSal"].Value.ToString();
+                Assert.Equal("1|1|1|0", Convert.ToString(bd.Valor("SELECT CONCAT_WS('|', n.IDUSUARIO, t.IDDETALLE, d.IDUSUARIO, d.LEIDO) FROM NOTIFICACIONES n JOIN NOTIFICACIONESTIPOS t ON t.IDNOTIFICACION = n.IDNOTIFICACION JOIN NOTIF_DESTINATARIO d ON d.IDNOTIFICACION = n.IDNOTIFICACION WHERE n.IDNOTIFICACION = '" + id + "' AND n.DESCRIPCION LIKE '%Detalle del aviso%'")));
+
+                // Opened again and edited, then deleted from the grid.
+                enviadas.CurrentCell = fila.Cells["MENSAJESal"];
+                EnDialogo<frmNotificacionesMant>(() => Llamar(grid, "btnModificarSal_Click", grid, EventArgs.Empty), mant =>
+                {
+                    Control<TextBoxEx>(mant, "txtMensaje").Text = "Aviso J27 editado";
+                    Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty);
+                    if (mant.Visible) mant.Close();
+                });
+                Assert.Equal("Aviso J27 editado", Convert.ToString(bd.Valor("SELECT MENSAJE FROM NOTIFICACIONES WHERE IDNOTIFICACION = '" + id + "'")));
+                enviadas.CurrentCell = enviadas.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["IDNOTIFICACIONSal"].Value.ToString() == id).Cells["MENSAJESal"];
+                Mensajes(() => Llamar(grid, "Eliminar"));
+                Assert.Equal("0", Convert.ToString(bd.Valor("SELECT COUNT(*) FROM NOTIFICACIONES WHERE IDNOTIFICACION = '" + id + "'")));
+            }
+        }
+
+        [Fact]
+        public void J27_Avisos_UnDetalleMayorQueElTamañoMaximoNoSeGuarda()
+        {
+            // TAMMAXDETALLENOTIF is 1 (MB): a detail of more than 1048576 characters of RTF is refused.
+            using (var mant = new frmNotificacionesMant())
+            {
+                SinMensajes(mant.Show);
+                RellenarAviso(mant, string.Concat(Enumerable.Repeat(new string('ñ', 19) + "\n", 14000)));
+                var mensajes = Mensajes(() => Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty));
+                Assert.Contains(mensajes, m => m.Contains("detalle del mensaje"));
+            }
+            Assert.Equal("0", Convert.ToString(bd.Valor("SELECT COUNT(*) FROM NOTIFICACIONES WHERE MENSAJE = 'Aviso J27'")));
         }
 
         [Fact]
@@ -199,12 +193,12 @@ namespace GalleTra.Tests
             {
                 SinMensajes(form.Show);
                 Application.DoEvents();
-                Assert.Equal("CERT-7", Campo<TextBoxEx>(form, "txtNumCertif").Text);
-                Assert.Equal("Certificación de prueba", Campo<TextBoxEx>(form, "txtDesc").Text);
-                Assert.Equal("Sin incidencias", Campo<TextBoxEx>(form, "textBoxEx1").Text);
-                Assert.Equal("SP-7", Campo<TextBoxEx>(form, "txtCodSPaCE").Text);
-                Assert.False(Campo<CheckBoxEx>(form, "chkCerrada").Checked);
-                Assert.EndsWith("(0)", Campo<TabPage>(form, "tabPage2").Text);
+                Assert.Equal("CERT-7", Control<TextBoxEx>(form, "txtNumCertif").Text);
+                Assert.Equal("Certificación de prueba", Control<TextBoxEx>(form, "txtDesc").Text);
+                Assert.Equal("Sin incidencias", Control<TextBoxEx>(form, "textBoxEx1").Text);
+                Assert.Equal("SP-7", Control<TextBoxEx>(form, "txtCodSPaCE").Text);
+                Assert.False(Control<CheckBoxEx>(form, "chkCerrada").Checked);
+                Assert.EndsWith("(0)", Control<TabPage>(form, "tabPage2").Text);
                 form.Close();
             }
         }
@@ -214,14 +208,14 @@ namespace GalleTra.Tests
         {
             ListaDeOperaciones(8901, "Lista origen");
             // Question 2 is asked only when question 1 is answered "S".
-            Sql("INSERT INTO LISTACONDIC (IDLISTACONDIC, IDLISTA, PREGUNTA, IDITEM, VALOR, ACTIVO) VALUES (8951, 8901, 2, 1, 'S', 1)");
+            bd.Sql("INSERT INTO LISTACONDIC (IDLISTACONDIC, IDLISTA, PREGUNTA, IDITEM, VALOR, ACTIVO) VALUES (8951, 8901, 2, 1, 'S', 1)");
             using (var mant = new frmListasMant(0, 0, TipoLista.Lista))
             {
                 SinMensajes(mant.Show);
-                Campo<TextBoxEx>(mant, "txtNombre").Text = "Lista copiada";
-                Campo<ComboBoxEx>(mant, "cboUbicacion").ValorEx = 401;
-                Campo<CheckBoxEx>(mant, "chkCopiar").Checked = true;
-                Campo<ComboBoxEx>(mant, "cboLista").ValorEx = 8901;
+                Control<TextBoxEx>(mant, "txtNombre").Text = "Lista copiada";
+                Control<ComboBoxEx>(mant, "cboUbicacion").ValorEx = 401;
+                Control<CheckBoxEx>(mant, "chkCopiar").Checked = true;
+                Control<ComboBoxEx>(mant, "cboLista").ValorEx = 8901;
                 SinMensajes(() => Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty));
             }
             var proceso = bd.Valor("SELECT IDPROCESO FROM LISTA WHERE NOMLISTA = 'Lista copiada' AND UBICACION = 401 AND CP = 1");
@@ -236,17 +230,17 @@ namespace GalleTra.Tests
         public void J10_Respuestas_SeGuardaCopiaYBorraLaRespuestaDeUnaOperacion()
         {
             ListaDeOperaciones(8911, "Lista de control");
-            Sql("INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO) VALUES ('OP8911', 1, 'Operación A', 'A-1', 1), ('OP8912', 1, 'Operación B', 'B-1', 1)");
+            bd.Sql("INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO) VALUES ('OP8911', 1, 'Operación A', 'A-1', 1), ('OP8912', 1, 'Operación B', 'B-1', 1)");
             // Answer the list for operation A (the grid's "Añadir" opens this form for the chosen list).
             using (var mant = new frmListaRespuestaMant("", TipoInformacion.Operacion, "OP8911", "", false, true, 8911, false, "A-1", false, false))
             {
                 SinMensajes(mant.Show);
-                var lista = Campo<DataGridViewEX>(mant, "dgvLista").DataSource;
+                var lista = Control<DataGridViewEX>(mant, "dgvLista").DataSource;
                 var preguntas = lista as DataTable ?? ((DataView)lista).Table;
                 Assert.Equal(2, preguntas.Rows.Count);
                 foreach (DataRow pregunta in preguntas.Rows) pregunta["VALOR"] = "S";
-                Campo<TextBoxEx>(mant, "txtFecha").Text = "15/03/2024";
-                Campo<TextBoxEx>(mant, "txtResp").Text = "Técnico de control";
+                Control<TextBoxEx>(mant, "txtFecha").Text = "15/03/2024";
+                Control<TextBoxEx>(mant, "txtResp").Text = "Técnico de control";
                 SinMensajes(() => Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty));
             }
             Assert.Equal("2", Convert.ToString(bd.Valor("SELECT COUNT(*) FROM PRPOLITICADET d JOIN PRPOLITICA p ON p.IDPOLITICA = d.IDPOLITICA WHERE p.IDASIG = 'OP8911' AND p.IDLISTA = 8911 AND d.VALOR = 'S' AND p.ESTADO = 1")));
@@ -270,17 +264,17 @@ namespace GalleTra.Tests
         public void J30_Transiciones_LaOperacionEnviadaPasaDeEstadoYSeVeEnEnviosYRecepciones()
         {
             Revisada();
-            Sql("INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO) VALUES ('OP8931', 1, 'Operación a revisar', 'R-1', 1)");
+            bd.Sql("INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO) VALUES ('OP8931', 1, 'Operación a revisar', 'R-1', 1)");
             using (var envios = new frmTransicionEnviosGrid())
             {
                 SinMensajes(envios.Show);
                 using (var transitar = new frmTransitar())
                 {
                     SinMensajes(transitar.Show);
-                    SinMensajes(() => Campo<RadioButton>(transitar, "rbOperaciones").Checked = true);
-                    Assert.Equal("1", Campo<TextBoxEx>(transitar, "txtSiOpe").Text);
-                    Campo<TextBoxEx>(transitar, "txtIdentificador").Text = "31";
-                    Campo<TextBoxEx>(transitar, "txtFecha").Text = "20/05/2024";
+                    SinMensajes(() => Control<RadioButton>(transitar, "rbOperaciones").Checked = true);
+                    Assert.Equal("1", Control<TextBoxEx>(transitar, "txtSiOpe").Text);
+                    Control<TextBoxEx>(transitar, "txtIdentificador").Text = "31";
+                    Control<TextBoxEx>(transitar, "txtFecha").Text = "20/05/2024";
                     var mensajes = Mensajes(() => Llamar(transitar, "btnTransitar_Click", transitar, EventArgs.Empty));
                     Assert.True(transitar.PulsaOK, string.Join(" | ", mensajes));
                 }
@@ -305,21 +299,21 @@ namespace GalleTra.Tests
             using (var alta = new frmCertificacionMant())
             {
                 SinMensajes(alta.Show);
-                Campo<TextBoxEx>(alta, "txtNumCertif").Text = "CERT-9";
-                Campo<TextBoxEx>(alta, "txtDesc").Text = "Primera solicitud";
-                Campo<TextBoxEx>(alta, "txtFechaSolReembolso").Text = "30/06/2024";
+                Control<TextBoxEx>(alta, "txtNumCertif").Text = "CERT-9";
+                Control<TextBoxEx>(alta, "txtDesc").Text = "Primera solicitud";
+                Control<TextBoxEx>(alta, "txtFechaSolReembolso").Text = "30/06/2024";
                 SinMensajes(() => Llamar(alta, "btnAceptar_Click", alta, EventArgs.Empty));
-                ceid = Campo<string>(alta, "_strIdentificador");
+                ceid = Control<string>(alta, "_strIdentificador");
             }
             Assert.Equal("CERT-9|1|1|Primera solicitud", Convert.ToString(bd.Valor("SELECT CONCAT_WS('|', CENUMERO, CP, ESTADO, CEDESCRIPCION) FROM CERTIFICACIONES WHERE CEID = '" + ceid + "'")));
 
             // An expense of 200 certified in it (a document type that counts positive), and one withdrawn.
-            Sql("INSERT INTO TDOCCONT (TDID, TDOPER, CP) VALUES (8961, 1, 1);"
+            bd.Sql("INSERT INTO TDOCCONT (TDID, TDOPER, CP) VALUES (8961, 1, 1);"
                 + "INSERT INTO GASTOS (GAID, GAIMPELEG, GATIPODOC, GANUMCERTIF, GABAJA) VALUES ('G8961', 200, 8961, '" + ceid + "', 0), ('G8962', 50, 8961, '" + ceid + "', 1)");
             using (var cierre = new frmCertificacionMant(ceid))
             {
                 SinMensajes(cierre.Show);
-                Campo<CheckBoxEx>(cierre, "chkCerrada").Checked = true;
+                Control<CheckBoxEx>(cierre, "chkCerrada").Checked = true;
                 SinMensajes(() => Llamar(cierre, "btnAceptar_Click", cierre, EventArgs.Empty));
             }
             Assert.Equal("200|0", Convert.ToString(bd.Valor("SELECT string_agg(TRIM_SCALE(IMP_CERTIFICADO)::text, '|' ORDER BY GAID) FROM GASTOS WHERE GANUMCERTIF = '" + ceid + "'")));
@@ -331,14 +325,14 @@ namespace GalleTra.Tests
         {
             // Question 2 is asked only when question 1 is answered "S"; the stored answer has 1 = "N" and a stale 2 = "S".
             ListaDeOperaciones(8941, "Lista condicionada");
-            Sql("INSERT INTO LISTACONDIC (IDLISTACONDIC, IDLISTA, PREGUNTA, IDITEM, VALOR, ACTIVO) VALUES (8942, 8941, 2, 1, 'S', 1);"
+            bd.Sql("INSERT INTO LISTACONDIC (IDLISTACONDIC, IDLISTA, PREGUNTA, IDITEM, VALOR, ACTIVO) VALUES (8942, 8941, 2, 1, 'S', 1);"
                 + "INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO) VALUES ('OP8941', 1, 'Operación C', 'C-1', 1);"
                 + "INSERT INTO PRPOLITICA (IDPOLITICA, IDLISTA, LISTAID, IDASIG, ESTADO, IDTIPOINF, IDVERSION, CODIFICACIONLISTA, FECHA, FIRMA) VALUES ('P8941', 8941, 8941, 'OP8941', 1, 401, 0, 'C-1', '2024-03-01', 'Técnico');"
                 + "INSERT INTO PRPOLITICADET (IDPOLITICA, IDLISTA, IDITEM, VALOR) VALUES ('P8941', 8941, 1, 'N'), ('P8941', 8941, 2, 'S')");
             using (var mant = new frmListaRespuestaMant("P8941", TipoInformacion.Operacion, "OP8941", "", false, true, 8941, false, "C-1", false, false))
             {
                 SinMensajes(mant.Show);
-                var lista = Campo<DataGridViewEX>(mant, "dgvLista").DataSource;
+                var lista = Control<DataGridViewEX>(mant, "dgvLista").DataSource;
                 var preguntas = (lista as DataTable ?? ((DataView)lista).Table).Select("", "IDITEM");
                 Assert.Equal(new[] { "1|N", "0|" }, preguntas.Select(r => r["ACTIVA"] + "|" + r["VALOR"]).ToArray());
                 Mensajes(() => Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty));
@@ -351,7 +345,7 @@ namespace GalleTra.Tests
         {
             // A list that allows one answer per operation, only for operations of programme 1.
             ListaDeOperaciones(8951, "Lista filtrada");
-            Sql("UPDATE LISTA SET PERMITEVARIAS = 0, FILTRO = 'SELECT PRID FROM PROYECTOS WHERE CP = 1 <FILTRO>AND PRID = {ID}' WHERE IDLISTA = 8951;"
+            bd.Sql("UPDATE LISTA SET PERMITEVARIAS = 0, FILTRO = 'SELECT PRID FROM PROYECTOS WHERE CP = 1 <FILTRO>AND PRID = {ID}' WHERE IDLISTA = 8951;"
                 + "INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO) VALUES ('OP8951', 1, 'Origen', 'A', 1), ('OP8952', 1, 'Destino', 'B', 1), ('OP8953', 2, 'Otro programa', 'X', 1);"
                 + "INSERT INTO PRPOLITICA (IDPOLITICA, IDLISTA, LISTAID, IDASIG, ESTADO, IDTIPOINF, IDVERSION, CODIFICACIONLISTA, COMENT1) VALUES "
                 + "('P8951', 8951, 8951, 'OP8951', 1, 401, 0, 'A', 'Revisado por el gestor'), ('P8952', 8951, 8951, 'OP8952', 1, 401, 0, 'B', NULL);"
@@ -371,7 +365,7 @@ namespace GalleTra.Tests
         {
             ListaDeOperaciones(8981, "Lista a revisar");
             Revisada();
-            Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (404, 0, 'Listas de comprobación', 1);"
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (404, 0, 'Listas de comprobación', 1);"
                 // A reviewer role edits state 2 and may read the answers' unit (76), so there is someone to send it to.
                 + "INSERT INTO PROFILE (ID, CODE, DESCRIPTION, FKEDITIONSTATE, FKREADSTATED, FORSYSTEM) VALUES (2, 'REV', 'Revisor', 2, 2, FALSE);"
                 + "INSERT INTO ELEMENTPROFILE (FKSECURITYUNIT, FKPROFILE, CANREAD) VALUES (76, 2, TRUE);"
@@ -388,8 +382,8 @@ namespace GalleTra.Tests
                     {
                         // A dialog that did not accept (a warning) is cancelled, so the step ends.
                         if (!vistos.Add(f)) { f.DialogResult = DialogResult.Cancel; continue; }
-                        Campo<TextBoxEx>(f, "txtDesc").Text = "41";
-                        Campo<TextBoxEx>(f, "txtObserv").Text = "Revisada sin incidencias";
+                        Control<TextBoxEx>(f, "txtDesc").Text = "41";
+                        Control<TextBoxEx>(f, "txtObserv").Text = "Revisada sin incidencias";
                         Llamar(f, "btnAceptar_Click", f, EventArgs.Empty);
                     }
                 };
@@ -408,7 +402,7 @@ namespace GalleTra.Tests
             // To state 2 an operation needs list 8991 answered (type 3) and a name (type 2, a warning):
             // OP8991 has no answer of the list, OP8992 has one but no name.
             ListaDeOperaciones(8991, "Lista obligatoria");
-            Sql("INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO) VALUES ('OP8991', 1, 'Sin lista', 'V-1', 1), ('OP8992', 1, NULL, 'V-2', 1);"
+            bd.Sql("INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO) VALUES ('OP8991', 1, 'Sin lista', 'V-1', 1), ('OP8992', 1, NULL, 'V-2', 1);"
                 + "INSERT INTO PRPOLITICA (IDPOLITICA, IDLISTA, LISTAID, IDASIG, ESTADO, IDTIPOINF, IDVERSION, CODIFICACIONLISTA) VALUES ('P8992', 8991, 8991, 'OP8992', 1, 401, 0, 'V-2');"
                 + "INSERT INTO TVALIDACIONES (IDVALID, CP, IDESTADO, ORDEN, TIPOVALID, EXPRESION, MENSAJE, PARAMETROS, TIPODATO, ACTIVO, AVISOERROR) VALUES "
                 + "(8991, 1, 2, 1, 3, '8991', 'Falta la lista', '', 401, 1, 2), (8992, 1, 2, 2, 2, 'SELECT PRID FROM PROYECTOS WHERE PRID = {1} AND PRNOMBRE IS NULL', 'Sin nombre', 'PRID', 401, 1, 1)");
@@ -420,7 +414,7 @@ namespace GalleTra.Tests
             object resultado;
             // The rules go at once: the tests share one database, and they would stop later transitions of operations.
             try { resultado = typeof(TipoInfParamsHelper).Assembly.GetType("GalleTra.ValidacionesHelper").GetMethod("ValidarTransicionGenerico").Invoke(null, new object[] { parametros, errores, ResultadoValidacion.OK }); }
-            finally { Sql("DELETE FROM TVALIDACIONES WHERE IDVALID IN (8991, 8992)"); }
+            finally { bd.Sql("DELETE FROM TVALIDACIONES WHERE IDVALID IN (8991, 8992)"); }
 
             Assert.Equal(ResultadoValidacion.ERROR, resultado);
             Assert.Equal(new[] { "OP8992|8992", "OP8991|Lista obligatoria" }, errores.Select(e => e.Ident + "|" + (e.Mensaje.Contains("Lista obligatoria") ? "Lista obligatoria" : e.Mensaje.Contains("8992") ? "8992" : e.Mensaje)).ToArray());

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Configuration;
 using System.IdentityModel.Tokens.Jwt;
 using System.Net;
@@ -31,9 +32,11 @@ namespace GalleTra.Tests
         private static readonly object cerrojo = new object();
         private static ChromiumWebBrowser navegador;
         private static string raiz;
+        private readonly BaseDatosFixture fixture;
 
         public BackendTests(BaseDatosFixture fixture)
         {
+            this.fixture = fixture;
             lock (cerrojo)
             {
                 if (baseDatosServida != fixture.NombreBD)
@@ -232,6 +235,28 @@ namespace GalleTra.Tests
             Assert.Empty(zonas.Borrar(creada.id.ToString()));
             Assert.Null(zonas.CargarbyID(creada.id.ToString()));
             Assert.Equal(antes, zonas.ConsultarListaPaginado().Content.Count);
+        }
+
+        [Fact]
+        public void RutasEspeciales_BuscadoresFiltranPorSuRelacion()
+        {
+            // Programme 64 (no other test uses it): manager 6401 holds line 6401, linked to priority 6401; manager and priority 6402 have neither.
+            fixture.Valor("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (6401, 'G6401', 'Con linea', 64), (6402, 'G6402', 'Sin linea', 64);"
+                + "INSERT INTO GESMED (GMCGESTOR, GMCMED) VALUES (6401, 6401);"
+                + "INSERT INTO TESTRUCTURA (ID, CODIGO, CP, NIVEL) VALUES (6401, 'P1', 64, 3), (6402, 'P2', 64, 3);"
+                + "INSERT INTO TESTRUCTURANIVELES (NIVELID, NIVEL, IDMEDIDA) VALUES (6401, 6401, 6401);"
+                + "INSERT INTO TCOMARCAS (TCID, TCCPROVINCIA, TCNOMBRE) VALUES (6401, 64, 'Comarca 64'), (6402, 65, 'Comarca 65');"
+                + "INSERT INTO LISTA (IDLISTA, IDPROCESO, NOMLISTA, CP) VALUES (6401, 5, 'Lista 6401', 64), (6402, 6401, 'Lista 6402', 64)");
+
+            var estructuras = new EstructuraRepository();
+            Assert.Equal(new int?[] { 6401 }, estructuras.BuscarByGestorNivel(6401, "3").Select(e => e.idtestructura));
+            Assert.Empty(estructuras.BuscarByGestorNivel(6402, "3"));
+            var gestores = new GestoresRepository();
+            Assert.Equal(new int?[] { 6401 }, gestores.BuscarByCpYMedida(64, "6401").Select(g => g.geid));
+            Assert.Equal(new[] { 6401 }, new ComarcasRepository().ConsultarTCOMARCASByProvincia("64").Select(c => c.tcid));
+            // frmListasGrid deletes by (list, process): the list 6402, not the list numbered as its process.
+            Assert.Empty(new ListasRepository().BorrarGridLista("6402", "6401"));
+            Assert.Equal("6401", fixture.Valor("SELECT string_agg(idlista::text, ',') FROM lista WHERE idlista IN (6401, 6402)"));
         }
 
         [Fact]
