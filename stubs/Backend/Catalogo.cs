@@ -73,6 +73,38 @@ namespace Backend
                 else if (clase.Name == "FuncionesAnnouncement")
                     LeerLlamadas(clase, null);
             }
+            // repositorio.Borrar<R>(id) called from the screens: their reply type is the one the caller reads.
+            foreach (var clase in tipos.Where(t => t.IsClass && !t.IsGenericTypeDefinition && BaseRepositorio(t) == null))
+                LeerBorrados(clase);
+        }
+
+        /// <summary>
+        /// Each call of a repository's generic Borrar&lt;R&gt;(id) in the class is one use of that repository's EndPointBorrar,
+        /// read as R (true for a bool, an error list for a List&lt;Errores&gt;).
+        /// </summary>
+        private void LeerBorrados(Type clase)
+        {
+            foreach (var m in clase.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly))
+            {
+                byte[] il;
+                try { il = m.GetMethodBody()?.GetILAsByteArray(); } catch (Exception) { continue; }
+                for (int i = 0; il != null && i < il.Length;)
+                {
+                    short valor = il[i] == 0xFE ? (short)(0xFE00 | il[i + 1]) : il[i];
+                    if (!codigos.TryGetValue(valor, out var op)) break;
+                    i += op.Size;
+                    if ((op == OpCodes.Call || op == OpCodes.Callvirt) && i + 4 <= il.Length)
+                    {
+                        MethodInfo llamado = null;
+                        try { llamado = m.Module.ResolveMethod(BitConverter.ToInt32(il, i)) as MethodInfo; } catch (Exception) { }
+                        var repo = llamado != null && llamado.Name == "Borrar" && llamado.IsGenericMethod && llamado.GetParameters().Length == 1
+                            ? Repositorios.FirstOrDefault(r => llamado.DeclaringType.IsAssignableFrom(r.Clase) && r.EndPoints.ContainsKey("EndPointBorrar")) : null;
+                        if (repo != null)
+                            Llamadas.Add(new Llamada { Ruta = repo.EndPoints["EndPointBorrar"], Verbo = "DELETE", Metodo = clase.Name + "." + m.Name, Devuelve = llamado.GetGenericArguments()[0], Repositorio = repo });
+                    }
+                    i += OperandoTamano(op, il, i);
+                }
+            }
         }
 
         private static Type BaseRepositorio(Type t)

@@ -495,8 +495,8 @@ namespace GalleTra.Tests
                 // The new row entered and left untouched leaves no row behind.
                 SinMensajes(() => { g.CurrentCell = g.Rows[g.NewRowIndex].Cells["NOMBRE"]; g.CurrentCell = g.Rows[0].Cells["NOMBRE"]; });
                 Assert.Equal(2, ((DataView)g.DataSource).Table.Rows.Count);
-                // A region no other table uses is deleted (Delete key, confirmed).
-                Borrar(g, 1);
+                // A region no other table uses is deleted (Delete key, confirmed): the question is all the user sees.
+                Assert.Single(Borrar(g, 1));
                 Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TREGIONES WHERE NOMBRE = 'Cantabria'")));
             });
         }
