@@ -1,6 +1,8 @@
 // Stand-in for the outside library MaterialSkin (MaterialSkin.2), which no package registry serves here.
-// It does only the members the program uses. The form is a normal WinForms form: no Material title bar and no
-// drawer; FormStyle, Sizable and the Drawer* properties are kept as settings only.
+// It does only the members the program uses. The form is a normal WinForms form: no Material title bar; the drawer
+// is a plain strip at the left with a button per page of DrawerTabControl (whose own tabs the program hides);
+// FormStyle, Sizable and the other Drawer* properties are kept as settings only.
+using System;
 using System.Windows.Forms;
 
 namespace MaterialSkin.Controls
@@ -25,5 +27,35 @@ namespace MaterialSkin.Controls
         public bool DrawerAutoHide { get; set; }
 
         public bool DrawerAutoShow { get; set; }
+
+        private FlowLayoutPanel cajon;
+
+        /// <summary>
+        /// The drawer, once the form has loaded its pages: one button per page (its text) that brings the page forward; the
+        /// form grows by the strip's width and its controls move right of it.
+        /// </summary>
+        protected override void OnShown(EventArgs e)
+        {
+            if (DrawerTabControl != null && DrawerTabControl.TabPages.Count > 1 && cajon == null)
+            {
+                cajon = new FlowLayoutPanel { Name = "cajon", Dock = DockStyle.Left, Width = 150, FlowDirection = FlowDirection.TopDown, WrapContents = false };
+                foreach (TabPage pagina in DrawerTabControl.TabPages)
+                {
+                    var boton = new Button { Name = "cajon" + pagina.Name, Text = pagina.Text, Width = cajon.Width - 8, Height = 32 };
+                    boton.Click += (s, a) => DrawerTabControl.SelectedTab = pagina;
+                    cajon.Controls.Add(boton);
+                }
+                ClientSize = new System.Drawing.Size(ClientSize.Width + cajon.Width, ClientSize.Height);
+                foreach (Control c in Controls)
+                {
+                    if (c.Dock != DockStyle.None || (c.Anchor & AnchorStyles.Left) == 0) continue;
+                    c.Left += cajon.Width;
+                    if ((c.Anchor & AnchorStyles.Right) != 0) c.Width -= cajon.Width;
+                }
+                Controls.Add(cajon);
+                Controls.SetChildIndex(cajon, Controls.Count - 1);
+            }
+            base.OnShown(e);
+        }
     }
 }
