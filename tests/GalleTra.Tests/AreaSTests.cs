@@ -23,54 +23,12 @@ namespace GalleTra.Tests
     [Collection("BaseDatos")]
     public class AreaSTests
     {
-        private static ServidorBackend servidor;
-        private static string baseDatosServida;
-        private static readonly object cerrojo = new object();
         private readonly BaseDatosFixture bd;
 
         public AreaSTests(BaseDatosFixture fixture)
         {
             bd = fixture;
-            lock (cerrojo)
-            {
-                if (baseDatosServida != fixture.NombreBD)
-                {
-                    servidor?.Stop();
-                    servidor = new ServidorBackend();
-                    var escucha = new TcpListener(IPAddress.Loopback, 0);
-                    escucha.Start();
-                    int puerto = ((IPEndPoint)escucha.LocalEndpoint).Port;
-                    escucha.Stop();
-                    servidor.Start(puerto, "Host=" + BaseDatosFixture.Servidor + ";Port=" + BaseDatosFixture.Puerto + ";Database=" + fixture.NombreBD
-                        + ";Username=" + BaseDatosFixture.Usuario + ";Password=" + BaseDatosFixture.Clave);
-                    baseDatosServida = fixture.NombreBD;
-                    string raiz = "http://127.0.0.1:" + puerto;
-                    Ajuste("rutaBackend", raiz + "/");
-                    Ajuste("KCURI", raiz);
-                    Ajuste("KCTenant", "galletra");
-                    Ajuste("KCRealm", "galletra");
-                    Ajuste("KCClientIDConect", "galletra-escritorio");
-                    VarGlobal.rutaBackend = ConfigurationManager.AppSettings["rutaBackend"];
-                    VarGlobal.CargaVariablesKeyCLoack();
-                }
-            }
-        }
-
-        /// <summary>An appSettings value written to the test's own configuration file and reloaded (the port is known only at run time).</summary>
-        private static void Ajuste(string clave, string valor)
-        {
-            var mapa = new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
-            Configuration configuracion = ConfigurationManager.OpenMappedExeConfiguration(mapa, ConfigurationUserLevel.None);
-            configuracion.AppSettings.Settings.Remove(clave);
-            configuracion.AppSettings.Settings.Add(clave, valor);
-            configuracion.Save(ConfigurationSaveMode.Modified);
-            ConfigurationManager.RefreshSection("appSettings");
-            if (ConfigurationManager.AppSettings[clave] == valor) return;
-            // Mono keeps the settings read at start-up in spite of RefreshSection: change the loaded ones as well.
-            object sistema = typeof(ConfigurationManager).GetProperty("ConfigurationSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            configuracion = (Configuration)sistema.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(sistema);
-            configuracion.AppSettings.Settings.Remove(clave);
-            configuracion.AppSettings.Settings.Add(clave, valor);
+            fixture.ServirInicioDeSesion();
         }
 
         [Fact]

@@ -27,11 +27,9 @@ namespace GalleTra.Tests
     [Collection("BaseDatos")]
     public class BackendTests
     {
-        private static ServidorBackend servidor;
         private static string baseDatosServida;
         private static readonly object cerrojo = new object();
         private static ChromiumWebBrowser navegador;
-        private static string raiz;
         private readonly BaseDatosFixture fixture;
 
         public BackendTests(BaseDatosFixture fixture)
@@ -41,19 +39,10 @@ namespace GalleTra.Tests
             {
                 if (baseDatosServida != fixture.NombreBD)
                 {
-                    servidor?.Stop();
-                    servidor = new ServidorBackend();
-                    int puerto = PuertoLibre();
-                    servidor.Start(puerto, "Host=" + BaseDatosFixture.Servidor + ";Port=" + BaseDatosFixture.Puerto + ";Database=" + fixture.NombreBD
-                        + ";Username=" + BaseDatosFixture.Usuario + ";Password=" + BaseDatosFixture.Clave, "admin-kc-sub", "ADMIN");
-                    baseDatosServida = fixture.NombreBD;
                     // frmAccesoWeb's browser control, made before the settings change (WinForms reads the configuration when it starts).
                     navegador = navegador ?? new ChromiumWebBrowser();
-                    // The settings loaded as the program's start does.
-                    raiz = "http://127.0.0.1:" + puerto;
-                    AjustesDelPrograma();
-                    VarGlobal.rutaBackend = ConfigurationManager.AppSettings["rutaBackend"];
-                    VarGlobal.CargaVariablesKeyCLoack();
+                    fixture.ServirInicioDeSesion();
+                    baseDatosServida = fixture.NombreBD;
                     // Every backend call refreshes the token first, so the session starts signed in.
                     Assert.Equal(1, IniciarSesionWeb(out _));
                 }
@@ -69,37 +58,6 @@ namespace GalleTra.Tests
             return puerto;
         }
 
-        /// <summary>
-        /// The program's sign-in and backend settings (002_GalleTra/App.config keys) pointed at the hosted server.
-        /// </summary>
-        private static void AjustesDelPrograma()
-        {
-            Ajuste("rutaBackend", raiz + "/");
-            Ajuste("KCURI", raiz);
-            Ajuste("KCTenant", "galletra");
-            Ajuste("KCRealm", "galletra");
-            Ajuste("KCClientIDConect", "galletra-escritorio");
-        }
-
-        /// <summary>
-        /// An appSettings value changed for this run (the port of the hosted server is only known at run time): the test's
-        /// configuration file is written and its section reloaded; Mono keeps its first reading of the file until it
-        /// reads it again, so there the loaded configuration takes the value as well.
-        /// </summary>
-        private static void Ajuste(string clave, string valor)
-        {
-            var mapa = new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
-            Configuration configuracion = ConfigurationManager.OpenMappedExeConfiguration(mapa, ConfigurationUserLevel.None);
-            configuracion.AppSettings.Settings.Remove(clave);
-            configuracion.AppSettings.Settings.Add(clave, valor);
-            configuracion.Save(ConfigurationSaveMode.Modified);
-            ConfigurationManager.RefreshSection("appSettings");
-            if (ConfigurationManager.AppSettings[clave] == valor) return;
-            object sistema = typeof(ConfigurationManager).GetProperty("ConfigurationSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            configuracion = (Configuration)sistema.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(sistema);
-            configuracion.AppSettings.Settings.Remove(clave);
-            configuracion.AppSettings.Settings.Add(clave, valor);
-        }
 
         /// <summary>
         /// frmAccesoWeb's user/password sign-in without its window: PKCE values, nonce and state; the browser loads the

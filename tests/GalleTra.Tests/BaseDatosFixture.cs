@@ -3,6 +3,7 @@ using System.Configuration;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using Backend;
 using Npgsql;
@@ -133,6 +134,47 @@ namespace GalleTra.Tests
                 }
             }
             VarGlobal.rutaBackend = "http://127.0.0.1:" + backend.Puerto + "/";
+        }
+
+        private bool inicioDeSesionServido;
+
+        /// <summary>
+        /// ServirBackend, with the program's sign-in settings (002_GalleTra/App.config keys) pointed at the served stand-in
+        /// and read as the start reads them (VarGlobal.rutaBackend, CargaVariablesKeyCLoack); once per run.
+        /// </summary>
+        public void ServirInicioDeSesion()
+        {
+            ServirBackend();
+            if (inicioDeSesionServido) return;
+            string raiz = "http://127.0.0.1:" + backend.Puerto;
+            Ajuste("rutaBackend", raiz + "/");
+            Ajuste("KCURI", raiz);
+            Ajuste("KCTenant", "galletra");
+            Ajuste("KCRealm", "galletra");
+            Ajuste("KCClientIDConect", "galletra-escritorio");
+            VarGlobal.rutaBackend = ConfigurationManager.AppSettings["rutaBackend"];
+            VarGlobal.CargaVariablesKeyCLoack();
+            inicioDeSesionServido = true;
+        }
+
+        /// <summary>
+        /// An appSettings value changed for this run (the port of the hosted server is only known at run time): the test's
+        /// configuration file is written and its section reloaded; Mono keeps its first reading of the file until it
+        /// reads it again, so there the loaded configuration takes the value as well.
+        /// </summary>
+        private static void Ajuste(string clave, string valor)
+        {
+            var mapa = new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
+            Configuration configuracion = ConfigurationManager.OpenMappedExeConfiguration(mapa, ConfigurationUserLevel.None);
+            configuracion.AppSettings.Settings.Remove(clave);
+            configuracion.AppSettings.Settings.Add(clave, valor);
+            configuracion.Save(ConfigurationSaveMode.Modified);
+            ConfigurationManager.RefreshSection("appSettings");
+            if (ConfigurationManager.AppSettings[clave] == valor) return;
+            object sistema = typeof(ConfigurationManager).GetProperty("ConfigurationSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            configuracion = (Configuration)sistema.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(sistema);
+            configuracion.AppSettings.Settings.Remove(clave);
+            configuracion.AppSettings.Settings.Add(clave, valor);
         }
 
         public void Dispose()
