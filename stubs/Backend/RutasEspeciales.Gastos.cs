@@ -18,7 +18,36 @@ namespace Backend
             rutas["GET generico/gastos/reorganizar"] = Reorganizar;
             rutas["PUT generico/gastos/agrupargastos"] = AgruparGastos;
             rutas["PUT generico/gastos/asignargastos"] = AsignarGastos;
+            // gastos/borrarMultiple?idList=a,b (frmGastosGrid, whose delete button only takes rows in the edition state): the
+            // expenses with what GastosMant keeps under them (eligibility GAST_ELEG, contracts GASTO_CONTRATOS).
+            rutas["DELETE generico/gastos/borrarMultiple"] = (p, d) =>
+            {
+                foreach (var t in new[] { "gast_eleg.idgasto", "gasto_contratos.idgasto", "gastos.gaid" })
+                    Bd.Ejecutar("DELETE FROM " + t.Split('.')[0] + " WHERE " + t.Split('.')[1] + "::text = ANY(@p0)", (object)Ids(p.Parametro("idList")).ToArray());
+                return Json(new List<Errores>());
+            };
             rutas["GET generico/proyectos/resumenGastos"] = ResumenGastosProyecto;
+            // proyectos/findByGaid/{gaid} (frmListaRespuestaMant): the expense's operation.
+            rutas["GET generico/proyectos/findByGaid"] = (p, d) => Json(Lista<Proyectos>(Bd.Consultar("SELECT * FROM proyectos WHERE prid IN (SELECT gaproyecto FROM gastos WHERE gaid = @p0)",
+                d.Valores.ElementAtOrDefault(0)), T("proyectos")));
+            // justexprop/findbygastooperacionandgestor?gasto&operacion&gestor (frmJustificantesGrid): the receipts of that expense,
+            // operation and manager; none when one is missing. (The catalogue resolves this path to the base one; others go on to CRUD.)
+            rutas["GET generico/justexprop"] = (p, d) => !"findbygastooperacionandgestor".Equals(d.Valores.FirstOrDefault(), StringComparison.OrdinalIgnoreCase) ? null : Json(Lista<Justexprop>(Bd.Consultar("SELECT * FROM just_exprop WHERE idgasto = @p0 AND idproy = @p1 AND idges = @p2 ORDER BY nordenfichero, idjust",
+                p.Parametro("gasto"), p.Parametro("operacion"), Entero(p.Parametro("gestor"))), T("just_exprop")));
+            // proyecgastos/findAllByCriterioSeleccionYCP/{idCSO}/{cp} (frmCSOMant): the programme's projects whose operation was
+            // selected under the request (as proyectos/findAllByCSO: its idcsofondos, or its idcso).
+            rutas["GET generico/proyecgastos/findAllByCriterioSeleccionYCP"] = (p, d) => Json(Lista<ProyectGastos>(Bd.Consultar("SELECT pg.* FROM proyec_gastos pg JOIN proyectos o ON o.prid = pg.idoper "
+                + "WHERE pg.cp = @p1 AND (o.id_criterioseleccion = @p0 OR o.id_criterioseleccion IN (SELECT idcsofondos FROM cso WHERE idcso = @p0)) ORDER BY pg.id",
+                d.Valores.ElementAtOrDefault(0), Entero(d.Valores.ElementAtOrDefault(1))), T("proyec_gastos")));
+            // proyectos/findProyectosByBeneficiarioAndCp?idBeneficiario&cp (frmTercerosMant): the programme's projects of that beneficiary.
+            rutas["GET generico/proyectos/findProyectosByBeneficiarioAndCp"] = (p, d) => Json(Lista<ProyectGastos>(Bd.Consultar("SELECT * FROM proyec_gastos WHERE id_benef = @p0 AND cp = @p1 ORDER BY id",
+                p.Parametro("idBeneficiario"), Entero(p.Parametro("cp"))), T("proyec_gastos")));
+            // gastos/findbyContratos/{idCont} (frmContratosMant, payments table): the contract's expenses (GASTO_CONTRATOS) with the
+            // amount stored for it, the contract's code, name, state and version, and the expense's document type and withdrawal.
+            rutas["GET generico/gastos/findbyContratos"] = (p, d) => Json(Lista<ContratosGastosActualiza>(Bd.Consultar("SELECT gc.idgasto, gc.idcontrato, c.idversion AS idversioncont, "
+                + "COALESCE(gc.gastos_subv_contrato, 0) AS gastossubvcontrato, c.cod_contrato AS codcontrato, c.nombre, COALESCE(c.estado, 0) AS estado, COALESCE(td.tdtipo, 0) AS tdtipo, g.gabaja, g.gapercivafra "
+                + "FROM gasto_contratos gc JOIN gastos g ON g.gaid = gc.idgasto LEFT JOIN contratos c ON c.idcont = gc.idcontrato LEFT JOIN tdoccont td ON td.tdid = g.gatipodoc WHERE gc.idcontrato = @p0 ORDER BY gc.idgasto",
+                d.Valores.ElementAtOrDefault(0)), null));
             // gastos/visualizararbol/{cp}/{grupo} (frmGastosArbol): the documents of that group (GAOCGR) of the programme in tree
             // order (GAOCPOS), each balance its eligible amount with its document type's sign (TDOPER); the form folds them.
             rutas["GET generico/gastos/visualizararbol"] = (p, d) => Json(Lista<GastosArbol>(Bd.Consultar("SELECT g.gaid, COALESCE(td.tdnom || ' ', '') || g.ganumero AS nomgasto, "

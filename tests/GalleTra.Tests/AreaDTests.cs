@@ -160,6 +160,35 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J20_Gastos_LaRejillaBorraElGasto()
+        {
+            var ids = OperacionYProyecto();
+            string gaid = "BM-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (var con = bd.ConexionDirecta())
+            using (var cmd = new Npgsql.NpgsqlCommand("INSERT INTO GASTOS (GAID, GANUMERO, GAPROYECTO, GAGES, GAMED, ESTADO, GABAJA) SELECT @g, @g, PRID, PRGES, PRMED, 1, 0 FROM PROYECTOS WHERE PRID = @o", con))
+            {
+                cmd.Parameters.AddWithValue("g", gaid);
+                cmd.Parameters.AddWithValue("o", ids.Item1);
+                cmd.ExecuteNonQuery();
+            }
+            var mensajes = Mensajes(() =>
+            {
+                using (var grid = new frmGastosGrid { Operacion = ids.Item1 })
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    var fila = grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["GAID"].Value) == gaid);
+                    grid.Grid.ClearSelection();
+                    grid.Grid.CurrentCell = fila.Cells["GAID"];
+                    fila.Selected = true;
+                    PulsarBoton(grid, "btnBorrar");
+                    Application.DoEvents();
+                }
+            }, siAPreguntas: true);
+            Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM GASTOS WHERE GAID = '" + gaid + "'")));
+        }
+
+        [Fact]
         public void J20_Gastos_LaFichaGuardaElCambioDelGasto()
         {
             var ids = OperacionYProyecto();
