@@ -192,7 +192,7 @@ namespace Backend
         {
             var cuerpo = Cuerpo(p);
             var conv = Conv();
-            Tabla tm = T("medidas"), tn = T("testructuraniveles"), tg = T("gesmed"), tc = T("medidasclasif");
+            var tm = T("medidas");
             var valores = conv.AColumnas(tm, Propiedad(cuerpo, "medida"), typeof(Medidas));
             var meid = BaseDatos.ParaColumna(tm.Columna("meid"), valores["meid"]);
             foreach (var k in valores.Where(v => v.Key.Equals("meid", StringComparison.OrdinalIgnoreCase) || v.Value == null || (v.Value is JsonElement je && je.ValueKind == JsonValueKind.Null)).Select(v => v.Key).ToList())
@@ -201,34 +201,7 @@ namespace Backend
             Bd.Ejecutar("DELETE FROM testructuraniveles WHERE idmedida = @p0", meid);
             Bd.Ejecutar("DELETE FROM gesmed WHERE gmcmed = @p0", meid);
             Bd.Ejecutar("DELETE FROM medidasclasif WHERE idmedida = @p0", meid);
-            var prioridad = Bd.Filas(T("testructura"), Clave("id", Entero(Propiedad(cuerpo, "idPrioridad").ToString()))).FirstOrDefault();
-            var objetivos = Propiedad(cuerpo, "estructuraList");
-            foreach (var o in objetivos.ValueKind == JsonValueKind.Array ? objetivos.EnumerateArray() : Enumerable.Empty<JsonElement>())
-            {
-                var objetivo = Bd.Filas(T("testructura"), Clave("id", o.GetInt32())).FirstOrDefault();
-                Bd.Insertar(tn, new Dictionary<string, object>(ComparadorNombres.Instancia)
-                {
-                    { "idmedida", meid }, { "nivel", prioridad?["id"] }, { "idtestructura", prioridad?["id"] }, { "niveltestructura", prioridad?["nivel"] }, { "codigo", prioridad?["codigo"] }, { "descripcion", prioridad?["descripcion"] },
-                    { "nivel_padre", objetivo?["id"] }, { "idtestructurapadre", objetivo?["id"] }, { "niveltestructurapadre", objetivo?["nivel"] }, { "codigopadre", objetivo?["codigo"] }, { "descripcionpadre", objetivo?["descripcion"] }
-                });
-            }
-            var organos = Propiedad(cuerpo, "organosEjecutores");
-            foreach (var g in organos.ValueKind == JsonValueKind.Array ? organos.EnumerateArray() : Enumerable.Empty<JsonElement>())
-                Bd.Insertar(tg, new Dictionary<string, object>(ComparadorNombres.Instancia) { { "gmcgestor", g.GetInt32() }, { "gmcmed", meid } });
-            var clasif = Propiedad(cuerpo, "medidasClasifList");
-            foreach (var c in clasif.ValueKind == JsonValueKind.Array ? clasif.EnumerateArray() : Enumerable.Empty<JsonElement>())
-            {
-                var vc = conv.AColumnas(tc, c, typeof(MedidasClasif));
-                vc["idmedida"] = meid;
-                Bd.Insertar(tc, vc);
-            }
-            return Json(new MedidasTransaccional
-            {
-                medida = Uno<Medidas>(Bd.Filas(tm, Clave("meid", meid)).FirstOrDefault(), tm),
-                testructuranivelesList = Lista<EstructuraNiveles>(Bd.Filas(tn, Clave("idmedida", meid)), tn),
-                gesmedList = Lista<GesMed>(Bd.Filas(tg, Clave("gmcmed", meid)), tg),
-                medidasclasifList = Lista<MedidasClasif>(Bd.Filas(tc, Clave("idmedida", meid)), tc)
-            });
+            return EnlacesDeMedida(cuerpo, conv, meid);
         }
 
         /// <summary>

@@ -417,7 +417,7 @@ namespace Backend
         {
             var cuerpo = Cuerpo(p);
             var conv = Conv();
-            Tabla tm = T("medidas"), tn = T("testructuraniveles"), tg = T("gesmed"), tc = T("medidasclasif");
+            var tm = T("medidas");
             var valores = conv.AColumnas(tm, Propiedad(cuerpo, "medida"), typeof(Medidas));
             valores.Remove("meid");
             object cp = valores.TryGetValue("cp", out var vcp) ? BaseDatos.ParaColumna(tm.Columna("cp"), vcp) : null;
@@ -425,7 +425,16 @@ namespace Backend
             if (Convert.ToInt64(Bd.Valor("SELECT COUNT(*) FROM medidas WHERE cp IS NOT DISTINCT FROM @p0::int AND UPPER(mecodt) = UPPER(@p1::text)", cp, codigo)) > 0)
                 return Respuesta.Texto("Ya existe una línea de actuación con el código " + codigo + " en el programa.", 409);
             var meid = Bd.Insertar(tm, valores)["meid"];
-            // Each link: the line's priority (idPrioridad) over each objective of estructuraList, as the readers of the links expect.
+            return EnlacesDeMedida(cuerpo, conv, meid);
+        }
+
+        /// <summary>
+        /// The line's links: its priority (idPrioridad) over each objective of estructuraList (TESTRUCTURANIVELES),
+        /// its executing bodies (organosEjecutores: GESMED) and classifications (MEDIDASCLASIF); answers MedidasTransaccional.
+        /// </summary>
+        private Respuesta EnlacesDeMedida(JsonElement cuerpo, Conversor conv, object meid)
+        {
+            Tabla tm = T("medidas"), tn = T("testructuraniveles"), tg = T("gesmed"), tc = T("medidasclasif");
             var prioridad = Bd.Filas(T("testructura"), Clave("id", Entero(Propiedad(cuerpo, "idPrioridad").ToString()))).FirstOrDefault();
             foreach (var e in ListaJson(cuerpo, "estructuraList").Select(Entero).Where(x => x != null))
             {
