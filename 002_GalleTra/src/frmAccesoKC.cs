@@ -182,6 +182,7 @@ namespace GalleTra
                     VarGlobal.cGUsuario = (VarGlobal.EmployeeFrw3940.name + " " + VarGlobal.EmployeeFrw3940.surname1 + " " + VarGlobal.EmployeeFrw3940.surname2).Trim();
                     VarGlobal.nGRol = objUsuario.turol.Value;
                     VarGlobal.nGPrograma = objUsuario.cp.Value;
+                    VarGlobal.programa = _programasRepository.CargarPorCp(VarGlobal.nGPrograma.ToString());
                     VarGlobal.nGusuarioOpenOffice = objUsuario.tuoffice.Value == 1;
                     VarGlobal.Idioma = objUsuario.idioma.Value;
 

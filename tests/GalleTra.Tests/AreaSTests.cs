@@ -38,6 +38,7 @@ namespace GalleTra.Tests
             // "usuario y contraseña".
             VarGlobal.nGUsuario = 0;
             VarGlobal.nGPrograma = 0;
+            VarGlobal.programa = null;
 
             DialogResult resultado = DialogResult.None;
             Exception fallo = null;
@@ -67,6 +68,8 @@ namespace GalleTra.Tests
             Assert.Equal("admin-kc-sub", VarGlobal.valoresKeyCloack.KCUserID);
             Assert.Equal(1, VarGlobal.nGUsuario);
             Assert.Equal(1, VarGlobal.nGPrograma);
+            // The session's programme, which the forms read (Terceros > Añadir: programa.mostrarIBAN).
+            Assert.Equal(1, VarGlobal.programa?.cp);
             Assert.NotNull(VarGlobal.EmployeeFrw3940);
         }
 
