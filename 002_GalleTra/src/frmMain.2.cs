@@ -63,6 +63,11 @@ namespace GalleTra
                         ctrForm.Click += new EventHandler(QuitarComboBarra_Click);
                     }
                 }
+                //Los controles de la ventana están dentro de tlpMain: pinchar en ellos también oculta los combos
+                foreach (Control ctrForm in this.tlpMain.Controls)
+                {
+                    ctrForm.Click += new EventHandler(QuitarComboBarra_Click);
+                }
 
                 if (Debugger.IsAttached)
                 {

@@ -207,6 +207,8 @@ namespace GalleTra
 							VarGlobal.eGRevTriestado = (eTipoUsaRevisado)(Utilidades.SubString(dsProgFondoRol.Tables["PROGRAMAS"].Select("CP = " + VarGlobal.nGPrograma)[0]["CONFIGURACION"].ToString(),3, 1) == "" ? 0 : Utilidades.ObjAEntero(Utilidades.SubString(dsProgFondoRol.Tables["PROGRAMAS"].Select("CP = " + VarGlobal.nGPrograma)[0]["CONFIGURACION"].ToString(), 3, 1)));
 							stllblPrograma.Text = dsProgFondoRol.Tables["PROGRAMAS"].Rows[0]["PRNOMBRE"].ToString();
 						}
+						else
+							stllblPrograma.Text = dvRoles[0]["PRNOMBRE"].ToString();
 						dvRoles.Dispose();
 						dvRoles = null;
                         // Buscamos el primero rol que cumpla estas condiciones.
@@ -228,6 +230,8 @@ namespace GalleTra
 								stllblRol.Text = "";
 							}
 						}
+						else
+							stllblRol.Text = dvRoles[0]["DESCRIPCION"].ToString();
 					}
 			
 					// A role change skips the programme step and revalidates only the manager node

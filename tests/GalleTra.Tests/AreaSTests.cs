@@ -86,6 +86,11 @@ namespace GalleTra.Tests
                 var menu = (MenuStrip)principal.Controls.Find("mnuMain", true)[0];
                 Assert.Contains(menu.Items.Cast<ToolStripItem>(), i => i.Name == "mnuUtilidades" && i.Available);
 
+                // The status bar names the session's programme, role and node (the seeded ones).
+                var barra = (StatusStrip)principal.Controls.Find("stbBarraEstado", true)[0];
+                Assert.Equal(new[] { "Programa FEDER", "Administrador", "Programa FEDER" },
+                    new[] { "stllblPrograma", "stllblRol", "stllblGestor" }.Select(n => barra.Items[n].Text));
+
                 // Utilidades > Log opens the log window (closed here as soon as it shows).
                 var log = (ToolStripMenuItem)typeof(frmMain).GetField("mnuUtiLog", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(principal);
                 Form abierta = null;
