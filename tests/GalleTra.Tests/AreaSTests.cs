@@ -9,6 +9,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Backend;
 using GalleTra;
+using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Models;
 using Xunit;
@@ -97,6 +98,14 @@ namespace GalleTra.Tests
                 principal.BeginInvoke(new MethodInvoker(() => { abierta = Application.OpenForms.OfType<frmLog>().FirstOrDefault(); abierta?.Close(); }));
                 log.PerformClick();
                 Assert.IsType<frmLog>(abierta);
+
+                // S3: the user card's Salir lies inside the card (where the user can click it), asks and closes the window.
+                var tarjeta = (MenuDatosUsuario)principal.Controls.Find("menuDatosUsuario1", true)[0];
+                var salir = tarjeta.Controls.Find("_btnSalir", true)[0];
+                Assert.True(tarjeta.ClientRectangle.Contains(salir.Bounds), "Salir at " + salir.Bounds + " outside the card " + tarjeta.ClientRectangle);
+                var preguntas = Pantallas.Mensajes(((Button)salir).PerformClick, siAPreguntas: true);
+                Assert.Empty(preguntas);
+                Assert.True(principal.IsDisposed || !principal.Visible, "the main window is still open");
             }
         }
 

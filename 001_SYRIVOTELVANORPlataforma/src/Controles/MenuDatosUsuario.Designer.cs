@@ -156,7 +156,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             // MenuDatosUsuario
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.FromArgb(46, 117, 182);
             this.Controls.Add(this.picBoxLogo);
             this.Controls.Add(this._lblBBDD);
