@@ -25,6 +25,9 @@ namespace Backend
             rutas["GET fw3940/node/checkOwner"] = (p, d) => Si(Bd.Valor("WITH RECURSIVE arriba AS (SELECT id, fkparent FROM node WHERE id = @p2 UNION SELECT n.id, n.fkparent FROM node n JOIN arriba a ON n.id = a.fkparent) "
                 + "SELECT COUNT(*) FROM employeeprofile ep WHERE ep.fkemployee = @p0 AND ep.fkprofile = @p1 AND ep.owner AND ep.fknode IN (SELECT id FROM arriba)",
                 Entero(d.Valores.ElementAtOrDefault(0)), Entero(d.Valores.ElementAtOrDefault(1)), Entero(d.Valores.ElementAtOrDefault(2))));
+            // findByAppType/{fondo} (a role's permission grid): the fund's securable units; a unit with no fund belongs to every fund.
+            rutas["GET fw3940/securityunit/findByAppType"] = (p, d) => Json(Lista<UnidadSecurizable>(Bd.Consultar("SELECT * FROM securityunit WHERE apptype = @p0 OR apptype IS NULL ORDER BY id",
+                Entero(d.Valores.FirstOrDefault())), T("securityunit")));
             rutas["DELETE fw3940/securityunit/eliminarSecurityUnitYPermissionProfiles"] = (p, d) =>
             {
                 Bd.Ejecutar("DELETE FROM elementprofile WHERE fksecurityunit = @p0", Entero(d.Valores[0]));

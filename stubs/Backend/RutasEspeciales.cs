@@ -44,7 +44,8 @@ namespace Backend
                 { "GET generico/notificaciones/findNotificacionesUsuarioOpcionNotifvisibles", Notificaciones },
                 { "GET generico/notificaciones/findNotificacionesUsuarioOpcionGestorYNotifvisibles", Notificaciones },
                 { "GET generico/notificaciones/findNotificacionesTipo", TiposDeNotificaciones },
-                { "GET generico/tipoinformacion/buscarporfuncionalidad", (p, d) => Json(Lista<TipoInformacionEntity>(Bd.Consultar("SELECT * FROM tipoinformacion WHERE (@p0::text IS NULL OR activo = (@p0 = 'true')) ORDER BY orden, id", p.Parametro("activo")), T("tipoinformacion"))) },
+                { "GET generico/tipoinformacion/buscarporfuncionalidad", (p, d) => Json(Lista<TipoInformacionEntity>(Bd.Consultar("SELECT * FROM tipoinformacion WHERE (@p0::text IS NULL OR activo = (@p0 = 'true')) "
+                    + "AND id IN (SELECT idtipoinformacion FROM tipoinformacion_funcionalidad WHERE tipofuncionalidad = @p1) ORDER BY orden, id", p.Parametro("activo"), Entero(p.Parametro("tipoFuncionalidad"))), T("tipoinformacion"))) },
             };
             Registrar();
         }
