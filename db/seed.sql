@@ -245,6 +245,14 @@ INSERT INTO PERFILENTIDAD (PERFE_ID, PERFE_COD, DESCRIPCION, ACTIVO, DE_SISTEMA)
 INSERT INTO TIPONOTIFICACION (IDTIPO, NOMTIPO, FIJO, ACTIVO) VALUES (1, 'Prioridad', 1, 1);
 INSERT INTO TIPONOTIFICACION_DETALLE (IDDETALLE, NOMDETALLE, IDTIPO, ACTIVO, ORDEN) VALUES (1, 'Alta', 1, 1, 1);
 
+-- The workflow states that elements move through after edition (the states grid edits them but neither adds nor deletes),
+-- each linked to its framework state and that one to the state before it; the transition map says which kinds use which.
+INSERT INTO STATE (ID, FKPREVIOUSSTATE, NAME, APPTYPE) VALUES (2, 1, 'Revisado', 1), (3, 2, 'Validado', 1);
+INSERT INTO TESTADOS (ID, NOMBRE) VALUES (2, 'Revisado'), (3, 'Validado');
+INSERT INTO TESTADOS_I (ID, IDIOMA, NOMBRE) VALUES (2, 1, 'Revisado'), (3, 1, 'Validado');
+INSERT INTO TESTADOS_PROG (ID, CP, IDIOMA, NOMBRE, ACTIVO, IDSTATEFW3940) VALUES (2, 1, 1, 'Revisado', 1, 2), (3, 1, 1, 'Validado', 1, 3);
+INSERT INTO TESTADOS_PROG_I (ID, CP, IDIOMA, NOMBRE) VALUES (2, 1, 1, 'Revisado'), (3, 1, 1, 'Validado');
+
 -- The element kinds of the code's TipoInformacion enum, and the screens that offer each (BuscarPorFuncionalidad):
 -- 1 check-list locations, 2 document locations, 3 rows of the transition map, 4 validation data types.
 INSERT INTO TIPOINFORMACION (ID, NOMBRE, ACTIVO, ORDEN) VALUES
