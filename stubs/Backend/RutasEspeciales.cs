@@ -44,6 +44,9 @@ namespace Backend
                 { "GET generico/notificaciones/findNotificacionesUsuarioOpcionNotifvisibles", Notificaciones },
                 { "GET generico/notificaciones/findNotificacionesUsuarioOpcionGestorYNotifvisibles", Notificaciones },
                 { "GET generico/notificaciones/findNotificacionesTipo", TiposDeNotificaciones },
+                // findByIdTipoCp/{idtipo}/{cp}: the entries of a dictionary type for the programme; an entry with no programme is every programme's, as the SQL path reads it.
+                { "GET generico/tdiccionario/findByIdTipoCp", (p, d) => Json(Lista<Diccionario>(Bd.Consultar("SELECT * FROM tdiccionario WHERE idtipo = @p0 AND (cp = @p1 OR cp IS NULL) ORDER BY id",
+                    Entero(d.Valores.ElementAtOrDefault(0)), Entero(d.Valores.ElementAtOrDefault(1))), T("tdiccionario"))) },
                 { "GET generico/tipoinformacion/buscarporfuncionalidad", (p, d) => Json(Lista<TipoInformacionEntity>(Bd.Consultar("SELECT * FROM tipoinformacion WHERE (@p0::text IS NULL OR activo = (@p0 = 'true')) "
                     + "AND id IN (SELECT idtipoinformacion FROM tipoinformacion_funcionalidad WHERE tipofuncionalidad = @p1) ORDER BY orden, id", p.Parametro("activo"), Entero(p.Parametro("tipoFuncionalidad"))), T("tipoinformacion"))) },
             };
