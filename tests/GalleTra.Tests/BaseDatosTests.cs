@@ -1,10 +1,15 @@
 using System;
 using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using SYRIVO.TELVANOR.Plataforma;
+using SYRIVO.TELVANOR.Plataforma.Controles;
 using Npgsql;
 using SYRIVO.TELVANOR.Plataforma.BD;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using Xunit;
 using static SYRIVO.TELVANOR.Plataforma.Global.Log;
+using static GalleTra.Tests.Pantallas;
 
 namespace GalleTra.Tests
 {
@@ -87,6 +92,47 @@ namespace GalleTra.Tests
             var ex = Assert.Throws<PostgresException>(() => new Interprete().EjecutaSentenciaConLog(eTipoLineaLog.Update, "UPDATE ZONA SET NOMBRE = 'X' WHERE COLUMNA_QUE_NO_EXISTE = 1", "ZONA"));
             Assert.Equal(PostgresErrorCodes.UndefinedColumn, ex.SqlState);
             Assert.Equal(0L, bd.Valor("SELECT COUNT(*) FROM LOGUSU WHERE CLAVETABLA LIKE '%COLUMNA_QUE_NO_EXISTE%'"));
+        }
+
+        /// <summary>
+        /// The fixed lists of the seed reach the combos of the screens that read them: structure levels (dictionary type 74,
+        /// no programme), the subsidy types (28, the agreement left out), the programme's security scheme and action (75, 76),
+        /// the element kinds a validation checks and a check-list is placed on, and the states of the transition map.
+        /// </summary>
+        [Fact]
+        public void Semilla_LasListasFijasLlenanLosCombosDeSusPantallas()
+        {
+            bd.IniciarSesion();
+            Contiene(Elementos(new frmEstructuraProgramaMant(0), "cboNivel"), "Objetivo político", "Objetivo específico", "Prioridad");
+            var tiposDeAyuda = Elementos(new frmSubvencionesMant(0, VarGlobal.estadoEdicion), "cbTipoSub");
+            Contiene(tiposDeAyuda, "0 - Régimen de ayudas", "1 - Régimen de mínimis", "2 - Régimen de exención", "3 - Ayudas con autorización de la Comisión Europea",
+                "4 - Ayudas a organismos de investigación");
+            Assert.DoesNotContain(tiposDeAyuda, t => t.Contains("Convenio"));
+            Contiene(Elementos(new frmProgramasCrear(), "cboEsquema"), "Jerárquico", "Por nodo");
+            Contiene(Elementos(new frmProgramasCrear(), "cboUserAccion"), "Ver", "Editar");
+            var tiposDeDato = Elementos(new frmTipoValidacionMant(0, false), "cboTipoDato");
+            Contiene(tiposDeDato, "Operaciones", "Verificaciones: gastos relacionados");
+            Assert.DoesNotContain("Autoevaluación", tiposDeDato);
+            var ubicaciones = Elementos(new frmListasMant(0, 0, TipoLista.Lista), "cboUbicacion");
+            Contiene(ubicaciones, "Regímenes de ayudas");
+            Assert.DoesNotContain("Listas de comprobación", ubicaciones);
+            Contiene(Elementos(new frmTipoValidacionMant(0, false), "cboEstado"), "En edición", "Revisado", "Validado");
+        }
+
+        private static void Contiene(string[] elementos, params string[] esperados)
+        {
+            Assert.Empty(esperados.Except(elementos));
+        }
+
+        /// <summary>The texts of a combo's entries once the screen has loaded, blank ones left out.</summary>
+        private static string[] Elementos(Form form, string combo)
+        {
+            using (form)
+            {
+                SinMensajes(form.Show);
+                var c = Control<ComboBoxEx>(form, combo);
+                return c.Items.Cast<object>().Select(c.GetItemText).Where(t => !string.IsNullOrWhiteSpace(t)).ToArray();
+            }
         }
 
         private static string RutaXml()
