@@ -505,7 +505,7 @@ namespace GalleTra.Tests
         /// Opens the table from frmMain's menu handler (modal, as the user opens it), runs the user's steps on the
         /// grid and closes it. A message the handler itself puts up while no step runs fails the test.
         /// </summary>
-        private static void PorElMenu(string manejador, Action<DataGridViewEX> pasos)
+        internal static void PorElMenu(string manejador, Action<DataGridViewEX> pasos)
         {
             Exception fallo = null;
             using (var principal = new frmMain())
@@ -536,7 +536,7 @@ namespace GalleTra.Tests
         /// The user types in cells of a row (the cell's editing box), one after another, and then leaves the row
         /// for another (the form saves the row it leaves).
         /// </summary>
-        private static void Escribir(DataGridView g, int fila, int salirA, params string[] columnasYTextos)
+        internal static void Escribir(DataGridView g, int fila, int salirA, params string[] columnasYTextos)
         {
             SinMensajes(() =>
             {
@@ -551,7 +551,7 @@ namespace GalleTra.Tests
         }
 
         /// <summary>The user selects the row, presses Delete and answers yes; returns the texts shown.</summary>
-        private static List<string> Borrar(DataGridView g, int fila)
+        internal static List<string> Borrar(DataGridView g, int fila)
         {
             var mensajes = new List<string>();
             using (var vigia = new System.Windows.Forms.Timer { Interval = 200 })

@@ -250,6 +250,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
         { get { return _versionInvisible; } set { _versionInvisible = value; } }
         public DataGridViewCheckBoxColumnEX()
         {
+            CellTemplate = new DataGridViewCheckBoxCellEX();
             SortMode = DataGridViewColumnSortMode.Automatic;
         }
         public override bool Visible { get => base.Visible; set { if (_versionInvisible) { base.Visible = false; } else { base.Visible = value; } } }

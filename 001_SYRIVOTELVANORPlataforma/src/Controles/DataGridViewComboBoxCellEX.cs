@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using SYRIVO.TELVANOR.Plataforma.Global;
@@ -7,6 +8,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 {
     public class DataGridViewComboBoxCellEX : DataGridViewComboBoxCell
     {
+        private static readonly bool EsMono = Type.GetType("Mono.Runtime") != null;
 
         /// <summary>
         /// Convierte el valor con un formato dado con un tipo de conversion para el valor.
@@ -25,6 +27,10 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
         /// </exception>
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
         {
+            // Mono guarda el texto elegido; como en Windows, se guarda el valor (ValueMember) del elemento de ese texto.
+            object valor;
+            if (BuscaElemento(formattedValue, true, out valor))
+                return valor;
             return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
         }
 
@@ -48,8 +54,48 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
         /// </exception>
         protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
         {
+            // Mono muestra el valor; como en Windows, se muestra el texto (DisplayMember) del elemento de ese valor.
+            object texto;
+            if (value != null && value != DBNull.Value && BuscaElemento(value, false, out texto))
+                return Convert.ToString(texto);
             return base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
 
+        }
+
+        public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+        {
+            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            // Mono busca el texto entre los elementos de la lista, no entre sus textos: se elige por el texto.
+            ComboBox combo = DataGridView.EditingControl as ComboBox;
+            if (EsMono && combo != null && combo.DataSource != null)
+                combo.Text = Convert.ToString(initialFormattedValue);
+        }
+
+        /// <summary>
+        /// Busca en la lista de la celda (o de su columna) el elemento cuyo texto (porTexto) o valor
+        /// coincide con el buscado y devuelve su valor o su texto. Sólo en Mono.
+        /// </summary>
+        private bool BuscaElemento(object buscado, bool porTexto, out object encontrado)
+        {
+            encontrado = null;
+            DataGridViewComboBoxColumn columna = OwningColumn as DataGridViewComboBoxColumn;
+            object origen = DataSource ?? (columna != null ? columna.DataSource : null);
+            string campoValor = DataSource != null ? ValueMember : (columna != null ? columna.ValueMember : null);
+            string campoTexto = DataSource != null ? DisplayMember : (columna != null ? columna.DisplayMember : null);
+            IList lista = origen is IListSource ? ((IListSource)origen).GetList() : origen as IList;
+            if (!EsMono || lista == null || string.IsNullOrEmpty(campoValor) || string.IsNullOrEmpty(campoTexto))
+                return false;
+            foreach (object elemento in lista)
+            {
+                PropertyDescriptor valor = TypeDescriptor.GetProperties(elemento)[campoValor];
+                PropertyDescriptor texto = TypeDescriptor.GetProperties(elemento)[campoTexto];
+                if (valor != null && texto != null && Convert.ToString((porTexto ? texto : valor).GetValue(elemento)) == Convert.ToString(buscado))
+                {
+                    encontrado = (porTexto ? valor : texto).GetValue(elemento);
+                    return true;
+                }
+            }
+            return false;
         }
 
         /// <summary>

@@ -1,0 +1,78 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace SYRIVO.TELVANOR.Plataforma.Controles
+{
+    /// <summary>
+    /// Celda de las columnas DataGridViewCheckBoxColumnEX. La casilla de Mono no usa TrueValue ni
+    /// FalseValue: lee el valor como booleano para pintarse, empezar a editar y cambiar, y guarda el
+    /// booleano. Aquí, como en Windows, TrueValue se ve marcada, FalseValue desmarcada, y es lo que
+    /// se guarda.
+    /// </summary>
+    public class DataGridViewCheckBoxCellEX : DataGridViewCheckBoxCell
+    {
+        private static readonly bool EsMono = Type.GetType("Mono.Runtime") != null;
+        private bool _comoCasilla;
+
+        protected override object GetValue(int rowIndex)
+        {
+            return _comoCasilla ? ComoBooleano(base.GetValue(rowIndex)) : base.GetValue(rowIndex);
+        }
+
+        protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+        {
+            return base.GetFormattedValue(EsMono ? ComoBooleano(value) : value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+        }
+
+        private object ComoBooleano(object valor)
+        {
+            if (TrueValue != null && Convert.ToString(valor) == Convert.ToString(TrueValue))
+                return true;
+            if (FalseValue != null && Convert.ToString(valor) == Convert.ToString(FalseValue))
+                return false;
+            return valor;
+        }
+
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+        {
+            if (EsMono && formattedValue is bool && ((bool)formattedValue ? TrueValue : FalseValue) != null)
+                return (bool)formattedValue ? TrueValue : FalseValue;
+            return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+        }
+
+        protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex, DataGridViewElementStates elementState, object value, object formattedValue, string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
+        {
+            ComoCasilla(() => base.Paint(graphics, clipBounds, cellBounds, rowIndex, elementState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts));
+        }
+
+        public override void PrepareEditingCellForEdit(bool selectAll)
+        {
+            ComoCasilla(() => base.PrepareEditingCellForEdit(selectAll));
+        }
+
+        protected override void OnContentClick(DataGridViewCellEventArgs e)
+        {
+            ComoCasilla(() => base.OnContentClick(e));
+        }
+
+        protected override void OnKeyUp(KeyEventArgs e, int rowIndex)
+        {
+            ComoCasilla(() => base.OnKeyUp(e, rowIndex));
+        }
+
+        private void ComoCasilla(Action accion)
+        {
+            _comoCasilla = EsMono;
+            try
+            {
+                accion();
+            }
+            finally
+            {
+                _comoCasilla = false;
+            }
+        }
+    }
+}

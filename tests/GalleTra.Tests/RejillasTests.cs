@@ -1,0 +1,81 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GalleTra;
+using SYRIVO.TELVANOR.Plataforma.Controles;
+using Xunit;
+using static GalleTra.Tests.AreaATests;
+using static GalleTra.Tests.Pantallas;
+
+namespace GalleTra.Tests
+{
+    /// <summary>
+    /// The program's grids (DataGridViewEX and its columns) as the user types in them under Mono: check-box and
+    /// combo columns, rows after a delete, rows left without changes. Through the Tablas editors as frmMain opens them.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class RejillasTests
+    {
+        private readonly BaseDatosFixture bd;
+
+        public RejillasTests(BaseDatosFixture fixture)
+        {
+            bd = fixture;
+            fixture.IniciarSesion();
+        }
+
+        /// <summary>The user clicks the cell's box (the grid's content click).</summary>
+        private static void Marcar(DataGridView g, int fila, string columna)
+        {
+            g.CurrentCell = g.Rows[fila].Cells[columna];
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new DataGridViewCellEventArgs(g.CurrentCell.ColumnIndex, fila) });
+        }
+
+        [Fact]
+        public void Casillas_UnActivoGuardadoSeVeMarcadoYAlMarcarloSeGuardaSuValor()
+        {
+            // Tablas > Otras tablas > Tipos de respuesta: the seeded type is stored with ACTIVO 1.
+            PorElMenu("mnuTabTiposRespuesta_Click", g =>
+            {
+                Assert.Equal(true, g.Rows[0].Cells["ACTIVO"].FormattedValue);
+                int fila = g.NewRowIndex;
+                SinMensajes(() =>
+                {
+                    g.CurrentCell = g.Rows[fila].Cells["NOMBRE"];
+                    g.BeginEdit(false);
+                    g.EditingControl.Text = "Valoracion";
+                    Marcar(g, fila, "ACTIVO");
+                    g.CurrentCell = g.Rows[0].Cells["NOMBRE"];
+                });
+                Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TTIPORESPUESTA WHERE NOMBRE = 'Valoracion' AND ACTIVO = 1")));
+                Assert.Equal(true, g.Rows[fila].Cells["ACTIVO"].FormattedValue);
+            });
+        }
+
+        [Fact]
+        public void Combos_SeGuardaElValorDelTextoElegidoYSeMuestraElTextoDelValor()
+        {
+            // The seeded type is stored with DETALLE 'N' (texts Sí/No for S/N).
+            PorElMenu("mnuTabTiposRespuesta_Click", g =>
+            {
+                Assert.Equal("No", g.Rows[0].Cells["DETALLE"].FormattedValue);
+                Escribir(g, g.NewRowIndex, 0, "NOMBRE", "Escala", "DETALLE", "Sí");
+                Assert.Equal("S", bd.Valor("SELECT DETALLE FROM TTIPORESPUESTA WHERE NOMBRE = 'Escala'"));
+            });
+        }
+
+        [Fact]
+        public void TiposDeDocumento_UnaFilaNuevaConSuAlcanceSeGuarda()
+        {
+            // Tablas > Otras tablas > Documentos anexos: code, description and scope typed in the new row.
+            string alcance = REuropa2020.Instance.GetString("EnumTipoCampoAlcanceDoc");
+            PorElMenu("mnuTabDocAnexos_Click", g =>
+            {
+                Escribir(g, g.NewRowIndex, 1, "CODFONDOS", "MEM", "TTDNOMBRE", "Memoria tecnica", "SOLOREFERENCIA", alcance);
+                Assert.Equal(2, Convert.ToInt32(bd.Valor("SELECT SOLOREFERENCIA FROM TIPODOCUMENTO WHERE COD_FONDOS = 'MEM' AND TTDNOMBRE = 'Memoria tecnica'")));
+            });
+        }
+    }
+}
