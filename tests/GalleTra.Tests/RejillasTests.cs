@@ -77,5 +77,24 @@ namespace GalleTra.Tests
                 Assert.Equal(2, Convert.ToInt32(bd.Valor("SELECT SOLOREFERENCIA FROM TIPODOCUMENTO WHERE COD_FONDOS = 'MEM' AND TTDNOMBRE = 'Memoria tecnica'")));
             });
         }
+
+        [Fact]
+        public void Municipios_LoEditadoSeGuardaAlDejarLaFila()
+        {
+            // The seeded province A Coruña (15), a district and two of its municipalities.
+            bd.Sql("INSERT INTO TCOMARCAS (TCID, TCCPROVINCIA, TCNOMBRE) VALUES (8901, '15', 'Bergantiños') ON CONFLICT DO NOTHING;"
+                + "INSERT INTO TMUNICIPIOS (TMID, TMNOMBRE, TMCPROV, CODIGOINE) VALUES ('15008', 'Arteixo', '15', '15005'), ('15036', 'Carballo', '15', '15019') ON CONFLICT DO NOTHING");
+            using (var municipios = new frmMunicipiosMant(false, false))
+            {
+                Mensajes(municipios.Show);
+                var provincia = Control<ComboBoxEx>(municipios, "cboProvincia");
+                SinMensajes(() => provincia.SelectedItem = provincia.Items.Cast<object>().First(i => provincia.GetItemText(i) == "A Coruña"));
+                var g = Control<DataGridViewEX>(municipios, "dgvGrid");
+                // Tablas > Territorio > Municipios: the user types a code and picks the district of the first, then goes to the second.
+                Escribir(g, 0, 1, "TMCMUNCA", "C01", "tmccomarcaId", "Bergantiños");
+                Assert.Equal("C01", bd.Valor("SELECT TMCMUNCA FROM TMUNICIPIOS WHERE TMID = '15008'"));
+                Assert.Equal(8901, Convert.ToInt32(bd.Valor("SELECT TMCCOMARCA FROM TMUNICIPIOS WHERE TMID = '15008'")));
+            }
+        }
     }
 }

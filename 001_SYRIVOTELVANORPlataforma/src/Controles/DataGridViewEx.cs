@@ -107,6 +107,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		private static readonly bool EsMono = Type.GetType("Mono.Runtime") != null;
 		private int _moviendo;
 		private bool _mismaFila;
+		private bool _dejandoFila;
 		private DataRowView _filaNueva;
 
 		private bool _noBloquear;
@@ -781,10 +782,17 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		{
 			bool mismaFila = _mismaFila;
 			DataRowView sinTocar = null;
+			if (EsMono && DataSource != null && _moviendo == 0 && rowIndex != CurrentCellAddress.Y && _filaNueva != null && rowIndex == NewRowIndex)
+				return true;
+			// Mono acaba la edición antes de dejar la fila; en Windows RowLeave llega con la celda aún en edición.
+			bool dejaEditando = EsMono && !_dejandoFila && rowIndex != CurrentCellAddress.Y && CurrentCellAddress.Y >= 0 && IsCurrentCellInEditMode;
+			if (dejaEditando)
+			{
+				_dejandoFila = true;
+				base.OnRowLeave(new DataGridViewCellEventArgs(CurrentCellAddress.X, CurrentCellAddress.Y));
+			}
 			if (EsMono && DataSource != null && _moviendo == 0 && rowIndex != CurrentCellAddress.Y)
 			{
-				if (_filaNueva != null && rowIndex == NewRowIndex)
-					return true;
 				sinTocar = _filaNueva;
 				_filaNueva = null;
 				// Se deja antes la fila: guardarla puede rehacer las filas, y Mono entraría después en
@@ -805,6 +813,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			{
 				_moviendo--;
 				_mismaFila = mismaFila;
+				if (dejaEditando)
+					_dejandoFila = false;
 				if (sinTocar != null && sinTocar.IsNew)
 					sinTocar.CancelEdit();
 				else if (sinTocar != null && sinTocar.Row.RowState == DataRowState.Added)
@@ -835,7 +845,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 
 		protected override void OnRowLeave(DataGridViewCellEventArgs e)
 		{
-			if (!_mismaFila)
+			if (!_mismaFila && !_dejandoFila)
 				base.OnRowLeave(e);
 		}
 
