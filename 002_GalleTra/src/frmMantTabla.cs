@@ -151,7 +151,9 @@ namespace GalleTra
 
         protected override void Eliminar()
         {
-            return;
+            // The base grid's Borrar button (windows that are not edited in the grid) ends here.
+            if (NoBorrar)
+                IAMessage.Show(this, eTipoIAMessage.TextoNoBorrar);
         }
 
         /// <summary>

@@ -96,5 +96,18 @@ namespace GalleTra.Tests
                 Assert.Equal(8901, Convert.ToInt32(bd.Valor("SELECT TMCCOMARCA FROM TMUNICIPIOS WHERE TMID = '15008'")));
             }
         }
+
+        [Fact]
+        public void Provincias_AlBorrarSeDiceQueNoSePuedeYLaProvinciaQueda()
+        {
+            // Tablas > Territorio > Provincias: the user selects the seeded province and presses Borrar, answering yes.
+            PorElMenu("mnuTabTerProvincias_Click", g =>
+            {
+                g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["TPNOMBRE"].Value) == "A Coruña").Cells["TPNOMBRE"];
+                var mensajes = Mensajes(() => Pulsar(g.FindForm(), "btnBorrar_Click"), true);
+                Assert.Contains(mensajes, m => m.Contains("No se puede borrar"));
+                Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM PROVINCE WHERE ID = 15")));
+            });
+        }
     }
 }
