@@ -20,6 +20,7 @@ namespace GalleTra
     public partial class frmEstadosMant : WinBaseMant
     {
         int _idEstado;
+        int _idStateFw3940;
         public int Id => _idEstado;
         private readonly IEstadoProgRepository _estadoProgRepository;
         private readonly IProfileRepository _profileRepository;
@@ -61,12 +62,12 @@ namespace GalleTra
                             }
                         }
                         break;
-                    case nameof(txtNombre):
-                        if (string.IsNullOrEmpty(txtNombre.Text))
+                    case nameof(txtEstado):
+                        if (string.IsNullOrEmpty(txtEstado.Text))
                         {
                             strRet = REuropa2020.Instance.GetString("TextoObligatorioNombre");
                         }
-                        else if (_estadoProgRepository.ConsultarEstadosProgPorCP(VarGlobal.nGPrograma.ToString(), VarGlobal.Idioma).Exists(x => x.id.idtestadosprog != int.Parse(txtID.Text) && (x.nombre ?? string.Empty).ToUpper().Equals(txtNombre.Text.ToUpper())))
+                        else if (_estadoProgRepository.ConsultarEstadosProgPorCP(VarGlobal.nGPrograma.ToString(), VarGlobal.Idioma).Exists(x => x.id.idtestadosprog != int.Parse(txtID.Text) && (x.nombre ?? string.Empty).ToUpper().Equals(txtEstado.Text.ToUpper())))
                         {
                             strRet = REuropa2020.Instance.GetString("TextoNombreUsadoEstado");
                         }
@@ -172,6 +173,7 @@ namespace GalleTra
                         // The active flag is set after DataSetAForm, so this mapping of 1 to
                         // checked is the one that holds.
                         chkActivo.Checked = estado.activo == 1;
+                        _idStateFw3940 = estado.idstatefw3940;
                     }
                 }
             }
@@ -204,6 +206,7 @@ namespace GalleTra
                     ModelFormType = typeof(EstadosProgActualiza);
                     var oEstado = (EstadosProgActualiza)FormADatosBackend(_idEstado).Where(x => x.Key == ModelFormType.ToString()).Select(x => x.Value).FirstOrDefault();
                     oEstado.activo = chkActivo.Checked ? 1 : 0;
+                    oEstado.idstatefw3940 = _idStateFw3940;
                     // The key is rebuilt from the dialog's own id and the global program and
                     // language rather than taken from the controls.
                     oEstado.id = new EstadosProgPK { idtestadosprog = _idEstado, cp = VarGlobal.nGPrograma, idioma = VarGlobal.Idioma };

@@ -784,7 +784,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
                                 else
                                     prop.SetValue(obj, Utilidades.ObjABoolean(value));
                             }
-                            else if (prop.PropertyType.FullName.ToLower().IndexOf("int") > 0 && int.TryParse(value.ToString(), out int resint))
+                            else if (prop.PropertyType.FullName.ToLower().IndexOf("int") > 0 && int.TryParse(value.ToString(), System.Globalization.NumberStyles.Integer | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.CurrentCulture, out int resint))
                                 prop.SetValue(obj, Utilidades.ObjAEntero(value));
                             else if (prop.PropertyType.IsEnum && int.TryParse(value.ToString(), out resint))
                                 prop.SetValue(obj, resint);
