@@ -99,7 +99,7 @@ namespace GalleTra
             this.cboRol.StartIndex = 0;
             this.cboRol.TablaCampo = "profile";
             this.cboRol.TipoAplicacion = 0;
-            this.cboRol.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
+            this.cboRol.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Text;
             this.cboRol.ValorEx = resources.GetObject("cboRol.ValorEx");
             this.cboRol.ValorInicial = resources.GetObject("cboRol.ValorInicial");
             // 
@@ -130,7 +130,7 @@ namespace GalleTra
             this.cboNodos.StartIndex = 0;
             this.cboNodos.TablaCampo = "nodo";
             this.cboNodos.TipoAplicacion = 0;
-            this.cboNodos.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
+            this.cboNodos.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Text;
             this.cboNodos.ValorEx = resources.GetObject("cboNodos.ValorEx");
             this.cboNodos.ValorInicial = resources.GetObject("cboNodos.ValorInicial");
             // 

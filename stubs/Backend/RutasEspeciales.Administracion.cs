@@ -16,6 +16,10 @@ namespace Backend
             rutas["POST fw3940/profile/crearProfileConPermisos"] = (p, d) => GuardarPerfil(p, null);
             rutas["PUT fw3940/profile/actualizarProfileConPermisos"] = (p, d) => GuardarPerfil(p, d.Valores.FirstOrDefault() != "false");
             rutas["DELETE fw3940/profile/deleteProfileValidado"] = BorrarPerfil;
+            rutas["DELETE generico/tusuarios/borradoTotalUsuario"] = BorrarUsuario;
+            // findAllByCpUbicacion/{cp}/{ubicacion} (the lists a validation rule may check): codlista is the list's id, as TVALIDACIONES.EXPRESION keeps it.
+            rutas["GET generico/lista/findAllByCpUbicacion"] = (p, d) => Json(Lista<ListaCorta>(Bd.Consultar("SELECT CAST(idlista AS VARCHAR) AS codlista, nomlista FROM lista WHERE cp = @p0 AND ubicacion = @p1 ORDER BY idlista",
+                Entero(d.Valores.ElementAtOrDefault(0)), Entero(d.Valores.ElementAtOrDefault(1))), T("lista")));
             rutas["PUT fw3940/employeeProfile/gestionaEmployeeProfilesUsuario"] = GestionarPerfilesEmpleado;
             rutas["GET fw3940/employeeProfile/findOtherAppType"] = (p, d) => Json(Bd.Consultar("SELECT DISTINCT ep.cp FROM employeeprofile ep JOIN elementprofile e ON e.fkprofile = ep.fkprofile JOIN securityunit s ON s.id = e.fksecurityunit "
                 + "WHERE ep.fkemployee = @p0 AND s.processnumber = @p1 AND ep.cp IS NOT NULL AND ep.cp <> COALESCE(@p2, -1) ORDER BY ep.cp", Entero(p.Parametro("idusuario")), Entero(p.Parametro("processNumber")), Entero(p.Parametro("appType")))
@@ -247,6 +251,16 @@ namespace Backend
                 Bd.Ejecutar("DELETE FROM profile WHERE id = @p0", id);
             }
             return Json(errores);
+        }
+
+        /// <summary>borradoTotalUsuario/{tuid}: the user goes with its employee and the employee's roles on nodes; no errors.</summary>
+        private Respuesta BorrarUsuario(Peticion p, Destino d)
+        {
+            object idEmpleado = Bd.Valor("SELECT idemployeefw3940 FROM tusuarios WHERE tuid = @p0", Entero(d.Valores.FirstOrDefault()));
+            Bd.Ejecutar("DELETE FROM tusuarios WHERE tuid = @p0", Entero(d.Valores.FirstOrDefault()));
+            Bd.Ejecutar("DELETE FROM employeeprofile WHERE fkemployee = @p0", Entero(Convert.ToString(idEmpleado)));
+            Bd.Ejecutar("DELETE FROM employee WHERE id = @p0", Entero(Convert.ToString(idEmpleado)));
+            return Json(new List<Errores>());
         }
 
         /// <summary>gestionaEmployeeProfilesUsuario: {eliminar:[ids], guardar:[EmployeeProfile], actualizar:[EmployeeProfile]}.</summary>

@@ -65,6 +65,25 @@ namespace GalleTra.Tests
                 Assert.Equal(DialogResult.OK, mant.DialogResult);
             }
             Assert.Equal("Pasar a edición|En edición", bd.Valor("SELECT TRANSICION || '|' || NOMBRE FROM TESTADOS_PROG WHERE ID = 1 AND CP = 1"));
+            // The text colour chosen (red) is saved with the state, and the state keeps its link to the workflow state.
+            using (var mant = new frmEstadosMant(1))
+            {
+                Abrir(mant);
+                Control<TextBoxEx>(mant, "txtColorLetra").Text = System.Drawing.Color.Red.ToArgb().ToString();
+                PulsarAceptar(mant);
+                Assert.Equal(DialogResult.OK, mant.DialogResult);
+            }
+            Assert.Equal("-65536|1", bd.Valor("SELECT COLORTEXTO || '|' || IDSTATEFW3940 FROM TESTADOS_PROG WHERE ID = 1 AND CP = 1"));
+            // An empty name is answered by the form's own message and nothing is saved.
+            using (var mant = new frmEstadosMant(1))
+            {
+                Abrir(mant);
+                Control<TextBoxEx>(mant, "txtEstado").Text = "";
+                var mensajes = Mensajes(() => Pulsar(mant, "btnAceptar_Click"));
+                Assert.Contains(mensajes, m => m.Contains("El nombre es obligatorio"));
+                Assert.NotEqual(DialogResult.OK, mant.DialogResult);
+            }
+            Assert.Equal("En edición", bd.Valor("SELECT NOMBRE FROM TESTADOS_PROG WHERE ID = 1 AND CP = 1"));
             using (var mapa = new frmMapaTransiciones())
                 Abrir(mapa);
         }
@@ -147,6 +166,30 @@ namespace GalleTra.Tests
                 Assert.DoesNotContain("Regla cambiada", Columna(grid, "DESCRIPCION"));
             }
             Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TVALIDACIONES WHERE IDVALID = " + id)));
+            // Before a kind is chosen the list and the document to validate are not asked for; a list rule keeps the list chosen.
+            bd.Sql("INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION) VALUES (8402, 1, 'Lista a comprobar', 1, 1, 1, 1, 0, 8401)");
+            using (var mant = new frmTipoValidacionMant(0, false))
+            {
+                Abrir(mant);
+                var mensajes = Mensajes(() => Pulsar(mant, "btnAceptar_Click"));
+                Assert.Contains(mensajes, m => m.Contains("tipo de validación"));
+                Assert.DoesNotContain(mensajes, m => m.Contains("lista a validar") || m.Contains("documento a validar"));
+                Control<TextBoxEx>(mant, "txtOrden").Text = "2";
+                Control<TextBoxEx>(mant, "txtFCreacion").Text = "01/01/2024";
+                Control<TextBoxEx>(mant, "txtDENOMINACION").Text = "Regla de lista";
+                SinMensajes(() =>
+                {
+                    foreach (var combo in new[] { "cboAmbito", "cboEstado", "cboTipoDato" })
+                        Control<ComboBoxEx>(mant, combo).SelectedIndex = 1;
+                    Control<ComboBoxEx>(mant, "cboTipoValid").SelectedIndex = 3;
+                    foreach (var manejador in new[] { "cboTipoDato_SelectionChangeCommitted", "cboTipoValid_SelectedValueChanged" })
+                        typeof(frmTipoValidacionMant).GetMethod(manejador, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(mant, new object[] { mant, EventArgs.Empty });
+                    Control<ComboBoxEx>(mant, "cboListas").SelectedIndex = 0;
+                });
+                PulsarAceptar(mant);
+                Assert.Equal(DialogResult.OK, mant.DialogResult);
+            }
+            Assert.Equal("8402", bd.Valor("SELECT EXPRESION FROM TVALIDACIONES WHERE DESCRIPCION = 'Regla de lista' AND TIPOVALID = 3"));
         }
 
         [Fact]
@@ -657,6 +700,49 @@ namespace GalleTra.Tests
                 Abrir(grid);
                 Assert.Contains("pgarcia", Columna(grid, "code"));
             }
+        }
+
+        [Fact]
+        public void J3_Usuarios_ElRolAnyadidoMuestraNombresYElBorradoSeLlevaUsuarioYEmpleado()
+        {
+            // Añadir: two users; the first gets a role through Añadir fila, and the role and node chosen show by name in its grid at once.
+            Action<string, Action<frmUsuariosMant>> alta = (login, antesDeAceptar) =>
+            {
+                using (var mant = new frmUsuariosMant(0, VarGlobal.nGPrograma))
+                {
+                    Abrir(mant);
+                    Control<TextBoxEx>(mant, "txtLogin").Text = login;
+                    Control<TextBoxEx>(mant, "txtNombre").Text = "Nombre " + login;
+                    Control<TextBoxEx>(mant, "txtApellido1").Text = "Apellido";
+                    Control<TextBoxEx>(mant, "txtEmail").Text = login + "@example.org";
+                    Control<TextBoxEx>(mant, "txtFInicial").Text = "01/01/2024";
+                    antesDeAceptar(mant);
+                    PulsarAceptar(mant);
+                }
+            };
+            alta("LROMERO", mant =>
+            {
+                EnDialogo<frmUsuariosAsignNodo>(() => Pulsar(mant, "btnAnyadirFila_Click"), asigna =>
+                {
+                    Control<ComboBoxEx>(asigna, "cboRol").ValorEx = "Administrador";
+                    Control<ComboBoxEx>(asigna, "cboNodos").SelectedIndex = 0;
+                    PulsarAceptar(asigna);
+                });
+                var fila = Control<DataGridView>(mant, "dgvRolesNodo").Rows.Cast<DataGridViewRow>().Last(r => !r.IsNewRow);
+                Assert.Equal("Administrador|" + bd.Valor("SELECT NAME FROM NODE WHERE ID = 1"), fila.Cells["fkProfile_description"].Value + "|" + fila.Cells["fkNode_name"].Value);
+            });
+            alta("MDIAZ", mant => { });
+            var idEmpleado = Convert.ToString(bd.Valor("SELECT IDEMPLOYEEFW3940 FROM TUSUARIOS WHERE TULOGIN = 'lromero'"));
+            // Borrar: the user goes with its employee, and stays gone after the next edit in the same grid.
+            using (var grid = new frmUsuariosGrid())
+            {
+                Abrir(grid);
+                Assert.Empty(Eliminar(grid, Array.IndexOf(Columna(grid, "code"), "lromero")));
+                grid.Grid.CurrentCell = grid.Grid.Rows[Array.IndexOf(Columna(grid, "code"), "mdiaz")].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                EnDialogo<frmUsuariosMant>(() => Llamar(grid, "Editar", false), m => PulsarAceptar(m));
+                Assert.DoesNotContain("lromero", Columna(grid, "code"));
+            }
+            Assert.Equal("0|0", bd.Valor("SELECT (SELECT COUNT(*) FROM TUSUARIOS WHERE TULOGIN = 'lromero') || '|' || (SELECT COUNT(*) FROM EMPLOYEE WHERE CAST(ID AS VARCHAR) = '" + idEmpleado + "')"));
         }
     }
 }
