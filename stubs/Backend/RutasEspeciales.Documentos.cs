@@ -66,6 +66,31 @@ namespace Backend
             rutas["GET generico/contratosoper/findAllContratosoper"] = (p, d) => Json(Lista<ContratosOper>(Bd.Consultar("SELECT co.*, co.idcont AS contratos, co.idoper AS proyectos FROM contratos_oper co "
                 + "WHERE co.idcont = @p0 ORDER BY co.idoper", p.Parametro("idContrato")), null));
             rutas["POST generico/contratos/creaContrato"] = CrearContrato;
+            // contratos/contratoTipoLista?cp&estadoCDesde&estadoCHasta[&idGestor][&ids|&idsEliminar] (frmContratosGrid): the programme's
+            // contracts (those named in ids, else the manager's in the state range, 0 = no bound, less idsEliminar) with the manager's
+            // code, the number of operations linked (CONTRATOS_OPER) and the first one's code, and the awardee's NIF and name.
+            rutas["GET generico/contratos/contratoTipoLista"] = (p, d) => Json(Lista<ContratosGrid>(Bd.Consultar("SELECT c.*, ge.gecod, t.dpcif, t.dpnombre, "
+                + "(SELECT COUNT(*) FROM contratos_oper co WHERE co.idcont = c.idcont)::int AS numoperaciones, "
+                + "(SELECT MIN(o.cod_operacion) FROM contratos_oper co JOIN proyectos o ON o.prid = co.idoper WHERE co.idcont = c.idcont) AS codoperacion "
+                + "FROM contratos c LEFT JOIN gestores ge ON ge.geid = c.idges LEFT JOIN proypromotores t ON t.id = c.idadjudicatario WHERE c.cp = @p0 "
+                + "AND (@p1::text[] IS NULL OR c.idcont = ANY(@p1)) AND (@p1::text[] IS NOT NULL OR ((@p2::int IS NULL OR c.idges = @p2) "
+                + "AND (@p3::int IS NULL OR @p3 = 0 OR c.estado >= @p3) AND (@p4::int IS NULL OR @p4 = 0 OR c.estado <= @p4))) "
+                + "AND NOT (c.idcont = ANY(@p5)) ORDER BY c.cod_contrato, c.idcont",
+                Entero(p.Parametro("cp")), p.Parametro("ids") == null ? null : Ids(p.Parametro("ids")).ToArray(), Entero(p.Parametro("idGestor")),
+                Entero(p.Parametro("estadoCDesde")), Entero(p.Parametro("estadoCHasta")), Ids(p.Parametro("idsEliminar")).ToArray()), null));
+            // contratos/delete?IdRol&IdContrato&EstadoEdicion[&IdContratoAux] (frmContratosGrid, one call per row): the contract, when
+            // it is in the edition state and no expense pays it, with its operations and criteria; the imported contract it came
+            // from goes back to pending (0). Otherwise it stays, with an error.
+            rutas["DELETE generico/contratos/delete"] = (p, d) =>
+            {
+                var id = p.Parametro("IdContrato");
+                if (Convert.ToInt64(Bd.Valor("SELECT COUNT(*) FROM contratos WHERE idcont = @p0 AND estado = @p1 AND idcont NOT IN (SELECT idcontrato FROM gasto_contratos)", id, Entero(p.Parametro("EstadoEdicion")))) == 0)
+                    return Json(new List<Errores> { Error("ErrorBorrado") });
+                foreach (var t in new[] { "contratos_oper", "contratoscriterios", "contratos" })
+                    Bd.Ejecutar("DELETE FROM " + t + " WHERE idcont = @p0", id);
+                Bd.Ejecutar("UPDATE contratosaux SET estado = 0, idproyecto = NULL WHERE idcont = @p0", p.Parametro("IdContratoAux"));
+                return Json(new List<Errores>());
+            };
         }
 
         #region Documentos

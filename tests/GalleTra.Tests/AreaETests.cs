@@ -63,6 +63,48 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J18_Contratos_LaRejillaMuestraGestorYOperacionesSeRecargaAlGuardarYBorraElContrato()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING");
+            var geid = bd.Valor("INSERT INTO GESTORES (GECOD, GENOMBRE, CP) VALUES ('GES-E4', 'Gestor de contratos', 1) RETURNING GEID");
+            bd.Sql("INSERT INTO PROYECTOS (PRID, COD_OPERACION, PRNOMBRE, CP, ESTADO, PRGES) VALUES ('OP-E4', 'OP-E4', 'Operación del contrato', 1, 1, " + geid + ")");
+            bd.Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES, TIPOCONTRATO, PROCADJ) VALUES ('C-E4', 'CON-E4', 'Contrato de la operación', 1, " + VarGlobal.estadoEdicion + ", " + geid + ", 9501, 9502)");
+            bd.Sql("INSERT INTO CONTRATOS_OPER (IDCONT, IDOPER) VALUES ('C-E4', 'OP-E4')");
+            var mensajes = Mensajes(() =>
+            {
+                using (var grid = new frmContratosGrid())
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    var fila = grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["IDCONT"].Value) == "C-E4");
+                    Assert.Equal("GES-E4/1", fila.Cells["GECOD"].Value + "/" + fila.Cells["NUMOPERACIONES"].Value);
+                    // Edited in the detail form the grid opens (its owner): the grid shows the saved text without reopening.
+                    grid.Grid.CurrentCell = fila.Cells["CODCONTRATO"];
+                    using (var ficha = new frmContratosMant { Identificador = "C-E4", IdGestor = Convert.ToInt32(geid), Estado = VarGlobal.estadoEdicion })
+                    {
+                        ficha.Show(grid);
+                        Application.DoEvents();
+                        Control<TextBoxEx>(ficha, "txtObjeto").Text = "Contrato de la operación editado";
+                        Application.DoEvents();
+                        Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                        Application.DoEvents();
+                    }
+                    Assert.Contains("Contrato de la operación editado", Columna(grid, "OBJETO"));
+                    // Borrar on the selected row, confirmed.
+                    fila = grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["IDCONT"].Value) == "C-E4");
+                    grid.Grid.ClearSelection();
+                    grid.Grid.CurrentCell = fila.Cells["CODCONTRATO"];
+                    fila.Selected = true;
+                    Control<ButtonEx>(grid, "btnBorrar").PerformClick();
+                    Application.DoEvents();
+                    Assert.DoesNotContain("C-E4", Columna(grid, "IDCONT"));
+                }
+            }, siAPreguntas: true);
+            Assert.True(mensajes.Count == 0, string.Join("##", mensajes));
+            Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT (SELECT COUNT(*) FROM CONTRATOS WHERE IDCONT = 'C-E4') + (SELECT COUNT(*) FROM CONTRATOS_OPER WHERE IDCONT = 'C-E4')")));
+        }
+
+        [Fact]
         public void J18_Contratos_ElSubcontratistaSeAnadeEnLaFichaSeGuardaYSeVeConSuNombre()
         {
             bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING");
