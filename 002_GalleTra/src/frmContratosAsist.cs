@@ -262,12 +262,12 @@ namespace GalleTra
 
                 List<string> lstWhereCriterios = new List<string>(); //para poder borrar los criterios de adjudicacion
 
-                IEnumerable<Contratos> modifContratos = _funcionesContratos.Busca().AsEnumerable()
-                                                          .Where(x => idCont.Contains(x.idcont.ToString()));
-
-                var dtContrato = new DataTable();
-                dtContrato.LoadFromList(modifContratos.ToList());
+                // The rows are read with the table's own columns (those the controls name), and the
+                // ones not selected are dropped from the table without being deleted.
+                var dtContrato = oInt.RecuperaDatos("SELECT * FROM CONTRATOS", true).Tables[0];
+                dtContrato.Select().Where(x => !idCont.Contains(x["IDCONT"].ToString())).ToList().ForEach(dtContrato.Rows.Remove);
                 dtContrato.TableName = "CONTRATOS";
+                var objetosSQL = new List<object>();
 
                 // Criteria are ordered by idcont and then numcriterio ascending.
                 List<ContratosCriterios> lstCriterios = _funcionesContratosCriterios.Buscar().OrderBy(o => o.idcont).ThenBy(o2 => o2.numcriterio).ToList();
@@ -298,6 +298,8 @@ namespace GalleTra
                         lstWhereCriterios.Add("IDCONT = '" + dr["IDCONT"]?.ToString() + "'");
                     }
                 }
+                lstWhereCriterios.ForEach(w => objetosSQL.Add(new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM CONTRATOSCRITERIOS WHERE " + w, "CONTRATOSCRITERIOS")));
+                objetosSQL.Add(dtContrato);
 
 
                 foreach (System.Data.DataRow drc in dtContrato.Rows)
@@ -328,10 +330,11 @@ namespace GalleTra
                             llstValores.Add("" + rowf.Cells["PTIPO"].Value.ToString() + ", '" + drc["IDCONT"].ToString() + "', " + iNumCriterio.ToString() + ", '" + rowf.Cells["PDESCCRITERIO"].Value.ToString() + "', " + Utilidades.InsertaFecha(rowf.Cells["PFECHA"].Value.ToString()) + ", '" + rowf.Cells["PCODIGON"].Value.ToString() + "'");
                             iNumCriterio++;
                         }
+                        llstValores.ForEach(v => objetosSQL.Add(new SentenciaSQL(Log.eTipoLineaLog.Insert, "INSERT INTO CONTRATOSCRITERIOS (TIPO, IDCONT, NUMCRITERIO, DESCCRITERIO, FECHA, CODIGON) VALUES (" + v + ")", "CONTRATOSCRITERIOS")));
                     }
                 }
                 
-                return true;
+                return oInt.EjecutaContraBDEnTransaccion(objetosSQL.ToArray(), true, false);
             }
             catch (Exception ex)
             {

@@ -219,9 +219,11 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J18_J21_LosAsistentesSeAbrenConLasFilasElegidasEnSuRejilla()
+        public void J18_J21_LosAsistentesGuardanEnLasFilasElegidasDeSuRejilla()
         {
-            bd.Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES) VALUES ('C-E3', 'CON-E3', 'Contrato del asistente', 1, " + VarGlobal.estadoEdicion + ", 1)");
+            bd.Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES) VALUES ('C-E3', 'CON-E3', 'Contrato del asistente', 1, " + VarGlobal.estadoEdicion + ", 1), "
+                + "('C-E3B', 'CON-E3B', 'Otro contrato del asistente', 1, " + VarGlobal.estadoEdicion + ", 1)");
+            bd.Sql("INSERT INTO CONTRATOSCRITERIOS (IDCONT, NUMCRITERIO, DESCCRITERIO, TIPO) VALUES ('C-E3', 1, 'Criterio a vaciar', 1)");
             bd.Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, ID, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, HELPNUMBER, ANNOUNCEMENTVALUE, SUBTYPE) "
                 + "VALUES ('9803', 9803, 'AY-E3', 'Ayuda del asistente', 1, 853, " + VarGlobal.estadoEdicion + ", 'AY-E3', 'Ayuda del asistente', '0')");
             var mensajes = Mensajes(() =>
@@ -231,10 +233,16 @@ namespace GalleTra.Tests
                     grid.Show();
                     Application.DoEvents();
                     grid.Grid.ClearSelection();
-                    grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["CODCONTRATO"].Value) == "CON-E3").Selected = true;
+                    foreach (var r in grid.Grid.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["CODCONTRATO"].Value).StartsWith("CON-E3"))) r.Selected = true;
                     using (var asistente = new frmContratosAsist(grid.TraeSeleccion()))
                     {
+                        // Two contracts: a new file number for both and their award criteria emptied, accepted and confirmed.
                         asistente.Show();
+                        Application.DoEvents();
+                        Control<TextBoxEx>(asistente, "txtExpediente").Text = "EXP-ASIST";
+                        Control<CheckBoxEx>(asistente, "chkVaciarCriteriosAdj").Checked = true;
+                        Application.DoEvents();
+                        Control<ButtonEx>(asistente, "btnAceptar").PerformClick();
                         Application.DoEvents();
                     }
                 }
@@ -257,6 +265,7 @@ namespace GalleTra.Tests
             }, siAPreguntas: true);
             Assert.True(mensajes.Count == 0, string.Join("##", mensajes));
             Assert.Equal("Archivo central", bd.Valor("SELECT EMPLAZAMDOC FROM TREGIMENAYUDAS WHERE IDREGIMEN = '9803'"));
+            Assert.Equal("EXP-ASIST,EXP-ASIST|0", bd.Valor("SELECT STRING_AGG(EXPEDIENTE, ',') || '|' || (SELECT COUNT(*) FROM CONTRATOSCRITERIOS WHERE IDCONT LIKE 'C-E3%') FROM CONTRATOS WHERE IDCONT LIKE 'C-E3%'"));
         }
 
         [Fact]
