@@ -160,6 +160,28 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J20_Gastos_LaOperacionElegidaEnLaFichaSeVeEnSuCaja()
+        {
+            var ids = OperacionYProyecto();
+            using (var ficha = new frmGastosMant { Gestor = Convert.ToInt32(bd.Valor("SELECT PRGES FROM PROYECTOS WHERE PRID = '" + ids.Item1 + "'")),
+                Linea = Convert.ToInt32(bd.Valor("SELECT PRMED FROM PROYECTOS WHERE PRID = '" + ids.Item1 + "'")), Estado = VarGlobal.estadoEdicion })
+            {
+                SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
+                // The operation's search button, the operation picked in the grid and Seleccionar.
+                EnDialogo<frmOperacionesGrid>(() => Pulsar(ficha, "usSelOper_BuscarClicked"), sel =>
+                {
+                    var fila = sel.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["PRID"].Value) == ids.Item1);
+                    sel.Grid.ClearSelection(); sel.Grid.CurrentCell = fila.Cells["PRID"]; fila.Selected = true;
+                    PulsarBoton(sel, "btnSeleccionar");
+                });
+                Application.DoEvents();
+                var caja = Control<usSelectorTabla>(ficha, "usSelOper");
+                Assert.Equal(ids.Item1, Convert.ToString(caja.ValorEx));
+                Assert.Equal(ids.Item1 + "/Operación de prueba", Control<Control>(caja, "txtCodigo").Text + "/" + Control<Control>(caja, "txtDescripcion").Text);
+            }
+        }
+
+        [Fact]
         public void J20_Gastos_LaRejillaBorraElGasto()
         {
             var ids = OperacionYProyecto();
