@@ -133,7 +133,6 @@ namespace GalleTra.Tests
                 Assert.NotNull(grid.Grid.DataSource);
             }
             // Añadir, cambiar y borrar una regla de validación de operaciones.
-            bd.Sql("INSERT INTO TIPOINFORMACION (ID, NOMBRE, ACTIVO, ORDEN) VALUES (8401, 'Operaciones', TRUE, 1)");
             using (var mant = new frmTipoValidacionMant(0, false))
             {
                 Abrir(mant);
@@ -167,7 +166,7 @@ namespace GalleTra.Tests
             }
             Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TVALIDACIONES WHERE IDVALID = " + id)));
             // Before a kind is chosen the list and the document to validate are not asked for; a list rule keeps the list chosen.
-            bd.Sql("INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION) VALUES (8402, 1, 'Lista a comprobar', 1, 1, 1, 1, 0, 8401)");
+            bd.Sql("INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION) VALUES (8402, 1, 'Lista a comprobar', 1, 1, 1, 1, 0, 401)");
             using (var mant = new frmTipoValidacionMant(0, false))
             {
                 Abrir(mant);
