@@ -114,6 +114,19 @@ namespace Backend
         private Respuesta UsuarioPorLogin(Peticion p, Destino d)
         {
             var fila = Bd.Consultar("SELECT u.*, pr.idfondo, pr.configuracion FROM tusuarios u LEFT JOIN programas pr ON pr.cp = u.cp WHERE UPPER(u.tulogin) = UPPER(@p0) ORDER BY u.tuid", d.Valores.FirstOrDefault()).FirstOrDefault();
+            if (fila == null) return Json(null);
+            // A user saved on the Usuarios screen has no session of its own yet: the role of its first profile and the
+            // programme of that profile's top node (with its fund); no manager, no OpenOffice.
+            if (fila["cp"] == null || fila["turol"] == null)
+            {
+                var perfil = Bd.Consultar("WITH RECURSIVE arriba AS (SELECT ep.id AS perfil, ep.fkprofile, ep.fknode AS nodo FROM employeeprofile ep WHERE ep.fkemployee = @p0 "
+                    + "UNION ALL SELECT a.perfil, a.fkprofile, n.fkparent FROM arriba a JOIN node n ON n.id = a.nodo WHERE n.fkparent IS NOT NULL) "
+                    + "SELECT a.fkprofile AS turol, pr.cp, pr.idfondo, pr.configuracion FROM arriba a JOIN programas pr ON pr.idnodo = a.nodo ORDER BY a.perfil LIMIT 1",
+                    Entero(fila["idemployeefw3940"]?.ToString())).FirstOrDefault();
+                foreach (var kv in perfil ?? new Fila()) fila[kv.Key] = fila[kv.Key] ?? kv.Value;
+            }
+            fila["tuges"] = fila["tuges"] ?? 0;
+            fila["tuoffice"] = fila["tuoffice"] ?? 0;
             return Json(Uno<UsuarioProjection>(fila, T("tusuarios")));
         }
 
@@ -149,10 +162,19 @@ namespace Backend
             if (tuid == null || Bd.Filas(tu, Clave("tuid", tuid)).Count == 0)
             {
                 if (tuid != null) usuario["tuid"] = tuid;
+                // The sign-in server's account of a new user: its subject is the login.
+                if (!usuario.TryGetValue("idkc", out var idkc) || idkc == null || (idkc is JsonElement j && j.ValueKind == JsonValueKind.Null))
+                    usuario["idkc"] = usuario.TryGetValue("tulogin", out var login) ? login : null;
+                // Its name as lists show it (TUNOMBRE): the employee's.
+                if (!usuario.TryGetValue("tunombre", out var nombre) || nombre == null || (nombre is JsonElement jn && jn.ValueKind == JsonValueKind.Null))
+                    usuario["tunombre"] = string.Join(" ", new[] { "name", "surname1", "surname2" }.Select(c => empleado.TryGetValue(c, out var v) && v is JsonElement e && e.ValueKind == JsonValueKind.String ? e.GetString() : "").Where(x => x.Length > 0));
                 tuid = Bd.Insertar(tu, usuario)["tuid"];
             }
             else
-                Bd.Actualizar(tu, usuario.Where(x => !ComparadorNombres.Instancia.Equals(x.Key, "tuid")).ToDictionary(x => x.Key, x => x.Value), Clave("tuid", tuid));
+                // A reference the form could not load comes back null (tuges 0: no manager): the stored key stays.
+                Bd.Actualizar(tu, usuario.Where(x => !ComparadorNombres.Instancia.Equals(x.Key, "tuid")
+                    && !(x.Value is JsonElement n && n.ValueKind == JsonValueKind.Null && typeof(Usuarios).GetProperty(x.Key)?.PropertyType.IsClass == true && typeof(Usuarios).GetProperty(x.Key).PropertyType != typeof(string)))
+                    .ToDictionary(x => x.Key, x => x.Value), Clave("tuid", tuid));
             return Json(UsuarioDto(Bd.Filas(tu, Clave("tuid", tuid)).FirstOrDefault()));
         }
         #endregion
