@@ -110,6 +110,58 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void Usuarios_ElUsuarioCreadoYEditadoEnLaPantallaEntraYEsDestinatarioDeAvisos()
+        {
+            bd.IniciarSesion();
+            try
+            {
+                // Configuración > Administración > Usuarios > Añadir: the user's data and a role on the programme's node (the
+                // row Añadir fila leaves), Aceptar; then Modificar on the same user, a phone typed, Aceptar.
+                int tuid;
+                using (var mant = new frmUsuariosMant(0, VarGlobal.nGPrograma))
+                {
+                    Pantallas.SinMensajes(mant.Show);
+                    Pantallas.Control<TextBoxEx>(mant, "txtLogin").Text = "LROMERO";
+                    Pantallas.Control<TextBoxEx>(mant, "txtNombre").Text = "Lucía";
+                    Pantallas.Control<TextBoxEx>(mant, "txtApellido1").Text = "Romero";
+                    Pantallas.Control<TextBoxEx>(mant, "txtEmail").Text = "lromero@example.org";
+                    var roles = (System.Data.DataTable)Pantallas.Control<DataGridView>(mant, "dgvRolesNodo").DataSource;
+                    var fila = roles.NewRow();
+                    fila["fkNode_id"] = "1"; fila["fkNode_name"] = "Programa FEDER"; fila["fkProfile_id"] = "1"; fila["fkProfile_description"] = "Administrador"; fila["owner"] = false; fila["id"] = "";
+                    roles.Rows.Add(fila);
+                    Pantallas.SinMensajes(() => Pantallas.Pulsar(mant, "btnAceptar_Click"));
+                    tuid = mant.IdUs;
+                }
+                using (var mant = new frmUsuariosMant(tuid, VarGlobal.nGPrograma))
+                {
+                    Pantallas.SinMensajes(mant.Show);
+                    Pantallas.Control<TextBoxEx>(mant, "txtPhone").Text = "942000000";
+                    Pantallas.SinMensajes(() => Pantallas.Pulsar(mant, "btnAceptar_Click"));
+                }
+
+                // Utilidades > Notificaciones > Destinatarios > Usuario: the user is offered.
+                using (var seleccion = new frmNotificacionesSeleccion(SYRIVO.TELVANOR.Plataforma.TipoNotificacionSeleccion.Usuarios, ""))
+                {
+                    Pantallas.SinMensajes(seleccion.Show);
+                    Assert.Contains(Pantallas.Control<DataGridView>(seleccion, "dgvUsuarios").Rows.Cast<DataGridViewRow>(),
+                        r => Convert.ToString(r.Cells["TUID"].Value) == tuid.ToString() && Convert.ToString(r.Cells["TUNOMBRE"].Value) == "Lucía Romero");
+                }
+
+                // Its sign-in, as frmAccesoWeb and frmAccesoKC run it once the sign-in server answers with its subject.
+                Assert.Equal(1, UsuariosHelper.ValidaUsuario("lromero"));
+                object resultado = null;
+                using (var acceso = new frmAccesoKC())
+                    Pantallas.SinMensajes(() => resultado = Pantallas.Llamar(acceso, "ValidaUserApli", VarGlobal.valoresKeyCloack.KCUserName));
+                Assert.Equal(DialogResult.OK, resultado);
+                Assert.Equal(new[] { tuid, 1, 1, 1, 0 }, new[] { VarGlobal.nGUsuario, VarGlobal.nGPrograma, VarGlobal.nGRol, VarGlobal.programa.cp, VarGlobal.nGGestor });
+            }
+            finally
+            {
+                bd.IniciarSesion();
+            }
+        }
+
+        [Fact]
         public void Log_LaVentanaMuestraLasLineasDeLogUsuYFiltraPorTablaYClave()
         {
             using (var con = bd.ConexionDirecta())
