@@ -399,6 +399,23 @@ namespace GalleTra.Tests
             {
                 Abrir(grid);
                 Assert.Contains("Gestor de prueba", Columna(grid, "genombre"));
+                // Añadir, Aceptar refused (no code yet), then Escape before anything is saved: the form closes as cancelled and the grid stays as it was.
+                List<string> vistos;
+                using (var pasos = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    pasos.Tick += (o, e) =>
+                    {
+                        var m = Application.OpenForms.OfType<frmGestoresMant>().FirstOrDefault(f => f.Visible);
+                        if (m == null) return;
+                        pasos.Stop();
+                        Pulsar(m, "btnAceptar_Click");
+                        Llamar(m, "ProcessDialogKey", Keys.Escape);
+                    };
+                    pasos.Start();
+                    vistos = Mensajes(() => Llamar(grid, "Editar", true));
+                }
+                Assert.True(vistos.Count == 1 && vistos[0].Contains(REuropa2020.Instance.GetString("TextoNombreObligatorio")), string.Join(Environment.NewLine, vistos));
+                Assert.Contains("Gestor de prueba", Columna(grid, "genombre"));
             }
             // Añadir: a body with a (non-executing) profile, first without its name (refused, nothing saved), then complete.
             bd.Sql("INSERT INTO PERFILENTIDAD (PERFE_ID, PERFE_COD, DESCRIPCION, ACTIVO, DE_SISTEMA) VALUES (8702, 2, 'Organismo intermedio', TRUE, FALSE)");

@@ -199,6 +199,9 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
             // OK and skips the unsaved-changes question.
             _pulsaOK = true;
             Aceptar();
+            // A refused Aceptar leaves the form open with no result: a later Cancelar or Escape closes it as cancelled.
+            if (DialogResult == DialogResult.None)
+                _pulsaOK = false;
             // Only the application-wide wait cursor is reset here.
             Application.UseWaitCursor = false;
         }
