@@ -228,11 +228,11 @@ namespace GalleTra
         /// </summary>
         private void CambioLista()
         {
+            // The header of the list chosen in the combo (opened from the menu with no list, none was loaded).
+            _Lista = _listasRepository.CargarbyID(cboLista.SelectedValue.ToString());
             CargaGrid();
             try
             {
-                // _Lista is only loaded in the Load handler, from the constructor id, so choosing
-                // another list in the combo does not change the type worked out here.
                 int _iTipoLista = _Lista.ubicacion.idtdiccionario;
 
                 if (_iTipoLista == Convert.ToInt16(TipoInformacion.CriteriosSeleccion))

@@ -516,6 +516,24 @@ namespace GalleTra.Tests
                 Abrir(lista);
             using (var pregunta = new frmPreguntaMant(0, 8701, TipoLista.Lista))
                 Abrir(pregunta);
+            // Preguntas from the menu: no list is given; the list picked in its combo shows its questions.
+            using (var preguntas = new frmPreguntaGrid(0, TipoLista.Lista))
+            {
+                Abrir(preguntas);
+                SinMensajes(() => Control<ComboBoxEx>(preguntas, "cboLista").ValorEx = "8701");
+                Assert.NotNull(preguntas.Grid.DataSource);
+            }
+            // A question answered Sí / No (the seeded answer type) needs no size.
+            using (var pregunta = new frmPreguntaMant(0, 8701, TipoLista.Lista))
+            {
+                Abrir(pregunta);
+                Control<TextBoxEx>(pregunta, "txtOrden").Text = "1";
+                Control<TextBoxEx>(pregunta, "txtNumPreg").Text = "1";
+                Control<TextBoxEx>(pregunta, "txtTexto").Text = "¿Se ha publicado la convocatoria?";
+                SinMensajes(() => Control<ComboBoxEx>(pregunta, "cboTipo").SelectedIndex = 0);
+                PulsarAceptar(pregunta);
+            }
+            Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM LISTADET WHERE IDLISTA = 8701 AND TEXTO = '¿Se ha publicado la convocatoria?'")));
         }
 
         [Fact]
