@@ -398,6 +398,23 @@ namespace GalleTra.Tests
             {
                 Abrir(grid);
                 Assert.Contains("Gestor de prueba", Columna(grid, "genombre"));
+                // Añadir, Aceptar refused (no code yet), then Escape before anything is saved: the form closes as cancelled and the grid stays as it was.
+                List<string> vistos;
+                using (var pasos = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    pasos.Tick += (o, e) =>
+                    {
+                        var m = Application.OpenForms.OfType<frmGestoresMant>().FirstOrDefault(f => f.Visible);
+                        if (m == null) return;
+                        pasos.Stop();
+                        Pulsar(m, "btnAceptar_Click");
+                        Llamar(m, "ProcessDialogKey", Keys.Escape);
+                    };
+                    pasos.Start();
+                    vistos = Mensajes(() => Llamar(grid, "Editar", true));
+                }
+                Assert.True(vistos.Count == 1 && vistos[0].Contains(REuropa2020.Instance.GetString("TextoNombreObligatorio")), string.Join(Environment.NewLine, vistos));
+                Assert.Contains("Gestor de prueba", Columna(grid, "genombre"));
             }
             // Añadir: a body with a (non-executing) profile, first without its name (refused, nothing saved), then complete.
             bd.Sql("INSERT INTO PERFILENTIDAD (PERFE_ID, PERFE_COD, DESCRIPCION, ACTIVO, DE_SISTEMA) VALUES (8702, 2, 'Organismo intermedio', TRUE, FALSE)");
@@ -498,6 +515,24 @@ namespace GalleTra.Tests
                 Abrir(lista);
             using (var pregunta = new frmPreguntaMant(0, 8701, TipoLista.Lista))
                 Abrir(pregunta);
+            // Preguntas from the menu: no list is given; the list picked in its combo shows its questions.
+            using (var preguntas = new frmPreguntaGrid(0, TipoLista.Lista))
+            {
+                Abrir(preguntas);
+                SinMensajes(() => Control<ComboBoxEx>(preguntas, "cboLista").ValorEx = "8701");
+                Assert.NotNull(preguntas.Grid.DataSource);
+            }
+            // A question answered Sí / No (the seeded answer type) needs no size.
+            using (var pregunta = new frmPreguntaMant(0, 8701, TipoLista.Lista))
+            {
+                Abrir(pregunta);
+                Control<TextBoxEx>(pregunta, "txtOrden").Text = "1";
+                Control<TextBoxEx>(pregunta, "txtNumPreg").Text = "1";
+                Control<TextBoxEx>(pregunta, "txtTexto").Text = "¿Se ha publicado la convocatoria?";
+                SinMensajes(() => Control<ComboBoxEx>(pregunta, "cboTipo").SelectedIndex = 0);
+                PulsarAceptar(pregunta);
+            }
+            Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM LISTADET WHERE IDLISTA = 8701 AND TEXTO = '¿Se ha publicado la convocatoria?'")));
         }
 
         [Fact]
