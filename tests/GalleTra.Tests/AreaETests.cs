@@ -105,6 +105,55 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J18_Contratos_ElGestorCreadoEnPantallaTieneNodoYEnElPermisoYSusOperaciones()
+        {
+            // A managing body with the executing profile (seeded, code 1), its owner and role left as the form offers them.
+            VarGlobal.usuario = new UsuariosRepository().ConsultarUSUARIO("1");   // as the sign-in keeps the user
+            using (var mant = new frmGestoresMant(0))
+            {
+                SinMensajes(mant.Show);
+                var perfiles = new System.Data.DataTable("PerfilEntidad");
+                foreach (var c in new[] { "PERFE_ID", "PERFE_COD", "ACTIVO", "DE_SISTEMA", "DESCRIPCION" }) perfiles.Columns.Add(c);
+                // As the profile dialog's Asignar adds it: the grid's table first, then the row, which the grid announces
+                // (RowsAdded, as Windows raises it for a bound row; Mono's grid does not, see the report of issue 24).
+                var rejilla = Control<tablaAsigMultiple>(mant, "tamPerfilOrganismo").mDataGridView;
+                rejilla.DataSource = perfiles;
+                perfiles.Rows.Add(1, "1", true, true, "Beneficiario");
+                typeof(DataGridView).GetMethod("OnRowsAdded", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(rejilla, new object[] { new DataGridViewRowsAddedEventArgs(0, 1) });
+                Assert.True(Control<Control>(mant, "gbInsercion").Visible, "the owner and role panel");
+                Control<TextBoxEx>(mant, "txtGECOD").Text = "GES-E5";
+                Control<TextBoxEx>(mant, "txtGEREF").Text = "REF-E5";
+                Control<TextBoxEx>(mant, "txtGENOMBRE").Text = "Gestor ejecutor";
+                SinMensajes(() => Pulsar(mant, "btnAceptar_Click"));
+            }
+            var geid = Convert.ToInt32(bd.Valor("SELECT GEID FROM GESTORES WHERE GECOD = 'GES-E5'"));
+            var nodo = bd.Valor("SELECT IDNODEFW3940 FROM GESTORES WHERE GEID = " + geid);
+            Assert.IsType<int>(nodo);
+            // The user owns that node with the role, so it is among the nodes the session offers; working in it (as choosing it
+            // in the main window's node list does), the contracts grid lets the user add for that body and the operations grid
+            // lists its operation (which takes the body's node when saved).
+            Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM EMPLOYEEPROFILE WHERE FKNODE = " + nodo + " AND FKEMPLOYEE = 1 AND FKPROFILE = " + VarGlobal.nGRol + " AND OWNER")));
+            bd.Sql("INSERT INTO PROYECTOS (PRID, COD_OPERACION, PRNOMBRE, CP, ESTADO, PRGES, IDNODEFW3940) VALUES ('OP-E5', 'OP-E5', 'Operación del gestor', 1, 1, " + geid + ", " + nodo + ")");
+            int nodoSesion = VarGlobal.nGNodo;
+            VarGlobal.nGNodo = (int)nodo;
+            try
+            {
+                SinMensajes(() =>
+                {
+                    using (var grid = new frmContratosGrid())
+                        Assert.True(grid.TienePermisos(geid.ToString()));
+                    using (var grid = new frmOperacionesGrid(0, geid, false, false))
+                    {
+                        grid.Show();
+                        Application.DoEvents();
+                        Assert.Contains("OP-E5", Columna(grid, "PRID"));
+                    }
+                });
+            }
+            finally { VarGlobal.nGNodo = nodoSesion; }
+        }
+
+        [Fact]
         public void J18_Contratos_ElSubcontratistaSeAnadeEnLaFichaSeGuardaYSeVeConSuNombre()
         {
             bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING");
