@@ -72,6 +72,8 @@ namespace GalleTra
 
             try
             {
+                // NotifyParent adds the saved third party as a new row or replaces the current one.
+                RowNueva = bNuevo;
                 using (frmTercerosMant frmMantenimiento2 = (bNuevo)
                                                                ? new frmTercerosMant()
                                                                : new frmTercerosMant(dgvGrid.CurrentRow.Cells["id"].Value.ToString()))

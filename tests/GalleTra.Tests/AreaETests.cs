@@ -105,6 +105,34 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J18_Contratos_ElContratoNuevoApareceEnLaRejillaVaciaDeSuGestor()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING");
+            var geid = Convert.ToInt32(bd.Valor("INSERT INTO GESTORES (GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES ('GES-E6', 'Gestor sin contratos', 1, 1) RETURNING GEID"));
+            var mensajes = Mensajes(() =>
+            {
+                using (var grid = new frmContratosGrid { Gestor = geid, FijarGestor = true })
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    Assert.Empty(Columna(grid, "IDCONT"));
+                    // Añadir (the grid opens the detail for its manager): code, object, type and award procedure, Aceptar.
+                    EnDialogo<frmContratosMant>(() => Pulsar(grid, "btnAnadir_Click"), ficha =>
+                    {
+                        Control<TextBoxEx>(ficha, "txtContrato").Text = "CON-E6";
+                        Control<TextBoxEx>(ficha, "txtObjeto").Text = "Contrato nuevo";
+                        foreach (var combo in new[] { "cboTipo", "cboProcAdj" })
+                            Control<ComboBoxEx>(ficha, combo).SelectedIndex = Control<ComboBoxEx>(ficha, combo).Items.Count - 1;
+                        Application.DoEvents();
+                        Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    });
+                    Assert.Contains("CON-E6", Columna(grid, "CODCONTRATO"));
+                }
+            });
+            Assert.True(mensajes.Count == 0, string.Join("##", mensajes));
+        }
+
+        [Fact]
         public void J18_Contratos_ElGestorCreadoEnPantallaTieneNodoYEnElPermisoYSusOperaciones()
         {
             // A managing body with the executing profile (seeded, code 1), its owner and role left as the form offers them.
@@ -321,29 +349,31 @@ namespace GalleTra.Tests
         public void J23_Terceros_SeDaDeAltaEnLaFichaYApareceEnLaRejilla()
         {
             bd.Sql("INSERT INTO THIRDPARTYTYPES (ID, CODE, DESCRIPTION, NAME) VALUES (1, 'PF', 'Persona física', 'Persona física'), (2, 'PJ', 'Persona jurídica', 'Persona jurídica') ON CONFLICT DO NOTHING");
+            bd.Sql("INSERT INTO PROYPROMOTORES (ID, DOCUMENTNUMBER, BUSINESSNAME) VALUES ('9610', 'a58818501', 'Tercero anterior SA') ON CONFLICT DO NOTHING");
+            string[] documentos = null;
             var mensajes = Mensajes(() =>
             {
-                using (var ficha = new frmTercerosMant())
+                using (var grid = new frmTercerosGrid())
                 {
-                    ficha.Show();
+                    grid.Show();
                     Application.DoEvents();
-                    Control<ComboBox>(ficha, "cboPersonalidad").SelectedValue = "2";
-                    Control<TextBoxEx>(ficha, "txtNIF").Text = "B87654323";
-                    Control<TextBoxEx>(ficha, "txtRazonSocial").Text = "Tercero de prueba SL";
-                    Application.DoEvents();
-                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
-                    Application.DoEvents();
+                    // With a row current, Añadir: the new third party is added to the grid beside it.
+                    grid.Grid.CurrentCell = grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["documentNumber"].Value) == "a58818501").Cells["documentNumber"];
+                    EnDialogo<frmTercerosMant>(() => Pulsar(grid, "btnAnadir_Click"), ficha =>
+                    {
+                        Control<ComboBox>(ficha, "cboPersonalidad").SelectedValue = "2";
+                        Control<TextBoxEx>(ficha, "txtNIF").Text = "B87654323";
+                        Control<TextBoxEx>(ficha, "txtRazonSocial").Text = "Tercero de prueba SL";
+                        Application.DoEvents();
+                        Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    });
+                    documentos = Columna(grid, "documentNumber");
                 }
             });
             Assert.Empty(mensajes);
             Assert.Equal("Tercero de prueba SL", bd.Valor("SELECT BUSINESSNAME FROM PROYPROMOTORES WHERE DOCUMENTNUMBER = 'b87654323' AND FKTHIRDPARTYTYPE = 2"));
-
-            using (var grid = new frmTercerosGrid())
-            {
-                grid.Show();
-                Application.DoEvents();
-                Assert.Contains("b87654323", Columna(grid, "documentNumber"));
-            }
+            Assert.Contains("b87654323", documentos);
+            Assert.Contains("a58818501", documentos);
         }
 
         [Fact]
