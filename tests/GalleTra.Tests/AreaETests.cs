@@ -105,6 +105,83 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J18_Contratos_ElContratoNuevoApareceEnLaRejillaVaciaDeSuGestor()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING");
+            var geid = Convert.ToInt32(bd.Valor("INSERT INTO GESTORES (GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES ('GES-E6', 'Gestor sin contratos', 1, 1) RETURNING GEID"));
+            var mensajes = Mensajes(() =>
+            {
+                using (var grid = new frmContratosGrid { Gestor = geid, FijarGestor = true })
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    Assert.Empty(Columna(grid, "IDCONT"));
+                    // Añadir (the grid opens the detail for its manager): code, object, type and award procedure, Aceptar.
+                    EnDialogo<frmContratosMant>(() => Pulsar(grid, "btnAnadir_Click"), ficha =>
+                    {
+                        Control<TextBoxEx>(ficha, "txtContrato").Text = "CON-E6";
+                        Control<TextBoxEx>(ficha, "txtObjeto").Text = "Contrato nuevo";
+                        foreach (var combo in new[] { "cboTipo", "cboProcAdj" })
+                            Control<ComboBoxEx>(ficha, combo).SelectedIndex = Control<ComboBoxEx>(ficha, combo).Items.Count - 1;
+                        Application.DoEvents();
+                        Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    });
+                    Assert.Contains("CON-E6", Columna(grid, "CODCONTRATO"));
+                }
+            });
+            Assert.True(mensajes.Count == 0, string.Join("##", mensajes));
+        }
+
+        [Fact]
+        public void J18_Contratos_ElGestorCreadoEnPantallaTieneNodoYEnElPermisoYSusOperaciones()
+        {
+            // A managing body with the executing profile (seeded, code 1), its owner and role left as the form offers them.
+            VarGlobal.usuario = new UsuariosRepository().ConsultarUSUARIO("1");   // as the sign-in keeps the user
+            using (var mant = new frmGestoresMant(0))
+            {
+                SinMensajes(mant.Show);
+                var perfiles = new System.Data.DataTable("PerfilEntidad");
+                foreach (var c in new[] { "PERFE_ID", "PERFE_COD", "ACTIVO", "DE_SISTEMA", "DESCRIPCION" }) perfiles.Columns.Add(c);
+                // As the profile dialog's Asignar adds it: the grid's table first, then the row, which the grid announces
+                // (RowsAdded, as Windows raises it for a bound row; Mono's grid does not, see the report of issue 24).
+                var rejilla = Control<tablaAsigMultiple>(mant, "tamPerfilOrganismo").mDataGridView;
+                rejilla.DataSource = perfiles;
+                perfiles.Rows.Add(1, "1", true, true, "Beneficiario");
+                typeof(DataGridView).GetMethod("OnRowsAdded", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(rejilla, new object[] { new DataGridViewRowsAddedEventArgs(0, 1) });
+                Assert.True(Control<Control>(mant, "gbInsercion").Visible, "the owner and role panel");
+                Control<TextBoxEx>(mant, "txtGECOD").Text = "GES-E5";
+                Control<TextBoxEx>(mant, "txtGEREF").Text = "REF-E5";
+                Control<TextBoxEx>(mant, "txtGENOMBRE").Text = "Gestor ejecutor";
+                SinMensajes(() => Pulsar(mant, "btnAceptar_Click"));
+            }
+            var geid = Convert.ToInt32(bd.Valor("SELECT GEID FROM GESTORES WHERE GECOD = 'GES-E5'"));
+            var nodo = bd.Valor("SELECT IDNODEFW3940 FROM GESTORES WHERE GEID = " + geid);
+            Assert.IsType<int>(nodo);
+            // The user owns that node with the role, so it is among the nodes the session offers; working in it (as choosing it
+            // in the main window's node list does), the contracts grid lets the user add for that body and the operations grid
+            // lists its operation (which takes the body's node when saved).
+            Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM EMPLOYEEPROFILE WHERE FKNODE = " + nodo + " AND FKEMPLOYEE = 1 AND FKPROFILE = " + VarGlobal.nGRol + " AND OWNER")));
+            bd.Sql("INSERT INTO PROYECTOS (PRID, COD_OPERACION, PRNOMBRE, CP, ESTADO, PRGES, IDNODEFW3940) VALUES ('OP-E5', 'OP-E5', 'Operación del gestor', 1, 1, " + geid + ", " + nodo + ")");
+            int nodoSesion = VarGlobal.nGNodo;
+            VarGlobal.nGNodo = (int)nodo;
+            try
+            {
+                SinMensajes(() =>
+                {
+                    using (var grid = new frmContratosGrid())
+                        Assert.True(grid.TienePermisos(geid.ToString()));
+                    using (var grid = new frmOperacionesGrid(0, geid, false, false))
+                    {
+                        grid.Show();
+                        Application.DoEvents();
+                        Assert.Contains("OP-E5", Columna(grid, "PRID"));
+                    }
+                });
+            }
+            finally { VarGlobal.nGNodo = nodoSesion; }
+        }
+
+        [Fact]
         public void J18_Contratos_ElSubcontratistaSeAnadeEnLaFichaSeGuardaYSeVeConSuNombre()
         {
             bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING");
@@ -272,29 +349,31 @@ namespace GalleTra.Tests
         public void J23_Terceros_SeDaDeAltaEnLaFichaYApareceEnLaRejilla()
         {
             bd.Sql("INSERT INTO THIRDPARTYTYPES (ID, CODE, DESCRIPTION, NAME) VALUES (1, 'PF', 'Persona física', 'Persona física'), (2, 'PJ', 'Persona jurídica', 'Persona jurídica') ON CONFLICT DO NOTHING");
+            bd.Sql("INSERT INTO PROYPROMOTORES (ID, DOCUMENTNUMBER, BUSINESSNAME) VALUES ('9610', 'a58818501', 'Tercero anterior SA') ON CONFLICT DO NOTHING");
+            string[] documentos = null;
             var mensajes = Mensajes(() =>
             {
-                using (var ficha = new frmTercerosMant())
+                using (var grid = new frmTercerosGrid())
                 {
-                    ficha.Show();
+                    grid.Show();
                     Application.DoEvents();
-                    Control<ComboBox>(ficha, "cboPersonalidad").SelectedValue = "2";
-                    Control<TextBoxEx>(ficha, "txtNIF").Text = "B87654323";
-                    Control<TextBoxEx>(ficha, "txtRazonSocial").Text = "Tercero de prueba SL";
-                    Application.DoEvents();
-                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
-                    Application.DoEvents();
+                    // With a row current, Añadir: the new third party is added to the grid beside it.
+                    grid.Grid.CurrentCell = grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["documentNumber"].Value) == "a58818501").Cells["documentNumber"];
+                    EnDialogo<frmTercerosMant>(() => Pulsar(grid, "btnAnadir_Click"), ficha =>
+                    {
+                        Control<ComboBox>(ficha, "cboPersonalidad").SelectedValue = "2";
+                        Control<TextBoxEx>(ficha, "txtNIF").Text = "B87654323";
+                        Control<TextBoxEx>(ficha, "txtRazonSocial").Text = "Tercero de prueba SL";
+                        Application.DoEvents();
+                        Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    });
+                    documentos = Columna(grid, "documentNumber");
                 }
             });
             Assert.Empty(mensajes);
             Assert.Equal("Tercero de prueba SL", bd.Valor("SELECT BUSINESSNAME FROM PROYPROMOTORES WHERE DOCUMENTNUMBER = 'b87654323' AND FKTHIRDPARTYTYPE = 2"));
-
-            using (var grid = new frmTercerosGrid())
-            {
-                grid.Show();
-                Application.DoEvents();
-                Assert.Contains("b87654323", Columna(grid, "documentNumber"));
-            }
+            Assert.Contains("b87654323", documentos);
+            Assert.Contains("a58818501", documentos);
         }
 
         [Fact]
