@@ -260,6 +260,9 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
 
             panelInfo.Location = new System.Drawing.Point(15, 5);
             MontarBotonesExtra();
+            // Designers give Aceptar/Cancelar the form's coordinates; outside the footer that holds them they are placed again.
+            if (!btnAceptar.Parent.ClientRectangle.Contains(btnAceptar.Bounds))
+                InicializaAceptarCancelar();
         }
 
         #endregion Eventos
@@ -968,11 +971,12 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
         protected void InicializaAceptarCancelar()
         {
             // Aceptar is placed left of Cancelar with a 20 pixel gap, both 10 pixels above the
-            // bottom edge.
-            btnAceptar.Location = new System.Drawing.Point(this.Size.Width - btnAceptar.Width - btnCancelar.Width - 40,
-                this.Size.Height - btnAceptar.Height - 10);
-            btnCancelar.Location = new System.Drawing.Point(this.Size.Width - btnCancelar.Width - 20,
-                this.Size.Height - btnCancelar.Height - 10);
+            // bottom edge of the footer that holds them.
+            System.Drawing.Size pie = btnAceptar.Parent.ClientSize;
+            btnAceptar.Location = new System.Drawing.Point(pie.Width - btnAceptar.Width - btnCancelar.Width - 40,
+                pie.Height - btnAceptar.Height - 10);
+            btnCancelar.Location = new System.Drawing.Point(pie.Width - btnCancelar.Width - 20,
+                pie.Height - btnCancelar.Height - 10);
             btnAceptar.BringToFront();
             btnCancelar.BringToFront();
         }
