@@ -46,6 +46,8 @@ namespace MaterialSkin.Controls
                     cajon.Controls.Add(boton);
                 }
                 ClientSize = new System.Drawing.Size(ClientSize.Width + cajon.Width, ClientSize.Height);
+                var pantalla = Screen.FromControl(this).WorkingArea;
+                Left = Math.Max(pantalla.Left, Math.Min(Left, pantalla.Right - Width));
                 foreach (Control c in Controls)
                 {
                     if (c.Dock != DockStyle.None || (c.Anchor & AnchorStyles.Left) == 0) continue;
@@ -56,6 +58,14 @@ namespace MaterialSkin.Controls
                 Controls.SetChildIndex(cajon, Controls.Count - 1);
             }
             base.OnShown(e);
+        }
+
+        /// <summary>The size the program saves for the window on closing is the form's own, without the drawer's strip.</summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (cajon != null)
+                Width -= cajon.Width;
+            base.OnFormClosed(e);
         }
     }
 }
