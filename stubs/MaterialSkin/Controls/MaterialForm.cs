@@ -45,14 +45,19 @@ namespace MaterialSkin.Controls
                     boton.Click += (s, a) => DrawerTabControl.SelectedTab = pagina;
                     cajon.Controls.Add(boton);
                 }
+                // Each control keeps its designed bounds, moved right of the strip (Mono may or may not have applied the anchors
+                // of the wider form yet while the form's layout is suspended).
+                var previos = new System.Collections.Generic.Dictionary<Control, System.Drawing.Rectangle>();
+                foreach (Control c in Controls)
+                    previos[c] = c.Bounds;
                 ClientSize = new System.Drawing.Size(ClientSize.Width + cajon.Width, ClientSize.Height);
+                cajon.Height = ClientSize.Height;
                 var pantalla = Screen.FromControl(this).WorkingArea;
                 Left = Math.Max(pantalla.Left, Math.Min(Left, pantalla.Right - Width));
                 foreach (Control c in Controls)
                 {
                     if (c.Dock != DockStyle.None || (c.Anchor & AnchorStyles.Left) == 0) continue;
-                    c.Left += cajon.Width;
-                    if ((c.Anchor & AnchorStyles.Right) != 0) c.Width -= cajon.Width;
+                    c.Bounds = new System.Drawing.Rectangle(previos[c].X + cajon.Width, previos[c].Y, previos[c].Width, previos[c].Height);
                 }
                 Controls.Add(cajon);
                 Controls.SetChildIndex(cajon, Controls.Count - 1);
