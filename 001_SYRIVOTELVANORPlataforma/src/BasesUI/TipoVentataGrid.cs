@@ -21,7 +21,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
 		/// </summary>
 		SeleccionEdicion,
 		/// <summary>
-		/// Solo consulta: sin botones de alta, modificación, borrado ni selección; la rejilla es de solo lectura
+		/// Consulta con selección: sin botones de alta, modificación ni borrado; la rejilla es de solo lectura y el botón Seleccionar (o Asignar) devuelve las filas elegidas
 		/// </summary>
 		Consulta
 	}

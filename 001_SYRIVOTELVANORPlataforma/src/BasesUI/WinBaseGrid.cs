@@ -1172,7 +1172,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
                 bool bVenEdicion = _tVentana == TipoVentataGrid.Edicion;
                 bool bVenMantenimiento = _tVentana == TipoVentataGrid.Mantenimiento || _tVentana == TipoVentataGrid.SeleccionMantenimiento;
                 bool bVenEdicionSeleccion = _tVentana == TipoVentataGrid.SeleccionEdicion;
-                bool bVenSeleccion = _tVentana == TipoVentataGrid.Seleccion || _tVentana == TipoVentataGrid.SeleccionMantenimiento;
+                bool bVenSeleccion = _tVentana == TipoVentataGrid.Seleccion || _tVentana == TipoVentataGrid.SeleccionMantenimiento || _tVentana == TipoVentataGrid.Consulta;
                 // The default button depends on the window type: Aceptar for edit types,
                 // Seleccionar for a pure selector, and Modificar in every other case.
                 if (bVenEdicion || bVenEdicionSeleccion)
