@@ -312,6 +312,8 @@ namespace GalleTra
             // pnBotonesAdicionales
             // 
             resources.ApplyResources(this.pnBotonesAdicionales, "pnBotonesAdicionales");
+            this.pnBotonesAdicionales.Controls.Add(this.btnAcciones);
+            this.pnBotonesAdicionales.Controls.Add(this.btnDuplicar);
             // 
             // pnAcciones
             // 
