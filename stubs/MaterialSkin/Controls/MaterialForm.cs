@@ -31,6 +31,17 @@ namespace MaterialSkin.Controls
         private FlowLayoutPanel cajon;
 
         /// <summary>
+        /// The forms are laid out in pixels for the designer's 6x13 font; Mono measures its stand-in font at 7x13, and
+        /// AutoScaleMode.Font grew every form that states those dimensions (operations: 1832 pixels wide) past the screen.
+        /// The form and its controls keep their designed sizes.
+        /// </summary>
+        protected override void ScaleControl(System.Drawing.SizeF factor, BoundsSpecified specified)
+        {
+        }
+
+        protected override bool ScaleChildren => false;
+
+        /// <summary>
         /// The drawer, once the form has loaded its pages: one button per page (its text) that brings the page forward; the
         /// form grows by the strip's width and its controls move right of it.
         /// </summary>
