@@ -68,7 +68,6 @@ namespace GalleTra
                     operacionMant.operacion = operacion;
                     operacionMant.operacion.prges = new Gestores { geid = Gestor };
                     operacionMant.operacion.revisado = (int)ucMarcasGenericas.ucRevisado.ValorRevisado;
-                    operacionMant.operacion.revisadodesc = ucMarcasGenericas.ucRevisado.TablaCampoRevisadoDescripcion;
                     // The marker controls must return whole-number text. A ValorEx that cannot be
                     // parsed throws, and the catch below reports it as a general error.
                     operacionMant.operacion.devuelto = int.Parse(ucMarcasGenericas.chkDevuelto.ValorEx.ToString());

@@ -141,7 +141,6 @@ namespace GalleTra
                     operacionesMantFSE.operacion.prbaja = (operacionesMantFSE.operacion.fechabaja.HasValue ? 1 : 0);
                     operacionesMantFSE.rowState = (flag ? TipoRowState.Added : TipoRowState.Modified);
                     operacionesMantFSE.operacion.revisado = (int)ucMarcasGenericas.ucRevisado.ValorRevisado;
-                    operacionesMantFSE.operacion.revisadodesc = ucMarcasGenericas.ucRevisado.TablaCampoRevisadoDescripcion;
                     // The flag controls are expected to return numeric values. A non-numeric value
                     // throws and aborts the save.
                     operacionesMantFSE.operacion.devuelto = int.Parse(ucMarcasGenericas.chkDevuelto.ValorEx.ToString());
