@@ -363,10 +363,6 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                         base.WndProc(ref m);
                     }
                     break;
-                case WM_NC_PAINT:
-                    // Non-client painting is dropped so the base frame does not draw over the
-                    // custom border.
-                    break;
                 default:
                     //se encarga de procesar los mensajes del sistema relativos al control.
                     base.WndProc(ref m);
