@@ -74,6 +74,7 @@ namespace Backend
             RegistrarGastos();
             RegistrarDocumentos();
             RegistrarPoliticas();
+            RegistrarOperaciones();
         }
 
         partial void RegistrarGastos();

@@ -1,0 +1,81 @@
+// Stand-in for the real backend: the operation screens' own searches (the operations grid, the counts of an operation's
+// Acciones menu and the indicator forecasts list), each computed from the tables as the program's callers imply.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
+
+namespace Backend
+{
+    public partial class RutasEspeciales
+    {
+        private void RegistrarOperaciones()
+        {
+            rutas["GET generico/proyectos/findOperacionesProyectos"] = OperacionesDelGrid;
+            rutas["GET generico/proyectos/contarRegistro"] = ContarDeOperacion;
+            rutas["GET generico/prindprev/findAcumulados"] = PrevisionesAcumuladas;
+        }
+
+        /// <summary>
+        /// proyectos/findOperacionesProyectos (frmOperacionesGrid): the programme's operations by the grid's filters (manager,
+        /// line, withdrawn, state and its range, province, request, project, node and, with a date type, the accounting date of
+        /// their expenses), each with its line, its priority (its structure) and that priority's objective (the parent
+        /// structure), and its eligible and public cost net of the operation's net income.
+        /// </summary>
+        private Respuesta OperacionesDelGrid(Peticion p, Destino d)
+        {
+            var baja = p.Parametro("soloBaja");
+            bool fechas = !string.IsNullOrEmpty(p.Parametro("tipofiltrogastosfecha"));
+            var filas = Bd.Consultar("SELECT o.*, o.prnombre AS pnombre, m.mecodt AS codlineaaccion, m.menombre AS nombrelineaaccion, pri.codigo AS prioridad, obj.codigo AS objetivo, "
+                + "COALESCE(o.coste_total_subv, 0) - COALESCE(o.ing_ingresos_netos_616, 0) AS costetotalsubvneto, COALESCE(o.impinvpublica, 0) - COALESCE(o.ing_ingresos_netos_616, 0) AS impinvpublicaneto "
+                + "FROM proyectos o LEFT JOIN medidas m ON m.meid = o.prmed LEFT JOIN testructura pri ON pri.id = o.idtestructura LEFT JOIN testructura obj ON obj.id = pri.idpadre "
+                + "WHERE o.cp = @p0 AND (@p1::int IS NULL OR o.prges = @p1) AND (@p2::int IS NULL OR o.prmed = @p2) AND (@p3::int IS NULL OR COALESCE(o.prbaja, 0) = @p3) "
+                + "AND (@p4::int IS NULL OR o.estado = @p4) AND (@p5::int IS NULL OR o.estado >= @p5) AND (@p6::int IS NULL OR o.estado <= @p6) AND (@p7::text IS NULL OR o.prcprov = @p7) "
+                + "AND (@p8::text IS NULL OR o.id_solicitud = @p8) AND (@p9::text IS NULL OR o.prid IN (SELECT idoper FROM proyec_gastos WHERE id = @p9)) AND (@p10::int IS NULL OR o.idnodefw3940 = @p10) "
+                + "AND (NOT @p11 OR EXISTS (SELECT 1 FROM gastos g WHERE g.gaproyecto = o.prid AND (@p12::timestamp IS NULL OR g.gafechacont >= @p12) AND (@p13::timestamp IS NULL OR g.gafechacont < @p13::timestamp + INTERVAL '1 day'))) "
+                + "ORDER BY o.cod_operacion, o.prid",
+                Entero(p.Parametro("cp")), Entero(p.Parametro("gestor")), Entero(p.Parametro("linea")), string.IsNullOrEmpty(baja) ? (int?)null : bool.Parse(baja) ? 1 : 0,
+                Entero(p.Parametro("estado")), Entero(p.Parametro("estadoInicio")), Entero(p.Parametro("estadoFin")), Vacio(p.Parametro("provincia")),
+                Vacio(p.Parametro("idSolicitud")), Vacio(p.Parametro("idProyecto")), Entero(p.Parametro("idnodefw3940")),
+                fechas, fechas ? Fecha(p.Parametro("fechainicio")) : null, fechas ? Fecha(p.Parametro("fechafin")) : null);
+            return Json(Lista<OperacionesGrid>(filas, T("proyectos")));
+        }
+
+        /// <summary>
+        /// proyectos/contarRegistro?idProyecto&amp;idtipoinf&amp;idRol&amp;ubicacion (the operation forms' Acciones menu): how many
+        /// rows of the kind idtipoinf (TipoTablaContarOperaciones) the operation has: 2 its expenses, 5 its check-lists of that
+        /// location, 6 its documents not deleted, 7 its projects, 10 its indicator forecasts.
+        /// </summary>
+        private Respuesta ContarDeOperacion(Peticion p, Destino d)
+        {
+            string id = p.Parametro("idProyecto");
+            int? ubicacion = Entero(p.Parametro("ubicacion"));
+            switch (Entero(p.Parametro("idtipoinf")))
+            {
+                case 2: return Cuenta(Convert.ToInt64(Bd.Valor("SELECT COUNT(*) FROM gastos WHERE gaproyecto = @p0", id)));
+                case 5: return Cuenta(Convert.ToInt64(Bd.Valor("SELECT COUNT(*) FROM prpolitica a JOIN lista b ON b.idlista = a.idlista WHERE a.idasig = @p0 AND b.ubicacion = @p1", id, ubicacion)));
+                case 6: return Cuenta(Convert.ToInt64(Bd.Valor("SELECT COUNT(*) FROM proydocumento WHERE docidasig = @p0 AND docasignacion = @p1 AND COALESCE(borrado, 0) = 0", id, ubicacion)));
+                case 7: return Cuenta(Convert.ToInt64(Bd.Valor("SELECT COUNT(*) FROM proyec_gastos WHERE idoper = @p0", id)));
+                case 10: return Cuenta(Convert.ToInt64(Bd.Valor("SELECT COUNT(*) FROM prindprev WHERE pipidproy = @p0", id)));
+            }
+            return Cuenta(0);
+        }
+
+        /// <summary>
+        /// prindprev/findAcumulados?cp[&amp;pipid] (frmOperIndPrevGrid, also its lookup of one saved forecast): always a list, the
+        /// forecasts of the programme's operations (that one only, with pipid), each with its operation's code, state, withdrawal
+        /// and "sent to the funds" mark, its project's code and name, its indicator's code, name, fund code and units and its
+        /// type, and the totals (a10: all, a10m women, a10h men).
+        /// </summary>
+        private Respuesta PrevisionesAcumuladas(Peticion p, Destino d)
+        {
+            var filas = Bd.Consultar("SELECT pp.*, pp.estado AS prevestado, o.cod_operacion AS codoperacion, o.estado AS operestado, COALESCE(o.prbaja, 0) AS prbaja, o.enviadofondos AS enviafondos, "
+                + "o.codigo_ayuda AS codigoayuda, pg.cod_proyecto AS codproygastos, pg.nombre AS nomproygastos, ig.ingncodigo, ig.ingndescrip AS ingndescripcion, ig.ingncodfondos, ig.ingnunidades, ig.tinombre, "
+                + "COALESCE(pp.a10, pp.pipprevisto) AS acumulado, pp.a10h AS acumuladoh, pp.a10m AS acumuladm "
+                + "FROM prindprev pp JOIN proyectos o ON o.prid = pp.pipidproy LEFT JOIN proyec_gastos pg ON pg.id = pp.pipidproygastos LEFT JOIN indgenericos ig ON ig.ingnid = pp.pipidind "
+                + "WHERE o.cp = @p0 AND (@p1::text IS NULL OR pp.pipid = @p1) ORDER BY o.cod_operacion, ig.ingncodigo, pp.pipid",
+                Entero(p.Parametro("cp")), Vacio(p.Parametro("pipid")));
+            return Json(Lista<Previsiones>(filas, T("prindprev")));
+        }
+    }
+}
