@@ -13,6 +13,7 @@ using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using Xunit;
 using static GalleTra.Tests.Pantallas;
+using Timer = System.Windows.Forms.Timer;
 
 namespace GalleTra.Tests
 {
@@ -189,6 +190,251 @@ namespace GalleTra.Tests
                 }
             });
             Assert.Empty(mensajes);
+        }
+    
+        [Fact]
+        public void J17_FicheroDeOperaciones_LaObservacionDeRevisadoSeGuardaYSeVuelveAMostrar()
+        {
+            string prid = NuevaOperacion();
+            SinMensajes(() =>
+            {
+                using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    var revisado = Control<ucMarcasGenericas>(ficha, "ucMarcasGenericas").ucRevisado;
+                    Control<TextBoxEx>(revisado, "txtObsRevisado").Text = "Falta el acta de replanteo";
+                    Application.DoEvents();
+                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    Application.DoEvents();
+                }
+            });
+            Assert.Equal("Falta el acta de replanteo", bd.Valor("SELECT REVISADO_DESC FROM PROYECTOS WHERE PRID = '" + prid + "'"));
+            SinMensajes(() =>
+            {
+                using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    Assert.Equal("Falta el acta de replanteo", Control<TextBoxEx>(Control<ucMarcasGenericas>(ficha, "ucMarcasGenericas").ucRevisado, "txtObsRevisado").Text);
+                }
+            });
+        }
+
+        [Fact]
+        public void J17_FicheroDeOperaciones_LaRejillaMuestraObjetivoPrioridadYNetosYFiltraPorFechaDeLosGastos()
+        {
+            string prid = NuevaOperacion(), otra = NuevaOperacion();
+            bd.Sql("WITH o AS (INSERT INTO TESTRUCTURA (CODIGO, DESCRIPCION, CP, NIVEL) VALUES ('OBJ-" + prid + "', 'Objetivo de prueba', 1, 2) RETURNING ID) "
+                + "UPDATE TESTRUCTURA SET IDPADRE = (SELECT ID FROM o) WHERE CODIGO = '" + prid + "';"
+                + "UPDATE PROYECTOS SET COSTE_TOTAL_SUBV = 1000, IMPINVPUBLICA = 800, ING_INGRESOS_NETOS_616 = 100 WHERE PRID = '" + prid + "';"
+                + "INSERT INTO GASTOS (GAID, GAPROYECTO, GANUMERO, GAFECHACONT) VALUES ('G-" + prid + "', '" + prid + "', 'F-1', '2024-03-15'), ('G-" + otra + "', '" + otra + "', 'F-2', '2023-03-15')");
+            SinMensajes(() =>
+            {
+                using (var grid = new frmOperacionesGrid(0, 0, false, false, 401, false))
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    var fila = grid.Grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["PRID"].Value) == prid);
+                    Assert.Equal("OBJ-" + prid + "|" + prid + "|900|700", string.Join("|", new[] { "objetivo", "prioridad", "COSTETOTALSUBVNETO", "IMPINVPUBLICANETO" }
+                        .Select(c => Convert.ToString(fila.Cells[c].Value is decimal d ? (object)decimal.Truncate(d) : fila.Cells[c].Value))));
+
+                    Control<ComboBoxEx>(grid, "cboTipoFecha").ValorEx = 1;
+                    Application.DoEvents();
+                    Control<TextBoxEx>(grid, "txtFechaIni").Text = "01/01/2024";
+                    Control<TextBoxEx>(grid, "txtFechaFin").Text = "31/12/2024";
+                    Pulsar(grid, "txtFechaFin_Validated");
+                    Application.DoEvents();
+                    Assert.Contains(prid, Columna(grid, "PRID"));
+                    Assert.DoesNotContain(otra, Columna(grid, "PRID"));
+                }
+            });
+        }
+
+        [Fact]
+        public void J17_FicheroDeOperaciones_ElMenuAccionesCuentaLosGastosYLasPrevisionesDeLaOperacion()
+        {
+            string prid = NuevaOperacion();
+            bd.Sql("INSERT INTO GASTOS (GAID, GAPROYECTO, GANUMERO) VALUES ('G1-" + prid + "', '" + prid + "', 'F-1'), ('G2-" + prid + "', '" + prid + "', 'F-2');"
+                + "INSERT INTO PRINDPREV (PIPID, PIPIDPROY, ESTADO) VALUES ('P-" + prid + "', '" + prid + "', 1)");
+            SinMensajes(() =>
+            {
+                using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    Assert.Equal(" (2)| (1)|", string.Join("|", new[] { "mnuGastos", "mnuPrevIndicadores", "mnuProyectos" }
+                        .Select(m => Control<ToolStripMenuItem>(ficha, m).Text).Select(t => t.Contains(" (") ? t.Substring(t.IndexOf(" (")) : "")));
+                }
+            });
+        }
+
+        [Fact]
+        public void J17_FicheroDeOperaciones_LaFinanciacionPrevistaQuedaALaVistaEnSuPestana()
+        {
+            string prid = NuevaOperacion();
+            SinMensajes(() =>
+            {
+                using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+                {
+                    ficha.Show();
+                    var pagina = Control<TabPage>(ficha, "tpgFinan");
+                    ((TabControl)pagina.Parent).SelectedTab = pagina;
+                    Application.DoEvents();
+                    // The page scrolls down to the planned financing (its Add button and grid) and no further.
+                    var grupo = Control<Control>(ficha, "gbFinanPrev");
+                    Assert.True(pagina.DisplayRectangle.Height <= grupo.Bottom + 20, pagina.DisplayRectangle + " " + grupo.Bounds);
+                    EnDialogo<frmFinanciacionPrevista>(() => Control<ButtonEx>(ficha, "btnAnadirFinanPrev").PerformClick(), dialogo =>
+                    {
+                        Control<TextBoxEx>(dialogo, "txtConcepto").Text = "Obra civil";
+                        Control<TextBoxEx>(dialogo, "txtA01").Text = "1500";
+                        Control<ButtonEx>(dialogo, "btnAceptar").PerformClick();
+                    });
+                    Assert.Contains("Obra civil", Control<DataGridViewEX>(ficha, "dgvFinanPrev").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["concepto"].Value)));
+                }
+            });
+        }
+
+        [Fact]
+        public void J17_FicheroDeOperaciones_LosDesplegablesSeVuelvenAPintarTrasUnDialogoEncima()
+        {
+            using (var grid = new frmOperacionesGrid(0, 0, false, false, 401, false) { StartPosition = FormStartPosition.Manual, Location = new System.Drawing.Point(0, 0) })
+            {
+                grid.Show();
+                Application.DoEvents();
+                var combo = Control<ComboBoxEx>(grid, "cboEstado");
+                int pintados = 0;
+                // Each time the combo draws its selected text it asks for that item's text (GetItemText -> Format).
+                combo.FormattingEnabled = true;
+                combo.Format += (o, e) => pintados++;
+                // A dialog covers the combo and goes away, as the operation form or a message does after a save; then the
+                // combo's value changes and it must draw it.
+                using (var encima = new Form { StartPosition = FormStartPosition.Manual, Bounds = combo.RectangleToScreen(combo.ClientRectangle), FormBorderStyle = FormBorderStyle.None })
+                {
+                    encima.Show();
+                    for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                }
+                pintados = 0;
+                combo.Invalidate();
+                for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                Assert.True(pintados > 0, "the combo was not drawn again once a dialog had covered it");
+            }
+        }
+
+        /// <summary>An indicator (INDGENERICOS) linked (INDIC_MED) to the operation's line (given it a new one), or else to its priority.</summary>
+        private int IndicadorDeLaOperacion(string prid, bool porLinea)
+        {
+            return Convert.ToInt32(bd.Valor("WITH i AS (INSERT INTO INDGENERICOS (INGNCODIGO, INGNDESCRIP, CP) VALUES ('I-" + prid + "', 'Indicador de " + prid + "', 1) RETURNING INGNID), "
+                + (porLinea ? "m AS (INSERT INTO MEDIDAS (MECODT, MENOMBRE, CP) VALUES ('L-" + prid + "', 'Línea de prueba', 1) RETURNING MEID), u AS (UPDATE PROYECTOS SET PRMED = (SELECT MEID FROM m) WHERE PRID = '" + prid + "') "
+                    + "INSERT INTO INDIC_MED (INGNID, MEID) SELECT i.INGNID, m.MEID FROM i, m RETURNING INGNID"
+                    : "x AS (SELECT 1) INSERT INTO INDIC_MED (INGNID, INTESTRUC) SELECT i.INGNID, p.IDTESTRUCTURA FROM i, PROYECTOS p WHERE p.PRID = '" + prid + "' RETURNING INGNID")));
+        }
+
+        /// <summary>Opens a new forecast for the operation from the forecasts grid and runs the user's steps on it (questions answered yes).</summary>
+        private List<string> NuevaPrevision(frmOperIndPrevGrid grid, string prid, Action<frmOperIndPrevMant> pasos)
+        {
+            Control<usSelectorTabla>(grid, "usSelOper").ValorEx = prid;
+            return Mensajes(() =>
+            {
+                using (var vigia = new Timer { Interval = 200 })
+                {
+                    vigia.Tick += (o, e) =>
+                    {
+                        var ficha = Application.OpenForms.OfType<frmOperIndPrevMant>().FirstOrDefault(f => f.Visible);
+                        if (ficha == null) return;
+                        vigia.Stop();
+                        pasos(ficha);
+                    };
+                    vigia.Start();
+                    Pulsar(grid, "btnAnadir_Click");
+                }
+            }, siAPreguntas: true);
+        }
+
+        [Fact]
+        public void J25_PrevisionIndicadores_LaPrevisionNuevaVuelveALaRejillaConSuOperacionYAbreElAsistente()
+        {
+            string prid = NuevaOperacion();
+            int indicador = IndicadorDeLaOperacion(prid, porLinea: true);
+            using (var grid = new frmOperIndPrevGrid())
+            {
+                grid.Show();
+                Application.DoEvents();
+                var mensajes = NuevaPrevision(grid, prid, ficha =>
+                {
+                    Control<ComboBoxEx>(ficha, "usIndicador").ValorEx = indicador;
+                    Application.DoEvents();
+                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                });
+                Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine, mensajes));
+                var pipid = Convert.ToString(bd.Valor("SELECT PIPID FROM PRINDPREV WHERE PIPIDPROY = '" + prid + "'"));
+                var fila = grid.Grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["PIPID"].Value) == pipid);
+                Assert.Equal(prid + "|" + VarGlobal.estadoEdicion, fila.Cells["CODOPERACION"].Value + "|" + fila.Cells["OPERESTADO"].Value);
+
+                grid.Grid.ClearSelection();
+                grid.Grid.CurrentCell = fila.Cells["PIPID"];
+                fila.Selected = true;
+                SinMensajes(() => EnDialogo<frmOperIndPrevAsist>(() => Pulsar(grid, "btnAsist_Click"), asistente => asistente.Close()));
+            }
+        }
+
+        [Fact]
+        public void J25_PrevisionIndicadores_UnaOperacionFEDERSinLineaOfreceLosIndicadoresDeSuPrioridad()
+        {
+            string prid = NuevaOperacion();
+            IndicadorDeLaOperacion(prid, porLinea: false);
+            using (var grid = new frmOperIndPrevGrid())
+            {
+                grid.Show();
+                Application.DoEvents();
+                var ofrecidos = new List<string>();
+                NuevaPrevision(grid, prid, ficha =>
+                {
+                    var indicadores = Control<ComboBoxEx>(ficha, "usIndicador");
+                    ofrecidos.AddRange(indicadores.Items.Cast<object>().Select(i => indicadores.GetItemText(i)));
+                    Control<ButtonEx>(ficha, "btnCancelar").PerformClick();
+                });
+                Assert.Contains(ofrecidos, t => t.Contains("Indicador de " + prid));
+            }
+        }
+
+        [Fact]
+        public void J25_PrevisionIndicadores_RechazarElAvisoDelTotalYCancelarNoGuardaNada()
+        {
+            string prid = NuevaOperacion();
+            int indicador = IndicadorDeLaOperacion(prid, porLinea: true);
+            var mensajes = new List<string>();
+            using (var grid = new frmOperIndPrevGrid())
+            using (var respuestas = new Timer { Interval = 100 })
+            {
+                grid.Show();
+                Application.DoEvents();
+                Control<usSelectorTabla>(grid, "usSelOper").ValorEx = prid;
+                // The user answers No to the zero-total warning and Yes to leaving without saving.
+                respuestas.Tick += (o, e) =>
+                {
+                    foreach (var caja in Application.OpenForms.OfType<IAMessageForm>().Where(f => f.Visible).ToList())
+                    {
+                        mensajes.Add(Textos(caja));
+                        var respuesta = mensajes.Count == 1 ? DialogResult.No : DialogResult.Yes;
+                        Utilidades.RecuperaControles(caja).OfType<Button>().First(b => b.Visible && b.DialogResult == respuesta).PerformClick();
+                    }
+                };
+                respuestas.Start();
+                SinMensajes(() => EnDialogo<frmOperIndPrevMant>(() => Pulsar(grid, "btnAnadir_Click"), ficha =>
+                {
+                    Control<ComboBoxEx>(ficha, "usIndicador").ValorEx = indicador;
+                    Application.DoEvents();
+                    var total = Control<TextBoxEx>(ficha, "A10");
+                    total.Text = "0";
+                    Llamar(ficha, "cajas_Leave", total, EventArgs.Empty);
+                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    Application.DoEvents();
+                    Control<ButtonEx>(ficha, "btnCancelar").PerformClick();
+                }));
+            }
+            Assert.Equal(2, mensajes.Count);
+            Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM PRINDPREV WHERE PIPIDPROY = '" + prid + "'")));
         }
     }
 }
