@@ -137,7 +137,7 @@ namespace GalleTra
             this.gbDocumento.Controls.Add(this.panelGrid);
             this.gbDocumento.Controls.Add(this.panelEnlaceExterno);
             this.gbDocumento.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left));
-            this.gbDocumento.Location = new System.Drawing.Point(10, 104);
+            this.gbDocumento.Location = new System.Drawing.Point(10, 150);
             this.gbDocumento.Size = new System.Drawing.Size(751, 220);
             this.gbDocumento.Name = "gbDocumento";
             this.gbDocumento.TabIndex = 0;
@@ -158,7 +158,6 @@ namespace GalleTra
             // 
             this.gbDetalle.Controls.Add(this.txtFechaInc);
             this.gbDetalle.Controls.Add(this.txtUsuario);
-            this.gbDetalle.Controls.Add(this.cmbTipo);
             this.gbDetalle.Controls.Add(this.txtFAsignada);
             this.gbDetalle.Controls.Add(this.txtDenominacion);
             this.gbDetalle.Controls.Add(this.txtReferenciaGestor);
@@ -167,7 +166,7 @@ namespace GalleTra
             this.gbDetalle.Controls.Add(this.btnVerAsig);
             this.gbDetalle.Controls.Add(this.txtRol);
             this.gbDetalle.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left));
-            this.gbDetalle.Location = new System.Drawing.Point(10, 328);
+            this.gbDetalle.Location = new System.Drawing.Point(10, 374);
             this.gbDetalle.Size = new System.Drawing.Size(751, 240);
             this.gbDetalle.Name = "gbDetalle";
             this.gbDetalle.TabIndex = 1;
@@ -197,7 +196,7 @@ namespace GalleTra
             // cmbTipo
             // 
             this.cmbTipo.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left));
-            this.cmbTipo.Location = new System.Drawing.Point(470, 20);
+            this.cmbTipo.Location = new System.Drawing.Point(530, 6);
             this.cmbTipo.Size = new System.Drawing.Size(220, 49);
             this.cmbTipo.Name = "cmbTipo";
             this.cmbTipo.TabIndex = 2;
@@ -292,7 +291,10 @@ namespace GalleTra
             // 
             this.usImportar.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left));
             this.usImportar.Location = new System.Drawing.Point(200, 10);
-            this.usImportar.Size = new System.Drawing.Size(420, 48);
+            this.usImportar.Size = new System.Drawing.Size(320, 48);
+            this.usImportar.CampoIdent = "idproydocumento";
+            this.usImportar.CampoCodigo = "docnombreoriginal";
+            this.usImportar.CampoDescripcion = "docdenominacion";
             this.usImportar.Name = "usImportar";
             this.usImportar.TabIndex = 1;
             this.usImportar.Visible = false;
@@ -353,7 +355,7 @@ namespace GalleTra
             this.gbAsignaciones.Controls.Add(this.txtGasControl);
             this.gbAsignaciones.Controls.Add(this.btnGasControl);
             this.gbAsignaciones.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left));
-            this.gbAsignaciones.Location = new System.Drawing.Point(10, 572);
+            this.gbAsignaciones.Location = new System.Drawing.Point(10, 618);
             this.gbAsignaciones.Size = new System.Drawing.Size(751, 420);
             this.gbAsignaciones.Name = "gbAsignaciones";
             this.gbAsignaciones.TabIndex = 2;
@@ -842,8 +844,8 @@ namespace GalleTra
             // btnAnadirDoc
             // 
             this.btnAnadirDoc.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left));
-            this.btnAnadirDoc.Location = new System.Drawing.Point(10, 54);
-            this.btnAnadirDoc.Size = new System.Drawing.Size(150, 36);
+            this.btnAnadirDoc.Location = new System.Drawing.Point(650, 10);
+            this.btnAnadirDoc.Size = new System.Drawing.Size(60, 36);
             this.btnAnadirDoc.Name = "btnAnadirDoc";
             this.btnAnadirDoc.TabIndex = 4;
             this.btnAnadirDoc.AutoSize = false;
@@ -902,11 +904,12 @@ namespace GalleTra
             // 
             this.panelCabecera.Controls.Add(this.chkReferencia);
             this.panelCabecera.Controls.Add(this.usImportar);
+            this.panelCabecera.Controls.Add(this.cmbTipo);
             this.panelCabecera.Controls.Add(this.chkFirma);
             this.panelCabecera.Controls.Add(this.chkBloqueado);
             this.panelCabecera.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left));
             this.panelCabecera.Location = new System.Drawing.Point(10, 40);
-            this.panelCabecera.Size = new System.Drawing.Size(751, 60);
+            this.panelCabecera.Size = new System.Drawing.Size(751, 106);
             this.panelCabecera.Name = "panelCabecera";
             this.panelCabecera.TabIndex = 3;
             // 
@@ -940,7 +943,7 @@ namespace GalleTra
             // 
             // frmDocsAnexosMant
             // 
-            this.ClientSize = new System.Drawing.Size(771, 680);
+            this.ClientSize = new System.Drawing.Size(771, 726);
             this.Controls.Add(this.gbDocumento);
             this.Controls.Add(this.gbDetalle);
             this.Controls.Add(this.gbAsignaciones);
