@@ -124,19 +124,20 @@ namespace GalleTra
                     // per kind, with its count and its ids joined by commas. A detail with no
                     // tipodato falls under code 0 and an empty description, which matches no form
                     // below. Example: details 7 and 9 of kind 402 give numdoc 2 and ids "7,9".
-                    List<(string tipodato_descripcion, int tipodato_id, string id_idtrans, int numdoc, string ir, string ids)> d = (trans ?? new())
+                    var d = (trans ?? new())
                         .GroupBy(obj => (id_idtrans: obj.idtrans, 
                         tipodato_id: obj.tipodato != null ? obj.tipodato.idtdiccionario : 0, 
                         tipodato_descripcion: obj.tipodato != null ? obj.tipodato.descripcion : ""), 
                         obj => obj)
-                        .Select(grp => ( 
-                            tipodato_descripcion: grp.Key.tipodato_descripcion, // Descripción del dato
-                            tipodato_id: grp.Key.tipodato_id, 
-                            id_idtrans: grp.Key.id_idtrans, 
-                            numdoc: grp.Count(), // Número de elementos en el grupo
-                            ir: "...", // Texto del botón
-                            ids: string.Join(",", grp.ToList().Select(x => x.iddato)) // Concatenar los ids en una cadena separada por comas
-                        ))
+                        .Select(grp => new
+                        {
+                            tipodato_descripcion = grp.Key.tipodato_descripcion, // Descripción del dato
+                            tipodato_id = grp.Key.tipodato_id, 
+                            id_idtrans = grp.Key.id_idtrans, 
+                            numdoc = grp.Count(), // Número de elementos en el grupo
+                            ir = "...", // Texto del botón
+                            ids = string.Join(",", grp.ToList().Select(x => x.iddato)) // Concatenar los ids en una cadena separada por comas
+                        })
                         .ToList(); // Convertir el resultado en una lista
 
 
