@@ -202,7 +202,7 @@ namespace GalleTra
                     var esConsulta = Convert.ToInt16(dgvGrid.CurrentRow.Cells["ACTIVO"].Value) == 0;
 
                     fMant = new frmListaRespuestaMant(dgvGrid.CurrentRow.Cells["IDPOLITICA"].Value.ToString(), (TipoInformacion)(Convert.ToInt16(dgvGrid.CurrentRow.Cells["IDTIPOINF"].Value)),
-                        dgvGrid.CurrentRow.Cells["IDASIG"].Value.ToString(), dgvGrid.CurrentRow.Cells["IDASIG2"].Value.ToString(), false, esConsulta, Convert.ToInt16(dgvGrid.CurrentRow.Cells["IDLISTA"].Value),
+                        dgvGrid.CurrentRow.Cells["IDASIG"].Value.ToString(), dgvGrid.CurrentRow.Cells["IDASIG2"].Value.ToString(), false, !esConsulta, Convert.ToInt16(dgvGrid.CurrentRow.Cells["IDLISTA"].Value),
                              false, this._codPadreParaCodificacion, _esConsultaTransicion, _modoConsulta);
 
                     fMant.NumProceso = Convert.ToInt32(dgvGrid.CurrentRow.Cells["IDPROCESO"].Value);
