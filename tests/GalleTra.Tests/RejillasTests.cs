@@ -109,5 +109,27 @@ namespace GalleTra.Tests
                 Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM PROVINCE WHERE ID = 15")));
             });
         }
+
+        [Fact]
+        public void FilasTrasBorrarORechazar_LaFilaActualExisteYNoQuedanFilasEnBlanco()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGOT, DESCRIPCION, ACTIVO, CP, CODIGON) VALUES (8911, 5, 'E01', 'Directa', 1, 1, 1), (8912, 5, 'E02', 'Convocatoria', 1, 1, 2)");
+            // Tablas > Categorías > Mecanismo de entrega: a row deleted, then a new row left without its code (refused).
+            PorElMenu("mnuTabMecaEntrega_Click", g =>
+            {
+                Borrar(g, 0);
+                Assert.Equal("Convocatoria", g.CurrentRow.Cells["DESCRIPCION"].Value);
+                var rechazo = Mensajes(() =>
+                {
+                    g.CurrentCell = g.Rows[g.NewRowIndex].Cells["DESCRIPCION"];
+                    g.BeginEdit(false);
+                    g.EditingControl.Text = "Sin codigo";
+                    g.CurrentCell = g.Rows[0].Cells["DESCRIPCION"];
+                });
+                Assert.Single(rechazo);
+                Assert.Equal(new[] { "Convocatoria" }, g.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells["DESCRIPCION"].Value)));
+                Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TDICCIONARIO WHERE DESCRIPCION = 'Sin codigo'")));
+            });
+        }
     }
 }

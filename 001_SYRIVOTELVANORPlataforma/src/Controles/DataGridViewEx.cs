@@ -829,8 +829,9 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 				base.OnUserAddedRow(e);
 				return;
 			}
-			// Sólo al entrar el usuario, no en los cambios de fila que provocan los de la lista.
-			if (_moviendo > 1)
+			// Sólo al entrar el usuario, no en los cambios de fila que provocan los de la lista (ni
+			// los que provoca guardar o rechazar la fila que se deja).
+			if (_moviendo > 1 || _dejandoFila)
 				return;
 			CurrencyManager cm = (CurrencyManager)BindingContext[DataSource, DataMember];
 			cm.AddNew();
@@ -847,6 +848,19 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		{
 			if (!_mismaFila && !_dejandoFila)
 				base.OnRowLeave(e);
+		}
+
+		/// <summary>
+		/// Como en Windows, cancelar fuera de la edición de una celda quita también el elemento nuevo
+		/// que se estaba añadiendo en la fila actual; Mono sólo cancela la celda.
+		/// </summary>
+		public new bool CancelEdit()
+		{
+			bool cancelada = base.CancelEdit();
+			DataRowView fila = CurrentRow != null ? CurrentRow.DataBoundItem as DataRowView : null;
+			if (EsMono && fila != null && fila.IsNew)
+				fila.CancelEdit();
+			return cancelada;
 		}
 
 		/// <summary>
