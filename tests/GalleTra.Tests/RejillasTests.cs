@@ -131,5 +131,22 @@ namespace GalleTra.Tests
                 Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TDICCIONARIO WHERE DESCRIPCION = 'Sin codigo'")));
             });
         }
+
+        [Fact]
+        public void FilaActualTrasBorrar_EsLaSiguienteQueExiste()
+        {
+            bd.Sql("INSERT INTO TDOCCONT (TDID, TDNOM, TDTIPO, TDOPER, TDGRUPO, CP) VALUES (8921, 'Factura borrable', 1, 1, 1, 1), (8922, 'Nomina que queda', 1, 1, 1, 1)");
+            // Contabilidad > Tipos de documentos contables: the user selects a type and presses Borrar, answering yes.
+            using (var grid = new frmTDocsContaGrid())
+            {
+                SinMensajes(grid.Show);
+                var g = grid.Grid;
+                g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["TDNOM"].Value) == "Factura borrable").Cells["TDNOM"];
+                Mensajes(() => Pulsar(grid, "btnBorrar_Click"), true);
+                Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TDOCCONT WHERE TDID = 8921")));
+                Assert.DoesNotContain("Factura borrable", Columna(grid, "TDNOM"));
+                Assert.NotEqual("Factura borrable", g.CurrentRow.Cells["TDNOM"].Value);
+            }
+        }
     }
 }

@@ -850,6 +850,32 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 				base.OnRowLeave(e);
 		}
 
+		protected override DataGridViewRowCollection CreateRowsInstance()
+		{
+			return EsMono ? new FilasEX(this) : base.CreateRowsInstance();
+		}
+
+		/// <summary>
+		/// Como en Windows, quitar una fila de un grid enlazado quita su elemento de la lista (y la
+		/// fila actual pasa a otra que existe); Mono sólo quita la fila del grid, que sigue leyendo
+		/// la lista por posición y muestra el elemento quitado.
+		/// </summary>
+		private sealed class FilasEX : DataGridViewRowCollection
+		{
+			public FilasEX(DataGridView grid) : base(grid)
+			{
+			}
+
+			public override void Remove(DataGridViewRow dataGridViewRow)
+			{
+				DataGridView grid = DataGridView;
+				if (grid.DataSource != null && !dataGridViewRow.IsNewRow && dataGridViewRow.Index >= 0)
+					grid.BindingContext[grid.DataSource, grid.DataMember].RemoveAt(dataGridViewRow.Index);
+				else
+					base.Remove(dataGridViewRow);
+			}
+		}
+
 		/// <summary>
 		/// Como en Windows, cancelar fuera de la edición de una celda quita también el elemento nuevo
 		/// que se estaba añadiendo en la fila actual; Mono sólo cancela la celda.
