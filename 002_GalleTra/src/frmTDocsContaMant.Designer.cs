@@ -243,7 +243,7 @@ namespace GalleTra
             this.cboTipo.StartIndex = 0;
             this.cboTipo.TablaCampo = "TDTIPO";
             this.cboTipo.TipoAplicacion = 0;
-            this.cboTipo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Text;
+            this.cboTipo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboTipo.ValorEx = resources.GetObject("cboTipo.ValorEx");
             this.cboTipo.ValorInicial = resources.GetObject("cboTipo.ValorInicial");
             // 
@@ -274,7 +274,7 @@ namespace GalleTra
             this.cboSigno.StartIndex = 0;
             this.cboSigno.TablaCampo = "TDOPER";
             this.cboSigno.TipoAplicacion = 0;
-            this.cboSigno.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Text;
+            this.cboSigno.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboSigno.ValorEx = resources.GetObject("cboSigno.ValorEx");
             this.cboSigno.ValorInicial = resources.GetObject("cboSigno.ValorInicial");
             // 
@@ -305,7 +305,7 @@ namespace GalleTra
             this.cboUso.StartIndex = 0;
             this.cboUso.TablaCampo = "TDMANUAL";
             this.cboUso.TipoAplicacion = 0;
-            this.cboUso.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Text;
+            this.cboUso.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboUso.ValorEx = resources.GetObject("cboUso.ValorEx");
             this.cboUso.ValorInicial = resources.GetObject("cboUso.ValorInicial");
             // 

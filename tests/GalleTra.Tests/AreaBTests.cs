@@ -66,6 +66,21 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J12_TiposDocumentoContable_AlModificarLaFichaMuestraSuTipoSignoYUsoYGuarda()
+        {
+            bd.Sql("INSERT INTO TDOCCONT (TDID, TDNOM, TDTIPO, TDOPER, TDMANUAL, TDGRUPO, CP) VALUES (7201, 'Factura recibida', 1, 1, 1, 1, 1)");
+            using (var ficha = new frmTDocsContaMant(7201))
+            {
+                SinMensajes(ficha.Show);
+                Assert.Equal(new[] { "1", "1", "1" }, new[] { "cboTipo", "cboSigno", "cboUso" }.Select(c => Convert.ToString(Control<ComboBoxEx>(ficha, c).SelectedValue)));
+                // The user changes the name only and accepts.
+                Control<TextBoxEx>(ficha, "txtIdent").Text = "Factura recibida B";
+                SinMensajes(() => Control<ButtonEx>(ficha, "btnAceptar").PerformClick());
+            }
+            Assert.Equal("Factura recibida B", bd.Valor("SELECT TDNOM FROM TDOCCONT WHERE TDID = 7201"));
+        }
+
+        [Fact]
         public void J13_AplicacionesPresupuestarias_SeDaDeAltaEnLaFichaYApareceEnLaRejilla()
         {
             bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (7301, 'G7301', 'Gestor B', 1) ON CONFLICT DO NOTHING");
