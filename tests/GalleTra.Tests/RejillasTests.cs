@@ -109,5 +109,44 @@ namespace GalleTra.Tests
                 Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM PROVINCE WHERE ID = 15")));
             });
         }
+
+        [Fact]
+        public void FilasTrasBorrarORechazar_LaFilaActualExisteYNoQuedanFilasEnBlanco()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGOT, DESCRIPCION, ACTIVO, CP, CODIGON) VALUES (8911, 5, 'E01', 'Directa', 1, 1, 1), (8912, 5, 'E02', 'Convocatoria', 1, 1, 2)");
+            // Tablas > Categorías > Mecanismo de entrega: a row deleted, then a new row left without its code (refused).
+            PorElMenu("mnuTabMecaEntrega_Click", g =>
+            {
+                Borrar(g, 0);
+                Assert.Equal("Convocatoria", g.CurrentRow.Cells["DESCRIPCION"].Value);
+                var rechazo = Mensajes(() =>
+                {
+                    g.CurrentCell = g.Rows[g.NewRowIndex].Cells["DESCRIPCION"];
+                    g.BeginEdit(false);
+                    g.EditingControl.Text = "Sin codigo";
+                    g.CurrentCell = g.Rows[0].Cells["DESCRIPCION"];
+                });
+                Assert.Single(rechazo);
+                Assert.Equal(new[] { "Convocatoria" }, g.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells["DESCRIPCION"].Value)));
+                Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TDICCIONARIO WHERE DESCRIPCION = 'Sin codigo'")));
+            });
+        }
+
+        [Fact]
+        public void FilaActualTrasBorrar_EsLaSiguienteQueExiste()
+        {
+            bd.Sql("INSERT INTO TDOCCONT (TDID, TDNOM, TDTIPO, TDOPER, TDGRUPO, CP) VALUES (8921, 'Factura borrable', 1, 1, 1, 1), (8922, 'Nomina que queda', 1, 1, 1, 1)");
+            // Contabilidad > Tipos de documentos contables: the user selects a type and presses Borrar, answering yes.
+            using (var grid = new frmTDocsContaGrid())
+            {
+                SinMensajes(grid.Show);
+                var g = grid.Grid;
+                g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["TDNOM"].Value) == "Factura borrable").Cells["TDNOM"];
+                Mensajes(() => Pulsar(grid, "btnBorrar_Click"), true);
+                Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TDOCCONT WHERE TDID = 8921")));
+                Assert.DoesNotContain("Factura borrable", Columna(grid, "TDNOM"));
+                Assert.NotEqual("Factura borrable", g.CurrentRow.Cells["TDNOM"].Value);
+            }
+        }
     }
 }

@@ -829,8 +829,9 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 				base.OnUserAddedRow(e);
 				return;
 			}
-			// Sólo al entrar el usuario, no en los cambios de fila que provocan los de la lista.
-			if (_moviendo > 1)
+			// Sólo al entrar el usuario, no en los cambios de fila que provocan los de la lista (ni
+			// los que provoca guardar o rechazar la fila que se deja).
+			if (_moviendo > 1 || _dejandoFila)
 				return;
 			CurrencyManager cm = (CurrencyManager)BindingContext[DataSource, DataMember];
 			cm.AddNew();
@@ -847,6 +848,45 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		{
 			if (!_mismaFila && !_dejandoFila)
 				base.OnRowLeave(e);
+		}
+
+		protected override DataGridViewRowCollection CreateRowsInstance()
+		{
+			return EsMono ? new FilasEX(this) : base.CreateRowsInstance();
+		}
+
+		/// <summary>
+		/// Como en Windows, quitar una fila de un grid enlazado quita su elemento de la lista (y la
+		/// fila actual pasa a otra que existe); Mono sólo quita la fila del grid, que sigue leyendo
+		/// la lista por posición y muestra el elemento quitado.
+		/// </summary>
+		private sealed class FilasEX : DataGridViewRowCollection
+		{
+			public FilasEX(DataGridView grid) : base(grid)
+			{
+			}
+
+			public override void Remove(DataGridViewRow dataGridViewRow)
+			{
+				DataGridView grid = DataGridView;
+				if (grid.DataSource != null && !dataGridViewRow.IsNewRow && dataGridViewRow.Index >= 0)
+					grid.BindingContext[grid.DataSource, grid.DataMember].RemoveAt(dataGridViewRow.Index);
+				else
+					base.Remove(dataGridViewRow);
+			}
+		}
+
+		/// <summary>
+		/// Como en Windows, cancelar fuera de la edición de una celda quita también el elemento nuevo
+		/// que se estaba añadiendo en la fila actual; Mono sólo cancela la celda.
+		/// </summary>
+		public new bool CancelEdit()
+		{
+			bool cancelada = base.CancelEdit();
+			DataRowView fila = CurrentRow != null ? CurrentRow.DataBoundItem as DataRowView : null;
+			if (EsMono && fila != null && fila.IsNew)
+				fila.CancelEdit();
+			return cancelada;
 		}
 
 		/// <summary>
