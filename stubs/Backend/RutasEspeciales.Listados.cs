@@ -16,6 +16,19 @@ namespace Backend
             rutas["GET generico/gastos/calcularsumaporoperacion"] = SumaPorOperacion;
             rutas["GET generico/proyecgastos/calcTotalesByOPeracion"] = TotalesPorOperacion;
             rutas["GET generico/subvenciones/findSubvenciones"] = Subvenciones;
+            // subvenciones POST (frmSubvencionesMant, a new scheme with id 0): the generic insert, then its number (ID, which the forms
+            // read back as the scheme's id and load and update it by) the number its key was given.
+            rutas["POST generico/subvenciones"] = (p, d) =>
+            {
+                var r = servidor.Crud.Atender(p);
+                if (r.Estado != 200) return r;
+                using (var doc = System.Text.Json.JsonDocument.Parse(System.Text.Encoding.UTF8.GetString(r.Cuerpo)))
+                {
+                    var idregimen = Propiedad(doc.RootElement, "idregimen").ToString();
+                    Bd.Ejecutar("UPDATE tregimenayudas SET id = idregimen::int WHERE idregimen = @p0 AND COALESCE(id, 0) = 0 AND idregimen ~ '^[0-9]+$'", idregimen);
+                    return Json(Uno<Subvencion>(Bd.Filas(T("tregimenayudas"), Clave("idregimen", idregimen)).FirstOrDefault(), T("tregimenayudas")));
+                }
+            };
             // carga|delete?idList=a,b (frmSubvencionesAsist, frmSubvencionesGrid): the aid schemes of those ids (the grids' ID) read, or deleted (no errors).
             rutas["GET generico/subvenciones/carga"] = (p, d) => Json(Lista<Subvencion>(Bd.Consultar("SELECT * FROM tregimenayudas WHERE id::text = ANY(@p0) OR idregimen = ANY(@p0) ORDER BY numayuda", (object)Ids(p.Parametro("idList")).ToArray()), T("tregimenayudas")));
             rutas["DELETE generico/subvenciones/delete"] = (p, d) => { Bd.Ejecutar("DELETE FROM tregimenayudas WHERE id::text = ANY(@p0) OR idregimen = ANY(@p0)", (object)Ids(p.Parametro("idList")).ToArray()); return Respuesta.Json("[]"); };

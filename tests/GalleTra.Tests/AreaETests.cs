@@ -266,6 +266,37 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J21_Ayudas_ElRegimenNuevoQuedaConSuNumeroYSeVuelveAAbrir()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGOT, CLAVE, DESCRIPCION, ACTIVO, CP) VALUES (9504, 28, '5', 'Régimen de ayudas', 'Régimen de ayudas', 1, 1) ON CONFLICT DO NOTHING");
+            var mensajes = Mensajes(() =>
+            {
+                // Añadir: its number, name and type, Aceptar (confirmed without action types).
+                using (var ficha = new frmSubvencionesMant(0, VarGlobal.estadoEdicion))
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    Control<TextBoxEx>(ficha, "tbNumAyuda").Text = "AY-E7";
+                    Control<TextBoxEx>(ficha, "tbNombre").Text = "Ayuda nueva";
+                    var tipo = Control<ComboBoxEx>(ficha, "cbTipoSub");
+                    tipo.SelectedIndex = tipo.Items.Count - 1;
+                    Application.DoEvents();
+                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    Application.DoEvents();
+                }
+            }, siAPreguntas: true);
+            Assert.True(mensajes.Count == 0, string.Join("##", mensajes));
+            var id = Convert.ToInt32(bd.Valor("SELECT ID FROM TREGIMENAYUDAS WHERE HELPNUMBER = 'AY-E7'"));
+            Assert.True(id > 0, "ID " + id);
+            // Opened again by that number, as its grid opens it.
+            using (var ficha = new frmSubvencionesMant(id, VarGlobal.estadoEdicion))
+            {
+                SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
+                Assert.Equal("AY-E7", Control<TextBoxEx>(ficha, "tbNumAyuda").Text);
+            }
+        }
+
+        [Fact]
         public void J21_Cooperacion_ElProyectoSeDaDeAltaEnLaFichaYApareceEnLaRejillaDelRegimen()
         {
             bd.Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, ID, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, HELPNUMBER, ANNOUNCEMENTVALUE, SUBTYPE, PROYEC_COOPERACION) "
