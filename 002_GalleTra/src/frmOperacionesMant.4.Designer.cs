@@ -966,6 +966,15 @@ namespace GalleTra
             // 
             resources.ApplyResources(this.tpgMaterial, "tpgMaterial");
             this.tpgMaterial.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.tpgMaterial.Controls.Add(this.groupBoxEx7);
+            // 
+            // groupBoxEx7
+            // 
+            this.groupBoxEx7.Controls.Add(this.btnAnadirCat);
+            this.groupBoxEx7.Controls.Add(this.btnElimCat);
+            this.groupBoxEx7.Controls.Add(this.dgvCategorias);
+            resources.ApplyResources(this.groupBoxEx7, "groupBoxEx7");
+            resources.ApplyResources(this.dgvCategorias, "dgvCategorias");
         }
     }
 }
