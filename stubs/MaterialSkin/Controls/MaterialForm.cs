@@ -42,24 +42,6 @@ namespace MaterialSkin.Controls
         protected override bool ScaleChildren => false;
 
         /// <summary>
-        /// Designers give the form its size after placing its anchored controls, and Windows anchors them to that designed
-        /// size; Mono keeps the distances to the edges of the size the form had before (the base form's), and the first
-        /// layout shrank or grew them (frmImpContabilidadModifLinAct's line selector to 0 pixels high). On loading, the
-        /// controls' distances are taken again from the form's designed size.
-        /// </summary>
-        protected override void OnLoad(EventArgs e)
-        {
-            foreach (Control c in Controls)
-            {
-                if (c.Dock != DockStyle.None) continue;
-                var limites = c.Bounds;
-                c.SetBounds(limites.X, limites.Y, limites.Width + 1, limites.Height);
-                c.Bounds = limites;
-            }
-            base.OnLoad(e);
-        }
-
-        /// <summary>
         /// The drawer, once the form has loaded its pages: one button per page (its text) that brings the page forward; the
         /// form grows by the strip's width and its controls move right of it.
         /// </summary>
