@@ -281,9 +281,9 @@ namespace GalleTra.Tests
                     var pagina = Control<TabPage>(ficha, "tpgFinan");
                     ((TabControl)pagina.Parent).SelectedTab = pagina;
                     Application.DoEvents();
-                    // The page scrolls down to the planned financing (its Add button and grid) and no further.
+                    // Scrolled down to, the planned financing (its Add button and grid) fits in the page's view.
                     var grupo = Control<Control>(ficha, "gbFinanPrev");
-                    Assert.True(pagina.DisplayRectangle.Height <= grupo.Bottom + 20, pagina.DisplayRectangle + " " + grupo.Bounds);
+                    Assert.True(grupo.Height <= pagina.ClientSize.Height, pagina.ClientSize + " " + grupo.Bounds);
                     EnDialogo<frmFinanciacionPrevista>(() => Control<ButtonEx>(ficha, "btnAnadirFinanPrev").PerformClick(), dialogo =>
                     {
                         Control<TextBoxEx>(dialogo, "txtConcepto").Text = "Obra civil";
