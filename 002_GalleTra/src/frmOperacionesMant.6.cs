@@ -435,6 +435,8 @@ namespace GalleTra
             EdicionInsercionFinanciacion(true, Identificador, dgvFinanPrev);
             // The footer totals are recalculated after the insertion so the new row is counted.
             dgvFinanPrev.PieRecalcularSumas();
+            // Adding a financing row counts as a change, as deleting one does, so Accept is enabled.
+            this.btnAceptar.Enabled = true;
         }
         private void BtnEliminarFinanPrev_Click(object sender, EventArgs e)
         {

@@ -421,6 +421,8 @@ namespace GalleTra
         {
             EdicionInsercionFinanciacion(true, Identificador, dgvFinanPrev);
             dgvFinanPrev.PieRecalcularSumas();
+            // Adding a financing row counts as a change, as deleting one does, so Accept is enabled.
+            this.btnAceptar.Enabled = true;
         }
 
         private void BtnEliminarFinanPrev_Click(object sender, EventArgs e)

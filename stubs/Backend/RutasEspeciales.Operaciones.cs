@@ -1,8 +1,12 @@
 // Stand-in for the real backend: the operation screens' own searches (the operations grid, the counts of an operation's
-// Acciones menu and the indicator forecasts list), each computed from the tables as the program's callers imply.
+// Acciones menu and the indicator forecasts list) and an operation's planned financing, each computed from the tables as the
+// program's callers imply.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text;
+using System.Text.Json;
+using System.Text.RegularExpressions;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 
 namespace Backend
@@ -14,6 +18,45 @@ namespace Backend
             rutas["GET generico/proyectos/findOperacionesProyectos"] = OperacionesDelGrid;
             rutas["GET generico/proyectos/contarRegistro"] = ContarDeOperacion;
             rutas["GET generico/prindprev/findAcumulados"] = PrevisionesAcumuladas;
+            foreach (var r in new[] { "GET generico/operaciones/FEDER", "POST generico/operaciones/FEDER", "PUT generico/operaciones/FEDER", "GET generico/operaciones", "POST generico/operaciones/FSE", "PUT generico/operaciones/FSE" })
+            {
+                Func<Peticion, Destino, Respuesta> previa = rutas.TryGetValue(r, out var f) ? f : (p, d) => servidor.Crud.Atender(p);
+                rutas[r] = (p, d) => FinanciacionPrevista(p, previa(p, d));
+            }
+        }
+
+        /// <summary>
+        /// An operation's planned financing (FINANPREV, by the operation's prid and the line's concept), around the load and save of
+        /// its wrapper (OperacionesMantFEDER / OperacionesMantFSE): the items of listaFinanciacionPrevista are saved by their
+        /// rowState (Added (1) inserted, Deleted (2) removed; the form sends no other), and the answer carries the stored lines.
+        /// </summary>
+        private Respuesta FinanciacionPrevista(Peticion p, Respuesta r)
+        {
+            if (r.Estado != 200) return r;
+            var texto = Encoding.UTF8.GetString(r.Cuerpo);
+            // The operation's prid: the answer's (a new one), else the request's.
+            string prid = null;
+            foreach (var json in new[] { texto, p.Cuerpo })
+                using (var doc = JsonDocument.Parse(string.IsNullOrWhiteSpace(json) ? "{}" : json))
+                {
+                    var v = Propiedad(Propiedad(doc.RootElement, "operacion"), "prid");
+                    prid = prid ?? (v.ValueKind == JsonValueKind.String ? v.GetString() : null);
+                }
+            if (prid == null) return r;
+            var t = T("finanprev");
+            var lista = Propiedad(Cuerpo(p), "listaFinanciacionPrevista");
+            foreach (var item in p.Metodo != "GET" && lista.ValueKind == JsonValueKind.Array ? lista.EnumerateArray() : Enumerable.Empty<JsonElement>())
+            {
+                var clave = new Dictionary<string, object> { { "idelemento", prid }, { "concepto", Propiedad(item, "concepto").ToString() } };
+                var estado = Propiedad(item, "rowState").ToString();
+                if (estado == "2") Bd.Borrar(t, clave);
+                if (estado != "1") continue;
+                var fila = Conv().AColumnas(t, item, typeof(FinanPrev));
+                foreach (var c in clave) fila[c.Key] = c.Value;
+                Bd.Insertar(t, fila);
+            }
+            var lineas = Conversor.Json(Lista<FinanPrev>(Bd.Filas(t, Clave("idelemento", prid)), t));
+            return Respuesta.Json(Regex.Replace(texto, "\"listaFinanciacionPrevista\"\\s*:\\s*(null|\\[[^\\]]*\\])", "\"listaFinanciacionPrevista\":" + lineas.Replace("$", "$$")));
         }
 
         /// <summary>

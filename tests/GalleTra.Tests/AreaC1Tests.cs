@@ -291,6 +291,16 @@ namespace GalleTra.Tests
                         Control<ButtonEx>(dialogo, "btnAceptar").PerformClick();
                     });
                     Assert.Contains("Obra civil", Control<DataGridViewEX>(ficha, "dgvFinanPrev").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["concepto"].Value)));
+                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    Application.DoEvents();
+                }
+                // Saved with the operation and shown again when it is opened.
+                using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    Assert.Equal("Obra civil|1500", string.Join(";", Control<DataGridViewEX>(ficha, "dgvFinanPrev").Rows.Cast<DataGridViewRow>()
+                        .Select(r => r.Cells["concepto"].Value + "|" + decimal.Truncate(Convert.ToDecimal(r.Cells["a01"].Value)))));
                 }
             });
         }
