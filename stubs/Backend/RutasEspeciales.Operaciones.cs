@@ -1,8 +1,12 @@
 // Stand-in for the real backend: the operation screens' own searches (the operations grid, the counts of an operation's
-// Acciones menu and the indicator forecasts list), each computed from the tables as the program's callers imply.
+// Acciones menu and the indicator forecasts list) and an operation's planned financing, each computed from the tables as the
+// program's callers imply.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text;
+using System.Text.Json;
+using System.Text.RegularExpressions;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 
 namespace Backend
@@ -14,11 +18,50 @@ namespace Backend
             rutas["GET generico/proyectos/findOperacionesProyectos"] = OperacionesDelGrid;
             rutas["GET generico/proyectos/contarRegistro"] = ContarDeOperacion;
             rutas["GET generico/prindprev/findAcumulados"] = PrevisionesAcumuladas;
+            foreach (var r in new[] { "GET generico/operaciones/FEDER", "POST generico/operaciones/FEDER", "PUT generico/operaciones/FEDER", "GET generico/operaciones", "POST generico/operaciones/FSE", "PUT generico/operaciones/FSE" })
+            {
+                Func<Peticion, Destino, Respuesta> previa = rutas.TryGetValue(r, out var f) ? f : (p, d) => servidor.Crud.Atender(p);
+                rutas[r] = (p, d) => FinanciacionPrevista(p, previa(p, d));
+            }
+        }
+
+        /// <summary>
+        /// An operation's planned financing (FINANPREV, by the operation's prid and the line's concept), around the load and save of
+        /// its wrapper (OperacionesMantFEDER / OperacionesMantFSE): the items of listaFinanciacionPrevista are saved by their
+        /// rowState (Added (1) inserted, Deleted (2) removed; the form sends no other), and the answer carries the stored lines.
+        /// </summary>
+        private Respuesta FinanciacionPrevista(Peticion p, Respuesta r)
+        {
+            if (r.Estado != 200) return r;
+            var texto = Encoding.UTF8.GetString(r.Cuerpo);
+            // The operation's prid: the answer's (a new one), else the request's.
+            string prid = null;
+            foreach (var json in new[] { texto, p.Cuerpo })
+                using (var doc = JsonDocument.Parse(string.IsNullOrWhiteSpace(json) ? "{}" : json))
+                {
+                    var v = Propiedad(Propiedad(doc.RootElement, "operacion"), "prid");
+                    prid = prid ?? (v.ValueKind == JsonValueKind.String ? v.GetString() : null);
+                }
+            if (prid == null) return r;
+            var t = T("finanprev");
+            var lista = Propiedad(Cuerpo(p), "listaFinanciacionPrevista");
+            foreach (var item in p.Metodo != "GET" && lista.ValueKind == JsonValueKind.Array ? lista.EnumerateArray() : Enumerable.Empty<JsonElement>())
+            {
+                var clave = new Dictionary<string, object> { { "idelemento", prid }, { "concepto", Propiedad(item, "concepto").ToString() } };
+                var estado = Propiedad(item, "rowState").ToString();
+                if (estado == "2") Bd.Borrar(t, clave);
+                if (estado != "1") continue;
+                var fila = Conv().AColumnas(t, item, typeof(FinanPrev));
+                foreach (var c in clave) fila[c.Key] = c.Value;
+                Bd.Insertar(t, fila);
+            }
+            var lineas = Conversor.Json(Lista<FinanPrev>(Bd.Filas(t, Clave("idelemento", prid)), t));
+            return Respuesta.Json(Regex.Replace(texto, "\"listaFinanciacionPrevista\"\\s*:\\s*(null|\\[[^\\]]*\\])", "\"listaFinanciacionPrevista\":" + lineas.Replace("$", "$$")));
         }
 
         /// <summary>
         /// proyectos/findOperacionesProyectos (frmOperacionesGrid): the programme's operations by the grid's filters (manager,
-        /// line, withdrawn, state and its range, province, request, project, node and, with a date type, the accounting date of
+        /// line (a FEDER operation, stored without one, by its priority's lines), withdrawn, state and its range, province, request, project, node and, with a date type, the accounting date of
         /// their expenses), each with its line, its priority (its structure) and that priority's objective (the parent
         /// structure), and its eligible and public cost net of the operation's net income.
         /// </summary>
@@ -29,7 +72,7 @@ namespace Backend
             var filas = Bd.Consultar("SELECT o.*, o.prnombre AS pnombre, m.mecodt AS codlineaaccion, m.menombre AS nombrelineaaccion, pri.codigo AS prioridad, obj.codigo AS objetivo, "
                 + "COALESCE(o.coste_total_subv, 0) - COALESCE(o.ing_ingresos_netos_616, 0) AS costetotalsubvneto, COALESCE(o.impinvpublica, 0) - COALESCE(o.ing_ingresos_netos_616, 0) AS impinvpublicaneto "
                 + "FROM proyectos o LEFT JOIN medidas m ON m.meid = o.prmed LEFT JOIN testructura pri ON pri.id = o.idtestructura LEFT JOIN testructura obj ON obj.id = pri.idpadre "
-                + "WHERE o.cp = @p0 AND (@p1::int IS NULL OR o.prges = @p1) AND (@p2::int IS NULL OR o.prmed = @p2) AND (@p3::int IS NULL OR COALESCE(o.prbaja, 0) = @p3) "
+                + "WHERE o.cp = @p0 AND (@p1::int IS NULL OR o.prges = @p1) AND (@p2::int IS NULL OR o.prmed = @p2 OR (o.prmed IS NULL AND o.idtestructura IN (SELECT nivel FROM testructuraniveles WHERE idmedida = @p2))) AND (@p3::int IS NULL OR COALESCE(o.prbaja, 0) = @p3) "
                 + "AND (@p4::int IS NULL OR o.estado = @p4) AND (@p5::int IS NULL OR o.estado >= @p5) AND (@p6::int IS NULL OR o.estado <= @p6) AND (@p7::text IS NULL OR o.prcprov = @p7) "
                 + "AND (@p8::text IS NULL OR o.id_solicitud = @p8) AND (@p9::text IS NULL OR o.prid IN (SELECT idoper FROM proyec_gastos WHERE id = @p9)) AND (@p10::int IS NULL OR o.idnodefw3940 = @p10) "
                 + "AND (NOT @p11 OR EXISTS (SELECT 1 FROM gastos g WHERE g.gaproyecto = o.prid AND (@p12::timestamp IS NULL OR g.gafechacont >= @p12) AND (@p13::timestamp IS NULL OR g.gafechacont < @p13::timestamp + INTERVAL '1 day'))) "

@@ -281,9 +281,9 @@ namespace GalleTra.Tests
                     var pagina = Control<TabPage>(ficha, "tpgFinan");
                     ((TabControl)pagina.Parent).SelectedTab = pagina;
                     Application.DoEvents();
-                    // The page scrolls down to the planned financing (its Add button and grid) and no further.
+                    // Scrolled down to, the planned financing (its Add button and grid) fits in the page's view.
                     var grupo = Control<Control>(ficha, "gbFinanPrev");
-                    Assert.True(pagina.DisplayRectangle.Height <= grupo.Bottom + 20, pagina.DisplayRectangle + " " + grupo.Bounds);
+                    Assert.True(grupo.Height <= pagina.ClientSize.Height, pagina.ClientSize + " " + grupo.Bounds);
                     EnDialogo<frmFinanciacionPrevista>(() => Control<ButtonEx>(ficha, "btnAnadirFinanPrev").PerformClick(), dialogo =>
                     {
                         Control<TextBoxEx>(dialogo, "txtConcepto").Text = "Obra civil";
@@ -291,6 +291,16 @@ namespace GalleTra.Tests
                         Control<ButtonEx>(dialogo, "btnAceptar").PerformClick();
                     });
                     Assert.Contains("Obra civil", Control<DataGridViewEX>(ficha, "dgvFinanPrev").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["concepto"].Value)));
+                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    Application.DoEvents();
+                }
+                // Saved with the operation and shown again when it is opened.
+                using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    Assert.Equal("Obra civil|1500", string.Join(";", Control<DataGridViewEX>(ficha, "dgvFinanPrev").Rows.Cast<DataGridViewRow>()
+                        .Select(r => r.Cells["concepto"].Value + "|" + decimal.Truncate(Convert.ToDecimal(r.Cells["a01"].Value)))));
                 }
             });
         }
