@@ -41,7 +41,7 @@ namespace GalleTra
         private TextBoxEx txtNum;
         private TextBoxEx txtCodFondos;
 
-        public String textoRespuesta { get { return _textoRespuesta; } }
+        public String textoRespuesta { get { return panRespuesta.Controls.Count > 0 ? panRespuesta.Controls[0].Text : _textoRespuesta; } }
 
         public String textoObservaciones { get { return txtObservaciones.Text; } }
 
@@ -156,9 +156,8 @@ namespace GalleTra
                     else if ((_respCheckList.tipoRespuesta == 4))
                         txtRespuesta.TipoDato = eTipoDato.Fecha;
                 }
-                // Seeds the result with the stored answer, because Detalle_Leave only updates it
-                // when the answer control loses focus. An untouched field therefore returns the
-                // original answer.
+                // Seeds the result with the stored answer; textoRespuesta reads the answer control's
+                // text, so an answer accepted without leaving the field (Enter) counts as well.
                 _textoRespuesta = _respCheckList.textoRespuesta;
             }
             // Runs after the answer control has been added with AddControl, so that control exists

@@ -216,11 +216,12 @@ namespace GalleTra
 
                         if (bNuevo)
                         {
-                            // A new checklist is not in the grid yet, so the grid is reloaded
-                            // before the row is positioned.
+                            // A new checklist is not in the grid yet: reloading the grid brings it in
+                            // (adding its row again would show it twice).
                             CargarGrid();
                         }
-                        this.ActualizaFilaDGVyPosiciona(dgvGrid, fMant.IdTratado, bNuevo, string.Empty);
+                        else
+                            this.ActualizaFilaDGVyPosiciona(dgvGrid, fMant.IdTratado, bNuevo, string.Empty);
                     }
                 }
                 // A transition run from the maintenance form reloads the whole grid, whatever the
