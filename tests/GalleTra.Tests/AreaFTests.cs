@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -260,11 +261,88 @@ namespace GalleTra.Tests
             Assert.Equal("1", Convert.ToString(bd.Valor("SELECT COUNT(*) FROM PRPOLITICA WHERE IDASIG = 'OP8912'")));
         }
 
+        /// <summary>
+        /// Check-list answers from the grid: Añadir (list chosen, each question answered in the detail dialog) saves the
+        /// answers and shows the answer once; Modificar opens the active answer editable and saves the changed answer.
+        /// </summary>
+        [Fact]
+        public void Respuestas_LoContestadoEnElDetalleSeGuardaSeVeUnaVezYSeModifica()
+        {
+            ListaDeOperaciones(8961, "Lista con detalle");
+            bd.Sql("INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO) VALUES ('OP8961', 1, 'Operación D', 'D-61', 1)");
+            Action<frmListaRespuestaMant, int, string> contestar = (mant, pregunta, respuesta) =>
+            {
+                var preguntas = Control<DataGridViewEX>(mant, "dgvLista");
+                preguntas.CurrentCell = preguntas.Rows[pregunta].Cells["TEXTO"];
+                EnDialogo<frmListaRespuestaDetalleMant>(() => Llamar(mant, "dgvLista_CellContentClick", preguntas, new DataGridViewCellEventArgs(preguntas.Columns["CONTESTAR"].Index, pregunta)),
+                    detalle => { Control<TextBoxEx>(detalle, "txtDetalle").Text = respuesta; Llamar(detalle, "btnAceptar_Click", detalle, EventArgs.Empty); });
+            };
+            using (var grid = new frmListaRespuestaGrid(TipoInformacion.Operacion, "OP8961", "D-61"))
+            {
+                SinMensajes(grid.Show);
+                EnDialogo<frmListaRespuestaIntermedio>(() => EnDialogo<frmListaRespuestaMant>(() => Llamar(grid, "Editar", true), mant =>
+                {
+                    contestar(mant, 0, "Sí");
+                    contestar(mant, 1, "Sí");
+                    Control<TextBoxEx>(mant, "txtFecha").Text = "15/03/2024";
+                    Control<TextBoxEx>(mant, "txtResp").Text = "Técnico de control";
+                    Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty);
+                }), intermedio =>
+                {
+                    var listas = Control<ComboBoxEx>(intermedio, "cboLista");
+                    listas.SelectedIndex = listas.FindStringExact("Lista con detalle");
+                    Llamar(intermedio, "btnAceptar_Click", intermedio, EventArgs.Empty);
+                });
+                Assert.Equal(new[] { "Lista con detalle" }, Columna(grid, "NOMLISTA"));
+                Assert.Equal("Sí|Sí", Convert.ToString(bd.Valor("SELECT STRING_AGG(d.VALOR, '|' ORDER BY d.IDITEM) FROM PRPOLITICADET d JOIN PRPOLITICA p ON p.IDPOLITICA = d.IDPOLITICA WHERE p.IDASIG = 'OP8961'")));
+
+                EnDialogo<frmListaRespuestaMant>(() => Llamar(grid, "Editar", false), mant =>
+                {
+                    contestar(mant, 0, "No");
+                    Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty);
+                });
+            }
+            Assert.Equal("No|Sí", Convert.ToString(bd.Valor("SELECT STRING_AGG(d.VALOR, '|' ORDER BY d.IDITEM) FROM PRPOLITICADET d JOIN PRPOLITICA p ON p.IDPOLITICA = d.IDPOLITICA WHERE p.IDASIG = 'OP8961'")));
+        }
+
+        /// <summary>
+        /// J31/J32: the manuals and load templates the Ayuda menu builds names for (seeded FEDER programme 1) ship beside
+        /// the program; the load sheet, filled in, loads through Utilidades' Excel import without errors.
+        /// </summary>
+        [Fact]
+        public void J31_J32_LosManualesYLasHojasDeCargaEstanJuntoAlProgramaYLaHojaSeImporta()
+        {
+            string manuales = Path.Combine(Path.GetDirectoryName(typeof(frmMain).Assembly.Location), "Manuales");
+            foreach (var nombre in new[] { "Gestion_Ayudas_PO_FEDER_.pdf", "FAQ.pdf", "GEAS_Carga_FEDER.xlsx", "GEAS_Indicadores.xlsx", "SIFEI1420_FD_SolicitudesOperacion.xlsx", "GEAS_PartesTrabajo.xlsx" })
+                Assert.True(File.Exists(Path.Combine(manuales, nombre)), nombre + " is not beside the program");
+
+            string hoja = Path.Combine(Path.GetTempPath(), "carga" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".xlsx");
+            using (var paquete = new OfficeOpenXml.ExcelPackage(new FileInfo(Path.Combine(manuales, "GEAS_Carga_FEDER.xlsx"))))
+            {
+                // The user fills a row under the template's header.
+                var operaciones = paquete.Workbook.Worksheets["PROYECTOS"];
+                var columnas = Enumerable.Range(1, operaciones.Dimension.End.Column).Select(c => Convert.ToString(operaciones.Cells[1, c].Value)).ToList();
+                operaciones.Cells[2, columnas.IndexOf("PRID") + 1].Value = "OPC1";
+                operaciones.Cells[2, columnas.IndexOf("COD_OPERACION") + 1].Value = "C-1";
+                operaciones.Cells[2, columnas.IndexOf("PRNOMBRE") + 1].Value = "Operación cargada";
+                paquete.SaveAs(new FileInfo(hoja));
+            }
+            using (var importar = new frmImportarExcelGestores(false))
+            {
+                SinMensajes(importar.Show);
+                Control<ComboBoxEx>(importar, "TipoImportacion").SelectedIndex = 0;
+                typeof(frmImportarExcelGestores).GetField("RutaExcelFile", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(importar, hoja);
+                SinMensajes(() => Llamar(importar, "btnImportar_Click", importar, EventArgs.Empty));
+            }
+            Assert.Equal("Operación cargada", Convert.ToString(bd.Valor("SELECT PRNOMBRE FROM PROYECTOS WHERE PRID = 'OPC1' AND CP = 1")));
+        }
+
         [Fact]
         public void J30_Transiciones_LaOperacionEnviadaPasaDeEstadoYSeVeEnEnviosYRecepciones()
         {
             Revisada();
-            bd.Sql("INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO) VALUES ('OP8931', 1, 'Operación a revisar', 'R-1', 1)");
+            bd.Sql("INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO) VALUES ('OP8931', 1, 'Operación a revisar', 'R-1', 1);"
+                + "INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (401, 0, 'Operaciones', 1) ON CONFLICT DO NOTHING");
             using (var envios = new frmTransicionEnviosGrid())
             {
                 SinMensajes(envios.Show);
@@ -280,7 +358,12 @@ namespace GalleTra.Tests
                 }
                 Assert.Equal("31|1|401|2", Convert.ToString(bd.Valor("SELECT CONCAT_WS('|', t.NUMERO, t.ESTADOINICIAL, d.TIPODATO, d.ESTADOFINAL) FROM TRANSICION t JOIN TRANSICDET d ON d.ID_TRANS = t.ID WHERE d.ID_DATO = 'OP8931'")));
                 Llamar(envios, "CargarGrid");
-                Assert.Contains("31", envios.Grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["numero"].Value)));
+                var fila = envios.Grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["numero"].Value) == "31");
+                // The user opens the transition's detail: one row per kind of element sent, with its count.
+                envios.Grid.CurrentCell = fila.Cells["numero"];
+                SinMensajes(() => Llamar(envios, "dgvGrid_CellEnter", envios.Grid, new DataGridViewCellEventArgs(envios.Grid.Columns["$JERARQUIA$"].Index, fila.Index)));
+                var detalle = Control<DataGridViewEX>(envios, "dgvTipo");
+                Assert.Equal(new[] { "401|1|OP8931" }, detalle.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["tipodato_id"].Value + "|" + r.Cells["numdoc"].Value + "|" + r.Cells["ids"].Value).ToArray());
             }
             Assert.Equal("2", Convert.ToString(bd.Valor("SELECT ESTADO FROM PROYECTOS WHERE PRID = 'OP8931'")));
             // The receiving role edits state 2: the transition is in its received grid.

@@ -56,6 +56,7 @@ namespace GalleTra.Tests
                     Control<DataGridView>(mant, "dgvDocs").DataSource = ficheros;
                     Control<TextBoxEx>(mant, "txtDenominacion").Text = nombre;
                     var tipo = Control<ComboBoxEx>(mant, "cmbTipo");
+                    Assert.True(tipo.Enabled, "the type combo cannot be reached before a type is chosen");
                     tipo.SelectedIndex = tipo.FindStringExact("Memoria");
                     Assert.True(tipo.SelectedIndex > 0, "the document type is not offered");
                     Control<TextBoxEx>(mant, "txtFAsignada").Text = DateTime.Today.ToString("dd/MM/yyyy");
@@ -68,6 +69,29 @@ namespace GalleTra.Tests
                 var descarga = new DocumentosRepository().downloadById(Columna(grid, "IDDOC")[fila]);
                 Assert.Equal("contenido " + nombre, System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(descarga.body.file[0])));
             }
+        }
+
+        /// <summary>J26 Modificar: the grid's row opens in the form (its import selector loads the document) and the lock flag is saved.</summary>
+        [Fact]
+        public void J26_GestionDocumental_ElDocumentoSeAbreParaModificarYGuardaElBloqueo()
+        {
+            bd.Sql("INSERT INTO TIPODOCUMENTO (TTDID, TTDNOMBRE, CP, SOLOREFERENCIA) VALUES (7602, 'Acta', 1, 2) ON CONFLICT DO NOTHING;"
+                + "INSERT INTO DOCUMENT (ID, FILENAME, STATUS) VALUES (7602, 'acta.txt', 'A') ON CONFLICT DO NOTHING;"
+                + "INSERT INTO PROYDOCUMENTO (ID, IDDOC, CP, DOCTIPO, DOCDENOMINACION, DOCNOMBREORIGINAL, DOCARCHIVOFECHAINCORPORACION, DOCFECHAASIGNADA, DOCARCHIVOUSUARIO, BLOQUEADO) "
+                + "VALUES ('PD7602', '7602', 1, 7602, 'Acta de inicio', 'acta.txt', '2024-03-01', '2024-03-01', 1, 0)");
+            using (var grid = new frmDocsAnexosGrid(tipoAsignacion: 0, numGestor: VarGlobal.nGGestor, importando: false))
+            {
+                SinMensajes(grid.Show);
+                // As the grid's Modificar opens the current row.
+                using (var mant = new frmDocsAnexosMant(grid.Grid, 0, "", "", "7602", VarGlobal.nGGestor, "PD7602", true))
+                {
+                    SinMensajes(mant.Show);
+                    Assert.Equal("Acta de inicio", Control<TextBoxEx>(mant, "txtDenominacion").Text);
+                    Control<CheckBoxEx>(mant, "chkBloqueado").Checked = true;
+                    SinMensajes(() => Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty));
+                }
+            }
+            Assert.Equal("1", Convert.ToString(bd.Valor("SELECT BLOQUEADO FROM PROYDOCUMENTO WHERE ID = 'PD7602'")));
         }
 
         [Fact]
