@@ -65,6 +65,25 @@ namespace GalleTra.Tests
                 Assert.Equal(DialogResult.OK, mant.DialogResult);
             }
             Assert.Equal("Pasar a edición|En edición", bd.Valor("SELECT TRANSICION || '|' || NOMBRE FROM TESTADOS_PROG WHERE ID = 1 AND CP = 1"));
+            // The text colour chosen (red) is saved with the state, and the state keeps its link to the workflow state.
+            using (var mant = new frmEstadosMant(1))
+            {
+                Abrir(mant);
+                Control<TextBoxEx>(mant, "txtColorLetra").Text = System.Drawing.Color.Red.ToArgb().ToString();
+                PulsarAceptar(mant);
+                Assert.Equal(DialogResult.OK, mant.DialogResult);
+            }
+            Assert.Equal("-65536|1", bd.Valor("SELECT COLORTEXTO || '|' || IDSTATEFW3940 FROM TESTADOS_PROG WHERE ID = 1 AND CP = 1"));
+            // An empty name is answered by the form's own message and nothing is saved.
+            using (var mant = new frmEstadosMant(1))
+            {
+                Abrir(mant);
+                Control<TextBoxEx>(mant, "txtEstado").Text = "";
+                var mensajes = Mensajes(() => Pulsar(mant, "btnAceptar_Click"));
+                Assert.Contains(mensajes, m => m.Contains("El nombre es obligatorio"));
+                Assert.NotEqual(DialogResult.OK, mant.DialogResult);
+            }
+            Assert.Equal("En edición", bd.Valor("SELECT NOMBRE FROM TESTADOS_PROG WHERE ID = 1 AND CP = 1"));
             using (var mapa = new frmMapaTransiciones())
                 Abrir(mapa);
         }
@@ -114,7 +133,6 @@ namespace GalleTra.Tests
                 Assert.NotNull(grid.Grid.DataSource);
             }
             // Añadir, cambiar y borrar una regla de validación de operaciones.
-            bd.Sql("INSERT INTO TIPOINFORMACION (ID, NOMBRE, ACTIVO, ORDEN) VALUES (8401, 'Operaciones', TRUE, 1)");
             using (var mant = new frmTipoValidacionMant(0, false))
             {
                 Abrir(mant);
@@ -147,6 +165,30 @@ namespace GalleTra.Tests
                 Assert.DoesNotContain("Regla cambiada", Columna(grid, "DESCRIPCION"));
             }
             Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TVALIDACIONES WHERE IDVALID = " + id)));
+            // Before a kind is chosen the list and the document to validate are not asked for; a list rule keeps the list chosen.
+            bd.Sql("INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION) VALUES (8402, 1, 'Lista a comprobar', 1, 1, 1, 1, 0, 401)");
+            using (var mant = new frmTipoValidacionMant(0, false))
+            {
+                Abrir(mant);
+                var mensajes = Mensajes(() => Pulsar(mant, "btnAceptar_Click"));
+                Assert.Contains(mensajes, m => m.Contains("tipo de validación"));
+                Assert.DoesNotContain(mensajes, m => m.Contains("lista a validar") || m.Contains("documento a validar"));
+                Control<TextBoxEx>(mant, "txtOrden").Text = "2";
+                Control<TextBoxEx>(mant, "txtFCreacion").Text = "01/01/2024";
+                Control<TextBoxEx>(mant, "txtDENOMINACION").Text = "Regla de lista";
+                SinMensajes(() =>
+                {
+                    foreach (var combo in new[] { "cboAmbito", "cboEstado", "cboTipoDato" })
+                        Control<ComboBoxEx>(mant, combo).SelectedIndex = 1;
+                    Control<ComboBoxEx>(mant, "cboTipoValid").SelectedIndex = 3;
+                    foreach (var manejador in new[] { "cboTipoDato_SelectionChangeCommitted", "cboTipoValid_SelectedValueChanged" })
+                        typeof(frmTipoValidacionMant).GetMethod(manejador, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(mant, new object[] { mant, EventArgs.Empty });
+                    Control<ComboBoxEx>(mant, "cboListas").SelectedIndex = 0;
+                });
+                PulsarAceptar(mant);
+                Assert.Equal(DialogResult.OK, mant.DialogResult);
+            }
+            Assert.Equal("8402", bd.Valor("SELECT EXPRESION FROM TVALIDACIONES WHERE DESCRIPCION = 'Regla de lista' AND TIPOVALID = 3"));
         }
 
         [Fact]
@@ -356,6 +398,23 @@ namespace GalleTra.Tests
             {
                 Abrir(grid);
                 Assert.Contains("Gestor de prueba", Columna(grid, "genombre"));
+                // Añadir, Aceptar refused (no code yet), then Escape before anything is saved: the form closes as cancelled and the grid stays as it was.
+                List<string> vistos;
+                using (var pasos = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    pasos.Tick += (o, e) =>
+                    {
+                        var m = Application.OpenForms.OfType<frmGestoresMant>().FirstOrDefault(f => f.Visible);
+                        if (m == null) return;
+                        pasos.Stop();
+                        Pulsar(m, "btnAceptar_Click");
+                        Llamar(m, "ProcessDialogKey", Keys.Escape);
+                    };
+                    pasos.Start();
+                    vistos = Mensajes(() => Llamar(grid, "Editar", true));
+                }
+                Assert.True(vistos.Count == 1 && vistos[0].Contains(REuropa2020.Instance.GetString("TextoNombreObligatorio")), string.Join(Environment.NewLine, vistos));
+                Assert.Contains("Gestor de prueba", Columna(grid, "genombre"));
             }
             // Añadir: a body with a (non-executing) profile, first without its name (refused, nothing saved), then complete.
             bd.Sql("INSERT INTO PERFILENTIDAD (PERFE_ID, PERFE_COD, DESCRIPCION, ACTIVO, DE_SISTEMA) VALUES (8702, 2, 'Organismo intermedio', TRUE, FALSE)");
@@ -456,6 +515,24 @@ namespace GalleTra.Tests
                 Abrir(lista);
             using (var pregunta = new frmPreguntaMant(0, 8701, TipoLista.Lista))
                 Abrir(pregunta);
+            // Preguntas from the menu: no list is given; the list picked in its combo shows its questions.
+            using (var preguntas = new frmPreguntaGrid(0, TipoLista.Lista))
+            {
+                Abrir(preguntas);
+                SinMensajes(() => Control<ComboBoxEx>(preguntas, "cboLista").ValorEx = "8701");
+                Assert.NotNull(preguntas.Grid.DataSource);
+            }
+            // A question answered Sí / No (the seeded answer type) needs no size.
+            using (var pregunta = new frmPreguntaMant(0, 8701, TipoLista.Lista))
+            {
+                Abrir(pregunta);
+                Control<TextBoxEx>(pregunta, "txtOrden").Text = "1";
+                Control<TextBoxEx>(pregunta, "txtNumPreg").Text = "1";
+                Control<TextBoxEx>(pregunta, "txtTexto").Text = "¿Se ha publicado la convocatoria?";
+                SinMensajes(() => Control<ComboBoxEx>(pregunta, "cboTipo").SelectedIndex = 0);
+                PulsarAceptar(pregunta);
+            }
+            Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM LISTADET WHERE IDLISTA = 8701 AND TEXTO = '¿Se ha publicado la convocatoria?'")));
         }
 
         [Fact]
@@ -505,7 +582,7 @@ namespace GalleTra.Tests
         /// Opens the table from frmMain's menu handler (modal, as the user opens it), runs the user's steps on the
         /// grid and closes it. A message the handler itself puts up while no step runs fails the test.
         /// </summary>
-        private static void PorElMenu(string manejador, Action<DataGridViewEX> pasos)
+        internal static void PorElMenu(string manejador, Action<DataGridViewEX> pasos)
         {
             Exception fallo = null;
             using (var principal = new frmMain())
@@ -536,7 +613,7 @@ namespace GalleTra.Tests
         /// The user types in cells of a row (the cell's editing box), one after another, and then leaves the row
         /// for another (the form saves the row it leaves).
         /// </summary>
-        private static void Escribir(DataGridView g, int fila, int salirA, params string[] columnasYTextos)
+        internal static void Escribir(DataGridView g, int fila, int salirA, params string[] columnasYTextos)
         {
             SinMensajes(() =>
             {
@@ -551,7 +628,7 @@ namespace GalleTra.Tests
         }
 
         /// <summary>The user selects the row, presses Delete and answers yes; returns the texts shown.</summary>
-        private static List<string> Borrar(DataGridView g, int fila)
+        internal static List<string> Borrar(DataGridView g, int fila)
         {
             var mensajes = new List<string>();
             using (var vigia = new System.Windows.Forms.Timer { Interval = 200 })
@@ -657,6 +734,49 @@ namespace GalleTra.Tests
                 Abrir(grid);
                 Assert.Contains("pgarcia", Columna(grid, "code"));
             }
+        }
+
+        [Fact]
+        public void J3_Usuarios_ElRolAnyadidoMuestraNombresYElBorradoSeLlevaUsuarioYEmpleado()
+        {
+            // Añadir: two users; the first gets a role through Añadir fila, and the role and node chosen show by name in its grid at once.
+            Action<string, Action<frmUsuariosMant>> alta = (login, antesDeAceptar) =>
+            {
+                using (var mant = new frmUsuariosMant(0, VarGlobal.nGPrograma))
+                {
+                    Abrir(mant);
+                    Control<TextBoxEx>(mant, "txtLogin").Text = login;
+                    Control<TextBoxEx>(mant, "txtNombre").Text = "Nombre " + login;
+                    Control<TextBoxEx>(mant, "txtApellido1").Text = "Apellido";
+                    Control<TextBoxEx>(mant, "txtEmail").Text = login + "@example.org";
+                    Control<TextBoxEx>(mant, "txtFInicial").Text = "01/01/2024";
+                    antesDeAceptar(mant);
+                    PulsarAceptar(mant);
+                }
+            };
+            alta("LROMERO", mant =>
+            {
+                EnDialogo<frmUsuariosAsignNodo>(() => Pulsar(mant, "btnAnyadirFila_Click"), asigna =>
+                {
+                    Control<ComboBoxEx>(asigna, "cboRol").ValorEx = "Administrador";
+                    Control<ComboBoxEx>(asigna, "cboNodos").SelectedIndex = 0;
+                    PulsarAceptar(asigna);
+                });
+                var fila = Control<DataGridView>(mant, "dgvRolesNodo").Rows.Cast<DataGridViewRow>().Last(r => !r.IsNewRow);
+                Assert.Equal("Administrador|" + bd.Valor("SELECT NAME FROM NODE WHERE ID = 1"), fila.Cells["fkProfile_description"].Value + "|" + fila.Cells["fkNode_name"].Value);
+            });
+            alta("MDIAZ", mant => { });
+            var idEmpleado = Convert.ToString(bd.Valor("SELECT IDEMPLOYEEFW3940 FROM TUSUARIOS WHERE TULOGIN = 'lromero'"));
+            // Borrar: the user goes with its employee, and stays gone after the next edit in the same grid.
+            using (var grid = new frmUsuariosGrid())
+            {
+                Abrir(grid);
+                Assert.Empty(Eliminar(grid, Array.IndexOf(Columna(grid, "code"), "lromero")));
+                grid.Grid.CurrentCell = grid.Grid.Rows[Array.IndexOf(Columna(grid, "code"), "mdiaz")].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                EnDialogo<frmUsuariosMant>(() => Llamar(grid, "Editar", false), m => PulsarAceptar(m));
+                Assert.DoesNotContain("lromero", Columna(grid, "code"));
+            }
+            Assert.Equal("0|0", bd.Valor("SELECT (SELECT COUNT(*) FROM TUSUARIOS WHERE TULOGIN = 'lromero') || '|' || (SELECT COUNT(*) FROM EMPLOYEE WHERE CAST(ID AS VARCHAR) = '" + idEmpleado + "')"));
         }
     }
 }

@@ -63,6 +63,125 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J18_Contratos_LaRejillaMuestraGestorYOperacionesSeRecargaAlGuardarYBorraElContrato()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING");
+            var geid = bd.Valor("INSERT INTO GESTORES (GECOD, GENOMBRE, CP) VALUES ('GES-E4', 'Gestor de contratos', 1) RETURNING GEID");
+            bd.Sql("INSERT INTO PROYECTOS (PRID, COD_OPERACION, PRNOMBRE, CP, ESTADO, PRGES) VALUES ('OP-E4', 'OP-E4', 'Operación del contrato', 1, 1, " + geid + ")");
+            bd.Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES, TIPOCONTRATO, PROCADJ) VALUES ('C-E4', 'CON-E4', 'Contrato de la operación', 1, " + VarGlobal.estadoEdicion + ", " + geid + ", 9501, 9502)");
+            bd.Sql("INSERT INTO CONTRATOS_OPER (IDCONT, IDOPER) VALUES ('C-E4', 'OP-E4')");
+            var mensajes = Mensajes(() =>
+            {
+                using (var grid = new frmContratosGrid())
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    var fila = grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["IDCONT"].Value) == "C-E4");
+                    Assert.Equal("GES-E4/1", fila.Cells["GECOD"].Value + "/" + fila.Cells["NUMOPERACIONES"].Value);
+                    // Edited in the detail form the grid opens (its owner): the grid shows the saved text without reopening.
+                    grid.Grid.CurrentCell = fila.Cells["CODCONTRATO"];
+                    using (var ficha = new frmContratosMant { Identificador = "C-E4", IdGestor = Convert.ToInt32(geid), Estado = VarGlobal.estadoEdicion })
+                    {
+                        ficha.Show(grid);
+                        Application.DoEvents();
+                        Control<TextBoxEx>(ficha, "txtObjeto").Text = "Contrato de la operación editado";
+                        Application.DoEvents();
+                        Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                        Application.DoEvents();
+                    }
+                    Assert.Contains("Contrato de la operación editado", Columna(grid, "OBJETO"));
+                    // Borrar on the selected row, confirmed.
+                    fila = grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["IDCONT"].Value) == "C-E4");
+                    grid.Grid.ClearSelection();
+                    grid.Grid.CurrentCell = fila.Cells["CODCONTRATO"];
+                    fila.Selected = true;
+                    Control<ButtonEx>(grid, "btnBorrar").PerformClick();
+                    Application.DoEvents();
+                    Assert.DoesNotContain("C-E4", Columna(grid, "IDCONT"));
+                }
+            }, siAPreguntas: true);
+            Assert.True(mensajes.Count == 0, string.Join("##", mensajes));
+            Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT (SELECT COUNT(*) FROM CONTRATOS WHERE IDCONT = 'C-E4') + (SELECT COUNT(*) FROM CONTRATOS_OPER WHERE IDCONT = 'C-E4')")));
+        }
+
+        [Fact]
+        public void J18_Contratos_ElContratoNuevoApareceEnLaRejillaVaciaDeSuGestor()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING");
+            var geid = Convert.ToInt32(bd.Valor("INSERT INTO GESTORES (GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES ('GES-E6', 'Gestor sin contratos', 1, 1) RETURNING GEID"));
+            var mensajes = Mensajes(() =>
+            {
+                using (var grid = new frmContratosGrid { Gestor = geid, FijarGestor = true })
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    Assert.Empty(Columna(grid, "IDCONT"));
+                    // Añadir (the grid opens the detail for its manager): code, object, type and award procedure, Aceptar.
+                    EnDialogo<frmContratosMant>(() => Pulsar(grid, "btnAnadir_Click"), ficha =>
+                    {
+                        Control<TextBoxEx>(ficha, "txtContrato").Text = "CON-E6";
+                        Control<TextBoxEx>(ficha, "txtObjeto").Text = "Contrato nuevo";
+                        foreach (var combo in new[] { "cboTipo", "cboProcAdj" })
+                            Control<ComboBoxEx>(ficha, combo).SelectedIndex = Control<ComboBoxEx>(ficha, combo).Items.Count - 1;
+                        Application.DoEvents();
+                        Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    });
+                    Assert.Contains("CON-E6", Columna(grid, "CODCONTRATO"));
+                }
+            });
+            Assert.True(mensajes.Count == 0, string.Join("##", mensajes));
+        }
+
+        [Fact]
+        public void J18_Contratos_ElGestorCreadoEnPantallaTieneNodoYEnElPermisoYSusOperaciones()
+        {
+            // A managing body with the executing profile (seeded, code 1), its owner and role left as the form offers them.
+            VarGlobal.usuario = new UsuariosRepository().ConsultarUSUARIO("1");   // as the sign-in keeps the user
+            using (var mant = new frmGestoresMant(0))
+            {
+                SinMensajes(mant.Show);
+                var perfiles = new System.Data.DataTable("PerfilEntidad");
+                foreach (var c in new[] { "PERFE_ID", "PERFE_COD", "ACTIVO", "DE_SISTEMA", "DESCRIPCION" }) perfiles.Columns.Add(c);
+                // As the profile dialog's Asignar adds it: the grid's table first, then the row, which the grid announces
+                // (RowsAdded, as Windows raises it for a bound row; Mono's grid does not, see the report of issue 24).
+                var rejilla = Control<tablaAsigMultiple>(mant, "tamPerfilOrganismo").mDataGridView;
+                rejilla.DataSource = perfiles;
+                perfiles.Rows.Add(1, "1", true, true, "Beneficiario");
+                typeof(DataGridView).GetMethod("OnRowsAdded", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(rejilla, new object[] { new DataGridViewRowsAddedEventArgs(0, 1) });
+                Assert.True(Control<Control>(mant, "gbInsercion").Visible, "the owner and role panel");
+                Control<TextBoxEx>(mant, "txtGECOD").Text = "GES-E5";
+                Control<TextBoxEx>(mant, "txtGEREF").Text = "REF-E5";
+                Control<TextBoxEx>(mant, "txtGENOMBRE").Text = "Gestor ejecutor";
+                SinMensajes(() => Pulsar(mant, "btnAceptar_Click"));
+            }
+            var geid = Convert.ToInt32(bd.Valor("SELECT GEID FROM GESTORES WHERE GECOD = 'GES-E5'"));
+            var nodo = bd.Valor("SELECT IDNODEFW3940 FROM GESTORES WHERE GEID = " + geid);
+            Assert.IsType<int>(nodo);
+            // The user owns that node with the role, so it is among the nodes the session offers; working in it (as choosing it
+            // in the main window's node list does), the contracts grid lets the user add for that body and the operations grid
+            // lists its operation (which takes the body's node when saved).
+            Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM EMPLOYEEPROFILE WHERE FKNODE = " + nodo + " AND FKEMPLOYEE = 1 AND FKPROFILE = " + VarGlobal.nGRol + " AND OWNER")));
+            bd.Sql("INSERT INTO PROYECTOS (PRID, COD_OPERACION, PRNOMBRE, CP, ESTADO, PRGES, IDNODEFW3940) VALUES ('OP-E5', 'OP-E5', 'Operación del gestor', 1, 1, " + geid + ", " + nodo + ")");
+            int nodoSesion = VarGlobal.nGNodo;
+            VarGlobal.nGNodo = (int)nodo;
+            try
+            {
+                SinMensajes(() =>
+                {
+                    using (var grid = new frmContratosGrid())
+                        Assert.True(grid.TienePermisos(geid.ToString()));
+                    using (var grid = new frmOperacionesGrid(0, geid, false, false))
+                    {
+                        grid.Show();
+                        Application.DoEvents();
+                        Assert.Contains("OP-E5", Columna(grid, "PRID"));
+                    }
+                });
+            }
+            finally { VarGlobal.nGNodo = nodoSesion; }
+        }
+
+        [Fact]
         public void J18_Contratos_ElSubcontratistaSeAnadeEnLaFichaSeGuardaYSeVeConSuNombre()
         {
             bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING");
@@ -177,9 +296,11 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J18_J21_LosAsistentesSeAbrenConLasFilasElegidasEnSuRejilla()
+        public void J18_J21_LosAsistentesGuardanEnLasFilasElegidasDeSuRejilla()
         {
-            bd.Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES) VALUES ('C-E3', 'CON-E3', 'Contrato del asistente', 1, " + VarGlobal.estadoEdicion + ", 1)");
+            bd.Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES) VALUES ('C-E3', 'CON-E3', 'Contrato del asistente', 1, " + VarGlobal.estadoEdicion + ", 1), "
+                + "('C-E3B', 'CON-E3B', 'Otro contrato del asistente', 1, " + VarGlobal.estadoEdicion + ", 1)");
+            bd.Sql("INSERT INTO CONTRATOSCRITERIOS (IDCONT, NUMCRITERIO, DESCCRITERIO, TIPO) VALUES ('C-E3', 1, 'Criterio a vaciar', 1)");
             bd.Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, ID, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, HELPNUMBER, ANNOUNCEMENTVALUE, SUBTYPE) "
                 + "VALUES ('9803', 9803, 'AY-E3', 'Ayuda del asistente', 1, 853, " + VarGlobal.estadoEdicion + ", 'AY-E3', 'Ayuda del asistente', '0')");
             var mensajes = Mensajes(() =>
@@ -189,10 +310,16 @@ namespace GalleTra.Tests
                     grid.Show();
                     Application.DoEvents();
                     grid.Grid.ClearSelection();
-                    grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["CODCONTRATO"].Value) == "CON-E3").Selected = true;
+                    foreach (var r in grid.Grid.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["CODCONTRATO"].Value).StartsWith("CON-E3"))) r.Selected = true;
                     using (var asistente = new frmContratosAsist(grid.TraeSeleccion()))
                     {
+                        // Two contracts: a new file number for both and their award criteria emptied, accepted and confirmed.
                         asistente.Show();
+                        Application.DoEvents();
+                        Control<TextBoxEx>(asistente, "txtExpediente").Text = "EXP-ASIST";
+                        Control<CheckBoxEx>(asistente, "chkVaciarCriteriosAdj").Checked = true;
+                        Application.DoEvents();
+                        Control<ButtonEx>(asistente, "btnAceptar").PerformClick();
                         Application.DoEvents();
                     }
                 }
@@ -215,35 +342,38 @@ namespace GalleTra.Tests
             }, siAPreguntas: true);
             Assert.True(mensajes.Count == 0, string.Join("##", mensajes));
             Assert.Equal("Archivo central", bd.Valor("SELECT EMPLAZAMDOC FROM TREGIMENAYUDAS WHERE IDREGIMEN = '9803'"));
+            Assert.Equal("EXP-ASIST,EXP-ASIST|0", bd.Valor("SELECT STRING_AGG(EXPEDIENTE, ',') || '|' || (SELECT COUNT(*) FROM CONTRATOSCRITERIOS WHERE IDCONT LIKE 'C-E3%') FROM CONTRATOS WHERE IDCONT LIKE 'C-E3%'"));
         }
 
         [Fact]
         public void J23_Terceros_SeDaDeAltaEnLaFichaYApareceEnLaRejilla()
         {
             bd.Sql("INSERT INTO THIRDPARTYTYPES (ID, CODE, DESCRIPTION, NAME) VALUES (1, 'PF', 'Persona física', 'Persona física'), (2, 'PJ', 'Persona jurídica', 'Persona jurídica') ON CONFLICT DO NOTHING");
+            bd.Sql("INSERT INTO PROYPROMOTORES (ID, DOCUMENTNUMBER, BUSINESSNAME) VALUES ('9610', 'a58818501', 'Tercero anterior SA') ON CONFLICT DO NOTHING");
+            string[] documentos = null;
             var mensajes = Mensajes(() =>
             {
-                using (var ficha = new frmTercerosMant())
+                using (var grid = new frmTercerosGrid())
                 {
-                    ficha.Show();
+                    grid.Show();
                     Application.DoEvents();
-                    Control<ComboBox>(ficha, "cboPersonalidad").SelectedValue = "2";
-                    Control<TextBoxEx>(ficha, "txtNIF").Text = "B87654323";
-                    Control<TextBoxEx>(ficha, "txtRazonSocial").Text = "Tercero de prueba SL";
-                    Application.DoEvents();
-                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
-                    Application.DoEvents();
+                    // With a row current, Añadir: the new third party is added to the grid beside it.
+                    grid.Grid.CurrentCell = grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["documentNumber"].Value) == "a58818501").Cells["documentNumber"];
+                    EnDialogo<frmTercerosMant>(() => Pulsar(grid, "btnAnadir_Click"), ficha =>
+                    {
+                        Control<ComboBox>(ficha, "cboPersonalidad").SelectedValue = "2";
+                        Control<TextBoxEx>(ficha, "txtNIF").Text = "B87654323";
+                        Control<TextBoxEx>(ficha, "txtRazonSocial").Text = "Tercero de prueba SL";
+                        Application.DoEvents();
+                        Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    });
+                    documentos = Columna(grid, "documentNumber");
                 }
             });
             Assert.Empty(mensajes);
             Assert.Equal("Tercero de prueba SL", bd.Valor("SELECT BUSINESSNAME FROM PROYPROMOTORES WHERE DOCUMENTNUMBER = 'b87654323' AND FKTHIRDPARTYTYPE = 2"));
-
-            using (var grid = new frmTercerosGrid())
-            {
-                grid.Show();
-                Application.DoEvents();
-                Assert.Contains("b87654323", Columna(grid, "documentNumber"));
-            }
+            Assert.Contains("b87654323", documentos);
+            Assert.Contains("a58818501", documentos);
         }
 
         [Fact]

@@ -199,6 +199,9 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
             // OK and skips the unsaved-changes question.
             _pulsaOK = true;
             Aceptar();
+            // A refused Aceptar leaves the form open with no result: a later Cancelar or Escape closes it as cancelled.
+            if (DialogResult == DialogResult.None)
+                _pulsaOK = false;
             // Only the application-wide wait cursor is reset here.
             Application.UseWaitCursor = false;
         }
@@ -260,6 +263,9 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
 
             panelInfo.Location = new System.Drawing.Point(15, 5);
             MontarBotonesExtra();
+            // Designers give Aceptar/Cancelar the form's coordinates; outside the footer that holds them they are placed again.
+            if (!btnAceptar.Parent.ClientRectangle.Contains(btnAceptar.Bounds))
+                InicializaAceptarCancelar();
         }
 
         #endregion Eventos
@@ -784,7 +790,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
                                 else
                                     prop.SetValue(obj, Utilidades.ObjABoolean(value));
                             }
-                            else if (prop.PropertyType.FullName.ToLower().IndexOf("int") > 0 && int.TryParse(value.ToString(), out int resint))
+                            else if (prop.PropertyType.FullName.ToLower().IndexOf("int") > 0 && int.TryParse(value.ToString(), System.Globalization.NumberStyles.Integer | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.CurrentCulture, out int resint))
                                 prop.SetValue(obj, Utilidades.ObjAEntero(value));
                             else if (prop.PropertyType.IsEnum && int.TryParse(value.ToString(), out resint))
                                 prop.SetValue(obj, resint);
@@ -968,11 +974,12 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
         protected void InicializaAceptarCancelar()
         {
             // Aceptar is placed left of Cancelar with a 20 pixel gap, both 10 pixels above the
-            // bottom edge.
-            btnAceptar.Location = new System.Drawing.Point(this.Size.Width - btnAceptar.Width - btnCancelar.Width - 40,
-                this.Size.Height - btnAceptar.Height - 10);
-            btnCancelar.Location = new System.Drawing.Point(this.Size.Width - btnCancelar.Width - 20,
-                this.Size.Height - btnCancelar.Height - 10);
+            // bottom edge of the footer that holds them.
+            System.Drawing.Size pie = btnAceptar.Parent.ClientSize;
+            btnAceptar.Location = new System.Drawing.Point(pie.Width - btnAceptar.Width - btnCancelar.Width - 40,
+                pie.Height - btnAceptar.Height - 10);
+            btnCancelar.Location = new System.Drawing.Point(pie.Width - btnCancelar.Width - 20,
+                pie.Height - btnCancelar.Height - 10);
             btnAceptar.BringToFront();
             btnCancelar.BringToFront();
         }

@@ -31,6 +31,17 @@ namespace MaterialSkin.Controls
         private FlowLayoutPanel cajon;
 
         /// <summary>
+        /// The forms are laid out in pixels for the designer's 6x13 font; Mono measures its stand-in font at 7x13, and
+        /// AutoScaleMode.Font grew every form that states those dimensions (operations: 1832 pixels wide) past the screen.
+        /// The form and its controls keep their designed sizes.
+        /// </summary>
+        protected override void ScaleControl(System.Drawing.SizeF factor, BoundsSpecified specified)
+        {
+        }
+
+        protected override bool ScaleChildren => false;
+
+        /// <summary>
         /// The drawer, once the form has loaded its pages: one button per page (its text) that brings the page forward; the
         /// form grows by the strip's width and its controls move right of it.
         /// </summary>
@@ -45,17 +56,32 @@ namespace MaterialSkin.Controls
                     boton.Click += (s, a) => DrawerTabControl.SelectedTab = pagina;
                     cajon.Controls.Add(boton);
                 }
+                // Each control keeps its designed bounds, moved right of the strip (Mono may or may not have applied the anchors
+                // of the wider form yet while the form's layout is suspended).
+                var previos = new System.Collections.Generic.Dictionary<Control, System.Drawing.Rectangle>();
+                foreach (Control c in Controls)
+                    previos[c] = c.Bounds;
                 ClientSize = new System.Drawing.Size(ClientSize.Width + cajon.Width, ClientSize.Height);
+                cajon.Height = ClientSize.Height;
+                var pantalla = Screen.FromControl(this).WorkingArea;
+                Left = Math.Max(pantalla.Left, Math.Min(Left, pantalla.Right - Width));
                 foreach (Control c in Controls)
                 {
                     if (c.Dock != DockStyle.None || (c.Anchor & AnchorStyles.Left) == 0) continue;
-                    c.Left += cajon.Width;
-                    if ((c.Anchor & AnchorStyles.Right) != 0) c.Width -= cajon.Width;
+                    c.Bounds = new System.Drawing.Rectangle(previos[c].X + cajon.Width, previos[c].Y, previos[c].Width, previos[c].Height);
                 }
                 Controls.Add(cajon);
                 Controls.SetChildIndex(cajon, Controls.Count - 1);
             }
             base.OnShown(e);
+        }
+
+        /// <summary>The size the program saves for the window on closing is the form's own, without the drawer's strip.</summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (cajon != null)
+                Width -= cajon.Width;
+            base.OnFormClosed(e);
         }
     }
 }
