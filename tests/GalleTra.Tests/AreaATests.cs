@@ -529,7 +529,7 @@ namespace GalleTra.Tests
                 Control<TextBoxEx>(pregunta, "txtOrden").Text = "1";
                 Control<TextBoxEx>(pregunta, "txtNumPreg").Text = "1";
                 Control<TextBoxEx>(pregunta, "txtTexto").Text = "¿Se ha publicado la convocatoria?";
-                SinMensajes(() => Control<ComboBoxEx>(pregunta, "cboTipo").SelectedIndex = 0);
+                SinMensajes(() => Control<ComboBoxEx>(pregunta, "cboTipo").ValorEx = "4");
                 PulsarAceptar(pregunta);
             }
             Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM LISTADET WHERE IDLISTA = 8701 AND TEXTO = '¿Se ha publicado la convocatoria?'")));
