@@ -155,6 +155,8 @@ namespace GalleTra.Tests
                 SinMensajes(() => Pulsar(mant, "btnAceptar_Click"));
             }
             var geid = Convert.ToInt32(bd.Valor("SELECT GEID FROM GESTORES WHERE GECOD = 'GES-E5'"));
+            // (The stand-in numbers it MAX + 1 without moving the identity; the other tests' inserts take the next one.)
+            bd.Sql("SELECT setval(pg_get_serial_sequence('gestores', 'geid'), (SELECT MAX(geid) FROM gestores))");
             var nodo = bd.Valor("SELECT IDNODEFW3940 FROM GESTORES WHERE GEID = " + geid);
             Assert.IsType<int>(nodo);
             // The user owns that node with the role, so it is among the nodes the session offers; working in it (as choosing it
@@ -294,6 +296,8 @@ namespace GalleTra.Tests
                 SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
                 Assert.Equal("AY-E7", Control<TextBoxEx>(ficha, "tbNumAyuda").Text);
             }
+            // (Its key is the next number, which the other tests' fixed keys may take.)
+            bd.Sql("DELETE FROM TREGIMENAYUDAS WHERE HELPNUMBER = 'AY-E7'");
         }
 
         [Fact]
