@@ -261,7 +261,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
             panelInfo.Location = new System.Drawing.Point(15, 5);
             MontarBotonesExtra();
             // Designers give Aceptar/Cancelar the form's coordinates; outside the footer that holds them they are placed again.
-            if (!btnAceptar.Parent.ClientRectangle.Contains(btnAceptar.Bounds))
+            if (btnAceptar.Parent?.ClientRectangle.Contains(btnAceptar.Bounds) == false)
                 InicializaAceptarCancelar();
         }
 
