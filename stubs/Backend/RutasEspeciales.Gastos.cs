@@ -291,7 +291,8 @@ namespace Backend
         /// <summary>
         /// gastos/asignargastos, body GastosAsignar: each pending accounting document (gastospendientes: id, eleginc, noeleginc,
         /// poteleginc) becomes an expense of the operation (its project, line, objective) in the given state, with the included
-        /// amounts; the document's included amounts grow by them and it is marked assigned (state 1) once its total is covered.
+        /// amounts; the document's included amounts grow by them, its pending ones (GAIMPELEG, GANOELEG_P, GAPOTELEG_P) shrink by
+        /// them, and it is marked assigned (state 1) once its total is covered, else partly assigned (2).
         /// A contract given is linked to each new expense.
         /// </summary>
         private Respuesta AsignarGastos(Peticion p, Destino d)
@@ -336,8 +337,9 @@ namespace Backend
                 var nuevo = Bd.Insertar(tg, gasto);
                 if (contrato != null && T("gasto_contratos") != null)
                     Bd.Ejecutar("INSERT INTO gasto_contratos (idgasto, idcontrato) VALUES (@p0, @p1)", nuevo["gaid"].ToString(), contrato);
-                Bd.Ejecutar("UPDATE gastosaux SET eleg_inc = COALESCE(eleg_inc, 0) + @p0, noeleg_inc = COALESCE(noeleg_inc, 0) + @p1 WHERE gaid = @p2", eleg, noeleg, id);
-                Bd.Ejecutar("UPDATE gastosaux SET gaestado = 1 WHERE gaid = @p0 AND ABS(COALESCE(eleg_inc, 0) + COALESCE(noeleg_inc, 0)) >= ABS(COALESCE(gaimptot, 0))", id);
+                Bd.Ejecutar("UPDATE gastosaux SET eleg_inc = COALESCE(eleg_inc, 0) + @p0, noeleg_inc = COALESCE(noeleg_inc, 0) + @p1, gapoteleg_i = COALESCE(gapoteleg_i, 0) + @p3, "
+                    + "gaimpeleg = COALESCE(gaimpeleg, 0) - @p0, ganoeleg_p = COALESCE(ganoeleg_p, 0) - @p1, gapoteleg_p = COALESCE(gapoteleg_p, 0) - @p3 WHERE gaid = @p2", eleg, noeleg, id, poteleg);
+                Bd.Ejecutar("UPDATE gastosaux SET gaestado = CASE WHEN ABS(COALESCE(eleg_inc, 0) + COALESCE(noeleg_inc, 0)) >= ABS(COALESCE(gaimptot, 0)) THEN 1 ELSE 2 END WHERE gaid = @p0", id);
             }
             return Json(errores);
         }

@@ -153,6 +153,45 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J14_AsignacionContable_UnaAsignacionParcialDejaElDocumentoParcialmenteAsignadoConLoPendiente()
+        {
+            // Two documents of the line, as the README enters them; an operation of the line.
+            bd.Sql("INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP) VALUES (7401, 'L7401', 'Linea contable', 1) ON CONFLICT DO NOTHING;"
+                + "INSERT INTO PROYECTOS (PRID, COD_OPERACION, PRNOMBRE, ESTADO, PRBAJA, PRTIPOELEMENTO, CP, PRMED, IDNODEFW3940) VALUES ('OP-7401', 'OP-7401', 'Operación contable', 1, 0, 401, 1, 7401, 1);"
+                + "INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAIMPELEG, GAESTADO, CP, GAMED) VALUES ('DC-7401', 'DC-7401', 12100, 12100, 0, 1, 7401), ('DC-7402', 'DC-7402', 500, 500, 0, 1, 7401)");
+            // Asignar on the first document: the assignment screen takes the grid's selection; the user picks the operation,
+            // includes 10.000 of its 12.100 and the screen saves it (its own save, past the choice of action type and objective).
+            using (var grid = new frmImpContabilidadGrid())
+            using (var mant = new frmAsignarContaMant(0, 7401))
+            {
+                SinMensajes(grid.Show);
+                grid.Grid.ClearSelection();
+                grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["GANUMERO"].Value) == "DC-7401").Selected = true;
+                Assert.True(mant.CargaSeleccion(grid.Grid.SelectedRows, true));
+                SinMensajes(mant.Show);
+                Control<usSelectorTabla>(mant, "usSelOperacion").ValorEx = "OP-7401";
+                var g = Control<DataGridViewEX>(mant, "dgvDocumentos");
+                g.CurrentCell = g.Rows[0].Cells["ELEG_INC"];
+                g.BeginEdit(false);
+                g.EditingControl.Text = "10000";
+                g.EndEdit();
+                SinMensajes(() => Assert.True((bool)Llamar(mant, "GuardarDatos")));
+            }
+            Assert.Equal(2, Convert.ToInt32(bd.Valor("SELECT GAESTADO FROM GASTOSAUX WHERE GAID = 'DC-7401'")));
+            Assert.Equal(10000m, Convert.ToDecimal(bd.Valor("SELECT GAIMPELEG FROM GASTOS WHERE AXGANUMERO = 'DC-7401' AND GAPROYECTO = 'OP-7401'")));
+            // Reopened, the document is offered again with what is still pending.
+            using (var grid = new frmImpContabilidadGrid())
+            using (var mant = new frmAsignarContaMant(0, 7401))
+            {
+                SinMensajes(grid.Show);
+                grid.Grid.ClearSelection();
+                grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["GANUMERO"].Value) == "DC-7401").Selected = true;
+                Assert.True(mant.CargaSeleccion(grid.Grid.SelectedRows, true));
+                Assert.Equal(2100m, Convert.ToDecimal(Control<DataGridViewEX>(mant, "dgvDocumentos").Rows[0].Cells["ELEG_PEND"].Value));
+            }
+        }
+
+        [Fact]
         public void J15_ImportacionContratos_ImportaElXmlYAsignaElContratoALaOperacion()
         {
             string codigo = "CT-" + Guid.NewGuid().ToString("N").Substring(0, 6), prid = "OPC-" + codigo;
