@@ -413,7 +413,7 @@ namespace GalleTra
             this.usSelOper.IdentNumerico = false;
             this.usSelOper.Name = "usSelOper";
             this.usSelOper.ReadOnly = false;
-            this.usSelOper.TablaCampo = "";
+            this.usSelOper.TablaCampo = "PRID";
             this.usSelOper.ToolTipInterno = "";
             this.usSelOper.ValorEx = resources.GetObject("usSelOper.ValorEx");
             this.usSelOper.Vertical = false;

@@ -229,8 +229,9 @@ namespace GalleTra.Tests
                 }
             }, mant =>
             {
-                typeof(frmImpContratosMant).GetField("Operacion", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(mant, new ProyectosRepository().CargarbyID(prid));
-                Pulsar(mant, "btnAceptar_Click");
+                Control<usSelectorTabla>(mant, "usSelOper").ValorEx = prid;
+                Assert.True(Control<ButtonEx>(mant, "btnAceptar").Enabled);
+                Control<ButtonEx>(mant, "btnAceptar").PerformClick();
             });
             Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM CONTRATOS C JOIN CONTRATOS_OPER CO ON CO.IDCONT = C.IDCONT AND CO.IDOPER = '" + prid
                 + "' WHERE C.IDCONTRATOAUX = '" + idAux + "' AND C.COD_CONTRATO = '" + codigo + "' AND C.IDGES = 7301 AND C.IMPADJ_CI = 1210.5")));
