@@ -413,6 +413,7 @@ namespace GalleTra {
 			// Log
 			// 
 			resources.ApplyResources(this.Log, "Log");
+			this.Log.Multiline = true;
 			this.Log.Name = "Log";
 			// 
 			// btnEmpezar

@@ -65,6 +65,7 @@ namespace GalleTra {
                 if (_soloModifica) {
                     Text = REuropa2020.Instance.GetString("ImportacionExcel_TitSel");
                     chkEstado.Visible = false;
+                    TipoImportacion.ValorEx = (int)TipoImportacionExcel.ModificarInformacionExistente;
                 }
                 // A nonzero global manager fixes the selection and hides the picker, so every
                 // import from this session uses that manager.

@@ -261,7 +261,8 @@ namespace GalleTra.Tests
                 {
                     form.Show();
                     Application.DoEvents();
-                    Control<ComboBoxEx>(form, "TipoImportacion").SelectedIndex = modificar ? 1 : 0;
+                    // "Modificar gestores" opens with the modification chosen, "Importar gestores" with new information.
+                    Assert.Equal(modificar ? 1 : 0, Control<ComboBoxEx>(form, "TipoImportacion").SelectedIndex);
                     Control<uscGestorPrograma>(form, "uscGestorPrograma1").Gestor = 7301;
                     typeof(frmImportarExcelGestores).GetField("RutaExcelFile", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, ruta);
                     Pulsar(form, "btnImportar_Click");
@@ -278,6 +279,8 @@ namespace GalleTra.Tests
 
             Assert.Empty(ImportarHoja(HojaDeCarga(new[] { prid, "Alta desde Excel" }), false));
             Assert.Equal("7301|1|1|Alta desde Excel", bd.Valor("SELECT PRGES || '|' || CP || '|' || ESTADO || '|' || PRNOMBRE FROM PROYECTOS WHERE PRID = '" + prid + "'"));
+            // The same code imported again as new is reported by its code.
+            Assert.Contains(prid, Assert.Single(ImportarHoja(HojaDeCarga(new[] { prid, "Otra vez" }), false)));
 
             // Update: the manager's row changes; a row it does not have is reported and changes nothing.
             var errores = ImportarHoja(HojaDeCarga(new[] { prid, "Cambiado" }, new[] { prid + "-NO", "Otra" }), true);
