@@ -759,7 +759,8 @@ namespace GalleTra.Tests
             {
                 EnDialogo<frmUsuariosAsignNodo>(() => Pulsar(mant, "btnAnyadirFila_Click"), asigna =>
                 {
-                    Control<ComboBoxEx>(asigna, "cboRol").ValorEx = "Administrador";
+                    var rol = Control<ComboBoxEx>(asigna, "cboRol");
+                    rol.SelectedIndex = rol.FindStringExact("Administrador");
                     Control<ComboBoxEx>(asigna, "cboNodos").SelectedIndex = 0;
                     PulsarAceptar(asigna);
                 });
@@ -778,6 +779,61 @@ namespace GalleTra.Tests
                 Assert.DoesNotContain("lromero", Columna(grid, "code"));
             }
             Assert.Equal("0|0", bd.Valor("SELECT (SELECT COUNT(*) FROM TUSUARIOS WHERE TULOGIN = 'lromero') || '|' || (SELECT COUNT(*) FROM EMPLOYEE WHERE CAST(ID AS VARCHAR) = '" + idEmpleado + "')"));
+        }
+
+        [Fact]
+        public void J5_Programas_LosUsuariosDelNodoAnyadenUsuarioConRolYCancelarNoDejaFila()
+        {
+            bd.Sql("INSERT INTO EMPLOYEE (ID, CODE, NAME, SURNAME1, STATUS) VALUES (8501, 'NODOUSR', 'Usuario del nodo', 'Prueba', 'A');"
+                + "INSERT INTO TUSUARIOS (TUID, TULOGIN, TUNOMBRE, CP, IDEMPLOYEEFW3940) VALUES (8501, 'NODOUSR', 'Usuario del nodo', 1, '8501')");
+            using (var nodo = new frmUsuariosNodo(nombreFrmPadre.frmProgramasCrear, 1))
+            {
+                Abrir(nodo);
+                var filas = Control<DataGridView>(nodo, "dgvUsuarios");
+                int antes = filas.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
+                // Añadir fila and the user's steps on the dialog; the dialog is cancelled if the steps leave it open. Returns the texts shown.
+                Func<Action<frmUsuariosAsignNodo>, List<string>> anyadir = pasosDialogo =>
+                {
+                    using (var pasos = new System.Windows.Forms.Timer { Interval = 200 })
+                    {
+                        pasos.Tick += (o, e) =>
+                        {
+                            var asigna = Application.OpenForms.OfType<frmUsuariosAsignNodo>().FirstOrDefault(f => f.Visible);
+                            if (asigna == null) return;
+                            pasos.Stop();
+                            try { pasosDialogo(asigna); }
+                            finally { if (asigna.Visible) Control<Button>(asigna, "btnCancelar").PerformClick(); }
+                        };
+                        pasos.Start();
+                        return Mensajes(() => Pulsar(nodo, "btnAnyadirFila_Click"), true);
+                    }
+                };
+                // The user picked in the users' grid and a role, Aceptar: a new row with their names.
+                Assert.Empty(anyadir(asigna =>
+                {
+                    EnDialogo<frmUsuariosGrid>(() => Llamar(asigna, "usSelector_BuscarClicked", asigna, EventArgs.Empty), usuarios =>
+                    {
+                        var fila = usuarios.Grid.Rows[Array.IndexOf(Columna(usuarios, "code"), "NODOUSR")];
+                        usuarios.Grid.CurrentCell = fila.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                        fila.Selected = true;
+                        Pulsar(usuarios, "btnSeleccionar_Click");
+                    });
+                    var rol = Control<ComboBoxEx>(asigna, "cboRol");
+                    rol.SelectedIndex = rol.FindStringExact("Administrador");
+                    Pulsar(asigna, "btnAceptar_Click");
+                }));
+                var nueva = filas.Rows.Cast<DataGridViewRow>().Last(r => !r.IsNewRow);
+                Assert.Equal("8501|Administrador", nueva.Cells["fkEmployee_id"].Value + "|" + nueva.Cells["fkProfile_description"].Value);
+                // Aceptar refused (no user, no role), then Cancelar: no row is added.
+                Assert.Single(anyadir(asigna =>
+                {
+                    Pulsar(asigna, "btnAceptar_Click");
+                    Control<Button>(asigna, "btnCancelar").PerformClick();
+                }));
+                Assert.Equal(antes + 1, filas.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                PulsarAceptar(nodo);
+            }
+            Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM EMPLOYEEPROFILE WHERE FKEMPLOYEE = 8501 AND FKPROFILE = 1 AND FKNODE = 1")));
         }
     }
 }
