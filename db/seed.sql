@@ -236,14 +236,167 @@ INSERT INTO TPERMISOS (IDROL, IDTIPO, CONSULTA, EDICION, BORRADO, EJECUCION)
     SELECT 1, PROCESSNUMBER, 1, 1, 1, 1 FROM SECURITYUNIT;
 
 -- Reference tables whose screens show existing rows only (J11): communities and provinces, the programme's region,
--- an answer type and an entity profile.
+-- the answer types the question form reads by number (1 text, 2 date, 3 numeric, 4 yes/no) and an entity profile.
 INSERT INTO COMMUNITY (ID, NAME, ISO31662, NUTS1CODE, NUTS2CODE, INECODE) VALUES (12, 'Galicia', 'ES-GA', 'ES1', 'ES11', '12');
 INSERT INTO PROVINCE (ID, NAME, ISO31662, NUTS3CODE, INECODE, NOMBRECA) VALUES (15, 'A Coruña', 'ES-C', 'ES111', '15', 'Galicia');
 INSERT INTO TREGIONES (ID, NOMBRE, NUT2, COD_FONDOS, COFINANCIACION, ABREV, CP, NOMBRECA) VALUES (1, 'Galicia', 'ES11', 1, 80, 'GAL', 1, 'Galicia');
-INSERT INTO TTIPORESPUESTA (IDGRUPO, NOMBRE, DETALLE, ACTIVO) VALUES (4, 'Sí / No', 'N', 1);
+INSERT INTO TTIPORESPUESTA (IDGRUPO, NOMBRE, DETALLE, ACTIVO) VALUES (1, 'Texto', 'N', 1), (2, 'Fecha', 'N', 1), (3, 'Numérico', 'N', 1), (4, 'Sí/No', 'N', 1);
 INSERT INTO PERFILENTIDAD (PERFE_ID, PERFE_COD, DESCRIPCION, ACTIVO, DE_SISTEMA) VALUES (1, 1, 'Beneficiario', TRUE, TRUE);
 INSERT INTO TIPONOTIFICACION (IDTIPO, NOMTIPO, FIJO, ACTIVO) VALUES (1, 'Prioridad', 1, 1);
 INSERT INTO TIPONOTIFICACION_DETALLE (IDDETALLE, NOMDETALLE, IDTIPO, ACTIVO, ORDEN) VALUES (1, 'Alta', 1, 1, 1);
+
+-- The workflow states that elements move through after edition (the states grid edits them but neither adds nor deletes),
+-- each linked to its framework state and that one to the state before it; the transition map says which kinds use which.
+INSERT INTO STATE (ID, FKPREVIOUSSTATE, NAME, APPTYPE) VALUES (2, 1, 'Revisado', 1), (3, 2, 'Validado', 1);
+INSERT INTO TESTADOS (ID, NOMBRE) VALUES (2, 'Revisado'), (3, 'Validado');
+INSERT INTO TESTADOS_I (ID, IDIOMA, NOMBRE) VALUES (2, 1, 'Revisado'), (3, 1, 'Validado');
+INSERT INTO TESTADOS_PROG (ID, CP, IDIOMA, NOMBRE, ACTIVO, IDSTATEFW3940) VALUES (2, 1, 1, 'Revisado', 1, 2), (3, 1, 1, 'Validado', 1, 3);
+INSERT INTO TESTADOS_PROG_I (ID, CP, IDIOMA, NOMBRE) VALUES (2, 1, 1, 'Revisado'), (3, 1, 1, 'Validado');
+
+-- The element kinds of the code's TipoInformacion enum, and the screens that offer each (BuscarPorFuncionalidad):
+-- 1 check-list locations, 2 document locations, 3 rows of the transition map, 4 validation data types.
+INSERT INTO TIPOINFORMACION (ID, NOMBRE, ACTIVO, ORDEN) VALUES
+    (401, 'Operaciones', TRUE, 1),
+    (402, 'Contratos', TRUE, 2),
+    (403, 'Gastos', TRUE, 3),
+    (404, 'Listas de comprobación', TRUE, 4),
+    (405, 'Detalle de indicadores', TRUE, 5),
+    (406, 'Verificaciones', TRUE, 6),
+    (407, 'Verificaciones: operaciones relacionadas', TRUE, 7),
+    (408, 'Verificaciones: gastos relacionados', TRUE, 8),
+    (409, 'Controles', TRUE, 9),
+    (410, 'Controles: operaciones relacionadas', TRUE, 10),
+    (411, 'Controles: gastos relacionados', TRUE, 11),
+    (412, 'Terceros', TRUE, 12),
+    (413, 'Declaración de gastos', TRUE, 13),
+    (414, 'Certificación', TRUE, 14),
+    (415, 'Programa operativo', TRUE, 15),
+    (416, 'Informe anual', TRUE, 16),
+    (417, 'Convocatorias de regímenes de ayuda', TRUE, 17),
+    (418, 'Justificación de subvenciones', TRUE, 18),
+    (419, 'Irregularidades', TRUE, 19),
+    (420, 'Información de configuración', TRUE, 20),
+    (421, 'Documentación adjunta', TRUE, 21),
+    (422, 'Previsión de indicadores', TRUE, 22),
+    (423, 'Definición de indicadores', TRUE, 23),
+    (424, 'Proyectos', TRUE, 24),
+    (425, 'Criterios de selección', TRUE, 25),
+    (426, 'Criterios de priorización', TRUE, 26),
+    (427, 'Organismos', TRUE, 27),
+    (428, 'Universos', TRUE, 28),
+    (429, 'Comunicado de indicadores', TRUE, 29),
+    (430, 'Bases de convocatorias de ayuda', TRUE, 30),
+    (431, 'Selección de operaciones', TRUE, 31),
+    (432, 'Convocatorias de actuación', TRUE, 32),
+    (433, 'Gestores', TRUE, 33),
+    (434, 'Verificaciones: proyectos relacionados', TRUE, 34),
+    (435, 'Controles: proyectos relacionados', TRUE, 35),
+    (436, 'Declaración: operaciones relacionadas', TRUE, 36),
+    (437, 'Instrumentos financieros', TRUE, 37),
+    (438, 'Convenios', TRUE, 38),
+    (439, 'Documentación del menú', TRUE, 39),
+    (450, 'Personal', TRUE, 40),
+    (451, 'Gastos de personal', TRUE, 41),
+    (452, 'Fichero de ingresos', TRUE, 42),
+    (453, 'Gastos de dietas y viajes', TRUE, 43),
+    (454, 'Actuaciones', TRUE, 44),
+    (455, 'Subproyectos', TRUE, 45),
+    (456, 'Actuaciones MRR', TRUE, 46),
+    (457, 'Autoevaluación', TRUE, 47),
+    (458, 'Contratistas', TRUE, 48),
+    (459, 'Subcontratistas', TRUE, 49),
+    (463, 'Regímenes de ayudas', TRUE, 50),
+    (464, 'Beneficiarios', TRUE, 51),
+    (468, 'Progreso', TRUE, 52),
+    (469, 'Coste económico', TRUE, 53),
+    (470, 'Informe de seguimiento', TRUE, 54),
+    (498, 'Subproyectos y actuaciones', TRUE, 55),
+    (499, 'Proyectos y subproyectos', TRUE, 56),
+    (500, 'Proyectos, subproyectos y actuaciones', TRUE, 57);
+INSERT INTO TIPOINFORMACION_FUNCIONALIDAD (IDTIPOINFORMACION, TIPOFUNCIONALIDAD) VALUES
+    (401, 1), (402, 1), (403, 1), (412, 1), (414, 1), (422, 1), (423, 1), (424, 1),
+    (425, 1), (426, 1), (433, 1), (438, 1), (454, 1), (463, 1), (401, 2), (402, 2),
+    (403, 2), (404, 2), (412, 2), (414, 2), (422, 2), (423, 2), (424, 2), (433, 2),
+    (438, 2), (439, 2), (457, 2), (463, 2), (401, 3), (402, 3), (403, 3), (404, 3),
+    (422, 3), (424, 3), (463, 3), (401, 4), (402, 4), (403, 4), (404, 4), (407, 4),
+    (408, 4), (410, 4), (411, 4), (422, 4), (424, 4), (425, 4), (426, 4), (434, 4),
+    (435, 4), (456, 4), (463, 4);
+-- A check-list's location is read back as the dictionary entry of its kind (Lista.ubicacion).
+INSERT INTO TDICCIONARIO (ID, IDTIPO, CLAVE, DESCRIPCION, ACTIVO) VALUES
+    (401, 0, 'Operaciones', 'Operaciones', 1),
+    (402, 0, 'Contratos', 'Contratos', 1),
+    (403, 0, 'Gastos', 'Gastos', 1),
+    (412, 0, 'Terceros', 'Terceros', 1),
+    (414, 0, 'Certificación', 'Certificación', 1),
+    (422, 0, 'Previsión de indicadores', 'Previsión de indicadores', 1),
+    (423, 0, 'Definición de indicadores', 'Definición de indicadores', 1),
+    (424, 0, 'Proyectos', 'Proyectos', 1),
+    (425, 0, 'Criterios de selección', 'Criterios de selección', 1),
+    (426, 0, 'Criterios de priorización', 'Criterios de priorización', 1),
+    (433, 0, 'Gestores', 'Gestores', 1),
+    (438, 0, 'Convenios', 'Convenios', 1),
+    (454, 0, 'Actuaciones', 'Actuaciones', 1),
+    (463, 0, 'Regímenes de ayudas', 'Regímenes de ayudas', 1);
+
+-- Dictionary types that the forms read by number (Tipos.TDiccionario) and no Tablas item maintains: structure levels (74, CODIGON
+-- is the level), security scheme (75) and action (76) of a programme, its settings' characters (77 report format, 78 review as
+-- eTipoUsaRevisado, 79 sending state, 80 digital signature), node users' actions (81), indicator combos (67-71), third parties'
+-- role, personality (Tipos.Personalidad) and company type (82-84), transfer origin/destination (12) and the subsidy types
+-- (28, ids of TipoAyudas, CODIGOT as Tipos.eTipoSubvencion).
+INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGON, CODIGOT, CLAVE, DESCRIPCION, ACTIVO) VALUES
+    (1, 74, 1, NULL, 'Objetivo político', 'Objetivo político', 1),
+    (2, 74, 2, NULL, 'Objetivo específico', 'Objetivo específico', 1),
+    (3, 74, 3, NULL, 'Prioridad', 'Prioridad', 1),
+    (4, 75, 1, NULL, 'Jerárquico', 'Jerárquico', 1),
+    (5, 75, 2, NULL, 'Por nodo', 'Por nodo', 1),
+    (6, 76, 1, NULL, 'Ver', 'Ver', 1),
+    (7, 76, 2, NULL, 'Editar', 'Editar', 1),
+    (8, 77, 1, NULL, 'Word', 'Word', 1),
+    (9, 77, 2, NULL, 'PDF', 'PDF', 1),
+    (10, 78, 0, NULL, 'No usa', 'No usa', 1),
+    (11, 78, 1, NULL, 'Dos estados', 'Dos estados', 1),
+    (12, 78, 2, NULL, 'Tres estados', 'Tres estados', 1),
+    (13, 79, 0, NULL, 'No', 'No', 1),
+    (14, 79, 1, NULL, 'Sí', 'Sí', 1),
+    (15, 80, 0, NULL, 'No', 'No', 1),
+    (16, 80, 1, NULL, 'Sí', 'Sí', 1),
+    (17, 81, 1, NULL, 'Editar', 'Editar', 1),
+    (18, 81, 2, NULL, 'Consultar', 'Consultar', 1),
+    (19, 67, 1, NULL, 'Productividad', 'Productividad', 1),
+    (20, 67, 2, NULL, 'Resultado', 'Resultado', 1),
+    (21, 68, 1, NULL, 'Operación', 'Operación', 1),
+    (22, 68, 2, NULL, 'Proyecto', 'Proyecto', 1),
+    (23, 69, 1, NULL, 'Común', 'Común', 1),
+    (24, 69, 2, NULL, 'Específico', 'Específico', 1),
+    (25, 70, 1, NULL, 'Suma', 'Suma', 1),
+    (26, 70, 2, NULL, 'Máximo', 'Máximo', 1),
+    (27, 71, 0, NULL, 'No', 'No', 1),
+    (28, 71, 1, NULL, 'Por sexo', 'Por sexo', 1),
+    (29, 82, 1, NULL, 'Contratista', 'Contratista', 1),
+    (30, 82, 2, NULL, 'Subcontratista', 'Subcontratista', 1),
+    (31, 82, 3, NULL, 'Beneficiario', 'Beneficiario', 1),
+    (32, 83, 1, NULL, 'Física', 'Física', 1),
+    (33, 83, 2, NULL, 'Jurídica', 'Jurídica', 1),
+    (34, 84, 1, NULL, 'Microempresa', 'Microempresa', 1),
+    (35, 84, 2, NULL, 'Pequeña', 'Pequeña', 1),
+    (36, 84, 3, NULL, 'Mediana', 'Mediana', 1),
+    (37, 84, 4, NULL, 'Grande', 'Grande', 1),
+    (38, 12, 1, NULL, 'Procedencia', 'Procedencia', 1),
+    (39, 12, 2, NULL, 'Destino', 'Destino', 1),
+    (850, 28, NULL, '1', 'Régimen de mínimis', 'Régimen de mínimis', 1),
+    (851, 28, NULL, '2', 'Régimen de exención', 'Régimen de exención', 1),
+    (852, 28, NULL, '3', 'Ayudas con autorización de la Comisión Europea', 'Ayudas con autorización de la Comisión Europea', 1),
+    (853, 28, NULL, '0', 'Régimen de ayudas', 'Régimen de ayudas', 1),
+    (854, 28, NULL, NULL, 'Convenio', 'Convenio', 1),
+    (855, 28, NULL, '4', 'Ayudas a organismos de investigación', 'Ayudas a organismos de investigación', 1);
+
+-- Types that Tablas items keep but that a job's first record cannot do without: a contract's type (24) and award procedure (25),
+-- an expense's nature (52) and an indicator's type (TINDICADORES, per programme).
+INSERT INTO TDICCIONARIO (ID, IDTIPO, CLAVE, DESCRIPCION, ACTIVO) VALUES
+    (40, 24, 'Obras', 'Obras', 1), (41, 24, 'Suministros', 'Suministros', 1), (42, 24, 'Servicios', 'Servicios', 1),
+    (43, 25, 'Abierto', 'Abierto', 1), (44, 25, 'Restringido', 'Restringido', 1), (45, 25, 'Negociado', 'Negociado', 1),
+    (46, 52, 'Obras', 'Obras', 1), (47, 52, 'Equipamiento', 'Equipamiento', 1), (48, 52, 'Servicios', 'Servicios', 1);
+INSERT INTO TINDICADORES (TIID, TINOMBRE, CP) VALUES (1, 'Productividad', 1), (2, 'Resultado', 1);
 
 -- Keys assigned by the database continue after the seeded rows.
 DO $$

@@ -27,6 +27,13 @@ namespace Backend
                 return Json(new List<Errores>());
             };
             rutas["GET generico/proyectos/resumenGastos"] = ResumenGastosProyecto;
+            // proyectos/findOperacionesProyectos?cp[&gestor][&linea][&estado]&idnodefw3940 (frmOperacionesGrid, also as the selector of the
+            // expense and contract forms): the programme's operations of that manager, line, state and node, with the name the grid and
+            // the selectors read (PNOMBRE).
+            rutas["GET generico/proyectos/findOperacionesProyectos"] = (p, d) => Json(Lista<OperacionesGrid>(Bd.Consultar("SELECT p.*, p.prnombre AS pnombre FROM proyectos p "
+                + "WHERE p.cp = @p0 AND (@p1::int IS NULL OR p.prges = @p1) AND (@p2::int IS NULL OR p.prmed = @p2) AND (@p3::int IS NULL OR p.estado = @p3) "
+                + "AND (@p4::int IS NULL OR p.idnodefw3940 = @p4) ORDER BY p.cod_operacion, p.prid", Entero(p.Parametro("cp")), Entero(p.Parametro("gestor")),
+                Entero(p.Parametro("linea")), Entero(p.Parametro("estado")), Entero(p.Parametro("idnodefw3940"))), T("proyectos")));
             // proyectos/findByGaid/{gaid} (frmListaRespuestaMant): the expense's operation.
             rutas["GET generico/proyectos/findByGaid"] = (p, d) => Json(Lista<Proyectos>(Bd.Consultar("SELECT * FROM proyectos WHERE prid IN (SELECT gaproyecto FROM gastos WHERE gaid = @p0)",
                 d.Valores.ElementAtOrDefault(0)), T("proyectos")));
@@ -256,14 +263,16 @@ namespace Backend
 
         /// <summary>
         /// prindprev/indicadoresPorProyectoOperacion?idProyecto&amp;idProyecGastos&amp;mostrarYaAsignados (frmOperIndPrevMant): the
-        /// generic indicators of the action line (INDIC_MED) of the project, else of the operation; those that already have a
+        /// generic indicators of the action line (INDIC_MED) of the project, else of the operation, and those of the priority
+        /// (INDIC_MED.INTESTRUC) of an operation stored without a line (FEDER); those that already have a
         /// forecast for that operation and project are left out unless mostrarYaAsignados=true.
         /// </summary>
         private Respuesta IndicadoresDeOperacion(Peticion p, Destino d)
         {
             var proyecto = string.IsNullOrEmpty(p.Parametro("idProyecGastos")) ? null : p.Parametro("idProyecGastos");
             var filas = Bd.Consultar("SELECT DISTINCT ig.ingnid, ig.ingndescrip FROM indgenericos ig JOIN indic_med im ON im.ingnid = ig.ingnid "
-                + "WHERE COALESCE(im.meid, im.incmed) = COALESCE((SELECT idmedida FROM proyec_gastos WHERE id = @p1), (SELECT prmed FROM proyectos WHERE prid = @p0)) "
+                + "WHERE (COALESCE(im.meid, im.incmed) = COALESCE((SELECT idmedida FROM proyec_gastos WHERE id = @p1), (SELECT prmed FROM proyectos WHERE prid = @p0)) "
+                + "OR im.intestruc = (SELECT idtestructura FROM proyectos WHERE prid = @p0 AND prmed IS NULL)) "
                 + "AND (@p2 OR NOT EXISTS (SELECT 1 FROM prindprev pp WHERE pp.pipidproy = @p0 AND pp.pipidind = ig.ingnid AND pp.pipidproygastos IS NOT DISTINCT FROM @p1::text)) ORDER BY ig.ingnid",
                 p.Parametro("idProyecto"), proyecto, string.Equals(p.Parametro("mostrarYaAsignados"), "true", StringComparison.OrdinalIgnoreCase));
             return Json(Lista<IndicadorMant>(filas, null));

@@ -133,7 +133,6 @@ namespace GalleTra.Tests
                 Assert.NotNull(grid.Grid.DataSource);
             }
             // Añadir, cambiar y borrar una regla de validación de operaciones.
-            bd.Sql("INSERT INTO TIPOINFORMACION (ID, NOMBRE, ACTIVO, ORDEN) VALUES (8401, 'Operaciones', TRUE, 1)");
             using (var mant = new frmTipoValidacionMant(0, false))
             {
                 Abrir(mant);
@@ -167,7 +166,7 @@ namespace GalleTra.Tests
             }
             Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TVALIDACIONES WHERE IDVALID = " + id)));
             // Before a kind is chosen the list and the document to validate are not asked for; a list rule keeps the list chosen.
-            bd.Sql("INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION) VALUES (8402, 1, 'Lista a comprobar', 1, 1, 1, 1, 0, 8401)");
+            bd.Sql("INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION) VALUES (8402, 1, 'Lista a comprobar', 1, 1, 1, 1, 0, 401)");
             using (var mant = new frmTipoValidacionMant(0, false))
             {
                 Abrir(mant);
@@ -530,7 +529,7 @@ namespace GalleTra.Tests
                 Control<TextBoxEx>(pregunta, "txtOrden").Text = "1";
                 Control<TextBoxEx>(pregunta, "txtNumPreg").Text = "1";
                 Control<TextBoxEx>(pregunta, "txtTexto").Text = "¿Se ha publicado la convocatoria?";
-                SinMensajes(() => Control<ComboBoxEx>(pregunta, "cboTipo").SelectedIndex = 0);
+                SinMensajes(() => Control<ComboBoxEx>(pregunta, "cboTipo").ValorEx = "4");
                 PulsarAceptar(pregunta);
             }
             Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM LISTADET WHERE IDLISTA = 8701 AND TEXTO = '¿Se ha publicado la convocatoria?'")));
@@ -583,7 +582,7 @@ namespace GalleTra.Tests
         /// Opens the table from frmMain's menu handler (modal, as the user opens it), runs the user's steps on the
         /// grid and closes it. A message the handler itself puts up while no step runs fails the test.
         /// </summary>
-        private static void PorElMenu(string manejador, Action<DataGridViewEX> pasos)
+        internal static void PorElMenu(string manejador, Action<DataGridViewEX> pasos)
         {
             Exception fallo = null;
             using (var principal = new frmMain())
@@ -614,7 +613,7 @@ namespace GalleTra.Tests
         /// The user types in cells of a row (the cell's editing box), one after another, and then leaves the row
         /// for another (the form saves the row it leaves).
         /// </summary>
-        private static void Escribir(DataGridView g, int fila, int salirA, params string[] columnasYTextos)
+        internal static void Escribir(DataGridView g, int fila, int salirA, params string[] columnasYTextos)
         {
             SinMensajes(() =>
             {
@@ -629,7 +628,7 @@ namespace GalleTra.Tests
         }
 
         /// <summary>The user selects the row, presses Delete and answers yes; returns the texts shown.</summary>
-        private static List<string> Borrar(DataGridView g, int fila)
+        internal static List<string> Borrar(DataGridView g, int fila)
         {
             var mensajes = new List<string>();
             using (var vigia = new System.Windows.Forms.Timer { Interval = 200 })

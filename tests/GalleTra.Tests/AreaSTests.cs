@@ -9,6 +9,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Backend;
 using GalleTra;
+using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Models;
 using Xunit;
@@ -38,6 +39,7 @@ namespace GalleTra.Tests
             // "usuario y contraseña".
             VarGlobal.nGUsuario = 0;
             VarGlobal.nGPrograma = 0;
+            VarGlobal.programa = null;
 
             DialogResult resultado = DialogResult.None;
             Exception fallo = null;
@@ -67,6 +69,8 @@ namespace GalleTra.Tests
             Assert.Equal("admin-kc-sub", VarGlobal.valoresKeyCloack.KCUserID);
             Assert.Equal(1, VarGlobal.nGUsuario);
             Assert.Equal(1, VarGlobal.nGPrograma);
+            // The session's programme, which the forms read (Terceros > Añadir: programa.mostrarIBAN).
+            Assert.Equal(1, VarGlobal.programa?.cp);
             Assert.NotNull(VarGlobal.EmployeeFrw3940);
         }
 
@@ -83,12 +87,77 @@ namespace GalleTra.Tests
                 var menu = (MenuStrip)principal.Controls.Find("mnuMain", true)[0];
                 Assert.Contains(menu.Items.Cast<ToolStripItem>(), i => i.Name == "mnuUtilidades" && i.Available);
 
+                // The status bar names the session's programme, role and node (the seeded ones).
+                var barra = (StatusStrip)principal.Controls.Find("stbBarraEstado", true)[0];
+                Assert.Equal(new[] { "Programa FEDER", "Administrador", "Programa FEDER" },
+                    new[] { "stllblPrograma", "stllblRol", "stllblGestor" }.Select(n => barra.Items[n].Text));
+
                 // Utilidades > Log opens the log window (closed here as soon as it shows).
                 var log = (ToolStripMenuItem)typeof(frmMain).GetField("mnuUtiLog", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(principal);
                 Form abierta = null;
                 principal.BeginInvoke(new MethodInvoker(() => { abierta = Application.OpenForms.OfType<frmLog>().FirstOrDefault(); abierta?.Close(); }));
                 log.PerformClick();
                 Assert.IsType<frmLog>(abierta);
+
+                // S3: the user card's Salir lies inside the card (where the user can click it), asks and closes the window.
+                var tarjeta = (MenuDatosUsuario)principal.Controls.Find("menuDatosUsuario1", true)[0];
+                var salir = tarjeta.Controls.Find("_btnSalir", true)[0];
+                Assert.True(tarjeta.ClientRectangle.Contains(salir.Bounds), "Salir at " + salir.Bounds + " outside the card " + tarjeta.ClientRectangle);
+                var preguntas = Pantallas.Mensajes(((Button)salir).PerformClick, siAPreguntas: true);
+                Assert.Empty(preguntas);
+                Assert.True(principal.IsDisposed || !principal.Visible, "the main window is still open");
+            }
+        }
+
+        [Fact]
+        public void Usuarios_ElUsuarioCreadoYEditadoEnLaPantallaEntraYEsDestinatarioDeAvisos()
+        {
+            bd.IniciarSesion();
+            try
+            {
+                // Configuración > Administración > Usuarios > Añadir: the user's data and a role on the programme's node (the
+                // row Añadir fila leaves), Aceptar; then Modificar on the same user, a phone typed, Aceptar.
+                int tuid;
+                using (var mant = new frmUsuariosMant(0, VarGlobal.nGPrograma))
+                {
+                    Pantallas.SinMensajes(mant.Show);
+                    Pantallas.Control<TextBoxEx>(mant, "txtLogin").Text = "LROMERO";
+                    Pantallas.Control<TextBoxEx>(mant, "txtNombre").Text = "Lucía";
+                    Pantallas.Control<TextBoxEx>(mant, "txtApellido1").Text = "Romero";
+                    Pantallas.Control<TextBoxEx>(mant, "txtEmail").Text = "lromero@example.org";
+                    var roles = (System.Data.DataTable)Pantallas.Control<DataGridView>(mant, "dgvRolesNodo").DataSource;
+                    var fila = roles.NewRow();
+                    fila["fkNode_id"] = "1"; fila["fkNode_name"] = "Programa FEDER"; fila["fkProfile_id"] = "1"; fila["fkProfile_description"] = "Administrador"; fila["owner"] = false; fila["id"] = "";
+                    roles.Rows.Add(fila);
+                    Pantallas.SinMensajes(() => Pantallas.Pulsar(mant, "btnAceptar_Click"));
+                    tuid = mant.IdUs;
+                }
+                using (var mant = new frmUsuariosMant(tuid, VarGlobal.nGPrograma))
+                {
+                    Pantallas.SinMensajes(mant.Show);
+                    Pantallas.Control<TextBoxEx>(mant, "txtPhone").Text = "942000000";
+                    Pantallas.SinMensajes(() => Pantallas.Pulsar(mant, "btnAceptar_Click"));
+                }
+
+                // Utilidades > Notificaciones > Destinatarios > Usuario: the user is offered.
+                using (var seleccion = new frmNotificacionesSeleccion(SYRIVO.TELVANOR.Plataforma.TipoNotificacionSeleccion.Usuarios, ""))
+                {
+                    Pantallas.SinMensajes(seleccion.Show);
+                    Assert.Contains(Pantallas.Control<DataGridView>(seleccion, "dgvUsuarios").Rows.Cast<DataGridViewRow>(),
+                        r => Convert.ToString(r.Cells["TUID"].Value) == tuid.ToString() && Convert.ToString(r.Cells["TUNOMBRE"].Value) == "Lucía Romero");
+                }
+
+                // Its sign-in, as frmAccesoWeb and frmAccesoKC run it once the sign-in server answers with its subject.
+                Assert.Equal(1, UsuariosHelper.ValidaUsuario("lromero"));
+                object resultado = null;
+                using (var acceso = new frmAccesoKC())
+                    Pantallas.SinMensajes(() => resultado = Pantallas.Llamar(acceso, "ValidaUserApli", VarGlobal.valoresKeyCloack.KCUserName));
+                Assert.Equal(DialogResult.OK, resultado);
+                Assert.Equal(new[] { tuid, 1, 1, 1, 0 }, new[] { VarGlobal.nGUsuario, VarGlobal.nGPrograma, VarGlobal.nGRol, VarGlobal.programa.cp, VarGlobal.nGGestor });
+            }
+            finally
+            {
+                bd.IniciarSesion();
             }
         }
 

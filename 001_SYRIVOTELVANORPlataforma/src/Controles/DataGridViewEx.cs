@@ -107,6 +107,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		private static readonly bool EsMono = Type.GetType("Mono.Runtime") != null;
 		private int _moviendo;
 		private bool _mismaFila;
+		private bool _dejandoFila;
 		private DataRowView _filaNueva;
 
 		private bool _noBloquear;
@@ -781,10 +782,17 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		{
 			bool mismaFila = _mismaFila;
 			DataRowView sinTocar = null;
+			if (EsMono && DataSource != null && _moviendo == 0 && rowIndex != CurrentCellAddress.Y && _filaNueva != null && rowIndex == NewRowIndex)
+				return true;
+			// Mono acaba la edición antes de dejar la fila; en Windows RowLeave llega con la celda aún en edición.
+			bool dejaEditando = EsMono && !_dejandoFila && rowIndex != CurrentCellAddress.Y && CurrentCellAddress.Y >= 0 && IsCurrentCellInEditMode;
+			if (dejaEditando)
+			{
+				_dejandoFila = true;
+				base.OnRowLeave(new DataGridViewCellEventArgs(CurrentCellAddress.X, CurrentCellAddress.Y));
+			}
 			if (EsMono && DataSource != null && _moviendo == 0 && rowIndex != CurrentCellAddress.Y)
 			{
-				if (_filaNueva != null && rowIndex == NewRowIndex)
-					return true;
 				sinTocar = _filaNueva;
 				_filaNueva = null;
 				// Se deja antes la fila: guardarla puede rehacer las filas, y Mono entraría después en
@@ -805,6 +813,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			{
 				_moviendo--;
 				_mismaFila = mismaFila;
+				if (dejaEditando)
+					_dejandoFila = false;
 				if (sinTocar != null && sinTocar.IsNew)
 					sinTocar.CancelEdit();
 				else if (sinTocar != null && sinTocar.Row.RowState == DataRowState.Added)
@@ -819,8 +829,9 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 				base.OnUserAddedRow(e);
 				return;
 			}
-			// Sólo al entrar el usuario, no en los cambios de fila que provocan los de la lista.
-			if (_moviendo > 1)
+			// Sólo al entrar el usuario, no en los cambios de fila que provocan los de la lista (ni
+			// los que provoca guardar o rechazar la fila que se deja).
+			if (_moviendo > 1 || _dejandoFila)
 				return;
 			CurrencyManager cm = (CurrencyManager)BindingContext[DataSource, DataMember];
 			cm.AddNew();
@@ -835,8 +846,47 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 
 		protected override void OnRowLeave(DataGridViewCellEventArgs e)
 		{
-			if (!_mismaFila)
+			if (!_mismaFila && !_dejandoFila)
 				base.OnRowLeave(e);
+		}
+
+		protected override DataGridViewRowCollection CreateRowsInstance()
+		{
+			return EsMono ? new FilasEX(this) : base.CreateRowsInstance();
+		}
+
+		/// <summary>
+		/// Como en Windows, quitar una fila de un grid enlazado quita su elemento de la lista (y la
+		/// fila actual pasa a otra que existe); Mono sólo quita la fila del grid, que sigue leyendo
+		/// la lista por posición y muestra el elemento quitado.
+		/// </summary>
+		private sealed class FilasEX : DataGridViewRowCollection
+		{
+			public FilasEX(DataGridView grid) : base(grid)
+			{
+			}
+
+			public override void Remove(DataGridViewRow dataGridViewRow)
+			{
+				DataGridView grid = DataGridView;
+				if (grid.DataSource != null && !dataGridViewRow.IsNewRow && dataGridViewRow.Index >= 0)
+					grid.BindingContext[grid.DataSource, grid.DataMember].RemoveAt(dataGridViewRow.Index);
+				else
+					base.Remove(dataGridViewRow);
+			}
+		}
+
+		/// <summary>
+		/// Como en Windows, cancelar fuera de la edición de una celda quita también el elemento nuevo
+		/// que se estaba añadiendo en la fila actual; Mono sólo cancela la celda.
+		/// </summary>
+		public new bool CancelEdit()
+		{
+			bool cancelada = base.CancelEdit();
+			DataRowView fila = CurrentRow != null ? CurrentRow.DataBoundItem as DataRowView : null;
+			if (EsMono && fila != null && fila.IsNew)
+				fila.CancelEdit();
+			return cancelada;
 		}
 
 		/// <summary>

@@ -1,0 +1,152 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GalleTra;
+using SYRIVO.TELVANOR.Plataforma.Controles;
+using Xunit;
+using static GalleTra.Tests.AreaATests;
+using static GalleTra.Tests.Pantallas;
+
+namespace GalleTra.Tests
+{
+    /// <summary>
+    /// The program's grids (DataGridViewEX and its columns) as the user types in them under Mono: check-box and
+    /// combo columns, rows after a delete, rows left without changes. Through the Tablas editors as frmMain opens them.
+    /// </summary>
+    [Collection("BaseDatos")]
+    public class RejillasTests
+    {
+        private readonly BaseDatosFixture bd;
+
+        public RejillasTests(BaseDatosFixture fixture)
+        {
+            bd = fixture;
+            fixture.IniciarSesion();
+        }
+
+        /// <summary>The user clicks the cell's box (the grid's content click).</summary>
+        private static void Marcar(DataGridView g, int fila, string columna)
+        {
+            g.CurrentCell = g.Rows[fila].Cells[columna];
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new DataGridViewCellEventArgs(g.CurrentCell.ColumnIndex, fila) });
+        }
+
+        [Fact]
+        public void Casillas_UnActivoGuardadoSeVeMarcadoYAlMarcarloSeGuardaSuValor()
+        {
+            // Tablas > Otras tablas > Tipos de respuesta: the seeded type is stored with ACTIVO 1.
+            PorElMenu("mnuTabTiposRespuesta_Click", g =>
+            {
+                Assert.Equal(true, g.Rows[0].Cells["ACTIVO"].FormattedValue);
+                int fila = g.NewRowIndex;
+                SinMensajes(() =>
+                {
+                    g.CurrentCell = g.Rows[fila].Cells["NOMBRE"];
+                    g.BeginEdit(false);
+                    g.EditingControl.Text = "Valoracion";
+                    Marcar(g, fila, "ACTIVO");
+                    g.CurrentCell = g.Rows[0].Cells["NOMBRE"];
+                });
+                Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TTIPORESPUESTA WHERE NOMBRE = 'Valoracion' AND ACTIVO = 1")));
+                Assert.Equal(true, g.Rows[fila].Cells["ACTIVO"].FormattedValue);
+            });
+        }
+
+        [Fact]
+        public void Combos_SeGuardaElValorDelTextoElegidoYSeMuestraElTextoDelValor()
+        {
+            // The seeded type is stored with DETALLE 'N' (texts Sí/No for S/N).
+            PorElMenu("mnuTabTiposRespuesta_Click", g =>
+            {
+                Assert.Equal("No", g.Rows[0].Cells["DETALLE"].FormattedValue);
+                Escribir(g, g.NewRowIndex, 0, "NOMBRE", "Escala", "DETALLE", "Sí");
+                Assert.Equal("S", bd.Valor("SELECT DETALLE FROM TTIPORESPUESTA WHERE NOMBRE = 'Escala'"));
+            });
+        }
+
+        [Fact]
+        public void TiposDeDocumento_UnaFilaNuevaConSuAlcanceSeGuarda()
+        {
+            // Tablas > Otras tablas > Documentos anexos: code, description and scope typed in the new row.
+            string alcance = REuropa2020.Instance.GetString("EnumTipoCampoAlcanceDoc");
+            PorElMenu("mnuTabDocAnexos_Click", g =>
+            {
+                Escribir(g, g.NewRowIndex, 1, "CODFONDOS", "MEM", "TTDNOMBRE", "Memoria tecnica", "SOLOREFERENCIA", alcance);
+                Assert.Equal(2, Convert.ToInt32(bd.Valor("SELECT SOLOREFERENCIA FROM TIPODOCUMENTO WHERE COD_FONDOS = 'MEM' AND TTDNOMBRE = 'Memoria tecnica'")));
+            });
+        }
+
+        [Fact]
+        public void Municipios_LoEditadoSeGuardaAlDejarLaFila()
+        {
+            // The seeded province A Coruña (15), a district and two of its municipalities.
+            bd.Sql("INSERT INTO TCOMARCAS (TCID, TCCPROVINCIA, TCNOMBRE) VALUES (8901, '15', 'Bergantiños') ON CONFLICT DO NOTHING;"
+                + "INSERT INTO TMUNICIPIOS (TMID, TMNOMBRE, TMCPROV, CODIGOINE) VALUES ('15008', 'Arteixo', '15', '15005'), ('15036', 'Carballo', '15', '15019') ON CONFLICT DO NOTHING");
+            using (var municipios = new frmMunicipiosMant(false, false))
+            {
+                Mensajes(municipios.Show);
+                var provincia = Control<ComboBoxEx>(municipios, "cboProvincia");
+                SinMensajes(() => provincia.SelectedItem = provincia.Items.Cast<object>().First(i => provincia.GetItemText(i) == "A Coruña"));
+                var g = Control<DataGridViewEX>(municipios, "dgvGrid");
+                // Tablas > Territorio > Municipios: the user types a code and picks the district of the first, then goes to the second.
+                Escribir(g, 0, 1, "TMCMUNCA", "C01", "tmccomarcaId", "Bergantiños");
+                Assert.Equal("C01", bd.Valor("SELECT TMCMUNCA FROM TMUNICIPIOS WHERE TMID = '15008'"));
+                Assert.Equal(8901, Convert.ToInt32(bd.Valor("SELECT TMCCOMARCA FROM TMUNICIPIOS WHERE TMID = '15008'")));
+            }
+        }
+
+        [Fact]
+        public void Provincias_AlBorrarSeDiceQueNoSePuedeYLaProvinciaQueda()
+        {
+            // Tablas > Territorio > Provincias: the user selects the seeded province and presses Borrar, answering yes.
+            PorElMenu("mnuTabTerProvincias_Click", g =>
+            {
+                g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["TPNOMBRE"].Value) == "A Coruña").Cells["TPNOMBRE"];
+                var mensajes = Mensajes(() => Pulsar(g.FindForm(), "btnBorrar_Click"), true);
+                Assert.Contains(mensajes, m => m.Contains("No se puede borrar"));
+                Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM PROVINCE WHERE ID = 15")));
+            });
+        }
+
+        [Fact]
+        public void FilasTrasBorrarORechazar_LaFilaActualExisteYNoQuedanFilasEnBlanco()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGOT, DESCRIPCION, ACTIVO, CP, CODIGON) VALUES (8911, 5, 'E01', 'Directa', 1, 1, 1), (8912, 5, 'E02', 'Convocatoria', 1, 1, 2)");
+            // Tablas > Categorías > Mecanismo de entrega: a row deleted, then a new row left without its code (refused).
+            PorElMenu("mnuTabMecaEntrega_Click", g =>
+            {
+                Borrar(g, 0);
+                Assert.Equal("Convocatoria", g.CurrentRow.Cells["DESCRIPCION"].Value);
+                var rechazo = Mensajes(() =>
+                {
+                    g.CurrentCell = g.Rows[g.NewRowIndex].Cells["DESCRIPCION"];
+                    g.BeginEdit(false);
+                    g.EditingControl.Text = "Sin codigo";
+                    g.CurrentCell = g.Rows[0].Cells["DESCRIPCION"];
+                });
+                Assert.Single(rechazo);
+                Assert.Equal(new[] { "Convocatoria" }, g.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells["DESCRIPCION"].Value)));
+                Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TDICCIONARIO WHERE DESCRIPCION = 'Sin codigo'")));
+            });
+        }
+
+        [Fact]
+        public void FilaActualTrasBorrar_EsLaSiguienteQueExiste()
+        {
+            bd.Sql("INSERT INTO TDOCCONT (TDID, TDNOM, TDTIPO, TDOPER, TDGRUPO, CP) VALUES (8921, 'Factura borrable', 1, 1, 1, 1), (8922, 'Nomina que queda', 1, 1, 1, 1)");
+            // Contabilidad > Tipos de documentos contables: the user selects a type and presses Borrar, answering yes.
+            using (var grid = new frmTDocsContaGrid())
+            {
+                SinMensajes(grid.Show);
+                var g = grid.Grid;
+                g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["TDNOM"].Value) == "Factura borrable").Cells["TDNOM"];
+                Mensajes(() => Pulsar(grid, "btnBorrar_Click"), true);
+                Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TDOCCONT WHERE TDID = 8921")));
+                Assert.DoesNotContain("Factura borrable", Columna(grid, "TDNOM"));
+                Assert.NotEqual("Factura borrable", g.CurrentRow.Cells["TDNOM"].Value);
+            }
+        }
+    }
+}
