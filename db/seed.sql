@@ -390,12 +390,14 @@ INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGON, CODIGOT, CLAVE, DESCRIPCION, ACTI
     (854, 28, NULL, NULL, 'Convenio', 'Convenio', 1),
     (855, 28, NULL, '4', 'Ayudas a organismos de investigación', 'Ayudas a organismos de investigación', 1);
 
--- Types that Tablas items keep but that a job's first record cannot do without: a contract's type (24) and award procedure (25),
--- an expense's nature (52) and an indicator's type (TINDICADORES, per programme).
+-- Types that Tablas items keep but that a job's first record cannot do without: the programme's region category (32), a
+-- contract's type (24) and award procedure (25), an expense's nature (52) and an indicator's type (TINDICADORES, per programme).
 INSERT INTO TDICCIONARIO (ID, IDTIPO, CLAVE, DESCRIPCION, ACTIVO) VALUES
     (40, 24, 'Obras', 'Obras', 1), (41, 24, 'Suministros', 'Suministros', 1), (42, 24, 'Servicios', 'Servicios', 1),
     (43, 25, 'Abierto', 'Abierto', 1), (44, 25, 'Restringido', 'Restringido', 1), (45, 25, 'Negociado', 'Negociado', 1),
-    (46, 52, 'Obras', 'Obras', 1), (47, 52, 'Equipamiento', 'Equipamiento', 1), (48, 52, 'Servicios', 'Servicios', 1);
+    (46, 52, 'Obras', 'Obras', 1), (47, 52, 'Equipamiento', 'Equipamiento', 1), (48, 52, 'Servicios', 'Servicios', 1),
+    (49, 32, 'Menos desarrollada', 'Región menos desarrollada', 1), (50, 32, 'En transición', 'Región en transición', 1),
+    (51, 32, 'Más desarrollada', 'Región más desarrollada', 1);
 INSERT INTO TINDICADORES (TIID, TINOMBRE, CP) VALUES (1, 'Productividad', 1), (2, 'Resultado', 1);
 
 -- Keys assigned by the database continue after the seeded rows.
