@@ -136,8 +136,11 @@ namespace GalleTra.Tests
         public void J14_ImportacionContable_LaRejillaMuestraLosDocumentosImportadosDelPrograma()
         {
             string numero = "DC-" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            bd.Sql("INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAESTADO, CP) VALUES ('" + numero + "', '" + numero + "', 120.5, 1, 1);"
-                + "INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAESTADO, CP) VALUES ('" + numero + "-2', '" + numero + "-2', 1, 1, 2)");
+            // Documents of a manager and line of action (where the programme has only one of either, the grid shows its documents).
+            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (7301, 'G7301', 'Gestor B', 1) ON CONFLICT DO NOTHING;"
+                + "INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP) VALUES (7401, 'L7401', 'Linea contable', 1) ON CONFLICT DO NOTHING;"
+                + "INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAESTADO, CP, GAMED, GAGES) VALUES ('" + numero + "', '" + numero + "', 120.5, 1, 1, 7401, 7301);"
+                + "INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAESTADO, CP, GAMED, GAGES) VALUES ('" + numero + "-2', '" + numero + "-2', 1, 1, 2, 7401, 7301)");
 
             var mensajes = Mensajes(() =>
             {
@@ -150,6 +153,46 @@ namespace GalleTra.Tests
                 }
             });
             Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine, mensajes));
+        }
+
+        [Fact]
+        public void J14_AsignacionContable_UnaAsignacionParcialDejaElDocumentoParcialmenteAsignadoConLoPendiente()
+        {
+            // Two documents of the manager and line, as the README enters them; an operation of the line.
+            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (7301, 'G7301', 'Gestor B', 1) ON CONFLICT DO NOTHING;"
+                + "INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP) VALUES (7401, 'L7401', 'Linea contable', 1) ON CONFLICT DO NOTHING;"
+                + "INSERT INTO PROYECTOS (PRID, COD_OPERACION, PRNOMBRE, ESTADO, PRBAJA, PRTIPOELEMENTO, CP, PRMED, IDNODEFW3940) VALUES ('OP-7401', 'OP-7401', 'Operación contable', 1, 0, 401, 1, 7401, 1);"
+                + "INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAIMPELEG, GAESTADO, CP, GAMED, GAGES) VALUES ('DC-7401', 'DC-7401', 12100, 12100, 0, 1, 7401, 7301), ('DC-7402', 'DC-7402', 500, 500, 0, 1, 7401, 7301)");
+            // Asignar on the first document: the assignment screen takes the grid's selection; the user picks the operation,
+            // includes 10.000 of its 12.100 and the screen saves it (its own save, past the choice of action type and objective).
+            using (var grid = new frmImpContabilidadGrid())
+            using (var mant = new frmAsignarContaMant(7301, 7401))
+            {
+                SinMensajes(grid.Show);
+                grid.Grid.ClearSelection();
+                grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["GANUMERO"].Value) == "DC-7401").Selected = true;
+                Assert.True(mant.CargaSeleccion(grid.Grid.SelectedRows, true));
+                SinMensajes(mant.Show);
+                Control<usSelectorTabla>(mant, "usSelOperacion").ValorEx = "OP-7401";
+                var g = Control<DataGridViewEX>(mant, "dgvDocumentos");
+                g.CurrentCell = g.Rows[0].Cells["ELEG_INC"];
+                g.BeginEdit(false);
+                g.EditingControl.Text = "10000";
+                g.EndEdit();
+                SinMensajes(() => Assert.True((bool)Llamar(mant, "GuardarDatos")));
+            }
+            Assert.Equal(2, Convert.ToInt32(bd.Valor("SELECT GAESTADO FROM GASTOSAUX WHERE GAID = 'DC-7401'")));
+            Assert.Equal(10000m, Convert.ToDecimal(bd.Valor("SELECT GAIMPELEG FROM GASTOS WHERE AXGANUMERO = 'DC-7401' AND GAPROYECTO = 'OP-7401'")));
+            // Reopened, the document is offered again with what is still pending.
+            using (var grid = new frmImpContabilidadGrid())
+            using (var mant = new frmAsignarContaMant(7301, 7401))
+            {
+                SinMensajes(grid.Show);
+                grid.Grid.ClearSelection();
+                grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["GANUMERO"].Value) == "DC-7401").Selected = true;
+                Assert.True(mant.CargaSeleccion(grid.Grid.SelectedRows, true));
+                Assert.Equal(2100m, Convert.ToDecimal(Control<DataGridViewEX>(mant, "dgvDocumentos").Rows[0].Cells["ELEG_PEND"].Value));
+            }
         }
 
         [Fact]
@@ -190,8 +233,9 @@ namespace GalleTra.Tests
                 }
             }, mant =>
             {
-                typeof(frmImpContratosMant).GetField("Operacion", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(mant, new ProyectosRepository().CargarbyID(prid));
-                Pulsar(mant, "btnAceptar_Click");
+                Control<usSelectorTabla>(mant, "usSelOper").ValorEx = prid;
+                Assert.True(Control<ButtonEx>(mant, "btnAceptar").Enabled);
+                Control<ButtonEx>(mant, "btnAceptar").PerformClick();
             });
             Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM CONTRATOS C JOIN CONTRATOS_OPER CO ON CO.IDCONT = C.IDCONT AND CO.IDOPER = '" + prid
                 + "' WHERE C.IDCONTRATOAUX = '" + idAux + "' AND C.COD_CONTRATO = '" + codigo + "' AND C.IDGES = 7301 AND C.IMPADJ_CI = 1210.5")));
@@ -221,7 +265,8 @@ namespace GalleTra.Tests
                 {
                     form.Show();
                     Application.DoEvents();
-                    Control<ComboBoxEx>(form, "TipoImportacion").SelectedIndex = modificar ? 1 : 0;
+                    // "Modificar gestores" opens with the modification chosen, "Importar gestores" with new information.
+                    Assert.Equal(modificar ? 1 : 0, Control<ComboBoxEx>(form, "TipoImportacion").SelectedIndex);
                     Control<uscGestorPrograma>(form, "uscGestorPrograma1").Gestor = 7301;
                     typeof(frmImportarExcelGestores).GetField("RutaExcelFile", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, ruta);
                     Pulsar(form, "btnImportar_Click");
@@ -238,6 +283,8 @@ namespace GalleTra.Tests
 
             Assert.Empty(ImportarHoja(HojaDeCarga(new[] { prid, "Alta desde Excel" }), false));
             Assert.Equal("7301|1|1|Alta desde Excel", bd.Valor("SELECT PRGES || '|' || CP || '|' || ESTADO || '|' || PRNOMBRE FROM PROYECTOS WHERE PRID = '" + prid + "'"));
+            // The same code imported again as new is reported by its code.
+            Assert.Contains(prid, Assert.Single(ImportarHoja(HojaDeCarga(new[] { prid, "Otra vez" }), false)));
 
             // Update: the manager's row changes; a row it does not have is reported and changes nothing.
             var errores = ImportarHoja(HojaDeCarga(new[] { prid, "Cambiado" }, new[] { prid + "-NO", "Otra" }), true);
