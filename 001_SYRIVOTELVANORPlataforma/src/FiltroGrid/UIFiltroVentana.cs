@@ -725,12 +725,7 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
 				DataGridViewEX gridConFiltro = (DataGridViewEX)(_enlace.LaTabla as DataGridViewEX);
 				if (gridConFiltro != null)
 				{
-					// A bound row goes through the binding, so its data row goes with it (Mono's Rows.Remove
-					// leaves the data row, which the next reload of a row shows again).
-					if (gridConFiltro.DataSource != null)
-						gridConFiltro.BindingContext[gridConFiltro.DataSource, gridConFiltro.DataMember].RemoveAt(row.Index);
-					else
-						gridConFiltro.Rows.Remove(row);
+					gridConFiltro.Rows.Remove(row);
 				}
 			}
 			ActivaControles();
