@@ -17,6 +17,11 @@ namespace Backend
             rutas["PUT fw3940/profile/actualizarProfileConPermisos"] = (p, d) => GuardarPerfil(p, d.Valores.FirstOrDefault() != "false");
             rutas["DELETE fw3940/profile/deleteProfileValidado"] = BorrarPerfil;
             rutas["DELETE generico/tusuarios/borradoTotalUsuario"] = BorrarUsuario;
+            // findAllByCpLang/{cp}/{idioma}?mostrarTodos[&ids] (the states grid and combos): the programme's states, the inactive ones
+            // only with mostrarTodos=1, those named in ids when given (the grid reloads an edited state by its id).
+            rutas["GET generico/testadosprog/findAllByCpLang"] = (p, d) => Json(Lista<EstadosProg>(Bd.Consultar("SELECT * FROM testados_prog WHERE cp = @p0 AND idioma = @p1 "
+                + "AND (@p2 = '1' OR activo = 1) AND (@p3::text[] IS NULL OR CAST(id AS TEXT) = ANY(@p3)) ORDER BY id", Entero(d.Valores.ElementAtOrDefault(0)), Entero(d.Valores.ElementAtOrDefault(1)),
+                p.Parametro("mostrarTodos") ?? "0", p.Parametro("ids") == null ? null : Ids(p.Parametro("ids")).ToArray()), T("testadosprog")));
             // findAllByCpUbicacion/{cp}/{ubicacion} (the lists a validation rule may check): codlista is the list's id, as TVALIDACIONES.EXPRESION keeps it.
             rutas["GET generico/lista/findAllByCpUbicacion"] = (p, d) => Json(Lista<ListaCorta>(Bd.Consultar("SELECT CAST(idlista AS VARCHAR) AS codlista, nomlista FROM lista WHERE cp = @p0 AND ubicacion = @p1 ORDER BY idlista",
                 Entero(d.Valores.ElementAtOrDefault(0)), Entero(d.Valores.ElementAtOrDefault(1))), T("lista")));

@@ -65,15 +65,20 @@ namespace GalleTra.Tests
                 Assert.Equal(DialogResult.OK, mant.DialogResult);
             }
             Assert.Equal("Pasar a edición|En edición", bd.Valor("SELECT TRANSICION || '|' || NOMBRE FROM TESTADOS_PROG WHERE ID = 1 AND CP = 1"));
-            // The text colour chosen (red) is saved with the state, and the state keeps its link to the workflow state.
-            using (var mant = new frmEstadosMant(1))
+            // Modificar in the grid: the text colour chosen (red) is saved with the state, the state keeps its link to the
+            // workflow state, and the grid shows the edited transition.
+            using (var grid = new frmEstadosGrid())
             {
-                Abrir(mant);
-                Control<TextBoxEx>(mant, "txtColorLetra").Text = System.Drawing.Color.Red.ToArgb().ToString();
-                PulsarAceptar(mant);
-                Assert.Equal(DialogResult.OK, mant.DialogResult);
+                Abrir(grid);
+                EnDialogo<frmEstadosMant>(() => Llamar(grid, "Editar", false), mant =>
+                {
+                    Control<TextBoxEx>(mant, "txtColorLetra").Text = System.Drawing.Color.Red.ToArgb().ToString();
+                    Control<TextBoxEx>(mant, "txtTransicion").Text = "Editar";
+                    PulsarAceptar(mant);
+                });
+                Assert.Equal("Editar", Columna(grid, "Transicion")[0]);
             }
-            Assert.Equal("-65536|1", bd.Valor("SELECT COLORTEXTO || '|' || IDSTATEFW3940 FROM TESTADOS_PROG WHERE ID = 1 AND CP = 1"));
+            Assert.Equal("-65536|1|Editar", bd.Valor("SELECT COLORTEXTO || '|' || IDSTATEFW3940 || '|' || TRANSICION FROM TESTADOS_PROG WHERE ID = 1 AND CP = 1"));
             // An empty name is answered by the form's own message and nothing is saved.
             using (var mant = new frmEstadosMant(1))
             {
