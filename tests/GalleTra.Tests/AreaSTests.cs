@@ -121,10 +121,10 @@ namespace GalleTra.Tests
                 using (var mant = new frmUsuariosMant(0, VarGlobal.nGPrograma))
                 {
                     Pantallas.SinMensajes(mant.Show);
-                    Pantallas.Control<TextBoxEx>(mant, "txtLogin").Text = "LROMERO";
+                    Pantallas.Control<TextBoxEx>(mant, "txtLogin").Text = "LSOUTO";
                     Pantallas.Control<TextBoxEx>(mant, "txtNombre").Text = "Lucía";
-                    Pantallas.Control<TextBoxEx>(mant, "txtApellido1").Text = "Romero";
-                    Pantallas.Control<TextBoxEx>(mant, "txtEmail").Text = "lromero@example.org";
+                    Pantallas.Control<TextBoxEx>(mant, "txtApellido1").Text = "Souto";
+                    Pantallas.Control<TextBoxEx>(mant, "txtEmail").Text = "lsouto@example.org";
                     var roles = (System.Data.DataTable)Pantallas.Control<DataGridView>(mant, "dgvRolesNodo").DataSource;
                     var fila = roles.NewRow();
                     fila["fkNode_id"] = "1"; fila["fkNode_name"] = "Programa FEDER"; fila["fkProfile_id"] = "1"; fila["fkProfile_description"] = "Administrador"; fila["owner"] = false; fila["id"] = "";
@@ -144,11 +144,11 @@ namespace GalleTra.Tests
                 {
                     Pantallas.SinMensajes(seleccion.Show);
                     Assert.Contains(Pantallas.Control<DataGridView>(seleccion, "dgvUsuarios").Rows.Cast<DataGridViewRow>(),
-                        r => Convert.ToString(r.Cells["TUID"].Value) == tuid.ToString() && Convert.ToString(r.Cells["TUNOMBRE"].Value) == "Lucía Romero");
+                        r => Convert.ToString(r.Cells["TUID"].Value) == tuid.ToString() && Convert.ToString(r.Cells["TUNOMBRE"].Value) == "Lucía Souto");
                 }
 
                 // Its sign-in, as frmAccesoWeb and frmAccesoKC run it once the sign-in server answers with its subject.
-                Assert.Equal(1, UsuariosHelper.ValidaUsuario("lromero"));
+                Assert.Equal(1, UsuariosHelper.ValidaUsuario("lsouto"));
                 object resultado = null;
                 using (var acceso = new frmAccesoKC())
                     Pantallas.SinMensajes(() => resultado = Pantallas.Llamar(acceso, "ValidaUserApli", VarGlobal.valoresKeyCloack.KCUserName));
