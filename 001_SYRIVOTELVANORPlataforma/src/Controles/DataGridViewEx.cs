@@ -108,6 +108,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		private int _moviendo;
 		private bool _mismaFila;
 		private bool _dejandoFila;
+		private bool _guardandoFila;
 		private DataRowView _filaNueva;
 
 		private bool _noBloquear;
@@ -787,10 +788,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			// Mono acaba la edición antes de dejar la fila; en Windows RowLeave llega con la celda aún en edición.
 			bool dejaEditando = EsMono && !_dejandoFila && rowIndex != CurrentCellAddress.Y && CurrentCellAddress.Y >= 0 && IsCurrentCellInEditMode;
 			if (dejaEditando)
-			{
-				_dejandoFila = true;
-				base.OnRowLeave(new DataGridViewCellEventArgs(CurrentCellAddress.X, CurrentCellAddress.Y));
-			}
+				DejaFilaEditando();
 			if (EsMono && DataSource != null && _moviendo == 0 && rowIndex != CurrentCellAddress.Y)
 			{
 				sinTocar = _filaNueva;
@@ -831,11 +829,49 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			}
 			// Sólo al entrar el usuario, no en los cambios de fila que provocan los de la lista (ni
 			// los que provoca guardar o rechazar la fila que se deja).
-			if (_moviendo > 1 || _dejandoFila)
+			if (_moviendo > 1 || _guardandoFila)
 				return;
 			CurrencyManager cm = (CurrencyManager)BindingContext[DataSource, DataMember];
 			cm.AddNew();
 			_filaNueva = cm.Current as DataRowView;
+		}
+
+		/// <summary>
+		/// RowLeave de la fila que se deja con una celda en edición, antes de que Mono acabe la edición; el
+		/// RowLeave de Mono de ese cambio de fila ya no llega.
+		/// </summary>
+		private void DejaFilaEditando()
+		{
+			_dejandoFila = true;
+			_guardandoFila = true;
+			try
+			{
+				base.OnRowLeave(new DataGridViewCellEventArgs(CurrentCellAddress.X, CurrentCellAddress.Y));
+			}
+			finally
+			{
+				_guardandoFila = false;
+			}
+		}
+
+		/// <summary>
+		/// Mono acaba la edición al pulsar el ratón, antes de cambiar de fila: el RowLeave se adelanta aquí.
+		/// </summary>
+		protected override void OnMouseDown(MouseEventArgs e)
+		{
+			HitTestInfo donde = HitTest(e.X, e.Y);
+			bool dejaEditando = EsMono && !_dejandoFila && donde.RowIndex >= 0 && donde.RowIndex != CurrentCellAddress.Y && CurrentCellAddress.Y >= 0 && IsCurrentCellInEditMode;
+			if (dejaEditando)
+				DejaFilaEditando();
+			try
+			{
+				base.OnMouseDown(e);
+			}
+			finally
+			{
+				if (dejaEditando)
+					_dejandoFila = false;
+			}
 		}
 
 		protected override void OnRowEnter(DataGridViewCellEventArgs e)
