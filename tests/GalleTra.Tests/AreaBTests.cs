@@ -132,15 +132,17 @@ namespace GalleTra.Tests
             Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine, mensajes));
         }
 
+        /// <summary>The programme's line of action (manager) where it has only one, else null (SQL).</summary>
+        private const string LineaUnica = "(SELECT CASE WHEN COUNT(*) = 1 THEN MIN(MEID) END FROM MEDIDAS WHERE CP = 1)";
+        private const string GestorUnico = "(SELECT CASE WHEN COUNT(*) = 1 THEN MIN(GEID) END FROM GESTORES WHERE CP = 1)";
+
         [Fact]
         public void J14_ImportacionContable_LaRejillaMuestraLosDocumentosImportadosDelPrograma()
         {
             string numero = "DC-" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            // Documents of a manager and line of action (where the programme has only one of either, the grid shows its documents).
-            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (7301, 'G7301', 'Gestor B', 1) ON CONFLICT DO NOTHING;"
-                + "INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP) VALUES (7401, 'L7401', 'Linea contable', 1) ON CONFLICT DO NOTHING;"
-                + "INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAESTADO, CP, GAMED, GAGES) VALUES ('" + numero + "', '" + numero + "', 120.5, 1, 1, 7401, 7301);"
-                + "INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAESTADO, CP, GAMED, GAGES) VALUES ('" + numero + "-2', '" + numero + "-2', 1, 1, 2, 7401, 7301)");
+            // Where the programme has a single manager or line, the grid selects it: the documents are of that manager and line.
+            bd.Sql("INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAESTADO, CP, GAMED, GAGES) SELECT '" + numero + "', '" + numero + "', 120.5, 1, 1, " + LineaUnica + ", " + GestorUnico + ";"
+                + "INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAESTADO, CP, GAMED, GAGES) SELECT '" + numero + "-2', '" + numero + "-2', 1, 1, 2, " + LineaUnica + ", " + GestorUnico);
 
             var mensajes = Mensajes(() =>
             {
@@ -158,15 +160,14 @@ namespace GalleTra.Tests
         [Fact]
         public void J14_AsignacionContable_UnaAsignacionParcialDejaElDocumentoParcialmenteAsignadoConLoPendiente()
         {
-            // Two documents of the manager and line, as the README enters them; an operation of the line.
-            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (7301, 'G7301', 'Gestor B', 1) ON CONFLICT DO NOTHING;"
-                + "INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP) VALUES (7401, 'L7401', 'Linea contable', 1) ON CONFLICT DO NOTHING;"
-                + "INSERT INTO PROYECTOS (PRID, COD_OPERACION, PRNOMBRE, ESTADO, PRBAJA, PRTIPOELEMENTO, CP, PRMED, IDNODEFW3940) VALUES ('OP-7401', 'OP-7401', 'Operación contable', 1, 0, 401, 1, 7401, 1);"
-                + "INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAIMPELEG, GAESTADO, CP, GAMED, GAGES) VALUES ('DC-7401', 'DC-7401', 12100, 12100, 0, 1, 7401, 7301), ('DC-7402', 'DC-7402', 500, 500, 0, 1, 7401, 7301)");
+            // Two documents as the README enters them (of the programme's manager and line where it has only one); an operation.
+            bd.Sql("INSERT INTO PROYECTOS (PRID, COD_OPERACION, PRNOMBRE, ESTADO, PRBAJA, PRTIPOELEMENTO, CP, IDNODEFW3940) VALUES ('OP-7401', 'OP-7401', 'Operación contable', 1, 0, 401, 1, 1);"
+                + "INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAIMPELEG, GAESTADO, CP, GAMED, GAGES) SELECT 'DC-7401', 'DC-7401', 12100, 12100, 0, 1, " + LineaUnica + ", " + GestorUnico + ";"
+                + "INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAIMPELEG, GAESTADO, CP, GAMED, GAGES) SELECT 'DC-7402', 'DC-7402', 500, 500, 0, 1, " + LineaUnica + ", " + GestorUnico);
             // Asignar on the first document: the assignment screen takes the grid's selection; the user picks the operation,
             // includes 10.000 of its 12.100 and the screen saves it (its own save, past the choice of action type and objective).
             using (var grid = new frmImpContabilidadGrid())
-            using (var mant = new frmAsignarContaMant(7301, 7401))
+            using (var mant = new frmAsignarContaMant(0, 0))
             {
                 SinMensajes(grid.Show);
                 grid.Grid.ClearSelection();
@@ -185,7 +186,7 @@ namespace GalleTra.Tests
             Assert.Equal(10000m, Convert.ToDecimal(bd.Valor("SELECT GAIMPELEG FROM GASTOS WHERE AXGANUMERO = 'DC-7401' AND GAPROYECTO = 'OP-7401'")));
             // Reopened, the document is offered again with what is still pending.
             using (var grid = new frmImpContabilidadGrid())
-            using (var mant = new frmAsignarContaMant(7301, 7401))
+            using (var mant = new frmAsignarContaMant(0, 0))
             {
                 SinMensajes(grid.Show);
                 grid.Grid.ClearSelection();
