@@ -94,16 +94,16 @@ namespace GalleTra.Tests
                 Escribir(g, 0, 1, "TMCMUNCA", "C01", "tmccomarcaId", "Bergantiños");
                 Assert.Equal("C01", bd.Valor("SELECT TMCMUNCA FROM TMUNICIPIOS WHERE TMID = '15008'"));
                 Assert.Equal(8901, Convert.ToInt32(bd.Valor("SELECT TMCCOMARCA FROM TMUNICIPIOS WHERE TMID = '15008'")));
-                // Then corrects the first's code and clicks the second row with the mouse.
+                // Then types the second's code (an alternate row) and clicks the first row with the mouse.
                 SinMensajes(() =>
                 {
-                    g.CurrentCell = g.Rows[0].Cells["TMCMUNCA"];
+                    g.CurrentCell = g.Rows[1].Cells["TMCMUNCA"];
                     g.BeginEdit(false);
                     g.EditingControl.Text = "C02";
-                    var celda = g.GetCellDisplayRectangle(g.Columns["TMCMUNCA"].Index, 1, false);
+                    var celda = g.GetCellDisplayRectangle(g.Columns["TMCMUNCA"].Index, 0, false);
                     typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new MouseEventArgs(MouseButtons.Left, 1, celda.X + 3, celda.Y + 3, 0) });
                 });
-                Assert.Equal("C02", bd.Valor("SELECT TMCMUNCA FROM TMUNICIPIOS WHERE TMID = '15008'"));
+                Assert.Equal("C02", bd.Valor("SELECT TMCMUNCA FROM TMUNICIPIOS WHERE TMID = '15036'"));
             }
         }
 

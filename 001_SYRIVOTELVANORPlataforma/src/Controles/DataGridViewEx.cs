@@ -109,6 +109,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		private bool _mismaFila;
 		private bool _dejandoFila;
 		private bool _guardandoFila;
+		private DataGridViewCell _celdaFondo;
+		private Color _fondoAnterior;
 		private DataRowView _filaNueva;
 
 		private bool _noBloquear;
@@ -607,12 +609,23 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		{
 			base.OnCellBeginEdit(e);
 			_editando = !e.Cancel;
+			// Windows da al control de edición el fondo opaco; Mono rechaza el transparente (el de las filas
+			// alternas que se pintan en degradado) y la celda no se edita: mientras se edita, la celda lo tiene opaco.
+			if (EsMono && _editando && e.RowIndex >= 0 && e.ColumnIndex >= 0 && this[e.ColumnIndex, e.RowIndex].InheritedStyle.BackColor.A < 255)
+			{
+				_celdaFondo = this[e.ColumnIndex, e.RowIndex];
+				_fondoAnterior = _celdaFondo.Style.BackColor;
+				_celdaFondo.Style.BackColor = Color.FromArgb(255, _celdaFondo.InheritedStyle.BackColor);
+			}
 		}
 
 		protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
 		{
 			base.OnCellEndEdit(e);
 			_editando = false;
+			if (_celdaFondo != null)
+				_celdaFondo.Style.BackColor = _fondoAnterior;
+			_celdaFondo = null;
 		}
 
 		protected override void OnCurrentCellDirtyStateChanged(EventArgs e)
