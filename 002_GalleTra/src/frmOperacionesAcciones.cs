@@ -94,7 +94,7 @@ namespace GalleTra
             {
                 // Collects the distinct manager ids of the selected rows. A missing or non-numeric
                 // cell counts as 0.
-                List<int> list = (from DataGridViewRow t in _filas select ((!int.TryParse(t.Cells["PRGES"].Value?.ToString(), out var result)) ? 0 : result) into t
+                List<int> list = (from DataGridViewRow t in _filas select ((!int.TryParse(t.Cells["geid"].Value?.ToString(), out var result)) ? 0 : result) into t
                                   select t).Distinct().ToList();
                 int result2 = list.Any() ? list.First() : 0;                    
                 // The current manager is shown only when every selected row shares it. For

@@ -206,8 +206,8 @@ namespace GalleTra
                             IAMessage.Show(this, REuropa2020.Instance.GetString("OperacionesEstadoNoEditable"), "", eButtonsIAMessage.OK, eIconIAMessage.Stop);
                             return;
                         }
-                        // A row with no prges value skips the permission check.
-                        if (row.Cells["prges"].Value != null && !this.TienePermisos(row.Cells["prges"].Value.ToString()))
+                        // A row with no manager (geid) value skips the permission check.
+                        if (row.Cells["geid"].Value != null && !this.TienePermisos(row.Cells["geid"].Value.ToString()))
                         {
                             IAMessage.Show(this, REuropa2020.Instance.GetString("NoRealizablesSobreOperaciones"), "", eButtonsIAMessage.OK, eIconIAMessage.Stop);
                             return;

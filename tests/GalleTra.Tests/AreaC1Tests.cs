@@ -331,6 +331,24 @@ namespace GalleTra.Tests
             }
         }
 
+        [Fact]
+        public void J17_FicheroDeOperaciones_LasAccionesDeLaRejillaSeAbrenSobreLaOperacionDeSuGestor()
+        {
+            string prid = NuevaOperacion();
+            bd.Sql("WITH g AS (INSERT INTO GESTORES (GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES ('G-" + prid + "', 'Gestor de prueba', 1, 1) RETURNING GEID) "
+                + "UPDATE PROYECTOS SET PRGES = (SELECT GEID FROM g) WHERE PRID = '" + prid + "'");
+            using (var grid = new frmOperacionesGrid(0, 0, false, false, 401, false))
+            {
+                grid.Show();
+                Application.DoEvents();
+                var fila = grid.Grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["PRID"].Value) == prid);
+                grid.Grid.ClearSelection();
+                grid.Grid.CurrentCell = fila.Cells["PRID"];
+                fila.Selected = true;
+                EnDialogo<frmOperacionesAcciones>(() => Pulsar(grid, "btnAcciones_Click"), acciones => acciones.Close());
+            }
+        }
+
         /// <summary>An indicator (INDGENERICOS) linked (INDIC_MED) to the operation's line (given it a new one), or else to its priority.</summary>
         private int IndicadorDeLaOperacion(string prid, bool porLinea)
         {
