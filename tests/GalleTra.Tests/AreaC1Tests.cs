@@ -229,9 +229,12 @@ namespace GalleTra.Tests
                 + "UPDATE TESTRUCTURA SET IDPADRE = (SELECT ID FROM o) WHERE CODIGO = '" + prid + "';"
                 + "UPDATE PROYECTOS SET COSTE_TOTAL_SUBV = 1000, IMPINVPUBLICA = 800, ING_INGRESOS_NETOS_616 = 100 WHERE PRID = '" + prid + "';"
                 + "INSERT INTO GASTOS (GAID, GAPROYECTO, GANUMERO, GAFECHACONT) VALUES ('G-" + prid + "', '" + prid + "', 'F-1', '2024-03-15'), ('G-" + otra + "', '" + otra + "', 'F-2', '2023-03-15')");
+            // Both of one manager, on whom the grid is opened.
+            int gestor = Convert.ToInt32(bd.Valor("WITH g AS (INSERT INTO GESTORES (GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES ('G-" + prid + "', 'Gestor de prueba', 1, 1) RETURNING GEID) "
+                + "UPDATE PROYECTOS SET PRGES = (SELECT GEID FROM g) WHERE PRID IN ('" + prid + "', '" + otra + "') RETURNING PRGES"));
             SinMensajes(() =>
             {
-                using (var grid = new frmOperacionesGrid(0, 0, false, false, 401, false))
+                using (var grid = new frmOperacionesGrid(0, gestor, false, true, 401, false))
                 {
                     grid.Show();
                     Application.DoEvents();
@@ -335,9 +338,10 @@ namespace GalleTra.Tests
         public void J17_FicheroDeOperaciones_LasAccionesDeLaRejillaSeAbrenSobreLaOperacionDeSuGestor()
         {
             string prid = NuevaOperacion();
-            bd.Sql("WITH g AS (INSERT INTO GESTORES (GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES ('G-" + prid + "', 'Gestor de prueba', 1, 1) RETURNING GEID) "
-                + "UPDATE PROYECTOS SET PRGES = (SELECT GEID FROM g) WHERE PRID = '" + prid + "'");
-            using (var grid = new frmOperacionesGrid(0, 0, false, false, 401, false))
+            int gestor = Convert.ToInt32(bd.Valor("WITH g AS (INSERT INTO GESTORES (GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES ('G-" + prid + "', 'Gestor de prueba', 1, 1) RETURNING GEID) "
+                + "UPDATE PROYECTOS SET PRGES = (SELECT GEID FROM g) WHERE PRID = '" + prid + "' RETURNING PRGES"));
+            // The grid opened on that manager (chosen in its header), as Acciones asks.
+            using (var grid = new frmOperacionesGrid(0, gestor, false, true, 401, false))
             {
                 grid.Show();
                 Application.DoEvents();
