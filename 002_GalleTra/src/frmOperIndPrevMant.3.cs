@@ -371,11 +371,6 @@ namespace GalleTra
             {
                 Close();
             }
-            else
-            {
-                // A declined or failed save leaves the form as not accepted, so closing it afterwards is a cancel.
-                PulsaOK = false;
-            }
         }
     }
 }
