@@ -27,13 +27,6 @@ namespace Backend
                 return Json(new List<Errores>());
             };
             rutas["GET generico/proyectos/resumenGastos"] = ResumenGastosProyecto;
-            // proyectos/findOperacionesProyectos?cp[&gestor][&linea][&estado]&idnodefw3940 (frmOperacionesGrid, also as the selector of the
-            // expense and contract forms): the programme's operations of that manager, line, state and node, with the name the grid and
-            // the selectors read (PNOMBRE).
-            rutas["GET generico/proyectos/findOperacionesProyectos"] = (p, d) => Json(Lista<OperacionesGrid>(Bd.Consultar("SELECT p.*, p.prnombre AS pnombre FROM proyectos p "
-                + "WHERE p.cp = @p0 AND (@p1::int IS NULL OR p.prges = @p1) AND (@p2::int IS NULL OR p.prmed = @p2) AND (@p3::int IS NULL OR p.estado = @p3) "
-                + "AND (@p4::int IS NULL OR p.idnodefw3940 = @p4) ORDER BY p.cod_operacion, p.prid", Entero(p.Parametro("cp")), Entero(p.Parametro("gestor")),
-                Entero(p.Parametro("linea")), Entero(p.Parametro("estado")), Entero(p.Parametro("idnodefw3940"))), T("proyectos")));
             // proyectos/findByGaid/{gaid} (frmListaRespuestaMant): the expense's operation.
             rutas["GET generico/proyectos/findByGaid"] = (p, d) => Json(Lista<Proyectos>(Bd.Consultar("SELECT * FROM proyectos WHERE prid IN (SELECT gaproyecto FROM gastos WHERE gaid = @p0)",
                 d.Valores.ElementAtOrDefault(0)), T("proyectos")));
