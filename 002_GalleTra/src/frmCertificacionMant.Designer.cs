@@ -2633,6 +2633,7 @@ namespace GalleTra
             this.ClientSize = new System.Drawing.Size(1000, 640);
             this.Controls.Add(this.tabControlEx1);
             this.Controls.Add(this.pnlBtn);
+            this.DrawerTabControl = this.tabControlEx1;
             this.Name = "frmCertificacionMant";
             this.Text = "Certificación";
             this.NumProceso = 106;
