@@ -33,9 +33,7 @@ namespace GalleTra
             // 
             // uscGestorPrograma1
             // 
-            this.uscGestorPrograma1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
-                        | System.Windows.Forms.AnchorStyles.Left) 
-                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.uscGestorPrograma1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.uscGestorPrograma1.Gestor = 0;
             this.uscGestorPrograma1.GestorTexto = "";
             this.uscGestorPrograma1.Linea = 0;
