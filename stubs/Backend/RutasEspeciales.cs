@@ -228,12 +228,14 @@ namespace Backend
 
         /// <summary>
         /// fw3940/document/{iddoc}/download: the stored file of a document (document.refs3, a file under the stand-in's
-        /// document folder) as {headers, body:{file:[base64], fileName, contentType, size}}.
+        /// document folder) as {headers, body:{file:[base64], fileName, contentType, size}}; fw3940/document/{iddoc}: the
+        /// document itself (the edit form's CargarbyID reads its filename).
         /// </summary>
         private Respuesta DescargaDocumento(Peticion p, Destino d)
         {
-            if (d.Valores.Count != 2 || d.Valores[1] != "download") return null;
+            if (d.Valores.Count == 0 || d.Valores.Count > 2 || d.Valores.Count == 2 && d.Valores[1] != "download") return null;
             var fila = Bd.Filas(T("document"), Clave("id", Entero(d.Valores[0]))).FirstOrDefault();
+            if (d.Valores.Count == 1) return Json(Uno<Documento>(fila, T("document")));
             var ruta = fila?["refs3"] == null ? null : Path.Combine(CarpetaDocumentos, (string)fila["refs3"]);
             if (ruta == null || !File.Exists(ruta)) return Respuesta.SinDatos();
             var bytes = File.ReadAllBytes(ruta);

@@ -71,7 +71,7 @@ namespace GalleTra.Tests
             }
         }
 
-        /// <summary>J26 Modificar: the grid's row opens in the form (its import selector loads the document) and the lock flag is saved.</summary>
+        /// <summary>J26 Modificar: the grid's row opens in the form (its import selector loads the document, the file list names its file) and the lock flag is saved.</summary>
         [Fact]
         public void J26_GestionDocumental_ElDocumentoSeAbreParaModificarYGuardaElBloqueo()
         {
@@ -87,6 +87,8 @@ namespace GalleTra.Tests
                 {
                     SinMensajes(mant.Show);
                     Assert.Equal("Acta de inicio", Control<TextBoxEx>(mant, "txtDenominacion").Text);
+                    // The file list names the stored file (the document's filename, read by fw3940/document/{id}).
+                    Assert.Equal("acta.txt", Convert.ToString(Control<DataGridView>(mant, "dgvDocs").Rows[0].Cells["docnombreoriginal"].Value));
                     Control<CheckBoxEx>(mant, "chkBloqueado").Checked = true;
                     SinMensajes(() => Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty));
                 }
