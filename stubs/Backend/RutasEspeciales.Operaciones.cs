@@ -63,7 +63,8 @@ namespace Backend
         /// proyectos/findOperacionesProyectos (frmOperacionesGrid): the programme's operations by the grid's filters (manager,
         /// line (a FEDER operation, stored without one, by its priority's lines), withdrawn, state and its range, province, request, project, node and, with a date type, the accounting date of
         /// their expenses), each with its line, its priority (its structure) and that priority's objective (the parent
-        /// structure), and its eligible and public cost net of the operation's net income.
+        /// structure), and its eligible and public cost net of the operation's net income; with ids (the grid's FiltroExternoList)
+        /// or idtrans and tipodato (a transition's detail row) only those operations.
         /// </summary>
         private Respuesta OperacionesDelGrid(Peticion p, Destino d)
         {
@@ -76,11 +77,13 @@ namespace Backend
                 + "AND (@p4::int IS NULL OR o.estado = @p4) AND (@p5::int IS NULL OR o.estado >= @p5) AND (@p6::int IS NULL OR o.estado <= @p6) AND (@p7::text IS NULL OR o.prcprov = @p7) "
                 + "AND (@p8::text IS NULL OR o.id_solicitud = @p8) AND (@p9::text IS NULL OR o.prid IN (SELECT idoper FROM proyec_gastos WHERE id = @p9)) AND (@p10::int IS NULL OR o.idnodefw3940 = @p10) "
                 + "AND (NOT @p11 OR EXISTS (SELECT 1 FROM gastos g WHERE g.gaproyecto = o.prid AND (@p12::timestamp IS NULL OR g.gafechacont >= @p12) AND (@p13::timestamp IS NULL OR g.gafechacont < @p13::timestamp + INTERVAL '1 day'))) "
+                + "AND (@p14::text IS NULL OR o.prid = ANY(string_to_array(@p14, ','))) AND (@p15::text IS NULL OR o.prid IN (SELECT id_dato FROM transicdet WHERE id_trans = @p15 AND tipodato = @p16::int)) "
                 + "ORDER BY o.cod_operacion, o.prid",
                 Entero(p.Parametro("cp")), Entero(p.Parametro("gestor")), Entero(p.Parametro("linea")), string.IsNullOrEmpty(baja) ? (int?)null : bool.Parse(baja) ? 1 : 0,
                 Entero(p.Parametro("estado")), Entero(p.Parametro("estadoInicio")), Entero(p.Parametro("estadoFin")), Vacio(p.Parametro("provincia")),
                 Vacio(p.Parametro("idSolicitud")), Vacio(p.Parametro("idProyecto")), Entero(p.Parametro("idnodefw3940")),
-                fechas, fechas ? Fecha(p.Parametro("fechainicio")) : null, fechas ? Fecha(p.Parametro("fechafin")) : null);
+                fechas, fechas ? Fecha(p.Parametro("fechainicio")) : null, fechas ? Fecha(p.Parametro("fechafin")) : null,
+                Vacio(p.Parametro("ids")), Vacio(p.Parametro("idtrans")), Entero(p.Parametro("tipodato")));
             return Json(Lista<OperacionesGrid>(filas, T("proyectos")));
         }
 

@@ -341,7 +341,7 @@ namespace GalleTra.Tests
         public void J30_Transiciones_LaOperacionEnviadaPasaDeEstadoYSeVeEnEnviosYRecepciones()
         {
             Revisada();
-            bd.Sql("INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO) VALUES ('OP8931', 1, 'Operación a revisar', 'R-1', 1);"
+            bd.Sql("INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO, IDNODEFW3940) VALUES ('OP8931', 1, 'Operación a revisar', 'R-1', 1, 1), ('OP8932', 1, 'Operación no enviada', 'R-2', 2, 1);"
                 + "INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (401, 0, 'Operaciones', 1) ON CONFLICT DO NOTHING");
             using (var envios = new frmTransicionEnviosGrid())
             {
@@ -364,6 +364,13 @@ namespace GalleTra.Tests
                 SinMensajes(() => Llamar(envios, "dgvGrid_CellEnter", envios.Grid, new DataGridViewCellEventArgs(envios.Grid.Columns["$JERARQUIA$"].Index, fila.Index)));
                 var detalle = Control<DataGridViewEX>(envios, "dgvTipo");
                 Assert.Equal(new[] { "401|1|OP8931" }, detalle.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["tipodato_id"].Value + "|" + r.Cells["numdoc"].Value + "|" + r.Cells["ids"].Value).ToArray());
+                // Its "..." lists the operation sent (not the other one of the programme).
+                EnDialogo<frmOperacionesGrid>(() => Llamar(envios, "dgvTipo_CellClick", detalle, new DataGridViewCellEventArgs(detalle.Columns["ir"].Index, 0)), operaciones =>
+                {
+                    var ids = Columna(operaciones, "PRID");
+                    operaciones.Close();
+                    Assert.Equal(new[] { "OP8931" }, ids);
+                });
             }
             Assert.Equal("2", Convert.ToString(bd.Valor("SELECT ESTADO FROM PROYECTOS WHERE PRID = 'OP8931'")));
             // The receiving role edits state 2: the transition is in its received grid.
@@ -371,7 +378,17 @@ namespace GalleTra.Tests
             using (var recepciones = new frmTransicionRecepcionesGrid())
             {
                 SinMensajes(recepciones.Show);
-                Assert.Contains("31", recepciones.Grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["numero"].Value)));
+                var recibida = recepciones.Grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["numero"].Value) == "31");
+                // Its detail's "..." lists the operation received.
+                recepciones.Grid.CurrentCell = recibida.Cells["numero"];
+                SinMensajes(() => Llamar(recepciones, "dgvGrid_CellEnter", recepciones.Grid, new DataGridViewCellEventArgs(recepciones.Grid.Columns["$JERARQUIA$"].Index, recibida.Index)));
+                var detalle = Control<DataGridViewEX>(recepciones, "dgvTipo");
+                EnDialogo<frmOperacionesGrid>(() => Llamar(recepciones, "dgvTipo_CellClick", detalle, new DataGridViewCellEventArgs(detalle.Columns["ir"].Index, 0)), operaciones =>
+                {
+                    var ids = Columna(operaciones, "PRID");
+                    operaciones.Close();
+                    Assert.Equal(new[] { "OP8931" }, ids);
+                });
             }
         }
 
