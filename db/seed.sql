@@ -3,6 +3,7 @@
 -- (Keycloak subject admin-kc-sub) whose employee (1) holds that profile on that node, and a permission with every
 -- right on each security unit: one unit per menu item of frmMain (type 1, menuType = item name) and one per
 -- process number the forms check (type 2). TPROCESOS/TPERMISOS carry the same permissions for the SQL screens.
+-- After them, the fixed lists that the forms read by number or kind and that no screen maintains.
 
 INSERT INTO TFONDOS (TFCOD, ID, TFNOM, COD_FONDOS) VALUES (1, 1, 'FEDER', 'FEDER');
 INSERT INTO IDIOMA (IDIDIOMA, ACTIVO) VALUES (1, TRUE);
