@@ -96,8 +96,9 @@ namespace GalleTra.Tests
 
         /// <summary>
         /// The fixed lists of the seed reach the combos of the screens that read them: structure levels (dictionary type 74,
-        /// no programme), the subsidy types (28, the agreement left out), the programme's security scheme and action (75, 76),
-        /// the element kinds a validation checks and a check-list is placed on, and the states of the transition map.
+        /// no programme), the subsidy types (28, the agreement left out), the programme's security scheme, action and region
+        /// category (75, 76, 32), the indicator types, the element kinds a validation checks and a check-list is placed on, and
+        /// the workflow states.
         /// </summary>
         [Fact]
         public void Semilla_LasListasFijasLlenanLosCombosDeSusPantallas()
@@ -110,6 +111,8 @@ namespace GalleTra.Tests
             Assert.DoesNotContain(tiposDeAyuda, t => t.Contains("Convenio"));
             Contiene(Elementos(new frmProgramasCrear(), "cboEsquema"), "Jerárquico", "Por nodo");
             Contiene(Elementos(new frmProgramasCrear(), "cboUserAccion"), "Ver", "Editar");
+            Contiene(Elementos(new frmProgramasCrear(), "cboCatRegion"), "Región menos desarrollada", "Región en transición", "Región más desarrollada");
+            Contiene(Elementos(new frmIndGenericosMant(0), "cboTipoCID"), "Productividad", "Resultado");
             var tiposDeDato = Elementos(new frmTipoValidacionMant(0, false), "cboTipoDato");
             Contiene(tiposDeDato, "Operaciones", "Verificaciones: gastos relacionados");
             Assert.DoesNotContain("Autoevaluación", tiposDeDato);
