@@ -142,12 +142,10 @@ namespace GalleTra.Tests
                 SinMensajes(mant.Show);
                 var perfiles = new System.Data.DataTable("PerfilEntidad");
                 foreach (var c in new[] { "PERFE_ID", "PERFE_COD", "ACTIVO", "DE_SISTEMA", "DESCRIPCION" }) perfiles.Columns.Add(c);
-                // As the profile dialog's Asignar adds it: the grid's table first, then the row, which the grid announces
-                // (RowsAdded, as Windows raises it for a bound row; Mono's grid does not, see the report of issue 24).
+                // As the profile dialog's Asignar adds it: the grid's table first, then the row, which the grid announces (RowsAdded).
                 var rejilla = Control<tablaAsigMultiple>(mant, "tamPerfilOrganismo").mDataGridView;
                 rejilla.DataSource = perfiles;
                 perfiles.Rows.Add(1, "1", true, true, "Beneficiario");
-                typeof(DataGridView).GetMethod("OnRowsAdded", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(rejilla, new object[] { new DataGridViewRowsAddedEventArgs(0, 1) });
                 Assert.True(Control<Control>(mant, "gbInsercion").Visible, "the owner and role panel");
                 Control<TextBoxEx>(mant, "txtGECOD").Text = "GES-E5";
                 Control<TextBoxEx>(mant, "txtGEREF").Text = "REF-E5";

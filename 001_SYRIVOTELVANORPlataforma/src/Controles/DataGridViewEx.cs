@@ -691,6 +691,11 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 				MarcaCambio();
 			if (_pieMostrar)
 				PieRecalcularSumas();
+			// Windows anuncia con RowsAdded la fila añadida a la tabla por código; Mono no.
+			if (EsMono && e.Action == DataRowAction.Add && !_ignoraCambios)
+				foreach (DataGridViewRow fila in Rows)
+					if (fila.Index != CurrentCellAddress.Y && fila.DataBoundItem is DataRowView && ((DataRowView)fila.DataBoundItem).Row == e.Row)
+						OnRowsAdded(new DataGridViewRowsAddedEventArgs(fila.Index, 1));
 		}
 
 		private void EnlazaTabla()
