@@ -79,6 +79,18 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void Contador_SigueLasFilasAnadidas()
+        {
+            // Tablas > Otras tablas > Tipos de respuesta: the "Registros:" counter after a row is typed in.
+            PorElMenu("mnuTabTiposRespuesta_Click", g =>
+            {
+                Escribir(g, g.NewRowIndex, 0, "NOMBRE", "Contador de filas");
+                Application.DoEvents();
+                Assert.Equal(Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TTIPORESPUESTA")).ToString("#,##0"), Control<Control>(Control<Control>(g.FindForm(), "uiFiltro"), "lblBFNumReg").Text);
+            });
+        }
+
+        [Fact]
         public void Municipios_LoEditadoSeGuardaAlDejarLaFila()
         {
             // The seeded province A Coruña (15), a district and two of its municipalities.

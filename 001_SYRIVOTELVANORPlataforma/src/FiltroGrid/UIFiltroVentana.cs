@@ -82,6 +82,7 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
 				{
 					_enlace.HaCambiadoTabla += new EnlaceEvenHandler(_enlace_HaCambiadoTabla);
 					_enlace.HaCambiadoFiltro += new EnlaceEvenHandler(_enlace_HaCambiadoFiltro);
+					EnlazaFilas();
 				}
 				else
 				{
@@ -191,11 +192,33 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
 
 		private void _enlace_HaCambiadoTabla(object sender, System.EventArgs e)
 		{
+			EnlazaFilas();
 			ActivaControles();
 			// A new table clears the search text in the detail panel, so a search for the old
 			// table does not carry over.
 			filtroDet.txtBuscar.Text = "";
 		}
+
+		/// <summary>
+		/// El contador de registros sigue también las filas que se añaden o quitan sin recargar la tabla.
+		/// </summary>
+		private void EnlazaFilas()
+		{
+			if (_enlace.LaTabla == null)
+				return;
+			_enlace.LaTabla.RowsAdded -= Filas_Cambiadas;
+			_enlace.LaTabla.RowsAdded += Filas_Cambiadas;
+			_enlace.LaTabla.RowsRemoved -= Filas_Cambiadas;
+			_enlace.LaTabla.RowsRemoved += Filas_Cambiadas;
+		}
+
+		private void Filas_Cambiadas(object sender, EventArgs e)
+		{
+			// Después de que la rejilla acabe de rehacer sus filas (Mono las quita y repone sin avisar).
+			if (_enlace != null && sender == _enlace.LaTabla && IsHandleCreated)
+				BeginInvoke((MethodInvoker)(() => { if (_enlace != null) lblBFNumReg.Text = _enlace.RowCount.ToString("#,##0"); }));
+		}
+
 		private void _enlace_HaCambiadoFiltro(object sender, System.EventArgs e)
 		{
 			ActivaControles();
