@@ -234,6 +234,7 @@ namespace GalleTra.Tests
                 }
             }, mant =>
             {
+                Assert.Equal("7301", Convert.ToString(Control<DataGridViewEX>(mant, "dgvDocumentos").Rows[0].Cells["IDGES"].Value));
                 Control<usSelectorTabla>(mant, "usSelOper").ValorEx = prid;
                 Assert.True(Control<ButtonEx>(mant, "btnAceptar").Enabled);
                 Control<ButtonEx>(mant, "btnAceptar").PerformClick();

@@ -1,3 +1,4 @@
+using System;
 using SYRIVO.TELVANOR.Plataforma.Clases;
 
 namespace SYRIVO.TELVANOR.Plataforma.DAL.Entities
@@ -68,5 +69,13 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Entities
         public int? cp { get; set; }
 
         public string genif { get; set; }
+
+        /// <summary>
+        /// Una rejilla que muestra el gestor (la columna "Id gestor" de la importación de contratos) muestra su identificador.
+        /// </summary>
+        public override string ToString()
+        {
+            return Convert.ToString(geid);
+        }
     }
 }
