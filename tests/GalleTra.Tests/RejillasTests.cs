@@ -91,6 +91,28 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void AltaGuardada_AlCerrarNoHayCambiosSinGuardar()
+        {
+            // Administración > Usuarios: Añadir, the new user saved with Aceptar.
+            using (var grid = new frmUsuariosGrid())
+            {
+                SinMensajes(grid.Show);
+                EnDialogo<frmUsuariosMant>(() => Pulsar(grid, "btnAnadir_Click"), mant =>
+                {
+                    Control<TextBoxEx>(mant, "txtLogin").Text = "RJALTA";
+                    Control<TextBoxEx>(mant, "txtNombre").Text = "Rejilla";
+                    Control<TextBoxEx>(mant, "txtApellido1").Text = "Alta";
+                    Control<TextBoxEx>(mant, "txtEmail").Text = "rjalta@example.org";
+                    Control<TextBoxEx>(mant, "txtFInicial").Text = "01/01/2024";
+                    Pulsar(mant, "btnAceptar_Click");
+                });
+                Assert.Contains("rjalta", Columna(grid, "code"));
+                // (What closing the grid asks about: "Hay cambios sin guardar".)
+                Assert.False(grid.HayCambios());
+            }
+        }
+
+        [Fact]
         public void Municipios_LoEditadoSeGuardaAlDejarLaFila()
         {
             // The seeded province A Coruña (15), a district and two of its municipalities.

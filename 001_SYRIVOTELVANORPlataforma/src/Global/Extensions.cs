@@ -406,8 +406,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                         // This expects exactly one grid row with this $ROWID$ when editing.
                         drFilaNuevaEditada = dtGridNew.Select("$ROWID$ = '" + intPosFila.ToString("000000") + "'")[0];
                         drFilaNuevaEditada.ItemArray = (dtFila.Rows[0].ItemArray.Clone() as object[]);
-                        // AcceptChanges leaves the edited row in the Unchanged state. A new row is
-                        // not accepted and stays Added.
+                        // AcceptChanges leaves the edited row in the Unchanged state. A new row stays
+                        // Added, except in a grid window, whose detail form has already saved it.
                         dtGridNew.AcceptChanges();
                     }
                     else
@@ -415,6 +415,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                         drFilaNuevaEditada = dtGridNew.NewRow();
                         drFilaNuevaEditada.ItemArray = (dtFila.Rows[0].ItemArray.Clone() as object[]);
                         dtGridNew.Rows.Add(drFilaNuevaEditada);
+                        if (dgvGrid.FindForm() is BasesUI.WinBaseGrid)
+                            drFilaNuevaEditada.AcceptChanges();
                     }
 
                     dgvGrid.DataSource = dtGridNew;
