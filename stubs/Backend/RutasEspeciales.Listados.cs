@@ -26,8 +26,16 @@ namespace Backend
                 {
                     var idregimen = Propiedad(doc.RootElement, "idregimen").ToString();
                     Bd.Ejecutar("UPDATE tregimenayudas SET id = idregimen::int WHERE idregimen = @p0 AND COALESCE(id, 0) = 0 AND idregimen ~ '^[0-9]+$'", idregimen);
+                    TiposAccion(p, idregimen);
                     return Json(Uno<Subvencion>(Bd.Filas(T("tregimenayudas"), Clave("idregimen", idregimen)).FirstOrDefault(), T("tregimenayudas")));
                 }
+            };
+            rutas["PUT generico/subvenciones"] = (p, d) =>
+            {
+                var r = servidor.Crud.Atender(p);
+                if (r.Estado != 200) return r;
+                using (var doc = System.Text.Json.JsonDocument.Parse(System.Text.Encoding.UTF8.GetString(r.Cuerpo))) TiposAccion(p, Propiedad(doc.RootElement, "idregimen").ToString());
+                return r;
             };
             // carga|delete?idList=a,b (frmSubvencionesAsist, frmSubvencionesGrid): the aid schemes of those ids (the grids' ID) read, or deleted (no errors).
             rutas["GET generico/subvenciones/carga"] = (p, d) => Json(Lista<Subvencion>(Bd.Consultar("SELECT * FROM tregimenayudas WHERE id::text = ANY(@p0) OR idregimen = ANY(@p0) ORDER BY numayuda", (object)Ids(p.Parametro("idList")).ToArray()), T("tregimenayudas")));
@@ -156,6 +164,29 @@ namespace Backend
 
         // An aid scheme's operations (AYUDAS_PROYECTO), their projects (PROYEC_GASTOS.IDOPER) and expenses (GASTOS.GAPROYECTO),
         // of a manager (@g: PROYECTOS.PRGES / GASTOS.GAGES) and in a state range (@d..@h; 0 or none = no bound), counted and added up.
+        /// <summary>
+        /// listtiposaccion of a saved aid scheme (frmSubvencionesMant, frmSubvencionesAsist): each action type by its rowState into
+        /// the scheme's fund lines (TREGIMENFONDOS): Added (1) as the next item and id, with its line (IDMED) and the manager
+        /// holding that line (GESMED, read as IDGES by the managers' grids), Modified (3) its line changed, Deleted (2) removed.
+        /// </summary>
+        private void TiposAccion(Peticion p, string idregimen)
+        {
+            var lista = Propiedad(Cuerpo(p), "listtiposaccion");
+            if (lista.ValueKind != System.Text.Json.JsonValueKind.Array) return;
+            foreach (var t in lista.EnumerateArray())
+            {
+                var estado = Propiedad(t, "rowState").ToString();
+                var idmed = Entero(Propiedad(t, "idmed").ToString());
+                if (estado == "1")
+                    Bd.Ejecutar("INSERT INTO tregimenfondos (idregimen, item, id, idmed, idges) SELECT @p0, COALESCE(MAX(CASE WHEN idregimen = @p0 THEN item END), 0) + 1, "
+                        + "COALESCE(MAX(id), 0) + 1, @p1, (SELECT MIN(gmcgestor) FROM gesmed WHERE gmcmed = @p1) FROM tregimenfondos", idregimen, idmed);
+                else if (estado == "3")
+                    Bd.Ejecutar("UPDATE tregimenfondos SET idmed = @p2, idges = (SELECT MIN(gmcgestor) FROM gesmed WHERE gmcmed = @p2) WHERE idregimen = @p0 AND id = @p1", idregimen, Entero(Propiedad(t, "id").ToString()), idmed);
+                else if (estado == "2")
+                    Bd.Ejecutar("DELETE FROM tregimenfondos WHERE idregimen = @p0 AND id = @p1", idregimen, Entero(Propiedad(t, "id").ToString()));
+            }
+        }
+
         private const string SqlCalculosSubvencion =
             "(SELECT COUNT(*) FROM ayudas_proyecto a JOIN proyectos o ON o.prid = a.prid WHERE a.idregimen = r.idregimen AND (@g::int IS NULL OR @g = 0 OR o.prges = @g) "
             + "AND (@d::int IS NULL OR @d = 0 OR o.estado >= @d) AND (@h::int IS NULL OR @h = 0 OR o.estado <= @h)) AS numoperaciones, "

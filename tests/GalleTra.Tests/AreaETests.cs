@@ -301,6 +301,47 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J21_Ayudas_ElTipoDeAccionElegidoSeGuardaConElGestorDeSuLinea()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGOT, CLAVE, DESCRIPCION, ACTIVO, CP) VALUES (9504, 28, '5', 'Régimen de ayudas', 'Régimen de ayudas', 1, 1) ON CONFLICT DO NOTHING");
+            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (9731, 'G9731', 'Gestor de la ayuda', 1);"
+                + "INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP) VALUES (9731, 'ME-E31', 'Línea de la ayuda', 1);"
+                + "INSERT INTO GESMED (GMCGESTOR, GMCMED) VALUES (9731, 9731)");
+            var mensajes = Mensajes(() =>
+            {
+                using (var ficha = new frmSubvencionesMant(0, VarGlobal.estadoEdicion))
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    Control<TextBoxEx>(ficha, "tbNumAyuda").Text = "AY-E31";
+                    Control<TextBoxEx>(ficha, "tbNombre").Text = "Ayuda con tipo de acción";
+                    var tipo = Control<ComboBoxEx>(ficha, "cbTipoSub");
+                    tipo.SelectedIndex = tipo.Items.Count - 1;
+                    // The line picked in Añadir tipo de acción, as its handler adds it to the grid's table.
+                    var tabla = (System.Data.DataTable)Control<DataGridViewEX>(ficha, "dgvTiposAccion").DataSource;
+                    var fila = tabla.NewRow();
+                    fila["IDREGIMENV"] = 0;
+                    fila["IDMEDV"] = 9731;
+                    fila["MECODACCION"] = "ME-E31";
+                    fila["MENOMACCION"] = "Línea de la ayuda";
+                    tabla.Rows.Add(fila);
+                    Application.DoEvents();
+                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    Application.DoEvents();
+                }
+            }, siAPreguntas: true);
+            Assert.True(mensajes.Count == 0, string.Join("##", mensajes));
+            var idregimen = bd.Valor("SELECT IDREGIMEN FROM TREGIMENAYUDAS WHERE HELPNUMBER = 'AY-E31'").ToString();
+            Assert.Equal("9731", bd.Valor("SELECT IDGES FROM TREGIMENFONDOS WHERE IDREGIMEN = '" + idregimen + "' AND IDMED = 9731").ToString());
+            using (var ficha = new frmSubvencionesMant(Convert.ToInt32(idregimen), VarGlobal.estadoEdicion))
+            {
+                SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
+                Assert.Equal(1, Control<DataGridViewEX>(ficha, "dgvTiposAccion").Rows.Count);
+            }
+            bd.Sql("DELETE FROM TREGIMENFONDOS WHERE IDREGIMEN = '" + idregimen + "'; DELETE FROM TREGIMENAYUDAS WHERE IDREGIMEN = '" + idregimen + "'");
+        }
+
+        [Fact]
         public void J21_Cooperacion_ElProyectoSeDaDeAltaEnLaFichaYApareceEnLaRejillaDelRegimen()
         {
             bd.Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, ID, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, HELPNUMBER, ANNOUNCEMENTVALUE, SUBTYPE, PROYEC_COOPERACION) "
