@@ -185,6 +185,18 @@ namespace GalleTra
                 DataTable dtOper = new DataTable();
                 dtOper.LoadFromList(_contratoOper);
                 dgvOperaciones.LoadFromDataTable(dtOper, 0);
+                // A contract added from the grid filtered by an operation comes linked to that operation.
+                if (string.IsNullOrEmpty(Identificador) && !string.IsNullOrEmpty(AnadirOperacion))
+                {
+                    Proyectos operacion = ((IProyectosRepository)InicioAplicacion.ServiceProvider.GetService(typeof(IProyectosRepository))).CargarbyID(AnadirOperacion);
+                    DataRow row = dtOper.NewRow();
+                    row["Contratos_IDCONT"] = Identificador;
+                    row["Proyectos_PRID"] = AnadirOperacion;
+                    row["Proyectos_PRNOMBRE"] = operacion?.prnombre;
+                    row["Proyectos_CODOPERACION"] = operacion?.codoperacion;
+                    row["Proyectos_PRMED"] = operacion?.prmed ?? 0;
+                    dtOper.Rows.Add(row);
+                }
 
                 CargaDatosInicialesGastos();
             }

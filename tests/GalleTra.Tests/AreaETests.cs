@@ -133,6 +133,37 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J18_Contratos_ElContratoAnadidoConLaOperacionDelFiltroQuedaEnlazadoAElla()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING");
+            var geid = Convert.ToInt32(bd.Valor("INSERT INTO GESTORES (GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES ('GES-E32', 'Gestor del filtro', 1, 1) RETURNING GEID"));
+            bd.Sql("INSERT INTO PROYECTOS (PRID, COD_OPERACION, PRNOMBRE, CP, ESTADO, PRGES, IDNODEFW3940) VALUES ('OP-E32', 'OP-E32', 'Operación del filtro', 1, 1, " + geid + ", 1)");
+            var mensajes = Mensajes(() =>
+            {
+                using (var grid = new frmContratosGrid { Gestor = geid, FijarGestor = true })
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    Control<usSelectorTabla>(grid, "usSelectorTabla1").ValorEx = "OP-E32";
+                    Application.DoEvents();
+                    EnDialogo<frmContratosMant>(() => Pulsar(grid, "btnAnadir_Click"), ficha =>
+                    {
+                        var operaciones = (System.Data.DataTable)Control<DataGridViewEX>(ficha, "dgvOperaciones").DataSource;
+                        Assert.Equal("Operación del filtro", operaciones.Rows.Cast<System.Data.DataRow>().Single()["Proyectos_PRNOMBRE"]);
+                        Control<TextBoxEx>(ficha, "txtContrato").Text = "CON-E32";
+                        Control<TextBoxEx>(ficha, "txtObjeto").Text = "Contrato de la operación del filtro";
+                        foreach (var combo in new[] { "cboTipo", "cboProcAdj" })
+                            Control<ComboBoxEx>(ficha, combo).SelectedIndex = Control<ComboBoxEx>(ficha, combo).Items.Count - 1;
+                        Application.DoEvents();
+                        Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    });
+                }
+            });
+            Assert.True(mensajes.Count == 0, string.Join("##", mensajes));
+            Assert.Equal("OP-E32", bd.Valor("SELECT o.IDOPER FROM CONTRATOS_OPER o JOIN CONTRATOS c ON c.IDCONT = o.IDCONT WHERE c.COD_CONTRATO = 'CON-E32'"));
+        }
+
+        [Fact]
         public void J18_Contratos_ElGestorCreadoEnPantallaTieneNodoYEnElPermisoYSusOperaciones()
         {
             // A managing body with the executing profile (seeded, code 1), its owner and role left as the form offers them.
