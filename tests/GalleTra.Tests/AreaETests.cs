@@ -133,6 +133,37 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J18_Contratos_ElContratoAnadidoConLaOperacionDelFiltroQuedaEnlazadoAElla()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING");
+            var geid = Convert.ToInt32(bd.Valor("INSERT INTO GESTORES (GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES ('GES-E32', 'Gestor del filtro', 1, 1) RETURNING GEID"));
+            bd.Sql("INSERT INTO PROYECTOS (PRID, COD_OPERACION, PRNOMBRE, CP, ESTADO, PRGES, IDNODEFW3940) VALUES ('OP-E32', 'OP-E32', 'Operación del filtro', 1, 1, " + geid + ", 1)");
+            var mensajes = Mensajes(() =>
+            {
+                using (var grid = new frmContratosGrid { Gestor = geid, FijarGestor = true })
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    Control<usSelectorTabla>(grid, "usSelectorTabla1").ValorEx = "OP-E32";
+                    Application.DoEvents();
+                    EnDialogo<frmContratosMant>(() => Pulsar(grid, "btnAnadir_Click"), ficha =>
+                    {
+                        var operaciones = (System.Data.DataTable)Control<DataGridViewEX>(ficha, "dgvOperaciones").DataSource;
+                        Assert.Equal("Operación del filtro", operaciones.Rows.Cast<System.Data.DataRow>().Single()["Proyectos_PRNOMBRE"]);
+                        Control<TextBoxEx>(ficha, "txtContrato").Text = "CON-E32";
+                        Control<TextBoxEx>(ficha, "txtObjeto").Text = "Contrato de la operación del filtro";
+                        foreach (var combo in new[] { "cboTipo", "cboProcAdj" })
+                            Control<ComboBoxEx>(ficha, combo).SelectedIndex = Control<ComboBoxEx>(ficha, combo).Items.Count - 1;
+                        Application.DoEvents();
+                        Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    });
+                }
+            });
+            Assert.True(mensajes.Count == 0, string.Join("##", mensajes));
+            Assert.Equal("OP-E32", bd.Valor("SELECT o.IDOPER FROM CONTRATOS_OPER o JOIN CONTRATOS c ON c.IDCONT = o.IDCONT WHERE c.COD_CONTRATO = 'CON-E32'"));
+        }
+
+        [Fact]
         public void J18_Contratos_ElGestorCreadoEnPantallaTieneNodoYEnElPermisoYSusOperaciones()
         {
             // A managing body with the executing profile (seeded, code 1), its owner and role left as the form offers them.
@@ -296,6 +327,47 @@ namespace GalleTra.Tests
             }
             // (Its key is the next number, which the other tests' fixed keys may take.)
             bd.Sql("DELETE FROM TREGIMENAYUDAS WHERE HELPNUMBER = 'AY-E7'");
+        }
+
+        [Fact]
+        public void J21_Ayudas_ElTipoDeAccionElegidoSeGuardaConElGestorDeSuLinea()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGOT, CLAVE, DESCRIPCION, ACTIVO, CP) VALUES (9504, 28, '5', 'Régimen de ayudas', 'Régimen de ayudas', 1, 1) ON CONFLICT DO NOTHING");
+            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (9731, 'G9731', 'Gestor de la ayuda', 1);"
+                + "INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP) VALUES (9731, 'ME-E31', 'Línea de la ayuda', 1);"
+                + "INSERT INTO GESMED (GMCGESTOR, GMCMED) VALUES (9731, 9731)");
+            var mensajes = Mensajes(() =>
+            {
+                using (var ficha = new frmSubvencionesMant(0, VarGlobal.estadoEdicion))
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    Control<TextBoxEx>(ficha, "tbNumAyuda").Text = "AY-E31";
+                    Control<TextBoxEx>(ficha, "tbNombre").Text = "Ayuda con tipo de acción";
+                    var tipo = Control<ComboBoxEx>(ficha, "cbTipoSub");
+                    tipo.SelectedIndex = tipo.Items.Count - 1;
+                    // The line picked in Añadir tipo de acción, as its handler adds it to the grid's table.
+                    var tabla = (System.Data.DataTable)Control<DataGridViewEX>(ficha, "dgvTiposAccion").DataSource;
+                    var fila = tabla.NewRow();
+                    fila["IDREGIMENV"] = 0;
+                    fila["IDMEDV"] = 9731;
+                    fila["MECODACCION"] = "ME-E31";
+                    fila["MENOMACCION"] = "Línea de la ayuda";
+                    tabla.Rows.Add(fila);
+                    Application.DoEvents();
+                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    Application.DoEvents();
+                }
+            }, siAPreguntas: true);
+            Assert.True(mensajes.Count == 0, string.Join("##", mensajes));
+            var idregimen = bd.Valor("SELECT IDREGIMEN FROM TREGIMENAYUDAS WHERE HELPNUMBER = 'AY-E31'").ToString();
+            Assert.Equal("9731", bd.Valor("SELECT IDGES FROM TREGIMENFONDOS WHERE IDREGIMEN = '" + idregimen + "' AND IDMED = 9731").ToString());
+            using (var ficha = new frmSubvencionesMant(Convert.ToInt32(idregimen), VarGlobal.estadoEdicion))
+            {
+                SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
+                Assert.Equal(1, Control<DataGridViewEX>(ficha, "dgvTiposAccion").Rows.Count);
+            }
+            bd.Sql("DELETE FROM TREGIMENFONDOS WHERE IDREGIMEN = '" + idregimen + "'; DELETE FROM TREGIMENAYUDAS WHERE IDREGIMEN = '" + idregimen + "'");
         }
 
         [Fact]
