@@ -66,7 +66,7 @@ namespace GalleTra
         {
             // The flag is compared as the text "1", matching the TrueValue of the GDACTUAL check
             // box column; a row flagged current is refused before any call to the repository.
-            var strActual = dgvGrid.CurrentRow.Cells["gdactual"].Value.ToString();
+            var strActual = dgvGrid.CurrentRow.Cells["GDACTUAL"].Value.ToString();
             if (!string.IsNullOrEmpty(strActual) && strActual.Equals("1"))
             {
                 IAMessage.Show(this, REuropa2020.Instance.GetString("ErrorEliminarContactoPrincipal"), null, eButtonsIAMessage.Ok, eIconIAMessage.Stop);

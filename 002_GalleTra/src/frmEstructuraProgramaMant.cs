@@ -414,7 +414,7 @@ namespace GalleTra
                 selector.TipoBotonSeleccionar = TipoBotonSeleccionar.Seleccionar;
                 selector.Seleccion = TipoSeleccion.Multiple;
                 selector.TipoVentana = TipoVentataGrid.Seleccion;
-                selector.FiltroExternoList = usSelector.DevuelveClaveRegistrosList("idtestructura");
+                selector.FiltroExternoList = usSelector.DevuelveClaveRegistrosList("IDTESTRUCTURA");
                 selector.FiltroExternoNivel = 2;
                 if (selector.ShowDialog(this) == DialogResult.OK)
                 {
@@ -439,16 +439,16 @@ namespace GalleTra
                         foreach (DataGridViewRow seleccionado in dataGridViewSelectedRow)
                         {
                             var filaNueva = filasNuevas.NewRow();
-                            filaNueva[0] = seleccionado.Cells["idtestructura"].Value;
-                            filaNueva[1] = seleccionado.Cells["nivel"].Value;
-                            filaNueva[2] = seleccionado.Cells["orden"].Value;
-                            filaNueva[3] = seleccionado.Cells["codigo"].Value;
-                            filaNueva[4] = seleccionado.Cells["descripcion"].Value;
+                            filaNueva[0] = seleccionado.Cells["IDTESTRUCTURA"].Value;
+                            filaNueva[1] = seleccionado.Cells["NIVEL"].Value;
+                            filaNueva[2] = seleccionado.Cells["ORDEN"].Value;
+                            filaNueva[3] = seleccionado.Cells["CODIGO"].Value;
+                            filaNueva[4] = seleccionado.Cells["DESCRIPCION"].Value;
                             filasNuevas.Rows.Add(filaNueva);
                         }
-                        usSelector.mDataGridView.Columns["idtestructura"].Visible = false;
-                        usSelector.mDataGridView.Columns["nivel"].Width = usSelector.mDataGridView.Columns["orden"].Width = 100;
-                        usSelector.mDataGridView.Columns["codigo"].Width = 150;
+                        usSelector.mDataGridView.Columns["IDTESTRUCTURA"].Visible = false;
+                        usSelector.mDataGridView.Columns["NIVEL"].Width = usSelector.mDataGridView.Columns["ORDEN"].Width = 100;
+                        usSelector.mDataGridView.Columns["CODIGO"].Width = 150;
                     }
                 }
             }
@@ -462,7 +462,7 @@ namespace GalleTra
         {
             if (usSelector.Visible && usSelector.mDataGridView != null && usSelector.mDataGridView.SelectedRows.Count == 1)
             {
-                frmEstructuraProgramaMant estructuraPrograma = new frmEstructuraProgramaMant(usSelector.getClaveFila("idtestructura"),true);
+                frmEstructuraProgramaMant estructuraPrograma = new frmEstructuraProgramaMant(usSelector.getClaveFila("IDTESTRUCTURA"),true);
 
                 if (estructuraPrograma.ShowDialog(this) == DialogResult.OK)
                 {

@@ -69,7 +69,7 @@ namespace GalleTra
                     case 1: //FEDER
                         // Id 0 opens the form in create mode; otherwise the selected row's ingnid
                         // is edited.
-                        frmIndGenericosMant fm = bNuevo ? new frmIndGenericosMant(0) : new frmIndGenericosMant(Convert.ToInt32(dgvGrid.CurrentRow.Cells["ingnid"].Value));
+                        frmIndGenericosMant fm = bNuevo ? new frmIndGenericosMant(0) : new frmIndGenericosMant(Convert.ToInt32(dgvGrid.CurrentRow.Cells["INGNID"].Value));
                         if (fm.ShowDialog(this) == DialogResult.OK)
                         {
                             // The row is re-read from the repository by the id the form reports
@@ -89,7 +89,7 @@ namespace GalleTra
                         fm.Dispose();
                         break;
                     case 2: //FSE
-                        frmIndGenericosMantFse fmFse = bNuevo ? new frmIndGenericosMantFse(0) : new frmIndGenericosMantFse(Convert.ToInt32(dgvGrid.CurrentRow.Cells["ingnid"].Value));
+                        frmIndGenericosMantFse fmFse = bNuevo ? new frmIndGenericosMantFse(0) : new frmIndGenericosMantFse(Convert.ToInt32(dgvGrid.CurrentRow.Cells["INGNID"].Value));
                         if (fmFse.ShowDialog(this) == DialogResult.OK)
                         {
                             IndGenericosGrid IndGrid = IndGenericosGrid.ObtenerIndicadorGrid(_indGenericosRepository.CargarbyID(fmFse.IdIndGen.ToString()));

@@ -700,7 +700,7 @@ namespace GalleTra
             form.TipoBotonSeleccionar = TipoBotonSeleccionar.Asignar;
             form.Seleccion = TipoSeleccion.Multiple;
             form.TipoVentana = TipoVentataGrid.SeleccionMantenimiento;
-            form.FiltroPerfilList = tamOrganoEjecutor.DevuelveClaveRegistrosList("idgestor");
+            form.FiltroPerfilList = tamOrganoEjecutor.DevuelveClaveRegistrosList("IDGESTOR");
             form.FiltroPerfil = 1.ToString();
 
 
@@ -731,10 +731,10 @@ namespace GalleTra
                         {
                             DataRow dr = dt1.NewRow();
 
-                            dr["idgestor"] = dgr.Cells["GEID"].Value;
+                            dr["idgestor"] = dgr.Cells["geid"].Value;
                             dr["idmed"] = _idMedida;
-                            dr["gecod"] = dgr.Cells["GECOD"].Value;
-                            dr["geref"] = dgr.Cells["GEREF"].Value;
+                            dr["gecod"] = dgr.Cells["gecod"].Value;
+                            dr["geref"] = dgr.Cells["geref"].Value;
 
                             dt1.Rows.Add(dr);
                         }
@@ -743,9 +743,9 @@ namespace GalleTra
 
                 //ocultamos columnas de identificadores
 
-                tamOrganoEjecutor.mDataGridView.Columns["idgestor"].Visible = tamOrganoEjecutor.mDataGridView.Columns["idmed"].Visible = false;
+                tamOrganoEjecutor.mDataGridView.Columns["IDGESTOR"].Visible = tamOrganoEjecutor.mDataGridView.Columns["IDMED"].Visible = false;
 
-                tamOrganoEjecutor.mDataGridView.Columns["gecod"].Width = 150;
+                tamOrganoEjecutor.mDataGridView.Columns["GECOD"].Width = 150;
 
             }
         }
@@ -771,7 +771,7 @@ namespace GalleTra
             // This needs a priority to be chosen. The objectives grid is only enabled once one is,
             // and SelectedValue is parsed as an int.
             form.FiltroExternoIdHijo = int.Parse(cboPrioridad.SelectedValue.ToString());
-            form.FiltroExternoList = tamObjetivosEspecificos.DevuelveClaveRegistrosList("IDTESTRUCTURA");
+            form.FiltroExternoList = tamObjetivosEspecificos.DevuelveClaveRegistrosList("idTestructura");
 
 
 
@@ -805,9 +805,9 @@ namespace GalleTra
                         {
                             DataRow dr = dt1.NewRow();
 
-                            dr["idtestructura"] = dgr.Cells["idTestructura"].Value;
-                            dr["codigo"] = dgr.Cells["codigo"].Value;
-                            dr["descripcion"] = dgr.Cells["descripcion"].Value;
+                            dr["idtestructura"] = dgr.Cells["IDTESTRUCTURA"].Value;
+                            dr["codigo"] = dgr.Cells["CODIGO"].Value;
+                            dr["descripcion"] = dgr.Cells["DESCRIPCION"].Value;
 
                             dt1.Rows.Add(dr);
                         }
@@ -816,7 +816,7 @@ namespace GalleTra
 
                 //ocultamos columna de identificador
 
-                tamObjetivosEspecificos.mDataGridView.Columns["idtestructura"].Visible = tamObjetivosEspecificos.mDataGridView.Columns["idtestructura"].Visible = false;
+                tamObjetivosEspecificos.mDataGridView.Columns["idTestructura"].Visible = tamObjetivosEspecificos.mDataGridView.Columns["idTestructura"].Visible = false;
 
                 tamObjetivosEspecificos.mDataGridView.Columns["codigo"].Width = 150;
 
@@ -846,7 +846,7 @@ namespace GalleTra
             // line is reloaded after an OK.
             if (tamOrganoEjecutor.Visible && tamOrganoEjecutor.mDataGridView != null && tamOrganoEjecutor.mDataGridView.SelectedRows.Count == 1)
             {
-                if (new frmGestoresMant(tamOrganoEjecutor.getClaveFila("GEID")).ShowDialog(this) == DialogResult.OK)
+                if (new frmGestoresMant(tamOrganoEjecutor.getClaveFila("IDGESTOR")).ShowDialog(this) == DialogResult.OK)
                 {
                     PCargarLinea();
                 }
@@ -871,7 +871,7 @@ namespace GalleTra
             if (tamObjetivosEspecificos.Visible && tamObjetivosEspecificos.mDataGridView != null && tamObjetivosEspecificos.mDataGridView.SelectedRows.Count == 1)
             {
 
-                if (new frmEstructuraProgramaMant(int.Parse(tamObjetivosEspecificos.mDataGridView.CurrentRow.Cells["IDTESTRUCTURA"].Value.ToString()), true).ShowDialog(this) == DialogResult.OK)
+                if (new frmEstructuraProgramaMant(int.Parse(tamObjetivosEspecificos.mDataGridView.CurrentRow.Cells["idTestructura"].Value.ToString()), true).ShowDialog(this) == DialogResult.OK)
                 {
                     PCargarLinea();
                 }

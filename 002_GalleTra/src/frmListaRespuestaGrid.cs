@@ -380,7 +380,7 @@ namespace GalleTra
                     // If the list id in the current row is not an integer, the filter count is
                     // never queried and stays 0. For a list that has a filter, the target is then
                     // rejected as not valid.
-                    bool bConvert = Int32.TryParse(dgvGrid.CurrentRow.Cells["IdLista"].Value.ToString(), out int _idlista);
+                    bool bConvert = Int32.TryParse(dgvGrid.CurrentRow.Cells["IDLISTA"].Value.ToString(), out int _idlista);
 
 
                     if (dgvGrid.CurrentRow.Cells["FILTRO"].Value.ToString().Trim().Length > 0 && bConvert)
@@ -494,7 +494,7 @@ namespace GalleTra
                 {
                     string strCodif = lstCodif[nIndex];
                     int filasFiltro = 0;
-                    bool bConvert = Int32.TryParse(dgvGrid.CurrentRow.Cells["IdLista"].Value.ToString(), out int _idlista);
+                    bool bConvert = Int32.TryParse(dgvGrid.CurrentRow.Cells["IDLISTA"].Value.ToString(), out int _idlista);
 
                     if (dgvGrid.CurrentRow.Cells["FILTRO"].Value.ToString().Trim().Length > 0 && bConvert)
                     {

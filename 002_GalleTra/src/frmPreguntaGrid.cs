@@ -128,7 +128,7 @@ namespace GalleTra
                     else
                     {
                         _sPreguntasUso = _sPreguntasUso + Environment.NewLine +
-                            drFila.Cells["ORDEN"].Value.ToString() + " - " +
+                            drFila.Cells["orden"].Value.ToString() + " - " +
                             drFila.Cells["TEXTO"].Value.ToString();
                     }
                 }

@@ -839,5 +839,50 @@ namespace GalleTra.Tests
             }
             Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM EMPLOYEEPROFILE WHERE FKEMPLOYEE = 8501 AND FKPROFILE = 1 AND FKNODE = 1")));
         }
+
+        /// <summary>The row of the picker's grid whose column shows the text, selected as the user clicks it, then its Seleccionar/Asignar.</summary>
+        private static void Elegir(WinBaseGrid selector, string columna, string texto)
+        {
+            var fila = selector.Grid.Rows[Array.IndexOf(Columna(selector, columna), texto)];
+            selector.Grid.CurrentCell = fila.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            fila.Selected = true;
+            Pulsar(selector, "btnSeleccionar_Click");
+        }
+
+        [Fact]
+        public void J6_J7_LosSelectoresDeLasFichasAnyadenSusFilasPorElNombreDeColumna()
+        {
+            bd.Sql("INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (2101, 'OE21', 'Objetivo del selector', 1, 2, 1, 1);"
+                + "INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, GEREF, CP) VALUES (2102, 'G21', 'Organo del selector', 'REF21', 1);"
+                + "INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (2103, 'P21', 'Prioridad del selector', 1, 3, 1, 1);"
+                + "INSERT INTO TESTRUCTURANIVELES (ID, NIVELID, NIVEL, NIVEL_PADRE) VALUES (2101, 2101, 2103, 2101);"
+                + "INSERT INTO GESTPERFIL (GEID, PERFE_ID) VALUES (2102, 1)");
+            // J6 level 3 (Prioridad): Añadir in its parents' grid, the objective picked, Seleccionar: it is listed.
+            using (var mant = new frmEstructuraProgramaMant(0))
+            {
+                Abrir(mant);
+                SinMensajes(() => Control<ComboBoxEx>(mant, "cboNivel").SelectedValue = "3");
+                EnDialogo<frmEstructuraProgramaGrid>(() => Llamar(mant, "usSelector_AbreMantTabla"), sel => Elegir(sel, "CODIGO_NIVEL", "OE21"));
+                Assert.Equal("OE21", Control<tablaAsigMultiple>(mant, "usSelector").mDataGridView.Rows[0].Cells["CODIGO"].Value);
+            }
+            // J7: Órgano ejecutor and (the priority's objectives removed) Objetivos específicos, Añadir > Asignar: the manager and
+            // the objective are listed; Consultar on the objective opens its form.
+            using (var mant = new frmLineasActuacionMant(VarGlobal.nGPrograma, 0))
+            {
+                Abrir(mant);
+                EnDialogo<frmGestoresGrid>(() => Llamar(mant, "tam_AbreMantAddOrganoEjecutor"), sel => Elegir(sel, "gecod", "G21"));
+                Assert.Equal("G21", Control<tablaAsigMultiple>(mant, "tamOrganoEjecutor").mDataGridView.Rows[0].Cells["GECOD"].Value);
+                var objetivos = Control<tablaAsigMultiple>(mant, "tamObjetivosEspecificos");
+                SinMensajes(() => Control<ComboBoxEx>(mant, "cboPrioridad").SelectedValue = "2103");
+                Mensajes(() => Llamar(objetivos, "btnRemoveAll_Click", objetivos, EventArgs.Empty), true);
+                EnDialogo<frmEstructuraProgramaGrid>(() => Llamar(mant, "tam_AbreMantAddObjetivoEspecifico"), sel => Elegir(sel, "CODIGO_NIVEL", "OE21"));
+                Assert.Equal("OE21", objetivos.mDataGridView.Rows[0].Cells["codigo"].Value);
+                EnDialogo<frmEstructuraProgramaMant>(() => Llamar(mant, "tam_AbreMantConsultaObjetivoEspecifico"), ficha =>
+                {
+                    Assert.Equal("OE21", Control<TextBoxEx>(ficha, "txtCod").Text);
+                    ficha.Close();
+                });
+            }
+        }
     }
 }
