@@ -218,7 +218,8 @@ namespace Backend
 
         /// <summary>
         /// crearProfileConPermisos / actualizarProfileConPermisos/{actualizar}: the profile (its own fields only when
-        /// creating or when actualizar is true) and its permission list, which replaces the old one.
+        /// creating or when actualizar is true) and its permission list (the form sends only new and changed permissions): each
+        /// replaces the profile's old permission on the same unit, the others stay.
         /// </summary>
         private Respuesta GuardarPerfil(Peticion p, bool? actualizar)
         {
@@ -231,7 +232,6 @@ namespace Backend
                 id = Bd.Insertar(tp, perfil)["id"];
             else if (actualizar.Value)
                 Bd.Actualizar(tp, perfil.Where(x => x.Key != "id").ToDictionary(x => x.Key, x => x.Value), Clave("id", id));
-            Bd.Ejecutar("DELETE FROM elementprofile WHERE fkprofile = @p0", id);
             var lista = Propiedad(cuerpo, "permissionProfileList");
             if (lista.ValueKind == JsonValueKind.Array)
                 foreach (var permiso in lista.EnumerateArray())
@@ -239,6 +239,7 @@ namespace Backend
                     var valores = conv.AColumnas(te, permiso, typeof(PermissionProfile));
                     valores.Remove("id");
                     valores["fkprofile"] = id;
+                    Bd.Ejecutar("DELETE FROM elementprofile WHERE fkprofile = @p0 AND fksecurityunit = @p1", id, BaseDatos.ParaColumna(te.Columna("fksecurityunit"), valores["fksecurityunit"]));
                     Bd.Insertar(te, valores);
                 }
             var resultado = Uno<ProfileXPermissionProfiles>(Bd.Filas(tp, Clave("id", id)).First(), tp);

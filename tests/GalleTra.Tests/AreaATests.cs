@@ -884,5 +884,43 @@ namespace GalleTra.Tests
                 });
             }
         }
+
+        [Fact]
+        public void J2_Roles_LosPermisosMarcadosSeGuardanYSeLeenAlReabrir()
+        {
+            using (var mant = new frmRolesMant(0, VarGlobal.nGPrograma, false))
+            {
+                Abrir(mant);
+                Control<TextBoxEx>(mant, "txtDescripcion").Text = "Rol de permisos 21";
+                PulsarAceptar(mant);
+            }
+            var id = Convert.ToInt32(bd.Valor("SELECT ID FROM PROFILE WHERE DESCRIPTION = 'Rol de permisos 21'"));
+            // Modificar: "Información no sujeta a transición", Marcar, Aceptar; reopened, the class shows its rows ticked.
+            Func<frmRolesMant, DataGridView> clase = mant =>
+            {
+                SinMensajes(() => { Control<ComboBoxEx>(mant, "cboClasePermiso").SelectedValue = SYRIVO.TELVANOR.Plataforma.Global.clase.table; Llamar(mant, "cboClasePermiso_SelectionChangeCommitted", mant, EventArgs.Empty); });
+                return Control<DataGridView>(mant, "dgv");
+            };
+            using (var mant = new frmRolesMant(id, VarGlobal.nGPrograma, false))
+            {
+                Abrir(mant);
+                clase(mant);
+                Pulsar(mant, "_btnMarca_Click");
+                PulsarAceptar(mant);
+                Assert.Equal(DialogResult.OK, mant.DialogResult);
+            }
+            Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM ELEMENTPROFILE WHERE FKPROFILE = " + id + " AND FKSECURITYUNIT = 174 AND CANREAD AND CANUPDATE")));
+            using (var mant = new frmRolesMant(id, VarGlobal.nGPrograma, false))
+            {
+                Abrir(mant);
+                var filas = clase(mant).Rows.Cast<DataGridViewRow>().ToList();
+                Assert.All(filas, r => Assert.True(Convert.ToBoolean(r.Cells["canRead"].Value)));
+                // One unit unticked, Aceptar: only that unit loses its rights, the others stay.
+                foreach (var permiso in new[] { "canRead", "canCreate", "canUpdate", "canDelete" })
+                    filas.First(r => Convert.ToInt32(r.Cells["id"].Value) == 174).Cells[permiso].Value = false;
+                PulsarAceptar(mant);
+                Assert.Equal((filas.Count - 1) + "|0", bd.Valor("SELECT COUNT(*) FILTER (WHERE CANREAD) || '|' || COUNT(*) FILTER (WHERE CANREAD AND FKSECURITYUNIT = 174) FROM ELEMENTPROFILE WHERE FKPROFILE = " + id));
+            }
+        }
     }
 }
