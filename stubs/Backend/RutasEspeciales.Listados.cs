@@ -93,7 +93,7 @@ namespace Backend
         /// <summary>
         /// findProyectosYGastos?cp&amp;gestor&amp;gesProgLinea&amp;usSelOper&amp;estadoDesdePG&amp;estadoHastaPG&amp;estadoDesdeG&amp;estadoHastaG&amp;estadoExacto&amp;baja
         /// (frmProyectosGrid): the projects (PROYEC_GASTOS) of the programme's operations (PROYECTOS), filtered by the
-        /// operation's manager and line, the operation itself, the project state (range or exact) and its withdrawal
+        /// operation's manager and line (a FEDER operation, stored without one, by its priority's lines), the operation itself, the project state (range or exact) and its withdrawal
         /// ("S" only withdrawn, "N" none withdrawn, "T" all); with the operation's code, the state's name, the manager's
         /// name, the beneficiary, and the count and sum of the project's expenses in the expense state range.
         /// </summary>
@@ -109,7 +109,7 @@ namespace Backend
                 + "LEFT JOIN proypromotores b ON b.id = pg.id_benef "
                 + "LEFT JOIN (SELECT gaproygasto, COUNT(*) AS numpagos, SUM(gaimptot) AS sumapagos FROM gastos "
                 + "WHERE (@p6::int IS NULL OR estado >= @p6) AND (@p7::int IS NULL OR estado <= @p7) GROUP BY gaproygasto) g ON g.gaproygasto = pg.id "
-                + "WHERE o.cp = @p0 AND (@p1::int IS NULL OR o.prges = @p1) AND (@p2::int IS NULL OR o.prmed = @p2) AND (@p3::text IS NULL OR pg.idoper = @p3) "
+                + "WHERE o.cp = @p0 AND (@p1::int IS NULL OR o.prges = @p1) AND (@p2::int IS NULL OR o.prmed = @p2 OR (o.prmed IS NULL AND o.idtestructura IN (SELECT nivel FROM testructuraniveles WHERE idmedida = @p2))) AND (@p3::text IS NULL OR pg.idoper = @p3) "
                 + "AND (@p4::int IS NULL OR pg.estado >= @p4) AND (@p5::int IS NULL OR pg.estado <= @p5) AND (@p8::int IS NULL OR pg.estado = @p8) "
                 + "AND (@p9::text IS NULL OR @p9 = 'T' OR (@p9 = 'S' AND COALESCE(pg.baja, 0) <> 0) OR (@p9 = 'N' AND COALESCE(pg.baja, 0) = 0)) "
                 + "ORDER BY pg.cod_proyecto, pg.id",
