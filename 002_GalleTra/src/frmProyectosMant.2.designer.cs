@@ -381,7 +381,7 @@ namespace GalleTra
                         pgModel.proyecgastos.idcontrato = _contratosRepository.CargarbyID(usSelContrato.ValorEx.ToString());
                     }
                     pgModel.proyecgastos.revisado = (int)ucMarcasGenericas.ucRevisado.ValorRevisado;
-                    pgModel.proyecgastos.revisadodesc = ucMarcasGenericas.ucRevisado.TablaCampoRevisadoDescripcion;
+                    pgModel.proyecgastos.revisadodesc = ucMarcasGenericas.ucRevisado.ObservacionRevisado;
                     pgModel.proyecgastos.impingresosprevisto = SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtIngresosP.Text);
                     pgModel.proyecgastos.impingresosprorrata = SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtIngProrrata.Text);
                     pgModel.proyecgastos.otrainf1 = txtOtra1.Text;

@@ -97,6 +97,48 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J19_Proyectos_LaRejillaFiltradaPorLineaMuestraElProyectoDeUnaOperacionFEDERSinLinea()
+        {
+            var ids = OperacionYProyecto();
+            var gl = bd.Valor("WITH u AS (UPDATE PROYECTOS SET PRMED = NULL, IDTESTRUCTURA = (SELECT n.NIVEL FROM TESTRUCTURANIVELES n WHERE n.IDMEDIDA = PROYECTOS.PRMED) WHERE PRID = '" + ids.Item1 + "' RETURNING PRGES, IDTESTRUCTURA) "
+                + "SELECT u.PRGES || '|' || n.IDMEDIDA FROM u JOIN TESTRUCTURANIVELES n ON n.NIVEL = u.IDTESTRUCTURA").ToString().Split('|');
+            SinMensajes(() =>
+            {
+                using (var grid = new frmProyectosGrid())
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    var gesProg = Control<uscGestorPrograma>(grid, "uscGesProg");
+                    gesProg.Gestor = int.Parse(gl[0]);
+                    Application.DoEvents();
+                    gesProg.Linea = int.Parse(gl[1]);
+                    Application.DoEvents();
+                    Assert.Equal(int.Parse(gl[1]), gesProg.Linea);
+                    Assert.Contains(ids.Item2, Columna(grid, "ID"));
+                }
+            });
+        }
+
+        [Fact]
+        public void J19_Proyectos_LaObservacionDeRevisadoSeGuarda()
+        {
+            var ids = OperacionYProyecto();
+            SinMensajes(() =>
+            {
+                using (var ficha = new frmProyectosMant(ids.Item2, ids.Item1, VarGlobal.estadoEdicion))
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    Control<TextBoxEx>(Control<ucMarcasGenericas>(ficha, "ucMarcasGenericas").ucRevisado, "txtObsRevisado").Text = "Falta la memoria del proyecto";
+                    Application.DoEvents();
+                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    Application.DoEvents();
+                }
+            });
+            Assert.Equal("Falta la memoria del proyecto", bd.Valor("SELECT REVISADO_DESC FROM PROYEC_GASTOS WHERE ID = '" + ids.Item2 + "'"));
+        }
+
+        [Fact]
         public void J19_Proyectos_LaRejillaBorraElProyectoYSusGastosQuedanEnLaOperacion()
         {
             var ids = OperacionYProyecto();

@@ -117,6 +117,12 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                 txtObsRevisado.TablaCampo = value;
             }
         }
+        [BrowsableAttribute(false)]
+        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+        public string ObservacionRevisado
+        {
+            get { return txtObsRevisado.Text; }
+        }
 
         public usMarcaRevisado()
         {
