@@ -1,6 +1,6 @@
 // Stand-in for the outside library MaterialSkin (MaterialSkin.2), which no package registry serves here.
 // It does only the members the program uses: a plain WinForms combo box (items, selection and events are the
-// ComboBox's own) that shows its Hint while nothing is selected; StartIndex selects that item when the list
+// ComboBox's own) that shows its Hint while it shows no text (nothing or a blank item selected); StartIndex selects that item when the list
 // already has items. AutoResize and UseTallSize are kept as settings only.
 using System;
 using System.Drawing;
@@ -49,7 +49,7 @@ namespace MaterialSkin.Controls
         protected override void WndProc(ref Message m)
         {
             base.WndProc(ref m);
-            if (m.Msg == Pista.WM_PAINT && SelectedIndex < 0 && string.IsNullOrEmpty(Text))
+            if (m.Msg == Pista.WM_PAINT && string.IsNullOrEmpty(Text))
             {
                 // The text area, left of the drop-down arrow.
                 int ancho = ClientSize.Width - SystemInformation.VerticalScrollBarWidth - 4;

@@ -1,6 +1,7 @@
 // Stand-in for the outside library MaterialSkin (MaterialSkin.2), which no package registry serves here.
 // It does only the members the program uses: a plain single-line WinForms text box (Text, ReadOnly, MaxLength,
-// PasswordChar, selection and events are the TextBox's own) that shows its Hint while it is empty. Helper and
+// PasswordChar, selection and events are the TextBox's own) that shows its Hint while it is empty, and left of a
+// right-aligned figure. Helper and
 // error texts, prefix/suffix, icons and sizes are kept as settings only.
 using System;
 using System.Drawing;
@@ -60,6 +61,10 @@ namespace MaterialSkin.Controls
             if (m.Msg == Pista.WM_PAINT && TextLength == 0)
                 Pista.Pinta(this, _hint, new Rectangle(1, 0, ClientSize.Width - 2, ClientSize.Height),
                     Pista.Alineacion(TextAlign) | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+            else if (m.Msg == Pista.WM_PAINT && TextAlign == HorizontalAlignment.Right)
+                // As the library's floating label: a figure (right-aligned) keeps its hint on the left, so a box showing 0,00 is still named.
+                Pista.Pinta(this, _hint, new Rectangle(1, 0, ClientSize.Width - TextRenderer.MeasureText(Text, Font).Width - 8, ClientSize.Height),
+                    TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
         }
     }
 }
