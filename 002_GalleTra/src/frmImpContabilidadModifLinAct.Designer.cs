@@ -57,12 +57,12 @@ namespace GalleTra
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Load += new System.EventHandler(this.frmImpContabilidadModifLinAct_Load);
             this.MaximizeBox = false;
-            this.MaximumSize = new System.Drawing.Size(700, 240);
+            this.MaximumSize = new System.Drawing.Size(700, 262);
             this.MinimizeBox = false;
-            this.MinimumSize = new System.Drawing.Size(700, 240);
+            this.MinimumSize = new System.Drawing.Size(700, 262);
             this.Name = "frmImpContabilidadModifLinAct";
             this.Opacity = 1D;
-            this.Size = new System.Drawing.Size(700, 240);
+            this.Size = new System.Drawing.Size(700, 262);
             this.Text = "Cambiar de Actuación";
             this.Controls.SetChildIndex(this.uscGestorPrograma1, 0);
             this.Controls.SetChildIndex(this.mantFooter1, 0);
