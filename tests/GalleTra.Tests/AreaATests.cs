@@ -856,7 +856,7 @@ namespace GalleTra.Tests
                 + "INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, GEREF, CP) VALUES (2102, 'G21', 'Organo del selector', 'REF21', 1);"
                 + "INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (2103, 'P21', 'Prioridad del selector', 1, 3, 1, 1);"
                 + "INSERT INTO TESTRUCTURANIVELES (ID, NIVELID, NIVEL, NIVEL_PADRE) VALUES (2101, 2101, 2103, 2101);"
-                + "INSERT INTO GESTPERFIL (GEID, PERFE_ID) VALUES (2102, 1)");
+                + "INSERT INTO GESTPERFIL (GPID, GEID, PERFE_ID) VALUES (2102, 2102, 1)");
             // J6 level 3 (Prioridad): Añadir in its parents' grid, the objective picked, Seleccionar: it is listed.
             using (var mant = new frmEstructuraProgramaMant(0))
             {
