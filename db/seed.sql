@@ -400,6 +400,8 @@ INSERT INTO TDICCIONARIO (ID, IDTIPO, CLAVE, DESCRIPCION, ACTIVO) VALUES
     (49, 32, 'Menos desarrollada', 'Región menos desarrollada', 1), (50, 32, 'En transición', 'Región en transición', 1),
     (51, 32, 'Más desarrollada', 'Región más desarrollada', 1);
 INSERT INTO TINDICADORES (TIID, TINOMBRE, CP) VALUES (1, 'Productividad', 1), (2, 'Resultado', 1);
+-- The seeded dictionary entries carry their own texts (CLAVE is no resource key), as the entries a user keeps do.
+UPDATE TDICCIONARIO SET MANTENIBLE = TRUE;
 
 -- Keys assigned by the database continue after the seeded rows.
 DO $$

@@ -120,6 +120,13 @@ namespace GalleTra.Tests
             Contiene(ubicaciones, "Regímenes de ayudas");
             Assert.DoesNotContain("Listas de comprobación", ubicaciones);
             Contiene(Elementos(new frmTipoValidacionMant(0, false), "cboEstado"), "En edición", "Revisado", "Validado");
+            using (var grid = new frmEstructuraProgramaGrid())
+            {
+                SinMensajes(grid.Show);
+                var nivel = (DataGridViewComboBoxColumn)grid.Grid.Columns["NIVEL"];
+                Contiene(((System.Data.DataTable)nivel.DataSource).Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r[nivel.DisplayMember])).ToArray(),
+                    "Objetivo político", "Objetivo específico", "Prioridad");
+            }
         }
 
         private static void Contiene(string[] elementos, params string[] esperados)
