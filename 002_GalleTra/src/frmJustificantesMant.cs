@@ -370,7 +370,7 @@ namespace GalleTra
             try
             {
                 //Permiso mínimo es consulta        
-                if (esNuevo || (this.Gasto != null && ((Gasto.tgeautomatico == 1 && (Gasto.tipotrans == "B1" || Gasto.tipotrans == "B2") && Gasto.transhibrida == "N") || Gasto.tipotrans == "AN")))
+                if (this.Gasto != null && ((Gasto.tgeautomatico == 1 && (Gasto.tipotrans == "B1" || Gasto.tipotrans == "B2") && Gasto.transhibrida == "N") || Gasto.tipotrans == "AN"))
                 {
                     if (base.PermisoActual > 1)
                     {

@@ -211,6 +211,25 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J20_Gastos_ElJustificanteNuevoSeAbreEditable()
+        {
+            // Añadir of the receipts grid opens the receipt form for the expense and its operation: a new receipt is typed, not consulted.
+            var ids = OperacionYProyecto();
+            string gaid = "JUS-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (var con = bd.ConexionDirecta())
+            using (var cmd = new Npgsql.NpgsqlCommand("INSERT INTO GASTOS (GAID, GANUMERO, GAPROYECTO, GAPROYGASTO, GAGES, GAMED, ESTADO, GABAJA) SELECT @g, @g, PRID, @p, PRGES, PRMED, 1, 0 FROM PROYECTOS WHERE PRID = @o", con))
+            {
+                cmd.Parameters.AddWithValue("g", gaid); cmd.Parameters.AddWithValue("o", ids.Item1); cmd.Parameters.AddWithValue("p", ids.Item2);
+                cmd.ExecuteNonQuery();
+            }
+            using (var ficha = new frmJustificantesMant(new GastosRepository().CargarbyID(gaid), new ProyectosRepository().CargarbyID(ids.Item1)))
+            {
+                SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
+                Assert.True(Control<ButtonEx>(ficha, "btnAceptar").Visible, "sin Aceptar: el justificante nuevo se abre en consulta");
+            }
+        }
+
+        [Fact]
         public void J20_Gastos_LaFichaGuardaElCambioDelGasto()
         {
             var ids = OperacionYProyecto();
