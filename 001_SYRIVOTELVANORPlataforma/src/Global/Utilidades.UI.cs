@@ -272,7 +272,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
         }
 
         /// <summary>
-        /// Recupera la posición y el tamaño guardados de la ventana, si los hay.
+        /// Recupera la posición y el tamaño guardados de la ventana, si los hay y caben en la pantalla (un tamaño guardado
+        /// por otra pantalla o por una versión anterior abriría la ventana con Aceptar fuera de ella).
         /// </summary>
         public static void CargaInfoVentana(Form formulario)
         {
@@ -282,7 +283,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
             string[] valores = File.ReadAllText(fichero).Split(';');
             int x, y, ancho, alto;
             if (valores.Length == 4 && int.TryParse(valores[0], out x) && int.TryParse(valores[1], out y)
-                && int.TryParse(valores[2], out ancho) && int.TryParse(valores[3], out alto))
+                && int.TryParse(valores[2], out ancho) && int.TryParse(valores[3], out alto)
+                && Screen.FromPoint(new Point(x, y)).WorkingArea.Contains(new Rectangle(x, y, ancho, alto)))
             {
                 formulario.StartPosition = FormStartPosition.Manual;
                 formulario.Bounds = new Rectangle(x, y, ancho, alto);
