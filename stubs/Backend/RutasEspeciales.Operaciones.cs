@@ -1,5 +1,5 @@
 // Stand-in for the real backend: the operation screens' own searches (the operations grid, the counts of an operation's
-// Acciones menu and the indicator forecasts list) and an operation's planned financing, each computed from the tables as the
+// Acciones menu and the indicator forecasts list) and an operation's planned financing, categories and locations, each computed from the tables as the
 // program's callers imply.
 using System;
 using System.Collections.Generic;
@@ -56,7 +56,35 @@ namespace Backend
                 Bd.Insertar(t, fila);
             }
             var lineas = Conversor.Json(Lista<FinanPrev>(Bd.Filas(t, Clave("idelemento", prid)), t));
-            return Respuesta.Json(Regex.Replace(texto, "\"listaFinanciacionPrevista\"\\s*:\\s*(null|\\[[^\\]]*\\])", "\"listaFinanciacionPrevista\":" + lineas.Replace("$", "$$")));
+            texto = Regex.Replace(texto, "\"listaFinanciacionPrevista\"\\s*:\\s*(null|\\[[^\\]]*\\])", "\"listaFinanciacionPrevista\":" + lineas.Replace("$", "$$"));
+            texto = LineasDeOperacion(p, texto, prid, "listaCategoriaOpe", "proyclasif", "SELECT iditem, idtipo, idcodn, idcodt AS codigot, texto AS descripcion, porcentaje FROM proyclasif WHERE idproy = @p0 ORDER BY iditem", "idcodn");
+            return Respuesta.Json(LineasDeOperacion(p, texto, prid, "listaLocalizacion", "proyzona", "SELECT * FROM proyzona WHERE idproy = @p0 ORDER BY iditem", "idzona"));
+        }
+
+        /// <summary>
+        /// An operation's categories (PROYCLASIF, the category's code and text in IDCODT/TEXTO) or locations (PROYZONA), by the
+        /// operation's prid, as its planned financing: the items of the list are saved by their rowState (Added (1) or Modified (3)
+        /// inserted with the next item number, Deleted (2) removed by the key's column and item), and the answer carries the
+        /// stored lines.
+        /// </summary>
+        private string LineasDeOperacion(Peticion p, string texto, string prid, string nombre, string tabla, string consulta, string clave)
+        {
+            var t = T(tabla);
+            var lista = Propiedad(Cuerpo(p), nombre);
+            foreach (var item in p.Metodo != "GET" && lista.ValueKind == JsonValueKind.Array ? lista.EnumerateArray() : Enumerable.Empty<JsonElement>())
+            {
+                var estado = Propiedad(item, "rowState").ToString();
+                if (estado == "2")
+                    Bd.Ejecutar("DELETE FROM " + tabla + " WHERE idproy = @p0 AND " + clave + " = @p1 AND (@p2::int IS NULL OR iditem = @p2)", prid, Entero(Propiedad(item, clave).ToString()), Entero(Propiedad(item, "iditem").ToString()));
+                if (estado != "1" && estado != "3") continue;
+                var fila = new Dictionary<string, object>(Conv().AColumnas(t, item, null), ComparadorNombres.Instancia);
+                fila["idproy"] = prid;
+                fila["iditem"] = Convert.ToInt32(Bd.Valor("SELECT COALESCE(MAX(iditem), 0) + 1 FROM " + tabla + " WHERE idproy = @p0", prid));
+                if (tabla == "proyclasif") { fila["idcodt"] = Propiedad(item, "codigot").ToString(); fila["texto"] = Propiedad(item, "descripcion").ToString(); }
+                Bd.Insertar(t, fila);
+            }
+            var lineas = Conversor.Json(tabla == "proyclasif" ? (object)Lista<LineaCategoriaOpe>(Bd.Consultar(consulta, prid), null) : Lista<Localizacion>(Bd.Consultar(consulta, prid), null));
+            return Regex.Replace(texto, "\"" + nombre + "\"\\s*:\\s*(null|\\[[^\\]]*\\])", "\"" + nombre + "\":" + lineas.Replace("$", "$$"));
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -304,6 +305,43 @@ namespace GalleTra.Tests
                     Application.DoEvents();
                     Assert.Equal("Obra civil|1500", string.Join(";", Control<DataGridViewEX>(ficha, "dgvFinanPrev").Rows.Cast<DataGridViewRow>()
                         .Select(r => r.Cells["concepto"].Value + "|" + decimal.Truncate(Convert.ToDecimal(r.Cells["a01"].Value)))));
+                }
+            });
+        }
+
+        [Fact]
+        public void J17_FicheroDeOperaciones_LaCategoriaYLaLocalizacionSeGuardanYSeVuelvenAMostrar()
+        {
+            string prid = NuevaOperacion();
+            SinMensajes(() =>
+            {
+                using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    // The rows the category dialog and the zone selector add to their grids.
+                    var categorias = (DataTable)Control<DataGridViewEX>(ficha, "dgvCategorias").DataSource;
+                    var categoria = categorias.NewRow();
+                    categoria["idtipo"] = 1; categoria["idcodn"] = 9517; categoria["codigot"] = "C9517"; categoria["descripcion"] = "Categoría de prueba"; categoria["porcentaje"] = 100; categoria["iditem"] = 0;
+                    categorias.Rows.Add(categoria);
+                    var zonas = (DataTable)Control<DataGridViewEX>(ficha, "dgvLocalizacion").DataSource;
+                    var zona = zonas.NewRow();
+                    zona["idzona"] = 9517; zona["nutzona"] = "Zona de prueba"; zona["porcentaje"] = 100;
+                    zonas.Rows.Add(zona);
+                    // Rows put in the grids directly do not mark the form changed; a changed name does.
+                    ficha.Controls.Find("txtNombre", true).First(c => c is TextBoxEx).Text = "Operación con categoría";
+                    Application.DoEvents();
+                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    Application.DoEvents();
+                }
+                using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    Assert.Equal("9517|C9517|Categoría de prueba", string.Join(";", Control<DataGridViewEX>(ficha, "dgvCategorias").Rows.Cast<DataGridViewRow>()
+                        .Select(r => r.Cells["idcodn"].Value + "|" + r.Cells["codigot"].Value + "|" + r.Cells["descripcion"].Value)));
+                    Assert.Equal("9517|Zona de prueba", string.Join(";", ((DataTable)Control<DataGridViewEX>(ficha, "dgvLocalizacion").DataSource).Rows.Cast<DataRow>()
+                        .Select(r => r["idzona"] + "|" + r["nutzona"])));
                 }
             });
         }
