@@ -812,7 +812,7 @@ namespace GalleTra
             this.INGNDESCRIP.HeaderSecondText = "";
             resources.ApplyResources(this.INGNDESCRIP, "INGNDESCRIP");
             this.INGNDESCRIP.MergeCells = false;
-            this.INGNDESCRIP.Name = "INGNDESCRIP";
+            this.INGNDESCRIP.Name = "INGNDESCRIPCION";
             this.INGNDESCRIP.NoConfigurable = false;
             this.INGNDESCRIP.NumDecimales = 0;
             this.INGNDESCRIP.PieAlineacion = System.Drawing.ContentAlignment.MiddleLeft;

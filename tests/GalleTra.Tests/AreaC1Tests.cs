@@ -439,7 +439,7 @@ namespace GalleTra.Tests
                 Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine, mensajes));
                 var pipid = Convert.ToString(bd.Valor("SELECT PIPID FROM PRINDPREV WHERE PIPIDPROY = '" + prid + "'"));
                 var fila = grid.Grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["PIPID"].Value) == pipid);
-                Assert.Equal(prid + "|" + VarGlobal.estadoEdicion, fila.Cells["CODOPERACION"].Value + "|" + fila.Cells["OPERESTADO"].Value);
+                Assert.Equal(prid + "|" + VarGlobal.estadoEdicion + "|Indicador de " + prid, fila.Cells["CODOPERACION"].Value + "|" + fila.Cells["OPERESTADO"].Value + "|" + fila.Cells["INGNDESCRIPCION"].Value);
 
                 grid.Grid.ClearSelection();
                 grid.Grid.CurrentCell = fila.Cells["PIPID"];
