@@ -238,7 +238,7 @@ namespace GalleTra
                     gastosMant.rowState = bEsNuevo ? TipoRowState.Added : TipoRowState.Modified;
 
                     gastosMant.gasto.revisado = (int)this.ucMarcasGenericas.ucRevisado.ValorRevisado;
-                    gastosMant.gasto.revisadodesc = this.ucMarcasGenericas.ucRevisado.TablaCampoRevisadoDescripcion;
+                    gastosMant.gasto.revisadodesc = this.ucMarcasGenericas.ucRevisado.ObservacionRevisado;
                     gastosMant.gasto.devuelto = int.Parse(this.ucMarcasGenericas.chkDevuelto.ValorEx.ToString());
                     gastosMant.gasto.enviadofondos = int.Parse(this.ucMarcasGenericas.cbEnviadoFondos.ValorEx.ToString());
                     gastosMant.gasto.noenviar = int.Parse(this.ucMarcasGenericas.chkNoEnviar.ValorEx.ToString());

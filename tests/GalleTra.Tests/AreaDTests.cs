@@ -294,6 +294,7 @@ namespace GalleTra.Tests
                     ficha.Show();
                     Application.DoEvents();
                     ficha.Controls.Find("txtConcep", true).Single().Text = "Gasto cambiado";
+                    Control<TextBoxEx>(Control<ucMarcasGenericas>(ficha, "ucMarcasGenericas").ucRevisado, "txtObsRevisado").Text = "Falta la factura original";
                     Application.DoEvents();
                     ((ButtonEx)ficha.Controls.Find("btnAceptar", true).Single()).PerformClick();
                     Application.DoEvents();
@@ -301,6 +302,7 @@ namespace GalleTra.Tests
             });
             Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine + Environment.NewLine, mensajes));
             Assert.Equal("Gasto cambiado", bd.Valor("SELECT GAOBJETO FROM GASTOS WHERE GAID = '" + gaid + "'"));
+            Assert.Equal("Falta la factura original", bd.Valor("SELECT REVISADO_DESC FROM GASTOS WHERE GAID = '" + gaid + "'"));
             Assert.Equal(ids.Item2, bd.Valor("SELECT GAPROYGASTO FROM GASTOS WHERE GAID = '" + gaid + "'"));
 
             // A new expense: the grid opened for the operation, Añadir, the required fields filled, Aceptar.
