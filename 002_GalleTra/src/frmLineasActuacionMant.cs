@@ -946,7 +946,7 @@ namespace GalleTra
                     //PASAMOS LAS COLUMNAS AL ATRIBUTO O PROPIEDAD CORRESPONDIENTE PARA PODER ITERAR BIEN            
                     foreach (DataGridViewColumn dgc in tam.mDataGridView.Columns)
                     {
-                        dgc.Name = dgc.DataPropertyName;
+                        dgc.Name = dgc.DataPropertyName.ToLower();
                     }
 
                     if (frmMAnt.ShowDialog(this) == DialogResult.OK)

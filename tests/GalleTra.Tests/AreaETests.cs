@@ -569,5 +569,32 @@ namespace GalleTra.Tests
                 bd.Sql("DELETE FROM TREGIMENAYUDAS WHERE IDREGIMEN = '" + idRegimen + "'");
             }
         }
+
+        /// <summary>
+        /// A classification tab of a new line (J7): Añadir renames the tab's columns to their fields before the
+        /// chosen entry is added, and the entry's columns are then looked up by those names (Mono: case-sensitively).
+        /// </summary>
+        [Fact]
+        public void Casos_LaPestanyaDeClasificacionAnyadeConsultaYDevuelveSuFila()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGOT, DESCRIPCION, ACTIVO, CP) VALUES (9951, 3, 'TT-E9', 'Territorio de casos', 1, 1)");
+            using (var mant = new frmLineasActuacionMant(VarGlobal.nGPrograma, 0))
+            {
+                SinMensajes(mant.Show);
+                var tam = Control<tablaAsigMultiple>(mant, "tamTipoTerr");
+                EnDialogo<frmMantTabla>(() => Llamar(mant, "tam_AbreMantAddTipoTerr"), sel =>
+                {
+                    var fila = sel.Grid.Rows[Array.IndexOf(Columna(sel, "CODIGOT"), "TT-E9")];
+                    sel.Grid.CurrentCell = fila.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    fila.Selected = true;
+                    Pulsar(sel, "btnSeleccionar_Click");
+                });
+                Assert.Equal("TT-E9", tam.mDataGridView.Rows[0].Cells["codigot"].Value);
+                tam.mDataGridView.Rows[0].Selected = true;
+                EnDialogo<frmMantTabla>(() => Llamar(mant, "tam_AbreMantConsultaTipoTerr"), sel => sel.Close());
+                var clasif = (List<SYRIVO.TELVANOR.Plataforma.DAL.Entities.MedidasClasif>)Llamar(mant, "devuelveMedidasClasif");
+                Assert.Equal(9951, clasif.Single().iddiccionario);
+            }
+        }
     }
 }
