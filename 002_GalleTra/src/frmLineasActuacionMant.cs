@@ -920,7 +920,7 @@ namespace GalleTra
                     // Simple mode does nothing unless exactly one row is selected.
                     if (tam.Visible && tam.mDataGridView != null && tam.mDataGridView.SelectedRows.Count == 1)
                     {
-                        frmMAnt.FiltroExternoList = tam.DevuelveClaveRegistrosList("iddiccionario");
+                        frmMAnt.FiltroExternoList = tam.DevuelveClaveRegistrosListFromDataSource("iddiccionario", (DataTable)tam.mDataGridView.DataSource);
                         frmMAnt.TipoVentana = TipoVentataGrid.Seleccion;
 
                         if (frmMAnt.ShowDialog(this) == DialogResult.OK)

@@ -571,13 +571,19 @@ namespace GalleTra.Tests
         }
 
         /// <summary>
-        /// A classification tab of a new line (J7): Añadir renames the tab's columns to their fields before the
-        /// chosen entry is added, and the entry's columns are then looked up by those names (Mono: case-sensitively).
+        /// J7 classification tabs (Tipo de territorio): on a new line Añadir renames the tab's columns to their fields and
+        /// then looks them up by name (Mono: case-sensitively), the entry picked is listed and handed on to be saved; on a
+        /// saved line, Consultar on its listed entry opens the dictionary (it failed: the tab's columns keep their designer names
+        /// until an Añadir renames them, so the ids are read from the tab's table as Añadir reads them).
         /// </summary>
         [Fact]
-        public void Casos_LaPestanyaDeClasificacionAnyadeConsultaYDevuelveSuFila()
+        public void Casos_LasPestanyasDeClasificacionAnyadenYConsultanSusEntradas()
         {
-            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGOT, DESCRIPCION, ACTIVO, CP) VALUES (9951, 3, 'TT-E9', 'Territorio de casos', 1, 1)");
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGOT, DESCRIPCION, ACTIVO, CP) VALUES (9951, 3, 'TT-E9', 'Territorio de casos', 1, 1);"
+                + "INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (9952, 'OE-E9', 'Objetivo de casos', 1, 2, 1, 1), (9953, 'P-E9', 'Prioridad de casos', 1, 3, 1, 1);"
+                + "INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP) VALUES (9954, 'L-E9', 'Linea de casos', 1);"
+                + "INSERT INTO TESTRUCTURANIVELES (ID, NIVELID, NIVEL, NIVEL_PADRE, IDMEDIDA) VALUES (9955, 9955, 9953, 9952, 9954);"
+                + "INSERT INTO MEDIDASCLASIF (IDMEDIDA, IDTIPO, IDDICCIONARIO) VALUES (9954, 3, 9951)");
             using (var mant = new frmLineasActuacionMant(VarGlobal.nGPrograma, 0))
             {
                 SinMensajes(mant.Show);
@@ -590,10 +596,18 @@ namespace GalleTra.Tests
                     Pulsar(sel, "btnSeleccionar_Click");
                 });
                 Assert.Equal("TT-E9", tam.mDataGridView.Rows[0].Cells["codigot"].Value);
-                tam.mDataGridView.Rows[0].Selected = true;
-                EnDialogo<frmMantTabla>(() => Llamar(mant, "tam_AbreMantConsultaTipoTerr"), sel => sel.Close());
                 var clasif = (List<SYRIVO.TELVANOR.Plataforma.DAL.Entities.MedidasClasif>)Llamar(mant, "devuelveMedidasClasif");
                 Assert.Equal(9951, clasif.Single().iddiccionario);
+            }
+            using (var mant = new frmLineasActuacionMant(VarGlobal.nGPrograma, 9954))
+            {
+                SinMensajes(mant.Show);
+                var tam = Control<tablaAsigMultiple>(mant, "tamTipoTerr");
+                var pestanya = (TabPage)tam.Parent;
+                ((TabControl)pestanya.Parent).SelectedTab = pestanya;
+                Application.DoEvents();
+                tam.mDataGridView.Rows[0].Selected = true;
+                EnDialogo<frmMantTabla>(() => Llamar(mant, "tam_AbreMantConsultaTipoTerr"), sel => sel.Close());
             }
         }
     }
