@@ -263,6 +263,10 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
 
             panelInfo.Location = new System.Drawing.Point(15, 5);
             MontarBotonesExtra();
+            // A form sized in code while ShowWaitForm still holds its layout (until the first Idle) keeps its footer where the
+            // designer left it, off the form; its layout is resumed now so the footer docks at the bottom.
+            if (!ClientRectangle.Contains(mantFooter1.Bounds))
+                ResumeLayout();
             // Designers give Aceptar/Cancelar the form's coordinates; outside the footer that holds them they are placed again.
             if (btnAceptar.Parent?.ClientRectangle.Contains(btnAceptar.Bounds) == false)
                 InicializaAceptarCancelar();
