@@ -449,6 +449,55 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J25_PrevisionIndicadores_ElAsistenteAplicaNoEnviar()
+        {
+            string prid = NuevaOperacion();
+            int indicador = IndicadorDeLaOperacion(prid, porLinea: true);
+            using (var grid = new frmOperIndPrevGrid())
+            {
+                grid.Show();
+                Application.DoEvents();
+                NuevaPrevision(grid, prid, ficha =>
+                {
+                    Control<ComboBoxEx>(ficha, "usIndicador").ValorEx = indicador;
+                    Application.DoEvents();
+                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                });
+                var pipid = Convert.ToString(bd.Valor("SELECT PIPID FROM PRINDPREV WHERE PIPIDPROY = '" + prid + "'"));
+                var fila = grid.Grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["PIPID"].Value) == pipid);
+                grid.Grid.ClearSelection();
+                grid.Grid.CurrentCell = fila.Cells["PIPID"];
+                fila.Selected = true;
+                // The user opts "No enviar" in (a click on the disabled mark enables it), ticks it and accepts (Yes to the overwrite warning).
+                bool aceptar = false;
+                var mensajes = Mensajes(() =>
+                {
+                    using (var vigia = new Timer { Interval = 200 })
+                    {
+                        vigia.Tick += (o, e) =>
+                        {
+                            var asistente = Application.OpenForms.OfType<frmOperIndPrevAsist>().FirstOrDefault(f => f.Visible);
+                            if (asistente == null) return;
+                            vigia.Stop();
+                            var noEnviar = Control<ucMarcasGenericas>(asistente, "MarcasGenericas").chkNoEnviar;
+                            noEnviar.Enabled = true;
+                            Llamar(noEnviar, "OnClick", EventArgs.Empty);
+                            Application.DoEvents();
+                            aceptar = Control<ButtonEx>(asistente, "btnAceptar").Enabled;
+                            Control<ButtonEx>(asistente, "btnAceptar").PerformClick();
+                            asistente.Close();
+                        };
+                        vigia.Start();
+                        Pulsar(grid, "btnAsist_Click");
+                    }
+                }, siAPreguntas: true);
+                Assert.True(aceptar, "ticking No enviar left Aceptar disabled");
+                Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine, mensajes));
+            }
+            Assert.Equal(1, Convert.ToInt32(bd.Valor("SELECT NOENVIAR FROM PRINDPREV WHERE PIPIDPROY = '" + prid + "'")));
+        }
+
+        [Fact]
         public void J25_PrevisionIndicadores_UnaOperacionFEDERSinLineaOfreceLosIndicadoresDeSuPrioridad()
         {
             string prid = NuevaOperacion();
