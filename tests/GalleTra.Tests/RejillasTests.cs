@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -110,6 +111,34 @@ namespace GalleTra.Tests
                 // (What closing the grid asks about: "Hay cambios sin guardar".)
                 Assert.False(grid.HayCambios());
             }
+        }
+
+        [Fact]
+        public void MapaDeTransiciones_LasCeldasIdYEntidadMuestranSuTexto()
+        {
+            using (var mapa = new frmMapaTransiciones())
+            {
+                SinMensajes(mapa.Show);
+                var g = mapa.Grid;
+                using (var imagen = new Bitmap(g.Width, g.Height))
+                {
+                    g.DrawToBitmap(imagen, new Rectangle(Point.Empty, g.Size));
+                    // An alternate row and a plain one, neither selected.
+                    foreach (int fila in new[] { 1, 2 })
+                        foreach (string columna in new[] { "ID", "ENTIDAD" })
+                            Assert.True(Tinta(imagen, g.GetCellDisplayRectangle(g.Columns[columna].Index, fila, false)) > 10,
+                                columna + " of row " + fila + " (" + g.Rows[fila].Cells[columna].Value + ") is painted blank");
+                }
+            }
+        }
+
+        /// <summary>The pixels of a painted cell that stand out from its background (its commonest colour): its text.</summary>
+        private static int Tinta(Bitmap imagen, Rectangle celda)
+        {
+            celda.Inflate(-3, -3);
+            var pixeles = Enumerable.Range(celda.Left, celda.Width).SelectMany(x => Enumerable.Range(celda.Top, celda.Height).Select(y => imagen.GetPixel(x, y))).ToList();
+            var fondo = pixeles.GroupBy(c => c.ToArgb()).OrderByDescending(c => c.Count()).First().First();
+            return pixeles.Count(c => Math.Abs(c.R - fondo.R) + Math.Abs(c.G - fondo.G) + Math.Abs(c.B - fondo.B) > 150);
         }
 
         [Fact]

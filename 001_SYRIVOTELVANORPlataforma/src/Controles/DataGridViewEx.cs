@@ -770,6 +770,11 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			base.OnDataBindingComplete(e);
 			if (e.ListChangedType == ListChangedType.Reset)
 				_bolCambios = false;
+			// Mono sólo ajusta con AutoSizeRowsMode las filas que hay al fijarlo (y las "Displayed" que
+			// ya se ven); las enlazadas después se quedan con el alto de la plantilla. En Windows se ajustan.
+			if (EsMono && e.ListChangedType == ListChangedType.Reset && AutoSizeRowsMode != DataGridViewAutoSizeRowsMode.None)
+				for (int i = 0; i < Rows.Count; i++)
+					AutoResizeRow(i);
 			if (_pieMostrar)
 				PieRecalcularSumas();
 		}
@@ -1408,7 +1413,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			bool igualAnterior = unir && e.RowIndex > 0 && MismoValor(e.ColumnIndex, e.RowIndex - 1, e.RowIndex);
 			bool igualSiguiente = unir && e.RowIndex < Rows.Count - 1 && MismoValor(e.ColumnIndex, e.RowIndex, e.RowIndex + 1);
 			bool alterna = _colorearAlternas && e.RowIndex % 2 == 1 && !seleccionada && !_altGradIni.IsEmpty && !_altGradFin.IsEmpty &&
-				!(Rows[e.RowIndex].HasDefaultCellStyle && !Rows[e.RowIndex].DefaultCellStyle.BackColor.IsEmpty);
+				!(Rows[e.RowIndex].HasDefaultCellStyle && !Rows[e.RowIndex].DefaultCellStyle.BackColor.IsEmpty) &&
+				!(this[e.ColumnIndex, e.RowIndex].HasStyle && !this[e.ColumnIndex, e.RowIndex].Style.BackColor.IsEmpty);
 			bool celdaActual = _selInsideBorder && CurrentCellAddress.X == e.ColumnIndex && CurrentCellAddress.Y == e.RowIndex;
 
 			if (!(alterna || igualAnterior || igualSiguiente || celdaActual || _rowDividerLineVisible || _selDisableForeColor))

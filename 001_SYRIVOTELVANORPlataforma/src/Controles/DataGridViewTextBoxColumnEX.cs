@@ -256,6 +256,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
         { get { return _versionInvisible; } set { _versionInvisible = value; } }
         public DataGridViewTextBoxColumnEX()
         {
+            CellTemplate = new DataGridViewTextBoxCellEX();
             SortMode = DataGridViewColumnSortMode.Automatic;
         }
         [Browsable(true)]
