@@ -114,6 +114,24 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void MapaDeTransiciones_TrasAsignarUnEstadoNoHayCambiosSinGuardar()
+        {
+            // Estados y transiciones > Mapa transiciones: a double click on the Validado cell of Gastos, both questions
+            // answered yes; the map reloads with the state's colour.
+            using (var mapa = new frmMapaTransiciones())
+            {
+                SinMensajes(mapa.Show);
+                var g = mapa.Grid;
+                int fila = Array.IndexOf(Columna(mapa, "ENTIDAD"), "Gastos");
+                Mensajes(() => Llamar(mapa, "dgvGrid_CellDoubleClick", g, new DataGridViewCellEventArgs(g.Columns["TE3"].Index, fila)), true);
+                Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TESTADOS_INF WHERE IDINF = 403 AND IDESTADO = 3 AND CP = 1")));
+                Assert.Equal("RED", g.Rows[fila].Cells["COLOR3"].Value);
+                // (What closing the map asks about: "Hay cambios sin guardar".)
+                Assert.False(mapa.HayCambios());
+            }
+        }
+
+        [Fact]
         public void MapaDeTransiciones_LasCeldasIdYEntidadMuestranSuTexto()
         {
             using (var mapa = new frmMapaTransiciones())

@@ -740,13 +740,17 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		/// dígitos) y la enlaza a una columna oculta del grid del mismo nombre, con la que
 		/// UpdateRowData localiza la fila que actualiza. La tabla recién enlazada es el punto de
 		/// partida: sus filas quedan sin cambios pendientes (las de LoadFromList llegan como añadidas).
+		/// Una tabla que trae la columna $ROWID$ sin valores (hecha con las columnas del grid, como la
+		/// de frmMapaTransiciones) también es nueva; la de UpdateRowData ya trae sus posiciones.
 		/// </summary>
 		private void NumeraFilas()
 		{
 			DataTable tabla = TablaOrigen();
-			if (tabla == null || tabla.Columns.Contains("$ROWID$"))
+			if (tabla == null || tabla.Columns.Contains("$ROWID$") && (tabla.Rows.Count == 0 ||
+				tabla.Select("$ROWID$ IS NOT NULL", "", DataViewRowState.CurrentRows | DataViewRowState.Deleted).Length > 0))
 				return;
-			tabla.Columns.Add("$ROWID$", typeof(string));
+			if (!tabla.Columns.Contains("$ROWID$"))
+				tabla.Columns.Add("$ROWID$", typeof(string));
 			for (int i = 0; i < tabla.Rows.Count; i++)
 			{
 				DataRow fila = tabla.Rows[i];
