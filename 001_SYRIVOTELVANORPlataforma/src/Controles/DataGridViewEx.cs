@@ -775,10 +775,13 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			if (e.ListChangedType == ListChangedType.Reset)
 				_bolCambios = false;
 			// Mono sólo ajusta con AutoSizeRowsMode las filas que hay al fijarlo (y las "Displayed" que
-			// ya se ven); las enlazadas después se quedan con el alto de la plantilla. En Windows se ajustan.
+			// ya se ven); las enlazadas después se quedan con el alto de la plantilla. Tampoco ajusta las
+			// columnas a las filas de un origen nuevo hasta otro Layout. En Windows se ajustan.
 			if (EsMono && e.ListChangedType == ListChangedType.Reset && AutoSizeRowsMode != DataGridViewAutoSizeRowsMode.None)
 				for (int i = 0; i < Rows.Count; i++)
 					AutoResizeRow(i);
+			if (EsMono && e.ListChangedType == ListChangedType.Reset && AutoSizeColumnsMode != DataGridViewAutoSizeColumnsMode.None && AutoSizeColumnsMode != DataGridViewAutoSizeColumnsMode.Fill)
+				AutoResizeColumns(AutoSizeColumnsMode);
 			if (_pieMostrar)
 				PieRecalcularSumas();
 		}
