@@ -1,5 +1,6 @@
 -- GalleTra (TELVANOR) first sign-in data, loaded after db/schema.sql into an empty database.
--- One programme (CP 1) of the FEDER fund (1) on node 1, one role/profile (1) in edit state 1, one user ADMIN
+-- One programme (CP 1) of the FEDER fund (1) on node 1 (level 1: frmGestoresMant takes a body whose parent node is not
+-- of level 1 as dependent on another body), one role/profile (1) in edit state 1, one user ADMIN
 -- (Keycloak subject admin-kc-sub) whose employee (1) holds that profile on that node, and a permission with every
 -- right on each security unit: one unit per menu item of frmMain (type 1, menuType = item name) and one per
 -- process number the forms check (type 2). TPROCESOS/TPERMISOS carry the same permissions for the SQL screens.
@@ -8,7 +9,7 @@
 INSERT INTO TFONDOS (TFCOD, ID, TFNOM, COD_FONDOS) VALUES (1, 1, 'FEDER', 'FEDER');
 INSERT INTO IDIOMA (IDIDIOMA, ACTIVO) VALUES (1, TRUE);
 INSERT INTO STATE (ID, NAME, APPTYPE) VALUES (1, 'En edición', 1);
-INSERT INTO NODE (ID, LEVEL, "order", NAME, APPTYPE, TRUST, FKPARENT) VALUES (1, 0, '001', 'Programa FEDER', 1, 0, NULL);
+INSERT INTO NODE (ID, LEVEL, "order", NAME, APPTYPE, TRUST, FKPARENT) VALUES (1, 1, '001', 'Programa FEDER', 1, 0, NULL);
 INSERT INTO PROGRAMAS (CP, PRNOMBRE, PRFINICIAL, PRFFINAL, IDFONDO, CODPROGRAMA, CONFIGURACION, IDNODO, TASA, DOCENWORD, MOSTRARIBAN)
     VALUES (1, 'Programa FEDER', '2021-01-01', '2029-12-31', 1, 'FEDER', '0000000000000', 1, 0, 0, FALSE);
 INSERT INTO TESTADOS (ID, NOMBRE) VALUES (1, 'En edición');

@@ -477,6 +477,35 @@ namespace GalleTra.Tests
             Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM GESTORES WHERE GEID = " + geid)));
         }
 
+        /// <summary>
+        /// An executing body (Beneficiario, code 1) made on the Organismo page gets its node under the programme's; opened
+        /// again, it is not dependent (its parent is the programme's node) and an edit is saved.
+        /// </summary>
+        [Fact]
+        public void J9_Gestores_UnOrganoEjecutorCreadoSeEditaYSeGuarda()
+        {
+            VarGlobal.usuario = new UsuariosRepository().ConsultarUSUARIO("1");   // as the sign-in keeps the user (the owner offered)
+            using (var mant = new frmGestoresMant(0))
+            {
+                Abrir(mant);
+                EnDialogo<frmMantTabla>(() => Llamar(mant, "tam_AbreMantAddPerfilOrganismo"), sel => Elegir(sel, "DESCRIPCION", "Beneficiario"));
+                Control<TextBoxEx>(mant, "txtGENOMBRE").Text = "Órgano ejecutor";
+                Control<TextBoxEx>(mant, "txtGEREF").Text = "REF90";
+                Control<TextBoxEx>(mant, "txtGECOD").Text = "G90";
+                PulsarAceptar(mant);
+            }
+            var geid = Convert.ToInt32(bd.Valor("SELECT GEID FROM GESTORES WHERE GECOD = 'G90' AND CP = 1"));
+            Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM GESTORES g JOIN NODE n ON n.ID = g.IDNODEFW3940 WHERE g.GEID = " + geid + " AND n.FKPARENT = 1")));
+            using (var mant = new frmGestoresMant(geid))
+            {
+                Abrir(mant);
+                Assert.False(Control<CheckBoxEx>(mant, "chkDependienteEdicion").Checked);
+                Control<TextBoxEx>(mant, "txtNif").Text = "B12345674";
+                PulsarAceptar(mant);
+            }
+            Assert.Equal("B12345674", bd.Valor("SELECT GENIF FROM GESTORES WHERE GEID = " + geid));
+        }
+
         /// <summary>The grid's Eliminar on the row, as its Borrar button runs it once the user confirms; returns the texts shown.</summary>
         private static List<string> Eliminar(WinBaseGrid grid, int fila)
         {
