@@ -222,8 +222,8 @@ namespace Backend
         /// <summary>
         /// import/excel (part "data" = {cp, idgestor, idestado, ngFondo, esCreacion}, file "excelFile"): a manager's load sheet. Each
         /// worksheet is named after a table that carries a manager column; its first row names the columns, each further row is one
-        /// record of that manager. esCreacion: new records (programme, manager and state idestado set; a key already present is an
-        /// error). Else: updates of the manager's existing records, found by the table's key (first key column, required).
+        /// record of that manager. esCreacion: new records (programme, manager, the manager's node and state idestado set; a key
+        /// already present is an error). Else: updates of the manager's existing records, found by the table's key (first key column, required).
         /// Replies the errors (sheet, row, value; a code already present names the code first); the rows without error are saved.
         /// </summary>
         private Respuesta ImportarExcel(Peticion p, Destino d)
@@ -232,6 +232,7 @@ namespace Backend
             int? Numero(string n) { var v = Propiedad(opciones, n); return v.ValueKind == JsonValueKind.Number ? v.GetInt32() : (int?)null; }
             bool creacion = Propiedad(opciones, "esCreacion").ValueKind == JsonValueKind.True;
             int? cp = Numero("cp"), gestor = Numero("idgestor"), estado = Numero("idestado");
+            var nodo = Bd.Valor("SELECT idnodefw3940 FROM gestores WHERE geid = @p0", gestor);
             var fichero = p.Ficheros.FirstOrDefault(f => f.Campo == "excelFile") ?? p.Ficheros.FirstOrDefault();
             var errores = new List<Errores>();
             if (fichero == null) return Json(new List<Errores> { Error("ImportacionExcel_KO") });
@@ -274,6 +275,7 @@ namespace Backend
                                 valores[colGestor.Nombre] = gestor;
                                 if (t.Columna("cp") != null) valores["cp"] = cp;
                                 if (t.Columna("estado") != null && estado != null) valores["estado"] = estado;
+                                if (t.Columna("idnodefw3940") != null) valores["idnodefw3940"] = nodo;
                                 Bd.Insertar(t, valores);
                             }
                             else

@@ -269,7 +269,7 @@ namespace GalleTra.Tests
                     Application.DoEvents();
                     // "Modificar gestores" opens with the modification chosen, "Importar gestores" with new information.
                     Assert.Equal(modificar ? 1 : 0, Control<ComboBoxEx>(form, "TipoImportacion").SelectedIndex);
-                    Control<uscGestorPrograma>(form, "uscGestorPrograma1").Gestor = 7301;
+                    Control<uscGestorPrograma>(form, "uscGestorPrograma1").Gestor = 7302;
                     typeof(frmImportarExcelGestores).GetField("RutaExcelFile", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, ruta);
                     Pulsar(form, "btnImportar_Click");
                     Assert.DoesNotContain(REuropa2020.Instance.GetString("ImportacionExcel_KO"), Control<TextBox>(form, "Log").Text);
@@ -280,11 +280,12 @@ namespace GalleTra.Tests
         [Fact]
         public void J22_ImportarExcelGestores_DaDeAltaYModificaLasOperacionesDelGestor()
         {
-            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (7301, 'G7301', 'Gestor B', 1) ON CONFLICT DO NOTHING");
+            // A manager with its node (the programme's): what it imports as new is of that node, so its grids list it.
+            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES (7302, 'G7302', 'Gestor X', 1, 1) ON CONFLICT DO NOTHING");
             string prid = "OPX-" + Guid.NewGuid().ToString("N").Substring(0, 6);
 
             Assert.Empty(ImportarHoja(HojaDeCarga(new[] { prid, "Alta desde Excel" }), false));
-            Assert.Equal("7301|1|1|Alta desde Excel", bd.Valor("SELECT PRGES || '|' || CP || '|' || ESTADO || '|' || PRNOMBRE FROM PROYECTOS WHERE PRID = '" + prid + "'"));
+            Assert.Equal("7302|1|1|Alta desde Excel|1", bd.Valor("SELECT PRGES || '|' || CP || '|' || ESTADO || '|' || PRNOMBRE || '|' || IDNODEFW3940 FROM PROYECTOS WHERE PRID = '" + prid + "'"));
             // The same code imported again as new is reported by its code.
             Assert.Contains(prid, Assert.Single(ImportarHoja(HojaDeCarga(new[] { prid, "Otra vez" }), false)));
 
