@@ -240,6 +240,8 @@ INSERT INTO TPERMISOS (IDROL, IDTIPO, CONSULTA, EDICION, BORRADO, EJECUCION)
 -- the answer types the question form reads by number (1 text, 2 date, 3 numeric, 4 yes/no) and an entity profile.
 INSERT INTO COMMUNITY (ID, NAME, ISO31662, NUTS1CODE, NUTS2CODE, INECODE) VALUES (12, 'Galicia', 'ES-GA', 'ES1', 'ES11', '12');
 INSERT INTO PROVINCE (ID, NAME, ISO31662, NUTS3CODE, INECODE, NOMBRECA) VALUES (15, 'A Coruña', 'ES-C', 'ES111', '15', 'Galicia');
+-- The province's municipalities: the Municipios screen (J11) edits their district and territory type but adds none.
+INSERT INTO TMUNICIPIOS (TMID, ID, TMNOMBRE, TMCPROV, CODIGOINE) VALUES ('15054', '15054', 'Narón', '15', '15054'), ('15078', '15078', 'Santiago de Compostela', '15', '15078');
 INSERT INTO TREGIONES (ID, NOMBRE, NUT2, COD_FONDOS, COFINANCIACION, ABREV, CP, NOMBRECA) VALUES (1, 'Galicia', 'ES11', 1, 80, 'GAL', 1, 'Galicia');
 INSERT INTO TTIPORESPUESTA (IDGRUPO, NOMBRE, DETALLE, ACTIVO) VALUES (1, 'Texto', 'N', 1), (2, 'Fecha', 'N', 1), (3, 'Numérico', 'N', 1), (4, 'Sí/No', 'N', 1);
 INSERT INTO PERFILENTIDAD (PERFE_ID, PERFE_COD, DESCRIPCION, ACTIVO, DE_SISTEMA) VALUES (1, 1, 'Beneficiario', TRUE, TRUE);
