@@ -515,10 +515,10 @@ namespace GalleTra
                     }
                     else
                     {
-                        // The related screen is limited to the expense numbers just returned.
+                        // The related screen is limited to the expenses just returned, by their ids.
                         frmGastosGrid frGastosGrid = new frmGastosGrid
                         {
-                            FiltroExternoList = gastosGrid.resultList.Select(g => g.ganumero).ToList()
+                            FiltroExternoList = gastosGrid.resultList.Select(g => g.gaid).ToList()
                         };
 
                         frGastosGrid.ShowDialog(this);

@@ -194,6 +194,21 @@ namespace GalleTra.Tests
                 Assert.True(mant.CargaSeleccion(grid.Grid.SelectedRows, true));
                 Assert.Equal(2100m, Convert.ToDecimal(Control<DataGridViewEX>(mant, "dgvDocumentos").Rows[0].Cells["ELEG_PEND"].Value));
             }
+            // "Ver gastos asociados" on the document lists the expense its assignment made.
+            EnDialogo<frmGastosGrid>(() =>
+            {
+                using (var grid = new frmImpContabilidadGrid())
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    grid.Grid.CurrentCell = grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["GANUMERO"].Value) == "DC-7401").Cells["GANUMERO"];
+                    Pulsar(grid, "verGastosAsociadosToolStripMenuItem_Click");
+                }
+            }, gastos =>
+            {
+                Assert.Equal(new[] { "DC-7401" }, Columna(gastos, "GANUMERO"));
+                gastos.Close();
+            });
         }
 
         [Fact]
