@@ -320,7 +320,7 @@ namespace Backend
 
         /// <summary>
         /// buscargastosconsumatorio (frmGastosGrid, frmProyectosMant, frmImpContabilidadGrid): the expenses of the programme's
-        /// operations, those named (ids) or those of the manager (idgestor), action line (tipoaccion), document type phase
+        /// operations, those named (ids) or those of the manager (idgestor), accounting document (axganumero), action line (tipoaccion), document type phase
         /// (tipoGasto = TDOCCONT.TDTIPO) and withdrawal (tipofiltropagobaja: TipoFiltroPagoBaja 3 all, 2 active, 1 withdrawn), state range (estadocdesde..estadochasta,
         /// 0 = no bound) or state, operation (idoperacion), project (idproyecto) and dates (tipofiltrogastosfecha 1 accounting
         /// date, 2 operation start; fechainicio/fechafin yyyy/MM/dd); with their operation, project, manager and document type;
@@ -339,10 +339,10 @@ namespace Backend
                 + "AND (@p6::int IS NULL OR @p6 = 0 OR g.estado >= @p6) AND (@p7::int IS NULL OR @p7 = 0 OR g.estado <= @p7) AND (@p8::int IS NULL OR g.estado = @p8) "
                 + "AND (@p9::text IS NULL OR g.gaproyecto = @p9) AND (@p10::text IS NULL OR g.gaproygasto = @p10) "
                 + "AND (@p11::timestamp IS NULL OR CASE @p13 WHEN 2 THEN o.prfinicio ELSE g.gafechacont END >= @p11) "
-                + "AND (@p12::timestamp IS NULL OR CASE @p13 WHEN 2 THEN o.prfinicio ELSE g.gafechacont END <= @p12) ORDER BY g.gaid",
+                + "AND (@p12::timestamp IS NULL OR CASE @p13 WHEN 2 THEN o.prfinicio ELSE g.gafechacont END <= @p12) AND (@p14::text IS NULL OR g.axganumero = @p14) ORDER BY g.gaid",
                 Entero(p.Parametro("cp")), ids, Entero(p.Parametro("idgestor")), Entero(p.Parametro("tipoaccion")), Entero(p.Parametro("tipoGasto")), Entero(p.Parametro("tipofiltropagobaja")),
                 Entero(p.Parametro("estadocdesde")), Entero(p.Parametro("estadochasta")), Entero(p.Parametro("estado")), Vacio(p.Parametro("idoperacion")), Vacio(p.Parametro("idproyecto")),
-                FechaFiltro("fechainicio"), FechaFiltro("fechafin"), Entero(p.Parametro("tipofiltrogastosfecha")) ?? 1);
+                FechaFiltro("fechainicio"), FechaFiltro("fechafin"), Entero(p.Parametro("tipofiltrogastosfecha")) ?? 1, Vacio(p.Parametro("axganumero")));
             var resultado = new GastosGrid { resultList = Lista<GastosGridDTO>(filas, null) };
             foreach (var grupo in filas.GroupBy(f => f["tdtipo"] == null ? 0 : Convert.ToInt32(f["tdtipo"])).OrderBy(x => x.Key))
             {

@@ -160,8 +160,10 @@ namespace GalleTra.Tests
         [Fact]
         public void J14_AsignacionContable_UnaAsignacionParcialDejaElDocumentoParcialmenteAsignadoConLoPendiente()
         {
-            // Two documents as the README enters them (of the programme's manager and line where it has only one); an operation.
+            // Two documents as the README enters them (of the programme's manager and line where it has only one); an operation
+            // with an expense of its own.
             bd.Sql("INSERT INTO PROYECTOS (PRID, COD_OPERACION, PRNOMBRE, ESTADO, PRBAJA, PRTIPOELEMENTO, CP, IDNODEFW3940) VALUES ('OP-7401', 'OP-7401', 'Operación contable', 1, 0, 401, 1, 1);"
+                + "INSERT INTO GASTOS (GAID, GANUMERO, GAPROYECTO, GAIMPELEG) VALUES ('G-7401', 'G-7401', 'OP-7401', 50);"
                 + "INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAIMPELEG, GAESTADO, CP, GAMED, GAGES) SELECT 'DC-7401', 'DC-7401', 12100, 12100, 0, 1, " + LineaUnica + ", " + GestorUnico + ";"
                 + "INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAIMPELEG, GAESTADO, CP, GAMED, GAGES) SELECT 'DC-7402', 'DC-7402', 500, 500, 0, 1, " + LineaUnica + ", " + GestorUnico);
             // Asignar on the first document: the assignment screen takes the grid's selection; the user picks the operation,
@@ -194,7 +196,7 @@ namespace GalleTra.Tests
                 Assert.True(mant.CargaSeleccion(grid.Grid.SelectedRows, true));
                 Assert.Equal(2100m, Convert.ToDecimal(Control<DataGridViewEX>(mant, "dgvDocumentos").Rows[0].Cells["ELEG_PEND"].Value));
             }
-            // "Ver gastos asociados" on the document lists the expense its assignment made.
+            // "Ver gastos asociados" on the document lists the expense its assignment made, and no other.
             EnDialogo<frmGastosGrid>(() =>
             {
                 using (var grid = new frmImpContabilidadGrid())
