@@ -513,9 +513,10 @@ namespace GalleTra
                     {
                         IAMessage.MostrarErroresValidacion(this, IAMessage.ListToArrayList(listaErrores, REuropa2020.Instance));
                     }
-                    else
+                    else if (gastosGrid.resultList.Any())
                     {
-                        // The related screen is limited to the expenses just returned, by their ids.
+                        // The related screen is limited to the expenses just returned, by their ids (an empty
+                        // list would not limit it, so a document without expenses opens nothing).
                         frmGastosGrid frGastosGrid = new frmGastosGrid
                         {
                             FiltroExternoList = gastosGrid.resultList.Select(g => g.gaid).ToList()

@@ -211,6 +211,18 @@ namespace GalleTra.Tests
                 Assert.Equal(new[] { "DC-7401" }, Columna(gastos, "GANUMERO"));
                 gastos.Close();
             });
+            // On a document without expenses it opens no expenses screen (which, unlimited, would list every expense).
+            bool abierta = false;
+            using (var vigia = new Timer { Interval = 200 })
+            using (var grid = new frmImpContabilidadGrid())
+            {
+                vigia.Tick += (o, e) => { var f = Application.OpenForms.OfType<frmGastosGrid>().FirstOrDefault(x => x.Visible); if (f != null) { abierta = true; f.Close(); } };
+                vigia.Start();
+                SinMensajes(grid.Show);
+                grid.Grid.CurrentCell = grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["GANUMERO"].Value) == "DC-7402").Cells["GANUMERO"];
+                SinMensajes(() => Pulsar(grid, "verGastosAsociadosToolStripMenuItem_Click"));
+            }
+            Assert.False(abierta);
         }
 
         [Fact]
