@@ -160,8 +160,10 @@ namespace GalleTra.Tests
         [Fact]
         public void J14_AsignacionContable_UnaAsignacionParcialDejaElDocumentoParcialmenteAsignadoConLoPendiente()
         {
-            // Two documents as the README enters them (of the programme's manager and line where it has only one); an operation.
+            // Two documents as the README enters them (of the programme's manager and line where it has only one); an operation
+            // with an expense of its own.
             bd.Sql("INSERT INTO PROYECTOS (PRID, COD_OPERACION, PRNOMBRE, ESTADO, PRBAJA, PRTIPOELEMENTO, CP, IDNODEFW3940) VALUES ('OP-7401', 'OP-7401', 'Operación contable', 1, 0, 401, 1, 1);"
+                + "INSERT INTO GASTOS (GAID, GANUMERO, GAPROYECTO, GAIMPELEG) VALUES ('G-7401', 'G-7401', 'OP-7401', 50);"
                 + "INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAIMPELEG, GAESTADO, CP, GAMED, GAGES) SELECT 'DC-7401', 'DC-7401', 12100, 12100, 0, 1, " + LineaUnica + ", " + GestorUnico + ";"
                 + "INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAIMPELEG, GAESTADO, CP, GAMED, GAGES) SELECT 'DC-7402', 'DC-7402', 500, 500, 0, 1, " + LineaUnica + ", " + GestorUnico);
             // Asignar on the first document: the assignment screen takes the grid's selection; the user picks the operation,
@@ -194,6 +196,33 @@ namespace GalleTra.Tests
                 Assert.True(mant.CargaSeleccion(grid.Grid.SelectedRows, true));
                 Assert.Equal(2100m, Convert.ToDecimal(Control<DataGridViewEX>(mant, "dgvDocumentos").Rows[0].Cells["ELEG_PEND"].Value));
             }
+            // "Ver gastos asociados" on the document lists the expense its assignment made, and no other.
+            EnDialogo<frmGastosGrid>(() =>
+            {
+                using (var grid = new frmImpContabilidadGrid())
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    grid.Grid.CurrentCell = grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["GANUMERO"].Value) == "DC-7401").Cells["GANUMERO"];
+                    Pulsar(grid, "verGastosAsociadosToolStripMenuItem_Click");
+                }
+            }, gastos =>
+            {
+                Assert.Equal(new[] { "DC-7401" }, Columna(gastos, "GANUMERO"));
+                gastos.Close();
+            });
+            // On a document without expenses it opens no expenses screen (which, unlimited, would list every expense).
+            bool abierta = false;
+            using (var vigia = new Timer { Interval = 200 })
+            using (var grid = new frmImpContabilidadGrid())
+            {
+                vigia.Tick += (o, e) => { var f = Application.OpenForms.OfType<frmGastosGrid>().FirstOrDefault(x => x.Visible); if (f != null) { abierta = true; f.Close(); } };
+                vigia.Start();
+                SinMensajes(grid.Show);
+                grid.Grid.CurrentCell = grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["GANUMERO"].Value) == "DC-7402").Cells["GANUMERO"];
+                SinMensajes(() => Pulsar(grid, "verGastosAsociadosToolStripMenuItem_Click"));
+            }
+            Assert.False(abierta);
         }
 
         [Fact]
@@ -269,7 +298,7 @@ namespace GalleTra.Tests
                     Application.DoEvents();
                     // "Modificar gestores" opens with the modification chosen, "Importar gestores" with new information.
                     Assert.Equal(modificar ? 1 : 0, Control<ComboBoxEx>(form, "TipoImportacion").SelectedIndex);
-                    Control<uscGestorPrograma>(form, "uscGestorPrograma1").Gestor = 7301;
+                    Control<uscGestorPrograma>(form, "uscGestorPrograma1").Gestor = 7302;
                     typeof(frmImportarExcelGestores).GetField("RutaExcelFile", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, ruta);
                     Pulsar(form, "btnImportar_Click");
                     Assert.DoesNotContain(REuropa2020.Instance.GetString("ImportacionExcel_KO"), Control<TextBox>(form, "Log").Text);
@@ -280,11 +309,12 @@ namespace GalleTra.Tests
         [Fact]
         public void J22_ImportarExcelGestores_DaDeAltaYModificaLasOperacionesDelGestor()
         {
-            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (7301, 'G7301', 'Gestor B', 1) ON CONFLICT DO NOTHING");
+            // A manager with its node (the programme's): what it imports as new is of that node, so its grids list it.
+            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES (7302, 'G7302', 'Gestor X', 1, 1) ON CONFLICT DO NOTHING");
             string prid = "OPX-" + Guid.NewGuid().ToString("N").Substring(0, 6);
 
             Assert.Empty(ImportarHoja(HojaDeCarga(new[] { prid, "Alta desde Excel" }), false));
-            Assert.Equal("7301|1|1|Alta desde Excel", bd.Valor("SELECT PRGES || '|' || CP || '|' || ESTADO || '|' || PRNOMBRE FROM PROYECTOS WHERE PRID = '" + prid + "'"));
+            Assert.Equal("7302|1|1|Alta desde Excel|1", bd.Valor("SELECT PRGES || '|' || CP || '|' || ESTADO || '|' || PRNOMBRE || '|' || IDNODEFW3940 FROM PROYECTOS WHERE PRID = '" + prid + "'"));
             // The same code imported again as new is reported by its code.
             Assert.Contains(prid, Assert.Single(ImportarHoja(HojaDeCarga(new[] { prid, "Otra vez" }), false)));
 
