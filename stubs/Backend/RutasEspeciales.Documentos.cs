@@ -362,7 +362,7 @@ namespace Backend
                 if (aux == null || oper == null || Convert.ToInt32(aux["estado"] ?? 0) != 0) { errores.Add(Error(oper == null ? "ErrorOperacionObligatoria" : "TextoContratosAsigPteNoCambianEstado", id)); continue; }
                 var valores = aux.Where(c => tc.Columna(c.Key) != null && !c.Key.Equals("idcont", StringComparison.OrdinalIgnoreCase) && !c.Key.Equals("estado", StringComparison.OrdinalIgnoreCase))
                     .ToDictionary(c => tc.Columna(c.Key).Nombre, c => c.Value, ComparadorNombres.Instancia);
-                valores["adjudicataria"] = aux["adjudicatoria"];
+                valores["adjudicataria"] = aux["adjudicataria"];
                 valores["idcontratoaux"] = id;
                 valores["idproyecto"] = oper["prid"];
                 valores["idges"] = oper["prges"] ?? aux["idges"];

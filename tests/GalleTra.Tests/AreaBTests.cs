@@ -232,7 +232,7 @@ namespace GalleTra.Tests
             bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (7301, 'G7301', 'Gestor B', 1) ON CONFLICT DO NOTHING;"
                 + "INSERT INTO PROYECTOS (PRID, COD_OPERACION, PRNOMBRE, ESTADO, PRBAJA, PRTIPOELEMENTO, CP, PRGES, IDNODEFW3940) VALUES ('" + prid + "', '" + prid + "', 'Operación C', 1, 0, 401, 1, 7301, 1)");
             var xml = Path.Combine(Path.GetTempPath(), codigo + ".xml");
-            File.WriteAllText(xml, "<Contratos><Contrato><COD_CONTRATO>" + codigo + "</COD_CONTRATO><OBJETO>Obras del puerto</OBJETO><IMPADJ_CI>1210.5</IMPADJ_CI>"
+            File.WriteAllText(xml, "<Contratos><Contrato><COD_CONTRATO>" + codigo + "</COD_CONTRATO><OBJETO>Obras del puerto</OBJETO><ADJUDICATARIA>Obras Lema SL</ADJUDICATARIA><IMPADJ_CI>1210.5</IMPADJ_CI>"
                 + "<FECHAINICIO>2024-03-01</FECHAINICIO></Contrato></Contratos>");
 
             var mensajes = Mensajes(() =>
@@ -258,7 +258,9 @@ namespace GalleTra.Tests
                     grid.Show();
                     Application.DoEvents();
                     grid.Grid.ClearSelection();
-                    grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["COD_CONTRATO"].Value) == codigo).Selected = true;
+                    var fila = grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["COD_CONTRATO"].Value) == codigo);
+                    Assert.Equal("Obras Lema SL", Convert.ToString(fila.Cells["ADJUDICATARIA"].Value));
+                    fila.Selected = true;
                     typeof(frmImpContratosGrid).GetMethod("LanzarAsignar", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, null);
                 }
             }, mant =>

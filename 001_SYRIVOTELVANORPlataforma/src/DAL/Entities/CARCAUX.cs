@@ -46,7 +46,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Entities
         public DateTime? pubbocf { get; set; }
         public DateTime? fechafisc { get; set; }
         public Int32? numempresas { get; set; }
-        public String? adjudicatoria { get; set; }
+        public String? adjudicataria { get; set; }
         public DateTime? fechaacta { get; set; }
         public Int32? conformidad { get; set; }
         public Int32? formej1 { get; set; }

@@ -136,7 +136,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
             auxMock.pubbocf = DateTime.Now.AddDays(-9);
             auxMock.fechafisc = DateTime.Now.AddDays(-9);
             auxMock.numempresas = i*2;
-            auxMock.adjudicatoria = $"Adjudicatoria #{i}";
+            auxMock.adjudicataria = $"Adjudicataria #{i}";
             auxMock.fechaacta = DateTime.Now.AddDays(-9);
             auxMock.conformidad = i % 2 != 0 ? 1 : 0;
             auxMock.formej1 = i % 2 != 0 ? 1 : 0;
