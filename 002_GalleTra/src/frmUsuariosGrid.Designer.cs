@@ -256,7 +256,7 @@ namespace GalleTra
             // 
             this.AcceptButton = this.btnModificar;
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(800, 500);
+            this.ClientSize = new System.Drawing.Size(1000, 642);
             this.Name = "frmUsuariosGrid";
             this.Text = "Usuarios";
             this.Load += new System.EventHandler(this.frmUsuariosGrid_Load);
