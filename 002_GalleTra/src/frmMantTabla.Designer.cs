@@ -37,7 +37,7 @@ namespace GalleTra
             // frmMantTabla
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(800, 500);
+            this.ClientSize = new System.Drawing.Size(1000, 642);
             this.Name = "frmMantTabla";
             this.TipoVentana = SYRIVO.TELVANOR.Plataforma.BasesUI.TipoVentataGrid.Edicion;
             this.Load += new System.EventHandler(this.frmMantTabla_Load);
