@@ -61,6 +61,7 @@ namespace GalleTra
           if (frm.ShowDialog(this) == DialogResult.OK)
           {
             string filtro = " AND CEID = '" + (bNuevo ? frm.IdentDocumento.ToString() : dgvGrid.CurrentRow.Cells["CEID"].Value.ToString()) + "'";
+            dgvGrid.UpdateRowData(_sqlGrid + FiltroExterno + filtro + _sqlGroupBy, bNuevo);
           }
         }
         // With an external filter active, the whole grid is reloaded so rows that no longer match

@@ -395,15 +395,20 @@ namespace GalleTra.Tests
         [Fact]
         public void Certificaciones_AltaYCierreFijanElImporteCertificadoDeSusGastos()
         {
-            string ceid;
-            using (var alta = new frmCertificacionMant())
+            string ceid = null;
+            // Entered from Certificación > Certificación de gastos > Añadir; the grid then lists it.
+            using (var grid = new frmCertificacionGrid())
             {
-                SinMensajes(alta.Show);
-                Control<TextBoxEx>(alta, "txtNumCertif").Text = "CERT-9";
-                Control<TextBoxEx>(alta, "txtDesc").Text = "Primera solicitud";
-                Control<TextBoxEx>(alta, "txtFechaSolReembolso").Text = "30/06/2024";
-                SinMensajes(() => Llamar(alta, "btnAceptar_Click", alta, EventArgs.Empty));
-                ceid = Control<string>(alta, "_strIdentificador");
+                SinMensajes(grid.Show);
+                EnDialogo<frmCertificacionMant>(() => Llamar(grid, "Editar", true), alta =>
+                {
+                    Control<TextBoxEx>(alta, "txtNumCertif").Text = "CERT-9";
+                    Control<TextBoxEx>(alta, "txtDesc").Text = "Primera solicitud";
+                    Control<TextBoxEx>(alta, "txtFechaSolReembolso").Text = "30/06/2024";
+                    SinMensajes(() => Llamar(alta, "btnAceptar_Click", alta, EventArgs.Empty));
+                    ceid = Control<string>(alta, "_strIdentificador");
+                });
+                Assert.Contains("CERT-9", Columna(grid, "CENUMERO"));
             }
             Assert.Equal("CERT-9|1|1|Primera solicitud", Convert.ToString(bd.Valor("SELECT CONCAT_WS('|', CENUMERO, CP, ESTADO, CEDESCRIPCION) FROM CERTIFICACIONES WHERE CEID = '" + ceid + "'")));
 
