@@ -145,6 +145,13 @@ namespace GalleTra.Tests
                 fila["TTDNOMBRE"] = "Informe de auditoría";
                 datos.Rows.Add(fila);
                 SinMensajes(() => typeof(frmMantTabla).GetMethod("GuardaDatos", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tabla, null));
+                // The row's "..." opens the permissions by role of the type's process (as GenerarEventoBotonTipoDocumento builds it).
+                var alta = tabla.Grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["TTDNOMBRE"].Value) == "Informe de auditoría");
+                using (var permisos = new frmPermisosXRolMant(Convert.ToInt32(alta.Cells["IDPROCESO"].Value), Control<IUnidadSecurizableRepository>(tabla, "_udSecurizableRepository"), Control<IPermissionProfileRepository>(tabla, "_permissionProfileRepository")))
+                {
+                    SinMensajes(permisos.Show);
+                    Assert.Equal("Informe de auditoría", Control<LabelEx>(permisos, "lblProceso").Text);
+                }
             }
             var proceso = bd.Valor("SELECT IDPROCESO FROM TIPODOCUMENTO WHERE TTDNOMBRE = 'Informe de auditoría'");
             Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM SECURITYUNIT WHERE PROCESSNUMBER = " + proceso + " AND NAME = 'Informe de auditoría'")));

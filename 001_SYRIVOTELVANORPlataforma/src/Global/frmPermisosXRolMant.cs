@@ -43,7 +43,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
 
                 // The sign column is shown only for document types in the list that
                 // GetIdsCertificadoCumplimiento returns.
-                dgvPermisos.Columns["FIRMANTE"].Visible = GetIdsCertificadoCumplimiento().Contains(_idTipoDocumento.ToString());
+                dgvPermisos.Columns["firmante"].Visible = GetIdsCertificadoCumplimiento().Contains(_idTipoDocumento.ToString());
 
                 List<PermissionProfile> listaPermissionProfile = _permissionProfileRepository.ConsultarTPermisosPorSecurityUnit(_intIdentificador.ToString());
                 List<PermisosRol> listaPermisos = new List<PermisosRol>();
