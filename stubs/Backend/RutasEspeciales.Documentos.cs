@@ -182,7 +182,8 @@ namespace Backend
 
         /// <summary>
         /// crearTipoDocumento, body TipoDocumentoDTO {tipodocumento, permisos}: the document type; one without process gets a new
-        /// security unit (next process number) as its process; the permissions sent are given to their profile on that unit.
+        /// security unit (next process number) as its process, with an empty rights row per role; the permissions sent are given to
+        /// their profile on that unit.
         /// </summary>
         private Respuesta CrearTipoDocumento(Peticion p, Destino d)
         {
@@ -194,7 +195,10 @@ namespace Backend
             if (proceso == null)
             {
                 proceso = Convert.ToInt32(Bd.Valor("SELECT COALESCE(MAX(processnumber), 0) + 1 FROM securityunit"));
-                Bd.Insertar(tsu, new Dictionary<string, object> { { "type", 2 }, { "name", BaseDatos.ParaColumna(t.Columna("ttdnombre"), valores.TryGetValue("ttdnombre", out var n) ? n : null) }, { "processnumber", proceso } });
+                var nueva = Bd.Insertar(tsu, new Dictionary<string, object> { { "type", 2 }, { "name", BaseDatos.ParaColumna(t.Columna("ttdnombre"), valores.TryGetValue("ttdnombre", out var n) ? n : null) }, { "processnumber", proceso } })["id"];
+                // Every role gets its rights row on the new unit (none granted), which the type's "..." dialog then edits.
+                Bd.Ejecutar("INSERT INTO elementprofile (fksecurityunit, fkprofile, canread, cancreate, canupdate, candelete, canexec, cansign, forsystem) "
+                    + "SELECT @p0, id, FALSE, FALSE, FALSE, FALSE, FALSE, FALSE, FALSE FROM profile", nueva);
                 valores["idproceso"] = proceso;
             }
             var ttdid = Bd.Insertar(t, valores)["ttdid"];
@@ -204,6 +208,7 @@ namespace Backend
             {
                 var unidad = Bd.Valor("SELECT id FROM securityunit WHERE processnumber = @p0 ORDER BY id LIMIT 1", proceso);
                 bool B(string nombre) { return Propiedad(permisos, nombre).ValueKind == JsonValueKind.True; }
+                Bd.Ejecutar("DELETE FROM elementprofile WHERE fksecurityunit = @p0 AND fkprofile = @p1", unidad, perfil.GetInt32());
                 Bd.Insertar(T("elementprofile"), new Dictionary<string, object> { { "fksecurityunit", unidad }, { "fkprofile", perfil.GetInt32() }, { "canread", B("canRead") },
                     { "cancreate", B("canCreate") }, { "canupdate", B("canUpdate") }, { "candelete", B("canDelete") }, { "canexec", B("canExec") }, { "cansign", B("canSign") }, { "forsystem", B("forSystem") } });
             }

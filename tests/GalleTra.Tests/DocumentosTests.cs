@@ -151,10 +151,17 @@ namespace GalleTra.Tests
                 {
                     SinMensajes(permisos.Show);
                     Assert.Equal("Informe de auditoría", Control<LabelEx>(permisos, "lblProceso").Text);
+                    // Every role is listed with no rights yet; the administrator is given read and edit.
+                    var rejilla = Control<DataGridViewEX>(permisos, "dgvPermisos");
+                    var admin = ((DataTable)rejilla.DataSource).Rows.Cast<DataRow>().Single(r => Convert.ToString(r["profileDescription"]) == "Administrador");
+                    admin["consulta"] = true;
+                    admin["edicion"] = true;
+                    SinMensajes(() => Llamar(permisos, "Aceptar"));
                 }
             }
             var proceso = bd.Valor("SELECT IDPROCESO FROM TIPODOCUMENTO WHERE TTDNOMBRE = 'Informe de auditoría'");
             Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM SECURITYUNIT WHERE PROCESSNUMBER = " + proceso + " AND NAME = 'Informe de auditoría'")));
+            Assert.Equal("t|t", Convert.ToString(bd.Valor("SELECT CONCAT_WS('|', ep.CANREAD, ep.CANUPDATE) FROM ELEMENTPROFILE ep JOIN SECURITYUNIT su ON su.ID = ep.FKSECURITYUNIT WHERE su.PROCESSNUMBER = " + proceso + " AND ep.FKPROFILE = 1")));
         }
     }
 }
