@@ -113,9 +113,10 @@ namespace Backend
             // findByProfileAndProcessNumber/{idProfile}/{processNumber} (frmTransitar, frmProgramasCrear): the profile's permissions on the units of that process.
             rutas["GET fw3940/elementProfile/findByProfileAndProcessNumber"] = (p, d) => Json(Lista<PermissionProfile>(Bd.Consultar("SELECT e.* FROM elementprofile e JOIN securityunit s ON s.id = e.fksecurityunit "
                 + "WHERE e.fkprofile = @p0 AND s.processnumber = @p1 ORDER BY e.id", Entero(d.Valores.ElementAtOrDefault(0)), Entero(d.Valores.ElementAtOrDefault(1))), T("elementprofile")));
-            // findBySecurityUnit/{processNumber} (frmPermisosXRolMant, a document type's "..."): every role's rights on the units of that process.
+            // findBySecurityUnit/{id}: every role's rights on that unit; frmPermisosXRolMant (a document type's "...") and TransicionesHelper
+            // pass the process number, frmListaRespuestaMant the unit itself (76), so both are matched.
             rutas["GET fw3940/elementProfile/findBySecurityUnit"] = (p, d) => Json(Lista<PermissionProfile>(Bd.Consultar("SELECT e.* FROM elementprofile e JOIN securityunit s ON s.id = e.fksecurityunit "
-                + "WHERE s.processnumber = @p0 ORDER BY e.fkprofile, e.id", Entero(d.Valores.ElementAtOrDefault(0))), T("elementprofile")));
+                + "WHERE s.processnumber = @p0 OR s.id = @p0 ORDER BY e.fkprofile, e.id", Entero(d.Valores.ElementAtOrDefault(0))), T("elementprofile")));
         }
 
         private Respuesta GestoresGesmed(string columna, Destino d)

@@ -197,8 +197,9 @@ namespace Backend
                 proceso = Convert.ToInt32(Bd.Valor("SELECT COALESCE(MAX(processnumber), 0) + 1 FROM securityunit"));
                 var nueva = Bd.Insertar(tsu, new Dictionary<string, object> { { "type", 2 }, { "name", BaseDatos.ParaColumna(t.Columna("ttdnombre"), valores.TryGetValue("ttdnombre", out var n) ? n : null) }, { "processnumber", proceso } })["id"];
                 // Every role gets its rights row on the new unit (none granted), which the type's "..." dialog then edits.
-                Bd.Ejecutar("INSERT INTO elementprofile (id, fksecurityunit, fkprofile, canread, cancreate, canupdate, candelete, canexec, cansign, forsystem) "
-                    + "SELECT (SELECT COALESCE(MAX(id), 0) FROM elementprofile) + ROW_NUMBER() OVER (ORDER BY id), @p0, id, FALSE, FALSE, FALSE, FALSE, FALSE, FALSE, FALSE FROM profile", nueva);
+                Bd.Ejecutar("SELECT setval(pg_get_serial_sequence('elementprofile', 'id'), (SELECT COALESCE(MAX(id), 1) FROM elementprofile))");
+                Bd.Ejecutar("INSERT INTO elementprofile (fksecurityunit, fkprofile, canread, cancreate, canupdate, candelete, canexec, cansign, forsystem) "
+                    + "SELECT @p0, id, FALSE, FALSE, FALSE, FALSE, FALSE, FALSE, FALSE FROM profile", nueva);
                 valores["idproceso"] = proceso;
             }
             var ttdid = Bd.Insertar(t, valores)["ttdid"];

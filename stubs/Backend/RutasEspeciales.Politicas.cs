@@ -156,6 +156,8 @@ namespace Backend
             {
                 bool Puede(string k) { return Propiedad(permisos, k).ValueKind == JsonValueKind.True; }
                 var perfil = Entero(Propiedad(Propiedad(permisos, "fkProfile"), "id").ToString()) ?? Entero(p.Parametro("idRol"));
+                // Rows saved elsewhere with MAX + 1 do not move the table's numbering: it is brought up to them first.
+                Bd.Ejecutar("SELECT setval(pg_get_serial_sequence('elementprofile', 'id'), (SELECT COALESCE(MAX(id), 1) FROM elementprofile))");
                 Bd.Ejecutar("INSERT INTO elementprofile (fksecurityunit, fkprofile, canread, cancreate, canupdate, candelete, canexec, cansign, forsystem) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, FALSE)",
                     idUnidad, perfil, Puede("canRead"), Puede("canCreate"), Puede("canUpdate"), Puede("canDelete"), Puede("canExec"), Puede("canSign"));
                 Bd.Ejecutar("INSERT INTO tpermisos (idrol, idtipo, consulta, edicion, borrado, ejecucion) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",

@@ -210,6 +210,8 @@ namespace GalleTra.Tests
             ListaDeOperaciones(8901, "Lista origen");
             // Question 2 is asked only when question 1 is answered "S".
             bd.Sql("INSERT INTO LISTACONDIC (IDLISTACONDIC, IDLISTA, PREGUNTA, IDITEM, VALOR, ACTIVO) VALUES (8951, 8901, 2, 1, 'S', 1)");
+            // A rights row saved with the next id, as a role's save on the Roles screen writes them, holds the id the table's own numbering gives next.
+            bd.Sql("INSERT INTO ELEMENTPROFILE (ID) SELECT CASE WHEN is_called THEN last_value + 1 ELSE last_value END FROM elementprofile_id_seq");
             using (var mant = new frmListasMant(0, 0, TipoLista.Lista))
             {
                 SinMensajes(mant.Show);
@@ -219,6 +221,7 @@ namespace GalleTra.Tests
                 Control<ComboBoxEx>(mant, "cboLista").ValorEx = 8901;
                 SinMensajes(() => Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty));
             }
+            bd.Sql("DELETE FROM ELEMENTPROFILE WHERE FKSECURITYUNIT IS NULL; SELECT setval('elementprofile_id_seq', (SELECT MAX(ID) FROM ELEMENTPROFILE))");
             var proceso = bd.Valor("SELECT IDPROCESO FROM LISTA WHERE NOMLISTA = 'Lista copiada' AND UBICACION = 401 AND CP = 1");
             Assert.Equal("2", Convert.ToString(bd.Valor("SELECT COUNT(*) FROM LISTADET d JOIN LISTA l ON l.IDLISTA = d.IDLISTA WHERE l.NOMLISTA = 'Lista copiada'")));
             Assert.Equal("1", Convert.ToString(bd.Valor("SELECT COUNT(*) FROM LISTACONDIC c JOIN LISTA l ON l.IDLISTA = c.IDLISTA WHERE l.NOMLISTA = 'Lista copiada' AND c.PREGUNTA = 2 AND c.IDITEM = 1 AND c.IDLISTACONDIC = 8953")));
