@@ -145,9 +145,23 @@ namespace GalleTra.Tests
                 fila["TTDNOMBRE"] = "Informe de auditoría";
                 datos.Rows.Add(fila);
                 SinMensajes(() => typeof(frmMantTabla).GetMethod("GuardaDatos", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tabla, null));
+                // The row's "..." opens the permissions by role of the type's process (as GenerarEventoBotonTipoDocumento builds it).
+                var alta = tabla.Grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["TTDNOMBRE"].Value) == "Informe de auditoría");
+                using (var permisos = new frmPermisosXRolMant(Convert.ToInt32(alta.Cells["IDPROCESO"].Value), Control<IUnidadSecurizableRepository>(tabla, "_udSecurizableRepository"), Control<IPermissionProfileRepository>(tabla, "_permissionProfileRepository")))
+                {
+                    SinMensajes(permisos.Show);
+                    Assert.Equal("Informe de auditoría", Control<LabelEx>(permisos, "lblProceso").Text);
+                    // Every role is listed with no rights yet; the administrator is given read and edit.
+                    var rejilla = Control<DataGridViewEX>(permisos, "dgvPermisos");
+                    var admin = ((DataTable)rejilla.DataSource).Rows.Cast<DataRow>().Single(r => Convert.ToString(r["profileDescription"]) == "Administrador");
+                    admin["consulta"] = true;
+                    admin["edicion"] = true;
+                    SinMensajes(() => Llamar(permisos, "Aceptar"));
+                }
             }
             var proceso = bd.Valor("SELECT IDPROCESO FROM TIPODOCUMENTO WHERE TTDNOMBRE = 'Informe de auditoría'");
             Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM SECURITYUNIT WHERE PROCESSNUMBER = " + proceso + " AND NAME = 'Informe de auditoría'")));
+            Assert.Equal("t|t", Convert.ToString(bd.Valor("SELECT CONCAT_WS('|', ep.CANREAD, ep.CANUPDATE) FROM ELEMENTPROFILE ep JOIN SECURITYUNIT su ON su.ID = ep.FKSECURITYUNIT WHERE su.PROCESSNUMBER = " + proceso + " AND ep.FKPROFILE = 1")));
         }
     }
 }
