@@ -156,8 +156,8 @@ namespace Backend
             {
                 bool Puede(string k) { return Propiedad(permisos, k).ValueKind == JsonValueKind.True; }
                 var perfil = Entero(Propiedad(Propiedad(permisos, "fkProfile"), "id").ToString()) ?? Entero(p.Parametro("idRol"));
-                Bd.Ejecutar("INSERT INTO elementprofile (fksecurityunit, fkprofile, canread, cancreate, canupdate, candelete, canexec, cansign, forsystem) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, FALSE)",
-                    idUnidad, perfil, Puede("canRead"), Puede("canCreate"), Puede("canUpdate"), Puede("canDelete"), Puede("canExec"), Puede("canSign"));
+                Bd.Insertar(T("elementprofile"), new Dictionary<string, object> { { "fksecurityunit", idUnidad }, { "fkprofile", perfil }, { "canread", Puede("canRead") },
+                    { "cancreate", Puede("canCreate") }, { "canupdate", Puede("canUpdate") }, { "candelete", Puede("canDelete") }, { "canexec", Puede("canExec") }, { "cansign", Puede("canSign") }, { "forsystem", false } });
                 Bd.Ejecutar("INSERT INTO tpermisos (idrol, idtipo, consulta, edicion, borrado, ejecucion) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
                     perfil, proceso, Puede("canRead") ? 1 : 0, Puede("canUpdate") ? 1 : 0, Puede("canDelete") ? 1 : 0, Puede("canExec") ? 1 : 0);
             }

@@ -541,6 +541,33 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J10_Listas_UnaListaNuevaSeGuardaDespuesDeUnRolConPermisos()
+        {
+            // A role saved with every unit ticked (its permission rows numbered by the stand-in), then Añadir in the lists' grid:
+            // the new list, its process and the role's right on it are saved, and the grid shows it.
+            using (var mant = new frmRolesMant(0, VarGlobal.nGPrograma, false))
+            {
+                Abrir(mant);
+                Control<TextBoxEx>(mant, "txtDescripcion").Text = "Rol de listas 10";
+                Pulsar(mant, "_btnMarca_Click");
+                PulsarAceptar(mant);
+            }
+            using (var grid = new frmListasGrid())
+            {
+                Abrir(grid);
+                EnDialogo<frmListasMant>(() => Llamar(grid, "Editar", true), mant =>
+                {
+                    Control<TextBoxEx>(mant, "txtCodigo").Text = "8710";
+                    Control<TextBoxEx>(mant, "txtNombre").Text = "Lista nueva 10";
+                    SinMensajes(() => Control<ComboBoxEx>(mant, "cboUbicacion").SelectedIndex = 1);
+                    PulsarAceptar(mant);
+                });
+                Assert.Contains("Lista nueva 10", Columna(grid, "NOMLISTA"));
+            }
+            Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM LISTA L JOIN ELEMENTPROFILE E ON E.FKSECURITYUNIT = (SELECT ID FROM SECURITYUNIT WHERE PROCESSNUMBER = L.IDPROCESO) WHERE L.NOMLISTA = 'Lista nueva 10' AND E.FKPROFILE = 1")));
+        }
+
+        [Fact]
         public void J11_Tablas_LasTablasMuestranSusFilasYSeEditanEnLaRejilla()
         {
             bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGOT, DESCRIPCION, ACTIVO, CP) VALUES (8801, 16, 'A01', 'Agricultura de prueba', 1, 1)");
