@@ -76,6 +76,8 @@ namespace Backend
             // CSOXEstructura/{cp}[?ids]: the programme's CSO requests (frmCSOGrid), or only those of the ids.
             rutas["GET generico/cso/CSOXEstructura"] = (p, d) => Json(Lista<CSOEstructura>(Bd.Consultar("SELECT * FROM cso WHERE cp = @p0 AND (@p1::text[] IS NULL OR idcso = ANY(@p1)) ORDER BY idcsofondos",
                 Entero(d.Valores.ElementAtOrDefault(0)), p.Parametro("ids") == null ? null : Ids(p.Parametro("ids")).ToArray()), T("cso")));
+            rutas["POST generico/cso/creaCSO"] = (p, d) => GuardarCSO(p, null);
+            rutas["PUT generico/cso/actualizaCSO"] = (p, d) => GuardarCSO(p, d.Valores.FirstOrDefault());
             // frmCSOMant: the request's links of a kind (csoclasif.tipo) as its grids show them ("code.-description"): operation types
             // (tdiccionario) and priorities (testructura), and its management methods.
             rutas["GET generico/csoclasif/findAllByTdiccionario"] = (p, d) => Json(Lista<CSOClasif>(Bd.Consultar("SELECT c.idclasif AS id, CONCAT(t.codigot, '.-', t.descripcion) AS descripcion "
@@ -264,6 +266,32 @@ namespace Backend
             };
             var condicion = papeles.TryGetValue(p.Parametro("papel") ?? "", out var c) ? c : "FALSE";
             return Json(Lista<TerceroGet>(Bd.Consultar("SELECT * FROM proypromotores t WHERE " + condicion + " ORDER BY t.id", Entero(p.Parametro("cp"))), T("proypromotores")));
+        }
+
+        /// <summary>
+        /// creaCSO / actualizaCSO/{idcso}, body CSOActualiza (frmCSOMant): the request's own fields and its links (csoclasif: operation
+        /// types, management methods and priorities, told apart by tipo), which replace the old ones. Answers the request.
+        /// </summary>
+        private Respuesta GuardarCSO(Peticion p, string idcso)
+        {
+            var cuerpo = Cuerpo(p);
+            var conv = Conv();
+            Tabla t = T("cso"), tc = T("csoclasif");
+            var valores = conv.AColumnas(t, cuerpo, typeof(CSOActualiza));
+            if (idcso == null)
+                idcso = Convert.ToString(Bd.Insertar(t, valores)["idcso"]);
+            else
+                Bd.Actualizar(t, valores.Where(x => !x.Key.Equals("idcso", StringComparison.OrdinalIgnoreCase)).ToDictionary(x => x.Key, x => x.Value), Clave("idcso", idcso));
+            Bd.Ejecutar("DELETE FROM csoclasif WHERE idcso = @p0", idcso);
+            var enlaces = Propiedad(cuerpo, "csoclasif");
+            if (enlaces.ValueKind == System.Text.Json.JsonValueKind.Array)
+                foreach (var e in enlaces.EnumerateArray())
+                {
+                    var enlace = conv.AColumnas(tc, e, typeof(CSOClasifActualiza));
+                    enlace["idcso"] = idcso;
+                    Bd.Insertar(tc, enlace);
+                }
+            return Json(Uno<CSO>(Bd.Filas(t, Clave("idcso", idcso)).First(), t));
         }
 
         /// <summary>

@@ -867,15 +867,6 @@ namespace GalleTra.Tests
             Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM EMPLOYEEPROFILE WHERE FKEMPLOYEE = 8501 AND FKPROFILE = 1 AND FKNODE = 1")));
         }
 
-        /// <summary>The row of the picker's grid whose column shows the text, selected as the user clicks it, then its Seleccionar/Asignar.</summary>
-        private static void Elegir(WinBaseGrid selector, string columna, string texto)
-        {
-            var fila = selector.Grid.Rows[Array.IndexOf(Columna(selector, columna), texto)];
-            selector.Grid.CurrentCell = fila.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            fila.Selected = true;
-            Pulsar(selector, "btnSeleccionar_Click");
-        }
-
         [Fact]
         public void J6_J7_LosSelectoresDeLasFichasAnyadenSusFilasPorElNombreDeColumna()
         {

@@ -37,6 +37,7 @@ namespace GalleTra.Tests
         public void J16_SolicitudesCSO_SeDaDeAltaEnLaFichaYApareceEnLaRejilla()
         {
             string codigo = "CSO-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            bd.Sql("INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (1601, 'P16', 'Prioridad de la solicitud', 1, 3, 1, 1) ON CONFLICT DO NOTHING");
             var mensajes = Mensajes(() =>
             {
                 using (var ficha = new frmCSOMant(""))
@@ -46,6 +47,8 @@ namespace GalleTra.Tests
                     Control<TextBoxEx>(ficha, "txtIdCSO").Text = codigo;
                     Control<TextBoxEx>(ficha, "txtNombre").Text = "Solicitud de prueba";
                     Control<CheckBoxEx>(ficha, "chkCostesReales").Checked = true;
+                    // Añadir prioridades: P16 picked in the structure's level 3.
+                    EnDialogo<frmEstructuraProgramaGrid>(() => Pulsar(ficha, "btnAnadirPrioridades_Click"), sel => Elegir(sel, "CODIGO_NIVEL", "P16"));
                     Application.DoEvents();
                     Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
                     Application.DoEvents();
@@ -53,6 +56,13 @@ namespace GalleTra.Tests
             });
             Assert.Empty(mensajes);
             Assert.Equal("Solicitud de prueba", bd.Valor("SELECT NOMBRE FROM CSO WHERE IDCSOFONDOS = '" + codigo + "' AND CP = 1"));
+            // The priority is stored with the request and shown again when it is reopened.
+            var idcso = Convert.ToString(bd.Valor("SELECT IDCSO FROM CSO WHERE IDCSOFONDOS = '" + codigo + "'"));
+            using (var ficha = new frmCSOMant(idcso))
+            {
+                SinMensajes(ficha.Show);
+                Assert.Equal("P16.-Prioridad de la solicitud", Control<DataGridView>(ficha, "dgvPrioridades").Rows[0].Cells["PRASDESCRIPCION"].Value);
+            }
 
             using (var grid = new frmCSOGrid())
             {

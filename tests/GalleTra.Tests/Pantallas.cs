@@ -128,6 +128,15 @@ namespace GalleTra.Tests
             return string.Join(" ", new[] { control.Text }.Concat(control.Controls.Cast<Control>().Select(Textos)).Where(t => !string.IsNullOrWhiteSpace(t)));
         }
 
+        /// <summary>The row of the picker's grid whose column shows the text, selected as the user clicks it, then its Seleccionar/Asignar.</summary>
+        public static void Elegir(WinBaseGrid selector, string columna, string texto)
+        {
+            var fila = selector.Grid.Rows[Array.IndexOf(Columna(selector, columna), texto)];
+            selector.Grid.CurrentCell = fila.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            fila.Selected = true;
+            Pulsar(selector, "btnSeleccionar_Click");
+        }
+
         /// <summary>The grid's rows as the user sees them, one column.</summary>
         public static string[] Columna(WinBaseGrid grid, string columna)
         {
