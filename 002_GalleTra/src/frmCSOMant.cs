@@ -156,6 +156,8 @@ namespace GalleTra
                         }
                         // Adding an aid method may unlock the aid-regime controls.
                         ValidaAyudasMetodos();
+                        // A link added or removed counts as a change, so Aceptar is enabled.
+                        btnAceptar.Enabled = true;
                     }
                 }
                 dialogo.Dispose();
@@ -184,6 +186,7 @@ namespace GalleTra
                     }
                    ValidaAyudasMetodos();
                    dgvMetGestion.Rows.Remove(selectedRow);
+                   btnAceptar.Enabled = true;
                 }
 
             }
@@ -254,6 +257,7 @@ namespace GalleTra
                             drNuevo["DESCRIPCION"] = filaGridView.Cells["CODIGOT"].Value?.ToString() + ".-" + filaGridView.Cells["DESCRIPCION"].Value?.ToString();
                             dt.Rows.Add(drNuevo);
                         }
+                        btnAceptar.Enabled = true;
                     }
                 }
                 dialogo.Dispose();
@@ -282,6 +286,7 @@ namespace GalleTra
                     }
 
                     dgvTipoOp.Rows.Remove(selectedRow);
+                    btnAceptar.Enabled = true;
                 }
 
             }
@@ -572,6 +577,7 @@ namespace GalleTra
                             drNuevo["DESCRIPCION"] = $"{filaGridView.Cells["CODIGO"].Value}.-{filaGridView.Cells["DESCRIPCION"].Value}";
                             dt.Rows.Add(drNuevo);
                         }
+                        btnAceptar.Enabled = true;
                     }
                 }
                 dialogo.Dispose();
@@ -592,6 +598,7 @@ namespace GalleTra
                 foreach (DataGridViewRow selectedRow in dgvPrioridades.SelectedRows)
                 {
                     dgvPrioridades.Rows.Remove(selectedRow);
+                    btnAceptar.Enabled = true;
                 }
             }
             catch (Exception ex)

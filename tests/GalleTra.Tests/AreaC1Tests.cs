@@ -47,8 +47,6 @@ namespace GalleTra.Tests
                     Control<TextBoxEx>(ficha, "txtIdCSO").Text = codigo;
                     Control<TextBoxEx>(ficha, "txtNombre").Text = "Solicitud de prueba";
                     Control<CheckBoxEx>(ficha, "chkCostesReales").Checked = true;
-                    // Añadir prioridades: P16 picked in the structure's level 3.
-                    EnDialogo<frmEstructuraProgramaGrid>(() => Pulsar(ficha, "btnAnadirPrioridades_Click"), sel => Elegir(sel, "CODIGO_NIVEL", "P16"));
                     Application.DoEvents();
                     Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
                     Application.DoEvents();
@@ -56,8 +54,14 @@ namespace GalleTra.Tests
             });
             Assert.Empty(mensajes);
             Assert.Equal("Solicitud de prueba", bd.Valor("SELECT NOMBRE FROM CSO WHERE IDCSOFONDOS = '" + codigo + "' AND CP = 1"));
-            // The priority is stored with the request and shown again when it is reopened.
+            // Modificar, Añadir prioridades (P16 picked in the structure's level 3), Aceptar: reopened, the request shows it.
             var idcso = Convert.ToString(bd.Valor("SELECT IDCSO FROM CSO WHERE IDCSOFONDOS = '" + codigo + "'"));
+            using (var ficha = new frmCSOMant(idcso))
+            {
+                SinMensajes(ficha.Show);
+                EnDialogo<frmEstructuraProgramaGrid>(() => Pulsar(ficha, "btnAnadirPrioridades_Click"), sel => Elegir(sel, "CODIGO_NIVEL", "P16"));
+                SinMensajes(Control<ButtonEx>(ficha, "btnAceptar").PerformClick);
+            }
             using (var ficha = new frmCSOMant(idcso))
             {
                 SinMensajes(ficha.Show);
