@@ -552,6 +552,7 @@ namespace GalleTra
             // here at once, while the grid stays open.
             frmOperacionesGrid frmgrid = new frmOperacionesGrid(0, 0, false, false, 401, false);
             frmgrid.Show(this);
+            frmgrid.FormClosed += BarraTrasCerrar;
 
             // The programme, role and manager labels are disabled, and the bar combos hidden,
             // right after the grid is shown. They stay that way while this grid and the main
@@ -571,6 +572,7 @@ namespace GalleTra
             // and the combos hidden.
             frmContratosGrid frmgrid = new frmContratosGrid();
             frmgrid.Show(this);
+            frmgrid.FormClosed += BarraTrasCerrar;
 
             stllblPrograma.Enabled = false;
             stllblRol.Enabled = false;
@@ -586,6 +588,7 @@ namespace GalleTra
             // management grids.
             frmProyectosGrid frmgrid = new frmProyectosGrid(0, 0);
             frmgrid.Show(this);
+            frmgrid.FormClosed += BarraTrasCerrar;
 
             stllblPrograma.Enabled = false;
             stllblRol.Enabled = false;
@@ -600,6 +603,7 @@ namespace GalleTra
             // Expense grid follows the same modeless open and status-bar lockdown.
             frmGastosGrid frmgrid = new frmGastosGrid();
             frmgrid.Show(this);
+            frmgrid.FormClosed += BarraTrasCerrar;
 
             stllblPrograma.Enabled = false;
             stllblRol.Enabled = false;

@@ -219,6 +219,7 @@ namespace GalleTra
             {
                 var frm = new frmImportarExcelGestores(false);
                 frm.Show(this);
+                frm.FormClosed += BarraTrasCerrar;
                 // The child is modeless (Show, not ShowDialog), so the programme, role and manager
                 // selectors are disabled while it is open. This keeps the context from changing
                 // under it. frmMain_Activated enables them again once only this form remains open.
@@ -246,6 +247,7 @@ namespace GalleTra
                 // the mode with updates.
                 var frm = new frmImportarExcelGestores(true);
                 frm.Show(this);
+                frm.FormClosed += BarraTrasCerrar;
                 stllblPrograma.Enabled = false;
                 stllblRol.Enabled = false;
                 stllblGestor.Enabled = false;
@@ -268,6 +270,7 @@ namespace GalleTra
             {
                 var frm = new frmCSOGrid();
                 frm.Show(this);
+                frm.FormClosed += BarraTrasCerrar;
                 stllblPrograma.Enabled = false;
                 stllblRol.Enabled = false;
                 stllblGestor.Enabled = false;
@@ -722,6 +725,15 @@ namespace GalleTra
         private void lblStatusBar_MouseLeave(object sender, EventArgs e)
         {
             ttEstado.Hide((IWin32Window)stbBarraEstado);
+        }
+
+        /// <summary>
+        /// A modeless grid that locked the status bar has closed: the check of frmMain_Activated runs again once it has left
+        /// OpenForms (under Mono closing an owned window does not activate this one, so the bar stayed locked).
+        /// </summary>
+        private void BarraTrasCerrar(object sender, FormClosedEventArgs e)
+        {
+            BeginInvoke(new EventHandler(frmMain_Activated), this, EventArgs.Empty);
         }
 
         private void frmMain_Activated(object sender, EventArgs e)

@@ -99,6 +99,14 @@ namespace GalleTra.Tests
                 log.PerformClick();
                 Assert.IsType<frmLog>(abierta);
 
+                // S1: Fichero de operaciones (a modeless grid) locks the programme, role and node labels; closed, they can be used again.
+                var operaciones = (ToolStripMenuItem)typeof(frmMain).GetField("mnuGesFOperaciones", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(principal);
+                Pantallas.Mensajes(operaciones.PerformClick);
+                Assert.False(barra.Items["stllblGestor"].Enabled);
+                Pantallas.Mensajes(() => Pantallas.Pulsar(Application.OpenForms.OfType<frmOperacionesGrid>().First(), "btnSalir_Click"));
+                Application.DoEvents();
+                Assert.True(new[] { "stllblPrograma", "stllblRol", "stllblGestor" }.All(n => barra.Items[n].Enabled), "the status labels stay locked");
+
                 // S3: the user card's Salir lies inside the card (where the user can click it), asks and closes the window.
                 var tarjeta = (MenuDatosUsuario)principal.Controls.Find("menuDatosUsuario1", true)[0];
                 var salir = tarjeta.Controls.Find("_btnSalir", true)[0];
