@@ -91,6 +91,8 @@ namespace GalleTra
                     // throws on an empty table.
                     if (DuplicarOperacion && ds.Tables[0].Rows[0].RowState != DataRowState.Modified)
                     {
+                        // The row comes from LoadFromObject as Added; SetModified needs it Unchanged.
+                        ds.Tables[0].Rows[0].AcceptChanges();
                         ds.Tables[0].Rows[0].SetModified();
                     }
                     // The selectors are loaded before DatosAForm so that the values it sets,

@@ -110,6 +110,13 @@ namespace GalleTra.Tests
             Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine, mensajes));
             Assert.Equal("Operación cambiada", bd.Valor("SELECT PRNOMBRE FROM PROYECTOS WHERE PRID = '" + prid + "'"));
 
+            // Duplicar (the grid opens the form so, as a copy of the row): the copy shows the operation's data.
+            using (var copia = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0, "", true))
+            {
+                SinMensajes(copia.Show);
+                Assert.Equal("Operación cambiada", Control<TextBoxEx>(copia, "txtNombre").Text);
+            }
+
             BorrarEnLaRejilla(prid);
             Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM PROYECTOS WHERE PRID = '" + prid + "'")));
         }
