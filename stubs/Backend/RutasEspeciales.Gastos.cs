@@ -257,7 +257,8 @@ namespace Backend
         /// <summary>
         /// prindprev/indicadoresPorProyectoOperacion?idProyecto&amp;idProyecGastos&amp;mostrarYaAsignados (frmOperIndPrevMant): the
         /// generic indicators of the action line (INDIC_MED) of the project, else of the operation, and those of the priority
-        /// (INDIC_MED.INTESTRUC) of an operation stored without a line (FEDER); those that already have a
+        /// (INDIC_MED.INTESTRUC) of an operation stored without a line (FEDER) or of that priority's specific objectives (where the
+        /// indicators' screen assigns them); those that already have a
         /// forecast for that operation and project are left out unless mostrarYaAsignados=true.
         /// </summary>
         private Respuesta IndicadoresDeOperacion(Peticion p, Destino d)
@@ -265,7 +266,8 @@ namespace Backend
             var proyecto = string.IsNullOrEmpty(p.Parametro("idProyecGastos")) ? null : p.Parametro("idProyecGastos");
             var filas = Bd.Consultar("SELECT DISTINCT ig.ingnid, ig.ingndescrip FROM indgenericos ig JOIN indic_med im ON im.ingnid = ig.ingnid "
                 + "WHERE (COALESCE(im.meid, im.incmed) = COALESCE((SELECT idmedida FROM proyec_gastos WHERE id = @p1), (SELECT prmed FROM proyectos WHERE prid = @p0)) "
-                + "OR im.intestruc = (SELECT idtestructura FROM proyectos WHERE prid = @p0 AND prmed IS NULL)) "
+                + "OR im.intestruc IN (SELECT o.idtestructura FROM proyectos o WHERE o.prid = @p0 AND o.prmed IS NULL UNION SELECT tn.nivel_padre FROM proyectos o "
+                + "JOIN testructuraniveles tn ON tn.nivel = o.idtestructura AND tn.idmedida IS NULL WHERE o.prid = @p0 AND o.prmed IS NULL)) "
                 + "AND (@p2 OR NOT EXISTS (SELECT 1 FROM prindprev pp WHERE pp.pipidproy = @p0 AND pp.pipidind = ig.ingnid AND pp.pipidproygastos IS NOT DISTINCT FROM @p1::text)) ORDER BY ig.ingnid",
                 p.Parametro("idProyecto"), proyecto, string.Equals(p.Parametro("mostrarYaAsignados"), "true", StringComparison.OrdinalIgnoreCase));
             return Json(Lista<IndicadorMant>(filas, null));

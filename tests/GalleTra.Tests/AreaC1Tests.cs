@@ -523,6 +523,11 @@ namespace GalleTra.Tests
         {
             string prid = NuevaOperacion();
             IndicadorDeLaOperacion(prid, porLinea: false);
+            // An indicator assigned, as the indicators' screen does, to the specific objective the priority hangs from.
+            bd.Sql("WITH o AS (INSERT INTO TESTRUCTURA (CODIGO, DESCRIPCION, CP, NIVEL) VALUES ('O-" + prid + "', 'Objetivo de prueba', 1, 2) RETURNING ID), "
+                + "n AS (INSERT INTO TESTRUCTURANIVELES (NIVEL, NIVEL_PADRE) SELECT p.IDTESTRUCTURA, o.ID FROM PROYECTOS p, o WHERE p.PRID = '" + prid + "' RETURNING NIVEL_PADRE), "
+                + "i AS (INSERT INTO INDGENERICOS (INGNCODIGO, INGNDESCRIP, CP) VALUES ('J-" + prid + "', 'Indicador del objetivo de " + prid + "', 1) RETURNING INGNID) "
+                + "INSERT INTO INDIC_MED (INGNID, INTESTRUC) SELECT i.INGNID, n.NIVEL_PADRE FROM i, n");
             using (var grid = new frmOperIndPrevGrid())
             {
                 grid.Show();
@@ -535,6 +540,7 @@ namespace GalleTra.Tests
                     Control<ButtonEx>(ficha, "btnCancelar").PerformClick();
                 });
                 Assert.Contains(ofrecidos, t => t.Contains("Indicador de " + prid));
+                Assert.Contains(ofrecidos, t => t.Contains("Indicador del objetivo de " + prid));
             }
         }
 
