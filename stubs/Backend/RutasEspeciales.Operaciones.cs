@@ -91,7 +91,7 @@ namespace Backend
         /// proyectos/findOperacionesProyectos (frmOperacionesGrid): the programme's operations by the grid's filters (manager,
         /// line (a FEDER operation, stored without one, by its priority's lines), withdrawn, state and its range, province, request, project, node and, with a date type, the accounting date of
         /// their expenses), each with its line, its priority (its structure) and that priority's objective (the parent
-        /// structure), and its eligible and public cost net of the operation's net income; with ids (the grid's FiltroExternoList)
+        /// structure, or the one the structure screen links it to), and its eligible and public cost net of the operation's net income; with ids (the grid's FiltroExternoList)
         /// or idtrans and tipodato (a transition's detail row) only those operations.
         /// </summary>
         private Respuesta OperacionesDelGrid(Peticion p, Destino d)
@@ -100,7 +100,7 @@ namespace Backend
             bool fechas = !string.IsNullOrEmpty(p.Parametro("tipofiltrogastosfecha"));
             var filas = Bd.Consultar("SELECT o.*, o.prnombre AS pnombre, m.mecodt AS codlineaaccion, m.menombre AS nombrelineaaccion, pri.codigo AS prioridad, obj.codigo AS objetivo, "
                 + "COALESCE(o.coste_total_subv, 0) - COALESCE(o.ing_ingresos_netos_616, 0) AS costetotalsubvneto, COALESCE(o.impinvpublica, 0) - COALESCE(o.ing_ingresos_netos_616, 0) AS impinvpublicaneto "
-                + "FROM proyectos o LEFT JOIN medidas m ON m.meid = o.prmed LEFT JOIN testructura pri ON pri.id = o.idtestructura LEFT JOIN testructura obj ON obj.id = pri.idpadre "
+                + "FROM proyectos o LEFT JOIN medidas m ON m.meid = o.prmed LEFT JOIN testructura pri ON pri.id = o.idtestructura LEFT JOIN testructura obj ON obj.id = COALESCE(pri.idpadre, (SELECT MIN(tn.nivel_padre) FROM testructuraniveles tn WHERE tn.nivel = pri.id AND tn.idmedida IS NULL)) "
                 + "WHERE o.cp = @p0 AND (@p1::int IS NULL OR o.prges = @p1) AND (@p2::int IS NULL OR o.prmed = @p2 OR (o.prmed IS NULL AND o.idtestructura IN (SELECT nivel FROM testructuraniveles WHERE idmedida = @p2))) AND (@p3::int IS NULL OR COALESCE(o.prbaja, 0) = @p3) "
                 + "AND (@p4::int IS NULL OR o.estado = @p4) AND (@p5::int IS NULL OR o.estado >= @p5) AND (@p6::int IS NULL OR o.estado <= @p6) AND (@p7::text IS NULL OR o.prcprov = @p7) "
                 + "AND (@p8::text IS NULL OR o.id_solicitud = @p8) AND (@p9::text IS NULL OR o.prid IN (SELECT idoper FROM proyec_gastos WHERE id = @p9)) AND (@p10::int IS NULL OR o.idnodefw3940 = @p10) "

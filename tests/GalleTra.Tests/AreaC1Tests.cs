@@ -248,7 +248,7 @@ namespace GalleTra.Tests
         {
             string prid = NuevaOperacion(), otra = NuevaOperacion();
             bd.Sql("WITH o AS (INSERT INTO TESTRUCTURA (CODIGO, DESCRIPCION, CP, NIVEL) VALUES ('OBJ-" + prid + "', 'Objetivo de prueba', 1, 2) RETURNING ID) "
-                + "UPDATE TESTRUCTURA SET IDPADRE = (SELECT ID FROM o) WHERE CODIGO = '" + prid + "';"
+                + "INSERT INTO TESTRUCTURANIVELES (NIVEL, NIVEL_PADRE) SELECT t.ID, o.ID FROM TESTRUCTURA t, o WHERE t.CODIGO = '" + prid + "';"
                 + "UPDATE PROYECTOS SET COSTE_TOTAL_SUBV = 1000, IMPINVPUBLICA = 800, ING_INGRESOS_NETOS_616 = 100 WHERE PRID = '" + prid + "';"
                 + "INSERT INTO GASTOS (GAID, GAPROYECTO, GANUMERO, GAFECHACONT) VALUES ('G-" + prid + "', '" + prid + "', 'F-1', '2024-03-15'), ('G-" + otra + "', '" + otra + "', 'F-2', '2023-03-15')");
             // Both of one manager, on whom the grid is opened.
