@@ -37,6 +37,7 @@ namespace GalleTra.Tests
         public void J16_SolicitudesCSO_SeDaDeAltaEnLaFichaYApareceEnLaRejilla()
         {
             string codigo = "CSO-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            bd.Sql("INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (1601, 'P16', 'Prioridad de la solicitud', 1, 3, 1, 1) ON CONFLICT DO NOTHING");
             var mensajes = Mensajes(() =>
             {
                 using (var ficha = new frmCSOMant(""))
@@ -53,6 +54,19 @@ namespace GalleTra.Tests
             });
             Assert.Empty(mensajes);
             Assert.Equal("Solicitud de prueba", bd.Valor("SELECT NOMBRE FROM CSO WHERE IDCSOFONDOS = '" + codigo + "' AND CP = 1"));
+            // Modificar, Añadir prioridades (P16 picked in the structure's level 3), Aceptar: reopened, the request shows it.
+            var idcso = Convert.ToString(bd.Valor("SELECT IDCSO FROM CSO WHERE IDCSOFONDOS = '" + codigo + "'"));
+            using (var ficha = new frmCSOMant(idcso))
+            {
+                SinMensajes(ficha.Show);
+                EnDialogo<frmEstructuraProgramaGrid>(() => Pulsar(ficha, "btnAnadirPrioridades_Click"), sel => Elegir(sel, "CODIGO_NIVEL", "P16"));
+                SinMensajes(Control<ButtonEx>(ficha, "btnAceptar").PerformClick);
+            }
+            using (var ficha = new frmCSOMant(idcso))
+            {
+                SinMensajes(ficha.Show);
+                Assert.Equal("P16.-Prioridad de la solicitud", Control<DataGridView>(ficha, "dgvPrioridades").Rows[0].Cells["PRASDESCRIPCION"].Value);
+            }
 
             using (var grid = new frmCSOGrid())
             {
@@ -95,6 +109,13 @@ namespace GalleTra.Tests
             });
             Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine, mensajes));
             Assert.Equal("Operación cambiada", bd.Valor("SELECT PRNOMBRE FROM PROYECTOS WHERE PRID = '" + prid + "'"));
+
+            // Duplicar (the grid opens the form so, as a copy of the row): the copy shows the operation's data.
+            using (var copia = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0, "", true))
+            {
+                SinMensajes(copia.Show);
+                Assert.Equal("Operación cambiada", Control<TextBoxEx>(copia, "txtNombre").Text);
+            }
 
             BorrarEnLaRejilla(prid);
             Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM PROYECTOS WHERE PRID = '" + prid + "'")));
@@ -227,7 +248,7 @@ namespace GalleTra.Tests
         {
             string prid = NuevaOperacion(), otra = NuevaOperacion();
             bd.Sql("WITH o AS (INSERT INTO TESTRUCTURA (CODIGO, DESCRIPCION, CP, NIVEL) VALUES ('OBJ-" + prid + "', 'Objetivo de prueba', 1, 2) RETURNING ID) "
-                + "UPDATE TESTRUCTURA SET IDPADRE = (SELECT ID FROM o) WHERE CODIGO = '" + prid + "';"
+                + "INSERT INTO TESTRUCTURANIVELES (NIVEL, NIVEL_PADRE) SELECT t.ID, o.ID FROM TESTRUCTURA t, o WHERE t.CODIGO = '" + prid + "';"
                 + "UPDATE PROYECTOS SET COSTE_TOTAL_SUBV = 1000, IMPINVPUBLICA = 800, ING_INGRESOS_NETOS_616 = 100 WHERE PRID = '" + prid + "';"
                 + "INSERT INTO GASTOS (GAID, GAPROYECTO, GANUMERO, GAFECHACONT) VALUES ('G-" + prid + "', '" + prid + "', 'F-1', '2024-03-15'), ('G-" + otra + "', '" + otra + "', 'F-2', '2023-03-15')");
             // Both of one manager, on whom the grid is opened.
@@ -502,6 +523,11 @@ namespace GalleTra.Tests
         {
             string prid = NuevaOperacion();
             IndicadorDeLaOperacion(prid, porLinea: false);
+            // An indicator assigned, as the indicators' screen does, to the specific objective the priority hangs from.
+            bd.Sql("WITH o AS (INSERT INTO TESTRUCTURA (CODIGO, DESCRIPCION, CP, NIVEL) VALUES ('O-" + prid + "', 'Objetivo de prueba', 1, 2) RETURNING ID), "
+                + "n AS (INSERT INTO TESTRUCTURANIVELES (NIVEL, NIVEL_PADRE) SELECT p.IDTESTRUCTURA, o.ID FROM PROYECTOS p, o WHERE p.PRID = '" + prid + "' RETURNING NIVEL_PADRE), "
+                + "i AS (INSERT INTO INDGENERICOS (INGNCODIGO, INGNDESCRIP, CP) VALUES ('J-" + prid + "', 'Indicador del objetivo de " + prid + "', 1) RETURNING INGNID) "
+                + "INSERT INTO INDIC_MED (INGNID, INTESTRUC) SELECT i.INGNID, n.NIVEL_PADRE FROM i, n");
             using (var grid = new frmOperIndPrevGrid())
             {
                 grid.Show();
@@ -514,6 +540,7 @@ namespace GalleTra.Tests
                     Control<ButtonEx>(ficha, "btnCancelar").PerformClick();
                 });
                 Assert.Contains(ofrecidos, t => t.Contains("Indicador de " + prid));
+                Assert.Contains(ofrecidos, t => t.Contains("Indicador del objetivo de " + prid));
             }
         }
 
