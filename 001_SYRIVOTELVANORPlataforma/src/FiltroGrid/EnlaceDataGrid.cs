@@ -784,6 +784,10 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
 
             if (_DG != null)
             {
+                // Mono no da a la columna enlazada el tipo de su campo (.NET sí): se toma de la tabla.
+                DataTable tabla = (_DG.DataSource as DataView)?.Table ?? _DG.DataSource as DataTable;
+                if (_DG.Columns[index].ValueType == null && tabla != null && tabla.Columns.Contains(_DG.Columns[index].DataPropertyName))
+                    _DG.Columns[index].ValueType = tabla.Columns[_DG.Columns[index].DataPropertyName].DataType;
                 //Comprobamos que es de tipo fecha
                 if (_DG.Columns[index].ValueType == typeof(DateTime))
                     res = TipoValor.TV_fecha;
