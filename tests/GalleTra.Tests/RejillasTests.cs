@@ -92,6 +92,27 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void BarraDeFiltro_DetalleYAplicarDejanLasFilasConElTexto()
+        {
+            // Tablas > Otras tablas > Tipos de respuesta: a name cell, Detalle, "Fecha" typed in its box, Aplicar.
+            PorElMenu("mnuTabTiposRespuesta_Click", g =>
+            {
+                var barra = Control<Control>(g.FindForm(), "uiFiltro");
+                var detalle = Control<Control>(barra, "filtroDet");
+                g.CurrentCell = g.Rows[0].Cells["NOMBRE"];
+                Llamar(barra, "btnBFFiltroDet_Click", barra, EventArgs.Empty);
+                Assert.True(Control<Control>(detalle, "txtBuscar").Visible);
+                Control<Control>(detalle, "txtBuscar").Text = "Fecha";
+                Llamar(detalle, "btnAceptarFiltro_Click", detalle, EventArgs.Empty);
+                Application.DoEvents();
+                var filas = g.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList();
+                Assert.Equal(Convert.ToInt32(bd.Valor("SELECT COUNT(*) FROM TTIPORESPUESTA WHERE NOMBRE LIKE '%Fecha%'")), filas.Count);
+                Assert.All(filas, r => Assert.Contains("Fecha", r.Cells["NOMBRE"].Value.ToString()));
+                Assert.Equal(filas.Count.ToString(), Control<Control>(barra, "lblBFNumReg").Text);
+            });
+        }
+
+        [Fact]
         public void AltaGuardada_AlCerrarNoHayCambiosSinGuardar()
         {
             // Administración > Usuarios: Añadir, the new user saved with Aceptar.
