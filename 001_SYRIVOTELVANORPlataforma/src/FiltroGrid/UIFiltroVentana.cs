@@ -591,7 +591,8 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
 			{
 				_menuFiltros.MenuItems.Add(new MenuItem(_enlace.GetFiltroMostrar(i), new EventHandler(this.mnuQuitaFiltro_Onclick)));
 			}
-			_menuFiltros.Show(gbBarraFiltro, btnBFFiltroRapidoQ.Location, LeftRightAlignment.Left);
+			// Desde el propio botón: Mono resta a la izquierda el ancho del control dado (la barra entera) y no el del menú.
+			_menuFiltros.Show(btnBFFiltroRapidoQ, Point.Empty, LeftRightAlignment.Left);
 		}
 
 		private void btnBFFiltroDet_Click(object sender, EventArgs e)
