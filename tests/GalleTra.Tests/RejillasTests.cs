@@ -109,6 +109,17 @@ namespace GalleTra.Tests
                 Assert.Equal(Convert.ToInt32(bd.Valor("SELECT COUNT(*) FROM TTIPORESPUESTA WHERE NOMBRE LIKE '%Fecha%'")), filas.Count);
                 Assert.All(filas, r => Assert.Contains("Fecha", r.Cells["NOMBRE"].Value.ToString()));
                 Assert.Equal(filas.Count.ToString(), Control<Control>(barra, "lblBFNumReg").Text);
+                // A text no row holds, Aplicar, then Quitar > Quitar filtro: every row is back (with the new row).
+                g.CurrentCell = g.Rows[0].Cells["NOMBRE"];
+                Llamar(barra, "btnBFFiltroDet_Click", barra, EventArgs.Empty);
+                Control<Control>(detalle, "txtBuscar").Text = "Ninguna fila";
+                Llamar(detalle, "btnAceptarFiltro_Click", detalle, EventArgs.Empty);
+                Assert.Equal(1, g.Rows.Count);
+                var quitar = new ContextMenu();
+                quitar.MenuItems.Add("Quitar filtro");
+                Llamar(barra, "mnuQuitaFiltro_Onclick", quitar.MenuItems[0], EventArgs.Empty);
+                Application.DoEvents();
+                Assert.Equal(Convert.ToInt32(bd.Valor("SELECT COUNT(*) FROM TTIPORESPUESTA")) + 1, g.Rows.Count);
             });
         }
 

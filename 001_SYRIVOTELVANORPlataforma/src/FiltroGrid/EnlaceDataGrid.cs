@@ -929,7 +929,11 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
                      _DG.DataSource = new DataView((DataTable)_DG.DataSource, "", "", DataViewRowState.CurrentRows);
                 }
 
+                // Mono no vuelve a poner las filas tras un filtro que no deja ninguna si la rejilla tiene la fila nueva.
+                bool filaNueva = _DG.AllowUserToAddRows;
+                _DG.AllowUserToAddRows = false;
                 ((DataView)_DG.DataSource).RowFilter = CadenaFiltros;
+                _DG.AllowUserToAddRows = filaNueva;
 
                 On_HaCambiadoFiltro();
 
@@ -971,8 +975,11 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
                     strFiltro = strFiltro + strFiltroTmp + " AND ";
 
                 // When both parts are empty, RowFilter is left as it was and is not cleared.
+                bool filaNueva = _DG.AllowUserToAddRows;
+                _DG.AllowUserToAddRows = false;
                 if (strFiltro.Length > 0)
                     ((DataView)_DG.DataSource).RowFilter = strFiltro.Substring(0, (strFiltro.Length - 5));
+                _DG.AllowUserToAddRows = filaNueva;
 
                 On_HaCambiadoFiltro();
 
