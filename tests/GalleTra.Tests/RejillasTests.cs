@@ -92,6 +92,38 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void BarraDeFiltro_DetalleYAplicarDejanLasFilasConElTexto()
+        {
+            // Tablas > Otras tablas > Tipos de respuesta: a name cell, Detalle, "Fecha" typed in its box, Aplicar.
+            PorElMenu("mnuTabTiposRespuesta_Click", g =>
+            {
+                var barra = Control<Control>(g.FindForm(), "uiFiltro");
+                var detalle = Control<Control>(barra, "filtroDet");
+                g.CurrentCell = g.Rows[0].Cells["NOMBRE"];
+                Llamar(barra, "btnBFFiltroDet_Click", barra, EventArgs.Empty);
+                Assert.True(Control<Control>(detalle, "txtBuscar").Visible);
+                Control<Control>(detalle, "txtBuscar").Text = "Fecha";
+                Llamar(detalle, "btnAceptarFiltro_Click", detalle, EventArgs.Empty);
+                Application.DoEvents();
+                var filas = g.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList();
+                Assert.Equal(Convert.ToInt32(bd.Valor("SELECT COUNT(*) FROM TTIPORESPUESTA WHERE NOMBRE LIKE '%Fecha%'")), filas.Count);
+                Assert.All(filas, r => Assert.Contains("Fecha", r.Cells["NOMBRE"].Value.ToString()));
+                Assert.Equal(filas.Count.ToString(), Control<Control>(barra, "lblBFNumReg").Text);
+                // A text no row holds, Aplicar, then Quitar > Quitar filtro: every row is back (with the new row).
+                g.CurrentCell = g.Rows[0].Cells["NOMBRE"];
+                Llamar(barra, "btnBFFiltroDet_Click", barra, EventArgs.Empty);
+                Control<Control>(detalle, "txtBuscar").Text = "Ninguna fila";
+                Llamar(detalle, "btnAceptarFiltro_Click", detalle, EventArgs.Empty);
+                Assert.Equal(1, g.Rows.Count);
+                var quitar = new ContextMenu();
+                quitar.MenuItems.Add("Quitar filtro");
+                Llamar(barra, "mnuQuitaFiltro_Onclick", quitar.MenuItems[0], EventArgs.Empty);
+                Application.DoEvents();
+                Assert.Equal(Convert.ToInt32(bd.Valor("SELECT COUNT(*) FROM TTIPORESPUESTA")) + 1, g.Rows.Count);
+            });
+        }
+
+        [Fact]
         public void AltaGuardada_AlCerrarNoHayCambiosSinGuardar()
         {
             // Administración > Usuarios: Añadir, the new user saved with Aceptar.

@@ -784,6 +784,10 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
 
             if (_DG != null)
             {
+                // Mono no da a la columna enlazada el tipo de su campo (.NET sí): se toma de la tabla.
+                DataTable tabla = (_DG.DataSource as DataView)?.Table ?? _DG.DataSource as DataTable;
+                if (_DG.Columns[index].ValueType == null && tabla != null && tabla.Columns.Contains(_DG.Columns[index].DataPropertyName))
+                    _DG.Columns[index].ValueType = tabla.Columns[_DG.Columns[index].DataPropertyName].DataType;
                 //Comprobamos que es de tipo fecha
                 if (_DG.Columns[index].ValueType == typeof(DateTime))
                     res = TipoValor.TV_fecha;
@@ -925,7 +929,11 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
                      _DG.DataSource = new DataView((DataTable)_DG.DataSource, "", "", DataViewRowState.CurrentRows);
                 }
 
+                // Mono no vuelve a poner las filas tras un filtro que no deja ninguna si la rejilla tiene la fila nueva.
+                bool filaNueva = _DG.AllowUserToAddRows;
+                _DG.AllowUserToAddRows = false;
                 ((DataView)_DG.DataSource).RowFilter = CadenaFiltros;
+                _DG.AllowUserToAddRows = filaNueva;
 
                 On_HaCambiadoFiltro();
 
@@ -967,8 +975,11 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
                     strFiltro = strFiltro + strFiltroTmp + " AND ";
 
                 // When both parts are empty, RowFilter is left as it was and is not cleared.
+                bool filaNueva = _DG.AllowUserToAddRows;
+                _DG.AllowUserToAddRows = false;
                 if (strFiltro.Length > 0)
                     ((DataView)_DG.DataSource).RowFilter = strFiltro.Substring(0, (strFiltro.Length - 5));
+                _DG.AllowUserToAddRows = filaNueva;
 
                 On_HaCambiadoFiltro();
 
