@@ -757,7 +757,9 @@ namespace GalleTra.Tests
         public void SeleccionDeOperaciones_LaRejillaListaLasSolicitudesDelProgramaYFiltraPorEstado()
         {
             bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, GEREF, CP) VALUES (8702, 'G88', 'Gestor de solicitudes', 'REF88', 1);"
-                + "INSERT INTO SOLICITUDES (IDSOLICITUD, CP, COD_SOLICITUD, ESTADO_SOLIC, GESTOR) VALUES ('S-1', 1, 'SOL-001', 1, 8702), ('S-2', 1, 'SOL-002', 2, 8702)");
+                + "INSERT INTO SOLICITUDES (IDSOLICITUD, CP, COD_SOLICITUD, ESTADO_SOLIC, GESTOR) VALUES ('S-1', 1, 'SOL-001', 1, 8702), ('S-2', 1, 'SOL-002', 2, 8702);"
+                // With one line of action in the programme the manager/line picker selects it (uscGestorPrograma): the requests are on it.
+                + "UPDATE SOLICITUDES SET MED = (SELECT MIN(MEID) FROM MEDIDAS WHERE CP = 1) WHERE IDSOLICITUD IN ('S-1', 'S-2')");
             using (var grid = new frmSeleccionGrid())
             {
                 Abrir(grid);
