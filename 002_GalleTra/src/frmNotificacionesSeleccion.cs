@@ -593,6 +593,8 @@ namespace GalleTra
             this.ASIGNAR.ReadOnly = true;
             this.ASIGNAR.SortMode = DataGridViewColumnSortMode.Automatic;
             this.ASIGNAR.TipoAplicacion = 0;
+            this.ASIGNAR.TrueValue = 1;
+            this.ASIGNAR.FalseValue = 0;
             this.ASIGNAR.VersionInvisible = false;
             // 
             // filtroGestor

@@ -136,6 +136,26 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J27_Avisos_UnRolHechoEnLaPantallaDeRolesSeOfreceComoDestinatario()
+        {
+            // Configuración > Administración > Roles: "Revisor" made on screen.
+            using (var mant = new frmRolesMant(0, VarGlobal.nGPrograma, false))
+            {
+                SinMensajes(mant.Show);
+                Control<TextBoxEx>(mant, "txtDescripcion").Text = "Revisor";
+                SinMensajes(() => Pulsar(mant, "btnAceptar_Click"));
+            }
+            // Destinatarios > Rol: it is offered, needing no manager; the seeded role needs one (ASIGNAR 1) and shows ticked.
+            using (var sel = new frmNotificacionesSeleccion(TipoNotificacionSeleccion.Rol, ""))
+            {
+                SinMensajes(sel.Show);
+                var filas = Control<DataGridViewEX>(sel, "dgvRol").Rows.Cast<DataGridViewRow>().ToList();
+                Assert.Equal(false, filas.Single(r => r.Cells["DESCRIPCION"].Value.ToString() == "Revisor").Cells["ASIGNAR"].FormattedValue);
+                Assert.Equal(true, filas.Single(r => r.Cells["IDROL"].Value.ToString() == "1").Cells["ASIGNAR"].FormattedValue);
+            }
+        }
+
+        [Fact]
         public void J27_Avisos_UnDetalleMayorQueElTamañoMaximoNoSeGuarda()
         {
             // TAMMAXDETALLENOTIF is 1 (MB): a detail of more than 1048576 characters of RTF is refused.
