@@ -146,12 +146,20 @@ namespace GalleTra.Tests
                 SinMensajes(() => Pulsar(mant, "btnAceptar_Click"));
             }
             // Destinatarios > Rol: it is offered, needing no manager; the seeded role needs one (ASIGNAR 1) and shows ticked.
-            using (var sel = new frmNotificacionesSeleccion(TipoNotificacionSeleccion.Rol, ""))
+            try
             {
-                SinMensajes(sel.Show);
-                var filas = Control<DataGridViewEX>(sel, "dgvRol").Rows.Cast<DataGridViewRow>().ToList();
-                Assert.Equal(false, filas.Single(r => r.Cells["DESCRIPCION"].Value.ToString() == "Revisor").Cells["ASIGNAR"].FormattedValue);
-                Assert.Equal(true, filas.Single(r => r.Cells["IDROL"].Value.ToString() == "1").Cells["ASIGNAR"].FormattedValue);
+                using (var sel = new frmNotificacionesSeleccion(TipoNotificacionSeleccion.Rol, ""))
+                {
+                    SinMensajes(sel.Show);
+                    var filas = Control<DataGridViewEX>(sel, "dgvRol").Rows.Cast<DataGridViewRow>().ToList();
+                    Assert.Equal(false, filas.Single(r => r.Cells["DESCRIPCION"].Value.ToString() == "Revisor").Cells["ASIGNAR"].FormattedValue);
+                    Assert.Equal(true, filas.Single(r => r.Cells["IDROL"].Value.ToString() == "1").Cells["ASIGNAR"].FormattedValue);
+                }
+            }
+            finally
+            {
+                // The fixture's database is shared: other tests set up their own role 2.
+                bd.Sql("DELETE FROM ELEMENTPROFILE WHERE FKPROFILE IN (SELECT ID FROM PROFILE WHERE CODE = 'Revisor'); DELETE FROM PROFILE WHERE CODE = 'Revisor'");
             }
         }
 
