@@ -191,6 +191,13 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
             }
         }
 
+        // Mono's Form validates every child when it closes (WmClose calls ValidateChildren), so each box's Validated handler
+        // recalculates fields nobody touched and Cancelar asks about changes; Windows validates no child on closing a dialog.
+        public override bool ValidateChildren()
+        {
+            return true;
+        }
+
         private void btnAceptar_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
