@@ -102,9 +102,10 @@ namespace GalleTra
             {
                 if (_identificador == 0)
                 {
-                    // Only new records default to import into accounting. Existing records keep
+                    // Only new records default to import into accounting (not a change the user made). Existing records keep
                     // the value loaded in Load.
                     chkImportar.Checked = true;
+                    chkImportar.FijaValInicial();
                 }
             }
             catch (Exception ex)

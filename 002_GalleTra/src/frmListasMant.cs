@@ -482,9 +482,10 @@ namespace GalleTra
 
                         }
                     }
-                    // New lists start active. The permissions and questions editors stay hidden
+                    // New lists start active (a default, not a change the user made). The permissions and questions editors stay hidden
                     // because both work on a list that must already have an id.
                     chkActiva.Checked = true;
+                    chkActiva.FijaValInicial();
                     btnPermisos.Visible = false;
                     btnPreguntas.Visible = false;
                 }

@@ -347,6 +347,8 @@ namespace GalleTra
             else if (string.IsNullOrEmpty(_idProyecto))
             {
                 CargaDatosIniciales();
+                // The new project's starting data is loaded after the base took the initial values, so it is taken as initial too.
+                FijaCamposValorInicial();
             }
             else
             {
