@@ -111,6 +111,17 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J13_AplicacionesPresupuestarias_CancelarUnaNuevaSinTocarNoPreguntaPorCambios()
+        {
+            using (var ficha = new frmAplicacionesMant(0))
+            {
+                SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
+                // The user presses Cancelar on the untouched new application: no "unsaved changes" question.
+                SinMensajes(() => Control<ButtonEx>(ficha, "btnCancelar").PerformClick());
+            }
+        }
+
+        [Fact]
         public void J25_PrevisionIndicadores_LaRejillaMuestraLaPrevisionDeLaOperacion()
         {
             string sufijo = Guid.NewGuid().ToString("N").Substring(0, 6);

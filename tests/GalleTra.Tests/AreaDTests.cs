@@ -97,6 +97,18 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J19_Proyectos_CancelarUnProyectoNuevoSinTocarNoPreguntaPorCambios()
+        {
+            var ids = OperacionYProyecto();
+            using (var ficha = new frmProyectosMant("", ids.Item1, VarGlobal.estadoEdicion))
+            {
+                SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
+                // The user presses Cancelar on the untouched new project: no "unsaved changes" question.
+                SinMensajes(() => Control<ButtonEx>(ficha, "btnCancelar").PerformClick());
+            }
+        }
+
+        [Fact]
         public void J19_Proyectos_LaRejillaFiltradaPorLineaMuestraElProyectoDeUnaOperacionFEDERSinLinea()
         {
             var ids = OperacionYProyecto();
