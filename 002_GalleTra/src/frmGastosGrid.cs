@@ -420,9 +420,9 @@ namespace GalleTra
                     };
                 }
 
-                // The grid is reloaded only when the detail form closes with OK. Cancelling keeps
-                // the current rows.
-                if (frmMant.ShowDialog(this) == DialogResult.OK)
+                // The grid is reloaded when the detail form closes with OK or saved before closing
+                // (its receipts, annexes or lists save the expense first). Cancelling keeps the rows.
+                if (frmMant.ShowDialog(this) == DialogResult.OK || frmMant.data != null)
                 {
 
                     CargarGrid();

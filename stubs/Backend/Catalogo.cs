@@ -73,14 +73,15 @@ namespace Backend
                 else if (clase.Name == "FuncionesAnnouncement")
                     LeerLlamadas(clase, null);
             }
-            // repositorio.Borrar<R>(id) called from the screens: their reply type is the one the caller reads.
+            // repositorio.Borrar<R>(id) and Crear<P>(datos) called from the screens: their reply type is the one the caller reads.
             foreach (var clase in tipos.Where(t => t.IsClass && !t.IsGenericTypeDefinition && BaseRepositorio(t) == null))
                 LeerBorrados(clase);
         }
 
         /// <summary>
         /// Each call of a repository's generic Borrar&lt;R&gt;(id) in the class is one use of that repository's EndPointBorrar,
-        /// read as R (true for a bool, an error list for a List&lt;Errores&gt;).
+        /// read as R (true for a bool, an error list for a List&lt;Errores&gt;); likewise Crear&lt;P&gt;(datos) of its EndPointGuardar
+        /// (frmGastosMant reads the new expense as GastosMant, whose gasto carries the new id).
         /// </summary>
         private void LeerBorrados(Type clase)
         {
@@ -97,10 +98,12 @@ namespace Backend
                     {
                         MethodInfo llamado = null;
                         try { llamado = m.Module.ResolveMethod(BitConverter.ToInt32(il, i)) as MethodInfo; } catch (Exception) { }
-                        var repo = llamado != null && llamado.Name == "Borrar" && llamado.IsGenericMethod && llamado.GetParameters().Length == 1
-                            ? Repositorios.FirstOrDefault(r => llamado.DeclaringType.IsAssignableFrom(r.Clase) && r.EndPoints.ContainsKey("EndPointBorrar")) : null;
+                        bool crear = llamado != null && llamado.Name == "Crear";
+                        string punto = crear ? "EndPointGuardar" : "EndPointBorrar";
+                        var repo = llamado != null && (llamado.Name == "Borrar" || crear) && llamado.IsGenericMethod && llamado.GetParameters().Length == 1
+                            ? Repositorios.FirstOrDefault(r => llamado.DeclaringType.IsAssignableFrom(r.Clase) && r.EndPoints.ContainsKey(punto)) : null;
                         if (repo != null)
-                            Llamadas.Add(new Llamada { Ruta = repo.EndPoints["EndPointBorrar"], Verbo = "DELETE", Metodo = clase.Name + "." + m.Name, Devuelve = llamado.GetGenericArguments()[0], Repositorio = repo });
+                            Llamadas.Add(new Llamada { Ruta = repo.EndPoints[punto], Verbo = crear ? "POST" : "DELETE", Metodo = clase.Name + "." + m.Name, Devuelve = llamado.GetGenericArguments()[0], Repositorio = repo });
                     }
                     i += OperandoTamano(op, il, i);
                 }

@@ -321,7 +321,8 @@ namespace GalleTra.Tests
                         foreach (var cbo in new[] { "cboTipoAccion", "cboOEspecifico", "cboTipoDoc" })
                         {
                             var c = (ComboBox)mant.Controls.Find(cbo, true).Single();
-                            if (c.SelectedIndex < 0 && c.Items.Count > 0) c.SelectedIndex = c.Items.Count - 1;
+                            // With more than one document type the combo starts on its blank item.
+                            if ((c.SelectedIndex < 0 || (cbo == "cboTipoDoc" && c.SelectedIndex == 0)) && c.Items.Count > 0) c.SelectedIndex = c.Items.Count - 1;
                         }
                         foreach (var campo in new[] { "txtCodDoc:DOC-NUEVO", "txtConcep:Gasto nuevo", "txtFechaCont:01/04/2024", "txtImpCont:50", "txtImpTotal:50", "txtGastPrivSubv:0", "txtGastPubSubv:50", "txtIVANoRec:0" })
                             mant.Controls.Find(campo.Split(':')[0], true).Single().Text = campo.Split(':')[1];
@@ -338,6 +339,64 @@ namespace GalleTra.Tests
             Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine + Environment.NewLine, mensajes));
             Assert.Contains("Gasto nuevo", filas);
             Assert.Equal(ids.Item1, bd.Valor("SELECT GAPROYECTO FROM GASTOS WHERE GAOBJETO = 'Gasto nuevo'"));
+        }
+
+        [Fact]
+        public void J20_Gastos_ElGastoNuevoGuardadoParaSusJustificantesSeVeEnLaRejillaAlSalir()
+        {
+            // Añadir, the required fields, Acciones > Transacciones de pago (the expense is saved first, Sí), the receipts
+            // grid closed, Cancelar on the expense: the grid lists the new expense at once.
+            var ids = OperacionYProyecto();
+            bd.Sql("INSERT INTO TDOCCONT (TDNOM, CP, TDMANUAL) SELECT 'Factura', 1, 1 WHERE NOT EXISTS (SELECT 1 FROM TDOCCONT WHERE CP = 1 AND TDMANUAL = 1)");
+            string concepto = "Gasto con justificantes " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            int etapa = 0, espera = 0;
+            bool justificantesAbiertos = false;
+            string[] filas = null;
+            var mensajes = Mensajes(() =>
+            {
+                using (var grid = new frmGastosGrid { Operacion = ids.Item1 })
+                using (var paso = new Timer { Interval = 500 })
+                {
+                    paso.Tick += (s, e) =>
+                    {
+                        var justificantes = Application.OpenForms.OfType<frmJustificantesGrid>().FirstOrDefault(f => f.Visible);
+                        var mant = Application.OpenForms.OfType<frmGastosMant>().FirstOrDefault(f => f.Visible);
+                        if (etapa == 0 && mant != null)
+                        {
+                            etapa = 1;
+                            foreach (var cbo in new[] { "cboTipoAccion", "cboOEspecifico", "cboTipoDoc" })
+                            {
+                                var c = (ComboBox)mant.Controls.Find(cbo, true).Single();
+                                // With more than one document type the combo starts on its blank item.
+                            if ((c.SelectedIndex < 0 || (cbo == "cboTipoDoc" && c.SelectedIndex == 0)) && c.Items.Count > 0) c.SelectedIndex = c.Items.Count - 1;
+                            }
+                            foreach (var campo in new[] { "txtCodDoc:DOC-JUS", "txtConcep:" + concepto, "txtFechaCont:01/04/2024", "txtImpCont:50", "txtImpTotal:50", "txtGastPrivSubv:0", "txtGastPubSubv:50", "txtIVANoRec:0" })
+                                mant.Controls.Find(campo.Split(':')[0], true).Single().Text = campo.Split(':')[1];
+                            Application.DoEvents();
+                            mant.BeginInvoke((Action)Control<ToolStripMenuItem>(mant, "mnuTransacciones").PerformClick);
+                        }
+                        else if (etapa == 1 && (justificantes != null || ++espera > 20))
+                        {
+                            etapa = 2;
+                            justificantesAbiertos = justificantes != null;
+                            justificantes?.Close();
+                        }
+                        else if (etapa == 2 && justificantes == null && mant != null)
+                        {
+                            etapa = 3;
+                            mant.BeginInvoke((Action)((ButtonEx)mant.Controls.Find("btnCancelar", true).Single()).PerformClick);
+                        }
+                    };
+                    grid.Show();
+                    Application.DoEvents();
+                    paso.Start();
+                    ((ButtonEx)grid.Controls.Find("btnAnadir", true).Single()).PerformClick();
+                    filas = Columna(grid, "GAOBJETO");
+                }
+            }, siAPreguntas: true);
+            Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine + Environment.NewLine, mensajes));
+            Assert.True(etapa == 3 && justificantesAbiertos, "the receipts grid did not open (stage " + etapa + ")");
+            Assert.Contains(concepto, filas);
         }
 
         /// <summary>
