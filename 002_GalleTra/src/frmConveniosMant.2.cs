@@ -335,16 +335,11 @@ namespace GalleTra
                         }
                     }
 
-                    if (VarGlobal.nGGestor > 0)
-                    {
-                        // When a manager is set, the picker is further limited to measures
-                        // assigned to that manager; " AND " is only inserted when an exclusion
-                        // filter already exists.
-                        strFiltro = strFiltro + (strFiltro.Trim().Length > 0 ? " AND " : "") + "MEID IN (SELECT GMCMED FROM GESMED WHERE GMCGESTOR = " + VarGlobal.nGGestor.ToString() + ")";
-                    }
                     // The picker allows several measures to be selected at once within the current
-                    // program.
-                    frmLineasActuacionGrid f = new frmLineasActuacionGrid(VarGlobal.nGPrograma, strFiltro) { Seleccion = TipoSeleccion.Multiple, TipoVentana = TipoVentataGrid.Seleccion, TipoBotonSeleccionar = TipoBotonSeleccionar.Seleccionar };
+                    // program; when a manager is set, only the measures assigned to that manager
+                    // (the picker's IdGestor: its filter is a DataTable expression, with no subquery).
+                    frmLineasActuacionGrid f = new frmLineasActuacionGrid(VarGlobal.nGPrograma, strFiltro) { Seleccion = TipoSeleccion.Multiple, TipoVentana = TipoVentataGrid.Seleccion, TipoBotonSeleccionar = TipoBotonSeleccionar.Seleccionar,
+                        IdGestor = VarGlobal.nGGestor > 0 ? VarGlobal.nGGestor : (int?)null };
 
                     if (f.ShowDialog(this) == DialogResult.OK)
                     {

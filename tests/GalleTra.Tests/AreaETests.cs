@@ -570,6 +570,41 @@ namespace GalleTra.Tests
             }
         }
 
+        [Fact]
+        public void Convenios_AnadirLineaConElNodoDeUnGestorOfreceSusLineasYLaAnade()
+        {
+            // The node chosen in the status bar is a manager's: Añadir línea offers that manager's lines (its filter was a SQL
+            // subquery handed to DataTable.Select: "Missing operand after 'GMCMED'") and the one picked is added.
+            string idRegimen = Guid.NewGuid().ToString();
+            bd.Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO) VALUES ('" + idRegimen + "', 'CV-E2', 'Convenio con gestor', 1, 854, " + VarGlobal.estadoEdicion + ")");
+            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES (9702, 'GE-E2', 'Gestor del convenio', 1, 1)");
+            bd.Sql("INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP) VALUES (9702, 'ME-E2', 'Medida del gestor', 1)");
+            bd.Sql("INSERT INTO GESMED (GMCGESTOR, GMCMED) VALUES (9702, 9702)");
+            int gestor = VarGlobal.nGGestor;
+            VarGlobal.nGGestor = 9702;
+            try
+            {
+                using (var ficha = new frmConveniosMant(idRegimen, VarGlobal.estadoEdicion))
+                {
+                    SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
+                    EnDialogo<frmLineasActuacionGrid>(() => Pulsar(ficha, "btnAddLinea_Click"), sel =>
+                    {
+                        var fila = sel.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["MEID"].Value) == "9702");
+                        sel.Grid.ClearSelection(); sel.Grid.CurrentCell = fila.Cells["MEID"]; fila.Selected = true;
+                        ((ButtonEx)sel.Controls.Find("btnSeleccionar", true).Single()).PerformClick();
+                    });
+                    Application.DoEvents();
+                    Assert.Contains("9702", ((System.Data.DataTable)Control<DataGridView>(ficha, "dgvLineas").DataSource).Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["IDMED"])));
+                }
+            }
+            finally
+            {
+                VarGlobal.nGGestor = gestor;
+                bd.Sql("DELETE FROM TREGIMENFONDOS WHERE IDREGIMEN = '" + idRegimen + "'");
+                bd.Sql("DELETE FROM TREGIMENAYUDAS WHERE IDREGIMEN = '" + idRegimen + "'");
+            }
+        }
+
         /// <summary>
         /// J7 classification tabs (Tipo de territorio): on a new line Añadir renames the tab's columns to their fields and
         /// then looks them up by name (Mono: case-sensitively), the entry picked is listed and handed on to be saved; on a
