@@ -1112,6 +1112,7 @@ namespace GalleTra
             this.dgvLineas.SelectedCellDisableForeColor = true;
             this.dgvLineas.SelectedCellInsideBorder = true;
             this.dgvLineas.SelectedCellInsideBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(200)))));
+            this.dgvLineas.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvLineas.TablaCampoGrid = "";
             this.dgvLineas.TipoAplicacion = 0;
             this.dgvLineas.VerBordePrimeraLinea = false;

@@ -571,10 +571,11 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void Convenios_AnadirLineaConElNodoDeUnGestorOfreceSusLineasYLaAnade()
+        public void Convenios_LaLineaAnadidaConElNodoDeUnGestorAbreSuConvocatoriaYLaGuarda()
         {
             // The node chosen in the status bar is a manager's: Añadir línea offers that manager's lines (its filter was a SQL
-            // subquery handed to DataTable.Select: "Missing operand after 'GMCMED'") and the one picked is added.
+            // subquery handed to DataTable.Select: "Missing operand after 'GMCMED'") and the one picked is added; clicked, Ver
+            // línea opens its call (frmConvocatoriasMant), whose fund code is saved.
             string idRegimen = Guid.NewGuid().ToString();
             bd.Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO) VALUES ('" + idRegimen + "', 'CV-E2', 'Convenio con gestor', 1, 854, " + VarGlobal.estadoEdicion + ")");
             bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES (9702, 'GE-E2', 'Gestor del convenio', 1, 1)");
@@ -594,7 +595,29 @@ namespace GalleTra.Tests
                         ((ButtonEx)sel.Controls.Find("btnSeleccionar", true).Single()).PerformClick();
                     });
                     Application.DoEvents();
-                    Assert.Contains("9702", ((System.Data.DataTable)Control<DataGridView>(ficha, "dgvLineas").DataSource).Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["IDMED"])));
+                    var lineas = Control<DataGridView>(ficha, "dgvLineas");
+                    Assert.Contains("9702", ((System.Data.DataTable)lineas.DataSource).Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["IDMED"])));
+
+                    // The line clicked (its row headers are hidden) and Ver línea: the line's call opens and its fund code is saved.
+                    var fila = lineas.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["IDMED"].Value) == "9702");
+                    lineas.CurrentCell = fila.Cells["ACTUACION"];
+                    bool abierta = false;
+                    using (var paso = new Timer { Interval = 300 })
+                    {
+                        paso.Tick += (s, e) =>
+                        {
+                            var convocatoria = Application.OpenForms.OfType<frmConvocatoriasMant>().FirstOrDefault(f => f.Visible);
+                            if (convocatoria == null || abierta) return;
+                            abierta = true;
+                            Control<TextBoxEx>(convocatoria, "txtCodFondos").Text = "F-CV-E2";
+                            Application.DoEvents();
+                            convocatoria.BeginInvoke((Action)Control<ButtonEx>(convocatoria, "btnAceptar").PerformClick);
+                        };
+                        paso.Start();
+                        SinMensajes(() => Pulsar(ficha, "btnVerLinea_Click"));
+                    }
+                    Assert.True(abierta, "Ver línea opened no call");
+                    Assert.Equal("F-CV-E2", bd.Valor("SELECT CODFONDOS FROM TREGIMENFONDOS WHERE IDREGIMEN = '" + idRegimen + "' AND IDMED = 9702"));
                 }
             }
             finally
