@@ -578,11 +578,11 @@ namespace GalleTra.Tests
             // línea opens its call (frmConvocatoriasMant), whose fund code is saved.
             string idRegimen = Guid.NewGuid().ToString();
             bd.Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO) VALUES ('" + idRegimen + "', 'CV-E2', 'Convenio con gestor', 1, 854, " + VarGlobal.estadoEdicion + ")");
-            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES (9712, 'GE-E12', 'Gestor del convenio', 1, 1)");
-            bd.Sql("INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP) VALUES (9712, 'ME-E12', 'Medida del gestor', 1)");
-            bd.Sql("INSERT INTO GESMED (GMCGESTOR, GMCMED) VALUES (9712, 9712)");
+            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES (99712, 'GE-E12', 'Gestor del convenio', 1, 1)");
+            bd.Sql("INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP) VALUES (99712, 'ME-E12', 'Medida del gestor', 1)");
+            bd.Sql("INSERT INTO GESMED (GMCGESTOR, GMCMED) VALUES (99712, 99712)");
             int gestor = VarGlobal.nGGestor;
-            VarGlobal.nGGestor = 9712;
+            VarGlobal.nGGestor = 99712;
             try
             {
                 using (var ficha = new frmConveniosMant(idRegimen, VarGlobal.estadoEdicion))
@@ -590,16 +590,16 @@ namespace GalleTra.Tests
                     SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
                     EnDialogo<frmLineasActuacionGrid>(() => Pulsar(ficha, "btnAddLinea_Click"), sel =>
                     {
-                        var fila = sel.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["MEID"].Value) == "9712");
+                        var fila = sel.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["MEID"].Value) == "99712");
                         sel.Grid.ClearSelection(); sel.Grid.CurrentCell = fila.Cells["MEID"]; fila.Selected = true;
                         ((ButtonEx)sel.Controls.Find("btnSeleccionar", true).Single()).PerformClick();
                     });
                     Application.DoEvents();
                     var lineas = Control<DataGridView>(ficha, "dgvLineas");
-                    Assert.Contains("9712", ((System.Data.DataTable)lineas.DataSource).Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["IDMED"])));
+                    Assert.Contains("99712", ((System.Data.DataTable)lineas.DataSource).Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["IDMED"])));
 
                     // The line clicked (its row headers are hidden) and Ver línea: the line's call opens and its fund code is saved.
-                    var fila = lineas.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["IDMED"].Value) == "9712");
+                    var fila = lineas.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["IDMED"].Value) == "99712");
                     lineas.CurrentCell = fila.Cells["ACTUACION"];
                     bool abierta = false;
                     using (var paso = new Timer { Interval = 300 })
@@ -617,7 +617,7 @@ namespace GalleTra.Tests
                         SinMensajes(() => Pulsar(ficha, "btnVerLinea_Click"));
                     }
                     Assert.True(abierta, "Ver línea opened no call");
-                    Assert.Equal("F-CV-E2", bd.Valor("SELECT CODFONDOS FROM TREGIMENFONDOS WHERE IDREGIMEN = '" + idRegimen + "' AND IDMED = 9712"));
+                    Assert.Equal("F-CV-E2", bd.Valor("SELECT CODFONDOS FROM TREGIMENFONDOS WHERE IDREGIMEN = '" + idRegimen + "' AND IDMED = 99712"));
                 }
             }
             finally
