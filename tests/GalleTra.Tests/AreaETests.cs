@@ -570,6 +570,64 @@ namespace GalleTra.Tests
             }
         }
 
+        [Fact]
+        public void Convenios_LaLineaAnadidaConElNodoDeUnGestorAbreSuConvocatoriaYLaGuarda()
+        {
+            // The node chosen in the status bar is a manager's: Añadir línea offers that manager's lines (its filter was a SQL
+            // subquery handed to DataTable.Select: "Missing operand after 'GMCMED'") and the one picked is added; clicked, Ver
+            // línea opens its call (frmConvocatoriasMant), whose fund code is saved.
+            string idRegimen = Guid.NewGuid().ToString();
+            bd.Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO) VALUES ('" + idRegimen + "', 'CV-E2', 'Convenio con gestor', 1, 854, " + VarGlobal.estadoEdicion + ")");
+            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES (99712, 'GE-E12', 'Gestor del convenio', 1, 1)");
+            bd.Sql("INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP) VALUES (99712, 'ME-E12', 'Medida del gestor', 1)");
+            bd.Sql("INSERT INTO GESMED (GMCGESTOR, GMCMED) VALUES (99712, 99712)");
+            int gestor = VarGlobal.nGGestor;
+            VarGlobal.nGGestor = 99712;
+            try
+            {
+                using (var ficha = new frmConveniosMant(idRegimen, VarGlobal.estadoEdicion))
+                {
+                    SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
+                    EnDialogo<frmLineasActuacionGrid>(() => Pulsar(ficha, "btnAddLinea_Click"), sel =>
+                    {
+                        var fila = sel.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["MEID"].Value) == "99712");
+                        sel.Grid.ClearSelection(); sel.Grid.CurrentCell = fila.Cells["MEID"]; fila.Selected = true;
+                        ((ButtonEx)sel.Controls.Find("btnSeleccionar", true).Single()).PerformClick();
+                    });
+                    Application.DoEvents();
+                    var lineas = Control<DataGridView>(ficha, "dgvLineas");
+                    Assert.Contains("99712", ((System.Data.DataTable)lineas.DataSource).Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["IDMED"])));
+
+                    // The line clicked (its row headers are hidden) and Ver línea: the line's call opens and its fund code is saved.
+                    var fila = lineas.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["IDMED"].Value) == "99712");
+                    lineas.CurrentCell = fila.Cells["ACTUACION"];
+                    bool abierta = false;
+                    using (var paso = new Timer { Interval = 300 })
+                    {
+                        paso.Tick += (s, e) =>
+                        {
+                            var convocatoria = Application.OpenForms.OfType<frmConvocatoriasMant>().FirstOrDefault(f => f.Visible);
+                            if (convocatoria == null || abierta) return;
+                            abierta = true;
+                            Control<TextBoxEx>(convocatoria, "txtCodFondos").Text = "F-CV-E2";
+                            Application.DoEvents();
+                            convocatoria.BeginInvoke((Action)Control<ButtonEx>(convocatoria, "btnAceptar").PerformClick);
+                        };
+                        paso.Start();
+                        SinMensajes(() => Pulsar(ficha, "btnVerLinea_Click"));
+                    }
+                    Assert.True(abierta, "Ver línea opened no call");
+                    Assert.Equal("F-CV-E2", bd.Valor("SELECT CODFONDOS FROM TREGIMENFONDOS WHERE IDREGIMEN = '" + idRegimen + "' AND IDMED = 99712"));
+                }
+            }
+            finally
+            {
+                VarGlobal.nGGestor = gestor;
+                bd.Sql("DELETE FROM TREGIMENFONDOS WHERE IDREGIMEN = '" + idRegimen + "'");
+                bd.Sql("DELETE FROM TREGIMENAYUDAS WHERE IDREGIMEN = '" + idRegimen + "'");
+            }
+        }
+
         /// <summary>
         /// J7 classification tabs (Tipo de territorio): on a new line Añadir renames the tab's columns to their fields and
         /// then looks them up by name (Mono: case-sensitively), the entry picked is listed and handed on to be saved; on a
