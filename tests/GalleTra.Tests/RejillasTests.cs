@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using GalleTra;
 using SYRIVO.TELVANOR.Plataforma.Controles;
+using SYRIVO.TELVANOR.Plataforma.Global;
 using Xunit;
 using static GalleTra.Tests.AreaATests;
 using static GalleTra.Tests.Pantallas;
@@ -238,6 +239,45 @@ namespace GalleTra.Tests
                 Assert.DoesNotContain("Factura borrable", Columna(grid, "TDNOM"));
                 Assert.NotEqual("Factura borrable", g.CurrentRow.Cells["TDNOM"].Value);
             }
+        }
+
+        /// <summary>
+        /// The rights by role of a document type (bool columns, check cells with TrueValue "1"): the ticks are stored,
+        /// enable Aceptar and are saved.
+        /// </summary>
+        [Fact]
+        public void Permisos_LoMarcadoEnLaRejillaSeGuarda()
+        {
+            // Tablas > Otras tablas > Documentos anexos: a new type with its location; its "..." opens the rights by role.
+            PorElMenu("mnuTabDocAnexos_Click", g =>
+            {
+                Escribir(g, g.NewRowIndex, 1, "CODFONDOS", "AUD", "TTDNOMBRE", "Informe de auditoría", "ttdubicacion_id", Convert.ToString(bd.Valor("SELECT NOMBRE FROM TIPOINFORMACION WHERE ID = 401")));
+                SinMensajes(() => g.CurrentCell = g.Rows[0].Cells["TTDNOMBRE"]);
+                EnDialogo<frmPermisosXRolMant>(() => Llamar(g.FindForm(), "dgvGrid_CellContentClick", g, new DataGridViewCellEventArgs(g.Columns["BOTON"].Index, 0)), permisos =>
+                {
+                    // The user ticks the administrator's read and edit boxes.
+                    var rejilla = Control<DataGridViewEX>(permisos, "dgvPermisos");
+                    int admin = rejilla.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["profileDescription"].Value) == "Administrador").Index;
+                    Clic(rejilla, admin, "consulta");
+                    Clic(rejilla, admin, "edicion");
+                    Assert.True(Control<Control>(permisos, "btnAceptar").Enabled);
+                    SinMensajes(() => Pulsar(permisos, "btnAceptar_Click"));
+                });
+                var proceso = bd.Valor("SELECT IDPROCESO FROM TIPODOCUMENTO WHERE TTDNOMBRE = 'Informe de auditoría'");
+                Assert.Equal("t|t", Convert.ToString(bd.Valor("SELECT CONCAT_WS('|', ep.CANREAD, ep.CANUPDATE) FROM ELEMENTPROFILE ep JOIN SECURITYUNIT su ON su.ID = ep.FKSECURITYUNIT WHERE su.PROCESSNUMBER = " + proceso + " AND ep.FKPROFILE = 1")));
+            });
+        }
+
+        /// <summary>The user clicks the cell's box with the mouse (the box is ticked by the grid itself).</summary>
+        private static void Clic(DataGridView g, int fila, string columna)
+        {
+            var celda = g.GetCellDisplayRectangle(g.Columns[columna].Index, fila, false);
+            var donde = new MouseEventArgs(MouseButtons.Left, 1, celda.X + celda.Width / 2, celda.Y + celda.Height / 2, 0);
+            SinMensajes(() =>
+            {
+                foreach (var m in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                    typeof(DataGridView).GetMethod(m, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(MouseEventArgs) }, null).Invoke(g, new object[] { donde });
+            });
         }
     }
 }

@@ -9,7 +9,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
     /// Celda de las columnas DataGridViewCheckBoxColumnEX. La casilla de Mono no usa TrueValue ni
     /// FalseValue: lee el valor como booleano para pintarse, empezar a editar y cambiar, y guarda el
     /// booleano. Aquí, como en Windows, TrueValue se ve marcada, FalseValue desmarcada, y es lo que
-    /// se guarda.
+    /// se guarda (en una columna enlazada de tipo booleano se guarda el booleano).
     /// </summary>
     public class DataGridViewCheckBoxCellEX : DataGridViewCheckBoxCell
     {
@@ -37,7 +37,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
         {
-            if (EsMono && formattedValue is bool && ((bool)formattedValue ? TrueValue : FalseValue) != null)
+            if (EsMono && formattedValue is bool && ((bool)formattedValue ? TrueValue : FalseValue) != null && ValueType != typeof(bool))
                 return (bool)formattedValue ? TrueValue : FalseValue;
             return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
         }

@@ -104,6 +104,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
             {
                 if (dgvPermisos.Rows.Count > 0)
                 {
+                    // The row last ticked is still in edit (Unchanged until it is left): it is committed first.
+                    dgvPermisos.BindingContext[dgvPermisos.DataSource].EndCurrentEdit();
                     foreach (DataRow ldrRow in ((DataTable)dgvPermisos.DataSource).Rows)
                     {
                         if (ldrRow.RowState != DataRowState.Deleted && ldrRow.RowState == DataRowState.Modified)
