@@ -37,9 +37,21 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
         {
-            if (EsMono && formattedValue is bool && ((bool)formattedValue ? TrueValue : FalseValue) != null && ValueType != typeof(bool))
+            if (EsMono && formattedValue is bool && ((bool)formattedValue ? TrueValue : FalseValue) != null && !EnlazadaABooleano())
                 return (bool)formattedValue ? TrueValue : FalseValue;
             return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+        }
+
+        /// <summary>
+        /// La columna enlazada del origen de datos es booleana (Mono no da su tipo a la celda, que es siempre bool).
+        /// </summary>
+        private bool EnlazadaABooleano()
+        {
+            DataGridView grid = DataGridView;
+            if (grid == null || grid.DataSource == null || OwningColumn == null || string.IsNullOrEmpty(OwningColumn.DataPropertyName))
+                return false;
+            PropertyDescriptor propiedad = grid.BindingContext[grid.DataSource, grid.DataMember].GetItemProperties().Find(OwningColumn.DataPropertyName, true);
+            return propiedad != null && propiedad.PropertyType == typeof(bool);
         }
 
         protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex, DataGridViewElementStates elementState, object value, object formattedValue, string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
