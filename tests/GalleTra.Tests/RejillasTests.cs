@@ -77,6 +77,9 @@ namespace GalleTra.Tests
             {
                 Escribir(g, g.NewRowIndex, 1, "CODFONDOS", "MEM", "TTDNOMBRE", "Memoria tecnica", "SOLOREFERENCIA", alcance);
                 Assert.Equal(2, Convert.ToInt32(bd.Valor("SELECT SOLOREFERENCIA FROM TIPODOCUMENTO WHERE COD_FONDOS = 'MEM' AND TTDNOMBRE = 'Memoria tecnica'")));
+                // The user, now in the new row, goes back to the saved one without typing: no blank row is left behind.
+                SinMensajes(() => g.CurrentCell = g.Rows[0].Cells["TTDNOMBRE"]);
+                Assert.Equal(new[] { "Memoria tecnica" }, g.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells["TTDNOMBRE"].Value)));
             });
         }
 
@@ -251,9 +254,11 @@ namespace GalleTra.Tests
             // Tablas > Otras tablas > Documentos anexos: a new type with its location; its "..." opens the rights by role.
             PorElMenu("mnuTabDocAnexos_Click", g =>
             {
-                Escribir(g, g.NewRowIndex, 1, "CODFONDOS", "AUD", "TTDNOMBRE", "Informe de auditoría", "ttdubicacion_id", Convert.ToString(bd.Valor("SELECT NOMBRE FROM TIPOINFORMACION WHERE ID = 401")));
-                SinMensajes(() => g.CurrentCell = g.Rows[0].Cells["TTDNOMBRE"]);
-                EnDialogo<frmPermisosXRolMant>(() => Llamar(g.FindForm(), "dgvGrid_CellContentClick", g, new DataGridViewCellEventArgs(g.Columns["BOTON"].Index, 0)), permisos =>
+                int nueva = g.NewRowIndex;
+                Escribir(g, nueva, nueva == 0 ? 1 : 0, "CODFONDOS", "ACT", "TTDNOMBRE", "Acta de control", "ttdubicacion_id", Convert.ToString(bd.Valor("SELECT NOMBRE FROM TIPOINFORMACION WHERE ID = 401")));
+                int alta = g.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["TTDNOMBRE"].Value) == "Acta de control").Index;
+                SinMensajes(() => g.CurrentCell = g.Rows[alta].Cells["TTDNOMBRE"]);
+                EnDialogo<frmPermisosXRolMant>(() => Llamar(g.FindForm(), "dgvGrid_CellContentClick", g, new DataGridViewCellEventArgs(g.Columns["BOTON"].Index, alta)), permisos =>
                 {
                     // The user ticks the administrator's read and edit boxes.
                     var rejilla = Control<DataGridViewEX>(permisos, "dgvPermisos");
@@ -263,12 +268,12 @@ namespace GalleTra.Tests
                     Assert.True(Control<Control>(permisos, "btnAceptar").Enabled);
                     SinMensajes(() => Pulsar(permisos, "btnAceptar_Click"));
                 });
-                var proceso = bd.Valor("SELECT IDPROCESO FROM TIPODOCUMENTO WHERE TTDNOMBRE = 'Informe de auditoría'");
+                var proceso = bd.Valor("SELECT IDPROCESO FROM TIPODOCUMENTO WHERE TTDNOMBRE = 'Acta de control'");
                 Assert.Equal("t|t", Convert.ToString(bd.Valor("SELECT CONCAT_WS('|', ep.CANREAD, ep.CANUPDATE) FROM ELEMENTPROFILE ep JOIN SECURITYUNIT su ON su.ID = ep.FKSECURITYUNIT WHERE su.PROCESSNUMBER = " + proceso + " AND ep.FKPROFILE = 1")));
             });
         }
 
-        /// <summary>The user clicks the cell's box with the mouse (the box is ticked by the grid itself).</summary>
+        /// <summary>The user clicks the cell's box with the mouse (the grid itself ticks it).</summary>
         private static void Clic(DataGridView g, int fila, string columna)
         {
             var celda = g.GetCellDisplayRectangle(g.Columns[columna].Index, fila, false);

@@ -828,6 +828,13 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 				if (rowIndex >= 0 && CurrentCellAddress.Y >= 0)
 				{
 					SetCurrentCellAddressCore(-1, -1, setAnchorCellAddress, validateCurrentCell, false);
+					// El elemento nuevo sin tocar se quita antes de entrar en la otra fila: al mover la posición,
+					// Mono lo añadiría a la tabla y el grid mostraría otra fila en blanco.
+					if (sinTocar != null && sinTocar.IsNew)
+					{
+						sinTocar.CancelEdit();
+						sinTocar = null;
+					}
 					rowIndex = Math.Min(rowIndex, Rows.Count - 1);
 				}
 			}
