@@ -250,6 +250,9 @@ namespace GalleTra
                     // before the cursor moves on, so the search below sees the current ACTIVA
                     // flags.
                     ActivaPreguntas();
+                    // The answer is written into the grid's table by code, which the grid does not count as a
+                    // change: as an answer accepted in the detail dialog, it marks the form as having unsaved changes.
+                    btnAceptar.Enabled = true;
                     // Reset before possibly reopening an editor on the next row, because
                     // dgvLista_CellClick sets it again for that row.
                     _filaModif = -1;

@@ -309,6 +309,49 @@ namespace GalleTra.Tests
         }
 
         /// <summary>
+        /// Check-list answers typed in the questions' Valor cells (the text box the form lays over the cell) are saved;
+        /// on a saved answer opened again (Aceptar disabled until something changes) the typed answer enables Aceptar.
+        /// </summary>
+        [Fact]
+        public void Respuestas_LoEscritoEnLaCeldaValorHabilitaAceptarYSeGuarda()
+        {
+            ListaDeOperaciones(8971, "Lista escrita");
+            bd.Sql("UPDATE LISTADET SET TIPORESPUESTA = 1, TAMANOCAMPO = 50 WHERE IDLISTA = 8971;"
+                + "INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO) VALUES ('OP8971', 1, 'Operación E', 'E-71', 1)");
+            // The user clicks a question's Valor cell, types the answer and leaves the cell.
+            Action<frmListaRespuestaMant, int, string> escribir = (mant, pregunta, respuesta) =>
+            {
+                var g = Control<DataGridViewEX>(mant, "dgvLista");
+                g.CurrentCell = g.Rows[pregunta].Cells["VALOR"];
+                typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new DataGridViewCellEventArgs(g.Columns["VALOR"].Index, pregunta) });
+                var celda = g.Controls["Detalle"];
+                celda.Text = respuesta;
+                typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(celda, new object[] { EventArgs.Empty });
+                Assert.Equal(respuesta, g.Rows[pregunta].Cells["VALOR"].Value);
+            };
+            // As the operation's lists grid opens it (Añadir) for the chosen list, with the list's process.
+            using (var mant = new frmListaRespuestaMant("", TipoInformacion.Operacion, "OP8971", "", false, true, 8971, false, "E-71", false, false) { NumProceso = 1001 })
+                EnDialogo<frmListaRespuestaMant>(() => mant.ShowDialog(), m =>
+                {
+                    escribir(m, 0, "Contrato menor");
+                    escribir(m, 1, "En el perfil");
+                    Control<TextBoxEx>(m, "txtFecha").Text = "15/03/2024";
+                    Control<TextBoxEx>(m, "txtResp").Text = "Técnico de control";
+                    Pulsar(m, "btnAceptar_Click");
+                });
+            // Modificar: the saved answer opened again; the first answer typed anew.
+            var politica = Convert.ToString(bd.Valor("SELECT IDPOLITICA FROM PRPOLITICA WHERE IDASIG = 'OP8971'"));
+            using (var mant = new frmListaRespuestaMant(politica, TipoInformacion.Operacion, "OP8971", "", false, true, 8971, false, "E-71", false, false) { NumProceso = 1001 })
+                EnDialogo<frmListaRespuestaMant>(() => mant.ShowDialog(), m =>
+                {
+                    escribir(m, 0, "Contrato mayor");
+                    Assert.True(Control<Control>(m, "btnAceptar").Enabled);
+                    Pulsar(m, "btnAceptar_Click");
+                });
+            Assert.Equal("Contrato mayor|En el perfil", Convert.ToString(bd.Valor("SELECT STRING_AGG(d.VALOR, '|' ORDER BY d.IDITEM) FROM PRPOLITICADET d JOIN PRPOLITICA p ON p.IDPOLITICA = d.IDPOLITICA WHERE p.IDASIG = 'OP8971'")));
+        }
+
+        /// <summary>
         /// J31/J32: the manuals and load templates the Ayuda menu builds names for (seeded FEDER programme 1) ship beside
         /// the program; the load sheet, filled in, loads through Utilidades' Excel import without errors.
         /// </summary>
