@@ -111,11 +111,12 @@ namespace Backend
         {
             string baja = p.Parametro("baja");
             var filas = Bd.Consultar("SELECT pg.*, o.cod_operacion AS operacion, o.id_criterioseleccion AS idcriterioseleccion, o.prbaja, "
-                + "ep.nombre AS estdesc, ge.genombre AS gestor, COALESCE(b.businessname, TRIM(CONCAT_WS(' ', COALESCE(b.name, b.dpnombre), COALESCE(b.surname1, b.dpapellido1), COALESCE(b.surname2, b.dpapellido2)))) AS benef, "
+                + "ep.nombre AS estdesc, ge.genombre AS gestor, CONCAT_WS(' - ', me.mecodt, me.menombre) AS actuacion, CONCAT_WS(' - ', te.codigo, te.descripcion) AS estructura, COALESCE(b.businessname, TRIM(CONCAT_WS(' ', COALESCE(b.name, b.dpnombre), COALESCE(b.surname1, b.dpapellido1), COALESCE(b.surname2, b.dpapellido2)))) AS benef, "
                 + "COALESCE(b.documentnumber, b.dpcif) AS nifbenef, COALESCE(g.numpagos, 0) AS numpagos, COALESCE(g.sumapagos, 0) AS sumapagos "
                 + "FROM proyec_gastos pg JOIN proyectos o ON o.prid = pg.idoper "
                 + "LEFT JOIN testados_prog ep ON ep.id = pg.estado AND ep.cp = o.cp "
                 + "LEFT JOIN gestores ge ON ge.geid = o.prges "
+                + "LEFT JOIN medidas me ON me.meid = COALESCE(pg.idmedida, o.prmed) LEFT JOIN testructura te ON te.id = pg.idtestructura "
                 + "LEFT JOIN proypromotores b ON b.id = pg.id_benef "
                 + "LEFT JOIN (SELECT gaproygasto, COUNT(*) AS numpagos, SUM(gaimptot) AS sumapagos FROM gastos "
                 + "WHERE (@p6::int IS NULL OR estado >= @p6) AND (@p7::int IS NULL OR estado <= @p7) GROUP BY gaproygasto) g ON g.gaproygasto = pg.id "

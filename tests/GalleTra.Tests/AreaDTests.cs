@@ -75,6 +75,23 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J19_Proyectos_LaRejillaMuestraElNombreDelEstadoYLaActuacion()
+        {
+            var ids = OperacionYProyecto();
+            SinMensajes(() =>
+            {
+                using (var grid = new frmProyectosGrid())
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    var fila = grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["ID"].Value) == ids.Item2);
+                    Assert.Equal("En edición", Convert.ToString(fila.Cells["ESTDESC"].Value));
+                    Assert.Equal(ids.Item1 + " - Línea de prueba", Convert.ToString(fila.Cells["ACTUACION"].Value));
+                }
+            });
+        }
+
+        [Fact]
         public void J19_Proyectos_LaFichaAbreElProyectoYGuardaElCambio()
         {
             var ids = OperacionYProyecto();
