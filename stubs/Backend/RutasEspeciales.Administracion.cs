@@ -52,6 +52,11 @@ namespace Backend
                 + "(SELECT string_agg(DISTINCT t.codigo, ', ') FROM testructuraniveles tn JOIN testructura t ON t.id = tn.nivel WHERE tn.idmedida = m.meid) AS prioridad, "
                 + "(SELECT string_agg(DISTINCT t.codigo, ', ') FROM testructuraniveles tn JOIN testructura t ON t.id = tn.nivel_padre WHERE tn.idmedida = m.meid) AS objetivo "
                 + "FROM medidas m WHERE m.meid = @p0", Entero(d.Valores.ElementAtOrDefault(0))).FirstOrDefault(), null));
+            // findMedidasProjectionByCP/{cp} (frmLineasActuacionGrid): the programme's lines, with prioridad / objetivo as findMedidasProjectionByMeid reads them.
+            rutas["GET generico/medidas/findMedidasProjectionByCP"] = (p, d) => Json(Lista<MedidasProjection>(Bd.Consultar("SELECT m.*, "
+                + "(SELECT string_agg(DISTINCT t.codigo, ', ') FROM testructuraniveles tn JOIN testructura t ON t.id = tn.nivel WHERE tn.idmedida = m.meid) AS prioridad, "
+                + "(SELECT string_agg(DISTINCT t.codigo, ', ') FROM testructuraniveles tn JOIN testructura t ON t.id = tn.nivel_padre WHERE tn.idmedida = m.meid) AS objetivo "
+                + "FROM medidas m WHERE m.cp = @p0 ORDER BY m.meid", Entero(d.Valores.ElementAtOrDefault(0))), null));
             rutas["PUT generico/medidas/actualizarMedidaTransaccional"] = ActualizarMedida;
             // The structure links of a programme (those whose structure, NIVEL, is the programme's), and those of a line under a priority.
             rutas["GET generico/testructuraniveles/findAllByNivelCpCp"] = (p, d) => Json(Lista<EstructuraNiveles>(Bd.Consultar("SELECT tn.* FROM testructuraniveles tn JOIN testructura t ON t.id = tn.nivel WHERE t.cp = @p0 ORDER BY tn.nivelid",

@@ -371,6 +371,26 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J21_Ayudas_ElSelectorDeLineasMuestraSuPrioridadYObjetivo()
+        {
+            // A line under a priority and its objective, as the lines' screen links it (NIVEL the priority, NIVEL_PADRE the objective).
+            var meid = bd.Valor("WITH oe AS (INSERT INTO TESTRUCTURA (CODIGO, DESCRIPCION, CP, NIVEL) VALUES ('OE-E41', 'Objetivo del selector', 1, 2) RETURNING ID), "
+                + "pr AS (INSERT INTO TESTRUCTURA (CODIGO, DESCRIPCION, CP, NIVEL, IDPADRE) SELECT 'P-E41', 'Prioridad del selector', 1, 3, oe.ID FROM oe RETURNING ID), "
+                + "me AS (INSERT INTO MEDIDAS (MECODT, MENOMBRE, CP) VALUES ('ME-E41', 'Línea del selector', 1) RETURNING MEID), "
+                + "tn AS (INSERT INTO TESTRUCTURANIVELES (IDMEDIDA, NIVEL, NIVEL_PADRE) SELECT me.MEID, pr.ID, oe.ID FROM me, pr, oe) SELECT MEID FROM me").ToString();
+            using (var ficha = new frmSubvencionesMant(0, VarGlobal.estadoEdicion))
+            {
+                SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
+                EnDialogo<frmLineasActuacionGrid>(() => Pulsar(ficha, "btnInsertarTipoAccion_Click"), sel =>
+                {
+                    var fila = sel.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["MEID"].Value) == meid);
+                    Assert.Equal("P-E41|OE-E41", Convert.ToString(fila.Cells["Prioridad"].Value) + "|" + Convert.ToString(fila.Cells["OBJETIVO"].Value));
+                    sel.Close();
+                });
+            }
+        }
+
+        [Fact]
         public void J21_Cooperacion_ElProyectoSeDaDeAltaEnLaFichaYApareceEnLaRejillaDelRegimen()
         {
             bd.Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, ID, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, HELPNUMBER, ANNOUNCEMENTVALUE, SUBTYPE, PROYEC_COOPERACION) "
