@@ -219,6 +219,7 @@ namespace GalleTra.Tests
                     grid.Show();
                     Application.DoEvents();
                     Assert.Contains(gaid, Columna(grid, "GAID"));
+                    Assert.EndsWith(" - Prioridad de prueba", Columna(grid, "descestructura")[Array.IndexOf(Columna(grid, "GAID"), gaid)]);
                 }
                 using (var ficha = new frmGastosMant(gaid, ids.Item1, 0, 0, VarGlobal.estadoEdicion))
                 {
