@@ -142,7 +142,7 @@ namespace Backend
                 try { il = m.GetMethodBody()?.GetILAsByteArray(); } catch (Exception) { continue; }
                 if (il == null) continue;
                 string literal = null;
-                bool dePropiedad = false;   // the literal is an EndPoint property (kept only for writes: POST/PUT)
+                bool dePropiedad = false;   // the literal is an EndPoint property (kept only for writes: POST/PUT/DELETE)
                 Llamada pendiente = null;   // a connector call whose reply the method deserializes itself
                 for (int i = 0; i < il.Length;)
                 {
@@ -176,7 +176,7 @@ namespace Backend
                             pendiente = null;
                         }
                         var verbo = llamado == null || literal == null ? null : Verbo(llamado);
-                        if (verbo != null && dePropiedad && verbo != "POST" && verbo != "PUT") { verbo = null; literal = null; dePropiedad = false; }
+                        if (verbo != null && dePropiedad && verbo != "POST" && verbo != "PUT" && verbo != "DELETE") { verbo = null; literal = null; dePropiedad = false; }
                         if (verbo != null)
                         {
                             var devuelve = (llamado as MethodInfo)?.ReturnType;

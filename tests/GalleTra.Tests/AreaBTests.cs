@@ -237,6 +237,20 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J11_Comarcas_BorrarQuitaLaComarcaSinError()
+        {
+            bd.Sql("INSERT INTO TCOMARCAS (TCNOMBRE, CAUX1) VALUES ('Comarca de prueba 7421', 'ES111')");
+            AreaATests.PorElMenu("mnuTabTerComarcas_Click", g =>
+            {
+                var fila = g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["TCNOMBRE"].Value) == "Comarca de prueba 7421");
+                // Delete key, confirmed: the question is all the user sees, and the row stays gone.
+                Assert.Single(AreaATests.Borrar(g, fila.Index));
+                Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TCOMARCAS WHERE TCNOMBRE = 'Comarca de prueba 7421'")));
+                Assert.DoesNotContain(g.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["TCNOMBRE"].Value) == "Comarca de prueba 7421");
+            });
+        }
+
+        [Fact]
         public void J15_ImportacionContratos_ImportaElXmlYAsignaElContratoALaOperacion()
         {
             string codigo = "CT-" + Guid.NewGuid().ToString("N").Substring(0, 6), prid = "OPC-" + codigo;
