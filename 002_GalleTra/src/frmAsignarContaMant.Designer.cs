@@ -153,7 +153,7 @@ namespace GalleTra
             this.dgvDocumentos.TablaCampoGrid = "";
             this.dgvDocumentos.TipoAplicacion = 0;
             this.dgvDocumentos.VerBordePrimeraLinea = false;
-            this.dgvDocumentos.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDocumentos_CellValidated);
+            this.dgvDocumentos.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDocumentos_CellValidated);
             // 
             // TDNOM
             // 

@@ -147,10 +147,10 @@ namespace GalleTra
         {
             try
             {
-                // Recalculates TOTAL_INC after an edit in grid columns 6 to 8. These indexes
+                // Recalculates TOTAL_INC after an edit in grid columns 7 to 9. These indexes
                 // follow the column order in the designer, so adding or reordering columns changes
                 // which edits trigger the recalculation.
-                if ((e.ColumnIndex >= 6) && (e.ColumnIndex <= 8))
+                if ((e.ColumnIndex >= 7) && (e.ColumnIndex <= 9))
                 {
                     DataRow dr;
                     // The grid source is a DataTable, or a DataView when CargaSeleccion sorted by

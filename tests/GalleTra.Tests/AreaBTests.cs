@@ -237,6 +237,36 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J14_AsignacionContable_ElTotalIncluidoSigueALasCifrasTecleadas()
+        {
+            // Potentially eligible amounts in use (Programa > Config); a document as the README enters it.
+            bd.Sql("INSERT INTO PROGRAMASCONFIG (CP, IDCLAVE, VALOR) VALUES (1, 'usoPotencialGastos', '1') ON CONFLICT (CP, IDCLAVE) DO UPDATE SET VALOR = '1';"
+                + "INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAIMPELEG, GAESTADO, CP, GAMED, GAGES) SELECT 'DC-7411', 'DC-7411', 12100, 12100, 0, 1, " + LineaUnica + ", " + GestorUnico);
+            using (var grid = new frmImpContabilidadGrid())
+            using (var mant = new frmAsignarContaMant(0, 0))
+            {
+                SinMensajes(grid.Show);
+                grid.Grid.ClearSelection();
+                grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["GANUMERO"].Value) == "DC-7411").Selected = true;
+                Assert.True(mant.CargaSeleccion(grid.Grid.SelectedRows, true));
+                SinMensajes(mant.Show);
+                var g = Control<DataGridViewEX>(mant, "dgvDocumentos");
+                // The user types 10.000 in Elegible inc and 50 in Pot. elegible inc, leaving each cell for the next.
+                SinMensajes(() =>
+                {
+                    foreach (var c in new[] { Tuple.Create("ELEG_INC", "10000"), Tuple.Create("POTELEG_INC", "50") })
+                    {
+                        g.CurrentCell = g.Rows[0].Cells[c.Item1];
+                        g.BeginEdit(false);
+                        g.EditingControl.Text = c.Item2;
+                    }
+                    g.CurrentCell = g.Rows[0].Cells["GANUMERO"];
+                });
+                Assert.Equal(10050m, Convert.ToDecimal(g.Rows[0].Cells["TOTAL_INC"].Value));
+            }
+        }
+
+        [Fact]
         public void J11_Comarcas_BorrarQuitaLaComarcaSinError()
         {
             bd.Sql("INSERT INTO TCOMARCAS (TCNOMBRE, CAUX1) VALUES ('Comarca de prueba 7421', 'ES111')");
