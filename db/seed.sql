@@ -394,6 +394,10 @@ INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGON, CODIGOT, CLAVE, DESCRIPCION, ACTI
     (854, 28, NULL, NULL, 'Convenio', 'Convenio', 1),
     (855, 28, NULL, '4', 'Ayudas a organismos de investigación', 'Ayudas a organismos de investigación', 1);
 
+-- Third parties' personalities (fw3940/thirdPartyTypes), read by id by the third party form (Tipos.Personalidad: 1 natural
+-- person, names and optional NIF check; 2 legal person, razón social and NIF check); no screen keeps them.
+INSERT INTO THIRDPARTYTYPES (ID, CODE, DESCRIPTION, NAME) VALUES (1, 'PF', 'Persona física', 'Persona física'), (2, 'PJ', 'Persona jurídica', 'Persona jurídica');
+
 -- Types that Tablas items keep but that a job's first record cannot do without: the programme's region category (32), a
 -- contract's type (24) and award procedure (25), an expense's nature (52) and an indicator's type (TINDICADORES, per programme).
 INSERT INTO TDICCIONARIO (ID, IDTIPO, CLAVE, DESCRIPCION, ACTIVO) VALUES

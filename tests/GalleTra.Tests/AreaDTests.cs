@@ -599,6 +599,30 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J23_Terceros_LaPersonaFisicaSeEligeYSeGuardaConSusNombresYSuNif()
+        {
+            // The seeded personalities in the combo; a natural person with names, the NIF check ticked, Aceptar.
+            using (var ficha = new frmTercerosMant())
+            {
+                SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
+                var personalidad = Control<ComboBox>(ficha, "cboPersonalidad");
+                Assert.Equal(new[] { "Persona física", "Persona jurídica" }, personalidad.Items.Cast<object>().Select(personalidad.GetItemText).ToArray());
+                SinMensajes(() =>
+                {
+                    personalidad.SelectedValue = "1";
+                    Control<TextBoxEx>(ficha, "txtNombre").Text = "Lucia";
+                    Control<TextBoxEx>(ficha, "txtApellido1").Text = "Sanz";
+                    Control<CheckBoxEx>(ficha, "chkValidarNumDoc").Checked = true;
+                    Control<TextBoxEx>(ficha, "txtNIF").Text = "87654321X";
+                    Application.DoEvents();
+                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    Application.DoEvents();
+                });
+            }
+            Assert.Equal("Lucia|Sanz|", bd.Valor("SELECT NAME || '|' || SURNAME1 || '|' || COALESCE(BUSINESSNAME, '') FROM PROYPROMOTORES WHERE DOCUMENTNUMBER = '87654321x' AND FKTHIRDPARTYTYPE = 1"));
+        }
+
+        [Fact]
         public void J28_Reorganizar_ElProcesoDeGastosTerminaSinErrores()
         {
             // A document and the one that follows it (GADOCANT = its number): the second joins the first's group as its child.

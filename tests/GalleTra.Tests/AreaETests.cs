@@ -473,7 +473,6 @@ namespace GalleTra.Tests
         [Fact]
         public void J23_Terceros_SeDaDeAltaEnLaFichaYApareceEnLaRejilla()
         {
-            bd.Sql("INSERT INTO THIRDPARTYTYPES (ID, CODE, DESCRIPTION, NAME) VALUES (1, 'PF', 'Persona física', 'Persona física'), (2, 'PJ', 'Persona jurídica', 'Persona jurídica') ON CONFLICT DO NOTHING");
             bd.Sql("INSERT INTO PROYPROMOTORES (ID, DOCUMENTNUMBER, BUSINESSNAME) VALUES ('9610', 'a58818501', 'Tercero anterior SA') ON CONFLICT DO NOTHING");
             string[] documentos = null;
             var mensajes = Mensajes(() =>
@@ -504,7 +503,6 @@ namespace GalleTra.Tests
         [Fact]
         public void J23_Terceros_ElExistenteSeAbreConSusDatosYSeGuardaEditado()
         {
-            bd.Sql("INSERT INTO THIRDPARTYTYPES (ID, CODE, DESCRIPTION, NAME) VALUES (1, 'PF', 'Persona física', 'Persona física') ON CONFLICT DO NOTHING");
             bd.Sql("INSERT INTO STREETTYPES (ID, ABBREVIATION, CODE, NAME) VALUES (9601, 'C/', 'CL', 'Calle') ON CONFLICT DO NOTHING");
             bd.Sql("INSERT INTO PROYPROMOTORES (ID, DOCUMENTNUMBER, FKTHIRDPARTYTYPE, NAME, SURNAME1, EMAIL, FKSTREETTYPE, STREET, NUMBER, ZIPCODE) "
                 + "VALUES ('9601', '12345678z', 1, 'Ana', 'Ruiz', 'ana@prueba.es', 9601, 'Mayor', '3', '30001')");
