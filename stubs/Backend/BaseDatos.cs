@@ -205,7 +205,9 @@ namespace Backend
             if (t.Clave.Count == 1)
             {
                 var k = t.Columna(t.Clave[0]);
-                bool falta = !valores.TryGetValue(k.Nombre, out var kv) || kv == null || (kv is JsonElement je && je.ValueKind == JsonValueKind.Null);
+                // An empty text key (a new record's id that its form sends as "") is missing too: a key with a default is left to the table.
+                bool falta = !valores.TryGetValue(k.Nombre, out var kv) || kv == null || (kv is JsonElement je && (je.ValueKind == JsonValueKind.Null || (je.ValueKind == JsonValueKind.String && je.GetString() == "")));
+                if (falta && k.TieneDefecto) valores.Remove(k.Nombre);
                 // A numeric key left out (or 0, what an int field of a new entity holds) gets MAX+1 (also for identity columns,
                 // whose sequence the seed rows do not move).
                 if (k.EsNumero && (falta || Convert.ToString(kv is JsonElement n ? n.ToString() : kv, CultureInfo.InvariantCulture) == "0"))

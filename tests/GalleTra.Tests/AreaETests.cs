@@ -391,33 +391,47 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J21_Cooperacion_ElProyectoSeDaDeAltaEnLaFichaYApareceEnLaRejillaDelRegimen()
+        public void J21_Cooperacion_DosProyectosSeDanDeAltaEnLaFichaApareceEnLaRejillaYCadaUnoSeEdita()
         {
             bd.Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, ID, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, HELPNUMBER, ANNOUNCEMENTVALUE, SUBTYPE, PROYEC_COOPERACION) "
                 + "VALUES ('9802', 9802, 'AY-E2', 'Ayuda de cooperación', 1, 853, " + VarGlobal.estadoEdicion + ", 'AY-E2', 'Ayuda de cooperación', '0', TRUE)");
             bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (9901, 'G-E1', 'Organismo representante', 1)");
+            string[] ids = null;
             var mensajes = Mensajes(() =>
             {
-                // As frmCooperacionGrid opens it for a new project of the scheme.
-                using (var ficha = new frmCooperacionMant(string.Empty, "9802", int.MinValue))
-                {
-                    ficha.Show();
-                    Application.DoEvents();
-                    Control<TextBoxEx>(ficha, "txtNombre").Text = "Proyecto de cooperación";
-                    Control<usSelectorTabla>(ficha, "usSelOrgRepresentante").SetValores("G-E1", "Organismo representante", "9901");
-                    Application.DoEvents();
-                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
-                    Application.DoEvents();
-                }
+                // As frmCooperacionGrid opens it for a new project of the scheme (two projects), then for each row of the grid.
+                foreach (var nombre in new[] { "Proyecto de cooperación", "Otro proyecto" })
+                    Guardar(new frmCooperacionMant(string.Empty, "9802", int.MinValue), f =>
+                    {
+                        Control<TextBoxEx>(f, "txtNombre").Text = nombre;
+                        Control<usSelectorTabla>(f, "usSelOrgRepresentante").SetValores("G-E1", "Organismo representante", "9901");
+                    });
                 using (var grid = new frmCooperacionGrid("9802"))
                 {
                     grid.Show();
                     Application.DoEvents();
-                    Assert.Contains("Proyecto de cooperación", Columna(grid, "NOMBRE"));
+                    Assert.Equal(new[] { "Otro proyecto", "Proyecto de cooperación" }, Columna(grid, "NOMBRE"));
+                    ids = Columna(grid, "ID");
                 }
+                foreach (var id in ids)
+                    Guardar(new frmCooperacionMant(id, "9802", 0), f => Control<TextBoxEx>(f, "txtNombre").Text += " editado");
             });
             Assert.True(mensajes.Count == 0, string.Join("##", mensajes));
-            Assert.Equal(9901, bd.Valor("SELECT ORGRPRESENTANTE FROM TREGIMENCOOPERACION WHERE IDREGIMEN = '9802'"));
+            Assert.Equal("Otro proyecto editado|Proyecto de cooperación editado|9901", bd.Valor("SELECT STRING_AGG(NOMBRE, '|' ORDER BY NOMBRE) || '|' || MIN(ORGRPRESENTANTE) FROM TREGIMENCOOPERACION WHERE IDREGIMEN = '9802'"));
+        }
+
+        /// <summary>A maintenance form shown, filled by the user's steps and accepted.</summary>
+        private static void Guardar(Form ficha, Action<Form> rellenar)
+        {
+            using (ficha)
+            {
+                ficha.Show();
+                Application.DoEvents();
+                rellenar(ficha);
+                Application.DoEvents();
+                Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                Application.DoEvents();
+            }
         }
 
         [Fact]
