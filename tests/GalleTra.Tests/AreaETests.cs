@@ -435,6 +435,29 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J21_Ayudas_BorrarElRegimenBorraSusTiposDeAccion()
+        {
+            bd.Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, ID, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, HELPNUMBER, ANNOUNCEMENTVALUE, SUBTYPE) "
+                + "VALUES ('9805', 9805, 'AY-E5', 'Ayuda a borrar', 1, 853, " + VarGlobal.estadoEdicion + ", 'AY-E5', 'Ayuda a borrar', '0');"
+                + "INSERT INTO TREGIMENFONDOS (IDREGIMEN, ITEM, IDMED) VALUES ('9805', 1, 9702)");
+            var mensajes = Mensajes(() =>
+            {
+                using (var grid = new frmSubvencionesGrid())
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    var fila = grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["HELPNUMBER"].Value) == "AY-E5");
+                    grid.Grid.ClearSelection(); grid.Grid.CurrentCell = fila.Cells["HELPNUMBER"]; fila.Selected = true;
+                    // Borrar, confirmed.
+                    ((ButtonEx)typeof(WinBaseGrid).GetField("btnBorrar", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(grid)).PerformClick();
+                    Application.DoEvents();
+                }
+            }, siAPreguntas: true);
+            Assert.True(mensajes.Count == 0, string.Join("##", mensajes));
+            Assert.Equal(0L, bd.Valor("SELECT (SELECT COUNT(*) FROM TREGIMENAYUDAS WHERE IDREGIMEN = '9805') + (SELECT COUNT(*) FROM TREGIMENFONDOS WHERE IDREGIMEN = '9805')"));
+        }
+
+        [Fact]
         public void J18_J21_LosAsistentesGuardanEnLasFilasElegidasDeSuRejilla()
         {
             bd.Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES) VALUES ('C-E3', 'CON-E3', 'Contrato del asistente', 1, " + VarGlobal.estadoEdicion + ", 1), "
