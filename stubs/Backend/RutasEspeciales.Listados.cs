@@ -26,6 +26,7 @@ namespace Backend
                 {
                     var idregimen = Propiedad(doc.RootElement, "idregimen").ToString();
                     Bd.Ejecutar("UPDATE tregimenayudas SET id = idregimen::int WHERE idregimen = @p0 AND COALESCE(id, 0) = 0 AND idregimen ~ '^[0-9]+$'", idregimen);
+                    Numero(idregimen);
                     TiposAccion(p, idregimen);
                     return Json(Uno<Subvencion>(Bd.Filas(T("tregimenayudas"), Clave("idregimen", idregimen)).FirstOrDefault(), T("tregimenayudas")));
                 }
@@ -34,7 +35,11 @@ namespace Backend
             {
                 var r = servidor.Crud.Atender(p);
                 if (r.Estado != 200) return r;
-                using (var doc = System.Text.Json.JsonDocument.Parse(System.Text.Encoding.UTF8.GetString(r.Cuerpo))) TiposAccion(p, Propiedad(doc.RootElement, "idregimen").ToString());
+                using (var doc = System.Text.Json.JsonDocument.Parse(System.Text.Encoding.UTF8.GetString(r.Cuerpo)))
+                {
+                    Numero(Propiedad(doc.RootElement, "idregimen").ToString());
+                    TiposAccion(p, Propiedad(doc.RootElement, "idregimen").ToString());
+                }
                 return r;
             };
             // carga|delete?idList=a,b (frmSubvencionesAsist, frmSubvencionesGrid): the aid schemes of those ids (the grids' ID) read, or deleted
@@ -174,6 +179,9 @@ namespace Backend
         /// the scheme's fund lines (TREGIMENFONDOS): Added (1) as the next item and id, with its line (IDMED) and the manager
         /// holding that line (GESMED, read as IDGES by the managers' grids), Modified (3) its line changed, Deleted (2) removed.
         /// </summary>
+        /// <summary>The scheme's number the form sends (helpnumber) is the NUMAYUDA the program's SQL and the lists read.</summary>
+        private void Numero(string idregimen) => Bd.Ejecutar("UPDATE tregimenayudas SET numayuda = helpnumber WHERE idregimen = @p0", idregimen);
+
         private void TiposAccion(Peticion p, string idregimen)
         {
             var lista = Propiedad(Cuerpo(p), "listtiposaccion");

@@ -317,7 +317,7 @@ namespace GalleTra.Tests
                 }
             }, siAPreguntas: true);
             Assert.True(mensajes.Count == 0, string.Join("##", mensajes));
-            var id = Convert.ToInt32(bd.Valor("SELECT ID FROM TREGIMENAYUDAS WHERE HELPNUMBER = 'AY-E7'"));
+            var id = Convert.ToInt32(bd.Valor("SELECT ID FROM TREGIMENAYUDAS WHERE HELPNUMBER = 'AY-E7' AND NUMAYUDA = 'AY-E7'"));
             Assert.True(id > 0, "ID " + id);
             // Opened again by that number, as its grid opens it.
             using (var ficha = new frmSubvencionesMant(id, VarGlobal.estadoEdicion))
