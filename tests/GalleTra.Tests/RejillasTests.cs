@@ -150,6 +150,40 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void AltaGuardadaTrasBorrarLaUnica_AlSalirNoSePregunta()
+        {
+            // Contabilidad > Tipos de documentos contables in a programme with a single type (2, where no other test keeps
+            // types): Borrar (yes), then Añadir, saved with Aceptar.
+            bd.Sql("INSERT INTO TDOCCONT (TDID, TDNOM, TDTIPO, TDOPER, TDGRUPO, CP) VALUES (8931, 'Tipo unico', 1, 1, 1, 2)");
+            VarGlobal.nGPrograma = 2;
+            try
+            {
+                using (var grid = new frmTDocsContaGrid())
+                {
+                    SinMensajes(grid.Show);
+                    Mensajes(() => Pulsar(grid, "btnBorrar_Click"), true);
+                    EnDialogo<frmTDocsContaMant>(() => Pulsar(grid, "btnAnadir_Click"), ficha =>
+                    {
+                        Control<TextBoxEx>(ficha, "txtIdent").Text = "Tipo nuevo";
+                        foreach (var combo in new[] { "cboTipo", "cboSigno", "cboUso" })
+                            Control<ComboBoxEx>(ficha, combo).SelectedIndex = 1;
+                        Pulsar(ficha, "btnAceptar_Click");
+                    });
+                    Assert.Equal(new[] { "Tipo nuevo" }, Columna(grid, "TDNOM"));
+                    // Salir closes the grid without asking "Hay cambios sin guardar".
+                    SinMensajes(() => Pulsar(grid, "btnSalir_Click"));
+                    Assert.False(grid.Visible);
+                }
+            }
+            finally
+            {
+                // (The stand-in gave the new type the key after the table's highest, which the identity may give later.)
+                bd.Sql("DELETE FROM TDOCCONT WHERE CP = 2");
+                VarGlobal.nGPrograma = 1;
+            }
+        }
+
+        [Fact]
         public void MapaDeTransiciones_TrasAsignarUnEstadoNoHayCambiosSinGuardar()
         {
             // Estados y transiciones > Mapa transiciones: a double click on the Validado cell of Gastos, both questions

@@ -407,7 +407,9 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                         drFilaNuevaEditada = dtGridNew.Select("$ROWID$ = '" + intPosFila.ToString("000000") + "'")[0];
                         drFilaNuevaEditada.ItemArray = (dtFila.Rows[0].ItemArray.Clone() as object[]);
                         // AcceptChanges leaves the edited row in the Unchanged state. A new row stays
-                        // Added, except in a grid window, whose detail form has already saved it.
+                        // Added, except in a grid window, whose detail form has already saved it: there the whole
+                        // table is accepted, as the copy comes, so the deleted rows an emptied grid's own table
+                        // keeps do not stay pending.
                         dtGridNew.AcceptChanges();
                     }
                     else
@@ -416,7 +418,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                         drFilaNuevaEditada.ItemArray = (dtFila.Rows[0].ItemArray.Clone() as object[]);
                         dtGridNew.Rows.Add(drFilaNuevaEditada);
                         if (dgvGrid.FindForm() is BasesUI.WinBaseGrid)
-                            drFilaNuevaEditada.AcceptChanges();
+                            dtGridNew.AcceptChanges();
                     }
 
                     dgvGrid.DataSource = dtGridNew;
