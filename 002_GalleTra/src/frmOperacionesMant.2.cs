@@ -344,17 +344,17 @@ namespace GalleTra
                     // Only the first row of the revenue table is cleared; numeric amounts are
                     // reset to 0 while the method and sector codes become DBNull, meaning not
                     // chosen rather than zero.
-                    DatosIngresos.Rows[0]["ING_PERIODO_ANOS"] = 0;
-                    DatosIngresos.Rows[0]["ING_TASA_DESCUENTO"] = 0;
-                    DatosIngresos.Rows[0]["ING_VALOR_RESIDUAL_DESC"] = 0;
-                    DatosIngresos.Rows[0]["ING_INGRESOS_DESC"] = 0;
-                    DatosIngresos.Rows[0]["ING_GASTOS_FUNCIONAMIENTO_DESC"] = 0;
-                    DatosIngresos.Rows[0]["ING_COSTE_TOTAL_INVERSION_DESC"] = 0;
-                    DatosIngresos.Rows[0]["ING_INGRESOS_REALES"] = 0;
-                    DatosIngresos.Rows[0]["ING_OGI_METODO"] = DBNull.Value;
-                    DatosIngresos.Rows[0]["ING_COD_SECTOR"] = DBNull.Value;
-                    DatosIngresos.Rows[0]["ING_PORCENTAJE_615"] = 0;
-                    DatosIngresos.Rows[0]["ING_INGRESOS_NETOS_616"] = 0;
+                    DatosIngresos.Rows[0]["INGPERIODOANOS"] = 0;
+                    DatosIngresos.Rows[0]["INGTASADESCUENTO"] = 0;
+                    DatosIngresos.Rows[0]["INGVALORRESIDUALDESC"] = 0;
+                    DatosIngresos.Rows[0]["INGINGRESOSDESC"] = 0;
+                    DatosIngresos.Rows[0]["INGGASTOSFUNCIONAMIENTODESC"] = 0;
+                    DatosIngresos.Rows[0]["INGCOSTETOTALINVERSIONDESC"] = 0;
+                    DatosIngresos.Rows[0]["INGINGRESOSREALES"] = 0;
+                    DatosIngresos.Rows[0]["INGOGIMETODO"] = DBNull.Value;
+                    DatosIngresos.Rows[0]["INGCODSECTOR"] = DBNull.Value;
+                    DatosIngresos.Rows[0]["INGPORCENTAJE615"] = 0;
+                    DatosIngresos.Rows[0]["INGINGRESOSNETOS616"] = 0;
                 }
                 else
                 {
