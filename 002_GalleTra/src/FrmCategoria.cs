@@ -41,10 +41,13 @@ namespace GalleTra
 
         private void frmCategoria_Load(object sender, EventArgs e)
         {
+            // Only a line handed in by the caller is an existing one: loading the combo raises
+            // SelectedIndexChanged, which starts a new line.
+            bool existente = CategoriaSeleccionada != null;
             CargarCombos();
             // Selecting the stored type raises SelectedIndexChanged during load, which fills in
             // the rest of the existing line.
-            if (CategoriaSeleccionada != null)
+            if (existente)
             {
                 cboCategorias.SelectedValue = CategoriaSeleccionada.idtipo.ToString();
             }

@@ -368,6 +368,48 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J17_FicheroDeOperaciones_AnadirCategoriaAbreSinErrorNiPregunta()
+        {
+            string prid = NuevaOperacion();
+            using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+            {
+                SinMensajes(ficha.Show);
+                // Añadir categoría: the dialog opens with no message, and Cancelar on it, untouched, asks nothing.
+                EnDialogo<frmCategoria>(() => Pulsar(ficha, "btnAnadirCat_Click"), categoria => Control<ButtonEx>(categoria, "btnCancelar").PerformClick());
+            }
+        }
+
+        [Fact]
+        public void J17_FicheroDeOperaciones_LosIngresosDelDialogoSeGuardanYSeVuelvenAMostrar()
+        {
+            string prid = NuevaOperacion();
+            using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+            {
+                SinMensajes(ficha.Show);
+                Control<ComboBoxEx>(ficha, "cboGeneraIngresos").ValorEx = "S";
+                Control<ComboBoxEx>(ficha, "cboIng61").ValorEx = "S";
+                // Ingresos: method 5 ticked, its percentage typed, Aceptar; then Aceptar on the operation.
+                EnDialogo<frmOperacionesIngresosMant>(() => Pulsar(ficha, "btnIngresos_Click"), ingresos =>
+                {
+                    Control<CheckBoxEx>(ingresos, "chk5").Checked = true;
+                    Control<TextBoxEx>(ingresos, "txtPorcentaje615").Text = "45";
+                    Control<ButtonEx>(ingresos, "btnAceptar").PerformClick();
+                });
+                SinMensajes(Control<ButtonEx>(ficha, "btnAceptar").PerformClick);
+            }
+            Assert.Equal("5|45", bd.Valor("SELECT ING_OGI_METODO || '|' || TRUNC(ING_PORCENTAJE_615) FROM PROYECTOS WHERE PRID = '" + prid + "'"));
+            using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+            {
+                SinMensajes(ficha.Show);
+                EnDialogo<frmOperacionesIngresosMant>(() => Pulsar(ficha, "btnIngresos_Click"), ingresos =>
+                {
+                    Assert.Equal(45m, Utilidades.ObjADecimal(Control<TextBoxEx>(ingresos, "txtPorcentaje615").ValorEx));
+                    ingresos.Close();
+                });
+            }
+        }
+
+        [Fact]
         public void J17_FicheroDeOperaciones_LosDesplegablesSeVuelvenAPintarTrasUnDialogoEncima()
         {
             using (var grid = new frmOperacionesGrid(0, 0, false, false, 401, false) { StartPosition = FormStartPosition.Manual, Location = new System.Drawing.Point(0, 0) })
