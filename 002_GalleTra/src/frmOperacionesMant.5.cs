@@ -307,6 +307,8 @@ namespace GalleTra
         private void btnAnadirCat_Click(object sender, EventArgs e)
         {
             EdicionInsercionCategoria(true);
+            // Adding a category counts as a change, as adding a planned financing row does, so Accept is enabled.
+            this.btnAceptar.Enabled = true;
         }
 
         private void btnElimCat_Click(object sender, EventArgs e)
@@ -620,6 +622,8 @@ namespace GalleTra
         private void btnAnadirLocalizacion_Click(object sender, EventArgs e)
         {
             EdicionInsercionLocalizacion(true, dgvLocalizacion);
+            // Adding a location counts as a change too, so Accept is enabled.
+            this.btnAceptar.Enabled = true;
             // The municipality selector is enabled only while at least one live location has a
             // province.
             var localizaciones = ((DataTable)dgvLocalizacion.DataSource)

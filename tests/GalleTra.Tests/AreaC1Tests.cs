@@ -380,6 +380,26 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J17_FicheroDeOperaciones_AnadirUnaCategoriaAUnaOperacionGuardadaHabilitaAceptar()
+        {
+            string prid = NuevaOperacion();
+            using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+            {
+                SinMensajes(ficha.Show);
+                // Añadir categoría: a type chosen and its value (as the value search leaves it), Aceptar.
+                EnDialogo<frmCategoria>(() => Pulsar(ficha, "btnAnadirCat_Click"), categoria =>
+                {
+                    Control<ComboBoxEx>(categoria, "cboCategorias").SelectedIndex = 1;
+                    categoria.CategoriaSeleccionada.idcodn = 9531; categoria.CategoriaSeleccionada.codigot = "C9531"; categoria.CategoriaSeleccionada.descripcion = "Campo de prueba";
+                    Control<ButtonEx>(categoria, "btnAceptar").PerformClick();
+                });
+                Assert.True(Control<ButtonEx>(ficha, "btnAceptar").Enabled, "Aceptar stayed disabled after a category was added");
+                SinMensajes(Control<ButtonEx>(ficha, "btnAceptar").PerformClick);
+            }
+            Assert.Equal("9531", Convert.ToString(bd.Valor("SELECT IDCODN FROM PROYCLASIF WHERE IDPROY = '" + prid + "'")));
+        }
+
+        [Fact]
         public void J17_FicheroDeOperaciones_LosIngresosDelDialogoSeGuardanYSeVuelvenAMostrar()
         {
             string prid = NuevaOperacion();
