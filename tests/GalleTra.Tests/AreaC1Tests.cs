@@ -532,6 +532,39 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J25_PrevisionIndicadores_AceptarYCancelarQuedanALaVista()
+        {
+            string prid = NuevaOperacion();
+            int indicador = IndicadorDeLaOperacion(prid, porLinea: true);
+            var tapados = new List<string>();
+            using (var grid = new frmOperIndPrevGrid())
+            {
+                grid.Show();
+                Application.DoEvents();
+                // Aceptar and Cancelar are the window's topmost controls at their centre: as it opens from the menu (no
+                // operation), and for an operation once an indicator is chosen.
+                Action<frmOperIndPrevMant> mirar = ficha =>
+                {
+                    Application.DoEvents();
+                    foreach (var b in new[] { "btnAceptar", "btnCancelar" }.Select(n => Control<ButtonEx>(ficha, n)))
+                    {
+                        var centro = ficha.PointToClient(b.PointToScreen(new System.Drawing.Point(b.Width / 2, b.Height / 2)));
+                        if (!ficha.ClientRectangle.Contains(centro) || ficha.GetChildAtPoint(centro)?.Contains(b) != true)
+                            tapados.Add(b.Name + " at " + centro + " in " + ficha.ClientSize);
+                    }
+                };
+                NuevaPrevision(grid, "", ficha => { mirar(ficha); ficha.Close(); });
+                NuevaPrevision(grid, prid, ficha =>
+                {
+                    Control<ComboBoxEx>(ficha, "usIndicador").ValorEx = indicador;
+                    mirar(ficha);
+                    ficha.Close();
+                });
+            }
+            Assert.Empty(tapados);
+        }
+
+        [Fact]
         public void J25_PrevisionIndicadores_ElAsistenteAplicaNoEnviar()
         {
             string prid = NuevaOperacion();
