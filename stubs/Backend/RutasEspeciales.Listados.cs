@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
+using SYRIVO.TELVANOR.Plataforma.DAL.Models;
 
 namespace Backend
 {
@@ -73,9 +74,19 @@ namespace Backend
                 + "WHERE l.cp = @p1 AND l.ubicacion = @p2 AND (l.idproceso IS NULL OR EXISTS (SELECT 1 FROM tpermisos pe WHERE pe.idtipo = l.idproceso AND pe.idrol = @p3 AND pe.consulta = 1)) "
                 + "AND (COALESCE(l.permitevarias, 0) = 1 OR NOT EXISTS (SELECT 1 FROM prpolitica po WHERE po.idlista = l.idlista AND po.idasig = @p0 AND (@p4::text IS NULL OR po.idasig2 = @p4))) ORDER BY l.nomlista",
                 p.Parametro("idasig"), Entero(p.Parametro("ngprograma")), Entero(p.Parametro("tipoinformacion")), Entero(p.Parametro("idrol")), p.Parametro("idasig2")), null));
-            // CSOXEstructura/{cp}[?ids]: the programme's CSO requests (frmCSOGrid), or only those of the ids.
-            rutas["GET generico/cso/CSOXEstructura"] = (p, d) => Json(Lista<CSOEstructura>(Bd.Consultar("SELECT * FROM cso WHERE cp = @p0 AND (@p1::text[] IS NULL OR idcso = ANY(@p1)) ORDER BY idcsofondos",
+            // CSOXEstructura/{cp}[?ids]: the programme's CSO requests (frmCSOGrid), or only those of the ids, each with the codes of its
+            // priorities (its csoclasif links of tipo 3, as frmCSOMant saves them).
+            rutas["GET generico/cso/CSOXEstructura"] = (p, d) => Json(Lista<CSOEstructura>(Bd.Consultar("SELECT c.*, (SELECT string_agg(e.codigo, ', ' ORDER BY e.codigo) "
+                + "FROM csoclasif l JOIN testructura e ON e.id = l.idclasif WHERE l.idcso = c.idcso AND l.tipo = 3) AS prioridades FROM cso c "
+                + "WHERE c.cp = @p0 AND (@p1::text[] IS NULL OR c.idcso = ANY(@p1)) ORDER BY c.idcsofondos",
                 Entero(d.Valores.ElementAtOrDefault(0)), p.Parametro("ids") == null ? null : Ids(p.Parametro("ids")).ToArray()), T("cso")));
+            // csoYclasif/{idcso} (frmCSOGrid's Borrar): the request with its links.
+            rutas["DELETE generico/cso/csoYclasif"] = (p, d) =>
+            {
+                Bd.Ejecutar("DELETE FROM csoclasif WHERE idcso = @p0", d.Valores.FirstOrDefault());
+                Bd.Ejecutar("DELETE FROM cso WHERE idcso = @p0", d.Valores.FirstOrDefault());
+                return Json(new List<Errores>());
+            };
             rutas["POST generico/cso/creaCSO"] = (p, d) => GuardarCSO(p, null);
             rutas["PUT generico/cso/actualizaCSO"] = (p, d) => GuardarCSO(p, d.Valores.FirstOrDefault());
             // frmCSOMant: the request's links of a kind (csoclasif.tipo) as its grids show them ("code.-description"): operation types

@@ -76,6 +76,31 @@ namespace GalleTra.Tests
             }
         }
 
+        [Fact]
+        public void J16_SolicitudesCSO_LaRejillaMuestraLasPrioridadesYBorrarQuitaSusEnlaces()
+        {
+            string codigo = "CSO-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var idcso = Convert.ToString(bd.Valor("WITH e AS (INSERT INTO TESTRUCTURA (CODIGO, DESCRIPCION, CP, NIVEL) VALUES ('" + codigo + "', 'Prioridad de la rejilla', 1, 3) RETURNING ID), "
+                + "c AS (INSERT INTO CSO (IDCSOFONDOS, NOMBRE, CP) VALUES ('" + codigo + "', 'Solicitud con prioridad', 1) RETURNING IDCSO) "
+                + "INSERT INTO CSOCLASIF (IDCLASIF, IDCSO, TIPO) SELECT e.ID, c.IDCSO, 3 FROM e, c RETURNING IDCSO"));
+            var mensajes = Mensajes(() =>
+            {
+                using (var grid = new frmCSOGrid())
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    var fila = grid.Grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["IDCSO"].Value) == idcso);
+                    Assert.Equal(codigo, fila.Cells["PRIORIDADES"].Value);
+                    grid.Grid.CurrentCell = fila.Cells["IDCSOFONDOS"];
+                    fila.Selected = true;
+                    Control<ButtonEx>(grid, "btnBorrar").PerformClick();
+                    Application.DoEvents();
+                }
+            }, siAPreguntas: true);
+            Assert.Empty(mensajes);
+            Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM CSOCLASIF WHERE IDCSO = '" + idcso + "'")));
+        }
+
         private string NuevaOperacion()
         {
             string prid = "OPE-" + Guid.NewGuid().ToString("N").Substring(0, 6);
