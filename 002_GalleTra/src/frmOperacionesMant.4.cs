@@ -60,9 +60,9 @@ namespace GalleTra
                     operacion.cp = VarGlobal.nGPrograma;
                     // The incomes dialog's figures are kept in DatosIngresos (its columns named as the operation's fields), not in
                     // this form's controls: they go with the operation where no control of the form gave the field a value.
-                    Proyectos ingresos = (Proyectos)RowAObjeto(DatosIngresos.Rows[0], new Proyectos(), true);
-                    foreach (var campo in typeof(Proyectos).GetProperties().Where(p => p.Name.StartsWith("ing") && p.GetValue(operacion) == null))
-                        campo.SetValue(operacion, campo.GetValue(ingresos));
+                    DataRow ingresos = DatosIngresos.Rows[0];
+                    foreach (var campo in typeof(Proyectos).GetProperties().Where(p => p.Name.StartsWith("ing") && p.GetValue(operacion) == null && ingresos[p.Name] != DBNull.Value))
+                        campo.SetValue(operacion, Convert.ChangeType(ingresos[campo.Name], Nullable.GetUnderlyingType(campo.PropertyType) ?? campo.PropertyType));
                     if (cboPrioridad.SelectedValue != null && !string.IsNullOrWhiteSpace(cboPrioridad.SelectedValue.ToString()))
                     {
                         // The priority is only set when a value is selected. Otherwise the
