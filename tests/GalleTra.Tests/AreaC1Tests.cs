@@ -76,6 +76,31 @@ namespace GalleTra.Tests
             }
         }
 
+        [Fact]
+        public void J16_SolicitudesCSO_LaRejillaMuestraLasPrioridadesYBorrarQuitaSusEnlaces()
+        {
+            string codigo = "CSO-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var idcso = Convert.ToString(bd.Valor("WITH e AS (INSERT INTO TESTRUCTURA (CODIGO, DESCRIPCION, CP, NIVEL) VALUES ('" + codigo + "', 'Prioridad de la rejilla', 1, 3) RETURNING ID), "
+                + "c AS (INSERT INTO CSO (IDCSOFONDOS, NOMBRE, CP) VALUES ('" + codigo + "', 'Solicitud con prioridad', 1) RETURNING IDCSO) "
+                + "INSERT INTO CSOCLASIF (IDCLASIF, IDCSO, TIPO) SELECT e.ID, c.IDCSO, 3 FROM e, c RETURNING IDCSO"));
+            var mensajes = Mensajes(() =>
+            {
+                using (var grid = new frmCSOGrid())
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    var fila = grid.Grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["IDCSO"].Value) == idcso);
+                    Assert.Equal(codigo, fila.Cells["PRIORIDADES"].Value);
+                    grid.Grid.CurrentCell = fila.Cells["IDCSOFONDOS"];
+                    fila.Selected = true;
+                    Control<ButtonEx>(grid, "btnBorrar").PerformClick();
+                    Application.DoEvents();
+                }
+            }, siAPreguntas: true);
+            Assert.Empty(mensajes);
+            Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM CSOCLASIF WHERE IDCSO = '" + idcso + "'")));
+        }
+
         private string NuevaOperacion()
         {
             string prid = "OPE-" + Guid.NewGuid().ToString("N").Substring(0, 6);
@@ -368,6 +393,68 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J17_FicheroDeOperaciones_AnadirCategoriaAbreSinErrorNiPregunta()
+        {
+            string prid = NuevaOperacion();
+            using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+            {
+                SinMensajes(ficha.Show);
+                // Añadir categoría: the dialog opens with no message, and Cancelar on it, untouched, asks nothing.
+                EnDialogo<frmCategoria>(() => Pulsar(ficha, "btnAnadirCat_Click"), categoria => Control<ButtonEx>(categoria, "btnCancelar").PerformClick());
+            }
+        }
+
+        [Fact]
+        public void J17_FicheroDeOperaciones_AnadirUnaCategoriaAUnaOperacionGuardadaHabilitaAceptar()
+        {
+            string prid = NuevaOperacion();
+            using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+            {
+                SinMensajes(ficha.Show);
+                // Añadir categoría: a type chosen and its value (as the value search leaves it), Aceptar.
+                EnDialogo<frmCategoria>(() => Pulsar(ficha, "btnAnadirCat_Click"), categoria =>
+                {
+                    Control<ComboBoxEx>(categoria, "cboCategorias").SelectedIndex = 1;
+                    categoria.CategoriaSeleccionada.idcodn = 9531; categoria.CategoriaSeleccionada.codigot = "C9531"; categoria.CategoriaSeleccionada.descripcion = "Campo de prueba";
+                    Control<ButtonEx>(categoria, "btnAceptar").PerformClick();
+                });
+                Assert.True(Control<ButtonEx>(ficha, "btnAceptar").Enabled, "Aceptar stayed disabled after a category was added");
+                SinMensajes(Control<ButtonEx>(ficha, "btnAceptar").PerformClick);
+            }
+            Assert.Equal("9531", Convert.ToString(bd.Valor("SELECT IDCODN FROM PROYCLASIF WHERE IDPROY = '" + prid + "'")));
+        }
+
+        [Fact]
+        public void J17_FicheroDeOperaciones_LosIngresosDelDialogoSeGuardanYSeVuelvenAMostrar()
+        {
+            string prid = NuevaOperacion();
+            using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+            {
+                SinMensajes(ficha.Show);
+                Control<ComboBoxEx>(ficha, "cboGeneraIngresos").ValorEx = "S";
+                Control<ComboBoxEx>(ficha, "cboIng61").ValorEx = "S";
+                // Ingresos: method 5 ticked, its percentage typed, Aceptar; then Aceptar on the operation.
+                EnDialogo<frmOperacionesIngresosMant>(() => Pulsar(ficha, "btnIngresos_Click"), ingresos =>
+                {
+                    Control<CheckBoxEx>(ingresos, "chk5").Checked = true;
+                    Control<TextBoxEx>(ingresos, "txtPorcentaje615").Text = "45";
+                    Control<ButtonEx>(ingresos, "btnAceptar").PerformClick();
+                });
+                SinMensajes(Control<ButtonEx>(ficha, "btnAceptar").PerformClick);
+            }
+            Assert.Equal("5|45", bd.Valor("SELECT ING_OGI_METODO || '|' || TRUNC(ING_PORCENTAJE_615) FROM PROYECTOS WHERE PRID = '" + prid + "'"));
+            using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+            {
+                SinMensajes(ficha.Show);
+                EnDialogo<frmOperacionesIngresosMant>(() => Pulsar(ficha, "btnIngresos_Click"), ingresos =>
+                {
+                    Assert.Equal(45m, Utilidades.ObjADecimal(Control<TextBoxEx>(ingresos, "txtPorcentaje615").ValorEx));
+                    ingresos.Close();
+                });
+            }
+        }
+
+        [Fact]
         public void J17_FicheroDeOperaciones_LosDesplegablesSeVuelvenAPintarTrasUnDialogoEncima()
         {
             using (var grid = new frmOperacionesGrid(0, 0, false, false, 401, false) { StartPosition = FormStartPosition.Manual, Location = new System.Drawing.Point(0, 0) })
@@ -467,6 +554,39 @@ namespace GalleTra.Tests
                 fila.Selected = true;
                 SinMensajes(() => EnDialogo<frmOperIndPrevAsist>(() => Pulsar(grid, "btnAsist_Click"), asistente => asistente.Close()));
             }
+        }
+
+        [Fact]
+        public void J25_PrevisionIndicadores_AceptarYCancelarQuedanALaVista()
+        {
+            string prid = NuevaOperacion();
+            int indicador = IndicadorDeLaOperacion(prid, porLinea: true);
+            var tapados = new List<string>();
+            using (var grid = new frmOperIndPrevGrid())
+            {
+                grid.Show();
+                Application.DoEvents();
+                // Aceptar and Cancelar are the window's topmost controls at their centre: as it opens from the menu (no
+                // operation), and for an operation once an indicator is chosen.
+                Action<frmOperIndPrevMant> mirar = ficha =>
+                {
+                    Application.DoEvents();
+                    foreach (var b in new[] { "btnAceptar", "btnCancelar" }.Select(n => Control<ButtonEx>(ficha, n)))
+                    {
+                        var centro = ficha.PointToClient(b.PointToScreen(new System.Drawing.Point(b.Width / 2, b.Height / 2)));
+                        if (!ficha.ClientRectangle.Contains(centro) || ficha.GetChildAtPoint(centro)?.Contains(b) != true)
+                            tapados.Add(b.Name + " at " + centro + " in " + ficha.ClientSize);
+                    }
+                };
+                NuevaPrevision(grid, "", ficha => { mirar(ficha); ficha.Close(); });
+                NuevaPrevision(grid, prid, ficha =>
+                {
+                    Control<ComboBoxEx>(ficha, "usIndicador").ValorEx = indicador;
+                    mirar(ficha);
+                    ficha.Close();
+                });
+            }
+            Assert.Empty(tapados);
         }
 
         [Fact]
