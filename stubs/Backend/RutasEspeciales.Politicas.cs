@@ -22,11 +22,13 @@ namespace Backend
             // findListasByIds?ids=1,2[&listaactiva=1] (ValidacionesHelper: the mandatory lists a check names): those lists, only active ones if asked.
             rutas["GET generico/lista/findListasByIds"] = (p, d) => Json(Lista<Lista>(Bd.Consultar("SELECT * FROM lista WHERE idlista::text = ANY(@p0) AND (@p1::text IS DISTINCT FROM '1' OR activo = 1) ORDER BY idlista",
                 Ids(p.Parametro("ids")).ToArray(), p.Parametro("listaactiva")), T("lista")));
-            // tvalidaciones/findAllByCp/{cp}?idioma (ValidacionesHelper, frmTipoValidacion*): the programme's checks, with the element kind
-            // as a number (tipodatoint) and the state's name in the language.
+            // tvalidaciones/findAllByCp/{cp}?idioma[&ids=1,2] (ValidacionesHelper, frmTipoValidacion*): the programme's checks (only those of
+            // the ids when given), with the element kind as a number (tipodatoint) and by name (tipodato), and the state's name in the language.
             rutas["GET generico/tvalidaciones/findAllByCp"] = (p, d) => Json(Lista<ValidacionesList>(Bd.Consultar("SELECT v.*, v.tipodato AS tipodatoint, "
-                + "(SELECT e.nombre FROM testados_prog e WHERE e.id = v.idestado AND e.cp = v.cp ORDER BY (e.idioma = @p1) DESC LIMIT 1) AS nomestado FROM tvalidaciones v WHERE v.cp = @p0 ORDER BY v.orden, v.idvalid",
-                Entero(d.Valores.ElementAtOrDefault(0)), Entero(p.Parametro("idioma"))), null));
+                + "(SELECT t.nombre FROM tipoinformacion t WHERE t.id = v.tipodato) AS tipodato, "
+                + "(SELECT e.nombre FROM testados_prog e WHERE e.id = v.idestado AND e.cp = v.cp ORDER BY (e.idioma = @p1) DESC LIMIT 1) AS nomestado FROM tvalidaciones v WHERE v.cp = @p0 "
+                + "AND (@p2::text[] IS NULL OR v.idvalid::text = ANY(@p2)) ORDER BY v.orden, v.idvalid",
+                Entero(d.Valores.ElementAtOrDefault(0)), Entero(p.Parametro("idioma")), p.Parametro("ids") == null ? null : Ids(p.Parametro("ids")).ToArray()), null));
             rutas["GET generico/prpolitica/findDinamicoListasObligatorias"] = (p, d) => Json(Lista<PRPolitica>(Bd.Consultar("SELECT * FROM prpolitica WHERE idlista = @p1 AND (idasig = @p0 OR idasig2 = @p0) AND "
                 + CondicionRespondida(p.Parametro("usaRevisadoYEsRolRevisado")), p.Parametro("idpolitica"), Entero(p.Parametro("idlista")), Entero(p.Parametro("estadoEdicion"))), T("prpolitica")));
             rutas["GET generico/prpolitica/datosListasAsociadas"] = ListasAsociadas;

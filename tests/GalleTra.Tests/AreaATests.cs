@@ -971,5 +971,39 @@ namespace GalleTra.Tests
                 Assert.Equal((filas.Count - 1) + "|0", bd.Valor("SELECT COUNT(*) FILTER (WHERE CANREAD) || '|' || COUNT(*) FILTER (WHERE CANREAD AND FKSECURITYUNIT = 174) FROM ELEMENTPROFILE WHERE FKPROFILE = " + id));
             }
         }
+
+        [Fact]
+        public void J4_TiposValidacion_LaReglaNuevaSeVeEnLaRejillaAbiertaConElNombreDelTipoDeDato()
+        {
+            bd.Sql("INSERT INTO TVALIDACIONES (IDVALID, CP, ORDEN, DESCRIPCION, TIPODATO, ACTIVO) VALUES (8401, 1, 1, 'Otra regla', 402, 1)");
+            using (var grid = new frmTipoValidacionGrid())
+            {
+                Abrir(grid);
+                EnDialogo<frmTipoValidacionMant>(() => Pulsar(grid, "btnAnadir_Click"), mant =>
+                {
+                    Control<TextBoxEx>(mant, "txtOrden").Text = "7";
+                    Control<TextBoxEx>(mant, "txtFCreacion").Text = "01/01/2024";
+                    Control<TextBoxEx>(mant, "txtDENOMINACION").Text = "Regla vista";
+                    foreach (var combo in new[] { "cboAmbito", "cboAvisoError", "cboEstado", "cboTipoDato", "cboTipoValid" })
+                        Control<ComboBoxEx>(mant, combo).SelectedIndex = 1;
+                    Pulsar(mant, "cboTipoDato_SelectionChangeCommitted");
+                    Pulsar(mant, "cboTipoValid_SelectedValueChanged");
+                    PulsarAceptar(mant);
+                });
+                // The open grid shows the saved rule once, beside the programme's other rules, with its data type's name.
+                Assert.Equal(Convert.ToInt32(bd.Valor("SELECT COUNT(*) FROM TVALIDACIONES WHERE CP = 1")), Columna(grid, "DESCRIPCION").Length);
+                Assert.Equal("Operaciones", Columna(grid, "TIPODATO")[Array.IndexOf(Columna(grid, "DESCRIPCION"), "Regla vista")]);
+                // Modificar: the edited rule's row shows the change, the others stay.
+                var antes = Columna(grid, "DESCRIPCION").Where(d => d != "Regla vista").ToList();
+                grid.Grid.CurrentCell = grid.Grid.Rows[Array.IndexOf(Columna(grid, "DESCRIPCION"), "Regla vista")].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                EnDialogo<frmTipoValidacionMant>(() => Pulsar(grid, "btnModificar_Click"), mant =>
+                {
+                    Control<TextBoxEx>(mant, "txtDENOMINACION").Text = "Regla vista cambiada";
+                    PulsarAceptar(mant);
+                });
+                Assert.Equal(antes.Concat(new[] { "Regla vista cambiada" }).OrderBy(d => d), Columna(grid, "DESCRIPCION").OrderBy(d => d));
+            }
+            bd.Sql("DELETE FROM TVALIDACIONES WHERE IDVALID = 8401 OR DESCRIPCION = 'Regla vista cambiada'");
+        }
     }
 }
