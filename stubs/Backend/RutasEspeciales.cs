@@ -162,6 +162,10 @@ namespace Backend
                     Bd.Actualizar(te, empleado.Where(x => x.Key != "id").ToDictionary(x => x.Key, x => x.Value), Clave("id", idEmpleado));
             }
             if (idEmpleado != null) usuario["idemployeefw3940"] = idEmpleado.ToString();
+            // Its name as lists show it (TUNOMBRE): the employee's, when created and whenever the employee's name is sent.
+            var nombreEmpleado = string.Join(" ", new[] { "name", "surname1", "surname2" }.Select(c => empleado.TryGetValue(c, out var v) && v is JsonElement e && e.ValueKind == JsonValueKind.String ? e.GetString() : "").Where(x => x.Length > 0));
+            if (nombreEmpleado.Length > 0 || !usuario.TryGetValue("tunombre", out var nombre) || nombre == null || (nombre is JsonElement jn && jn.ValueKind == JsonValueKind.Null))
+                usuario["tunombre"] = nombreEmpleado;
             object tuid = d.Valores.Count > 0 ? Entero(d.Valores[0]) : usuario.TryGetValue("tuid", out var t) ? BaseDatos.ParaColumna(tu.Columna("tuid"), t) : null;
             if (tuid == null || Bd.Filas(tu, Clave("tuid", tuid)).Count == 0)
             {
@@ -169,9 +173,6 @@ namespace Backend
                 // The sign-in server's account of a new user: its subject is the login.
                 if (!usuario.TryGetValue("idkc", out var idkc) || idkc == null || (idkc is JsonElement j && j.ValueKind == JsonValueKind.Null))
                     usuario["idkc"] = usuario.TryGetValue("tulogin", out var login) ? login : null;
-                // Its name as lists show it (TUNOMBRE): the employee's.
-                if (!usuario.TryGetValue("tunombre", out var nombre) || nombre == null || (nombre is JsonElement jn && jn.ValueKind == JsonValueKind.Null))
-                    usuario["tunombre"] = string.Join(" ", new[] { "name", "surname1", "surname2" }.Select(c => empleado.TryGetValue(c, out var v) && v is JsonElement e && e.ValueKind == JsonValueKind.String ? e.GetString() : "").Where(x => x.Length > 0));
                 tuid = Bd.Insertar(tu, usuario)["tuid"];
             }
             else

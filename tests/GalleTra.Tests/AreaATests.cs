@@ -1005,5 +1005,27 @@ namespace GalleTra.Tests
             }
             bd.Sql("DELETE FROM TVALIDACIONES WHERE IDVALID = 8401 OR DESCRIPCION = 'Regla vista cambiada'");
         }
+
+        [Fact]
+        public void J3_Usuarios_UnSegundoRolYElNombreCambiadoSeGuardan()
+        {
+            bd.Sql("INSERT INTO PROFILE (ID, CODE, DESCRIPTION, FKEDITIONSTATE, FORSYSTEM) VALUES (8301, 'CONS', 'Consulta J3', 1, FALSE)");
+            using (var mant = new frmUsuariosMant(1, VarGlobal.nGPrograma))
+            {
+                Abrir(mant);
+                EnDialogo<frmUsuariosAsignNodo>(() => Pulsar(mant, "btnAnyadirFila_Click"), asigna =>
+                {
+                    var rol = Control<ComboBoxEx>(asigna, "cboRol");
+                    rol.SelectedIndex = rol.FindStringExact("Consulta J3");
+                    Control<ComboBoxEx>(asigna, "cboNodos").SelectedIndex = 0;
+                    PulsarAceptar(asigna);
+                });
+                Control<TextBoxEx>(mant, "txtApellido1").Text = "Jefe";
+                Control<TextBoxEx>(mant, "txtEmail").Text = "admin@example.org";
+                PulsarAceptar(mant);
+            }
+            Assert.Equal("1|Administrador Jefe", bd.Valor("SELECT (SELECT COUNT(*) FROM EMPLOYEEPROFILE WHERE FKEMPLOYEE = 1 AND FKPROFILE = 8301 AND FKNODE = 1) || '|' || TUNOMBRE FROM TUSUARIOS WHERE TUID = 1"));
+            bd.Sql("DELETE FROM EMPLOYEEPROFILE WHERE FKPROFILE = 8301; DELETE FROM PROFILE WHERE ID = 8301; UPDATE EMPLOYEE SET SURNAME1 = '' WHERE ID = 1; UPDATE TUSUARIOS SET TUNOMBRE = 'Administrador' WHERE TUID = 1");
+        }
     }
 }
