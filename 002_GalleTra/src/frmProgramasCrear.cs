@@ -368,7 +368,7 @@ namespace GalleTra
 
             frmMantTabla frmTabla = new frmMantTabla(perfiles.Count > 0 && perfiles.First().canUpdate)
             {
-                TipoVentana = TipoVentataGrid.Mantenimiento,
+                TipoVentana = TipoVentataGrid.Edicion,
                 NumProceso = this.NumProceso,
                 datosTabla = datosAnua
             };

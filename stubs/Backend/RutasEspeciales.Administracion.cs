@@ -76,6 +76,17 @@ namespace Backend
                     }
                 return servidor.Crud.Atender(p);
             };
+            // PUT pranual/{cp}/{anualidad} (the programme's annualities, frmMantTabla): the year is what the grid edits, so the row of the
+            // path's year takes the body's year before the generic update writes the rest under it.
+            rutas["PUT generico/pranual"] = (p, d) =>
+            {
+                var anyo = Propiedad(Cuerpo(p), "ppcper").ToString();
+                Bd.Ejecutar("UPDATE pranual SET ppcper = @p2 WHERE cp = @p0 AND ppcper = @p1", Entero(d.Valores.ElementAtOrDefault(0)), Entero(d.Valores.ElementAtOrDefault(1)), Entero(anyo));
+                p.Segmentos = new List<string> { "generico", "pranual", d.Valores.ElementAtOrDefault(0), anyo };
+                return servidor.Crud.Atender(p);
+            };
+            // DELETE pranual/{cp}/{anualidad} (PRAnualRepository.BorrarPRANUAL reads a bool): the generic delete, answered true.
+            rutas["DELETE generico/pranual"] = (p, d) => { servidor.Crud.Atender(p); return Respuesta.Texto("true"); };
             rutas["PUT generico/gestores/updateGestor"] = GuardarGestor;
             rutas["GET generico/programas/findByTdiccionario"] = (p, d) => Json(Uno<Programas>(Bd.Consultar("SELECT p.* FROM programas p WHERE p.cp = @p0 "
                 + "AND (p.catregion IS NULL OR EXISTS (SELECT 1 FROM tdiccionario t WHERE t.id = p.catregion AND t.idtipo = @p1))", Entero(d.Valores.ElementAtOrDefault(0)), Entero(d.Valores.ElementAtOrDefault(1))).FirstOrDefault(), T("programas")));

@@ -1027,5 +1027,25 @@ namespace GalleTra.Tests
             Assert.Equal("1|Administrador Jefe", bd.Valor("SELECT (SELECT COUNT(*) FROM EMPLOYEEPROFILE WHERE FKEMPLOYEE = 1 AND FKPROFILE = 8301 AND FKNODE = 1) || '|' || TUNOMBRE FROM TUSUARIOS WHERE TUID = 1"));
             bd.Sql("DELETE FROM EMPLOYEEPROFILE WHERE FKPROFILE = 8301; DELETE FROM PROFILE WHERE ID = 8301; UPDATE EMPLOYEE SET SURNAME1 = '' WHERE ID = 1; UPDATE TUSUARIOS SET TUNOMBRE = 'Administrador' WHERE TUID = 1");
         }
+
+        [Fact]
+        public void J5_Programas_LasAnualidadesSeAnyadenCambianYBorran()
+        {
+            bd.Sql("INSERT INTO PRANUAL (CP, PPCPER) VALUES (1, 2021)");
+            using (var crear = new frmProgramasCrear())
+            {
+                Abrir(crear);
+                EnDialogo<frmMantTabla>(() => Pulsar(crear, "btnAnualidades_Click"), tabla =>
+                {
+                    var g = Control<DataGridViewEX>(tabla, "dgvGrid");
+                    Escribir(g, g.NewRowIndex, 0, "PPCPER", "2025");
+                    Escribir(g, 0, 1, "PPCPER", "2022");
+                    Assert.Equal("2022,2025", bd.Valor("SELECT STRING_AGG(PPCPER::text, ',' ORDER BY PPCPER) FROM PRANUAL WHERE CP = 1"));
+                    Borrar(g, 1);
+                    Assert.Equal("2022", bd.Valor("SELECT STRING_AGG(PPCPER::text, ',') FROM PRANUAL WHERE CP = 1"));
+                    tabla.Close();
+                });
+            }
+        }
     }
 }
