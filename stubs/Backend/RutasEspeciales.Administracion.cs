@@ -87,6 +87,18 @@ namespace Backend
             };
             // DELETE pranual/{cp}/{anualidad} (PRAnualRepository.BorrarPRANUAL reads a bool): the generic delete, answered true.
             rutas["DELETE generico/pranual"] = (p, d) => { servidor.Crud.Atender(p); return Respuesta.Texto("true"); };
+            // DELETE gestores/{geid} (frmGestoresGrid): the body with what belongs to it: its profiles (gestperfil) and the default bodies
+            // between them (gestgest), its node and the roles held on that node (employeeprofile).
+            rutas["DELETE generico/gestores"] = (p, d) =>
+            {
+                var geid = Entero(d.Valores.ElementAtOrDefault(0));
+                var nodo = Bd.Valor("SELECT idnodefw3940 FROM gestores WHERE geid = @p0", geid);
+                Bd.Ejecutar("DELETE FROM gestgest WHERE geid IN (SELECT gpid FROM gestperfil WHERE geid = @p0) OR geidasociado IN (SELECT gpid FROM gestperfil WHERE geid = @p0)", geid);
+                Bd.Ejecutar("DELETE FROM gestperfil WHERE geid = @p0", geid);
+                Bd.Ejecutar("DELETE FROM employeeprofile WHERE fknode = @p0", nodo);
+                Bd.Ejecutar("DELETE FROM node WHERE id = @p0", nodo);
+                return servidor.Crud.Atender(p);
+            };
             rutas["PUT generico/gestores/updateGestor"] = GuardarGestor;
             rutas["GET generico/programas/findByTdiccionario"] = (p, d) => Json(Uno<Programas>(Bd.Consultar("SELECT p.* FROM programas p WHERE p.cp = @p0 "
                 + "AND (p.catregion IS NULL OR EXISTS (SELECT 1 FROM tdiccionario t WHERE t.id = p.catregion AND t.idtipo = @p1))", Entero(d.Valores.ElementAtOrDefault(0)), Entero(d.Valores.ElementAtOrDefault(1))).FirstOrDefault(), T("programas")));

@@ -1047,5 +1047,38 @@ namespace GalleTra.Tests
                 });
             }
         }
+
+
+        [Fact]
+        public void J9_Gestores_ElBorradoSeLlevaPerfilesNodoYRolesYLosOrganismosPorDefectoSiguen()
+        {
+            VarGlobal.usuario = new UsuariosRepository().ConsultarUSUARIO("1");
+            using (var mant = new frmGestoresMant(0))
+            {
+                Abrir(mant);
+                EnDialogo<frmMantTabla>(() => Llamar(mant, "tam_AbreMantAddPerfilOrganismo"), sel => Elegir(sel, "DESCRIPCION", "Beneficiario"));
+                Control<TextBoxEx>(mant, "txtGENOMBRE").Text = "Organo a borrar";
+                Control<TextBoxEx>(mant, "txtGEREF").Text = "REF93";
+                Control<TextBoxEx>(mant, "txtGECOD").Text = "G93";
+                PulsarAceptar(mant);
+            }
+            var geid = bd.Valor("SELECT GEID FROM GESTORES WHERE GECOD = 'G93'");
+            var nodo = bd.Valor("SELECT IDNODEFW3940 FROM GESTORES WHERE GEID = " + geid);
+            using (var grid = new frmGestoresGrid())
+            {
+                Abrir(grid);
+                Assert.Empty(Eliminar(grid, Array.IndexOf(Columna(grid, "genombre"), "Organo a borrar")));
+            }
+            Assert.Equal("0|0|0", bd.Valor("SELECT (SELECT COUNT(*) FROM GESTPERFIL WHERE GEID = " + geid + ") || '|' || (SELECT COUNT(*) FROM NODE WHERE ID = " + nodo
+                + ") || '|' || (SELECT COUNT(*) FROM EMPLOYEEPROFILE WHERE FKNODE = " + nodo + ")"));
+            // Programas > Organismos por defecto (as frmProgramasMant's Añadir opens it): a profile chosen, its bodies are offered.
+            using (var dialogo = new frmOrganismoDefecto(new List<int>(), 0))
+            {
+                Abrir(dialogo);
+                var perfil = Control<ComboBoxEx>(dialogo, "cboPerfil");
+                SinMensajes(() => perfil.SelectedIndex = perfil.FindStringExact("Beneficiario"));
+                Assert.True(Control<ComboBoxEx>(dialogo, "cboEntidad").Enabled);
+            }
+        }
     }
 }
