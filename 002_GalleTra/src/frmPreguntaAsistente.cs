@@ -111,8 +111,8 @@ namespace GalleTra
                                 // it is only saved if "active" also changes.
                                 var actObligatoria = cboObligatoria.SelectedIndex > 0 && !(aux.estitulo == 1 && aux.obligatoria == 1);
 
-                                if (actActivo) aux.activo = (int)cboActiva.SelectedValue;
-                                if (actObligatoria) aux.obligatoria = (int)cboObligatoria.SelectedValue;
+                                if (actActivo) aux.activo = Convert.ToInt32(cboActiva.SelectedValue);
+                                if (actObligatoria) aux.obligatoria = Convert.ToInt32(cboObligatoria.SelectedValue);
                                 if (actActivo || actObligatoria) listaActualizar.Add(aux);
                             }
                         }

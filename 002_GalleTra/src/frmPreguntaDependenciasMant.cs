@@ -83,9 +83,8 @@ namespace GalleTra
                     // If no detail row matches the question id, FirstOrDefault yields null,
                     // ToString throws, and the catch shows the error.
                     lblPregunta.Text = listaDetail.Where(x=>x.iditem.ToString().Equals(_intIdPregunta.ToString())).Select(x=>x.texto).FirstOrDefault().ToString();
-                    // This scans every paged condition row, so it runs only during load. If the
-                    // set is empty, Max() throws and the catch below reports the error.
-                    _ultId = _listaCondicRepository.ConsultarListaPaginado().Content.Select(x => x.idlistacondic).Max() + 1;
+                    // This scans every paged condition row, so it runs only during load.
+                    _ultId = _listaCondicRepository.ConsultarListaPaginado().Content.Select(x => x.idlistacondic).DefaultIfEmpty().Max() + 1;
                 }
 
                 var data = _listaDetRepository.ConsultarPreguntasDependencia(_intIdLista.ToString(), _intIdPregunta.ToString());

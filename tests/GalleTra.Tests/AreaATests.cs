@@ -1080,5 +1080,35 @@ namespace GalleTra.Tests
                 Assert.True(Control<ComboBoxEx>(dialogo, "cboEntidad").Enabled);
             }
         }
+
+
+        [Fact]
+        public void J10_Preguntas_ElAsistenteHaceObligatoriaLaPreguntaYLaPrimeraDependenciaSeCrea()
+        {
+            bd.Sql("DELETE FROM LISTACONDIC; INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION) VALUES (8711, 1, 'Lista J10', 1, 1, 1, 1, 0, 401);"
+                + "INSERT INTO LISTADET (IDLISTA, IDITEM, ORDEN, NPREGUNTA, TEXTO, ESTITULO, OBLIGATORIA, ACTIVO, TIPORESPUESTA) VALUES (8711, 1, 1, '1', 'Primera', 0, 0, 1, 4), (8711, 2, 2, '2', 'Segunda', 0, 0, 1, 4)");
+            // Preguntas: the first question selected, the wizard's Obligatoria = Sí, Aceptar.
+            using (var preguntas = new frmPreguntaGrid(8711, TipoLista.Lista))
+            {
+                Abrir(preguntas);
+                preguntas.Grid.Rows[0].Selected = true;
+                using (var asistente = new frmPreguntaAsistente(preguntas.Grid.SelectedRows, 8711, TipoLista.Lista))
+                {
+                    Abrir(asistente);
+                    Control<ComboBoxEx>(asistente, "cboObligatoria").SelectedIndex = 2;
+                    Assert.Single(Mensajes(() => Pulsar(asistente, "btnAceptar_Click")));
+                }
+            }
+            Assert.Equal("1|0", bd.Valor("SELECT STRING_AGG(OBLIGATORIA::text, '|' ORDER BY IDITEM) FROM LISTADET WHERE IDLISTA = 8711"));
+            // The second question's dependencies (none yet): the first one added.
+            using (var dependencias = new frmPreguntaDependenciasMant(2, 8711, true, TipoLista.Lista))
+            {
+                Abrir(dependencias);
+                var disponibles = Control<DataGridView>(dependencias, "dgvDisponibles");
+                disponibles.CurrentCell = disponibles.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                SinMensajes(() => Pulsar(dependencias, "btnAdd_Click"));
+            }
+            Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM LISTACONDIC WHERE IDLISTA = 8711 AND PREGUNTA = 2 AND IDITEM = 1")));
+        }
     }
 }
