@@ -47,7 +47,7 @@ namespace Backend
             rutas["PUT generico/usconfiggrid"] = GuardarRejilla;
             rutas["GET generico/gestores/findAllByPerfil"] = GestoresPorPerfil;
             rutas["POST generico/gestores/createGestor"] = GuardarGestor;
-            rutas["GET generico/medidas/findMedidasProjectionByMeid"] = (p, d) => Json(Uno<MedidasProjection>(Bd.Consultar("SELECT m.meid, m.mecodt, m.cp, m.menombre, m.metasacofinan, m.mecodfondos, m.mecodconta, "
+            rutas["GET generico/medidas/findMedidasProjectionByMeid"] = (p, d) => Json(Uno<MedidasProjection>(Bd.Consultar("SELECT m.meid, m.mecodt, m.cp, m.menombre, m.metasacofinan, m.mecodfondos, m.mecodconta, m.descripcion, "
                 + "COALESCE(m.meidpadre, (SELECT MIN(tn.nivel) FROM testructuraniveles tn WHERE tn.idmedida = m.meid)) AS meidpadre, "
                 + "(SELECT string_agg(DISTINCT t.codigo, ', ') FROM testructuraniveles tn JOIN testructura t ON t.id = tn.nivel WHERE tn.idmedida = m.meid) AS prioridad, "
                 + "(SELECT string_agg(DISTINCT t.codigo, ', ') FROM testructuraniveles tn JOIN testructura t ON t.id = tn.nivel_padre WHERE tn.idmedida = m.meid) AS objetivo "
@@ -58,6 +58,15 @@ namespace Backend
                 + "(SELECT string_agg(DISTINCT t.codigo, ', ') FROM testructuraniveles tn JOIN testructura t ON t.id = tn.nivel_padre WHERE tn.idmedida = m.meid) AS objetivo "
                 + "FROM medidas m WHERE m.cp = @p0 ORDER BY m.meid", Entero(d.Valores.ElementAtOrDefault(0))), null));
             rutas["PUT generico/medidas/actualizarMedidaTransaccional"] = ActualizarMedida;
+            // DELETE medidas/{meid} (frmLineasActuacionGrid): the line with its links (TESTRUCTURANIVELES, GESMED, MEDIDASCLASIF), as an update replaces them.
+            rutas["DELETE generico/medidas"] = (p, d) =>
+            {
+                var meid = Entero(d.Valores.ElementAtOrDefault(0));
+                Bd.Ejecutar("DELETE FROM testructuraniveles WHERE idmedida = @p0", meid);
+                Bd.Ejecutar("DELETE FROM gesmed WHERE gmcmed = @p0", meid);
+                Bd.Ejecutar("DELETE FROM medidasclasif WHERE idmedida = @p0", meid);
+                return servidor.Crud.Atender(p);
+            };
             // The structure links of a programme (those whose structure, NIVEL, is the programme's), and those of a line under a priority.
             rutas["GET generico/testructuraniveles/findAllByNivelCpCp"] = (p, d) => Json(Lista<EstructuraNiveles>(Bd.Consultar("SELECT tn.* FROM testructuraniveles tn JOIN testructura t ON t.id = tn.nivel WHERE t.cp = @p0 ORDER BY tn.nivelid",
                 Entero(d.Valores.ElementAtOrDefault(0))), T("testructuraniveles")));
@@ -239,6 +248,7 @@ namespace Backend
             var tm = T("medidas");
             var valores = conv.AColumnas(tm, Propiedad(cuerpo, "medida"), typeof(Medidas));
             var meid = BaseDatos.ParaColumna(tm.Columna("meid"), valores["meid"]);
+            Descripcion(cuerpo, valores);
             foreach (var k in valores.Where(v => v.Key.Equals("meid", StringComparison.OrdinalIgnoreCase) || v.Value == null || (v.Value is JsonElement je && je.ValueKind == JsonValueKind.Null)).Select(v => v.Key).ToList())
                 valores.Remove(k);
             Bd.Actualizar(tm, valores, Clave("meid", meid));

@@ -426,12 +426,20 @@ namespace Backend
             var tm = T("medidas");
             var valores = conv.AColumnas(tm, Propiedad(cuerpo, "medida"), typeof(Medidas));
             valores.Remove("meid");
+            Descripcion(cuerpo, valores);
             object cp = valores.TryGetValue("cp", out var vcp) ? BaseDatos.ParaColumna(tm.Columna("cp"), vcp) : null;
             object codigo = valores.TryGetValue("mecodt", out var vco) ? BaseDatos.ParaColumna(tm.Columna("mecodt"), vco) : null;
             if (Convert.ToInt64(Bd.Valor("SELECT COUNT(*) FROM medidas WHERE cp IS NOT DISTINCT FROM @p0::int AND UPPER(mecodt) = UPPER(@p1::text)", cp, codigo)) > 0)
                 return Respuesta.Texto("Ya existe una línea de actuación con el código " + codigo + " en el programa.", 409);
             var meid = Bd.Insertar(tm, valores)["meid"];
             return EnlacesDeMedida(cuerpo, conv, meid);
+        }
+
+        /// <summary>The line's description (medDescrip.descripcion, the Descripción box), kept in MEDIDAS.DESCRIPCION.</summary>
+        private static void Descripcion(JsonElement cuerpo, Dictionary<string, object> valores)
+        {
+            var descripcion = Propiedad(Propiedad(cuerpo, "medDescrip"), "descripcion");
+            if (descripcion.ValueKind == JsonValueKind.String) valores["descripcion"] = descripcion.GetString();
         }
 
         /// <summary>

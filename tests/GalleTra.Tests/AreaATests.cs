@@ -1110,5 +1110,34 @@ namespace GalleTra.Tests
             }
             Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM LISTACONDIC WHERE IDLISTA = 8711 AND PREGUNTA = 2 AND IDITEM = 1")));
         }
+
+
+        [Fact]
+        public void J7_LineasDeActuacion_LaDescripcionSeGuardaYElBorradoSeLlevaSusNiveles()
+        {
+            bd.Sql("INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (8721, 'OE7', 'Objetivo J7', 1, 2, 1, 1), (8722, 'P7', 'Prioridad J7', 1, 3, 1, 1);"
+                + "INSERT INTO TESTRUCTURANIVELES (ID, NIVELID, NIVEL, NIVEL_PADRE) VALUES (8721, 8721, 8722, 8721)");
+            using (var mant = new frmLineasActuacionMant(VarGlobal.nGPrograma, 0))
+            {
+                Abrir(mant);
+                SinMensajes(() => Control<ComboBoxEx>(mant, "cboPrioridad").SelectedValue = "8722");
+                Control<TextBoxEx>(mant, "txtPO").Text = "L97";
+                Control<TextBoxEx>(mant, "txtNombre").Text = "Linea descrita";
+                Control<TextBoxEx>(mant, "txtDescripcion").Text = "Ayudas a pymes";
+                PulsarAceptar(mant);
+            }
+            var meid = Convert.ToInt32(bd.Valor("SELECT MEID FROM MEDIDAS WHERE MECODT = 'L97'"));
+            using (var mant = new frmLineasActuacionMant(VarGlobal.nGPrograma, meid))
+            {
+                Abrir(mant);
+                Assert.Equal("Ayudas a pymes", Control<TextBoxEx>(mant, "txtDescripcion").Text);
+            }
+            using (var grid = new frmLineasActuacionGrid(VarGlobal.nGPrograma) { NumProceso = 86 })
+            {
+                Abrir(grid);
+                Assert.Empty(Eliminar(grid, Array.IndexOf(Columna(grid, "MENOMBRE"), "Linea descrita")));
+            }
+            Assert.Equal("0|0", bd.Valor("SELECT (SELECT COUNT(*) FROM MEDIDAS WHERE MEID = " + meid + ") || '|' || (SELECT COUNT(*) FROM TESTRUCTURANIVELES WHERE IDMEDIDA = " + meid + ")"));
+        }
     }
 }
