@@ -136,8 +136,8 @@ namespace GalleTra
 					frmMant = new frmTipoValidacionMant(Convert.ToInt32(dgvGrid.CurrentRow.Cells["IDVALID"].Value), bDuplicar);
 				}
 				// RowNueva is set before the dialog opens because NotifyParent reads it to decide
-				// between adding a row and replacing one.
-				base.RowNueva = bNuevo;
+				// between adding a row and replacing one; a duplicate is saved as a new rule.
+				base.RowNueva = bNuevo || bDuplicar;
 				frmMant.ShowDialog(this);
 				frmMant.Dispose();
 			}

@@ -979,17 +979,18 @@ namespace GalleTra.Tests
             using (var grid = new frmTipoValidacionGrid())
             {
                 Abrir(grid);
-                EnDialogo<frmTipoValidacionMant>(() => Pulsar(grid, "btnAnadir_Click"), mant =>
+                Action<frmTipoValidacionMant, string> rellenar = (mant, nombre) =>
                 {
                     Control<TextBoxEx>(mant, "txtOrden").Text = "7";
                     Control<TextBoxEx>(mant, "txtFCreacion").Text = "01/01/2024";
-                    Control<TextBoxEx>(mant, "txtDENOMINACION").Text = "Regla vista";
+                    Control<TextBoxEx>(mant, "txtDENOMINACION").Text = nombre;
                     foreach (var combo in new[] { "cboAmbito", "cboAvisoError", "cboEstado", "cboTipoDato", "cboTipoValid" })
                         Control<ComboBoxEx>(mant, combo).SelectedIndex = 1;
                     Pulsar(mant, "cboTipoDato_SelectionChangeCommitted");
                     Pulsar(mant, "cboTipoValid_SelectedValueChanged");
                     PulsarAceptar(mant);
-                });
+                };
+                EnDialogo<frmTipoValidacionMant>(() => Pulsar(grid, "btnAnadir_Click"), mant => rellenar(mant, "Regla vista"));
                 // The open grid shows the saved rule once, beside the programme's other rules, with its data type's name.
                 Assert.Equal(Convert.ToInt32(bd.Valor("SELECT COUNT(*) FROM TVALIDACIONES WHERE CP = 1")), Columna(grid, "DESCRIPCION").Length);
                 Assert.Equal("Operaciones", Columna(grid, "TIPODATO")[Array.IndexOf(Columna(grid, "DESCRIPCION"), "Regla vista")]);
@@ -1002,8 +1003,11 @@ namespace GalleTra.Tests
                     PulsarAceptar(mant);
                 });
                 Assert.Equal(antes.Concat(new[] { "Regla vista cambiada" }).OrderBy(d => d), Columna(grid, "DESCRIPCION").OrderBy(d => d));
+                // Duplicar: the copy is one more row, the original stays.
+                EnDialogo<frmTipoValidacionMant>(() => Pulsar(grid, "btnDuplicar_Click"), mant => rellenar(mant, "Regla copiada"));
+                Assert.Equal(antes.Concat(new[] { "Regla vista cambiada", "Regla copiada" }).OrderBy(d => d), Columna(grid, "DESCRIPCION").OrderBy(d => d));
             }
-            bd.Sql("DELETE FROM TVALIDACIONES WHERE IDVALID = 8401 OR DESCRIPCION = 'Regla vista cambiada'");
+            bd.Sql("DELETE FROM TVALIDACIONES WHERE IDVALID = 8401 OR DESCRIPCION IN ('Regla vista cambiada', 'Regla copiada')");
         }
 
         [Fact]
