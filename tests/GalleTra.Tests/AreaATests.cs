@@ -1036,22 +1036,35 @@ namespace GalleTra.Tests
         public void J5_Programas_LasAnualidadesSeAnyadenCambianYBorran()
         {
             bd.Sql("INSERT INTO PRANUAL (CP, PPCPER) VALUES (1, 2021)");
+            Func<string> anualidades = () => Convert.ToString(bd.Valor("SELECT STRING_AGG(PPCPER::text, ',' ORDER BY PPCPER) FROM PRANUAL WHERE CP = 1 AND PPCPER BETWEEN 2021 AND 2025"));
             using (var crear = new frmProgramasCrear())
+            using (var pasos = new System.Windows.Forms.Timer { Interval = 200 })
             {
                 Abrir(crear);
-                EnDialogo<frmMantTabla>(() => Pulsar(crear, "btnAnualidades_Click"), tabla =>
+                // Anualidades: a year typed in the new row, the stored one changed, then deleted (Delete, confirmed).
+                pasos.Tick += (o, e) =>
                 {
-                    var g = Control<DataGridViewEX>(tabla, "dgvGrid");
-                    Escribir(g, g.NewRowIndex, 0, "PPCPER", "2025");
-                    Escribir(g, 0, 1, "PPCPER", "2022");
-                    Assert.Equal("2022,2025", bd.Valor("SELECT STRING_AGG(PPCPER::text, ',' ORDER BY PPCPER) FROM PRANUAL WHERE CP = 1"));
-                    Borrar(g, 1);
-                    Assert.Equal("2022", bd.Valor("SELECT STRING_AGG(PPCPER::text, ',') FROM PRANUAL WHERE CP = 1"));
-                    tabla.Close();
-                });
+                    var tabla = Application.OpenForms.OfType<frmMantTabla>().FirstOrDefault(f => f.Visible);
+                    if (tabla == null) return;
+                    pasos.Stop();
+                    try
+                    {
+                        var g = Control<DataGridViewEX>(tabla, "dgvGrid");
+                        Func<string, int> fila = anyo => Array.IndexOf(g.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["PPCPER"].Value)).ToArray(), anyo);
+                        Escribir(g, g.NewRowIndex, fila("2021"), "PPCPER", "2025");
+                        Escribir(g, fila("2021"), fila("2025"), "PPCPER", "2022");
+                        Assert.Equal("2022,2025", anualidades());
+                        Borrar(g, fila("2022"));
+                        Assert.Equal("2025", anualidades());
+                    }
+                    finally { tabla.Close(); }
+                };
+                pasos.Start();
+                Assert.Empty(Mensajes(() => Pulsar(crear, "btnAnualidades_Click"), true));
             }
+            Assert.Equal("2025", anualidades());
+            bd.Sql("DELETE FROM PRANUAL WHERE CP = 1 AND PPCPER = 2025");
         }
-
 
         [Fact]
         public void J9_Gestores_ElBorradoSeLlevaPerfilesNodoYRolesYLosOrganismosPorDefectoSiguen()
