@@ -47,7 +47,7 @@ namespace Backend
             rutas["PUT generico/usconfiggrid"] = GuardarRejilla;
             rutas["GET generico/gestores/findAllByPerfil"] = GestoresPorPerfil;
             rutas["POST generico/gestores/createGestor"] = GuardarGestor;
-            rutas["GET generico/medidas/findMedidasProjectionByMeid"] = (p, d) => Json(Uno<MedidasProjection>(Bd.Consultar("SELECT m.meid, m.mecodt, m.cp, m.menombre, m.metasacofinan, m.mecodfondos, m.mecodconta, "
+            rutas["GET generico/medidas/findMedidasProjectionByMeid"] = (p, d) => Json(Uno<MedidasProjection>(Bd.Consultar("SELECT m.meid, m.mecodt, m.cp, m.menombre, m.metasacofinan, m.mecodfondos, m.mecodconta, m.descripcion, "
                 + "COALESCE(m.meidpadre, (SELECT MIN(tn.nivel) FROM testructuraniveles tn WHERE tn.idmedida = m.meid)) AS meidpadre, "
                 + "(SELECT string_agg(DISTINCT t.codigo, ', ') FROM testructuraniveles tn JOIN testructura t ON t.id = tn.nivel WHERE tn.idmedida = m.meid) AS prioridad, "
                 + "(SELECT string_agg(DISTINCT t.codigo, ', ') FROM testructuraniveles tn JOIN testructura t ON t.id = tn.nivel_padre WHERE tn.idmedida = m.meid) AS objetivo "
@@ -58,6 +58,15 @@ namespace Backend
                 + "(SELECT string_agg(DISTINCT t.codigo, ', ') FROM testructuraniveles tn JOIN testructura t ON t.id = tn.nivel_padre WHERE tn.idmedida = m.meid) AS objetivo "
                 + "FROM medidas m WHERE m.cp = @p0 ORDER BY m.meid", Entero(d.Valores.ElementAtOrDefault(0))), null));
             rutas["PUT generico/medidas/actualizarMedidaTransaccional"] = ActualizarMedida;
+            // DELETE medidas/{meid} (frmLineasActuacionGrid): the line with its links (TESTRUCTURANIVELES, GESMED, MEDIDASCLASIF), as an update replaces them.
+            rutas["DELETE generico/medidas"] = (p, d) =>
+            {
+                var meid = Entero(d.Valores.ElementAtOrDefault(0));
+                Bd.Ejecutar("DELETE FROM testructuraniveles WHERE idmedida = @p0", meid);
+                Bd.Ejecutar("DELETE FROM gesmed WHERE gmcmed = @p0", meid);
+                Bd.Ejecutar("DELETE FROM medidasclasif WHERE idmedida = @p0", meid);
+                return servidor.Crud.Atender(p);
+            };
             // The structure links of a programme (those whose structure, NIVEL, is the programme's), and those of a line under a priority.
             rutas["GET generico/testructuraniveles/findAllByNivelCpCp"] = (p, d) => Json(Lista<EstructuraNiveles>(Bd.Consultar("SELECT tn.* FROM testructuraniveles tn JOIN testructura t ON t.id = tn.nivel WHERE t.cp = @p0 ORDER BY tn.nivelid",
                 Entero(d.Valores.ElementAtOrDefault(0))), T("testructuraniveles")));
@@ -74,6 +83,29 @@ namespace Backend
                         Bd.Ejecutar("INSERT INTO programasconfig (cp, idclave, valor) VALUES (@p0, @p1, @p2) ON CONFLICT (cp, idclave) DO UPDATE SET valor = EXCLUDED.valor",
                             Entero(Propiedad(id, "cp").ToString()), Propiedad(id, "idclave").GetString(), Propiedad(c, "valor").ValueKind == JsonValueKind.String ? Propiedad(c, "valor").GetString() : null);
                     }
+                return servidor.Crud.Atender(p);
+            };
+            // PUT pranual/{cp}/{anualidad} (the programme's annualities, frmMantTabla): the year is what the grid edits, so the row of the
+            // path's year takes the body's year before the generic update writes the rest under it.
+            rutas["PUT generico/pranual"] = (p, d) =>
+            {
+                var anyo = Propiedad(Cuerpo(p), "ppcper").ToString();
+                Bd.Ejecutar("UPDATE pranual SET ppcper = @p2 WHERE cp = @p0 AND ppcper = @p1", Entero(d.Valores.ElementAtOrDefault(0)), Entero(d.Valores.ElementAtOrDefault(1)), Entero(anyo));
+                p.Segmentos = new List<string> { "generico", "pranual", d.Valores.ElementAtOrDefault(0), anyo };
+                return servidor.Crud.Atender(p);
+            };
+            // DELETE pranual/{cp}/{anualidad} (PRAnualRepository.BorrarPRANUAL reads a bool): the generic delete, answered true.
+            rutas["DELETE generico/pranual"] = (p, d) => { servidor.Crud.Atender(p); return Respuesta.Texto("true"); };
+            // DELETE gestores/{geid} (frmGestoresGrid): the body with what belongs to it: its profiles (gestperfil) and the default bodies
+            // between them (gestgest), its node and the roles held on that node (employeeprofile).
+            rutas["DELETE generico/gestores"] = (p, d) =>
+            {
+                var geid = Entero(d.Valores.ElementAtOrDefault(0));
+                var nodo = Bd.Valor("SELECT idnodefw3940 FROM gestores WHERE geid = @p0", geid);
+                Bd.Ejecutar("DELETE FROM gestgest WHERE geid IN (SELECT gpid FROM gestperfil WHERE geid = @p0) OR geidasociado IN (SELECT gpid FROM gestperfil WHERE geid = @p0)", geid);
+                Bd.Ejecutar("DELETE FROM gestperfil WHERE geid = @p0", geid);
+                Bd.Ejecutar("DELETE FROM employeeprofile WHERE fknode = @p0", nodo);
+                Bd.Ejecutar("DELETE FROM node WHERE id = @p0", nodo);
                 return servidor.Crud.Atender(p);
             };
             rutas["PUT generico/gestores/updateGestor"] = GuardarGestor;
@@ -216,6 +248,7 @@ namespace Backend
             var tm = T("medidas");
             var valores = conv.AColumnas(tm, Propiedad(cuerpo, "medida"), typeof(Medidas));
             var meid = BaseDatos.ParaColumna(tm.Columna("meid"), valores["meid"]);
+            Descripcion(cuerpo, valores);
             foreach (var k in valores.Where(v => v.Key.Equals("meid", StringComparison.OrdinalIgnoreCase) || v.Value == null || (v.Value is JsonElement je && je.ValueKind == JsonValueKind.Null)).Select(v => v.Key).ToList())
                 valores.Remove(k);
             Bd.Actualizar(tm, valores, Clave("meid", meid));

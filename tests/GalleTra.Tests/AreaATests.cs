@@ -971,5 +971,190 @@ namespace GalleTra.Tests
                 Assert.Equal((filas.Count - 1) + "|0", bd.Valor("SELECT COUNT(*) FILTER (WHERE CANREAD) || '|' || COUNT(*) FILTER (WHERE CANREAD AND FKSECURITYUNIT = 174) FROM ELEMENTPROFILE WHERE FKPROFILE = " + id));
             }
         }
+
+        [Fact]
+        public void J4_TiposValidacion_LaReglaNuevaSeVeEnLaRejillaAbiertaConElNombreDelTipoDeDato()
+        {
+            bd.Sql("INSERT INTO TVALIDACIONES (IDVALID, CP, ORDEN, DESCRIPCION, TIPODATO, ACTIVO) VALUES (8401, 1, 1, 'Otra regla', 402, 1)");
+            using (var grid = new frmTipoValidacionGrid())
+            {
+                Abrir(grid);
+                Action<frmTipoValidacionMant, string> rellenar = (mant, nombre) =>
+                {
+                    Control<TextBoxEx>(mant, "txtOrden").Text = "7";
+                    Control<TextBoxEx>(mant, "txtFCreacion").Text = "01/01/2024";
+                    Control<TextBoxEx>(mant, "txtDENOMINACION").Text = nombre;
+                    foreach (var combo in new[] { "cboAmbito", "cboAvisoError", "cboEstado", "cboTipoDato", "cboTipoValid" })
+                        Control<ComboBoxEx>(mant, combo).SelectedIndex = 1;
+                    Pulsar(mant, "cboTipoDato_SelectionChangeCommitted");
+                    Pulsar(mant, "cboTipoValid_SelectedValueChanged");
+                    PulsarAceptar(mant);
+                };
+                EnDialogo<frmTipoValidacionMant>(() => Pulsar(grid, "btnAnadir_Click"), mant => rellenar(mant, "Regla vista"));
+                // The open grid shows the saved rule once, beside the programme's other rules, with its data type's name.
+                Assert.Equal(Convert.ToInt32(bd.Valor("SELECT COUNT(*) FROM TVALIDACIONES WHERE CP = 1")), Columna(grid, "DESCRIPCION").Length);
+                Assert.Equal("Operaciones", Columna(grid, "TIPODATO")[Array.IndexOf(Columna(grid, "DESCRIPCION"), "Regla vista")]);
+                // Modificar: the edited rule's row shows the change, the others stay.
+                var antes = Columna(grid, "DESCRIPCION").Where(d => d != "Regla vista").ToList();
+                grid.Grid.CurrentCell = grid.Grid.Rows[Array.IndexOf(Columna(grid, "DESCRIPCION"), "Regla vista")].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                EnDialogo<frmTipoValidacionMant>(() => Pulsar(grid, "btnModificar_Click"), mant =>
+                {
+                    Control<TextBoxEx>(mant, "txtDENOMINACION").Text = "Regla vista cambiada";
+                    PulsarAceptar(mant);
+                });
+                Assert.Equal(antes.Concat(new[] { "Regla vista cambiada" }).OrderBy(d => d), Columna(grid, "DESCRIPCION").OrderBy(d => d));
+                // Duplicar: the copy is one more row, the original stays.
+                EnDialogo<frmTipoValidacionMant>(() => Pulsar(grid, "btnDuplicar_Click"), mant => rellenar(mant, "Regla copiada"));
+                Assert.Equal(antes.Concat(new[] { "Regla vista cambiada", "Regla copiada" }).OrderBy(d => d), Columna(grid, "DESCRIPCION").OrderBy(d => d));
+            }
+            bd.Sql("DELETE FROM TVALIDACIONES WHERE IDVALID = 8401 OR DESCRIPCION IN ('Regla vista cambiada', 'Regla copiada')");
+        }
+
+        [Fact]
+        public void J3_Usuarios_UnSegundoRolYElNombreCambiadoSeGuardan()
+        {
+            bd.Sql("INSERT INTO PROFILE (ID, CODE, DESCRIPTION, FKEDITIONSTATE, FORSYSTEM) VALUES (8301, 'CONS', 'Consulta J3', 1, FALSE)");
+            using (var mant = new frmUsuariosMant(1, VarGlobal.nGPrograma))
+            {
+                Abrir(mant);
+                EnDialogo<frmUsuariosAsignNodo>(() => Pulsar(mant, "btnAnyadirFila_Click"), asigna =>
+                {
+                    var rol = Control<ComboBoxEx>(asigna, "cboRol");
+                    rol.SelectedIndex = rol.FindStringExact("Consulta J3");
+                    Control<ComboBoxEx>(asigna, "cboNodos").SelectedIndex = 0;
+                    PulsarAceptar(asigna);
+                });
+                Control<TextBoxEx>(mant, "txtApellido1").Text = "Jefe";
+                Control<TextBoxEx>(mant, "txtEmail").Text = "admin@example.org";
+                PulsarAceptar(mant);
+            }
+            Assert.Equal("1|Administrador Jefe", bd.Valor("SELECT (SELECT COUNT(*) FROM EMPLOYEEPROFILE WHERE FKEMPLOYEE = 1 AND FKPROFILE = 8301 AND FKNODE = 1) || '|' || TUNOMBRE FROM TUSUARIOS WHERE TUID = 1"));
+            bd.Sql("DELETE FROM EMPLOYEEPROFILE WHERE FKPROFILE = 8301; DELETE FROM PROFILE WHERE ID = 8301; UPDATE EMPLOYEE SET SURNAME1 = '' WHERE ID = 1; UPDATE TUSUARIOS SET TUNOMBRE = 'Administrador' WHERE TUID = 1");
+        }
+
+        [Fact]
+        public void J5_Programas_LasAnualidadesSeAnyadenCambianYBorran()
+        {
+            bd.Sql("INSERT INTO PRANUAL (CP, PPCPER) VALUES (1, 2021)");
+            Func<string> anualidades = () => Convert.ToString(bd.Valor("SELECT STRING_AGG(PPCPER::text, ',' ORDER BY PPCPER) FROM PRANUAL WHERE CP = 1 AND PPCPER BETWEEN 2021 AND 2025"));
+            using (var crear = new frmProgramasCrear())
+            using (var pasos = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                Abrir(crear);
+                // Anualidades: a year typed in the new row, the stored one changed, then deleted (Delete, confirmed).
+                pasos.Tick += (o, e) =>
+                {
+                    var tabla = Application.OpenForms.OfType<frmMantTabla>().FirstOrDefault(f => f.Visible);
+                    if (tabla == null) return;
+                    pasos.Stop();
+                    try
+                    {
+                        var g = Control<DataGridViewEX>(tabla, "dgvGrid");
+                        Func<string, int> fila = anyo => Array.IndexOf(g.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["PPCPER"].Value)).ToArray(), anyo);
+                        Escribir(g, g.NewRowIndex, fila("2021"), "PPCPER", "2025");
+                        Escribir(g, fila("2021"), fila("2025"), "PPCPER", "2022");
+                        Assert.Equal("2022,2025", anualidades());
+                        Borrar(g, fila("2022"));
+                        Assert.Equal("2025", anualidades());
+                    }
+                    finally { tabla.Close(); }
+                };
+                pasos.Start();
+                Assert.Empty(Mensajes(() => Pulsar(crear, "btnAnualidades_Click"), true));
+            }
+            Assert.Equal("2025", anualidades());
+            bd.Sql("DELETE FROM PRANUAL WHERE CP = 1 AND PPCPER = 2025");
+        }
+
+        [Fact]
+        public void J9_Gestores_ElBorradoSeLlevaPerfilesNodoYRolesYLosOrganismosPorDefectoSiguen()
+        {
+            VarGlobal.usuario = new UsuariosRepository().ConsultarUSUARIO("1");
+            using (var mant = new frmGestoresMant(0))
+            {
+                Abrir(mant);
+                EnDialogo<frmMantTabla>(() => Llamar(mant, "tam_AbreMantAddPerfilOrganismo"), sel => Elegir(sel, "DESCRIPCION", "Beneficiario"));
+                Control<TextBoxEx>(mant, "txtGENOMBRE").Text = "Organo a borrar";
+                Control<TextBoxEx>(mant, "txtGEREF").Text = "REF93";
+                Control<TextBoxEx>(mant, "txtGECOD").Text = "G93";
+                PulsarAceptar(mant);
+            }
+            var geid = bd.Valor("SELECT GEID FROM GESTORES WHERE GECOD = 'G93'");
+            var nodo = bd.Valor("SELECT IDNODEFW3940 FROM GESTORES WHERE GEID = " + geid);
+            using (var grid = new frmGestoresGrid())
+            {
+                Abrir(grid);
+                Assert.Empty(Eliminar(grid, Array.IndexOf(Columna(grid, "genombre"), "Organo a borrar")));
+            }
+            Assert.Equal("0|0|0", bd.Valor("SELECT (SELECT COUNT(*) FROM GESTPERFIL WHERE GEID = " + geid + ") || '|' || (SELECT COUNT(*) FROM NODE WHERE ID = " + nodo
+                + ") || '|' || (SELECT COUNT(*) FROM EMPLOYEEPROFILE WHERE FKNODE = " + nodo + ")"));
+            // Programas > Organismos por defecto (as frmProgramasMant's Añadir opens it): a profile chosen, its bodies are offered.
+            using (var dialogo = new frmOrganismoDefecto(new List<int>(), 0))
+            {
+                Abrir(dialogo);
+                var perfil = Control<ComboBoxEx>(dialogo, "cboPerfil");
+                SinMensajes(() => perfil.SelectedIndex = perfil.FindStringExact("Beneficiario"));
+                Assert.True(Control<ComboBoxEx>(dialogo, "cboEntidad").Enabled);
+            }
+        }
+
+
+        [Fact]
+        public void J10_Preguntas_ElAsistenteHaceObligatoriaLaPreguntaYLaPrimeraDependenciaSeCrea()
+        {
+            bd.Sql("DELETE FROM LISTACONDIC; INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION) VALUES (8711, 1, 'Lista J10', 1, 1, 1, 1, 0, 401);"
+                + "INSERT INTO LISTADET (IDLISTA, IDITEM, ORDEN, NPREGUNTA, TEXTO, ESTITULO, OBLIGATORIA, ACTIVO, TIPORESPUESTA) VALUES (8711, 1, 1, '1', 'Primera', 0, 0, 1, 4), (8711, 2, 2, '2', 'Segunda', 0, 0, 1, 4)");
+            // Preguntas: the first question selected, the wizard's Obligatoria = Sí, Aceptar.
+            using (var preguntas = new frmPreguntaGrid(8711, TipoLista.Lista))
+            {
+                Abrir(preguntas);
+                preguntas.Grid.Rows[0].Selected = true;
+                using (var asistente = new frmPreguntaAsistente(preguntas.Grid.SelectedRows, 8711, TipoLista.Lista))
+                {
+                    Abrir(asistente);
+                    Control<ComboBoxEx>(asistente, "cboObligatoria").SelectedIndex = 2;
+                    Assert.Single(Mensajes(() => Pulsar(asistente, "btnAceptar_Click")));
+                }
+            }
+            Assert.Equal("1|0", bd.Valor("SELECT STRING_AGG(OBLIGATORIA::text, '|' ORDER BY IDITEM) FROM LISTADET WHERE IDLISTA = 8711"));
+            // The second question's dependencies (none yet): the first one added.
+            using (var dependencias = new frmPreguntaDependenciasMant(2, 8711, true, TipoLista.Lista))
+            {
+                Abrir(dependencias);
+                var disponibles = Control<DataGridView>(dependencias, "dgvDisponibles");
+                disponibles.CurrentCell = disponibles.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                SinMensajes(() => Pulsar(dependencias, "btnAdd_Click"));
+            }
+            Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM LISTACONDIC WHERE IDLISTA = 8711 AND PREGUNTA = 2 AND IDITEM = 1")));
+        }
+
+
+        [Fact]
+        public void J7_LineasDeActuacion_LaDescripcionSeGuardaYElBorradoSeLlevaSusNiveles()
+        {
+            bd.Sql("INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (8721, 'OE7', 'Objetivo J7', 1, 2, 1, 1), (8722, 'P7', 'Prioridad J7', 1, 3, 1, 1);"
+                + "INSERT INTO TESTRUCTURANIVELES (ID, NIVELID, NIVEL, NIVEL_PADRE) VALUES (8721, 8721, 8722, 8721)");
+            using (var mant = new frmLineasActuacionMant(VarGlobal.nGPrograma, 0))
+            {
+                Abrir(mant);
+                SinMensajes(() => Control<ComboBoxEx>(mant, "cboPrioridad").SelectedValue = "8722");
+                Control<TextBoxEx>(mant, "txtPO").Text = "L97";
+                Control<TextBoxEx>(mant, "txtNombre").Text = "Linea descrita";
+                Control<TextBoxEx>(mant, "txtDescripcion").Text = "Ayudas a pymes";
+                PulsarAceptar(mant);
+            }
+            var meid = Convert.ToInt32(bd.Valor("SELECT MEID FROM MEDIDAS WHERE MECODT = 'L97'"));
+            using (var mant = new frmLineasActuacionMant(VarGlobal.nGPrograma, meid))
+            {
+                Abrir(mant);
+                Assert.Equal("Ayudas a pymes", Control<TextBoxEx>(mant, "txtDescripcion").Text);
+            }
+            using (var grid = new frmLineasActuacionGrid(VarGlobal.nGPrograma) { NumProceso = 86 })
+            {
+                Abrir(grid);
+                Assert.Empty(Eliminar(grid, Array.IndexOf(Columna(grid, "MENOMBRE"), "Linea descrita")));
+            }
+            Assert.Equal("0|0", bd.Valor("SELECT (SELECT COUNT(*) FROM MEDIDAS WHERE MEID = " + meid + ") || '|' || (SELECT COUNT(*) FROM TESTRUCTURANIVELES WHERE IDMEDIDA = " + meid + ")"));
+        }
     }
 }
