@@ -420,6 +420,7 @@ namespace GalleTra
                 }
 
                 this.uiFiltro.RefrescaGridTrasBorrado(this.dgvGrid.CurrentRow);
+                ControlaBotones();
             }
             catch (Exception ex)
             {
@@ -606,7 +607,7 @@ namespace GalleTra
                 this.btnModificar.Text = REuropa2020.Instance.GetString("TextoConsultar");
                 this.btnBorrar.Enabled = this.btnAsigDes.Enabled = this.btnAsist.Enabled = false;
             }
-            if (rw == null)
+            if (rw == null || rw.DataBoundItem == null)
                 return;
             this.btnDescargar.Enabled = !String.IsNullOrEmpty(rw.Cells["IDDOC"].Value.ToString());
             this.btnVisualizar.Enabled = !String.IsNullOrEmpty(rw.Cells["IDDOC"].Value.ToString()) || !String.IsNullOrEmpty(rw.Cells["DOCNOMBREORIGINAL"].Value.ToString());

@@ -13,6 +13,7 @@ using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
+using SYRIVO.TELVANOR.Plataforma.FiltroGrid;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
 using Xunit;
@@ -94,6 +95,29 @@ namespace GalleTra.Tests
                 }
             }
             Assert.Equal("1", Convert.ToString(bd.Valor("SELECT BLOQUEADO FROM PROYDOCUMENTO WHERE ID = 'PD7602'")));
+        }
+
+        /// <summary>J26 Borrar: the chosen document goes from the database and the grid, with no error, no blank row and the counter down.</summary>
+        [Fact]
+        public void J26_GestionDocumental_BorrarQuitaLaFilaSinError()
+        {
+            bd.Sql("INSERT INTO PROYDOCUMENTO (ID, IDDOC, CP, DOCTIPO, DOCDENOMINACION, DOCNOMBREORIGINAL, BLOQUEADO, BORRADO) VALUES "
+                + "('PD7611', '7611', 1, 7602, 'Borrable', 'b.txt', 0, 0), ('PD7612', '7612', 1, 7602, 'Se queda', 's.txt', 0, 0)");
+            using (var grid = new frmDocsAnexosGrid(tipoAsignacion: 0, numGestor: VarGlobal.nGGestor, importando: false))
+            {
+                SinMensajes(grid.Show);
+                int antes = grid.Grid.RowCount;
+                var fila = grid.Grid.Rows[Array.IndexOf(Columna(grid, "DOCDENOMINACION"), "Borrable")];
+                grid.Grid.CurrentCell = fila.Cells["DOCDENOMINACION"];
+                fila.Selected = true;
+                Assert.Empty(Mensajes(() => Pulsar(grid, "btnBorrar_Click"), true));
+                Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM PROYDOCUMENTO WHERE ID = 'PD7611'")));
+                Assert.DoesNotContain("Borrable", Columna(grid, "DOCDENOMINACION"));
+                Assert.DoesNotContain("", Columna(grid, "DOCDENOMINACION"));
+                Assert.Equal(antes - 1, grid.Grid.RowCount);
+                Assert.True(Control<Button>(grid, "btnVisualizar").Enabled, "the buttons do not follow the row left current");
+                Assert.Equal((antes - 1).ToString(), Control<Label>(Control<UIFiltroVentana>(grid, "uiFiltro"), "lblBFNumReg").Text);
+            }
         }
 
         [Fact]
