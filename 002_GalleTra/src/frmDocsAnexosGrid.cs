@@ -649,6 +649,8 @@ namespace GalleTra
         private void dgvGrid_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
             ControlaBotones();
+            // Mono lanza SelectionChanged antes que CellEnter (Windows, después): Asist sigue a la selección
+            dgvGrid_SelectionChanged(sender, e);
         }
 
         private void btnAsist_Click(object sender, EventArgs e)

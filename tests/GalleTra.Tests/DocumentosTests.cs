@@ -120,6 +120,22 @@ namespace GalleTra.Tests
             }
         }
 
+        /// <summary>J26 Asist: a document chosen with the mouse enables Asist.</summary>
+        [Fact]
+        public void J26_GestionDocumental_LaFilaElegidaConElRatonHabilitaAsist()
+        {
+            bd.Sql("INSERT INTO PROYDOCUMENTO (ID, IDDOC, CP, DOCTIPO, DOCDENOMINACION, BLOQUEADO, BORRADO) VALUES ('PD7621', '7621', 1, 7602, 'Con asistente', 0, 0)");
+            using (var grid = new frmDocsAnexosGrid(tipoAsignacion: 0, numGestor: VarGlobal.nGGestor, importando: false))
+            {
+                SinMensajes(grid.Show);
+                var celda = grid.Grid.GetCellDisplayRectangle(grid.Grid.Columns["DOCDENOMINACION"].Index, Array.IndexOf(Columna(grid, "DOCDENOMINACION"), "Con asistente"), false);
+                var clic = new MouseEventArgs(MouseButtons.Left, 1, celda.X + 2, celda.Y + 2, 0);
+                SinMensajes(() => { Llamar(grid.Grid, "OnMouseDown", clic); Llamar(grid.Grid, "OnMouseUp", clic); });
+                Assert.Equal("Con asistente", grid.Grid.CurrentRow.Cells["DOCDENOMINACION"].Value);
+                Assert.True(Control<Button>(grid, "btnAsist").Enabled, "Asist stays disabled");
+            }
+        }
+
         [Fact]
         public void Documentos_AgrupadoCuentaLasAsignacionesVivasYDesasignarLoDejaSinAsignar()
         {
