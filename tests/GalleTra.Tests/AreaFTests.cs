@@ -466,6 +466,26 @@ namespace GalleTra.Tests
             }
         }
 
+        /// <summary>J30 Recepción: entering a received transition's hierarchy cell unfolds its detail, one row per kind of element with its count.</summary>
+        [Fact]
+        public void J30_Recepcion_LaCeldaDeJerarquiaMuestraElDetalle()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (401, 0, 'Operaciones', 1) ON CONFLICT DO NOTHING;"
+                + "INSERT INTO TRANSICION (ID, NUMERO, FECHA, ESTADOINICIAL, CP, IDNODEFW3940) VALUES ('TR8951', '51', '2024-05-20', 1, 1, 1), ('TR8950', '50', '2024-05-20', 1, 1, 1);"
+                + "INSERT INTO TRANSICDET (ID, ID_TRANS, TIPODATO, ID_DATO, ESTADOFINAL) VALUES (1, 'TR8951', 401, 'OP8951', 2), (2, 'TR8951', 401, 'OP8952', 2), (1, 'TR8950', 401, 'OP8950', 2)");
+            VarGlobal.estadoEdicion = 2;
+            using (var recepciones = new frmTransicionRecepcionesGrid())
+            {
+                SinMensajes(recepciones.Show);
+                // The transition 51, or 50 if 51 is the row current on opening (whose cell is entered already).
+                var recibida = recepciones.Grid.Rows.Cast<DataGridViewRow>().First(r => r.Index != recepciones.Grid.CurrentCellAddress.Y && new[] { "50", "51" }.Contains(Convert.ToString(r.Cells["numero"].Value)));
+                SinMensajes(() => recepciones.Grid.CurrentCell = recibida.Cells["$JERARQUIA$"]);
+                var detalle = Control<DataGridViewEX>(recepciones, "dgvTipo");
+                Assert.True(detalle.Visible, "the detail does not unfold");
+                Assert.Equal(new[] { "Operaciones|" + (recibida.Cells["numero"].Value.Equals("51") ? 2 : 1) }, detalle.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["tipodato_descripcion"].Value + "|" + r.Cells["NUMDOC"].Value).ToArray());
+            }
+        }
+
         [Fact]
         public void Certificaciones_AltaYCierreFijanElImporteCertificadoDeSusGastos()
         {
