@@ -337,6 +337,49 @@ namespace GalleTra.Tests
         }
 
         /// <summary>
+        /// A question of the seeded Sí/No type is answered in the detail dialog by choosing Sí or No (a combo as wide as the
+        /// Respuesta box); the answer is saved and the dialog shows it again.
+        /// </summary>
+        [Fact]
+        public void Respuestas_LaPreguntaSiNoSeContestaEnElDetalleYSeVuelveAVer()
+        {
+            ListaDeOperaciones(8985, "Lista Si/No");
+            bd.Sql("UPDATE LISTADET SET TIPORESPUESTA = 4 WHERE IDLISTA = 8985; INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO) VALUES ('OP8985', 1, 'Operación S', 'S-85', 1)");
+            Action<frmListaRespuestaMant, int, Action<ComboBoxEx>> detalle = (mant, pregunta, pasos) =>
+            {
+                var preguntas = Control<DataGridViewEX>(mant, "dgvLista");
+                preguntas.CurrentCell = preguntas.Rows[pregunta].Cells["TEXTO"];
+                EnDialogo<frmListaRespuestaDetalleMant>(() => Llamar(mant, "dgvLista_CellContentClick", preguntas, new DataGridViewCellEventArgs(preguntas.Columns["CONTESTAR"].Index, pregunta)), d =>
+                {
+                    var siNo = Control<ComboBoxEx>(d, "cboDetalle");
+                    Assert.Equal(new[] { "", "Sí", "No" }, siNo.Items.Cast<object>().Select(siNo.GetItemText).ToArray());
+                    Assert.True(siNo.Parent.Width >= siNo.Width, "the Respuesta box cuts the combo");
+                    pasos(siNo);
+                    Llamar(d, "btnAceptar_Click", d, EventArgs.Empty);
+                });
+            };
+            using (var mant = new frmListaRespuestaMant("", TipoInformacion.Operacion, "OP8985", "", false, true, 8985, false, "S-85", false, false))
+            {
+                SinMensajes(mant.Show);
+                detalle(mant, 0, c => c.SelectedIndex = c.FindStringExact("No"));
+                detalle(mant, 1, c => c.SelectedIndex = c.FindStringExact("Sí"));
+                Control<TextBoxEx>(mant, "txtFecha").Text = "15/03/2024";
+                Control<TextBoxEx>(mant, "txtResp").Text = "Técnico de control";
+                SinMensajes(() => Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty));
+            }
+            Assert.Equal("No|Sí", Convert.ToString(bd.Valor("SELECT STRING_AGG(d.VALOR, '|' ORDER BY d.IDITEM) FROM PRPOLITICADET d JOIN PRPOLITICA p ON p.IDPOLITICA = d.IDPOLITICA WHERE p.IDASIG = 'OP8985'")));
+            using (var grid = new frmListaRespuestaGrid(TipoInformacion.Operacion, "OP8985", "S-85"))
+            {
+                SinMensajes(grid.Show);
+                EnDialogo<frmListaRespuestaMant>(() => Llamar(grid, "Editar", false), mant =>
+                {
+                    detalle(mant, 0, c => Assert.Equal("No", c.Text));
+                    mant.Close();
+                });
+            }
+        }
+
+        /// <summary>
         /// Check-list answers typed in the questions' Valor cells (the text box the form lays over the cell) are saved;
         /// on a saved answer opened again (Aceptar disabled until something changes) the typed answer enables Aceptar.
         /// </summary>
