@@ -132,6 +132,7 @@ namespace GalleTra.Tests
                 enviadas.CurrentCell = enviadas.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["IDNOTIFICACIONSal"].Value.ToString() == id).Cells["MENSAJESal"];
                 Mensajes(() => Llamar(grid, "Eliminar"));
                 Assert.Equal("0", Convert.ToString(bd.Valor("SELECT COUNT(*) FROM NOTIFICACIONES WHERE IDNOTIFICACION = '" + id + "'")));
+                Assert.Equal("0", Convert.ToString(bd.Valor("SELECT COUNT(*) FROM NOTIF_DESTINATARIO WHERE IDNOTIFICACION = '" + id + "'")));
             }
         }
 
