@@ -146,13 +146,6 @@ namespace GalleTra
             ((System.ComponentModel.ISupportInitialize)(this.dgvGastos)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvOperaciones)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvContratos)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtFechaSolReembolso)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtFecha)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.textBoxEx1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtDesc)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtNumCertif)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtCodSPaCE)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtCuentas)).BeginInit();
             this.tabControlEx1.SuspendLayout();
             this.tabPage1.SuspendLayout();
             this.tabPage2.SuspendLayout();
@@ -2649,13 +2642,6 @@ namespace GalleTra
             ((System.ComponentModel.ISupportInitialize)(this.dgvGastos)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvOperaciones)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvContratos)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtFechaSolReembolso)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtFecha)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.textBoxEx1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtDesc)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtNumCertif)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtCodSPaCE)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtCuentas)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
