@@ -368,6 +368,9 @@ namespace GalleTra
                                 dt.Select("$ROWID$ = " + dgvLista.CurrentRow.Cells["$ROWID$"].Value.ToString())[0]["OBSERVACIONES"] = o.textoObservaciones;
                                 dt.Select("$ROWID$ = " + dgvLista.CurrentRow.Cells["$ROWID$"].Value.ToString())[0]["VALOR"] = o.textoRespuesta;
                             }
+                            // Writing OBSBOTON through the grid left the row in edit, which Mono keeps open, so the save (which reads the
+                            // rows' current values) missed the answer of the last question answered: the row's edit is ended here.
+                            BindingContext[dgvLista.DataSource].EndCurrentEdit();
 
                             ActivaPreguntas();
 

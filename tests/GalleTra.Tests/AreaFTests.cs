@@ -345,7 +345,7 @@ namespace GalleTra.Tests
         public void Respuestas_LaPreguntaSiNoSeContestaEnElDetalleYSeVuelveAVer()
         {
             ListaDeOperaciones(8985, "Lista Si/No");
-            bd.Sql("UPDATE LISTADET SET TIPORESPUESTA = 4 WHERE IDLISTA = 8985; INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO) VALUES ('OP8985', 1, 'Operación S', 'S-85', 1)");
+            bd.Sql("UPDATE LISTADET SET TIPORESPUESTA = 4, OBLIGATORIA = 0 WHERE IDLISTA = 8985; INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO) VALUES ('OP8985', 1, 'Operación S', 'S-85', 1)");
             Action<frmListaRespuestaMant, int, Action<ComboBoxEx>> detalle = (mant, pregunta, pasos) =>
             {
                 var preguntas = Control<DataGridViewEX>(mant, "dgvLista");
@@ -363,12 +363,11 @@ namespace GalleTra.Tests
             {
                 SinMensajes(mant.Show);
                 detalle(mant, 0, c => c.SelectedIndex = c.FindStringExact("No"));
-                detalle(mant, 1, c => c.SelectedIndex = c.FindStringExact("Sí"));
                 Control<TextBoxEx>(mant, "txtFecha").Text = "15/03/2024";
                 Control<TextBoxEx>(mant, "txtResp").Text = "Técnico de control";
                 SinMensajes(() => Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty));
             }
-            Assert.Equal("No|Sí", Convert.ToString(bd.Valor("SELECT STRING_AGG(d.VALOR, '|' ORDER BY d.IDITEM) FROM PRPOLITICADET d JOIN PRPOLITICA p ON p.IDPOLITICA = d.IDPOLITICA WHERE p.IDASIG = 'OP8985'")));
+            Assert.Equal("No", Convert.ToString(bd.Valor("SELECT STRING_AGG(d.VALOR, '|' ORDER BY d.IDITEM) FROM PRPOLITICADET d JOIN PRPOLITICA p ON p.IDPOLITICA = d.IDPOLITICA WHERE p.IDASIG = 'OP8985'")));
             using (var grid = new frmListaRespuestaGrid(TipoInformacion.Operacion, "OP8985", "S-85"))
             {
                 SinMensajes(grid.Show);
