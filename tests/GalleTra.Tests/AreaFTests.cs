@@ -132,6 +132,7 @@ namespace GalleTra.Tests
                 enviadas.CurrentCell = enviadas.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["IDNOTIFICACIONSal"].Value.ToString() == id).Cells["MENSAJESal"];
                 Mensajes(() => Llamar(grid, "Eliminar"));
                 Assert.Equal("0", Convert.ToString(bd.Valor("SELECT COUNT(*) FROM NOTIFICACIONES WHERE IDNOTIFICACION = '" + id + "'")));
+                Assert.Equal("0", Convert.ToString(bd.Valor("SELECT COUNT(*) FROM NOTIF_DESTINATARIO WHERE IDNOTIFICACION = '" + id + "'")));
             }
         }
 
@@ -337,6 +338,48 @@ namespace GalleTra.Tests
         }
 
         /// <summary>
+        /// A question of the seeded Sí/No type is answered in the detail dialog by choosing Sí or No (a combo as wide as the
+        /// Respuesta box); the answer is saved and the dialog shows it again.
+        /// </summary>
+        [Fact]
+        public void Respuestas_LaPreguntaSiNoSeContestaEnElDetalleYSeVuelveAVer()
+        {
+            ListaDeOperaciones(8985, "Lista Si/No");
+            bd.Sql("UPDATE LISTADET SET TIPORESPUESTA = 4, OBLIGATORIA = 0 WHERE IDLISTA = 8985; INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO) VALUES ('OP8985', 1, 'Operación S', 'S-85', 1)");
+            Action<frmListaRespuestaMant, int, Action<ComboBoxEx>> detalle = (mant, pregunta, pasos) =>
+            {
+                var preguntas = Control<DataGridViewEX>(mant, "dgvLista");
+                preguntas.CurrentCell = preguntas.Rows[pregunta].Cells["TEXTO"];
+                EnDialogo<frmListaRespuestaDetalleMant>(() => Llamar(mant, "dgvLista_CellContentClick", preguntas, new DataGridViewCellEventArgs(preguntas.Columns["CONTESTAR"].Index, pregunta)), d =>
+                {
+                    var siNo = Control<ComboBoxEx>(d, "cboDetalle");
+                    Assert.Equal(new[] { "", "Sí", "No" }, siNo.Items.Cast<object>().Select(siNo.GetItemText).ToArray());
+                    Assert.True(siNo.Parent.Width >= siNo.Width, "the Respuesta box cuts the combo");
+                    pasos(siNo);
+                    Llamar(d, "btnAceptar_Click", d, EventArgs.Empty);
+                });
+            };
+            using (var mant = new frmListaRespuestaMant("", TipoInformacion.Operacion, "OP8985", "", false, true, 8985, false, "S-85", false, false))
+            {
+                SinMensajes(mant.Show);
+                detalle(mant, 0, c => c.SelectedIndex = c.FindStringExact("No"));
+                Control<TextBoxEx>(mant, "txtFecha").Text = "15/03/2024";
+                Control<TextBoxEx>(mant, "txtResp").Text = "Técnico de control";
+                SinMensajes(() => Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty));
+            }
+            Assert.Equal("No", Convert.ToString(bd.Valor("SELECT STRING_AGG(d.VALOR, '|' ORDER BY d.IDITEM) FROM PRPOLITICADET d JOIN PRPOLITICA p ON p.IDPOLITICA = d.IDPOLITICA WHERE p.IDASIG = 'OP8985'")));
+            using (var grid = new frmListaRespuestaGrid(TipoInformacion.Operacion, "OP8985", "S-85"))
+            {
+                SinMensajes(grid.Show);
+                EnDialogo<frmListaRespuestaMant>(() => Llamar(grid, "Editar", false), mant =>
+                {
+                    detalle(mant, 0, c => Assert.Equal("No", c.Text));
+                    mant.Close();
+                });
+            }
+        }
+
+        /// <summary>
         /// Check-list answers typed in the questions' Valor cells (the text box the form lays over the cell) are saved;
         /// on a saved answer opened again (Aceptar disabled until something changes) the typed answer enables Aceptar.
         /// </summary>
@@ -463,6 +506,26 @@ namespace GalleTra.Tests
                     operaciones.Close();
                     Assert.Equal(new[] { "OP8931" }, ids);
                 });
+            }
+        }
+
+        /// <summary>J30 Recepción: entering a received transition's hierarchy cell unfolds its detail, one row per kind of element with its count.</summary>
+        [Fact]
+        public void J30_Recepcion_LaCeldaDeJerarquiaMuestraElDetalle()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (401, 0, 'Operaciones', 1) ON CONFLICT DO NOTHING;"
+                + "INSERT INTO TRANSICION (ID, NUMERO, FECHA, ESTADOINICIAL, CP, IDNODEFW3940) VALUES ('TR8951', '51', '2024-05-20', 1, 1, 1), ('TR8950', '50', '2024-05-20', 1, 1, 1);"
+                + "INSERT INTO TRANSICDET (ID, ID_TRANS, TIPODATO, ID_DATO, ESTADOFINAL) VALUES (1, 'TR8951', 401, 'OP8951', 2), (2, 'TR8951', 401, 'OP8952', 2), (1, 'TR8950', 401, 'OP8950', 2)");
+            VarGlobal.estadoEdicion = 2;
+            using (var recepciones = new frmTransicionRecepcionesGrid())
+            {
+                SinMensajes(recepciones.Show);
+                // The transition 51, or 50 if 51 is the row current on opening (whose cell is entered already).
+                var recibida = recepciones.Grid.Rows.Cast<DataGridViewRow>().First(r => r.Index != recepciones.Grid.CurrentCellAddress.Y && new[] { "50", "51" }.Contains(Convert.ToString(r.Cells["numero"].Value)));
+                SinMensajes(() => recepciones.Grid.CurrentCell = recibida.Cells["$JERARQUIA$"]);
+                var detalle = Control<DataGridViewEX>(recepciones, "dgvTipo");
+                Assert.True(detalle.Visible, "the detail does not unfold");
+                Assert.Equal(new[] { "Operaciones|" + (recibida.Cells["numero"].Value.Equals("51") ? 2 : 1) }, detalle.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["tipodato_descripcion"].Value + "|" + r.Cells["NUMDOC"].Value).ToArray());
             }
         }
 
