@@ -509,7 +509,7 @@ namespace GalleTra.Tests
             }
         }
 
-        /// <summary>J30 Recepción: entering a received transition's hierarchy cell unfolds its detail, one row per kind of element with its count.</summary>
+        /// <summary>J30 Recepción: a click on a received transition's hierarchy cell unfolds its detail, one row per kind of element with its count.</summary>
         [Fact]
         public void J30_Recepcion_LaCeldaDeJerarquiaMuestraElDetalle()
         {
@@ -522,7 +522,9 @@ namespace GalleTra.Tests
                 SinMensajes(recepciones.Show);
                 // The transition 51, or 50 if 51 is the row current on opening (whose cell is entered already).
                 var recibida = recepciones.Grid.Rows.Cast<DataGridViewRow>().First(r => r.Index != recepciones.Grid.CurrentCellAddress.Y && new[] { "50", "51" }.Contains(Convert.ToString(r.Cells["numero"].Value)));
-                SinMensajes(() => recepciones.Grid.CurrentCell = recibida.Cells["$JERARQUIA$"]);
+                var celda = recepciones.Grid.GetCellDisplayRectangle(recepciones.Grid.Columns["$JERARQUIA$"].Index, recibida.Index, false);
+                var clic = new MouseEventArgs(MouseButtons.Left, 1, celda.X + 2, celda.Y + 2, 0);
+                SinMensajes(() => { Llamar(recepciones.Grid, "OnMouseDown", clic); Llamar(recepciones.Grid, "OnMouseUp", clic); });
                 var detalle = Control<DataGridViewEX>(recepciones, "dgvTipo");
                 Assert.True(detalle.Visible, "the detail does not unfold");
                 Assert.Equal(new[] { "Operaciones|" + (recibida.Cells["numero"].Value.Equals("51") ? 2 : 1) }, detalle.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["tipodato_descripcion"].Value + "|" + r.Cells["NUMDOC"].Value).ToArray());

@@ -900,6 +900,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			bool dejaEditando = EsMono && !_dejandoFila && donde.RowIndex >= 0 && donde.RowIndex != CurrentCellAddress.Y && CurrentCellAddress.Y >= 0 && IsCurrentCellInEditMode;
 			if (dejaEditando)
 				DejaFilaEditando();
+			// Mono ya ha movido la celda actual cuando llama a OnCellMouseDown.
+			_celdaAntesClic = CurrentCellAddress;
 			try
 			{
 				base.OnMouseDown(e);
@@ -1165,12 +1167,6 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 					return Convert.ToString(this[col.Index, fila].Value);
 			}
 			return "";
-		}
-
-		protected override void OnCellMouseDown(DataGridViewCellMouseEventArgs e)
-		{
-			_celdaAntesClic = CurrentCellAddress;
-			base.OnCellMouseDown(e);
 		}
 
 		/// <summary>
