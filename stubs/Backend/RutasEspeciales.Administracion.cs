@@ -94,8 +94,6 @@ namespace Backend
                 p.Segmentos = new List<string> { "generico", "pranual", d.Valores.ElementAtOrDefault(0), anyo };
                 return servidor.Crud.Atender(p);
             };
-            // DELETE pranual/{cp}/{anualidad} (PRAnualRepository.BorrarPRANUAL reads a bool): the generic delete, answered true.
-            rutas["DELETE generico/pranual"] = (p, d) => { servidor.Crud.Atender(p); return Respuesta.Texto("true"); };
             // DELETE gestores/{geid} (frmGestoresGrid): the body with what belongs to it: its profiles (gestperfil) and the default bodies
             // between them (gestgest), its node and the roles held on that node (employeeprofile).
             rutas["DELETE generico/gestores"] = (p, d) =>
