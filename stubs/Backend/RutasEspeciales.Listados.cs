@@ -44,10 +44,10 @@ namespace Backend
                 return r;
             };
             // carga|delete?idList=a,b (frmSubvencionesAsist, frmSubvencionesGrid): the aid schemes of those ids (the grids' ID) read, or deleted
-            // with their action types (tregimenfondos; no errors).
+            // with their action types (tregimenfondos) and cooperation projects (tregimencooperacion; no errors).
             rutas["GET generico/subvenciones/carga"] = (p, d) => Json(Lista<Subvencion>(Bd.Consultar("SELECT * FROM tregimenayudas WHERE id::text = ANY(@p0) OR idregimen = ANY(@p0) ORDER BY numayuda", (object)Ids(p.Parametro("idList")).ToArray()), T("tregimenayudas")));
-            rutas["DELETE generico/subvenciones/delete"] = (p, d) => { Bd.Ejecutar("WITH r AS (DELETE FROM tregimenayudas WHERE id::text = ANY(@p0) OR idregimen = ANY(@p0) RETURNING idregimen) "
-                + "DELETE FROM tregimenfondos WHERE idregimen IN (SELECT idregimen FROM r)", (object)Ids(p.Parametro("idList")).ToArray()); return Respuesta.Json("[]"); };
+            rutas["DELETE generico/subvenciones/delete"] = (p, d) => { Bd.Ejecutar("WITH r AS (DELETE FROM tregimenayudas WHERE id::text = ANY(@p0) OR idregimen = ANY(@p0) RETURNING idregimen), "
+                + "c AS (DELETE FROM tregimencooperacion WHERE idregimen IN (SELECT idregimen FROM r)) DELETE FROM tregimenfondos WHERE idregimen IN (SELECT idregimen FROM r)", (object)Ids(p.Parametro("idList")).ToArray()); return Respuesta.Json("[]"); };
             // organismosRelacionados?id&nggestor (frmSubvencionesMant): the managers of the scheme's lines of action (tregimenfondos.idges), only the given one if not 0.
             rutas["GET generico/subvenciones/organismosRelacionados"] = (p, d) => Json(Lista<SubvencionOrganismosRelacionados>(Bd.Consultar("SELECT DISTINCT g.geid, g.gecod, g.genombre FROM tregimenfondos f "
                 + "JOIN tregimenayudas r ON r.idregimen = f.idregimen JOIN gestores g ON g.geid = f.idges WHERE (r.id::text = @p0 OR r.idregimen = @p0) AND (@p1::int IS NULL OR @p1 = 0 OR f.idges = @p1) ORDER BY g.gecod, g.geid",

@@ -439,7 +439,7 @@ namespace GalleTra.Tests
         {
             bd.Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, ID, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, HELPNUMBER, ANNOUNCEMENTVALUE, SUBTYPE) "
                 + "VALUES ('9805', 9805, 'AY-E5', 'Ayuda a borrar', 1, 853, " + VarGlobal.estadoEdicion + ", 'AY-E5', 'Ayuda a borrar', '0');"
-                + "INSERT INTO TREGIMENFONDOS (IDREGIMEN, ITEM, IDMED) VALUES ('9805', 1, 9702)");
+                + "INSERT INTO TREGIMENFONDOS (IDREGIMEN, ITEM, IDMED) VALUES ('9805', 1, 9702);INSERT INTO TREGIMENCOOPERACION (IDREGIMEN, NOMBRE) VALUES ('9805', 'P')");
             var mensajes = Mensajes(() =>
             {
                 using (var grid = new frmSubvencionesGrid())
@@ -454,7 +454,7 @@ namespace GalleTra.Tests
                 }
             }, siAPreguntas: true);
             Assert.True(mensajes.Count == 0, string.Join("##", mensajes));
-            Assert.Equal(0L, bd.Valor("SELECT (SELECT COUNT(*) FROM TREGIMENAYUDAS WHERE IDREGIMEN = '9805') + (SELECT COUNT(*) FROM TREGIMENFONDOS WHERE IDREGIMEN = '9805')"));
+            Assert.Equal(0L, bd.Valor("SELECT (SELECT COUNT(*) FROM TREGIMENAYUDAS WHERE IDREGIMEN = '9805') + (SELECT COUNT(*) FROM TREGIMENFONDOS WHERE IDREGIMEN = '9805') + (SELECT COUNT(*) FROM TREGIMENCOOPERACION WHERE IDREGIMEN = '9805')"));
         }
 
         [Fact]
