@@ -247,10 +247,9 @@ namespace GalleTra
                         validaciones.expresion = resultadoConsulta.expresion;
                     }
 
-                    // The form has no control that writes these two columns back, so the values
-                    // read at load time are kept unchanged on save.
+                    // No control writes PARAMETROS back (PARAMETROSUSUARIO is txtParamExplicacion's),
+                    // so the value read at load time is kept unchanged on save.
                     validaciones.parametros = resultadoConsulta.parametros;
-                    validaciones.parametrosusuario = resultadoConsulta.parametrosusuario;
 
                     // A positive IdValid updates the rule. Zero, for new and duplicated rules
                     // alike, creates it with a null idvalid so the repository assigns one.

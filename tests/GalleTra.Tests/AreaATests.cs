@@ -1010,6 +1010,37 @@ namespace GalleTra.Tests
             bd.Sql("DELETE FROM TVALIDACIONES WHERE IDVALID = 8401 OR DESCRIPCION IN ('Regla vista cambiada', 'Regla copiada')");
         }
 
+        /// <summary>J4: the Param explicación typed on a rule of a kind other than 3 and 4 is stored and shown again.</summary>
+        [Fact]
+        public void J4_TiposValidacion_ElParamExplicacionSeGuardaYSeVuelveAVer()
+        {
+            using (var mant = new frmTipoValidacionMant(0, false))
+            {
+                Abrir(mant);
+                Control<TextBoxEx>(mant, "txtOrden").Text = "3";
+                Control<TextBoxEx>(mant, "txtFCreacion").Text = "01/01/2024";
+                Control<TextBoxEx>(mant, "txtDENOMINACION").Text = "Regla con parámetro";
+                SinMensajes(() =>
+                {
+                    foreach (var combo in new[] { "cboAmbito", "cboAvisoError", "cboEstado", "cboTipoDato", "cboTipoValid" })
+                        Control<ComboBoxEx>(mant, combo).SelectedIndex = 1;
+                    Pulsar(mant, "cboTipoDato_SelectionChangeCommitted");
+                    Pulsar(mant, "cboTipoValid_SelectedValueChanged");
+                });
+                Assert.True(Control<TextBoxEx>(mant, "txtParamExplicacion").Visible, "Param explicación is not shown for the kind");
+                Control<TextBoxEx>(mant, "txtParamExplicacion").Text = "Importe máximo de la operación";
+                PulsarAceptar(mant);
+            }
+            var id = Convert.ToInt32(bd.Valor("SELECT IDVALID FROM TVALIDACIONES WHERE DESCRIPCION = 'Regla con parámetro'"));
+            Assert.Equal("Importe máximo de la operación", bd.Valor("SELECT PARAMETROSUSUARIO FROM TVALIDACIONES WHERE IDVALID = " + id));
+            using (var mant = new frmTipoValidacionMant(id, false))
+            {
+                Abrir(mant);
+                Assert.Equal("Importe máximo de la operación", Control<TextBoxEx>(mant, "txtParamExplicacion").Text);
+            }
+            bd.Sql("DELETE FROM TVALIDACIONES WHERE IDVALID = " + id);
+        }
+
         [Fact]
         public void J3_Usuarios_UnSegundoRolYElNombreCambiadoSeGuardan()
         {
