@@ -97,6 +97,43 @@ namespace GalleTra.Tests
             Assert.Equal("1", Convert.ToString(bd.Valor("SELECT BLOQUEADO FROM PROYDOCUMENTO WHERE ID = 'PD7602'")));
         }
 
+        /// <summary>J26: the Fecha asignada typed is stored (not the incorporation date), shown again, and kept when the document is edited.</summary>
+        [Fact]
+        public void J26_GestionDocumental_LaFechaAsignadaTecleadaSeGuardaYSeVuelveAVer()
+        {
+            bd.Sql("INSERT INTO TIPODOCUMENTO (TTDID, TTDNOMBRE, CP, IDPROCESO, SOLOREFERENCIA) VALUES (7601, 'Memoria', 1, 7601, 2) ON CONFLICT DO NOTHING");
+            var fichero = Path.Combine(Path.GetTempPath(), "fasignada.txt");
+            File.WriteAllText(fichero, "fecha asignada");
+            using (var grid = new frmDocsAnexosGrid(tipoAsignacion: 0, numGestor: VarGlobal.nGGestor, importando: false))
+            {
+                SinMensajes(grid.Show);
+                using (var mant = new frmDocsAnexosMant(grid.Grid, 0, "", "", "", VarGlobal.nGGestor, "", true))
+                {
+                    SinMensajes(mant.Show);
+                    var ficheros = new DataTable();
+                    ZalviroUtilidades.LoadFromList(ficheros, new List<ListaDocumentosMant>());
+                    ficheros.Rows.Add("fasignada.txt", DateTime.Now, fichero, "0 KB (14 bytes)");
+                    Control<DataGridView>(mant, "dgvDocs").DataSource = ficheros;
+                    Control<TextBoxEx>(mant, "txtDenominacion").Text = "Con fecha asignada";
+                    var tipo = Control<ComboBoxEx>(mant, "cmbTipo");
+                    tipo.SelectedIndex = tipo.FindStringExact("Memoria");
+                    Control<TextBoxEx>(mant, "txtFAsignada").Text = "14/12/2025";
+                    SinMensajes(() => Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty));
+                }
+                var doc = Convert.ToString(bd.Valor("SELECT ID || '|' || IDDOC || '|' || DOCFECHAASIGNADA::date FROM PROYDOCUMENTO WHERE DOCDENOMINACION = 'Con fecha asignada'")).Split('|');
+                Assert.Equal("2025-12-14", doc[2]);
+                using (var mant = new frmDocsAnexosMant(grid.Grid, 0, "", "", doc[1], VarGlobal.nGGestor, doc[0], true))
+                {
+                    SinMensajes(mant.Show);
+                    Assert.Equal("14/12/2025", Control<TextBoxEx>(mant, "txtFAsignada").Text);
+                    // Modificar leaves the detail (and its date) read-only; the lock flag is what the user changes.
+                    Control<CheckBoxEx>(mant, "chkBloqueado").Checked = true;
+                    SinMensajes(() => Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty));
+                }
+                Assert.Equal("2025-12-14|1", Convert.ToString(bd.Valor("SELECT DOCFECHAASIGNADA::date || '|' || BLOQUEADO FROM PROYDOCUMENTO WHERE ID = '" + doc[0] + "'")));
+            }
+        }
+
         /// <summary>J26 Borrar: the chosen document goes from the database and the grid, with no error, no blank row and the counter down.</summary>
         [Fact]
         public void J26_GestionDocumental_BorrarQuitaLaFilaSinError()
