@@ -8,6 +8,7 @@ using Backend;
 using GalleTra;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Controles;
+using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
@@ -535,6 +536,30 @@ namespace GalleTra.Tests
             Assert.Equal("Tercero de prueba SL", bd.Valor("SELECT BUSINESSNAME FROM PROYPROMOTORES WHERE DOCUMENTNUMBER = 'b87654323' AND FKTHIRDPARTYTYPE = 2"));
             Assert.Contains("b87654323", documentos);
             Assert.Contains("a58818501", documentos);
+        }
+
+        [Fact]
+        public void J23_Terceros_ElDadoDeAltaSeLeeComoBeneficiarioDelJustificante()
+        {
+            var mensajes = Mensajes(() =>
+            {
+                using (var ficha = new frmTercerosMant())
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    Control<ComboBox>(ficha, "cboPersonalidad").SelectedValue = "2";
+                    Control<TextBoxEx>(ficha, "txtNIF").Text = "B15000003";
+                    Control<TextBoxEx>(ficha, "txtRazonSocial").Text = "Construcciones Norte SL";
+                    Application.DoEvents();
+                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    Application.DoEvents();
+                }
+            });
+            Assert.Empty(mensajes);
+            // As the receipt's form reads its beneficiary, and the receipts grid its Beneficiario and CIF.
+            var repositorio = (IProyPromotoresRepository)InicioAplicacion.ServiceProvider.GetService(typeof(IProyPromotoresRepository));
+            var justificante = new Justexprop { idbeneficiario = repositorio.CargarbyID(Convert.ToString(bd.Valor("SELECT ID FROM PROYPROMOTORES WHERE DOCUMENTNUMBER = 'b15000003'"))) };
+            Assert.Equal("Construcciones Norte SL|b15000003", justificante.benefnombre + "|" + justificante.benefcif);
         }
 
         [Fact]
