@@ -331,7 +331,7 @@ namespace Backend
                 gasto["gages"] = operacion["prges"] ?? doc["gages"];
                 gasto["gamed"] = medida ?? operacion["prmed"] ?? doc["gamed"];
                 gasto["idtestructura"] = objetivo;
-                gasto["gaimptot"] = eleg + noeleg;
+                gasto["gaimptot"] = eleg + noeleg + poteleg;
                 gasto["gaimpeleg"] = eleg;
                 gasto["gaimpnoeleg"] = noeleg;
                 gasto["gaimppoteleg"] = poteleg;
@@ -343,7 +343,7 @@ namespace Backend
                     Bd.Ejecutar("INSERT INTO gasto_contratos (idgasto, idcontrato) VALUES (@p0, @p1)", nuevo["gaid"].ToString(), contrato);
                 Bd.Ejecutar("UPDATE gastosaux SET eleg_inc = COALESCE(eleg_inc, 0) + @p0, noeleg_inc = COALESCE(noeleg_inc, 0) + @p1, gapoteleg_i = COALESCE(gapoteleg_i, 0) + @p3, "
                     + "gaimpeleg = COALESCE(gaimpeleg, 0) - @p0, ganoeleg_p = COALESCE(ganoeleg_p, 0) - @p1, gapoteleg_p = COALESCE(gapoteleg_p, 0) - @p3 WHERE gaid = @p2", eleg, noeleg, id, poteleg);
-                Bd.Ejecutar("UPDATE gastosaux SET gaestado = CASE WHEN ABS(COALESCE(eleg_inc, 0) + COALESCE(noeleg_inc, 0)) >= ABS(COALESCE(gaimptot, 0)) THEN 1 ELSE 2 END WHERE gaid = @p0", id);
+                Bd.Ejecutar("UPDATE gastosaux SET gaestado = CASE WHEN ABS(COALESCE(eleg_inc, 0) + COALESCE(noeleg_inc, 0) + COALESCE(gapoteleg_i, 0)) >= ABS(COALESCE(gaimptot, 0)) THEN 1 ELSE 2 END WHERE gaid = @p0", id);
             }
             return Json(errores);
         }

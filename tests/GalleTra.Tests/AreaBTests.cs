@@ -267,6 +267,30 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J14_AsignacionContable_ElGastoTomaElTotalIncluidoConElPotencialElegible()
+        {
+            // A document of 2.000 eligible and 300 potentially eligible, wholly assigned to an operation.
+            bd.Sql("INSERT INTO PROGRAMASCONFIG (CP, IDCLAVE, VALOR) VALUES (1, 'usoPotencialGastos', '1') ON CONFLICT (CP, IDCLAVE) DO UPDATE SET VALOR = '1';"
+                + "INSERT INTO PROYECTOS (PRID, COD_OPERACION, PRNOMBRE, ESTADO, PRBAJA, PRTIPOELEMENTO, CP, IDNODEFW3940) VALUES ('OP-7431', 'OP-7431', 'Operación potencial', 1, 0, 401, 1, 1);"
+                + "INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAIMPELEG, GAPOTELEG_P, GAESTADO, CP, GAMED, GAGES) SELECT 'DC-7431', 'DC-7431', 2300, 2000, 300, 0, 1, " + LineaUnica + ", " + GestorUnico);
+            using (var grid = new frmImpContabilidadGrid())
+            using (var mant = new frmAsignarContaMant(0, 0))
+            {
+                SinMensajes(grid.Show);
+                grid.Grid.ClearSelection();
+                grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["GANUMERO"].Value) == "DC-7431").Selected = true;
+                Assert.True(mant.CargaSeleccion(grid.Grid.SelectedRows, true));
+                SinMensajes(mant.Show);
+                Control<usSelectorTabla>(mant, "usSelOperacion").ValorEx = "OP-7431";
+                Assert.Equal(2300m, Convert.ToDecimal(Control<DataGridViewEX>(mant, "dgvDocumentos").Rows[0].Cells["TOTAL_INC"].Value));
+                SinMensajes(() => Assert.True((bool)Llamar(mant, "GuardarDatos")));
+            }
+            // The expense's total is the dialog's Total inc, and the document is wholly assigned.
+            Assert.Equal(2300m, Convert.ToDecimal(bd.Valor("SELECT GAIMPTOT FROM GASTOS WHERE AXGANUMERO = 'DC-7431' AND GAPROYECTO = 'OP-7431'")));
+            Assert.Equal(1, Convert.ToInt32(bd.Valor("SELECT GAESTADO FROM GASTOSAUX WHERE GAID = 'DC-7431'")));
+        }
+
+        [Fact]
         public void J11_Comarcas_BorrarQuitaLaComarcaSinError()
         {
             bd.Sql("INSERT INTO TCOMARCAS (TCNOMBRE, CAUX1) VALUES ('Comarca de prueba 7421', 'ES111')");
