@@ -294,7 +294,7 @@ namespace Backend
             int? nodo = conGestor ? Entero(v.ElementAtOrDefault(2)) : null;
             var visibles = conVisibles ? Ids(v.LastOrDefault()).ToArray() : new string[0];
             var filas = Bd.Consultar("SELECT n.idnotificacion, n.mensaje, n.descripcion, u.tunombre, nd.idnotifdest, "
-                + "CASE WHEN nd.idusuario IS NOT NULL THEN 'U' WHEN nd.idgestor IS NOT NULL THEN 'G' ELSE 'R' END AS tipodest "
+                + "CASE WHEN nd.idusuario IS NOT NULL THEN 'Usuario' WHEN nd.idgestor IS NOT NULL THEN 'Nodo' ELSE 'Rol' END AS tipodest "
                 + "FROM notificaciones n JOIN notif_destinatario nd ON nd.idnotificacion = n.idnotificacion LEFT JOIN tusuarios u ON u.tuid = n.idusuario "
                 + "WHERE COALESCE(nd.leido, 0) = 0 AND (n.fechadesde IS NULL OR n.fechadesde <= now()) AND (n.fechahasta IS NULL OR n.fechahasta >= now()) "
                 + "AND (nd.idusuario = @p0 OR nd.idrol = @p1 OR (@p2::int IS NOT NULL AND nd.idgestor IN (SELECT geid FROM gestores WHERE idnodefw3940 = @p2))) "
