@@ -399,6 +399,12 @@ INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGON, CODIGOT, CLAVE, DESCRIPCION, ACTI
 -- person, names and optional NIF check; 2 legal person, razón social and NIF check); no screen keeps them.
 INSERT INTO THIRDPARTYTYPES (ID, CODE, DESCRIPTION, NAME) VALUES (1, 'PF', 'Persona física', 'Persona física'), (2, 'PJ', 'Persona jurídica', 'Persona jurídica');
 
+-- Street and number types of a third party's address (fw3940/territory/findStreetTypes, findNumberTypes): the form shows a
+-- street type's abbreviation and stores its id, and preselects the number type 'SIN_NUMERO'; no screen keeps them.
+INSERT INTO STREETTYPES (ID, CODE, ABBREVIATION, NAME) VALUES (1, 'CL', 'Calle', 'Calle'), (2, 'AV', 'Avenida', 'Avenida'),
+    (3, 'PZ', 'Plaza', 'Plaza'), (4, 'PS', 'Paseo', 'Paseo'), (5, 'CR', 'Carretera', 'Carretera'), (6, 'CM', 'Camino', 'Camino');
+INSERT INTO NUMBERTYPES (ID, NAME) VALUES ('NUMERO', 'Número'), ('KILOMETRO', 'Kilómetro'), ('SIN_NUMERO', 'Sin número');
+
 -- Types that Tablas items keep but that a job's first record cannot do without: the programme's region category (32), a
 -- contract's type (24) and award procedure (25), an expense's nature (52) and an indicator's type (TINDICADORES, per programme).
 INSERT INTO TDICCIONARIO (ID, IDTIPO, CLAVE, DESCRIPCION, ACTIVO) VALUES

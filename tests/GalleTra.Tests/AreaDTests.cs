@@ -623,6 +623,34 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J23_Terceros_LaPersonaJuridicaBeneficiariaSeGuardaConSuDomicilio()
+        {
+            // A legal person made a project's beneficiary must have its address: street type and number type from their lists.
+            string id = new Random().Next(100000, 999999).ToString();
+            bd.Sql("INSERT INTO PROYPROMOTORES (ID, FKTHIRDPARTYTYPE, BUSINESSNAME, DOCUMENTNUMBER) VALUES ('" + id + "', 2, 'Construcciones Norte SL', 'b15000003')");
+            bd.Sql("UPDATE PROYEC_GASTOS SET ID_BENEF = '" + id + "' WHERE ID = '" + OperacionYProyecto().Item2 + "'");
+            using (var ficha = new frmTercerosMant(id))
+            {
+                SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
+                SinMensajes(() =>
+                {
+                    foreach (var eleccion in new[] { "cmbProvincia|A Coruña", "cboEmpresa|Pequeña", "cboTipoVia|Calle", "cboTipoNumero|Número" })
+                    {
+                        var combo = Control<ComboBox>(ficha, eleccion.Split('|')[0]);
+                        combo.SelectedIndex = combo.FindStringExact(eleccion.Split('|')[1]);
+                    }
+                    Control<TextBoxEx>(ficha, "txtCP").Text = "15570";
+                    Control<TextBoxEx>(ficha, "txtNombreVia").Text = "Rua Real";
+                    Control<TextBoxEx>(ficha, "txtNumero").Text = "12";
+                    Control<TextBoxEx>(ficha, "txtEmail").Text = "info@nortesl.es";
+                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    Application.DoEvents();
+                });
+            }
+            Assert.Equal("Calle Rua Real|NUMERO 12|15570", bd.Valor("SELECT s.NAME || ' ' || p.STREET || '|' || p.NUMBERTYPE || ' ' || p.NUMBER || '|' || p.ZIPCODE FROM PROYPROMOTORES p JOIN STREETTYPES s ON s.ID = p.FKSTREETTYPE WHERE p.ID = '" + id + "'"));
+        }
+
+        [Fact]
         public void J28_Reorganizar_ElProcesoDeGastosTerminaSinErrores()
         {
             // A document and the one that follows it (GADOCANT = its number): the second joins the first's group as its child.
