@@ -1268,8 +1268,8 @@ namespace GalleTra
             this.chkValidarNumDoc.UseVisualStyleBackColor = false;
             this.chkValidarNumDoc.ValorEx = "0";
             this.chkValidarNumDoc.ValorInicial = false;
-            this.chkValidarNumDoc.ValorMarcaNo = "0";
-            this.chkValidarNumDoc.ValorMarcaSi = "1";
+            this.chkValidarNumDoc.ValorMarcaNo = "False";
+            this.chkValidarNumDoc.ValorMarcaSi = "True";
             // 
             // usSelMunicipio
             // 

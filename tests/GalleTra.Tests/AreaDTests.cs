@@ -651,6 +651,20 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J23_Terceros_ElNifValidadoSigueMarcadoAlReabrirYGuardar()
+        {
+            string id = new Random().Next(100000, 999999).ToString();
+            bd.Sql("INSERT INTO PROYPROMOTORES (ID, FKTHIRDPARTYTYPE, NAME, SURNAME1, DOCUMENTNUMBER, DPVALID) VALUES ('" + id + "', 1, 'Ana', 'Prieto', '11111111h', true)");
+            using (var ficha = new frmTercerosMant(id))
+            {
+                SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
+                Assert.True(Control<CheckBoxEx>(ficha, "chkValidarNumDoc").Checked);
+                SinMensajes(() => { Control<ButtonEx>(ficha, "btnAceptar").PerformClick(); Application.DoEvents(); });
+            }
+            Assert.Equal(true, bd.Valor("SELECT DPVALID FROM PROYPROMOTORES WHERE ID = '" + id + "'"));
+        }
+
+        [Fact]
         public void J28_Reorganizar_ElProcesoDeGastosTerminaSinErrores()
         {
             // A document and the one that follows it (GADOCANT = its number): the second joins the first's group as its child.
