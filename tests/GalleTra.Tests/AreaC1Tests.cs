@@ -702,5 +702,45 @@ namespace GalleTra.Tests
             Assert.Equal(2, mensajes.Count);
             Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM PRINDPREV WHERE PIPIDPROY = '" + prid + "'")));
         }
+
+        [Fact]
+        public void J18_Contratos_LosImportesDelContratoSeVenSeTecleanYSeVuelvenAMostrar()
+        {
+            string id = "C-C" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING;"
+                + "INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES, TIPOCONTRATO, PROCADJ) VALUES ('" + id + "', '" + id + "', 'Contrato con importes', 1, " + VarGlobal.estadoEdicion + ", 1, 9501, 9502)");
+            SinMensajes(() =>
+            {
+                using (var ficha = new frmContratosMant { Identificador = id, IdGestor = 1, Estado = VarGlobal.estadoEdicion })
+                {
+                    ficha.Show();
+                    var pagina = Control<TabPage>(ficha, "tpSeguimientoFinanciero");
+                    ((TabControl)pagina.Parent).SelectedTab = pagina;
+                    Application.DoEvents();
+                    // Seguimiento financiero: the four amount rows are in view, above the projects and operations.
+                    var importes = Control<DataGridViewEX>(ficha, "dgvImportes");
+                    Assert.True(importes.DisplayedRowCount(false) == 4 && Control<Control>(ficha, "panel2").Bottom < Control<Control>(ficha, "panel1").Top,
+                        importes.Size + " " + Control<Control>(ficha, "panel1").Bounds);
+                    // Valor estimado typed: 10000 without VAT, 21 % VAT; Aceptar.
+                    foreach (var celda in new[] { Tuple.Create("SIVA", "10000"), Tuple.Create("IVA", "21") })
+                    {
+                        importes.CurrentCell = importes.Rows[0].Cells[celda.Item1];
+                        importes.BeginEdit(true);
+                        importes.EditingControl.Text = celda.Item2;
+                        importes.EndEdit();
+                    }
+                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    Application.DoEvents();
+                }
+                Assert.Equal("10000|21|2100|12100", bd.Valor("SELECT IMPVALESTSI || '|' || IMPVALESTTIVA || '|' || IMPVALESTIMPIVA || '|' || IMPVALESTCI FROM CONTRATOS WHERE IDCONT = '" + id + "'"));
+                using (var ficha = new frmContratosMant { Identificador = id, IdGestor = 1, Estado = VarGlobal.estadoEdicion })
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    var fila = Control<DataGridViewEX>(ficha, "dgvImportes").Rows[0];
+                    Assert.Equal("10000|21|2100|12100", string.Join("|", new[] { "SIVA", "IVA", "IMPIVA", "CIVA" }.Select(c => decimal.Truncate(Convert.ToDecimal(fila.Cells[c].Value)))));
+                }
+            });
+        }
     }
 }
