@@ -34,6 +34,18 @@ namespace Backend
                 "SELECT * FROM proydocumento WHERE iddoc = @p0 AND (@p1::int IS NULL OR COALESCE(borrado, 0) = @p1) AND (@p2::text IS NULL OR docreferencia = @p2) ORDER BY id",
                 d.Valores.ElementAtOrDefault(0), Entero(d.Valores.ElementAtOrDefault(1)), d.Valores.ElementAtOrDefault(2)), T("proydocumento")));
             rutas["PUT generico/proydocumento/asignar"] = AsignarDocumento;
+            // processRefExternaList (frmDocsAnexosMant, external links): each one marked "modificado" updated by its key as the generic
+            // PUT does (what the form sends as null kept), the others inserted as the generic POST does; replies the (empty) error list.
+            rutas["POST generico/proydocumento/processRefExternaList"] = (p, d) =>
+            {
+                foreach (var r in Cuerpo(p).EnumerateArray())
+                {
+                    var hecho = servidor.Crud.Atender(new Peticion { Metodo = Propiedad(r, "modificado").ValueKind == JsonValueKind.True ? "PUT" : "POST",
+                        Segmentos = new List<string> { "generico", "proydocumento" }, Cuerpo = r.GetRawText() });
+                    if (hecho.Estado != 200) return hecho;
+                }
+                return Json(new List<Errores>());
+            };
             // findIDocAnexosByDocidasigAndDocasignacionAndIdrol?docidasig&docasignacion&idrol (frmGestoresMant, frmIndGenericosMant): the element's
             // documents not deleted whose type the role may see, as numeroDocumentosPermisos counts them.
             rutas["GET generico/proydocumento/findIDocAnexosByDocidasigAndDocasignacionAndIdrol"] = (p, d) => Json(Lista<IDocAnexos>(Bd.Consultar("SELECT pd.* FROM proydocumento pd JOIN tipodocumento t ON t.ttdid = pd.doctipo "

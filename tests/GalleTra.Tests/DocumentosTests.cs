@@ -134,6 +134,39 @@ namespace GalleTra.Tests
             }
         }
 
+        /// <summary>J26: an external link added in the form, then changed on Modificar (its link and lock flag) and saved again: stored, no error.</summary>
+        [Fact]
+        public void J26_GestionDocumental_ElEnlaceExternoModificadoSeGuardaSinError()
+        {
+            bd.Sql("INSERT INTO TIPODOCUMENTO (TTDID, TTDNOMBRE, CP, SOLOREFERENCIA) VALUES (7603, 'Enlace web', 1, 1) ON CONFLICT DO NOTHING");
+            using (var grid = new frmDocsAnexosGrid(tipoAsignacion: 0, numGestor: VarGlobal.nGGestor, importando: false))
+            {
+                SinMensajes(grid.Show);
+                using (var mant = new frmDocsAnexosMant(grid.Grid, 0, "", "", "", VarGlobal.nGGestor, "", true))
+                {
+                    SinMensajes(mant.Show);
+                    var tipo = Control<ComboBoxEx>(mant, "cmbTipo");
+                    tipo.SelectedIndex = tipo.FindStringExact("Enlace web");
+                    Assert.True(Control<CheckBoxEx>(mant, "chkReferencia").Checked, "the reference-only type does not tick Enlace externo");
+                    Control<TextBoxEx>(mant, "txtEnlaceExterno").Text = "https://ejemplo.es/memoria-v1.pdf";
+                    Control<TextBoxEx>(mant, "txtDenominacion").Text = "Memoria enlazada";
+                    Control<TextBoxEx>(mant, "txtFAsignada").Text = DateTime.Today.ToString("dd/MM/yyyy");
+                    SinMensajes(() => Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty));
+                }
+                var id = Convert.ToString(bd.Valor("SELECT ID FROM PROYDOCUMENTO WHERE DOCDENOMINACION = 'Memoria enlazada'"));
+                // As the grid's Modificar opens the row (an external link has no stored file, so no IDDOC).
+                using (var mant = new frmDocsAnexosMant(grid.Grid, 0, "", "", "", VarGlobal.nGGestor, id, true))
+                {
+                    SinMensajes(mant.Show);
+                    Control<TextBoxEx>(mant, "txtEnlaceExterno").Text = "https://ejemplo.es/memoria-v2.pdf";
+                    Control<CheckBoxEx>(mant, "chkBloqueado").Checked = true;
+                    SinMensajes(() => Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty));
+                }
+                Assert.Equal("https://ejemplo.es/memoria-v2.pdf|1|Memoria enlazada|7603", Convert.ToString(bd.Valor(
+                    "SELECT string_agg(CONCAT_WS('|', DOCNOMBREORIGINAL, BLOQUEADO, DOCDENOMINACION, DOCTIPO), ',') FROM PROYDOCUMENTO WHERE ID = '" + id + "' OR DOCDENOMINACION = 'Memoria enlazada'")));
+            }
+        }
+
         /// <summary>J26 Borrar: the chosen document goes from the database and the grid, with no error, no blank row and the counter down.</summary>
         [Fact]
         public void J26_GestionDocumental_BorrarQuitaLaFilaSinError()
