@@ -806,6 +806,8 @@ namespace GalleTra
             this.chkBloqueado.TabIndex = 3;
             this.chkBloqueado.Text = "Bloqueado";
             this.chkBloqueado.TablaCampo = "bloqueado";
+            this.chkBloqueado.ValorMarcaNo = "0";
+            this.chkBloqueado.ValorMarcaSi = "1";
             // 
             // txtRol
             // 

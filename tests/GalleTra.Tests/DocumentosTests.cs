@@ -162,6 +162,12 @@ namespace GalleTra.Tests
                     Control<CheckBoxEx>(mant, "chkBloqueado").Checked = true;
                     SinMensajes(() => Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty));
                 }
+                // Reopened, the stored lock shows (and a save keeps it).
+                using (var mant = new frmDocsAnexosMant(grid.Grid, 0, "", "", "", VarGlobal.nGGestor, id, true))
+                {
+                    SinMensajes(mant.Show);
+                    Assert.True(Control<CheckBoxEx>(mant, "chkBloqueado").Checked, "the stored lock does not show");
+                }
                 Assert.Equal("https://ejemplo.es/memoria-v2.pdf|1|Memoria enlazada|7603", Convert.ToString(bd.Valor(
                     "SELECT string_agg(CONCAT_WS('|', DOCNOMBREORIGINAL, BLOQUEADO, DOCDENOMINACION, DOCTIPO), ',') FROM PROYDOCUMENTO WHERE ID = '" + id + "' OR DOCDENOMINACION = 'Memoria enlazada'")));
             }
