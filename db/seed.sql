@@ -243,6 +243,8 @@ INSERT INTO COMMUNITY (ID, NAME, ISO31662, NUTS1CODE, NUTS2CODE, INECODE) VALUES
 INSERT INTO PROVINCE (ID, NAME, ISO31662, NUTS3CODE, INECODE, NOMBRECA) VALUES (15, 'A Coruña', 'ES-C', 'ES111', '15', 'Galicia');
 -- The province's municipalities: the Municipios screen (J11) edits their district and territory type but adds none.
 INSERT INTO TMUNICIPIOS (TMID, ID, TMNOMBRE, TMCPROV, CODIGOINE) VALUES ('15054', '15054', 'Narón', '15', '15054'), ('15078', '15078', 'Santiago de Compostela', '15', '15078');
+-- Their localities (fw3940/territory/town/byMunicipalityId), which a third party's address requires once a municipality is chosen; no screen keeps them.
+INSERT INTO TOWN (ID, NAME, FKMUNICIPALITY) VALUES (1, 'Castro', 15054), (2, 'O Val', 15054), (3, 'Pedroso', 15054), (4, 'Sedes', 15054), (5, 'Santiago de Compostela', 15078);
 INSERT INTO TREGIONES (ID, NOMBRE, NUT2, COD_FONDOS, COFINANCIACION, ABREV, CP, NOMBRECA) VALUES (1, 'Galicia', 'ES11', 1, 80, 'GAL', 1, 'Galicia');
 INSERT INTO TTIPORESPUESTA (IDGRUPO, NOMBRE, DETALLE, ACTIVO) VALUES (1, 'Texto', 'N', 1), (2, 'Fecha', 'N', 1), (3, 'Numérico', 'N', 1), (4, 'Sí/No', 'S', 1);
 INSERT INTO TTIPORESPUESTADET (ID, IDGRUPO, VALOR, ACTIVO) VALUES (1, 4, 'Sí', 1), (2, 4, 'No', 1);

@@ -316,8 +316,9 @@ namespace Backend
             lock (tablasDeTipo)
             {
                 if (tablasDeTipo.TryGetValue(tipo, out var t)) return t;
-                foreach (var r in Repositorios.Where(r => (r.T == tipo || r.S == tipo) && r.Lista != null))
-                    if ((t = TablaDeCamino(r.Lista)) != null) break;
+                // (A repository with no base path, by the path it lists with: LocalidadesRepository over fw3940/territory/town.)
+                foreach (var r in Repositorios.Where(r => r.T == tipo || r.S == tipo))
+                    if ((t = TablaDeCamino(r.Lista ?? (r.EndPoints.TryGetValue("EndPointListabyID", out var l) ? l : null))) != null) break;
                 if (t == null)
                 {
                     // Payload variants name the same table: GestoresSubentidadActualiza, ContratosActualiza, Employee_Post ...

@@ -665,6 +665,48 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J23_Terceros_ElMunicipioYLaLocalidadElegidosSeGuardanYSeVenAlReabrir()
+        {
+            // A legal person in A Coruña; the municipality through the selector's search (Narón), then its locality, Aceptar.
+            using (var ficha = new frmTercerosMant())
+            {
+                SinMensajes(() =>
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    Control<ComboBox>(ficha, "cboPersonalidad").SelectedValue = "2";
+                    Control<TextBoxEx>(ficha, "txtRazonSocial").Text = "Talleres Naron SL";
+                    Control<TextBoxEx>(ficha, "txtNIF").Text = "B15570005";
+                    var provincia = Control<ComboBox>(ficha, "cmbProvincia");
+                    provincia.SelectedIndex = provincia.FindStringExact("A Coruña");
+                    Control<TextBoxEx>(ficha, "txtCP").Text = "15570";
+                });
+                EnDialogo<frmMunicipiosMant>(() => Pulsar(ficha, "usSelMunicipio_BuscarClicked"), buscador =>
+                {
+                    var rejilla = Control<DataGridViewEX>(buscador, "dgvGrid");
+                    rejilla.CurrentCell = rejilla.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["TMNOMBRE"].Value) == "Narón").Cells["TMNOMBRE"];
+                    Pulsar(buscador, "btnSeleccionar_Click");
+                });
+                Assert.Equal("Narón", Control<usSelectorTabla>(ficha, "usSelMunicipio").ValorDescripcion);
+                var localidad = Control<ComboBox>(ficha, "cmbLocalidad");
+                SinMensajes(() =>
+                {
+                    localidad.SelectedIndex = localidad.FindStringExact("Pedroso");
+                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    Application.DoEvents();
+                });
+            }
+            string id = Convert.ToString(bd.Valor("SELECT ID FROM PROYPROMOTORES WHERE DOCUMENTNUMBER = 'b15570005'"));
+            Assert.Equal("Narón|Pedroso", bd.Valor("SELECT m.TMNOMBRE || '|' || t.NAME FROM PROYPROMOTORES p JOIN TMUNICIPIOS m ON m.TMID = p.FKMUNICIPALITY::varchar JOIN TOWN t ON t.ID = p.FKTOWN WHERE p.ID = '" + id + "'"));
+            using (var ficha = new frmTercerosMant(id))
+            {
+                SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
+                Assert.Equal("Narón", Control<usSelectorTabla>(ficha, "usSelMunicipio").ValorDescripcion);
+                Assert.Equal("Pedroso", Control<ComboBox>(ficha, "cmbLocalidad").Text);
+            }
+        }
+
+        [Fact]
         public void J28_Reorganizar_ElProcesoDeGastosTerminaSinErrores()
         {
             // A document and the one that follows it (GADOCANT = its number): the second joins the first's group as its child.
