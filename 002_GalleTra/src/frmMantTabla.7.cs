@@ -555,7 +555,7 @@ namespace GalleTra
 
         private bool ValidarTIndicadores()
         {
-            if (dgvGrid.Columns.Contains("ticod"))
+            if (dgvGrid.Columns.Contains("TICOD"))
             {
                 // Only the first selected row is checked. A ticod that is not a valid integer
                 // blocks saving with an error.

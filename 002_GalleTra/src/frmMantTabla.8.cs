@@ -179,7 +179,7 @@ namespace GalleTra
         {
             int codigoN;
 
-            if (dgvGrid.Columns.Contains("codigon") == true)
+            if (dgvGrid.Columns.Contains("CODIGON") == true)
             {
                 if (string.IsNullOrEmpty(dgvGrid.SelectedRows[0].Cells["codigon"].Value.ToString()))
                 {
@@ -194,7 +194,7 @@ namespace GalleTra
             }
 
             int naux;
-            if (dgvGrid.Columns.Contains("naux1") == true)
+            if (dgvGrid.Columns.Contains("NAUX1") == true)
             {
                 // The integer check on naux1 is skipped for the table whose title matches
                 // TextoCampoInt, so naux1 may be empty or non-numeric there.

@@ -310,6 +310,35 @@ namespace GalleTra.Tests
             }
         }
 
+        /// <summary>The user types in cells of the new row and presses Enter (the form checks the row it leaves).</summary>
+        private static void Teclear(DataGridView g, params string[] columnasYTextos)
+        {
+            int fila = g.NewRowIndex;
+            for (int i = 0; i < columnasYTextos.Length; i += 2)
+            {
+                g.CurrentCell = g.Rows[fila].Cells[columnasYTextos[i]];
+                g.BeginEdit(false);
+                g.EditingControl.Text = columnasYTextos[i + 1];
+            }
+            typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new KeyEventArgs(Keys.Enter) });
+        }
+
+        [Fact]
+        public void CodigoNumerico_ConLetrasDaSuMensajeYNoDejaFilasEnBlanco()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP, CODIGON) VALUES (8941, 4, 'Obra', 1, 1, 7)");
+            // Tablas > Fondos > Tipos de operación: letters typed in the new row's Código.
+            PorElMenu("mnuTabTipoOp_Click", g =>
+            {
+                var rechazo = Mensajes(() => Teclear(g, "CODIGON", "abc", "DESCRIPCION", "Letras"));
+                Assert.Contains(REuropa2020.Instance.GetString("TipoNumeroObligatorioCodigo"), Assert.Single(rechazo));
+                SinMensajes(() => g.CurrentCell = g.Rows[0].Cells["DESCRIPCION"]);
+                var filas = g.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells["DESCRIPCION"].Value)).ToList();
+                Assert.Contains("Obra", filas);
+                Assert.DoesNotContain("", filas);
+            });
+        }
+
         /// <summary>
         /// The rights by role of a document type (bool columns, check cells with TrueValue "1"): the ticks are stored,
         /// enable Aceptar and are saved.

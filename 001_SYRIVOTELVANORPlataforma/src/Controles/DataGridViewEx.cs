@@ -818,7 +818,11 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			// Mono acaba la edición antes de dejar la fila; en Windows RowLeave llega con la celda aún en edición.
 			bool dejaEditando = EsMono && !_dejandoFila && rowIndex != CurrentCellAddress.Y && CurrentCellAddress.Y >= 0 && IsCurrentCellInEditMode;
 			if (dejaEditando)
+			{
 				DejaFilaEditando();
+				// La fila rechazada se quita (y con ella la celda actual): la de destino puede haber subido una posición.
+				rowIndex = Math.Min(rowIndex, Rows.Count - 1);
+			}
 			if (EsMono && DataSource != null && _moviendo == 0 && rowIndex != CurrentCellAddress.Y)
 			{
 				sinTocar = _filaNueva;
