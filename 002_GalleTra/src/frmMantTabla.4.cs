@@ -46,7 +46,7 @@ namespace GalleTra
                         // its own duplicate.
                         foreach (DataRow item in grupo.Where(x => x != filaActual))
                         {
-                            if (item[_indexCol].ToString().ToUpper() == _valor.ToUpper())
+                            if (item[celda.OwningColumn.DataPropertyName].ToString().ToUpper() == _valor.ToUpper())
                             {
                                 return true;
                             }

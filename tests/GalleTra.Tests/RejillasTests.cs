@@ -339,6 +339,19 @@ namespace GalleTra.Tests
             });
         }
 
+        [Fact]
+        public void CodigoNumerico_RepetidoSeRechazaConSuMensaje()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP, CODIGON) VALUES (8942, 4, 'Servicio', 1, 1, 1)");
+            // Tablas > Fondos > Tipos de operación: a new row with the Código of the one there.
+            PorElMenu("mnuTabTipoOp_Click", g =>
+            {
+                var rechazo = Mensajes(() => Teclear(g, "CODIGON", "1", "DESCRIPCION", "Repetido"));
+                Assert.Contains(string.Format(REuropa2020.Instance.GetString("ErrorValorUnico"), REuropa2020.Instance.GetString("Codigo")), Assert.Single(rechazo));
+                Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TDICCIONARIO WHERE IDTIPO = 4 AND CODIGON = 1")));
+            });
+        }
+
         /// <summary>
         /// The rights by role of a document type (bool columns, check cells with TrueValue "1"): the ticks are stored,
         /// enable Aceptar and are saved.
