@@ -352,6 +352,24 @@ namespace GalleTra.Tests
             });
         }
 
+        [Fact]
+        public void TrasRechazarUnaFilaNueva_SuprBorraOtra()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP, CODIGON) VALUES (8943, 22, 'Ordinaria', 1, 1, 1), (8944, 22, 'Urgente', 1, 1, 2)");
+            // Contratos > Tramitación: a new row left without its Código (refused), then Delete on another row.
+            PorElMenu("mnuTabTContr_Tramitacion_Click", g =>
+            {
+                Assert.Single(Mensajes(() => Teclear(g, "CAUX1", "CE", "DESCRIPCION", "Sin codigo")));
+                // The user clicks 'Urgente' with the mouse: the grid takes the keys (Delete among them) again; Delete, yes.
+                int fila = g.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["DESCRIPCION"].Value) == "Urgente").Index;
+                var celda = g.GetCellDisplayRectangle(g.Columns["DESCRIPCION"].Index, fila, false);
+                SinMensajes(() => typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new MouseEventArgs(MouseButtons.Left, 1, celda.X + 3, celda.Y + 3, 0) }));
+                Assert.True(g.Focused);
+                Assert.Contains(Borrar(g, fila), m => m.Contains("?"));
+                Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TDICCIONARIO WHERE ID = 8944")));
+            });
+        }
+
         /// <summary>
         /// The rights by role of a document type (bool columns, check cells with TrueValue "1"): the ticks are stored,
         /// enable Aceptar and are saved.

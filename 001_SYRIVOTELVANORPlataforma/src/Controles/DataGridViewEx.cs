@@ -904,6 +904,10 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			bool dejaEditando = EsMono && !_dejandoFila && donde.RowIndex >= 0 && donde.RowIndex != CurrentCellAddress.Y && CurrentCellAddress.Y >= 0 && IsCurrentCellInEditMode;
 			if (dejaEditando)
 				DejaFilaEditando();
+			// Como en Windows, el clic da el foco al grid: tras un mensaje Mono no lo devuelve al formulario, y al pulsar
+			// el grid, que sigue siendo su control activo, no se lo da (las teclas, Supr incluida, no le llegarían).
+			if (EsMono && !Focused)
+				Focus();
 			// Mono ya ha movido la celda actual cuando llama a OnCellMouseDown.
 			_celdaAntesClic = CurrentCellAddress;
 			try
