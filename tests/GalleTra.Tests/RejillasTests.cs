@@ -310,6 +310,66 @@ namespace GalleTra.Tests
             }
         }
 
+        /// <summary>The user types in cells of the new row and presses Enter (the form checks the row it leaves).</summary>
+        private static void Teclear(DataGridView g, params string[] columnasYTextos)
+        {
+            int fila = g.NewRowIndex;
+            for (int i = 0; i < columnasYTextos.Length; i += 2)
+            {
+                g.CurrentCell = g.Rows[fila].Cells[columnasYTextos[i]];
+                g.BeginEdit(false);
+                g.EditingControl.Text = columnasYTextos[i + 1];
+            }
+            typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new KeyEventArgs(Keys.Enter) });
+        }
+
+        [Fact]
+        public void CodigoNumerico_ConLetrasDaSuMensajeYNoDejaFilasEnBlanco()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP, CODIGON) VALUES (8941, 4, 'Obra', 1, 1, 7)");
+            // Tablas > Fondos > Tipos de operación: letters typed in the new row's Código.
+            PorElMenu("mnuTabTipoOp_Click", g =>
+            {
+                var rechazo = Mensajes(() => Teclear(g, "CODIGON", "abc", "DESCRIPCION", "Letras"));
+                Assert.Contains(REuropa2020.Instance.GetString("TipoNumeroObligatorioCodigo"), Assert.Single(rechazo));
+                SinMensajes(() => g.CurrentCell = g.Rows[0].Cells["DESCRIPCION"]);
+                var filas = g.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells["DESCRIPCION"].Value)).ToList();
+                Assert.Contains("Obra", filas);
+                Assert.DoesNotContain("", filas);
+            });
+        }
+
+        [Fact]
+        public void CodigoNumerico_RepetidoSeRechazaConSuMensaje()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP, CODIGON) VALUES (8942, 4, 'Servicio', 1, 1, 1)");
+            // Tablas > Fondos > Tipos de operación: a new row with the Código of the one there.
+            PorElMenu("mnuTabTipoOp_Click", g =>
+            {
+                var rechazo = Mensajes(() => Teclear(g, "CODIGON", "1", "DESCRIPCION", "Repetido"));
+                Assert.Contains(string.Format(REuropa2020.Instance.GetString("ErrorValorUnico"), REuropa2020.Instance.GetString("Codigo")), Assert.Single(rechazo));
+                Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TDICCIONARIO WHERE IDTIPO = 4 AND CODIGON = 1")));
+            });
+        }
+
+        [Fact]
+        public void TrasRechazarUnaFilaNueva_SuprBorraOtra()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP, CODIGON) VALUES (8943, 22, 'Ordinaria', 1, 1, 1), (8944, 22, 'Urgente', 1, 1, 2)");
+            // Contratos > Tramitación: a new row left without its Código (refused), then Delete on another row.
+            PorElMenu("mnuTabTContr_Tramitacion_Click", g =>
+            {
+                Assert.Single(Mensajes(() => Teclear(g, "CAUX1", "CE", "DESCRIPCION", "Sin codigo")));
+                // The user clicks 'Urgente' with the mouse: the grid takes the keys (Delete among them) again; Delete, yes.
+                int fila = g.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["DESCRIPCION"].Value) == "Urgente").Index;
+                var celda = g.GetCellDisplayRectangle(g.Columns["DESCRIPCION"].Index, fila, false);
+                SinMensajes(() => typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new MouseEventArgs(MouseButtons.Left, 1, celda.X + 3, celda.Y + 3, 0) }));
+                Assert.True(g.Focused);
+                Assert.Contains(Borrar(g, fila), m => m.Contains("?"));
+                Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TDICCIONARIO WHERE ID = 8944")));
+            });
+        }
+
         /// <summary>
         /// The rights by role of a document type (bool columns, check cells with TrueValue "1"): the ticks are stored,
         /// enable Aceptar and are saved.

@@ -818,7 +818,11 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			// Mono acaba la edición antes de dejar la fila; en Windows RowLeave llega con la celda aún en edición.
 			bool dejaEditando = EsMono && !_dejandoFila && rowIndex != CurrentCellAddress.Y && CurrentCellAddress.Y >= 0 && IsCurrentCellInEditMode;
 			if (dejaEditando)
+			{
 				DejaFilaEditando();
+				// La fila rechazada se quita (y con ella la celda actual): la de destino puede haber subido una posición.
+				rowIndex = Math.Min(rowIndex, Rows.Count - 1);
+			}
 			if (EsMono && DataSource != null && _moviendo == 0 && rowIndex != CurrentCellAddress.Y)
 			{
 				sinTocar = _filaNueva;
@@ -900,6 +904,10 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			bool dejaEditando = EsMono && !_dejandoFila && donde.RowIndex >= 0 && donde.RowIndex != CurrentCellAddress.Y && CurrentCellAddress.Y >= 0 && IsCurrentCellInEditMode;
 			if (dejaEditando)
 				DejaFilaEditando();
+			// Como en Windows, el clic da el foco al grid: tras un mensaje Mono no lo devuelve al formulario, y al pulsar
+			// el grid, que sigue siendo su control activo, no se lo da (las teclas, Supr incluida, no le llegarían).
+			if (EsMono && !Focused)
+				Focus();
 			// Mono ya ha movido la celda actual cuando llama a OnCellMouseDown.
 			_celdaAntesClic = CurrentCellAddress;
 			try
