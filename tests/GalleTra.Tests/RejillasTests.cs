@@ -370,6 +370,25 @@ namespace GalleTra.Tests
             });
         }
 
+        [Fact]
+        public void TrasEscapeEnUnaCelda_SuprBorraLaFila()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP, CODIGON) VALUES (8945, 22, 'Negociada', 1, 1, 3)");
+            // Contratos > Tramitación: the user edits 'Negociada', drops the change with Escape, then presses Delete.
+            PorElMenu("mnuTabTContr_Tramitacion_Click", g =>
+            {
+                int fila = g.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["DESCRIPCION"].Value) == "Negociada").Index;
+                g.CurrentCell = g.Rows[fila].Cells["DESCRIPCION"];
+                g.BeginEdit(true);
+                g.EditingControl.Focus();
+                typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new KeyEventArgs(Keys.Escape) });
+                // As on Windows, the grid keeps the keys (Delete among them) once the edit is dropped.
+                Assert.True(g.Focused);
+                Assert.Contains(Borrar(g, fila), m => m.Contains("?"));
+                Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TDICCIONARIO WHERE ID = 8945")));
+            });
+        }
+
         /// <summary>
         /// The rights by role of a document type (bool columns, check cells with TrueValue "1"): the ticks are stored,
         /// enable Aceptar and are saved.

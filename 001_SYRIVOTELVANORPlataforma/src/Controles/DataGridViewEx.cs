@@ -978,6 +978,14 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		/// </summary>
 		protected override bool ProcessDataGridViewKey(KeyEventArgs e)
 		{
+			// Con Esc, Mono quita el control de edición sin dar el foco a nadie (su EndEdit sí lo devuelve al grid): como
+			// en Windows, el grid se queda con las teclas.
+			if (EsMono && e.KeyCode == Keys.Escape && IsCurrentCellInEditMode)
+			{
+				bool procesada = base.ProcessDataGridViewKey(e);
+				Focus();
+				return procesada;
+			}
 			if (!EsMono || e.KeyCode != Keys.Delete || !AllowUserToDeleteRows || IsCurrentCellInEditMode || SelectedRows.Count == 0)
 				return base.ProcessDataGridViewKey(e);
 			List<DataGridViewRow> filas = new List<DataGridViewRow>();
