@@ -55,8 +55,10 @@ namespace Backend
             rutas["GET generico/terceros/relacionesEnCP"] = (p, d) => Json(Uno<Recuentos>(RelacionesTercero(p), null));
             rutas["GET generico/terceros/papelesEnCP"] = PapelesTercero;
             rutas["GET generico/terceros/findListByPapelCP"] = TercerosPorPapel;
-            // terceros/{id}: TerceroRepository.Cargar and CargarView read this same reply; the rest of the base path is plain CRUD.
-            rutas["GET generico/terceros"] = (p, d) => d.Valores.Count == 1 ? Tercero(d.Valores[0]) : null;
+            // terceros/{id}: TerceroRepository.Cargar and CargarView read this same reply; terceros?page&size (ConsultarListaPaginado: frmTercerosGrid, the
+            // pickers) the list with the names that reply nests (SqlTerceros); the rest of the base path is plain CRUD.
+            rutas["GET generico/terceros"] = (p, d) => d.Valores.Count == 1 ? Tercero(d.Valores[0]) : d.Valores.Count == 0 && p.Parametros.ContainsKey("page")
+                ? Json(Conversor.Pagina(Lista<TerceroGet>(Bd.Consultar(SqlTerceros + " ORDER BY t.id"), T("proypromotores")), 10000)) : null;
             // Crear (POST terceros) and Actualizar (PUT terceros/{id}) send the flat Tercero and read back that same TerceroGetFull.
             rutas["POST generico/terceros"] = (p, d) => Tercero(Convert.ToString(Bd.Insertar(T("proypromotores"), Conv().AColumnas(T("proypromotores"), Cuerpo(p), typeof(Tercero)),
                 typeof(Tercero), typeof(TerceroGetFull))["id"]));
@@ -264,6 +266,11 @@ namespace Backend
             return Json(tercero);
         }
 
+        /// <summary>The third parties as the lists read them (TerceroGet): each with its type's and subtype's description and its municipality's and province's name, as terceros/{id} nests them.</summary>
+        private const string SqlTerceros = "SELECT t.*, y.description AS thirdpartytypedesc, s.description AS thirdpartysubtypedesc, m.name AS municipalityname, v.name AS provincename "
+            + "FROM proypromotores t LEFT JOIN thirdpartytypes y ON y.id = t.fkthirdpartytype LEFT JOIN thirdpartysubtypes s ON s.id = t.fkthirdpartysubtype "
+            + "LEFT JOIN tmunicipios m ON m.tmid = t.fkmunicipality::text LEFT JOIN province v ON v.id = t.fkprovince";
+
         /// <summary>papelesEnCP?id&amp;cp: the roles (Papel names) the third party plays in the programme.</summary>
         private Respuesta PapelesTercero(Peticion p, Destino d)
         {
@@ -287,7 +294,7 @@ namespace Backend
                 { Papel.PERSONAL.ToString(), "EXISTS (SELECT 1 FROM personal pe WHERE pe.idpersona = t.id)" }
             };
             var condicion = papeles.TryGetValue(p.Parametro("papel") ?? "", out var c) ? c : "FALSE";
-            return Json(Lista<TerceroGet>(Bd.Consultar("SELECT * FROM proypromotores t WHERE " + condicion + " ORDER BY t.id", Entero(p.Parametro("cp"))), T("proypromotores")));
+            return Json(Lista<TerceroGet>(Bd.Consultar(SqlTerceros + " WHERE " + condicion + " ORDER BY t.id", Entero(p.Parametro("cp"))), T("proypromotores")));
         }
 
         /// <summary>

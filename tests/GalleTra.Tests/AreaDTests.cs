@@ -707,6 +707,24 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J23_Terceros_LaRejillaMuestraElTipoElMunicipioYLaProvinciaDelTercero()
+        {
+            // A stored legal person in Narón (A Coruña): the grid as it opens, not only the row just saved.
+            string id = new Random().Next(100000, 999999).ToString();
+            bd.Sql("INSERT INTO PROYPROMOTORES (ID, FKTHIRDPARTYTYPE, BUSINESSNAME, DOCUMENTNUMBER, FKPROVINCE, FKMUNICIPALITY) VALUES ('" + id + "', 2, 'Talleres Sedes SL', 'b15570013', 15, 15054)");
+            SinMensajes(() =>
+            {
+                using (var grid = new frmTercerosGrid())
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    int fila = Array.IndexOf(Columna(grid, "ID"), id);
+                    Assert.Equal("Persona jurídica|Narón|A Coruña", string.Join("|", new[] { "thirdPartyTypeDesc", "municipalityName", "provinceName" }.Select(c => Columna(grid, c)[fila])));
+                }
+            });
+        }
+
+        [Fact]
         public void J28_Reorganizar_ElProcesoDeGastosTerminaSinErrores()
         {
             // A document and the one that follows it (GADOCANT = its number): the second joins the first's group as its child.
