@@ -725,6 +725,25 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J23_Terceros_CadaRecuentoSeVeJuntoASuRotulo()
+        {
+            // Otros tab: each count has its caption as its nearest neighbour on its left, and nothing over it.
+            string id = new Random().Next(100000, 999999).ToString();
+            bd.Sql("INSERT INTO PROYPROMOTORES (ID, FKTHIRDPARTYTYPE, BUSINESSNAME, DOCUMENTNUMBER) VALUES ('" + id + "', 2, 'Recuentos SL', 'b15570021')");
+            using (var ficha = new frmTercerosMant(id))
+            {
+                SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
+                foreach (var recuento in new[] { "lblNGastos|Gastos", "lblNContratos|Contratos", "lblNProyectos|Proyectos", "lblNOperaciones|Operaciones", "lblNDeudores|Deudores" })
+                {
+                    var n = Control<LabelEx>(ficha, recuento.Split('|')[0]);
+                    var vecinos = n.Parent.Controls.Cast<Control>().Where(c => c != n).ToList();
+                    Assert.Equal(recuento.Split('|')[1], vecinos.Where(c => c.Top == n.Top && c.Right <= n.Left).OrderBy(c => n.Left - c.Right).First().Text);
+                    Assert.DoesNotContain(vecinos, c => c.Bounds.IntersectsWith(n.Bounds));
+                }
+            }
+        }
+
+        [Fact]
         public void J28_Reorganizar_ElProcesoDeGastosTerminaSinErrores()
         {
             // A document and the one that follows it (GADOCANT = its number): the second joins the first's group as its child.
