@@ -348,7 +348,7 @@ INSERT INTO TDICCIONARIO (ID, IDTIPO, CLAVE, DESCRIPCION, ACTIVO) VALUES
 -- Dictionary types that the forms read by number (Tipos.TDiccionario) and no Tablas item maintains: structure levels (74, CODIGON
 -- is the level), security scheme (75) and action (76) of a programme, its settings' characters (77 report format, 78 review as
 -- eTipoUsaRevisado, 79 sending state, 80 digital signature), node users' actions (81), indicator combos (67-71), third parties'
--- role, personality (Tipos.Personalidad) and company type (82-84), transfer origin/destination (12) and the subsidy types
+-- role (CODIGON the Papel value), personality (Tipos.Personalidad) and company type (82-84), transfer origin/destination (12) and the subsidy types
 -- (28, ids of TipoAyudas, CODIGOT as Tipos.eTipoSubvencion).
 INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGON, CODIGOT, CLAVE, DESCRIPCION, ACTIVO) VALUES
     (1, 74, 1, NULL, 'Objetivo político', 'Objetivo político', 1),
@@ -381,7 +381,7 @@ INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGON, CODIGOT, CLAVE, DESCRIPCION, ACTI
     (28, 71, 1, NULL, 'Por sexo', 'Por sexo', 1),
     (29, 82, 1, NULL, 'Contratista', 'Contratista', 1),
     (30, 82, 2, NULL, 'Subcontratista', 'Subcontratista', 1),
-    (31, 82, 3, NULL, 'Beneficiario', 'Beneficiario', 1),
+    (31, 82, 0, NULL, 'Beneficiario', 'Beneficiario', 1),
     (32, 83, 1, NULL, 'Física', 'Física', 1),
     (33, 83, 2, NULL, 'Jurídica', 'Jurídica', 1),
     (34, 84, 1, NULL, 'Microempresa', 'Microempresa', 1),

@@ -707,11 +707,12 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J23_Terceros_LaRejillaMuestraElTipoElMunicipioYLaProvinciaDelTercero()
+        public void J23_Terceros_LaRejillaMuestraElTipoElMunicipioYLaProvinciaDelTerceroYFiltraPorSuPapel()
         {
             // A stored legal person in Narón (A Coruña): the grid as it opens, not only the row just saved.
             string id = new Random().Next(100000, 999999).ToString();
             bd.Sql("INSERT INTO PROYPROMOTORES (ID, FKTHIRDPARTYTYPE, BUSINESSNAME, DOCUMENTNUMBER, FKPROVINCE, FKMUNICIPALITY) VALUES ('" + id + "', 2, 'Talleres Sedes SL', 'b15570013', 15, 15054)");
+            bd.Sql("INSERT INTO PROYEC_GASTOS (ID_BENEF, CP) VALUES ('" + id + "', 1)");
             SinMensajes(() =>
             {
                 using (var grid = new frmTercerosGrid())
@@ -720,6 +721,11 @@ namespace GalleTra.Tests
                     Application.DoEvents();
                     int fila = Array.IndexOf(Columna(grid, "ID"), id);
                     Assert.Equal("Persona jurídica|Narón|A Coruña", string.Join("|", new[] { "thirdPartyTypeDesc", "municipalityName", "provinceName" }.Select(c => Columna(grid, c)[fila])));
+                    // Tipo tercero: Beneficiario lists the project's beneficiary.
+                    var tipo = Control<ComboBoxEx>(grid, "cboTipoTercero");
+                    tipo.SelectedIndex = tipo.FindStringExact("Beneficiario");
+                    Application.DoEvents();
+                    Assert.Contains(id, Columna(grid, "ID"));
                 }
             });
         }
