@@ -60,26 +60,28 @@ namespace GalleTra.Tests
                     Assert.True(tipo.Enabled, "the type combo cannot be reached before a type is chosen");
                     tipo.SelectedIndex = tipo.FindStringExact("Memoria");
                     Assert.True(tipo.SelectedIndex > 0, "the document type is not offered");
-                    Control<TextBoxEx>(mant, "txtFAsignada").Text = DateTime.Today.ToString("dd/MM/yyyy");
+                    Control<TextBoxEx>(mant, "txtFAsignada").Text = "14/12/2025";
                     SinMensajes(() => typeof(WinBaseMant).GetMethod("btnAceptar_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(mant, new object[] { mant, EventArgs.Empty }));
                 }
                 SinMensajes(() => typeof(frmDocsAnexosGrid).GetMethod("CargaGrid", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, null));
                 int fila = Array.IndexOf(Columna(grid, "DOCDENOMINACION"), nombre);
                 Assert.True(fila >= 0, "the attached document is not in the grid");
                 Assert.Equal("Memoria", Columna(grid, "TTDNOMBRE")[fila]);
+                // The Fecha asignada typed, not the incorporation date.
+                Assert.Equal("2025-12-14", Convert.ToString(bd.Valor("SELECT DOCFECHAASIGNADA::date::text FROM PROYDOCUMENTO WHERE DOCDENOMINACION = '" + nombre + "'")));
                 var descarga = new DocumentosRepository().downloadById(Columna(grid, "IDDOC")[fila]);
                 Assert.Equal("contenido " + nombre, System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(descarga.body.file[0])));
             }
         }
 
-        /// <summary>J26 Modificar: the grid's row opens in the form (its import selector loads the document, the file list names its file) and the lock flag is saved.</summary>
+        /// <summary>J26 Modificar: the grid's row opens in the form (its import selector loads the document, the file list names its file) and the lock flag is saved, the assigned date kept.</summary>
         [Fact]
         public void J26_GestionDocumental_ElDocumentoSeAbreParaModificarYGuardaElBloqueo()
         {
             bd.Sql("INSERT INTO TIPODOCUMENTO (TTDID, TTDNOMBRE, CP, SOLOREFERENCIA) VALUES (7602, 'Acta', 1, 2) ON CONFLICT DO NOTHING;"
                 + "INSERT INTO DOCUMENT (ID, FILENAME, STATUS) VALUES (7602, 'acta.txt', 'A') ON CONFLICT DO NOTHING;"
                 + "INSERT INTO PROYDOCUMENTO (ID, IDDOC, CP, DOCTIPO, DOCDENOMINACION, DOCNOMBREORIGINAL, DOCARCHIVOFECHAINCORPORACION, DOCFECHAASIGNADA, DOCARCHIVOUSUARIO, BLOQUEADO) "
-                + "VALUES ('PD7602', '7602', 1, 7602, 'Acta de inicio', 'acta.txt', '2024-03-01', '2024-03-01', 1, 0)");
+                + "VALUES ('PD7602', '7602', 1, 7602, 'Acta de inicio', 'acta.txt', '2024-04-01', '2024-03-01', 1, 0)");
             using (var grid = new frmDocsAnexosGrid(tipoAsignacion: 0, numGestor: VarGlobal.nGGestor, importando: false))
             {
                 SinMensajes(grid.Show);
@@ -88,50 +90,14 @@ namespace GalleTra.Tests
                 {
                     SinMensajes(mant.Show);
                     Assert.Equal("Acta de inicio", Control<TextBoxEx>(mant, "txtDenominacion").Text);
+                    Assert.Equal("01/03/2024", Control<TextBoxEx>(mant, "txtFAsignada").Text);
                     // The file list names the stored file (the document's filename, read by fw3940/document/{id}).
                     Assert.Equal("acta.txt", Convert.ToString(Control<DataGridView>(mant, "dgvDocs").Rows[0].Cells["docnombreoriginal"].Value));
                     Control<CheckBoxEx>(mant, "chkBloqueado").Checked = true;
                     SinMensajes(() => Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty));
                 }
             }
-            Assert.Equal("1", Convert.ToString(bd.Valor("SELECT BLOQUEADO FROM PROYDOCUMENTO WHERE ID = 'PD7602'")));
-        }
-
-        /// <summary>J26: the Fecha asignada typed is stored (not the incorporation date), shown again, and kept when the document is edited.</summary>
-        [Fact]
-        public void J26_GestionDocumental_LaFechaAsignadaTecleadaSeGuardaYSeVuelveAVer()
-        {
-            bd.Sql("INSERT INTO TIPODOCUMENTO (TTDID, TTDNOMBRE, CP, IDPROCESO, SOLOREFERENCIA) VALUES (7601, 'Memoria', 1, 7601, 2) ON CONFLICT DO NOTHING");
-            var fichero = Path.Combine(Path.GetTempPath(), "fasignada.txt");
-            File.WriteAllText(fichero, "fecha asignada");
-            using (var grid = new frmDocsAnexosGrid(tipoAsignacion: 0, numGestor: VarGlobal.nGGestor, importando: false))
-            {
-                SinMensajes(grid.Show);
-                using (var mant = new frmDocsAnexosMant(grid.Grid, 0, "", "", "", VarGlobal.nGGestor, "", true))
-                {
-                    SinMensajes(mant.Show);
-                    var ficheros = new DataTable();
-                    ZalviroUtilidades.LoadFromList(ficheros, new List<ListaDocumentosMant>());
-                    ficheros.Rows.Add("fasignada.txt", DateTime.Now, fichero, "0 KB (14 bytes)");
-                    Control<DataGridView>(mant, "dgvDocs").DataSource = ficheros;
-                    Control<TextBoxEx>(mant, "txtDenominacion").Text = "Con fecha asignada";
-                    var tipo = Control<ComboBoxEx>(mant, "cmbTipo");
-                    tipo.SelectedIndex = tipo.FindStringExact("Memoria");
-                    Control<TextBoxEx>(mant, "txtFAsignada").Text = "14/12/2025";
-                    SinMensajes(() => Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty));
-                }
-                var doc = Convert.ToString(bd.Valor("SELECT ID || '|' || IDDOC || '|' || DOCFECHAASIGNADA::date FROM PROYDOCUMENTO WHERE DOCDENOMINACION = 'Con fecha asignada'")).Split('|');
-                Assert.Equal("2025-12-14", doc[2]);
-                using (var mant = new frmDocsAnexosMant(grid.Grid, 0, "", "", doc[1], VarGlobal.nGGestor, doc[0], true))
-                {
-                    SinMensajes(mant.Show);
-                    Assert.Equal("14/12/2025", Control<TextBoxEx>(mant, "txtFAsignada").Text);
-                    // Modificar leaves the detail (and its date) read-only; the lock flag is what the user changes.
-                    Control<CheckBoxEx>(mant, "chkBloqueado").Checked = true;
-                    SinMensajes(() => Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty));
-                }
-                Assert.Equal("2025-12-14|1", Convert.ToString(bd.Valor("SELECT DOCFECHAASIGNADA::date || '|' || BLOQUEADO FROM PROYDOCUMENTO WHERE ID = '" + doc[0] + "'")));
-            }
+            Assert.Equal("1|2024-03-01", Convert.ToString(bd.Valor("SELECT BLOQUEADO || '|' || DOCFECHAASIGNADA::date FROM PROYDOCUMENTO WHERE ID = 'PD7602'")));
         }
 
         /// <summary>J26: an external link added in the form, then changed on Modificar (its link and lock flag) and saved again: stored, no error.</summary>
@@ -150,7 +116,7 @@ namespace GalleTra.Tests
                     Assert.True(Control<CheckBoxEx>(mant, "chkReferencia").Checked, "the reference-only type does not tick Enlace externo");
                     Control<TextBoxEx>(mant, "txtEnlaceExterno").Text = "https://ejemplo.es/memoria-v1.pdf";
                     Control<TextBoxEx>(mant, "txtDenominacion").Text = "Memoria enlazada";
-                    Control<TextBoxEx>(mant, "txtFAsignada").Text = DateTime.Today.ToString("dd/MM/yyyy");
+                    Control<TextBoxEx>(mant, "txtFAsignada").Text = "13/12/2025";
                     SinMensajes(() => Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty));
                 }
                 var id = Convert.ToString(bd.Valor("SELECT ID FROM PROYDOCUMENTO WHERE DOCDENOMINACION = 'Memoria enlazada'"));
@@ -168,8 +134,8 @@ namespace GalleTra.Tests
                     SinMensajes(mant.Show);
                     Assert.True(Control<CheckBoxEx>(mant, "chkBloqueado").Checked, "the stored lock does not show");
                 }
-                Assert.Equal("https://ejemplo.es/memoria-v2.pdf|1|Memoria enlazada|7603", Convert.ToString(bd.Valor(
-                    "SELECT string_agg(CONCAT_WS('|', DOCNOMBREORIGINAL, BLOQUEADO, DOCDENOMINACION, DOCTIPO), ',') FROM PROYDOCUMENTO WHERE ID = '" + id + "' OR DOCDENOMINACION = 'Memoria enlazada'")));
+                Assert.Equal("https://ejemplo.es/memoria-v2.pdf|1|Memoria enlazada|7603|2025-12-13", Convert.ToString(bd.Valor(
+                    "SELECT string_agg(CONCAT_WS('|', DOCNOMBREORIGINAL, BLOQUEADO, DOCDENOMINACION, DOCTIPO, DOCFECHAASIGNADA::date), ',') FROM PROYDOCUMENTO WHERE ID = '" + id + "' OR DOCDENOMINACION = 'Memoria enlazada'")));
             }
         }
 
