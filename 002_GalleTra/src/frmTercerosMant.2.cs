@@ -311,8 +311,8 @@ namespace GalleTra
 
         private void usSelMunicipio_BuscarClicked(object sender, EventArgs e)
         {
-            // A search needs a province to filter on; with no selection nothing is opened.
-            if (cmbProvincia.SelectedIndex < 0)
+            // A search needs a province to filter on; with no selection (or the blank first item) nothing is opened.
+            if (cmbProvincia.SelectedIndex <= 0)
                 return;
 
             List<int> lsProvin = new List<int>();

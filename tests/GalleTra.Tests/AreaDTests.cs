@@ -707,6 +707,20 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J23_Terceros_SinProvinciaLaBusquedaDelMunicipioNoAbreNadaYCancelarNoPregunta()
+        {
+            // A new third party, Provincia left blank: the Municipio '..' opens nothing and shows nothing; Cancelar asks nothing.
+            using (var ficha = new frmTercerosMant())
+            {
+                SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
+                Assert.Equal("", Control<ComboBox>(ficha, "cmbProvincia").Text);
+                SinMensajes(() => Pulsar(ficha, "usSelMunicipio_BuscarClicked"));
+                SinMensajes(() => Pulsar(ficha, "btnCancelar_Click"));
+                Assert.False(ficha.Visible);
+            }
+        }
+
+        [Fact]
         public void J23_Terceros_LaRejillaMuestraElTipoElMunicipioYLaProvinciaDelTerceroYFiltraPorSuPapel()
         {
             // A stored legal person in Narón (A Coruña): the grid as it opens, not only the row just saved.
