@@ -371,6 +371,22 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void FilaNuevaConUnaSolaCelda_ConEnterDaSuMensajeYNoDejaFilasEnBlanco()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP, CODIGON) VALUES (8946, 22, 'Abierta', 1, 1, 4)");
+            // Contratos > Tramitación: a new row with only its Descripción typed, left with Enter, then a click on another row.
+            PorElMenu("mnuTabTContr_Tramitacion_Click", g =>
+            {
+                var rechazo = Mensajes(() => Teclear(g, "DESCRIPCION", "Sin codigo"));
+                Assert.Contains(REuropa2020.Instance.GetString("TextoCodigoObligatorio4"), Assert.Single(rechazo));
+                int fila = g.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["DESCRIPCION"].Value) == "Abierta").Index;
+                SinMensajes(() => g.CurrentCell = g.Rows[fila].Cells["DESCRIPCION"]);
+                Assert.Equal(new[] { "Abierta" }, g.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells["DESCRIPCION"].Value)));
+                Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TDICCIONARIO WHERE DESCRIPCION = 'Sin codigo'")));
+            });
+        }
+
+        [Fact]
         public void TrasEscapeEnUnaCelda_SuprBorraLaFila()
         {
             bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP, CODIGON) VALUES (8945, 22, 'Negociada', 1, 1, 3)");

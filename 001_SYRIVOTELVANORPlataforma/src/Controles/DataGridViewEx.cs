@@ -813,7 +813,11 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		{
 			bool mismaFila = _mismaFila;
 			DataRowView sinTocar = null;
-			if (EsMono && DataSource != null && _moviendo == 0 && rowIndex != CurrentCellAddress.Y && _filaNueva != null && rowIndex == NewRowIndex)
+			// Desde el elemento nuevo sin tocar, ir a la fila nueva es quedarse en ella; con texto ya escrito en su celda
+			// (Mono no marca la celda sucia), la fila se deja como en Windows.
+			IDataGridViewEditingControl edicion = EditingControl as IDataGridViewEditingControl;
+			if (EsMono && DataSource != null && _moviendo == 0 && rowIndex != CurrentCellAddress.Y && _filaNueva != null && rowIndex == NewRowIndex
+				&& (edicion == null || !edicion.EditingControlValueChanged))
 				return true;
 			// Mono acaba la edición antes de dejar la fila; en Windows RowLeave llega con la celda aún en edición.
 			bool dejaEditando = EsMono && !_dejandoFila && rowIndex != CurrentCellAddress.Y && CurrentCellAddress.Y >= 0 && IsCurrentCellInEditMode;
