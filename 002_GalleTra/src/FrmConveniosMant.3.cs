@@ -287,12 +287,14 @@ public partial class frmConveniosMant : WinBaseMant
                         foreach (DataGridViewRow oRow in lista)
                         {
                             // New rows go into the grid's bound DataTable, so the DataSource must
-                            // be a DataTable with ID, DPCIF and TERCERO columns.
+                            // be a DataTable with ID, DPCIF and TERCERO columns. The picker
+                            // (frmTercerosGrid) names its CIF and name columns documentNumber and
+                            // NombreCompleto.
                             var oDt = (DataTable)dgvOrganos.DataSource;
                             var oRowDT = oDt.NewRow();
                             oRowDT["ID"] = oRow.Cells["ID"].Value;
-                            oRowDT["DPCIF"] = oRow.Cells["DPCIF"].Value.ToString();
-                            oRowDT["TERCERO"] = oRow.Cells["RAZONSOCIAL"].Value.ToString();
+                            oRowDT["DPCIF"] = oRow.Cells["documentNumber"].Value.ToString();
+                            oRowDT["TERCERO"] = oRow.Cells["NombreCompleto"].Value.ToString();
                             oDt.Rows.Add(oRowDT);
                             dgvOrganos.Focus();
                         }
