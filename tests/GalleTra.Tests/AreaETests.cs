@@ -708,6 +708,53 @@ namespace GalleTra.Tests
             }
         }
 
+        [Fact]
+        public void Convenios_LosOrganismosElegidosSeGuardanSeVuelvenAMostrarYSeQuitan()
+        {
+            // Organismos: Añadir picks two third parties (the picker's columns are documentNumber and NombreCompleto: it failed
+            // with 'Column name DPCIF cannot be found'); the rows added or removed by the buttons enable Aceptar, which stores
+            // them in CONVENIO_ORGANOS though nothing else of the agreement changed.
+            string idRegimen = Guid.NewGuid().ToString();
+            bd.Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, FECHAFORMALIZACION) VALUES ('" + idRegimen + "', 'CV-E40', 'Convenio con organismos', 1, 854, " + VarGlobal.estadoEdicion + ", '2026-12-15')");
+            bd.Sql("INSERT INTO PROYPROMOTORES (ID, FKTHIRDPARTYTYPE, NAME, SURNAME1, SURNAME2, DOCUMENTNUMBER) VALUES ('9641', 1, 'Eva', 'Rial', 'Souto', '40404040j')");
+            bd.Sql("INSERT INTO PROYPROMOTORES (ID, FKTHIRDPARTYTYPE, BUSINESSNAME, DOCUMENTNUMBER) VALUES ('9642', 2, 'Consorcio Rias SL', 'b15004040')");
+            try
+            {
+                using (var ficha = new frmConveniosMant(idRegimen, VarGlobal.estadoEdicion))
+                {
+                    SinMensajes(ficha.Show);
+                    EnDialogo<frmTercerosGrid>(() => Pulsar(ficha, "btnAddOrg_Click"), sel =>
+                    {
+                        sel.Grid.ClearSelection();
+                        foreach (var fila in sel.Grid.Rows.Cast<DataGridViewRow>().Where(r => new[] { "9641", "9642" }.Contains(Convert.ToString(r.Cells["ID"].Value))))
+                            fila.Selected = true;
+                        Pulsar(sel, "btnSeleccionar_Click");
+                    });
+                    Assert.True(Control<ButtonEx>(ficha, "btnAceptar").Enabled, "Aceptar stayed disabled after the organisms were added");
+                    Assert.Empty(Mensajes(Control<ButtonEx>(ficha, "btnAceptar").PerformClick, true));
+                }
+                Assert.Equal("9641,9642", bd.Valor("SELECT STRING_AGG(IDTERCERO, ',' ORDER BY IDTERCERO) FROM CONVENIO_ORGANOS WHERE IDREGIMEN = '" + idRegimen + "'"));
+                using (var ficha = new frmConveniosMant(idRegimen, VarGlobal.estadoEdicion))
+                {
+                    SinMensajes(ficha.Show);
+                    var organos = Control<DataGridView>(ficha, "dgvOrganos");
+                    var vistos = organos.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["DPCIF"].Value + " " + Convert.ToString(r.Cells["TERCERO"].Value).Trim()).OrderBy(t => t);
+                    Assert.Equal(new[] { "40404040j Eva Rial Souto", "b15004040 Consorcio Rias SL" }, vistos);
+                    organos.CurrentCell = organos.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["ID"].Value) == "9641").Cells["DPCIF"];
+                    SinMensajes(() => Pulsar(ficha, "btnDelOrg_Click"));
+                    Assert.True(Control<ButtonEx>(ficha, "btnAceptar").Enabled, "Aceptar stayed disabled after an organism was removed");
+                    Assert.Empty(Mensajes(Control<ButtonEx>(ficha, "btnAceptar").PerformClick, true));
+                }
+                Assert.Equal("9642", bd.Valor("SELECT STRING_AGG(IDTERCERO, ',') FROM CONVENIO_ORGANOS WHERE IDREGIMEN = '" + idRegimen + "'"));
+            }
+            finally
+            {
+                bd.Sql("DELETE FROM CONVENIO_ORGANOS WHERE IDREGIMEN = '" + idRegimen + "'");
+                bd.Sql("DELETE FROM TREGIMENAYUDAS WHERE IDREGIMEN = '" + idRegimen + "'");
+                bd.Sql("DELETE FROM PROYPROMOTORES WHERE ID IN ('9641', '9642')");
+            }
+        }
+
         /// <summary>
         /// J7 classification tabs (Tipo de territorio): on a new line Añadir renames the tab's columns to their fields and
         /// then looks them up by name (Mono: case-sensitively), the entry picked is listed and handed on to be saved; on a
