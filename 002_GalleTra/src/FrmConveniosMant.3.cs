@@ -287,15 +287,20 @@ public partial class frmConveniosMant : WinBaseMant
                         foreach (DataGridViewRow oRow in lista)
                         {
                             // New rows go into the grid's bound DataTable, so the DataSource must
-                            // be a DataTable with ID, DPCIF and TERCERO columns.
+                            // be a DataTable with ID, DPCIF and TERCERO columns. The picker
+                            // (frmTercerosGrid) names its CIF and name columns documentNumber and
+                            // NombreCompleto.
                             var oDt = (DataTable)dgvOrganos.DataSource;
                             var oRowDT = oDt.NewRow();
                             oRowDT["ID"] = oRow.Cells["ID"].Value;
-                            oRowDT["DPCIF"] = oRow.Cells["DPCIF"].Value.ToString();
-                            oRowDT["TERCERO"] = oRow.Cells["RAZONSOCIAL"].Value.ToString();
+                            oRowDT["DPCIF"] = oRow.Cells["documentNumber"].Value.ToString();
+                            oRowDT["TERCERO"] = oRow.Cells["NombreCompleto"].Value.ToString();
                             oDt.Rows.Add(oRowDT);
                             dgvOrganos.Focus();
                         }
+                        // The bodies are stored on Accept; a row added by code counts as no
+                        // change, so Accept is enabled, as adding a category to an operation does.
+                        btnAceptar.Enabled = true;
                     }
                 }
 
@@ -312,9 +317,13 @@ public partial class frmConveniosMant : WinBaseMant
     {
         try
         {
-            // The current row is removed from the grid only. Nothing happens when there is no
-            // current row.
-            if (dgvOrganos.CurrentRow != null) dgvOrganos.Rows.Remove(dgvOrganos.CurrentRow);
+            // The current row is removed from the grid only, and stored on Accept, which is
+            // enabled as on adding. Nothing happens when there is no current row.
+            if (dgvOrganos.CurrentRow != null)
+            {
+                dgvOrganos.Rows.Remove(dgvOrganos.CurrentRow);
+                btnAceptar.Enabled = true;
+            }
         }
         catch (Exception except)
         {
