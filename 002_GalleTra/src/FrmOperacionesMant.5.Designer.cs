@@ -175,7 +175,7 @@ namespace GalleTra
             this.dgvMediosPubDIA.GridDesplegable = null;
             this.dgvMediosPubDIA.GridJerarquico = false;
             this.dgvMediosPubDIA.GridObservaciones = false;
-            this.dgvMediosPubDIA.HaCambiadoManual = false;
+            this.dgvMediosPubDIA.HaCambiadoManual = true;
             this.dgvMediosPubDIA.Name = "dgvMediosPubDIA";
             this.dgvMediosPubDIA.NoBloquear = false;
             this.dgvMediosPubDIA.NumProceso = 0;
@@ -728,7 +728,7 @@ namespace GalleTra
             this.dgvCategorias.GridDesplegable = null;
             this.dgvCategorias.GridJerarquico = false;
             this.dgvCategorias.GridObservaciones = false;
-            this.dgvCategorias.HaCambiadoManual = false;
+            this.dgvCategorias.HaCambiadoManual = true;
             this.dgvCategorias.Name = "dgvCategorias";
             this.dgvCategorias.NoBloquear = false;
             this.dgvCategorias.NumProceso = 0;

@@ -205,7 +205,7 @@ namespace GalleTra
 			this.dgvDocumentacion.GridDesplegable = null;
 			this.dgvDocumentacion.GridJerarquico = false;
 			this.dgvDocumentacion.GridObservaciones = false;
-			this.dgvDocumentacion.HaCambiadoManual = false;
+			this.dgvDocumentacion.HaCambiadoManual = true;
 			this.dgvDocumentacion.MultiSelect = false;
 			this.dgvDocumentacion.Name = "dgvDocumentacion";
 			this.dgvDocumentacion.NoBloquear = false;
@@ -613,7 +613,7 @@ namespace GalleTra
 			this.dgvContratos.GridDesplegable = null;
 			this.dgvContratos.GridJerarquico = false;
 			this.dgvContratos.GridObservaciones = false;
-			this.dgvContratos.HaCambiadoManual = false;
+			this.dgvContratos.HaCambiadoManual = true;
 			this.dgvContratos.Name = "dgvContratos";
 			this.dgvContratos.NoBloquear = false;
 			this.dgvContratos.NumProceso = 0;

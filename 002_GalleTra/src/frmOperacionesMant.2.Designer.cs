@@ -93,7 +93,7 @@ namespace GalleTra
             this.dgvLocalizacion.GridDesplegable = null;
             this.dgvLocalizacion.GridJerarquico = false;
             this.dgvLocalizacion.GridObservaciones = false;
-            this.dgvLocalizacion.HaCambiadoManual = false;
+            this.dgvLocalizacion.HaCambiadoManual = true;
             this.dgvLocalizacion.MultiSelect = false;
             this.dgvLocalizacion.Name = "dgvLocalizacion";
             this.dgvLocalizacion.NoBloquear = false;
@@ -763,7 +763,7 @@ namespace GalleTra
             this.dgvFinanPrev.GridDesplegable = null;
             this.dgvFinanPrev.GridJerarquico = false;
             this.dgvFinanPrev.GridObservaciones = false;
-            this.dgvFinanPrev.HaCambiadoManual = false;
+            this.dgvFinanPrev.HaCambiadoManual = true;
             this.dgvFinanPrev.Name = "dgvFinanPrev";
             this.dgvFinanPrev.NoBloquear = false;
             this.dgvFinanPrev.NumProceso = 0;

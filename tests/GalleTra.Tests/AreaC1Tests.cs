@@ -425,6 +425,30 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J17_FicheroDeOperaciones_EliminarUnaCategoriaDeUnaOperacionGuardadaHabilitaAceptarYSeGuarda()
+        {
+            string prid = NuevaOperacion();
+            bd.Sql("INSERT INTO PROYCLASIF (IDPROY, IDCODT, IDTIPO, IDITEM, PORCENTAJE, IDCODN) VALUES ('" + prid + "', 'C9532', 1, 1, 100, 9532)");
+            using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+            {
+                SinMensajes(ficha.Show);
+                // Its category selected, Eliminar categoría and nothing else: Aceptar is enabled and Cancelar asks first.
+                var categorias = Control<DataGridViewEX>(ficha, "dgvCategorias");
+                categorias.CurrentCell = categorias.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                SinMensajes(() => Pulsar(ficha, "btnElimCat_Click"));
+                Assert.True(Control<ButtonEx>(ficha, "btnAceptar").Enabled, "Aceptar stayed disabled after a category was removed");
+                Assert.Contains(Mensajes(Control<ButtonEx>(ficha, "btnCancelar").PerformClick), m => m.Contains("Hay cambios sin guardar"));
+                SinMensajes(Control<ButtonEx>(ficha, "btnAceptar").PerformClick);
+            }
+            Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM PROYCLASIF WHERE IDPROY = '" + prid + "'")));
+            using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+            {
+                SinMensajes(ficha.Show);
+                Assert.Equal(0, Control<DataGridViewEX>(ficha, "dgvCategorias").Rows.Count);
+            }
+        }
+
+        [Fact]
         public void J17_FicheroDeOperaciones_LosIngresosDelDialogoSeGuardanYSeVuelvenAMostrar()
         {
             string prid = NuevaOperacion();
@@ -742,5 +766,6 @@ namespace GalleTra.Tests
                 }
             });
         }
+
     }
 }
