@@ -668,7 +668,7 @@ namespace GalleTra
             this.dgvSubcontratistas.GridDesplegable = null;
             this.dgvSubcontratistas.GridJerarquico = false;
             this.dgvSubcontratistas.GridObservaciones = false;
-            this.dgvSubcontratistas.HaCambiadoManual = false;
+            this.dgvSubcontratistas.HaCambiadoManual = true;
             this.dgvSubcontratistas.Name = "dgvSubcontratistas";
             this.dgvSubcontratistas.NoBloquear = false;
             this.dgvSubcontratistas.NumProceso = 0;

@@ -699,7 +699,7 @@ namespace GalleTra
             this.dgvUtes.GridDesplegable = null;
             this.dgvUtes.GridJerarquico = false;
             this.dgvUtes.GridObservaciones = false;
-            this.dgvUtes.HaCambiadoManual = false;
+            this.dgvUtes.HaCambiadoManual = true;
             this.dgvUtes.Name = "dgvUtes";
             this.dgvUtes.NoBloquear = false;
             this.dgvUtes.NumProceso = 0;

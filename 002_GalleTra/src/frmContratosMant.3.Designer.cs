@@ -277,7 +277,7 @@ namespace GalleTra
             this.dgvOperaciones.GridDesplegable = null;
             this.dgvOperaciones.GridJerarquico = false;
             this.dgvOperaciones.GridObservaciones = false;
-            this.dgvOperaciones.HaCambiadoManual = false;
+            this.dgvOperaciones.HaCambiadoManual = true;
             this.dgvOperaciones.Name = "dgvOperaciones";
             this.dgvOperaciones.NoBloquear = false;
             this.dgvOperaciones.NumProceso = 0;
@@ -777,7 +777,7 @@ namespace GalleTra
             this.dgvPublicidad.GridDesplegable = null;
             this.dgvPublicidad.GridJerarquico = false;
             this.dgvPublicidad.GridObservaciones = false;
-            this.dgvPublicidad.HaCambiadoManual = false;
+            this.dgvPublicidad.HaCambiadoManual = true;
             this.dgvPublicidad.Name = "dgvPublicidad";
             this.dgvPublicidad.NoBloquear = false;
             this.dgvPublicidad.NumProceso = 0;

@@ -594,6 +594,8 @@ namespace GalleTra
                     // them. The changes stay in _listaContratosGastosActualiza until they are
                     // saved.
                     ObtenerListaContratosGastosActualiza(f.TraeSeleccion(), 1);
+                    // The pending list is no grid row, so the assignment counts as a change here and Accept is enabled.
+                    btnAceptar.Enabled = true;
                 }
 
                 f.Dispose();
@@ -629,6 +631,8 @@ namespace GalleTra
                     if (f.ShowDialog(this) == DialogResult.OK)
                     {
                         ObtenerListaContratosGastosActualiza(f.TraeSeleccion(), 2);
+                        // Removing an expense counts as a change too, so Accept is enabled.
+                        btnAceptar.Enabled = true;
                     }
 
                     f.Dispose();
