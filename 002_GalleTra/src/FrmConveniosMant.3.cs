@@ -298,9 +298,6 @@ public partial class frmConveniosMant : WinBaseMant
                             oDt.Rows.Add(oRowDT);
                             dgvOrganos.Focus();
                         }
-                        // The bodies are stored on Accept; a row added by code counts as no
-                        // change, so Accept is enabled, as adding a category to an operation does.
-                        btnAceptar.Enabled = true;
                     }
                 }
 
@@ -317,13 +314,9 @@ public partial class frmConveniosMant : WinBaseMant
     {
         try
         {
-            // The current row is removed from the grid only, and stored on Accept, which is
-            // enabled as on adding. Nothing happens when there is no current row.
-            if (dgvOrganos.CurrentRow != null)
-            {
-                dgvOrganos.Rows.Remove(dgvOrganos.CurrentRow);
-                btnAceptar.Enabled = true;
-            }
+            // The current row is removed from the grid only. Nothing happens when there is no
+            // current row.
+            if (dgvOrganos.CurrentRow != null) dgvOrganos.Rows.Remove(dgvOrganos.CurrentRow);
         }
         catch (Exception except)
         {

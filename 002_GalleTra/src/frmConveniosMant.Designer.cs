@@ -1961,7 +1961,7 @@ namespace GalleTra
             this.dgvOrganos.GridDesplegable = null;
             this.dgvOrganos.GridJerarquico = false;
             this.dgvOrganos.GridObservaciones = false;
-            this.dgvOrganos.HaCambiadoManual = false;
+            this.dgvOrganos.HaCambiadoManual = true;
             this.dgvOrganos.Name = "dgvOrganos";
             this.dgvOrganos.NoBloquear = false;
             this.dgvOrganos.NumProceso = 0;

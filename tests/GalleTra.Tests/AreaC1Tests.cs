@@ -766,37 +766,5 @@ namespace GalleTra.Tests
                 }
             });
         }
-
-        [Fact]
-        public void J18_Contratos_AnadirUnSubcontratistaAUnContratoGuardadoHabilitaAceptarYSeGuarda()
-        {
-            string id = "C-C" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING;"
-                + "INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES, TIPOCONTRATO, PROCADJ) VALUES ('" + id + "', '" + id + "', 'Contrato subcontratado', 1, " + VarGlobal.estadoEdicion + ", 1, 9501, 9502);"
-                + "INSERT INTO PROYPROMOTORES (ID, DOCUMENTNUMBER, BUSINESSNAME) VALUES ('9604', 'b15570013', 'Subcontratas Norte SL') ON CONFLICT DO NOTHING");
-            using (var ficha = new frmContratosMant { Identificador = id, IdGestor = 1, Estado = VarGlobal.estadoEdicion })
-            {
-                SinMensajes(ficha.Show);
-                // Otra información > Añadir subcontratista, its dialog filled in and accepted, nothing else: Aceptar is enabled and
-                // Cancelar asks first.
-                EnDialogo<frmContratosSub>(() => Pulsar(ficha, "btnAnadirSubcontratista_Click"), sub =>
-                {
-                    sub.Subcontratista = "9604";
-                    Control<TextBoxEx>(sub, "txtTituloContrato").Text = "Subcontrato de obra";
-                    Control<TextBoxEx>(sub, "txtFecha").Text = "01/02/2024";
-                    Control<TextBoxEx>(sub, "txtImporteBase").Text = "1000";
-                    Control<ButtonEx>(sub, "btnAceptar").PerformClick();
-                });
-                Assert.True(Control<ButtonEx>(ficha, "btnAceptar").Enabled, "Aceptar stayed disabled after a sub-contractor was added");
-                Assert.Contains(Mensajes(Control<ButtonEx>(ficha, "btnCancelar").PerformClick), m => m.Contains("Hay cambios sin guardar"));
-                SinMensajes(Control<ButtonEx>(ficha, "btnAceptar").PerformClick);
-            }
-            Assert.Equal("9604", bd.Valor("SELECT CODIGOT FROM CONTRATOSCRITERIOS WHERE IDCONT = '" + id + "' AND TIPO = 3"));
-            using (var ficha = new frmContratosMant { Identificador = id, IdGestor = 1, Estado = VarGlobal.estadoEdicion })
-            {
-                SinMensajes(ficha.Show);
-                Assert.Equal(new[] { "9604" }, Control<DataGridViewEX>(ficha, "dgvSubcontratistas").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["SCODIGOT"].Value)));
-            }
-        }
     }
 }

@@ -247,9 +247,8 @@ namespace GalleTra.Tests
                     Assert.True(anadir.Enabled && anadir.Visible, "btnAnadirSubcontratista");
                     anadir.PerformClick();
                     Assert.Equal(1, Control<DataGridView>(ficha, "dgvSubcontratistas").Rows.Count);
-                    // (A row added to the grid by code does not enable Aceptar: a field is edited too.)
-                    Control<TextBoxEx>(ficha, "txtObjeto").Text = "Contrato con subcontrata editado";
-                    Application.DoEvents();
+                    // The row added by the button is a change by itself: Aceptar is enabled with no field edited.
+                    Assert.True(Control<ButtonEx>(ficha, "btnAceptar").Enabled, "Aceptar stayed disabled after a sub-contractor was added");
                     Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
                     Application.DoEvents();
                 }
@@ -712,7 +711,7 @@ namespace GalleTra.Tests
         public void Convenios_LosOrganismosElegidosSeGuardanSeVuelvenAMostrarYSeQuitan()
         {
             // Organismos: Añadir picks two third parties (the picker's columns are documentNumber and NombreCompleto: it failed
-            // with 'Column name DPCIF cannot be found'); the rows added or removed by the buttons enable Aceptar, which stores
+            // with 'Column name DPCIF cannot be found'); the rows added or removed by the buttons are a change (Aceptar enabled, Cancelar asks); Aceptar stores
             // them in CONVENIO_ORGANOS though nothing else of the agreement changed.
             string idRegimen = Guid.NewGuid().ToString();
             bd.Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, FECHAFORMALIZACION) VALUES ('" + idRegimen + "', 'CV-E40', 'Convenio con organismos', 1, 854, " + VarGlobal.estadoEdicion + ", '2026-12-15')");
@@ -743,6 +742,7 @@ namespace GalleTra.Tests
                     organos.CurrentCell = organos.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["ID"].Value) == "9641").Cells["DPCIF"];
                     SinMensajes(() => Pulsar(ficha, "btnDelOrg_Click"));
                     Assert.True(Control<ButtonEx>(ficha, "btnAceptar").Enabled, "Aceptar stayed disabled after an organism was removed");
+                    Assert.Contains(Mensajes(Control<ButtonEx>(ficha, "btnCancelar").PerformClick), m => m.Contains("Hay cambios sin guardar"));
                     Assert.Empty(Mensajes(Control<ButtonEx>(ficha, "btnAceptar").PerformClick, true));
                 }
                 Assert.Equal("9642", bd.Valor("SELECT STRING_AGG(IDTERCERO, ',') FROM CONVENIO_ORGANOS WHERE IDREGIMEN = '" + idRegimen + "'"));
