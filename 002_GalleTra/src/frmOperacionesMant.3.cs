@@ -145,18 +145,16 @@ namespace GalleTra
                                 dtUbicaciones = ((DataView)dgvLocalizacion.DataSource).Table;
                             }
 
+                            // The row is the programme's zone of that province, filled as
+                            // EdicionInsercionLocalizacion fills the row of a picked zone.
+                            var zona = _listaLocalizacionesZonas.Find(x => x.idprovincefw3940 == idProvince);
                             var rowSubUbi = dtUbicaciones.NewRow();
-                            rowSubUbi["PROVIDCODT"] = idProvince.ToString();
-                            var rowsNutProv = _dtNutsProvincia.Select($"TPID = '{idProvince.ToString()}'");
-                            // PROVNUT is set only when the province exists in _dtNutsProvincia.
-                            // Otherwise it stays empty.
-                            if (rowsNutProv.Length > 0)
-                            {
-                                rowSubUbi["PROVNUT"] = rowsNutProv[0][1].ToString();
-                            }
+                            rowSubUbi["idzona"] = zona.id;
+                            rowSubUbi["nutzona"] = zona.nut3;
                             // The single province takes the whole 100 %, which meets the location
                             // sum rule checked in Validar.
-                            rowSubUbi["PROVPORCENTAJE"] = 100; // Por defecto
+                            rowSubUbi["porcentaje"] = 100; // Por defecto
+                            rowSubUbi["idprovincefw3940"] = idProvince;
                             dtUbicaciones.Rows.Add(rowSubUbi);
                             RefrescaProvincia(dgvLocalizacion, PROVIDZONA);
                         }

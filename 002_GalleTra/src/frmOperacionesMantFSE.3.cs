@@ -328,18 +328,14 @@ namespace GalleTra
                                 dataTable7 = (dgvLocalizacion.DataSource as DataView).Table;
                             }
 
+                            // The row is the programme's zone of that province, filled as
+                            // EdicionInsercionLocalizacion fills the row of a picked zone.
+                            Zona zona = _listaLocalizacionesZonas.Find((Zona x) => x.idprovincefw3940 == id);
                             DataRow dataRow = dataTable7.NewRow();
-                            dataRow["PROVIDCODT"] = id.ToString();
-                            // The NUTS code is taken from the second column of the first row whose
-                            // TPID matches. If no row matches, PROVNUT is left unset and the row
-                            // is still added.
-                            DataRow[] array = _dtNutsProvincia.Select("TPID = '" + id + "'");
-                            if (array.Length != 0)
-                            {
-                                dataRow["PROVNUT"] = array[0][1].ToString();
-                            }
-
-                            dataRow["PROVPORCENTAJE"] = 100;
+                            dataRow["idzona"] = zona.id;
+                            dataRow["nutzona"] = zona.nut3;
+                            dataRow["porcentaje"] = 100;
+                            dataRow["idprovincefw3940"] = id;
                             dataTable7.Rows.Add(dataRow);
                             // Runs after the row is added so that the zone column picks up the new
                             // province.

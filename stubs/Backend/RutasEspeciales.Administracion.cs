@@ -141,8 +141,8 @@ namespace Backend
             // findByOwner/{fkEmployee}/{fkProfile} (frmUsuariosAsignNodo): the nodes the employee owns with that profile.
             rutas["GET fw3940/node/findByOwner"] = (p, d) => Json(Lista<Nodo>(Bd.Consultar("SELECT n.* FROM node n WHERE EXISTS (SELECT 1 FROM employeeprofile ep WHERE ep.fknode = n.id AND ep.fkemployee = @p0 "
                 + "AND ep.fkprofile = @p1 AND ep.owner) ORDER BY n.id", Entero(d.Valores.ElementAtOrDefault(0)), Entero(d.Valores.ElementAtOrDefault(1))), T("node")));
-            // przona/province/{cp} (frmOperacionesMant): the provinces of the programme's zones.
-            rutas["GET generico/przona/province"] = (p, d) => Json(Lista<Provincia>(Bd.Consultar("SELECT * FROM province WHERE id::text IN (SELECT pzcprov FROM przona WHERE cp = @p0) ORDER BY name",
+            // przona/province/{cp} (frmOperacionesMant/MantFSE): the provinces of the programme's zones, as the zones screen keeps them (zona).
+            rutas["GET generico/przona/province"] = (p, d) => Json(Lista<Provincia>(Bd.Consultar("SELECT * FROM province WHERE id IN (SELECT idprovincefw3940 FROM zona WHERE cp = @p0) ORDER BY name",
                 Entero(d.Valores.ElementAtOrDefault(0))), T("province")));
             rutas["GET generico/tcomarcas/findByProvincia"] = (p, d) => Json(Lista<Comarcas>(Bd.Consultar("SELECT * FROM tcomarcas WHERE tccprovincia = @p0 ORDER BY tcnombre", d.Valores.ElementAtOrDefault(0)), T("tcomarcas")));
             // findByProfileAndProcessNumber/{idProfile}/{processNumber} (frmTransitar, frmProgramasCrear): the profile's permissions on the units of that process.

@@ -766,5 +766,40 @@ namespace GalleTra.Tests
                 }
             });
         }
+
+        [Fact]
+        public void J17_FicheroDeOperaciones_UnaOperacionNuevaEmpiezaEnLaZonaDeLaUnicaProvinciaDelProgramaYSeGuarda()
+        {
+            string codigo = "OPE-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var prioridad = Convert.ToString(bd.Valor("INSERT INTO TESTRUCTURA (CODIGO, DESCRIPCION, CP, NIVEL) VALUES ('" + codigo + "', 'Prioridad nueva', 1, 3) RETURNING ID"));
+            // The programme's zones cover one province: a whole-province zone, as Zonas de actuación saves it.
+            var zona = Convert.ToString(bd.Valor("INSERT INTO ZONA (IDPROVINCEFW3940, REGION, NOMBRE, NUT3, CP) VALUES (15, 1, 'A Coruña', 'ES111', 1) RETURNING ID"));
+            try
+            {
+                SinMensajes(() =>
+                {
+                    using (var ficha = new frmOperacionesMant("", VarGlobal.estadoEdicion, 0, 0))
+                    {
+                        ficha.Show();
+                        Application.DoEvents();
+                        // Añadir opens with one location row: that zone, its NUTS and 100 %.
+                        Assert.Equal(zona + "|ES111|100|15", string.Join(";", ((DataTable)Control<DataGridViewEX>(ficha, "dgvLocalizacion").DataSource).Rows.Cast<DataRow>()
+                            .Select(r => r["idzona"] + "|" + r["nutzona"] + "|" + r["porcentaje"] + "|" + r["idprovincefw3940"])));
+                        Control<TextBoxEx>(ficha, "txtOperacion").Text = codigo;
+                        Control<TextBoxEx>(ficha, "txtNombre").Text = "Operación con zona";
+                        Control<ComboBoxEx>(ficha, "cboPrioridad").ValorEx = prioridad;
+                        Control<ComboBoxEx>(ficha, "cboEsAyuda").SelectedIndex = 1;
+                        Application.DoEvents();
+                        Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                        Application.DoEvents();
+                    }
+                });
+                Assert.Equal(zona + "|ES111|100", bd.Valor("SELECT z.IDZONA || '|' || z.NUTZONA || '|' || z.PORCENTAJE FROM PROYZONA z JOIN PROYECTOS p ON p.PRID = z.IDPROY WHERE p.COD_OPERACION = '" + codigo + "'"));
+            }
+            finally
+            {
+                bd.Sql("DELETE FROM ZONA WHERE ID = " + zona);
+            }
+        }
     }
 }
