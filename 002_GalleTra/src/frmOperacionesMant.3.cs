@@ -155,7 +155,11 @@ namespace GalleTra
                             // sum rule checked in Validar.
                             rowSubUbi["porcentaje"] = 100; // Por defecto
                             rowSubUbi["idprovincefw3940"] = idProvince;
+                            // The row is part of the load, which marks nothing: an untouched new
+                            // operation still closes without asking.
+                            dgvLocalizacion.HaCambiadoManual = false;
                             dtUbicaciones.Rows.Add(rowSubUbi);
+                            dgvLocalizacion.HaCambiadoManual = true;
                             RefrescaProvincia(dgvLocalizacion, PROVIDZONA);
                         }
                     }

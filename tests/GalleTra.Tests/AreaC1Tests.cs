@@ -778,6 +778,15 @@ namespace GalleTra.Tests
             {
                 SinMensajes(() =>
                 {
+                    // Left untouched, Cancelar closes it without asking.
+                    using (var ficha = new frmOperacionesMant("", VarGlobal.estadoEdicion, 0, 0))
+                    {
+                        ficha.Show();
+                        Application.DoEvents();
+                        Control<ButtonEx>(ficha, "btnCancelar").PerformClick();
+                        Application.DoEvents();
+                        Assert.False(ficha.Visible, "Cancelar left the untouched new operation open");
+                    }
                     using (var ficha = new frmOperacionesMant("", VarGlobal.estadoEdicion, 0, 0))
                     {
                         ficha.Show();
