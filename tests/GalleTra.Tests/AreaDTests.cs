@@ -721,6 +721,45 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J23_Terceros_CancelarConCambiosPreguntaUnaVezYNoLaDejaAbierta()
+        {
+            // Opened as the grid opens it (modal), a field typed, Cancelar: "Hay cambios sin guardar" is asked once; No keeps
+            // the form open with its edit, and Cancelar answered Sí closes it.
+            int preguntas = 0, trasNo = 0;
+            bool si = false, abierta = false;
+            using (var ficha = new frmTercerosMant())
+            using (var vigia = new Timer { Interval = 200 })
+            using (var usuario = new Timer { Interval = 300 })
+            {
+                vigia.Tick += (o, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.OfType<IAMessageForm>().Where(f => f.Visible).ToList())
+                    {
+                        preguntas++;
+                        if (si) f.Controls.Find("btnOpcDos", true).OfType<Button>().First(b => b.DialogResult == DialogResult.Yes).PerformClick();
+                        else { f.DialogResult = DialogResult.No; f.Close(); }
+                    }
+                };
+                usuario.Tick += (o, e) =>
+                {
+                    if (!ficha.Visible) return;
+                    usuario.Stop();
+                    Control<TextBoxEx>(ficha, "txtNIF").Text = "12345678Z";
+                    Control<ButtonEx>(ficha, "btnCancelar").PerformClick();
+                    trasNo = preguntas;
+                    abierta = ficha.Visible;
+                    si = true;
+                    Control<ButtonEx>(ficha, "btnCancelar").PerformClick();
+                };
+                vigia.Start();
+                usuario.Start();
+                ficha.ShowDialog();
+            }
+            Assert.Equal(1, trasNo);
+            Assert.True(abierta, "No closed the form");
+        }
+
+        [Fact]
         public void J23_Terceros_LaRejillaMuestraElTipoElMunicipioYLaProvinciaDelTerceroYFiltraPorSuPapel()
         {
             // A stored legal person in Narón (A Coruña): the grid as it opens, not only the row just saved.

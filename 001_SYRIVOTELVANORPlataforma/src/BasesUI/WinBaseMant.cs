@@ -217,7 +217,10 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
         {
             _pulsaOK = false;
             Cancelar();
-            Close();
+            // A modal form is closed by the button's DialogResult, whose closing Mono raises at once (Windows at the end of
+            // the click), so a second Close asked "Hay cambios sin guardar" again after a No.
+            if (!Modal)
+                Close();
             
         }
 
