@@ -58,11 +58,11 @@ namespace Backend
             var lineas = Conversor.Json(Lista<FinanPrev>(Bd.Filas(t, Clave("idelemento", prid)), t));
             texto = Regex.Replace(texto, "\"listaFinanciacionPrevista\"\\s*:\\s*(null|\\[[^\\]]*\\])", "\"listaFinanciacionPrevista\":" + lineas.Replace("$", "$$"));
             texto = LineasDeOperacion(p, texto, prid, "listaCategoriaOpe", "proyclasif", "SELECT iditem, idtipo, idcodn, idcodt AS codigot, texto AS descripcion, porcentaje FROM proyclasif WHERE idproy = @p0 ORDER BY iditem", "idcodn");
-            return Respuesta.Json(LineasDeOperacion(p, texto, prid, "listaLocalizacion", "proyzona", "SELECT * FROM proyzona WHERE idproy = @p0 ORDER BY iditem", "idzona"));
+            return Respuesta.Json(LineasDeOperacion(p, texto, prid, "listaLocalizacion", "proyzona", "SELECT pz.*, z.idprovincefw3940 FROM proyzona pz LEFT JOIN zona z ON z.id = pz.idzona WHERE pz.idproy = @p0 ORDER BY pz.iditem", "idzona"));
         }
 
         /// <summary>
-        /// An operation's categories (PROYCLASIF, the category's code and text in IDCODT/TEXTO) or locations (PROYZONA), by the
+        /// An operation's categories (PROYCLASIF, the category's code and text in IDCODT/TEXTO) or locations (PROYZONA, with their zone's province), by the
         /// operation's prid, as its planned financing: the items of the list are saved by their rowState (Added (1) or Modified (3)
         /// inserted with the next item number, Deleted (2) removed by the key's column and item), and the answer carries the
         /// stored lines.

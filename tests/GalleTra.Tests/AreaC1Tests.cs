@@ -374,7 +374,7 @@ namespace GalleTra.Tests
                     var zona = zonas.NewRow();
                     zona["idzona"] = 9517; zona["nutzona"] = "Zona de prueba"; zona["porcentaje"] = 100;
                     zonas.Rows.Add(zona);
-                    // Rows put in the grids directly do not mark the form changed; a changed name does.
+                    // And a changed name.
                     ficha.Controls.Find("txtNombre", true).First(c => c is TextBoxEx).Text = "Operación con categoría";
                     Application.DoEvents();
                     Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
@@ -804,6 +804,12 @@ namespace GalleTra.Tests
                     }
                 });
                 Assert.Equal(zona + "|ES111|100", bd.Valor("SELECT z.IDZONA || '|' || z.NUTZONA || '|' || z.PORCENTAJE FROM PROYZONA z JOIN PROYECTOS p ON p.PRID = z.IDPROY WHERE p.COD_OPERACION = '" + codigo + "'"));
+                // Reopened, the row shows its zone's province again.
+                using (var ficha = new frmOperacionesMant(Convert.ToString(bd.Valor("SELECT PRID FROM PROYECTOS WHERE COD_OPERACION = '" + codigo + "'")), VarGlobal.estadoEdicion, 0, 0))
+                {
+                    SinMensajes(ficha.Show);
+                    Assert.Equal(zona + "|15", string.Join(";", ((DataTable)Control<DataGridViewEX>(ficha, "dgvLocalizacion").DataSource).Rows.Cast<DataRow>().Select(r => r["idzona"] + "|" + r["idprovincefw3940"])));
+                }
             }
             finally
             {
