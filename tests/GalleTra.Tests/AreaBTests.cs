@@ -111,6 +111,27 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J13_AplicacionesPresupuestarias_UnaAnualidadQueNoEsUnAnoLoDiceYNoSeGuarda()
+        {
+            string aplicacion = "AP-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var mensajes = Mensajes(() =>
+            {
+                using (var ficha = new frmAplicacionesMant(0))
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    Control<TextBoxEx>(ficha, "txtAplicacion").Text = aplicacion;
+                    Control<TextBoxEx>(ficha, "txtAnualidad").Text = "24";
+                    Application.DoEvents();
+                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    Application.DoEvents();
+                }
+            });
+            Assert.Contains(mensajes, m => m.Contains("El campo anualidad debe ser un año de cuatro cifras."));
+            Assert.Null(bd.Valor("SELECT TAID FROM TAPLICACIONES WHERE TAAPLICACION = '" + aplicacion + "'"));
+        }
+
+        [Fact]
         public void J13_AplicacionesPresupuestarias_CancelarUnaNuevaSinTocarNoPreguntaPorCambios()
         {
             using (var ficha = new frmAplicacionesMant(0))
