@@ -242,7 +242,7 @@ namespace Backend
         /// worksheet is named after a table that carries a manager column; its first row names the columns, each further row is one
         /// record of that manager. esCreacion: new records (programme, manager, the manager's node and state idestado set; a key
         /// already present is an error). Else: updates of the manager's existing records, found by the table's key (first key column, required).
-        /// Replies the errors (sheet, row, value; a code already present names the code first); the rows without error are saved.
+        /// Replies the errors (sheet, row, value; a code already present is "Ya existe un registro con el valor" the code, then sheet and row); the rows without error are saved.
         /// </summary>
         private Respuesta ImportarExcel(Peticion p, Destino d)
         {
@@ -289,7 +289,7 @@ namespace Backend
                                 .Where(f => creacion || (Convert.ToString(f[colGestor.Nombre]) == Convert.ToString(gestor) && (t.Columna("cp") == null || Convert.ToString(f["cp"]) == Convert.ToString(cp)))).ToList();
                             if (creacion)
                             {
-                                if (existentes.Count > 0) { errores.Add(Error("ErrorCodigoExiste", Convert.ToString(valorClave), hoja.Name, r.ToString())); continue; }
+                                if (existentes.Count > 0) { errores.Add(Error("ErrorExisteCampoMasculino", "registro", Convert.ToString(valorClave), hoja.Name, r.ToString())); continue; }
                                 valores[colGestor.Nombre] = gestor;
                                 if (t.Columna("cp") != null) valores["cp"] = cp;
                                 if (t.Columna("estado") != null && estado != null) valores["estado"] = estado;
@@ -343,7 +343,7 @@ namespace Backend
                 if (codigo != null && Convert.ToInt64(Bd.Valor("SELECT (SELECT COUNT(*) FROM contratosaux WHERE cod_contrato = @p0 AND cp = @p1) + (SELECT COUNT(*) FROM contratos WHERE cod_contrato = @p0 AND cp = @p1)",
                     Convert.ToString(codigo), Numero("cp"))) > 0)
                 {
-                    errores.Add(Error("ErrorCodigoExiste", Convert.ToString(codigo)));
+                    errores.Add(Error("ErrorExisteCampoMasculino", "contrato", Convert.ToString(codigo)));
                     continue;
                 }
                 valores.Remove("idcont");

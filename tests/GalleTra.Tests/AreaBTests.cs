@@ -335,7 +335,7 @@ namespace GalleTra.Tests
             File.WriteAllText(xml, "<Contratos><Contrato><COD_CONTRATO>" + codigo + "</COD_CONTRATO><OBJETO>Obras del puerto</OBJETO><ADJUDICATARIA>Obras Lema SL</ADJUDICATARIA><IMPADJ_CI>1210.5</IMPADJ_CI>"
                 + "<FECHAINICIO>2024-03-01</FECHAINICIO></Contrato></Contratos>");
 
-            var mensajes = Mensajes(() =>
+            Func<List<string>> importar = () => Mensajes(() =>
             {
                 using (var form = new frmImpContratos())
                 {
@@ -346,9 +346,11 @@ namespace GalleTra.Tests
                     Pulsar(form, "Importar_Click");
                 }
             });
-            Assert.Equal(new[] { REuropa2020.Instance.GetString("ImpContratosOK") }, mensajes.Select(m => m.Split('|')[0].Trim()).ToArray());
+            Assert.Equal(new[] { REuropa2020.Instance.GetString("ImpContratosOK") }, importar().Select(m => m.Split('|')[0].Trim()).ToArray());
             string idAux = (string)bd.Valor("SELECT IDCONT FROM CONTRATOSAUX WHERE COD_CONTRATO = '" + codigo + "' AND CP = 1 AND IDGES = 7301 AND ESTADO = 0 AND OBJETO = 'Obras del puerto'");
             Assert.NotNull(idAux);
+            // The same file again: the contract is reported by its code and not imported twice.
+            Assert.Contains("Ya existe un contrato con el valor " + codigo + ".", Assert.Single(importar()));
 
             // Assign it: the grid's selection opens frmImpContratosMant, where the user picks the operation and accepts.
             EnDialogo<frmImpContratosMant>(() =>
@@ -418,7 +420,7 @@ namespace GalleTra.Tests
             Assert.Empty(ImportarHoja(HojaDeCarga(new[] { prid, "Alta desde Excel" }), false));
             Assert.Equal("7302|1|1|Alta desde Excel|1", bd.Valor("SELECT PRGES || '|' || CP || '|' || ESTADO || '|' || PRNOMBRE || '|' || IDNODEFW3940 FROM PROYECTOS WHERE PRID = '" + prid + "'"));
             // The same code imported again as new is reported by its code.
-            Assert.Contains(prid, Assert.Single(ImportarHoja(HojaDeCarga(new[] { prid, "Otra vez" }), false)));
+            Assert.Contains("Ya existe un registro con el valor " + prid + ".", Assert.Single(ImportarHoja(HojaDeCarga(new[] { prid, "Otra vez" }), false)));
 
             // Update: the manager's row changes; a row it does not have is reported and changes nothing.
             var errores = ImportarHoja(HojaDeCarga(new[] { prid, "Cambiado" }, new[] { prid + "-NO", "Otra" }), true);
