@@ -362,6 +362,7 @@ namespace GalleTra.Tests
                     grid.Grid.ClearSelection();
                     var fila = grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["COD_CONTRATO"].Value) == codigo);
                     Assert.Equal("Obras Lema SL", Convert.ToString(fila.Cells["ADJUDICATARIA"].Value));
+                    Assert.Equal("Adjudicatario", grid.Grid.Columns["ADJUDICATARIA"].HeaderText);
                     fila.Selected = true;
                     typeof(frmImpContratosGrid).GetMethod("LanzarAsignar", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, null);
                 }
