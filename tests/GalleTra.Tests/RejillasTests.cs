@@ -57,6 +57,18 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void Casillas_LosPerfilesDeOrganismoActivosYDeSistemaSeVenMarcados()
+        {
+            // Tablas > Organismos y personas > Perfiles de organismos: the seeded profile is stored active and of the system.
+            PorElMenu("mnuPerfilesOrganismos_Click", g =>
+            {
+                var fila = g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["DESCRIPCION"].Value) == "Beneficiario");
+                Assert.Equal(true, fila.Cells["ACTIVO"].FormattedValue);
+                Assert.Equal(true, fila.Cells["DE_SISTEMA"].FormattedValue);
+            });
+        }
+
+        [Fact]
         public void Combos_SeGuardaElValorDelTextoElegidoYSeMuestraElTextoDelValor()
         {
             // The seeded type is stored with DETALLE 'N' (texts Sí/No for S/N).

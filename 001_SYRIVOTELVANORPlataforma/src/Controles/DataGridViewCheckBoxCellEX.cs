@@ -32,6 +32,10 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                 return true;
             if (FalseValue != null && Convert.ToString(valor) == Convert.ToString(FalseValue))
                 return false;
+            // Un texto "True"/"False" (un bool? cargado en una columna de texto) se ve como en Windows, que lo convierte a booleano.
+            bool booleano;
+            if (valor is string && bool.TryParse((string)valor, out booleano))
+                return booleano;
             return valor;
         }
 
