@@ -69,6 +69,28 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void Regiones_UnaCofinanciacionQueNoEsUnNumeroLoDiceYNoSeGuarda()
+        {
+            // Tablas > Territorio > Regiones: a new region typed with its co-financing left blank.
+            PorElMenu("mnuTabTerRegiones_Click", g =>
+            {
+                int fila = g.NewRowIndex;
+                var mensajes = Mensajes(() =>
+                {
+                    foreach (var celda in new[] { new[] { "codfondos", "7" }, new[] { "NOMBRE", "Asturias" }, new[] { "NUT2", "ES12" } })
+                    {
+                        g.CurrentCell = g.Rows[fila].Cells[celda[0]];
+                        g.BeginEdit(false);
+                        g.EditingControl.Text = celda[1];
+                    }
+                    g.CurrentCell = g.Rows[0].Cells["NOMBRE"];
+                });
+                Assert.Contains(mensajes, m => m.Contains("La cofinanciación debe ser un número."));
+                Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TREGIONES WHERE NOMBRE = 'Asturias'")));
+            });
+        }
+
+        [Fact]
         public void Combos_SeGuardaElValorDelTextoElegidoYSeMuestraElTextoDelValor()
         {
             // The seeded type is stored with DETALLE 'N' (texts Sí/No for S/N).
