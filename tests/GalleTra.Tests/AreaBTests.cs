@@ -111,6 +111,27 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J13_AplicacionesPresupuestarias_UnaAnualidadQueNoEsUnAnoLoDiceYNoSeGuarda()
+        {
+            string aplicacion = "AP-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var mensajes = Mensajes(() =>
+            {
+                using (var ficha = new frmAplicacionesMant(0))
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    Control<TextBoxEx>(ficha, "txtAplicacion").Text = aplicacion;
+                    Control<TextBoxEx>(ficha, "txtAnualidad").Text = "24";
+                    Application.DoEvents();
+                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    Application.DoEvents();
+                }
+            });
+            Assert.Contains(mensajes, m => m.Contains("El campo anualidad debe ser un año de cuatro cifras."));
+            Assert.Null(bd.Valor("SELECT TAID FROM TAPLICACIONES WHERE TAAPLICACION = '" + aplicacion + "'"));
+        }
+
+        [Fact]
         public void J13_AplicacionesPresupuestarias_CancelarUnaNuevaSinTocarNoPreguntaPorCambios()
         {
             using (var ficha = new frmAplicacionesMant(0))
@@ -314,7 +335,7 @@ namespace GalleTra.Tests
             File.WriteAllText(xml, "<Contratos><Contrato><COD_CONTRATO>" + codigo + "</COD_CONTRATO><OBJETO>Obras del puerto</OBJETO><ADJUDICATARIA>Obras Lema SL</ADJUDICATARIA><IMPADJ_CI>1210.5</IMPADJ_CI>"
                 + "<FECHAINICIO>2024-03-01</FECHAINICIO></Contrato></Contratos>");
 
-            var mensajes = Mensajes(() =>
+            Func<List<string>> importar = () => Mensajes(() =>
             {
                 using (var form = new frmImpContratos())
                 {
@@ -325,9 +346,11 @@ namespace GalleTra.Tests
                     Pulsar(form, "Importar_Click");
                 }
             });
-            Assert.Equal(new[] { REuropa2020.Instance.GetString("ImpContratosOK") }, mensajes.Select(m => m.Split('|')[0].Trim()).ToArray());
+            Assert.Equal(new[] { REuropa2020.Instance.GetString("ImpContratosOK") }, importar().Select(m => m.Split('|')[0].Trim()).ToArray());
             string idAux = (string)bd.Valor("SELECT IDCONT FROM CONTRATOSAUX WHERE COD_CONTRATO = '" + codigo + "' AND CP = 1 AND IDGES = 7301 AND ESTADO = 0 AND OBJETO = 'Obras del puerto'");
             Assert.NotNull(idAux);
+            // The same file again: the contract is reported by its code and not imported twice.
+            Assert.Contains("Ya existe un contrato con el valor " + codigo + ".", Assert.Single(importar()));
 
             // Assign it: the grid's selection opens frmImpContratosMant, where the user picks the operation and accepts.
             EnDialogo<frmImpContratosMant>(() =>
@@ -339,6 +362,7 @@ namespace GalleTra.Tests
                     grid.Grid.ClearSelection();
                     var fila = grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["COD_CONTRATO"].Value) == codigo);
                     Assert.Equal("Obras Lema SL", Convert.ToString(fila.Cells["ADJUDICATARIA"].Value));
+                    Assert.Equal("Adjudicatario", grid.Grid.Columns["ADJUDICATARIA"].HeaderText);
                     fila.Selected = true;
                     typeof(frmImpContratosGrid).GetMethod("LanzarAsignar", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, null);
                 }
@@ -397,7 +421,7 @@ namespace GalleTra.Tests
             Assert.Empty(ImportarHoja(HojaDeCarga(new[] { prid, "Alta desde Excel" }), false));
             Assert.Equal("7302|1|1|Alta desde Excel|1", bd.Valor("SELECT PRGES || '|' || CP || '|' || ESTADO || '|' || PRNOMBRE || '|' || IDNODEFW3940 FROM PROYECTOS WHERE PRID = '" + prid + "'"));
             // The same code imported again as new is reported by its code.
-            Assert.Contains(prid, Assert.Single(ImportarHoja(HojaDeCarga(new[] { prid, "Otra vez" }), false)));
+            Assert.Contains("Ya existe un registro con el valor " + prid + ".", Assert.Single(ImportarHoja(HojaDeCarga(new[] { prid, "Otra vez" }), false)));
 
             // Update: the manager's row changes; a row it does not have is reported and changes nothing.
             var errores = ImportarHoja(HojaDeCarga(new[] { prid, "Cambiado" }, new[] { prid + "-NO", "Otra" }), true);
