@@ -93,9 +93,10 @@ namespace GalleTra
                 // The log file gets a unique name in the temp folder and is always created, even
                 // when it stays empty; its length decides the outcome below.
                 var temp = System.IO.Path.GetTempPath() + @"/" + Utilidades.getGUIDString() + ".txt";
-                if (btnAceptar.Enabled && IAMessage.ShowPregunta(this, REuropa2020.Instance.GetString("WarningGuardarAyudas")) == DialogResult.Yes)
+                // With no unsaved changes the stored scheme is validated at once; otherwise it is saved first.
+                if (!btnAceptar.Enabled || IAMessage.ShowPregunta(this, REuropa2020.Instance.GetString("WarningGuardarAyudas")) == DialogResult.Yes)
                 {
-                    if (GuardarDatos())
+                    if (!btnAceptar.Enabled || GuardarDatos())
                     {
                         List<EstadosInf> estadosInf = _estadoInfRepository.ConsultarEstadosInfActivosByCp(VarGlobal.nGPrograma.ToString());
                         // The next state is the lowest active state for subsidies above the

@@ -458,6 +458,20 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J21_Ayudas_ValidacionesEnUnRegimenGuardadoSinCambiosDaSuAviso()
+        {
+            bd.Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, ID, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, HELPNUMBER, ANNOUNCEMENTVALUE, SUBTYPE) "
+                + "VALUES ('9806', 9806, 'AY-E6', 'Ayuda a validar', 1, 853, " + VarGlobal.estadoEdicion + ", 'AY-E6', 'Ayuda a validar', '0')");
+            using (var ficha = new frmSubvencionesMant(9806, VarGlobal.estadoEdicion))
+            {
+                SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
+                // Validaciones on the stored scheme, nothing changed: no save asked, its validation runs.
+                var mensajes = Mensajes(() => { Control<ButtonEx>(ficha, "btnValidaciones").PerformClick(); Application.DoEvents(); });
+                Assert.True(mensajes.Count == 1, string.Join("##", mensajes));
+            }
+        }
+
+        [Fact]
         public void J18_J21_LosAsistentesGuardanEnLasFilasElegidasDeSuRejilla()
         {
             bd.Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES) VALUES ('C-E3', 'CON-E3', 'Contrato del asistente', 1, " + VarGlobal.estadoEdicion + ", 1), "
