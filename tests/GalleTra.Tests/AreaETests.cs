@@ -468,6 +468,8 @@ namespace GalleTra.Tests
                 // Validaciones on the stored scheme, nothing changed: no save asked, its validation runs.
                 var mensajes = Mensajes(() => { Control<ButtonEx>(ficha, "btnValidaciones").PerformClick(); Application.DoEvents(); });
                 Assert.True(mensajes.Count == 1, string.Join("##", mensajes));
+                // No higher state for aid schemes: the notice says so.
+                Assert.StartsWith("La subvención no tiene transiciones disponibles.", mensajes[0]);
             }
         }
 
