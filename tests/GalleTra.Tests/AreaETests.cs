@@ -618,6 +618,26 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void Convenios_ValidacionesSinEstadoSiguienteDiceQueLaTransicionNoEstaDisponible()
+        {
+            string idRegimen = Guid.NewGuid().ToString();
+            bd.Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO) VALUES ('" + idRegimen + "', 'CV-E9', 'Convenio a validar', 1, 854, " + VarGlobal.estadoEdicion + ")");
+            try
+            {
+                using (var ficha = new frmConveniosMant(idRegimen, VarGlobal.estadoEdicion))
+                {
+                    SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
+                    var mensajes = Mensajes(() => { Control<ButtonEx>(ficha, "btnValidaciones").PerformClick(); Application.DoEvents(); });
+                    Assert.True(mensajes.Count == 1 && mensajes[0].StartsWith("La transición no está disponible para el convenio."), string.Join("##", mensajes));
+                }
+            }
+            finally
+            {
+                bd.Sql("DELETE FROM TREGIMENAYUDAS WHERE IDREGIMEN = '" + idRegimen + "'");
+            }
+        }
+
+        [Fact]
         public void Convenios_LaRejillaMuestraElConvenioYSuConvocatoriaGuardaElCodigoDeFondos()
         {
             string idRegimen = Guid.NewGuid().ToString();
