@@ -397,8 +397,8 @@ namespace GalleTra
             if (dgvGrid.Columns[e.ColumnIndex].Name == "BOTON")
             {
                 // Only a "..." button opens permissions. Any other button text shows the warning
-                // instead.
-                if (dgvGrid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString().Trim() == "...")
+                // instead, as does a new row not yet saved, whose button holds no value.
+                if (Convert.ToString(dgvGrid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value).Trim() == "...")
                 {
                     if (dgvGrid.Rows[e.RowIndex].Cells["ttdubicacion_id"].Value.ToString().Trim() != "")
                     {

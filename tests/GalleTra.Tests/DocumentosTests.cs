@@ -201,6 +201,25 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void TiposDocumento_ElBotonDeLaFilaNuevaSinGuardarAvisaSinError()
+        {
+            using (var tabla = new frmMantTabla(true))
+            {
+                tabla.datosTabla = new DatosTabla
+                {
+                    Titulo = "Tipos de documento", NombreTabla = "TIPODOCUMENTO", CampoId = "TTDID",
+                    Clave = new List<CampoTabla> { TablaMantHelper.AddCampoTablaMant("TTDID", "Id", true), TablaMantHelper.AddCampoTablaMant("TTDNOMBRE", "Descripción", false, true) },
+                    Campos = new List<CampoTabla> { TablaMantHelper.AddCampoTablaMant("IDPROCESO", "Proceso", true), TablaMantHelper.AddBotonTablaMant("BOTON", "", 40) }
+                };
+                SinMensajes(tabla.Show);
+                // The "..." of the new row, before the row is left (and saved): no permissions to open yet.
+                var nueva = tabla.Grid.Rows.Cast<DataGridViewRow>().Single(r => r.IsNewRow);
+                var mensajes = Mensajes(() => Llamar(tabla, "dgvGrid_CellContentClick", tabla.Grid, new DataGridViewCellEventArgs(nueva.Cells["BOTON"].ColumnIndex, nueva.Index)));
+                Assert.True(mensajes.Count == 1 && mensajes[0].StartsWith("No se ha podido asignar."), string.Join("##", mensajes));
+            }
+        }
+
+        [Fact]
         public void TiposDocumento_ElAltaEnLaTablaDaAlTipoSuProceso()
         {
             // As Tablas > Tipos de documento adjunto opens it (frmMain.mnuTabDocAnexos_Click).
