@@ -1228,7 +1228,7 @@ namespace GalleTra
             this.txtFechaNacimiento.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
             this.txtFechaNacimiento.ColorFondoTexto = System.Drawing.Color.White;
             this.txtFechaNacimiento.ColorResaltar = System.Drawing.Color.Empty;
-            this.txtFechaNacimiento.IgnoraLimiteFechas = false;
+            this.txtFechaNacimiento.IgnoraLimiteFechas = true;
             this.txtFechaNacimiento.MaxLength = 10;
             this.txtFechaNacimiento.MaxLengthObserv = 0;
             this.txtFechaNacimiento.MultiLine = false;

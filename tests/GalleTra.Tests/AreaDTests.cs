@@ -623,6 +623,35 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J23_Terceros_LaFechaDeNacimientoAnteriorAlProgramaSeAdmiteYSeGuarda()
+        {
+            // Dates limited to the programme's period (2021-2029), as the main window sets them.
+            var limites = Tuple.Create(VarGlobal.FechaInicioTextBox, VarGlobal.FechaFinTextBox);
+            Utilidades.CargaFechasLimiteTextBoxPO();
+            try
+            {
+                using (var ficha = new frmTercerosMant())
+                {
+                    SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
+                    SinMensajes(() =>
+                    {
+                        Control<ComboBox>(ficha, "cboPersonalidad").SelectedValue = "1";
+                        Control<TextBoxEx>(ficha, "txtNombre").Text = "Pilar";
+                        Control<TextBoxEx>(ficha, "txtApellido1").Text = "Nacida";
+                        Control<TextBoxEx>(ficha, "txtNIF").Text = "11223344B";
+                        Control<TextBoxEx>(ficha, "txtFechaNacimiento").Text = "01/02/1980";
+                        Application.DoEvents();
+                        Assert.Equal("01/02/1980", Control<TextBoxEx>(ficha, "txtFechaNacimiento").Text);
+                        Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                        Application.DoEvents();
+                    });
+                }
+            }
+            finally { VarGlobal.FechaInicioTextBox = limites.Item1; VarGlobal.FechaFinTextBox = limites.Item2; }
+            Assert.Equal("1980-02-01", Convert.ToString(bd.Valor("SELECT DPFECHANACIMIENTO::date::text FROM PROYPROMOTORES WHERE DOCUMENTNUMBER = '11223344b'")));
+        }
+
+        [Fact]
         public void J23_Terceros_LaPersonaJuridicaBeneficiariaSeGuardaConSuDomicilio()
         {
             // A legal person made a project's beneficiary must have its address: street type and number type from their lists.
