@@ -458,6 +458,22 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J21_Ayudas_ValidacionesEnUnRegimenGuardadoSinCambiosDaSuAviso()
+        {
+            bd.Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, ID, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, HELPNUMBER, ANNOUNCEMENTVALUE, SUBTYPE) "
+                + "VALUES ('9806', 9806, 'AY-E6', 'Ayuda a validar', 1, 853, " + VarGlobal.estadoEdicion + ", 'AY-E6', 'Ayuda a validar', '0')");
+            using (var ficha = new frmSubvencionesMant(9806, VarGlobal.estadoEdicion))
+            {
+                SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
+                // Validaciones on the stored scheme, nothing changed: no save asked, its validation runs.
+                var mensajes = Mensajes(() => { Control<ButtonEx>(ficha, "btnValidaciones").PerformClick(); Application.DoEvents(); });
+                Assert.True(mensajes.Count == 1, string.Join("##", mensajes));
+                // No higher state for aid schemes: the notice says so.
+                Assert.StartsWith("La subvención no tiene transiciones disponibles.", mensajes[0]);
+            }
+        }
+
+        [Fact]
         public void J18_J21_LosAsistentesGuardanEnLasFilasElegidasDeSuRejilla()
         {
             bd.Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES) VALUES ('C-E3', 'CON-E3', 'Contrato del asistente', 1, " + VarGlobal.estadoEdicion + ", 1), "
@@ -599,6 +615,26 @@ namespace GalleTra.Tests
                 }
             }));
             Assert.Equal(0L, bd.Valor("SELECT COUNT(*) FROM PROYPROMOTORES WHERE ID = '9601'"));
+        }
+
+        [Fact]
+        public void Convenios_ValidacionesSinEstadoSiguienteDiceQueLaTransicionNoEstaDisponible()
+        {
+            string idRegimen = Guid.NewGuid().ToString();
+            bd.Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO) VALUES ('" + idRegimen + "', 'CV-E9', 'Convenio a validar', 1, 854, " + VarGlobal.estadoEdicion + ")");
+            try
+            {
+                using (var ficha = new frmConveniosMant(idRegimen, VarGlobal.estadoEdicion))
+                {
+                    SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
+                    var mensajes = Mensajes(() => { Control<ButtonEx>(ficha, "btnValidaciones").PerformClick(); Application.DoEvents(); });
+                    Assert.True(mensajes.Count == 1 && mensajes[0].StartsWith("La transición no está disponible para el convenio."), string.Join("##", mensajes));
+                }
+            }
+            finally
+            {
+                bd.Sql("DELETE FROM TREGIMENAYUDAS WHERE IDREGIMEN = '" + idRegimen + "'");
+            }
         }
 
         [Fact]
