@@ -353,8 +353,9 @@ namespace GalleTra
 
                 // The code must be unique within the programme. The comparison trims and ignores
                 // case, so " AB1" clashes with "ab1". The record with the current _idMedida is
-                // excluded so a line does not clash with itself.
-                if (_medidaRepository.ConsultarListabyCP(VarGlobal.nGPrograma).Any(x => x.meid != _idMedida && x.mecodt.Trim().ToLower() == txtPO.Text.Trim().ToLower()))
+                // excluded so a line does not clash with itself, except when duplicating: the copy is
+                // a new line and clashes with the line it comes from.
+                if (_medidaRepository.ConsultarListabyCP(VarGlobal.nGPrograma).Any(x => (_duplicar || x.meid != _idMedida) && x.mecodt.Trim().ToLower() == txtPO.Text.Trim().ToLower()))
                 {
                     IAMessage.Show(this, string.Format(REuropa2020.Instance.GetString("ErrorCodigoExiste"), VarGlobal.TextoMedida), "", eButtonsIAMessage.Ok, eIconIAMessage.Warning);
                     valido = false;

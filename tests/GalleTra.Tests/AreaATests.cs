@@ -1161,6 +1161,33 @@ namespace GalleTra.Tests
 
 
         [Fact]
+        public void J7_LineasDeActuacion_DuplicarConElCodigoDeLaLineaCopiadaDaSoloSuMensaje()
+        {
+            bd.Sql("INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (8731, 'OE73', 'Objetivo J7 duplicado', 1, 2, 1, 1), (8732, 'P73', 'Prioridad J7 duplicada', 1, 3, 1, 1);"
+                + "INSERT INTO TESTRUCTURANIVELES (ID, NIVELID, NIVEL, NIVEL_PADRE) VALUES (8731, 8731, 8732, 8731)");
+            using (var mant = new frmLineasActuacionMant(VarGlobal.nGPrograma, 0))
+            {
+                Abrir(mant);
+                SinMensajes(() => Control<ComboBoxEx>(mant, "cboPrioridad").SelectedValue = "8732");
+                Control<TextBoxEx>(mant, "txtPO").Text = "L73";
+                Control<TextBoxEx>(mant, "txtNombre").Text = "Linea copiada";
+                PulsarAceptar(mant);
+            }
+            var meid = Convert.ToInt32(bd.Valor("SELECT MEID FROM MEDIDAS WHERE MECODT = 'L73'"));
+            // Duplicar, the copied line's code typed again, Aceptar: the form's own message, and the form stays open.
+            using (var mant = new frmLineasActuacionMant(VarGlobal.nGPrograma, meid, true))
+            {
+                Abrir(mant);
+                Control<TextBoxEx>(mant, "txtPO").Text = "L73";
+                var mensajes = Mensajes(() => typeof(WinBaseMant).GetMethod("btnAceptar_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(mant, new object[] { mant, EventArgs.Empty }));
+                Assert.Single(mensajes);
+                Assert.StartsWith("Ya existe una Actuación con ese código.", mensajes[0]);
+                Assert.True(mant.Visible);
+            }
+            Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM MEDIDAS WHERE MECODT = 'L73'")));
+        }
+
+        [Fact]
         public void J7_LineasDeActuacion_LaDescripcionSeGuardaYElBorradoSeLlevaSusNiveles()
         {
             bd.Sql("INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (8721, 'OE7', 'Objetivo J7', 1, 2, 1, 1), (8722, 'P7', 'Prioridad J7', 1, 3, 1, 1);"
