@@ -431,6 +431,8 @@ namespace GalleTra
 
                         cboDefecto.Visible = true;
                         txtValorDefecto.Visible = false;
+                        // Bound here too: a control already visible raises no VisibleChanged.
+                        Defecto_VisibleChanged(cboDefecto, EventArgs.Empty);
                         this.lstValorCumple2.SelectedIndex = -1;
                         cboDefecto.SelectedIndex = -1;
                         cboDefecto.FuerzaOnCambiarEx();
@@ -440,6 +442,7 @@ namespace GalleTra
                         chkEvaluable.Checked = false;
                         cboDefecto.Visible = false;
                         txtValorDefecto.Visible = true;
+                        Defecto_VisibleChanged(txtValorDefecto, EventArgs.Empty);
                         cboDefecto.SelectedIndex = -1;
 
                         // Type ids 1 to 4 are handled here; any other type without detail just

@@ -570,6 +570,32 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J10_Preguntas_ElValorPorDefectoDeUnaPreguntaNuevaSeGuardaYSeVuelveAMostrar()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (401, 0, 'Operaciones', 1) ON CONFLICT DO NOTHING;"
+                + "INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION) VALUES (8702, 1, 'Lista con defecto', 2, 1, 1, 1, 0, 401)");
+            // Añadir, a question answered with text (type 1, size 200), Valor defecto 'Ninguna', Aceptar.
+            using (var pregunta = new frmPreguntaMant(0, 8702, TipoLista.Lista))
+            {
+                Abrir(pregunta);
+                Control<TextBoxEx>(pregunta, "txtOrden").Text = "1";
+                Control<TextBoxEx>(pregunta, "txtNumPreg").Text = "1";
+                Control<TextBoxEx>(pregunta, "txtTexto").Text = "Observaciones";
+                SinMensajes(() => Control<ComboBoxEx>(pregunta, "cboTipo").ValorEx = "1");
+                Control<TextBoxEx>(pregunta, "txtTamano").Text = "200";
+                Control<TextBoxEx>(pregunta, "txtValorDefecto").Text = "Ninguna";
+                PulsarAceptar(pregunta);
+            }
+            Assert.Equal("Ninguna", bd.Valor("SELECT VPORDEFECTO FROM LISTADET WHERE IDLISTA = 8702"));
+            var item = Convert.ToInt32(bd.Valor("SELECT IDITEM FROM LISTADET WHERE IDLISTA = 8702"));
+            using (var pregunta = new frmPreguntaMant(item, 8702, TipoLista.Lista))
+            {
+                Abrir(pregunta);
+                Assert.Equal("Ninguna", Control<TextBoxEx>(pregunta, "txtValorDefecto").Text);
+            }
+        }
+
+        [Fact]
         public void J10_Listas_UnaListaNuevaSeGuardaDespuesDeUnRolConPermisos()
         {
             // A role saved with every unit ticked (its permission rows numbered by the stand-in), then Añadir in the lists' grid:
