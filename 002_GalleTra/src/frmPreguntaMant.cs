@@ -196,6 +196,9 @@ namespace GalleTra
                             cboDefecto.TablaCampo = "VPORDEFECTO";
                         else
                             txtValorDefecto.TablaCampo = "VPORDEFECTO";
+                        // The other one is hidden: showing the form raises VisibleChanged on each visible
+                        // control, and Defecto_VisibleChanged would bind the last one instead.
+                        (cboDefecto.TablaCampo == "VPORDEFECTO" ? (Control)txtValorDefecto : cboDefecto).Visible = false;
                         cboTipo.ValorInicial = _listaRespuesta.idtiporespuesta;                        
                     }
 

@@ -596,6 +596,25 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J10_Preguntas_ElValorPorDefectoCambiadoEnUnaPreguntaGuardadaSeGuarda()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (401, 0, 'Operaciones', 1) ON CONFLICT DO NOTHING;"
+                + "INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION) VALUES (8703, 1, 'Lista con defecto guardado', 3, 1, 1, 1, 0, 401);"
+                + "INSERT INTO LISTADET (IDLISTA, IDITEM, TEXTO, IDTIPORESPUESTA, TIPORESPUESTA, TAMANOCAMPO, VPORDEFECTO, ORDEN, NPREGUNTA, ACTIVO, OBLIGATORIA, ESTITULO, EVALUABLE) "
+                + "VALUES (8703, 8703, 'Observaciones', 1, 1, 200, 'Ninguna', 1, 1, 1, 0, 0, 0)");
+            // Modificar on a question answered with text: its Valor defecto shows alone, changed to 'Otra', Aceptar.
+            using (var pregunta = new frmPreguntaMant(8703, 8703, TipoLista.Lista))
+            {
+                Abrir(pregunta);
+                Assert.Equal("Ninguna", Control<TextBoxEx>(pregunta, "txtValorDefecto").Text);
+                Assert.False(Control<ComboBoxEx>(pregunta, "cboDefecto").Visible);
+                Control<TextBoxEx>(pregunta, "txtValorDefecto").Text = "Otra";
+                PulsarAceptar(pregunta);
+            }
+            Assert.Equal("Otra", bd.Valor("SELECT VPORDEFECTO FROM LISTADET WHERE IDLISTA = 8703"));
+        }
+
+        [Fact]
         public void J10_Listas_UnaListaNuevaSeGuardaDespuesDeUnRolConPermisos()
         {
             // A role saved with every unit ticked (its permission rows numbered by the stand-in), then Añadir in the lists' grid:
