@@ -196,6 +196,9 @@ namespace GalleTra
                             cboDefecto.TablaCampo = "VPORDEFECTO";
                         else
                             txtValorDefecto.TablaCampo = "VPORDEFECTO";
+                        // The other one is hidden: showing the form raises VisibleChanged on each visible
+                        // control, and Defecto_VisibleChanged would bind the last one instead.
+                        (cboDefecto.TablaCampo == "VPORDEFECTO" ? (Control)txtValorDefecto : cboDefecto).Visible = false;
                         cboTipo.ValorInicial = _listaRespuesta.idtiporespuesta;                        
                     }
 
@@ -431,6 +434,8 @@ namespace GalleTra
 
                         cboDefecto.Visible = true;
                         txtValorDefecto.Visible = false;
+                        // Bound here too: a control already visible raises no VisibleChanged.
+                        Defecto_VisibleChanged(cboDefecto, EventArgs.Empty);
                         this.lstValorCumple2.SelectedIndex = -1;
                         cboDefecto.SelectedIndex = -1;
                         cboDefecto.FuerzaOnCambiarEx();
@@ -440,6 +445,7 @@ namespace GalleTra
                         chkEvaluable.Checked = false;
                         cboDefecto.Visible = false;
                         txtValorDefecto.Visible = true;
+                        Defecto_VisibleChanged(txtValorDefecto, EventArgs.Empty);
                         cboDefecto.SelectedIndex = -1;
 
                         // Type ids 1 to 4 are handled here; any other type without detail just

@@ -570,6 +570,51 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J10_Preguntas_ElValorPorDefectoDeUnaPreguntaNuevaSeGuardaYSeVuelveAMostrar()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (401, 0, 'Operaciones', 1) ON CONFLICT DO NOTHING;"
+                + "INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION) VALUES (8702, 1, 'Lista con defecto', 2, 1, 1, 1, 0, 401)");
+            // Añadir, a question answered with text (type 1, size 200), Valor defecto 'Ninguna', Aceptar.
+            using (var pregunta = new frmPreguntaMant(0, 8702, TipoLista.Lista))
+            {
+                Abrir(pregunta);
+                Control<TextBoxEx>(pregunta, "txtOrden").Text = "1";
+                Control<TextBoxEx>(pregunta, "txtNumPreg").Text = "1";
+                Control<TextBoxEx>(pregunta, "txtTexto").Text = "Observaciones";
+                SinMensajes(() => Control<ComboBoxEx>(pregunta, "cboTipo").ValorEx = "1");
+                Control<TextBoxEx>(pregunta, "txtTamano").Text = "200";
+                Control<TextBoxEx>(pregunta, "txtValorDefecto").Text = "Ninguna";
+                PulsarAceptar(pregunta);
+            }
+            Assert.Equal("Ninguna", bd.Valor("SELECT VPORDEFECTO FROM LISTADET WHERE IDLISTA = 8702"));
+            var item = Convert.ToInt32(bd.Valor("SELECT IDITEM FROM LISTADET WHERE IDLISTA = 8702"));
+            using (var pregunta = new frmPreguntaMant(item, 8702, TipoLista.Lista))
+            {
+                Abrir(pregunta);
+                Assert.Equal("Ninguna", Control<TextBoxEx>(pregunta, "txtValorDefecto").Text);
+            }
+        }
+
+        [Fact]
+        public void J10_Preguntas_ElValorPorDefectoCambiadoEnUnaPreguntaGuardadaSeGuarda()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (401, 0, 'Operaciones', 1) ON CONFLICT DO NOTHING;"
+                + "INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION) VALUES (8703, 1, 'Lista con defecto guardado', 3, 1, 1, 1, 0, 401);"
+                + "INSERT INTO LISTADET (IDLISTA, IDITEM, TEXTO, IDTIPORESPUESTA, TIPORESPUESTA, TAMANOCAMPO, VPORDEFECTO, ORDEN, NPREGUNTA, ACTIVO, OBLIGATORIA, ESTITULO, EVALUABLE) "
+                + "VALUES (8703, 8703, 'Observaciones', 1, 1, 200, 'Ninguna', 1, 1, 1, 0, 0, 0)");
+            // Modificar on a question answered with text: its Valor defecto shows alone, changed to 'Otra', Aceptar.
+            using (var pregunta = new frmPreguntaMant(8703, 8703, TipoLista.Lista))
+            {
+                Abrir(pregunta);
+                Assert.Equal("Ninguna", Control<TextBoxEx>(pregunta, "txtValorDefecto").Text);
+                Assert.False(Control<ComboBoxEx>(pregunta, "cboDefecto").Visible);
+                Control<TextBoxEx>(pregunta, "txtValorDefecto").Text = "Otra";
+                PulsarAceptar(pregunta);
+            }
+            Assert.Equal("Otra", bd.Valor("SELECT VPORDEFECTO FROM LISTADET WHERE IDLISTA = 8703"));
+        }
+
+        [Fact]
         public void J10_Listas_UnaListaNuevaSeGuardaDespuesDeUnRolConPermisos()
         {
             // A role saved with every unit ticked (its permission rows numbered by the stand-in), then Añadir in the lists' grid:
@@ -1159,6 +1204,33 @@ namespace GalleTra.Tests
             Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM LISTACONDIC WHERE IDLISTA = 8711 AND PREGUNTA = 2 AND IDITEM = 1")));
         }
 
+
+        [Fact]
+        public void J7_LineasDeActuacion_DuplicarConElCodigoDeLaLineaCopiadaDaSoloSuMensaje()
+        {
+            bd.Sql("INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (8731, 'OE73', 'Objetivo J7 duplicado', 1, 2, 1, 1), (8732, 'P73', 'Prioridad J7 duplicada', 1, 3, 1, 1);"
+                + "INSERT INTO TESTRUCTURANIVELES (ID, NIVELID, NIVEL, NIVEL_PADRE) VALUES (8731, 8731, 8732, 8731)");
+            using (var mant = new frmLineasActuacionMant(VarGlobal.nGPrograma, 0))
+            {
+                Abrir(mant);
+                SinMensajes(() => Control<ComboBoxEx>(mant, "cboPrioridad").SelectedValue = "8732");
+                Control<TextBoxEx>(mant, "txtPO").Text = "L73";
+                Control<TextBoxEx>(mant, "txtNombre").Text = "Linea copiada";
+                PulsarAceptar(mant);
+            }
+            var meid = Convert.ToInt32(bd.Valor("SELECT MEID FROM MEDIDAS WHERE MECODT = 'L73'"));
+            // Duplicar, the copied line's code typed again, Aceptar: the form's own message, and the form stays open.
+            using (var mant = new frmLineasActuacionMant(VarGlobal.nGPrograma, meid, true))
+            {
+                Abrir(mant);
+                Control<TextBoxEx>(mant, "txtPO").Text = "L73";
+                var mensajes = Mensajes(() => typeof(WinBaseMant).GetMethod("btnAceptar_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(mant, new object[] { mant, EventArgs.Empty }));
+                Assert.Single(mensajes);
+                Assert.StartsWith("Ya existe una Actuación con ese código.", mensajes[0]);
+                Assert.True(mant.Visible);
+            }
+            Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM MEDIDAS WHERE MECODT = 'L73'")));
+        }
 
         [Fact]
         public void J7_LineasDeActuacion_LaDescripcionSeGuardaYElBorradoSeLlevaSusNiveles()
