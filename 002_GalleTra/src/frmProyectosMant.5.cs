@@ -353,6 +353,8 @@ namespace GalleTra
             else
             {
                 VisibilidadCampos();
+                // The fields it clears for the stored cost options are part of the load, not a change.
+                FijaCamposValorInicial();
             }
 
             cboBaja.Visible = true;

@@ -126,6 +126,19 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J19_Proyectos_CancelarUnProyectoGuardadoSinTocarNoPreguntaPorCambios()
+        {
+            var ids = OperacionYProyecto();
+            using (var ficha = new frmProyectosMant(ids.Item2, ids.Item1, VarGlobal.estadoEdicion))
+            {
+                SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
+                // Reopened and left untouched: Aceptar stays disabled and Cancelar asks nothing.
+                Assert.False(Control<ButtonEx>(ficha, "btnAceptar").Enabled);
+                SinMensajes(() => Control<ButtonEx>(ficha, "btnCancelar").PerformClick());
+            }
+        }
+
+        [Fact]
         public void J19_Proyectos_LaRejillaFiltradaPorLineaMuestraElProyectoDeUnaOperacionFEDERSinLinea()
         {
             var ids = OperacionYProyecto();
