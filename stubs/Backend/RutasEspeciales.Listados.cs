@@ -381,7 +381,7 @@ namespace Backend
         /// (tipoGasto = TDOCCONT.TDTIPO) and withdrawal (tipofiltropagobaja: TipoFiltroPagoBaja 3 all, 2 active, 1 withdrawn), state range (estadocdesde..estadochasta,
         /// 0 = no bound) or state, operation (idoperacion), project (idproyecto) and dates (tipofiltrogastosfecha 1 accounting
         /// date, 2 operation start; fechainicio/fechafin yyyy/MM/dd); with their operation, project, manager and document type;
-        /// and per document type phase the initial and current eligible amounts and their public part (eligible less private).
+        /// and per phase (commitments, obligations, payments: the document types included in it, TDINCCOMPRO/TDINCOBLIG/TDINCPAGO) the initial and current eligible amounts and their public part (eligible less private).
         /// </summary>
         private Respuesta GastosConSumatorio(Peticion p, Destino d)
         {
@@ -403,12 +403,16 @@ namespace Backend
                 Entero(p.Parametro("estadocdesde")), Entero(p.Parametro("estadochasta")), Entero(p.Parametro("estado")), Vacio(p.Parametro("idoperacion")), Vacio(p.Parametro("idproyecto")),
                 FechaFiltro("fechainicio"), FechaFiltro("fechafin"), Entero(p.Parametro("tipofiltrogastosfecha")) ?? 1, Vacio(p.Parametro("axganumero")));
             var resultado = new GastosGrid { resultList = Lista<GastosGridDTO>(filas, null) };
-            foreach (var grupo in filas.GroupBy(f => f["tdtipo"] == null ? 0 : Convert.ToInt32(f["tdtipo"])).OrderBy(x => x.Key))
+            // TipoGastoSumatorio: 1 commitments, 2 obligations, 3 payments, each of the expenses whose document type is included in it.
+            var fases = new[] { "tdinccompro", "tdincoblig", "tdincpago" };
+            for (int i = 0; i < fases.Length; i++)
             {
+                var grupo = filas.Where(f => f[fases[i]] is bool b && b).ToList();
+                if (!grupo.Any()) continue;
                 decimal Suma(Func<Fila, object> valor) { return grupo.Sum(f => valor(f) == null ? 0m : Convert.ToDecimal(valor(f))); }
                 resultado.sumatories.Add(new SumatorioGastos
                 {
-                    tipoGasto = grupo.Key,
+                    tipoGasto = i + 1,
                     importeElegInicial = Suma(f => f["gaimpeleginic"] ?? f["gaimpeleg"]),
                     importePubInicial = Suma(f => f["gaimpeleginic"] ?? f["gaimpeleg"]) - Suma(f => f["gainvprivadainic"] ?? f["gainvprivada"]),
                     importeSubActual = Suma(f => f["gaimpeleg"]),

@@ -245,6 +245,32 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J20_Gastos_ElCuadroResumenSumaElPagoEnLaFilaDePagos()
+        {
+            var ids = OperacionYProyecto();
+            string gaid = "GAS-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (var con = bd.ConexionDirecta())
+            using (var cmd = new Npgsql.NpgsqlCommand("WITH td AS (INSERT INTO TDOCCONT (TDNOM, CP, TDTIPO, TDOPER, TDMANUAL, TDINCPAGO) VALUES ('Pago', 1, 5, 1, 2, TRUE) RETURNING TDID) "
+                + "INSERT INTO GASTOS (GAID, GANUMERO, GAPROYECTO, GAGES, GAMED, GAIMPTOT, GAIMPELEG, GAINVPRIVADA, GATIPODOC, ESTADO, GABAJA) "
+                + "SELECT @g, @g, PRID, PRGES, PRMED, 1210, 1000, 0, td.TDID, 1, 0 FROM PROYECTOS, td WHERE PRID = @o", con))
+            {
+                cmd.Parameters.AddWithValue("g", gaid);
+                cmd.Parameters.AddWithValue("o", ids.Item1);
+                cmd.ExecuteNonQuery();
+            }
+            SinMensajes(() =>
+            {
+                using (var grid = new frmGastosGrid())
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    // A payment document (Pagos ticked on its type) counts in the P row of the summary.
+                    Assert.True(Convert.ToDecimal(Control<LabelEx>(grid, "lblEleg_3").ValorEx) >= 1000m);
+                }
+            });
+        }
+
+        [Fact]
         public void J20_Gastos_LaOperacionElegidaEnLaFichaSeVeEnSuCaja()
         {
             var ids = OperacionYProyecto();
