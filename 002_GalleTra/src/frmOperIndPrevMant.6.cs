@@ -116,6 +116,8 @@ namespace GalleTra
                 // because the selector is disabled and the subscription above only fires on later
                 // changes.
                 usIndicador_SelectedIndexChanged(null, null);
+                // The totals it recalculates and formats (A10A, the stored total) are part of the load, not a change.
+                FijaCamposValorInicial();
             }
 
             isShown = true;

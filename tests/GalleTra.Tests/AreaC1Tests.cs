@@ -689,6 +689,54 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J25_PrevisionIndicadores_CancelarUnaPrevisionGuardadaSinTocarNoPreguntaPorCambios()
+        {
+            string prid = NuevaOperacion();
+            int indicador = IndicadorDeLaOperacion(prid, porLinea: true);
+            // As the indicators' screen stores RCO01: type Productividad, applied to the operation.
+            bd.Sql("UPDATE INDGENERICOS SET INGNTIPO = 1, APLICACION = 1 WHERE INGNID = " + indicador);
+            using (var grid = new frmOperIndPrevGrid())
+            {
+                grid.Show();
+                Application.DoEvents();
+                // Año 1 = 5 and Año 2 = 10 typed (each box left), Aceptar.
+                var mensajes = NuevaPrevision(grid, prid, ficha =>
+                {
+                    Control<ComboBoxEx>(ficha, "usIndicador").ValorEx = indicador;
+                    Application.DoEvents();
+                    foreach (var anio in new[] { Tuple.Create("A01", "5"), Tuple.Create("A02", "10") })
+                    {
+                        Control<TextBoxEx>(ficha, anio.Item1).Text = anio.Item2;
+                        Llamar(ficha, "cajas_Leave", Control<TextBoxEx>(ficha, anio.Item1), EventArgs.Empty);
+                    }
+                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                });
+                Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine, mensajes));
+            }
+            var pipid = Convert.ToString(bd.Valor("SELECT PIPID FROM PRINDPREV WHERE PIPIDPROY = '" + prid + "'"));
+            using (var ficha = new frmOperIndPrevMant(false, 0, pipid))
+            {
+                SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
+                var cambiados = Utilidades.RecuperaControles(ficha).OfType<TextBoxEx>().Where(c => c.HaCambiado && !string.IsNullOrEmpty(c.TablaCampo)).Select(c => c.Name + " '" + c.ValorInicial + "' -> '" + c.Text + "'");
+                Assert.True(!Control<ButtonEx>(ficha, "btnAceptar").Enabled, "changed on opening: " + string.Join(", ", cambiados));
+                // A real edit: Año 3 = 7 enables Aceptar, Cancelar asks (and, answered no, keeps it open), Aceptar stores it.
+                var anio3 = Control<TextBoxEx>(ficha, "A03");
+                anio3.Text = "7";
+                Llamar(ficha, "cajas_Leave", anio3, EventArgs.Empty);
+                Assert.True(Control<ButtonEx>(ficha, "btnAceptar").Enabled);
+                Assert.Contains(Mensajes(Control<ButtonEx>(ficha, "btnCancelar").PerformClick), m => m.Contains("Hay cambios sin guardar"));
+                SinMensajes(Control<ButtonEx>(ficha, "btnAceptar").PerformClick);
+            }
+            Assert.Equal("5|10|7", bd.Valor("SELECT TRUNC(A01) || '|' || TRUNC(A02) || '|' || TRUNC(A03) FROM PRINDPREV WHERE PIPID = '" + pipid + "'"));
+            using (var ficha = new frmOperIndPrevMant(false, 0, pipid))
+            {
+                SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
+                Assert.Equal("7", Control<TextBoxEx>(ficha, "A03").Text);
+                SinMensajes(Control<ButtonEx>(ficha, "btnCancelar").PerformClick);
+            }
+        }
+
+        [Fact]
         public void J25_PrevisionIndicadores_RechazarElAvisoDelTotalYCancelarNoGuardaNada()
         {
             string prid = NuevaOperacion();
