@@ -468,6 +468,23 @@ namespace GalleTra.Tests
             });
         }
 
+        /// <summary>A stored active row (check cell with TrueValue "1") is made inactive with one click on its box.</summary>
+        [Fact]
+        public void Casillas_UnSoloClicDesmarcaUnActivoGuardado()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP, CODIGON) VALUES (8947, 22, 'Restringida', 1, 1, 5)");
+            // Contratos > Tramitación: one click on the box of 'Restringida', then the user leaves the row.
+            PorElMenu("mnuTabTContr_Tramitacion_Click", g =>
+            {
+                int fila = g.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["DESCRIPCION"].Value) == "Restringida").Index;
+                Clic(g, fila, "ACTIVO");
+                Assert.Equal(false, g.Rows[fila].Cells["ACTIVO"].EditedFormattedValue);
+                SinMensajes(() => g.CurrentCell = g.Rows[g.NewRowIndex].Cells["DESCRIPCION"]);
+                Assert.NotEqual("1", Convert.ToString(bd.Valor("SELECT ACTIVO FROM TDICCIONARIO WHERE ID = 8947")));
+            });
+            bd.Sql("DELETE FROM TDICCIONARIO WHERE ID = 8947");
+        }
+
         /// <summary>The user clicks the cell's box with the mouse (the grid itself ticks it).</summary>
         private static void Clic(DataGridView g, int fila, string columna)
         {

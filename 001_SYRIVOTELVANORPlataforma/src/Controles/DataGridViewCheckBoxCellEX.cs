@@ -80,6 +80,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 
         private void ComoCasilla(Action accion)
         {
+            // El clic de una casilla que no se edita entra aquí otra vez (BeginEdit la prepara): al salir se deja como estaba.
+            bool anterior = _comoCasilla;
             _comoCasilla = EsMono;
             try
             {
@@ -87,7 +89,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             }
             finally
             {
-                _comoCasilla = false;
+                _comoCasilla = anterior;
             }
         }
     }
