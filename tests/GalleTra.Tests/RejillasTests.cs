@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using GalleTra;
 using SYRIVO.TELVANOR.Plataforma.Controles;
+using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using Xunit;
 using static GalleTra.Tests.AreaATests;
@@ -465,6 +466,24 @@ namespace GalleTra.Tests
                 });
                 var proceso = bd.Valor("SELECT IDPROCESO FROM TIPODOCUMENTO WHERE TTDNOMBRE = 'Acta de control'");
                 Assert.Equal("t|t", Convert.ToString(bd.Valor("SELECT CONCAT_WS('|', ep.CANREAD, ep.CANUPDATE) FROM ELEMENTPROFILE ep JOIN SECURITYUNIT su ON su.ID = ep.FKSECURITYUNIT WHERE su.PROCESSNUMBER = " + proceso + " AND ep.FKPROFILE = 1")));
+            });
+        }
+
+        /// <summary>Aceptar on the rights by role with no profile given edit asks whether to save them so.</summary>
+        [Fact]
+        public void Permisos_SinNingunEditorPreguntaSiSeGuardan()
+        {
+            PorElMenu("mnuTabDocAnexos_Click", g =>
+            {
+                int nueva = g.NewRowIndex;
+                Escribir(g, nueva, nueva == 0 ? 1 : 0, "CODFONDOS", "INF", "TTDNOMBRE", "Informe final", "ttdubicacion_id", Convert.ToString(bd.Valor("SELECT NOMBRE FROM TIPOINFORMACION WHERE ID = 401")));
+                int alta = g.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["TTDNOMBRE"].Value) == "Informe final").Index;
+                var tabla = g.FindForm();
+                using (var permisos = new frmPermisosXRolMant(Convert.ToInt32(g.Rows[alta].Cells["IDPROCESO"].Value), Control<IUnidadSecurizableRepository>(tabla, "_udSecurizableRepository"), Control<IPermissionProfileRepository>(tabla, "_permissionProfileRepository")))
+                {
+                    SinMensajes(permisos.Show);
+                    Assert.Contains("edición", Assert.Single(Mensajes(() => Llamar(permisos, "Aceptar"))));
+                }
             });
         }
 
