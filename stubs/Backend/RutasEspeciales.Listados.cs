@@ -246,6 +246,8 @@ namespace Backend
                 + "(SELECT COUNT(*) FROM proyec_gastos WHERE id_benef = @p0 AND cp = @p1)::int AS proyectos, "
                 + "(SELECT COUNT(*) FROM proyectos WHERE id_benef_ayuda = @p0 AND cp = @p1)::int AS operaciones, "
                 + "(SELECT COUNT(*) FROM contratos WHERE idadjudicatario = @p0 AND cp = @p1)::int AS contratos, "
+                + "(SELECT COUNT(*) FROM contratoscriterios cc JOIN contratos c ON c.idcont = cc.idcont WHERE cc.tipo = 3 AND cc.codigot = @p0 AND c.cp = @p1)::int AS subcontratistas, "
+                + "(SELECT COUNT(*) FROM contratoscriterios cc JOIN contratos c ON c.idcont = cc.idcont WHERE cc.tipo = 4 AND cc.codigot = @p0 AND c.cp = @p1)::int AS ute, "
                 + "(SELECT COUNT(*) FROM deudores de JOIN medidas m ON m.meid = de.idmed WHERE de.idbeneficiario = @p0 AND m.cp = @p1)::int AS deudores, "
                 + "(SELECT COUNT(*) FROM personal WHERE idpersona = @p0)::int AS personal", p.Parametro("id"), Entero(p.Parametro("cp"))).First();
         }
@@ -278,6 +280,8 @@ namespace Backend
             var papeles = new List<string>();
             if ((int)r["operaciones"] + (int)r["proyectos"] > 0) papeles.Add(Papel.BENEFICIARIOS.ToString());
             if ((int)r["contratos"] > 0) papeles.Add(Papel.ADJUDICATARIOS.ToString());
+            if ((int)r["subcontratistas"] > 0) papeles.Add(Papel.SUBCONTRATISTAS.ToString());
+            if ((int)r["ute"] > 0) papeles.Add(Papel.UTE.ToString());
             if ((int)r["deudores"] > 0) papeles.Add(Papel.DEUDORES.ToString());
             if ((int)r["personal"] > 0) papeles.Add(Papel.PERSONAL.ToString());
             return Json(new Papeles { papeles = papeles.ToArray() });
@@ -290,6 +294,8 @@ namespace Backend
             {
                 { Papel.BENEFICIARIOS.ToString(), "EXISTS (SELECT 1 FROM proyectos o WHERE o.id_benef_ayuda = t.id AND o.cp = @p0) OR EXISTS (SELECT 1 FROM proyec_gastos pg WHERE pg.id_benef = t.id AND pg.cp = @p0)" },
                 { Papel.ADJUDICATARIOS.ToString(), "EXISTS (SELECT 1 FROM contratos c WHERE c.idadjudicatario = t.id AND c.cp = @p0)" },
+                { Papel.SUBCONTRATISTAS.ToString(), "EXISTS (SELECT 1 FROM contratoscriterios cc JOIN contratos c ON c.idcont = cc.idcont WHERE cc.tipo = 3 AND cc.codigot = t.id AND c.cp = @p0)" },
+                { Papel.UTE.ToString(), "EXISTS (SELECT 1 FROM contratoscriterios cc JOIN contratos c ON c.idcont = cc.idcont WHERE cc.tipo = 4 AND cc.codigot = t.id AND c.cp = @p0)" },
                 { Papel.DEUDORES.ToString(), "EXISTS (SELECT 1 FROM deudores de JOIN medidas m ON m.meid = de.idmed WHERE de.idbeneficiario = t.id AND m.cp = @p0)" },
                 { Papel.PERSONAL.ToString(), "EXISTS (SELECT 1 FROM personal pe WHERE pe.idpersona = t.id)" }
             };

@@ -852,6 +852,34 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J23_Terceros_ElSubcontratistaYElMiembroDeUteDeUnContratoTienenSuPapel()
+        {
+            // A third party made sub-contractor of one contract of programme 1 and UTE member of another (Otra información).
+            string id = new Random().Next(100000, 999999).ToString();
+            bd.Sql("INSERT INTO PROYPROMOTORES (ID, FKTHIRDPARTYTYPE, BUSINESSNAME, DOCUMENTNUMBER) VALUES ('" + id + "', 2, 'Subcontratas SL', 'b15570039');"
+                + "INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, CP) VALUES ('S" + id + "', 'S" + id + "', 1), ('U" + id + "', 'U" + id + "', 1);"
+                + "INSERT INTO CONTRATOSCRITERIOS (IDCONT, NUMCRITERIO, TIPO, CODIGOT) VALUES ('S" + id + "', 0, 3, '" + id + "'), ('U" + id + "', 0, 4, '" + id + "')");
+            SinMensajes(() =>
+            {
+                using (var grid = new frmTercerosGrid())
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    var tipo = Control<ComboBoxEx>(grid, "cboTipoTercero");
+                    tipo.SelectedIndex = tipo.FindStringExact("Subcontratista");
+                    Application.DoEvents();
+                    Assert.Contains(id, Columna(grid, "ID"));
+                }
+                using (var ficha = new frmTercerosMant(id))
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    Assert.Equal("SUBCONTRATISTAS\r\nUTE\r\n", Control<TextBoxEx>(ficha, "txtPapeles").Text);
+                }
+            });
+        }
+
+        [Fact]
         public void J23_Terceros_CadaRecuentoSeVeJuntoASuRotulo()
         {
             // Otros tab: each count has its caption as its nearest neighbour on its left, and nothing over it.
