@@ -283,22 +283,22 @@ namespace Backend
 
         /// <summary>
         /// findNotificacionesUsuario[OpcionGestor][OpcionNotifvisibles]/{idusuario}/{idrol}[/{gestor}]/{cp}[/{visibles}]:
-        /// notifications in force addressed to the user, the role or (with a node) the manager of the node, not yet read,
-        /// leaving out those already shown.
+        /// notifications of the programme in force addressed to the user, the role or (with a node) the manager of the node,
+        /// not yet read, leaving out those already shown.
         /// </summary>
         private Respuesta Notificaciones(Peticion p, Destino d)
         {
             var v = d.Valores;
             bool conGestor = d.Ruta.Contains("OpcionGestor"), conVisibles = d.Ruta.EndsWith("visibles", StringComparison.OrdinalIgnoreCase);
             int? usuario = Entero(v.ElementAtOrDefault(0)), rol = Entero(v.ElementAtOrDefault(1));
-            int? nodo = conGestor ? Entero(v.ElementAtOrDefault(2)) : null;
+            int? nodo = conGestor ? Entero(v.ElementAtOrDefault(2)) : null, cp = Entero(v.ElementAtOrDefault(conGestor ? 3 : 2));
             var visibles = conVisibles ? Ids(v.LastOrDefault()).ToArray() : new string[0];
             var filas = Bd.Consultar("SELECT n.idnotificacion, n.mensaje, n.descripcion, u.tunombre, nd.idnotifdest, "
                 + "CASE WHEN nd.idusuario IS NOT NULL THEN 'Usuario' WHEN nd.idgestor IS NOT NULL THEN 'Nodo' ELSE 'Rol' END AS tipodest "
                 + "FROM notificaciones n JOIN notif_destinatario nd ON nd.idnotificacion = n.idnotificacion LEFT JOIN tusuarios u ON u.tuid = n.idusuario "
                 + "WHERE COALESCE(nd.leido, 0) = 0 AND (n.fechadesde IS NULL OR n.fechadesde <= now()) AND (n.fechahasta IS NULL OR n.fechahasta >= now()) "
                 + "AND (nd.idusuario = @p0 OR nd.idrol = @p1 OR (@p2::int IS NOT NULL AND nd.idgestor IN (SELECT geid FROM gestores WHERE idnodefw3940 = @p2))) "
-                + "AND NOT (n.idnotificacion::text = ANY(@p3)) ORDER BY n.idnotificacion", usuario, rol, nodo, visibles);
+                + "AND n.cp = @p4 AND NOT (n.idnotificacion::text = ANY(@p3)) ORDER BY n.idnotificacion", usuario, rol, nodo, visibles, cp);
             return Json(Lista<INotificacionesProjection>(filas, null));
         }
 

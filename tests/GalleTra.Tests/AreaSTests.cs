@@ -118,6 +118,30 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void Notificaciones_ElPanelMuestraSoloLosAvisosDelProgramaDeTrabajo()
+        {
+            // S2: two notices in force sent to the user, one in programme 1 and one in programme 2; the main window in programme 1.
+            Inicio_ElAccesoPorUsuarioYContrasenaDejaLaSesionDelUsuarioSembrado();
+            bd.Sql("INSERT INTO NOTIFICACIONES (IDNOTIFICACION, MENSAJE, FECHADESDE, FECHAHASTA, CP) VALUES ('S2-1', 'Aviso uno', '2024-01-01', '2030-01-01', 1), ('S2-2', 'Aviso dos', '2024-01-01', '2030-01-01', 2);"
+                + "INSERT INTO NOTIF_DESTINATARIO (IDNOTIFDEST, IDNOTIFICACION, IDUSUARIO, LEIDO) VALUES ('S2-1', 'S2-1', 1, 0), ('S2-2', 'S2-2', 1, 0)");
+            try
+            {
+                using (var principal = new frmMain(frmMain.eOpcionEntrada.Normal))
+                {
+                    principal.Show();
+                    Application.DoEvents();
+                    var avisos = principal.Controls.Find("panNotificaciones", true)[0].Controls.OfType<ucNotificacion>().Select(a => a.IdNotificacion).ToList();
+                    Assert.Contains("S2-1", avisos);
+                    Assert.DoesNotContain("S2-2", avisos);
+                }
+            }
+            finally
+            {
+                bd.Sql("DELETE FROM NOTIFICACIONES WHERE IDNOTIFICACION IN ('S2-1', 'S2-2')");
+            }
+        }
+
+        [Fact]
         public void Usuarios_ElUsuarioCreadoYEditadoEnLaPantallaEntraYEsDestinatarioDeAvisos()
         {
             bd.IniciarSesion();
