@@ -431,8 +431,11 @@ namespace Backend
             }
             string Texto(JsonElement o, string n) { var v = Propiedad(o, n); return v.ValueKind == JsonValueKind.Undefined || v.ValueKind == JsonValueKind.Null ? null : v.ValueKind == JsonValueKind.String ? v.GetString() : v.ToString(); }
             string Propio(JsonElement o, string n) { var v = Texto(o, n); return string.IsNullOrEmpty(v) ? idcont : v; }
+            // A criterion, sub-contractor or UTE row added on the form comes numbered 0 (its grid gives no number): it takes the contract's next one.
+            string NumCriterio(JsonElement o) => Propiedad(o, "rowState").ToString() == "1" && (Texto(o, "numcriterio") ?? "0") == "0"
+                ? Convert.ToString(Bd.Valor("SELECT COALESCE(MAX(numcriterio), 0) + 1 FROM contratoscriterios WHERE idcont = @p0", Propio(o, "idcont"))) : Texto(o, "numcriterio");
             Lista("contratosoperaciones", T("contratos_oper"), typeof(ContratosOperActualiza), o => new Dictionary<string, object> { { "idcont", Propio(o, "idcont") }, { "idoper", Texto(o, "idOper") } });
-            Lista("contratoscriterios", T("contratoscriterios"), typeof(ContratosCriteriosActualiza), o => new Dictionary<string, object> { { "idcont", Propio(o, "idcont") }, { "numcriterio", Texto(o, "numcriterio") } });
+            Lista("contratoscriterios", T("contratoscriterios"), typeof(ContratosCriteriosActualiza), o => new Dictionary<string, object> { { "idcont", Propio(o, "idcont") }, { "numcriterio", NumCriterio(o) } });
             Lista("listaContratosActualiza", T("gasto_contratos"), typeof(ContratosGastosActualiza), o => new Dictionary<string, object> { { "idcontrato", Propio(o, "idcontrato") }, { "idgasto", Texto(o, "idgasto") } });
             return Json(Uno<Contratos>(Bd.Filas(tc, Clave("idcont", idcont)).FirstOrDefault(), tc));
         }

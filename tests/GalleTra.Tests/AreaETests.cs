@@ -224,12 +224,13 @@ namespace GalleTra.Tests
                 using (var ficha = new frmContratosMant { Identificador = "C-E2", IdGestor = 1, Estado = VarGlobal.estadoEdicion })
                 using (var dialogo = new Timer { Interval = 300 })
                 {
-                    // The subcontractor dialog (modal) is filled in and accepted as a user would.
+                    // The subcontractor dialog (modal) is filled in and accepted as a user would, each time it opens.
+                    frmContratosSub rellenado = null;
                     dialogo.Tick += (s, e) =>
                     {
                         var sub = Application.OpenForms.OfType<frmContratosSub>().FirstOrDefault();
-                        if (sub == null) return;
-                        dialogo.Stop();
+                        if (sub == null || sub == rellenado) return;
+                        rellenado = sub;
                         sub.Subcontratista = "9602";
                         Control<TextBoxEx>(sub, "txtTituloContrato").Text = "Subcontrato de prueba";
                         Control<TextBoxEx>(sub, "txtFecha").Text = "01/02/2024";
@@ -245,8 +246,10 @@ namespace GalleTra.Tests
                         if (c is TabPage pagina) ((TabControl)pagina.Parent).SelectedTab = pagina;
                     Application.DoEvents();
                     Assert.True(anadir.Enabled && anadir.Visible, "btnAnadirSubcontratista");
+                    // Two sub-contracts added in one save: both are stored (each new row comes numbered 0).
                     anadir.PerformClick();
-                    Assert.Equal(1, Control<DataGridView>(ficha, "dgvSubcontratistas").Rows.Count);
+                    anadir.PerformClick();
+                    Assert.Equal(2, Control<DataGridView>(ficha, "dgvSubcontratistas").Rows.Count);
                     // The row added by the button is a change by itself: Aceptar is enabled with no field edited.
                     Assert.True(Control<ButtonEx>(ficha, "btnAceptar").Enabled, "Aceptar stayed disabled after a sub-contractor was added");
                     Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
@@ -261,7 +264,7 @@ namespace GalleTra.Tests
                 }
             });
             Assert.True(mensajes.Count == 0, string.Join("##", mensajes));
-            Assert.Equal("9602", bd.Valor("SELECT CODIGOT FROM CONTRATOSCRITERIOS WHERE IDCONT = 'C-E2' AND TIPO = 3"));
+            Assert.Equal("9602 9602", bd.Valor("SELECT STRING_AGG(CODIGOT, ' ') FROM CONTRATOSCRITERIOS WHERE IDCONT = 'C-E2' AND TIPO = 3"));
         }
 
         [Fact]
