@@ -421,6 +421,8 @@ namespace GalleTra
                 grpEjecOGI.Visible = false;
                 btnRehacerTrans.Visible = false;
                 btnDeshacerTrans.Visible = false;
+                // The save sends the source as idDuplicar: the backend copies the lines the form shows but sends only as changes.
+                IdSeleccionDuplicar = Identificador;
                 Identificador = "";
             }
             else if (string.IsNullOrEmpty(Identificador))

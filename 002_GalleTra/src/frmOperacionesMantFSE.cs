@@ -371,7 +371,9 @@ namespace GalleTra
                 }
                 
                 // Clearing the identifier and marking the record new makes the next save insert a
-                // copy rather than overwrite the source operation.
+                // copy rather than overwrite the source operation. The save sends the source as idDuplicar: the backend
+                // copies the lines the form shows but sends only as changes.
+                IdSeleccionDuplicar = Identificador;
                 Identificador = "";
                 _bNuevo = true;
             }

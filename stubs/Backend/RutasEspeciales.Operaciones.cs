@@ -43,6 +43,19 @@ namespace Backend
                     prid = prid ?? (v.ValueKind == JsonValueKind.String ? v.GetString() : null);
                 }
             if (prid == null) return r;
+            // A copy (Duplicar: an insert with ?idDuplicar, the source's prid) starts with the source's lines, which its form shows
+            // but sends only as changes; the request's changes then apply to them (a line sent Deleted is removed from the copy).
+            var origen = p.Metodo == "POST" ? p.Parametro("idDuplicar") : null;
+            if (!string.IsNullOrEmpty(origen) && origen != prid)
+                foreach (var tc in new[] { "finanprev.idelemento", "proyclasif.idproy", "proyzona.idproy" })
+                {
+                    var partes = tc.Split('.');
+                    foreach (var fila in Bd.Filas(T(partes[0]), Clave(partes[1], origen)))
+                    {
+                        fila[partes[1]] = prid;
+                        Bd.Insertar(T(partes[0]), fila);
+                    }
+                }
             var t = T("finanprev");
             var lista = Propiedad(Cuerpo(p), "listaFinanciacionPrevista");
             foreach (var item in p.Metodo != "GET" && lista.ValueKind == JsonValueKind.Array ? lista.EnumerateArray() : Enumerable.Empty<JsonElement>())

@@ -169,7 +169,8 @@ namespace Backend
             byte[] datos;
             using (var ms = new MemoryStream()) { r.InputStream.CopyTo(ms); datos = ms.ToArray(); }
             var tipo = r.ContentType ?? "";
-            if (tipo.StartsWith("multipart/form-data", StringComparison.OrdinalIgnoreCase))
+            // A post's form fields come as multipart also where the caller set the type to JSON (APIBackEndConnector.Post, the idDuplicar of operaciones/FEDER): the boundary tells.
+            if (tipo.StartsWith("multipart/form-data", StringComparison.OrdinalIgnoreCase) || tipo.IndexOf("boundary=", StringComparison.OrdinalIgnoreCase) >= 0)
                 LeerMultiparte(p, datos, tipo);
             else if (tipo.StartsWith("application/x-www-form-urlencoded", StringComparison.OrdinalIgnoreCase))
             {

@@ -393,6 +393,42 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J17_FicheroDeOperaciones_DuplicarGuardaLasLineasDeLaOrigenConLosCambiosDeLaCopia()
+        {
+            string prid = NuevaOperacion(), codigo = "OPE-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            bd.Sql("INSERT INTO PROYZONA (IDPROY, IDITEM, IDZONA, NUTZONA, PORCENTAJE) VALUES ('" + prid + "', 1, 9541, 'Zona de prueba', 100);"
+                + "INSERT INTO FINANPREV (IDELEMENTO, UBICACION, CONCEPTO, A01, TOTAL) VALUES ('" + prid + "', 401, 'Obra civil', 1500, 1500), ('" + prid + "', 401, 'Gastos generales', 300, 300);"
+                + "INSERT INTO PROYCLASIF (IDPROY, IDCODT, IDTIPO, IDITEM, TEXTO, PORCENTAJE, IDCODN) VALUES ('" + prid + "', 'C9541', 1, 1, 'Categoría', 100, 9541)");
+            string Lineas(string id) => bd.Valor("SELECT concat((SELECT string_agg(IDZONA || '|' || PORCENTAJE::int, ';') FROM PROYZONA WHERE IDPROY = '" + id + "'), ' ', (SELECT string_agg(CONCEPTO || '|' "
+                + "|| TOTAL::int, ';' ORDER BY CONCEPTO) FROM FINANPREV WHERE IDELEMENTO = '" + id + "'), ' ', (SELECT string_agg(IDCODN::text, ';') FROM PROYCLASIF WHERE IDPROY = '" + id + "'))") as string;
+            // Duplicar (as the grid opens it): a new code, one financing line removed and another added, Aceptar.
+            using (var copia = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0, "", true))
+            {
+                SinMensajes(copia.Show);
+                Control<TextBoxEx>(copia, "txtOperacion").Text = codigo;
+                var finan = Control<DataGridViewEX>(copia, "dgvFinanPrev");
+                finan.CurrentCell = finan.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["concepto"].Value) == "Gastos generales").Cells["concepto"];
+                SinMensajes(() => Pulsar(copia, "BtnEliminarFinanPrev_Click"));
+                EnDialogo<frmFinanciacionPrevista>(() => Pulsar(copia, "BtnAnadirFinanPrev_Click"), dialogo =>
+                {
+                    Control<TextBoxEx>(dialogo, "txtConcepto").Text = "Equipamiento";
+                    Control<TextBoxEx>(dialogo, "txtA01").Text = "700";
+                    Control<ButtonEx>(dialogo, "btnAceptar").PerformClick();
+                });
+                SinMensajes(Control<ButtonEx>(copia, "btnAceptar").PerformClick);
+            }
+            string copiada = Convert.ToString(bd.Valor("SELECT PRID FROM PROYECTOS WHERE COD_OPERACION = '" + codigo + "'"));
+            Assert.Equal("9541|100 Equipamiento|700;Obra civil|1500 9541", Lineas(copiada));
+            Assert.Equal("9541|100 Gastos generales|300;Obra civil|1500 9541", Lineas(prid));
+            using (var ficha = new frmOperacionesMant(copiada, VarGlobal.estadoEdicion, 0, 0))
+            {
+                SinMensajes(ficha.Show);
+                Assert.Equal("9541", string.Join(";", ((DataTable)Control<DataGridViewEX>(ficha, "dgvLocalizacion").DataSource).Rows.Cast<DataRow>().Select(r => r["idzona"])));
+                Assert.Equal(2, Control<DataGridViewEX>(ficha, "dgvFinanPrev").Rows.Count);
+            }
+        }
+
+        [Fact]
         public void J17_FicheroDeOperaciones_AnadirCategoriaAbreSinErrorNiPregunta()
         {
             string prid = NuevaOperacion();
