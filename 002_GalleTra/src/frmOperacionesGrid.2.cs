@@ -283,9 +283,9 @@ namespace GalleTra
 
         private void BtnDuplicar_Click(object sender, EventArgs e)
         {
-            // Editar(true) runs first and sets the node check state read below; the form opens
+            // The base Editar(true) runs first and sets the node check state read below; the form opens
             // only when no node check applies or it passed.
-            this.Editar(true);
+            base.Editar(true);
 
             if (!NodosCheck || NodosCheckState)
             {

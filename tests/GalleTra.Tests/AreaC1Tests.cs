@@ -559,6 +559,37 @@ namespace GalleTra.Tests
             }
         }
 
+        [Fact]
+        public void J17_FicheroDeOperaciones_DuplicarAbreSoloLaCopiaDeLaOperacion()
+        {
+            string prid = NuevaOperacion();
+            int gestor = Convert.ToInt32(bd.Valor("WITH g AS (INSERT INTO GESTORES (GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES ('G-" + prid + "', 'Gestor de prueba', 1, 1) RETURNING GEID) "
+                + "UPDATE PROYECTOS SET PRGES = (SELECT GEID FROM g) WHERE PRID = '" + prid + "' RETURNING PRGES"));
+            var abiertas = new List<Form>();
+            var codigos = new List<string>();
+            using (var grid = new frmOperacionesGrid(0, gestor, false, true, 401, false))
+            using (var vigia = new Timer { Interval = 200 })
+            {
+                grid.Show();
+                Application.DoEvents();
+                grid.Grid.CurrentCell = grid.Grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["PRID"].Value) == prid).Cells["PRID"];
+                // Each operation form that Duplicar opens is read and left without saving.
+                vigia.Tick += (o, e) =>
+                {
+                    foreach (var f in Application.OpenForms.OfType<frmOperacionesMant>().Where(f => f.Visible && !abiertas.Contains(f)).ToList())
+                    {
+                        abiertas.Add(f);
+                        codigos.Add(Control<TextBoxEx>(f, "txtOperacion").Text);
+                        f.BeginInvoke(new MethodInvoker(f.Close));
+                    }
+                };
+                vigia.Start();
+                var mensajes = Mensajes(() => Pulsar(grid, "BtnDuplicar_Click"), true);
+                Assert.True(mensajes.Count == 0, string.Join("##", mensajes));
+            }
+            Assert.Equal(new[] { prid + "_D" }, codigos);
+        }
+
         /// <summary>An indicator (INDGENERICOS) linked (INDIC_MED) to the operation's line (given it a new one), or else to its priority.</summary>
         private int IndicadorDeLaOperacion(string prid, bool porLinea)
         {
