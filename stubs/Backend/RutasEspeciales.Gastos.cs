@@ -44,10 +44,11 @@ namespace Backend
                 p.Parametro("idBeneficiario"), Entero(p.Parametro("cp"))), T("proyec_gastos")));
             // gastos/findbyContratos/{idCont} (frmContratosMant, payments table): the contract's expenses (GASTO_CONTRATOS) with the
             // amount stored for it, the contract's code, name, state and version, and the expense's document type and withdrawal.
-            rutas["GET generico/gastos/findbyContratos"] = (p, d) => Json(Lista<ContratosGastosActualiza>(Bd.Consultar("SELECT gc.idgasto, gc.idcontrato, c.idversion AS idversioncont, "
-                + "COALESCE(gc.gastos_subv_contrato, 0) AS gastossubvcontrato, c.cod_contrato AS codcontrato, c.nombre, COALESCE(c.estado, 0) AS estado, COALESCE(td.tdtipo, 0) AS tdtipo, g.gabaja, g.gapercivafra "
-                + "FROM gasto_contratos gc JOIN gastos g ON g.gaid = gc.idgasto LEFT JOIN contratos c ON c.idcont = gc.idcontrato LEFT JOIN tdoccont td ON td.tdid = g.gatipodoc WHERE gc.idcontrato = @p0 ORDER BY gc.idgasto",
-                d.Valores.ElementAtOrDefault(0)), null));
+            rutas["GET generico/gastos/findbyContratos"] = (p, d) => Json(ContratosDeGastos("gc.idcontrato", d.Valores.ElementAtOrDefault(0)));
+            // gastos/gastosMantenimiento (frmGastosMant: GET /{gaid} loads, POST saves a new expense, PUT /{gaid} an existing one): the
+            // expense by the generic CRUD, with the lists GastosMant carries: its contracts (GASTO_CONTRATOS) and eligibility rows (GAST_ELEG).
+            foreach (var verbo in new[] { "GET", "POST", "PUT" })
+                rutas[verbo + " generico/gastos/gastosMantenimiento"] = GastoCompleto;
             // gastos/visualizararbol/{cp}/{grupo} (frmGastosArbol): the documents of that group (GAOCGR) of the programme in tree
             // order (GAOCPOS), each balance its eligible amount with its document type's sign (TDOPER); the form folds them.
             rutas["GET generico/gastos/visualizararbol"] = (p, d) => Json(Lista<GastosArbol>(Bd.Consultar("SELECT g.gaid, COALESCE(td.tdnom || ' ', '') || g.ganumero AS nomgasto, "
@@ -78,6 +79,66 @@ namespace Backend
             // Complete deletes.
             rutas["DELETE generico/operaciones/BorradoCompleto"] = BorrarOperaciones;
             rutas["DELETE generico/proyectos/borradoCompletoMasivoProyectos"] = BorrarProyectos;
+        }
+
+        /// <summary>
+        /// The GASTO_CONTRATOS rows of an expense or contract (columna = value) with the amount stored for it, the contract's code,
+        /// name, state and version, and the expense's document type and withdrawal.
+        /// </summary>
+        private List<ContratosGastosActualiza> ContratosDeGastos(string columna, object valor)
+        {
+            return Lista<ContratosGastosActualiza>(Bd.Consultar("SELECT gc.idgasto, gc.idcontrato, c.idversion AS idversioncont, "
+                + "COALESCE(gc.gastos_subv_contrato, 0) AS gastossubvcontrato, c.cod_contrato AS codcontrato, c.nombre, COALESCE(c.estado, 0) AS estado, COALESCE(td.tdtipo, 0) AS tdtipo, g.gabaja, g.gapercivafra "
+                + "FROM gasto_contratos gc JOIN gastos g ON g.gaid = gc.idgasto LEFT JOIN contratos c ON c.idcont = gc.idcontrato LEFT JOIN tdoccont td ON td.tdid = g.gatipodoc WHERE " + columna + " = @p0 ORDER BY gc.idgasto, gc.idcontrato",
+                valor), null);
+        }
+
+        /// <summary>
+        /// gastos/gastosMantenimiento: the expense row by the generic CRUD; on a save, then each element of its lists by its rowState
+        /// (1 added, 3 modified, 2 deleted; deletes first, as the form sends a contract whose amount changed both modified and deleted):
+        /// contratos (GASTO_CONTRATOS: contract and amount) and elegibilidad (GAST_ELEG, numbered IDITEM 1, 2 ... within the expense).
+        /// Replies GastosMant with both lists as stored, the concept of an eligibility row by its dictionary entry.
+        /// </summary>
+        private Respuesta GastoCompleto(Peticion p, Destino d)
+        {
+            var r = servidor.Crud.Atender(p);
+            if (r.Estado != 200) return r;
+            string gaid;
+            using (var doc = JsonDocument.Parse(System.Text.Encoding.UTF8.GetString(r.Cuerpo)))
+                gaid = Propiedad(Propiedad(doc.RootElement, "gasto"), "gaid").GetString();
+            var cuerpo = Cuerpo(p);
+            int Estado(JsonElement e) { var v = Propiedad(e, "rowState"); return v.ValueKind == JsonValueKind.Number ? v.GetInt32() : 0; }
+            IEnumerable<JsonElement> Elementos(string lista)
+            {
+                var v = Propiedad(cuerpo, lista);
+                return (v.ValueKind == JsonValueKind.Array ? v.EnumerateArray() : Enumerable.Empty<JsonElement>()).OrderBy(e => Estado(e) != 2);
+            }
+            foreach (var c in Elementos("contratos"))
+            {
+                var contrato = Propiedad(c, "idcontrato").GetString();
+                if (Estado(c) == 2) Bd.Ejecutar("DELETE FROM gasto_contratos WHERE idgasto = @p0 AND idcontrato = @p1", gaid, contrato);
+                else if (Estado(c) != 0) Bd.Ejecutar("INSERT INTO gasto_contratos (idgasto, idcontrato, gastos_subv_contrato) VALUES (@p0, @p1, @p2) "
+                    + "ON CONFLICT (idgasto, idcontrato) DO UPDATE SET gastos_subv_contrato = EXCLUDED.gastos_subv_contrato", gaid, contrato, Propiedad(c, "gastosSubvContrato").GetDecimal());
+            }
+            var te = T("gast_eleg");
+            foreach (var e in Elementos("elegibilidad"))
+            {
+                var valores = Conv().AColumnas(te, e, typeof(Gasteleg));
+                var clave = new[] { new KeyValuePair<string, object>("idgasto", gaid), new KeyValuePair<string, object>("iditem", valores.TryGetValue("iditem", out var item) ? item : null) };
+                valores["idgasto"] = gaid;
+                if (Estado(e) == 2) Bd.Borrar(te, clave);
+                else if (Estado(e) == 3) Bd.Actualizar(te, valores, clave);
+                else if (Estado(e) == 1)
+                {
+                    valores["iditem"] = Bd.Valor("SELECT COALESCE(MAX(iditem), 0) + 1 FROM gast_eleg WHERE idgasto = @p0", gaid);
+                    Bd.Insertar(te, valores);
+                }
+            }
+            var gasto = Uno<GastosMant>(Bd.Filas(T("gastos"), Clave("gaid", gaid)).FirstOrDefault(), T("gastos"));
+            gasto.contratos = ContratosDeGastos("gc.idgasto", gaid);
+            gasto.elegibilidad = Lista<Gasteleg>(Bd.Consultar("SELECT e.*, COALESCE(e.concepto, t.descripcion) AS concepto FROM gast_eleg e LEFT JOIN tdiccionario t ON t.id = e.idconcepto "
+                + "WHERE e.idgasto = @p0 ORDER BY e.iditem", gaid), te);
+            return Json(gasto);
         }
 
         private static Errores ErrorGasto(string codigo, params string[] parametros)

@@ -411,6 +411,39 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J20_Gastos_ElContratoDelGastoSeGuardaSeVeAlReabrirYSeQuita()
+        {
+            // An expense subject to a contract: Añadir contrato, the operation's contract picked, Aceptar; reopened, the contract
+            // is listed; Eliminar contrato and Aceptar take it out of GASTO_CONTRATOS.
+            var ids = OperacionYProyecto();
+            string gaid = "GCT-" + Guid.NewGuid().ToString("N").Substring(0, 6), cont = "CT-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            bd.Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, NOMBRE, ESTADO, CP, IDGES, IDNODEFW3940) SELECT '" + cont + "', '" + cont + "', 'Obras', 1, 1, PRGES, 1 FROM PROYECTOS WHERE PRID = '" + ids.Item1 + "'; "
+                + "INSERT INTO CONTRATOS_OPER (IDCONT, IDOPER) VALUES ('" + cont + "', '" + ids.Item1 + "'); "
+                + "INSERT INTO TDOCCONT (TDNOM, CP, TDMANUAL) SELECT 'Factura', 1, 1 WHERE NOT EXISTS (SELECT 1 FROM TDOCCONT WHERE CP = 1 AND TDMANUAL = 1); "
+                + "INSERT INTO GASTOS (GAID, GANUMERO, GAPROYECTO, GAGES, GAMED, IDTESTRUCTURA, GATIPODOC, GAOBJETO, GAFECHACONT, GAIMPTOT, GAIMPELEG, GAINVPRIVADA, SUJETO_CONT_PUBLICA, ESTADO, GABAJA, DEVUELTO, ENVIADOFONDOS, NOENVIAR, NOTRANSITAR) "
+                + "SELECT '" + gaid + "', '" + gaid + "', PRID, PRGES, PRMED, (SELECT IDTESTRUCTURA FROM PROYEC_GASTOS WHERE IDOPER = PRID), (SELECT MIN(TDID) FROM TDOCCONT WHERE CP = 1 AND TDMANUAL = 1), 'Gasto', '2024-03-01', 100, 100, 0, 'S', 1, 0, 0, 0, 0, 0 FROM PROYECTOS WHERE PRID = '" + ids.Item1 + "'");
+            Func<frmGastosMant> ficha = () => new frmGastosMant { Identificador = gaid, Operacion = ids.Item1, Estado = VarGlobal.estadoEdicion,
+                Gestor = Convert.ToInt32(bd.Valor("SELECT GAGES FROM GASTOS WHERE GAID = '" + gaid + "'")), Linea = Convert.ToInt32(bd.Valor("SELECT GAMED FROM GASTOS WHERE GAID = '" + gaid + "'")) };
+            using (var f = ficha())
+            {
+                SinMensajes(() => { f.Show(); Application.DoEvents(); });
+                EnDialogo<frmContratosGrid>(() => Pulsar(f, "btnAnadirCont_Click"), sel => Elegir(sel, "codcontrato", cont));
+                f.Controls.Find("txtConcep", true).Single().Text = "Gasto con contrato";
+                SinMensajes(() => PulsarBoton(f, "btnAceptar"));
+            }
+            Assert.Equal(cont, bd.Valor("SELECT IDCONTRATO FROM GASTO_CONTRATOS WHERE IDGASTO = '" + gaid + "'"));
+            using (var f = ficha())
+            {
+                SinMensajes(() => { f.Show(); Application.DoEvents(); });
+                Assert.Equal(new[] { cont }, Control<DataGridViewEX>(f, "dgvContratos").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["codcontrato"].Value)));
+                Pulsar(f, "btnElimCont_Click");
+                f.Controls.Find("txtConcep", true).Single().Text = "Gasto sin contrato";
+                SinMensajes(() => PulsarBoton(f, "btnAceptar"));
+            }
+            Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM GASTO_CONTRATOS WHERE IDGASTO = '" + gaid + "'")));
+        }
+
+        [Fact]
         public void J20_Gastos_ElGastoNuevoGuardadoParaSusJustificantesSeVeEnLaRejillaAlSalir()
         {
             // Añadir, the required fields, Acciones > Transacciones de pago (the expense is saved first, Sí), the receipts
