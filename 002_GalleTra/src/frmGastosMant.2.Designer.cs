@@ -270,7 +270,7 @@ namespace GalleTra
             this.dgvContratos.GridDesplegable = null;
             this.dgvContratos.GridJerarquico = false;
             this.dgvContratos.GridObservaciones = false;
-            this.dgvContratos.HaCambiadoManual = false;
+            this.dgvContratos.HaCambiadoManual = true;
             this.dgvContratos.Name = "dgvContratos";
             this.dgvContratos.NoBloquear = false;
             this.dgvContratos.NumProceso = 0;

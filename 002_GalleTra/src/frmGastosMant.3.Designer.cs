@@ -915,7 +915,7 @@ namespace GalleTra
             this.dgvElegible.GridDesplegable = null;
             this.dgvElegible.GridJerarquico = false;
             this.dgvElegible.GridObservaciones = false;
-            this.dgvElegible.HaCambiadoManual = false;
+            this.dgvElegible.HaCambiadoManual = true;
             this.dgvElegible.Name = "dgvElegible";
             this.dgvElegible.NoBloquear = false;
             this.dgvElegible.NumProceso = 0;

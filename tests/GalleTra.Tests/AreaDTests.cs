@@ -414,7 +414,8 @@ namespace GalleTra.Tests
         public void J20_Gastos_ElContratoDelGastoSeGuardaSeVeAlReabrirYSeQuita()
         {
             // An expense subject to a contract: Añadir contrato, the operation's contract picked, Aceptar; reopened, the contract
-            // is listed; Eliminar contrato and Aceptar take it out of GASTO_CONTRATOS.
+            // is listed; Eliminar contrato and Aceptar take it out of GASTO_CONTRATOS (the rows the buttons add or remove are changes
+            // by themselves: no other field is touched).
             var ids = OperacionYProyecto();
             string gaid = "GCT-" + Guid.NewGuid().ToString("N").Substring(0, 6), cont = "CT-" + Guid.NewGuid().ToString("N").Substring(0, 6);
             bd.Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, NOMBRE, ESTADO, CP, IDGES, IDNODEFW3940) SELECT '" + cont + "', '" + cont + "', 'Obras', 1, 1, PRGES, 1 FROM PROYECTOS WHERE PRID = '" + ids.Item1 + "'; "
@@ -428,7 +429,6 @@ namespace GalleTra.Tests
             {
                 SinMensajes(() => { f.Show(); Application.DoEvents(); });
                 EnDialogo<frmContratosGrid>(() => Pulsar(f, "btnAnadirCont_Click"), sel => Elegir(sel, "codcontrato", cont));
-                f.Controls.Find("txtConcep", true).Single().Text = "Gasto con contrato";
                 SinMensajes(() => PulsarBoton(f, "btnAceptar"));
             }
             Assert.Equal(cont, bd.Valor("SELECT IDCONTRATO FROM GASTO_CONTRATOS WHERE IDGASTO = '" + gaid + "'"));
@@ -437,7 +437,6 @@ namespace GalleTra.Tests
                 SinMensajes(() => { f.Show(); Application.DoEvents(); });
                 Assert.Equal(new[] { cont }, Control<DataGridViewEX>(f, "dgvContratos").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["codcontrato"].Value)));
                 Pulsar(f, "btnElimCont_Click");
-                f.Controls.Find("txtConcep", true).Single().Text = "Gasto sin contrato";
                 SinMensajes(() => PulsarBoton(f, "btnAceptar"));
             }
             Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM GASTO_CONTRATOS WHERE IDGASTO = '" + gaid + "'")));
