@@ -92,6 +92,34 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void Regiones_UnaCofinanciacionConLetrasLoDiceNoSeGuardaYLaRejillaSigue()
+        {
+            // Tablas > Territorio > Regiones: a new region with letters as co-financing, Tab (the cell keeps them) and
+            // Enter; then the region typed again with a number where the cursor is left.
+            PorElMenu("mnuTabTerRegiones_Click", g =>
+            {
+                var tecla = typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic);
+                Action<int, string> teclear = (fila, cofinanciacion) =>
+                {
+                    foreach (var celda in new[] { new[] { "codfondos", "2" }, new[] { "NOMBRE", "Asturias" }, new[] { "NUT2", "ES12" }, new[] { "cofinanciacion", cofinanciacion } })
+                    {
+                        g.CurrentCell = g.Rows[fila].Cells[celda[0]];
+                        g.BeginEdit(false);
+                        g.EditingControl.Text = celda[1];
+                    }
+                    tecla.Invoke(g, new object[] { new KeyEventArgs(Keys.Tab) });
+                    tecla.Invoke(g, new object[] { new KeyEventArgs(Keys.Enter) });
+                };
+                Assert.Contains("La cofinanciación debe ser un número.", Assert.Single(Mensajes(() => teclear(g.NewRowIndex, "abc"))));
+                Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TREGIONES WHERE NOMBRE = 'Asturias'")));
+                SinMensajes(() => teclear(g.CurrentCell.RowIndex, "85"));
+                Assert.Equal(85m, bd.Valor("SELECT COFINANCIACION FROM TREGIONES WHERE NOMBRE = 'Asturias'"));
+            });
+            // Other tests count the regions.
+            bd.Sql("DELETE FROM TREGIONES WHERE NOMBRE = 'Asturias'");
+        }
+
+        [Fact]
         public void Combos_SeGuardaElValorDelTextoElegidoYSeMuestraElTextoDelValor()
         {
             // The seeded type is stored with DETALLE 'N' (texts Sí/No for S/N).

@@ -112,6 +112,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		private DataGridViewCell _celdaFondo;
 		private Color _fondoAnterior;
 		private DataRowView _filaNueva;
+		private int _filaSinDejar = -1;
 
 		private bool _noBloquear;
 		private int _numProceso;
@@ -813,6 +814,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		{
 			bool mismaFila = _mismaFila;
 			DataRowView sinTocar = null;
+			_filaSinDejar = -1;
 			// Desde el elemento nuevo sin tocar, ir a la fila nueva es quedarse en ella; con texto ya escrito en su celda
 			// (Mono no marca la celda sucia), la fila se deja como en Windows.
 			IDataGridViewEditingControl edicion = EditingControl as IDataGridViewEditingControl;
@@ -826,6 +828,14 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 				DejaFilaEditando();
 				// La fila rechazada se quita (y con ella la celda actual): la de destino puede haber subido una posición.
 				rowIndex = Math.Min(rowIndex, Rows.Count - 1);
+			}
+			// Como en Windows, la celda cuyo texto no se puede leer no se deja (EndEdit).
+			if (CeldaIlegible())
+			{
+				if (dejaEditando)
+					_dejandoFila = false;
+				_filaSinDejar = CurrentCellAddress.Y;
+				return false;
 			}
 			if (EsMono && DataSource != null && _moviendo == 0 && rowIndex != CurrentCellAddress.Y)
 			{
@@ -974,6 +984,41 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			if (EsMono && fila != null && fila.IsNew)
 				fila.CancelEdit();
 			return cancelada;
+		}
+
+		/// <summary>
+		/// Como en Windows, la celda cuyo texto no se puede leer (letras en una columna numérica) sigue en edición y la
+		/// fila que se está añadiendo, sin acabar; Mono acaba además la edición de la fila: la nueva pasa a la tabla sin
+		/// ese valor (y con otra fila en blanco detrás).
+		/// </summary>
+		public new bool EndEdit()
+		{
+			return !CeldaIlegible() && base.EndEdit();
+		}
+
+		/// <summary>
+		/// Mono quita la selección cuando no se deja la celda actual (MoveCurrentCell); en Windows la fila sigue seleccionada.
+		/// </summary>
+		protected override void SetSelectedRowCore(int rowIndex, bool selected)
+		{
+			if (!selected && rowIndex == _filaSinDejar)
+				return;
+			base.SetSelectedRowCore(rowIndex, selected);
+		}
+
+		private bool CeldaIlegible()
+		{
+			if (!EsMono || DataSource == null || !IsCurrentCellInEditMode)
+				return false;
+			try
+			{
+				CurrentCell.ParseFormattedValue(CurrentCell.EditedFormattedValue, CurrentCell.InheritedStyle, null, null);
+				return false;
+			}
+			catch (Exception)
+			{
+				return true;
+			}
 		}
 
 		/// <summary>
