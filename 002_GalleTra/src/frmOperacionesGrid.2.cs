@@ -296,7 +296,9 @@ namespace GalleTra
                 else frm = new frmOperacionesMant(dgvGrid.CurrentRow.Cells["PRID"].Value.ToString().Trim(), VarGlobal.estadoEdicion, Convert.ToInt32(dgvGrid.CurrentRow.Cells["geid"].Value), Convert.ToInt32(dgvGrid.CurrentRow.Cells["geid"].Value), "", true);
                 // The form is flagged as producing a new record before it is shown.
                 this.UltimoEsNuevo = true;
-                frm.ShowDialog(this);
+                // The grid is reloaded when the copy is saved, as after Añadir.
+                if (frm.ShowDialog(this) == DialogResult.OK)
+                    CargarGrid();
             }
         }
 

@@ -647,7 +647,8 @@ namespace GalleTra
             {
                 // After a removal, the chosen municipality is cleared if no remaining location
                 // shares its province.
-                var municipio = _municipiosRepository.CargarbyID(usSelMunicipio.ValorEx.ToString());
+                // With no municipality chosen there is none to look up (an empty id would ask for the whole list).
+                var municipio = string.IsNullOrEmpty(Convert.ToString(usSelMunicipio.ValorEx)) ? null : _municipiosRepository.CargarbyID(usSelMunicipio.ValorEx.ToString());
                 if (municipio != null)
                 {
                     var dt = (DataTable)dgvLocalizacion.DataSource;

@@ -353,7 +353,8 @@ namespace GalleTra
             }
             else
             {
-                var municipioSeleccionado = _municipiosRepository.CargarbyID(this.usSelMunicipio.ValorEx.ToString());
+                // With no municipality chosen there is none to look up (an empty id would ask for the whole list).
+                var municipioSeleccionado = string.IsNullOrEmpty(Convert.ToString(this.usSelMunicipio.ValorEx)) ? null : _municipiosRepository.CargarbyID(this.usSelMunicipio.ValorEx.ToString());
                 if (municipioSeleccionado != null)
                 {
                     var tabla = (DataTable)this.dgvLocalizacion.DataSource;

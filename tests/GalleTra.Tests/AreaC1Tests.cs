@@ -560,11 +560,14 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_DuplicarAbreSoloLaCopiaDeLaOperacion()
+        public void J17_FicheroDeOperaciones_DuplicarAbreSoloLaCopiaYLaRejillaLaMuestraAlGuardarla()
         {
             string prid = NuevaOperacion();
             int gestor = Convert.ToInt32(bd.Valor("WITH g AS (INSERT INTO GESTORES (GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES ('G-" + prid + "', 'Gestor de prueba', 1, 1) RETURNING GEID) "
                 + "UPDATE PROYECTOS SET PRGES = (SELECT GEID FROM g) WHERE PRID = '" + prid + "' RETURNING PRGES"));
+            // The manager holds a line of the operation's priority, so the copy offers that priority.
+            bd.Sql("WITH m AS (INSERT INTO MEDIDAS (MECODT, MENOMBRE, CP) VALUES ('L-" + prid + "', 'Línea de prueba', 1) RETURNING MEID), g AS (INSERT INTO GESMED (GMCGESTOR, GMCMED) SELECT " + gestor + ", MEID FROM m) "
+                + "INSERT INTO TESTRUCTURANIVELES (NIVEL, IDMEDIDA) SELECT p.IDTESTRUCTURA, m.MEID FROM PROYECTOS p, m WHERE p.PRID = '" + prid + "'");
             var abiertas = new List<Form>();
             var codigos = new List<string>();
             using (var grid = new frmOperacionesGrid(0, gestor, false, true, 401, false))
@@ -573,21 +576,39 @@ namespace GalleTra.Tests
                 grid.Show();
                 Application.DoEvents();
                 grid.Grid.CurrentCell = grid.Grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["PRID"].Value) == prid).Cells["PRID"];
-                // Each operation form that Duplicar opens is read and left without saving.
+                // Each operation form that Duplicar opens is read, given a code of its own and saved.
                 vigia.Tick += (o, e) =>
                 {
                     foreach (var f in Application.OpenForms.OfType<frmOperacionesMant>().Where(f => f.Visible && !abiertas.Contains(f)).ToList())
                     {
                         abiertas.Add(f);
                         codigos.Add(Control<TextBoxEx>(f, "txtOperacion").Text);
-                        f.BeginInvoke(new MethodInvoker(f.Close));
+                        Control<TextBoxEx>(f, "txtOperacion").Text = prid + "C";
+                        f.BeginInvoke(new MethodInvoker(Control<ButtonEx>(f, "btnAceptar").PerformClick));
                     }
                 };
                 vigia.Start();
                 var mensajes = Mensajes(() => Pulsar(grid, "BtnDuplicar_Click"), true);
                 Assert.True(mensajes.Count == 0, string.Join("##", mensajes));
+                // The saved copy is listed at once.
+                Assert.Contains(prid + "C", Columna(grid, "CODOPERACION"));
             }
             Assert.Equal(new[] { prid + "_D" }, codigos);
+        }
+
+        [Fact]
+        public void J17_FicheroDeOperaciones_QuitarUnaDeDosLocalizacionesSinMunicipioElegidoNoDaError()
+        {
+            string prid = NuevaOperacion();
+            bd.Sql("INSERT INTO PROYZONA (IDPROY, IDITEM, IDZONA, NUTZONA, PORCENTAJE) VALUES ('" + prid + "', 1, 9551, 'Zona norte', 60), ('" + prid + "', 2, 9552, 'Zona sur', 40)");
+            using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+            {
+                SinMensajes(ficha.Show);
+                var zonas = Control<DataGridViewEX>(ficha, "dgvLocalizacion");
+                zonas.CurrentCell = zonas.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                SinMensajes(() => Pulsar(ficha, "btnEliminarLocalizacion_Click"));
+                Assert.Equal(1, zonas.Rows.Count);
+            }
         }
 
         /// <summary>An indicator (INDGENERICOS) linked (INDIC_MED) to the operation's line (given it a new one), or else to its priority.</summary>
