@@ -566,8 +566,9 @@ namespace GalleTra.Tests
             int gestor = Convert.ToInt32(bd.Valor("WITH g AS (INSERT INTO GESTORES (GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES ('G-" + prid + "', 'Gestor de prueba', 1, 1) RETURNING GEID) "
                 + "UPDATE PROYECTOS SET PRGES = (SELECT GEID FROM g) WHERE PRID = '" + prid + "' RETURNING PRGES"));
             // The manager holds a line of the operation's priority, so the copy offers that priority.
-            bd.Sql("WITH m AS (INSERT INTO MEDIDAS (MECODT, MENOMBRE, CP) VALUES ('L-" + prid + "', 'Línea de prueba', 1) RETURNING MEID), g AS (INSERT INTO GESMED (GMCGESTOR, GMCMED) SELECT " + gestor + ", MEID FROM m) "
-                + "INSERT INTO TESTRUCTURANIVELES (NIVEL, IDMEDIDA) SELECT p.IDTESTRUCTURA, m.MEID FROM PROYECTOS p, m WHERE p.PRID = '" + prid + "'");
+            bd.Sql("WITH m AS (INSERT INTO MEDIDAS (MECODT, MENOMBRE, CP) VALUES ('L-" + prid + "', 'Línea de prueba', 1) RETURNING MEID), g AS (INSERT INTO GESMED (GMCGESTOR, GMCMED) SELECT " + gestor + ", MEID FROM m), "
+                + "o AS (INSERT INTO TESTRUCTURA (CODIGO, DESCRIPCION, CP, NIVEL) VALUES ('OBJ-" + prid + "', 'Objetivo de prueba', 1, 2) RETURNING ID) "
+                + "INSERT INTO TESTRUCTURANIVELES (NIVEL, NIVEL_PADRE, IDMEDIDA) SELECT p.IDTESTRUCTURA, o.ID, m.MEID FROM PROYECTOS p, m, o WHERE p.PRID = '" + prid + "'");
             var abiertas = new List<Form>();
             var codigos = new List<string>();
             using (var grid = new frmOperacionesGrid(0, gestor, false, true, 401, false))
