@@ -472,9 +472,10 @@ namespace GalleTra
                     if (rest != null && rest.employee != null && rest.tusuarios != null)
                     {
                         _usuarioDTO = rest;
-                        // The saved id is kept so that the relation save and any later action work
-                        // on the stored user.
+                        // The saved id is kept, and the user is no longer new, so that the relation
+                        // save and any later save or action work on the stored user.
                         _idUsuario = rest.tusuarios.tuid.Value;
+                        _nuevoUsuario = false;
                         return GuardarNuevasFilas();
                     }
 

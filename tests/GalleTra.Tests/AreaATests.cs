@@ -889,6 +889,45 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J3_Usuarios_ElAltaGuardadaEnAsignarPOYLuegoAceptadaEsUnSoloUsuarioConSuRolYSuIdioma()
+        {
+            using (var mant = new frmUsuariosMant(0, VarGlobal.nGPrograma))
+            {
+                Abrir(mant);
+                Control<TextBoxEx>(mant, "txtLogin").Text = "PSANZ";
+                Control<TextBoxEx>(mant, "txtNombre").Text = "Pedro";
+                Control<TextBoxEx>(mant, "txtApellido1").Text = "Sanz";
+                Control<TextBoxEx>(mant, "txtEmail").Text = "psanz@example.org";
+                Control<TextBoxEx>(mant, "txtFInicial").Text = "01/01/2024";
+                // Asignar PO: '¿Desea guardar el usuario?' Sí, then Cancelar on the programmes dialog.
+                using (var cancelar = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    cancelar.Tick += (o, e) =>
+                    {
+                        var programas = Application.OpenForms.OfType<frmUsuariosAsignaPO>().FirstOrDefault(f => f.Visible);
+                        if (programas == null) return;
+                        cancelar.Stop();
+                        Control<Button>(programas, "btnCancelar").PerformClick();
+                    };
+                    cancelar.Start();
+                    Assert.Empty(Mensajes(() => Pulsar(mant, "btnAsignarPO_Click"), true));
+                }
+                // A role on the node, then Aceptar: the stored user is updated, not stored again.
+                EnDialogo<frmUsuariosAsignNodo>(() => Pulsar(mant, "btnAnyadirFila_Click"), asigna =>
+                {
+                    var rol = Control<ComboBoxEx>(asigna, "cboRol");
+                    rol.SelectedIndex = rol.FindStringExact("Administrador");
+                    Control<ComboBoxEx>(asigna, "cboNodos").SelectedIndex = 0;
+                    PulsarAceptar(asigna);
+                });
+                PulsarAceptar(mant);
+            }
+            Assert.Equal("1|1|1", bd.Valor("SELECT (SELECT COUNT(*) FROM TUSUARIOS WHERE TULOGIN = 'psanz') || '|' || (SELECT COUNT(*) FROM TUSUARIOS WHERE TULOGIN = 'psanz' AND IDIOMA IS NOT NULL) || '|' || "
+                + "(SELECT COUNT(*) FROM EMPLOYEEPROFILE p JOIN TUSUARIOS u ON u.IDEMPLOYEEFW3940 = CAST(p.FKEMPLOYEE AS VARCHAR) WHERE u.TULOGIN = 'psanz' AND u.IDIOMA IS NOT NULL AND p.FKPROFILE = 1 AND p.FKNODE = 1)"));
+            bd.Sql("DELETE FROM EMPLOYEEPROFILE WHERE FKEMPLOYEE IN (SELECT ID FROM EMPLOYEE WHERE CODE = 'psanz'); DELETE FROM TUSUARIOS WHERE TULOGIN = 'psanz'; DELETE FROM EMPLOYEE WHERE CODE = 'psanz'");
+        }
+
+        [Fact]
         public void J5_Programas_LosUsuariosDelNodoAnyadenUsuarioConRolYCancelarNoDejaFila()
         {
             bd.Sql("INSERT INTO EMPLOYEE (ID, CODE, NAME, SURNAME1, STATUS) VALUES (8501, 'NODOUSR', 'Usuario del nodo', 'Prueba', 'A');"
