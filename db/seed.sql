@@ -382,6 +382,7 @@ INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGON, CODIGOT, CLAVE, DESCRIPCION, ACTI
     (29, 82, 1, NULL, 'Contratista', 'Contratista', 1),
     (30, 82, 2, NULL, 'Subcontratista', 'Subcontratista', 1),
     (31, 82, 0, NULL, 'Beneficiario', 'Beneficiario', 1),
+    (52, 82, 3, NULL, 'UTE', 'UTE', 1),
     (32, 83, 1, NULL, 'Física', 'Física', 1),
     (33, 83, 2, NULL, 'Jurídica', 'Jurídica', 1),
     (34, 84, 1, NULL, 'Microempresa', 'Microempresa', 1),

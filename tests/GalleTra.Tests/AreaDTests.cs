@@ -912,6 +912,32 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J23_Terceros_ElFiltroUteListaAlMiembroDeUteDeUnContrato()
+        {
+            // A third party UTE member of a contract of programme 1 (Otra información > Añadir UTES), and one that is not.
+            string id = new Random().Next(100000, 999999).ToString(), otro = (int.Parse(id) + 1).ToString();
+            bd.Sql("INSERT INTO PROYPROMOTORES (ID, FKTHIRDPARTYTYPE, BUSINESSNAME, DOCUMENTNUMBER) VALUES ('" + id + "', 2, 'Miembro UTE SL', 'b15570047'), ('" + otro + "', 2, 'Ajeno SL', 'b15570054');"
+                + "INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, CP) VALUES ('U" + id + "', 'U" + id + "', 1);"
+                + "INSERT INTO CONTRATOSCRITERIOS (IDCONT, NUMCRITERIO, TIPO, CODIGOT) VALUES ('U" + id + "', 0, 4, '" + id + "')");
+            SinMensajes(() =>
+            {
+                using (var grid = new frmTercerosGrid())
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    // Tipo tercero offers UTE, and choosing it lists the programme's UTE members only.
+                    var tipo = Control<ComboBoxEx>(grid, "cboTipoTercero");
+                    int ute = tipo.FindStringExact("UTE");
+                    Assert.NotEqual(-1, ute);
+                    tipo.SelectedIndex = ute;
+                    Application.DoEvents();
+                    Assert.Contains(id, Columna(grid, "ID"));
+                    Assert.DoesNotContain(otro, Columna(grid, "ID"));
+                }
+            });
+        }
+
+        [Fact]
         public void J23_Terceros_CadaRecuentoSeVeJuntoASuRotulo()
         {
             // Otros tab: each count has its caption as its nearest neighbour on its left, and nothing over it.
