@@ -446,10 +446,8 @@ namespace GalleTra
         public Fechas ActualizaObjetoFechas(DataRow dr, Fechas tOrigTFECHAS, string TipoTablaProvincia)
         {
             tOrigTFECHAS.tfdescrip = dr["tfdescrip"].ToString();
-            // Dates must be in dd/MM/yyyy form exactly; ValidarTFechas uses the culture-dependent
-            // TryParse, so a value it accepts can still throw here.
-            tOrigTFECHAS.tfinicial = DateTime.ParseExact(dr["tfinicial"].ToString(), "dd/MM/yyyy", CultureInfo.InvariantCulture);
-            tOrigTFECHAS.tffinal = DateTime.ParseExact(dr["tffinal"].ToString(), "dd/MM/yyyy", CultureInfo.InvariantCulture);
+            tOrigTFECHAS.tfinicial = Convert.ToDateTime(dr["tfinicial"]);
+            tOrigTFECHAS.tffinal = Convert.ToDateTime(dr["tffinal"]);
             if (string.IsNullOrEmpty(dr["tforden"].ToString())) tOrigTFECHAS.tforden = null;
             else
             {
@@ -478,8 +476,8 @@ namespace GalleTra
             //Validaciones del campo fecha inicial
 
             DateTime fechaInicial;
-            // Parses with the current culture, unlike the exact dd/MM/yyyy format used when
-            // mapping. No check is made that the start date is before the end date.
+            // Parses with the current culture. No check is made that the start date is before
+            // the end date.
             if (!DateTime.TryParse(dgvGrid.SelectedRows[0].Cells["tfinicial"].Value.ToString(), out fechaInicial)) //Valida fecha
             {
                 IAMessage.ShowError(this, REuropa2020.Instance.GetString("TipoNumeroObligatorioOrden")); 

@@ -799,6 +799,25 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J11_Tablas_UnPeriodoConSusFechasSeGuardaSeEditaYSeBorra()
+        {
+            // Tablas > Otras tablas > Periodos, beside a period already kept: a row typed with its dates is stored as the user
+            // leaves it, then edited and deleted.
+            bd.Sql("INSERT INTO TFECHAS (TFDESCRIP, TFORDEN, TFINICIAL, TFFINAL, CP) VALUES ('Año 2023', 1, '2023-01-01', '2023-12-31', 1)");
+            const string periodo = "SELECT TFDESCRIP || '|' || TFORDEN || '|' || TO_CHAR(TFINICIAL, 'DD/MM/YYYY') || '|' || TO_CHAR(TFFINAL, 'DD/MM/YYYY') FROM TFECHAS WHERE CP = 1 AND TFORDEN = 2";
+            PorElMenu("mnuTabPeriodos_Click", g =>
+            {
+                Escribir(g, g.NewRowIndex, 0, "tfdescrip", "Primer semestre", "TFORDEN", "2", "TFINICIAL", "01/01/2024", "TFFINAL", "30/06/2024");
+                Assert.Equal("Primer semestre|2|01/01/2024|30/06/2024", bd.Valor(periodo));
+                Escribir(g, 1, 0, "TFFINAL", "31/07/2024");
+                Assert.Equal("Primer semestre|2|01/01/2024|31/07/2024", bd.Valor(periodo));
+                Assert.Contains(Borrar(g, 1), m => m.Contains("?"));
+                Assert.Null(bd.Valor(periodo));
+            });
+            bd.Sql("DELETE FROM TFECHAS WHERE CP = 1");
+        }
+
+        [Fact]
         public void SeleccionDeOperaciones_LaRejillaListaLasSolicitudesDelProgramaYFiltraPorEstado()
         {
             bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, GEREF, CP) VALUES (8702, 'G88', 'Gestor de solicitudes', 'REF88', 1);"
