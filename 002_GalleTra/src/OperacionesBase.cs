@@ -678,8 +678,8 @@ namespace GalleTra
         }
 
         /// <summary>
-        /// Same change-set rule as SetLocalizaciones, keyed on concepto; rows are tagged with
-        /// ubicacion 401.
+        /// Same change-set rule as SetLocalizaciones, keyed on concepto, but an edited (Modified) row
+        /// is sent too, as Added; rows are tagged with ubicacion 401.
         /// </summary>
         protected List<FinanPrev> SetFinanciacionPrevista(DataGridViewEX dgvFinanPrev, List<FinanPrev> listFinanAnterior)
         {
@@ -691,7 +691,7 @@ namespace GalleTra
             {
                 foreach (DataRow r in dt.Rows)
                 {
-                    if (r.RowState == DataRowState.Added)
+                    if (r.RowState == DataRowState.Added || r.RowState == DataRowState.Modified)
                     {
                         listLocalizacion.Add(new FinanPrev()
                         {
@@ -709,7 +709,7 @@ namespace GalleTra
                             a09 = Utilidades.ObjADecimal(r["a09"]),
                             a10 = Utilidades.ObjADecimal(r["a10"]),
                             total = Utilidades.ObjADecimal(r["total"]),
-                            rowState = Utilidades.GetState(r.RowState)
+                            rowState = TipoRowState.Added
                         });
                     }
                 }
@@ -735,7 +735,8 @@ namespace GalleTra
             }
 
             // Comparing by concepto means two entries with the same concept text count as one.
-            // Editing a concepto turns the old entry into a Deleted item plus the newly added row.
+            // An edited line (its amounts or its concepto) goes as its old entry Deleted plus the
+            // edited row Added.
             var listaEliminados = listFinanAnterior.Where(x => !listIdsListaActual.Any(y => y.concepto == x.concepto)).ToList();
             listaEliminados.ForEach(r => r.rowState = TipoRowState.Deleted);
 

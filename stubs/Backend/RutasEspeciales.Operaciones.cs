@@ -28,7 +28,8 @@ namespace Backend
         /// <summary>
         /// An operation's planned financing (FINANPREV, by the operation's prid and the line's concept), around the load and save of
         /// its wrapper (OperacionesMantFEDER / OperacionesMantFSE): the items of listaFinanciacionPrevista are saved by their
-        /// rowState (Added (1) inserted, Deleted (2) removed; the form sends no other), and the answer carries the stored lines.
+        /// rowState (Deleted (2) removed first, then Added (1) inserted, so that an edited line, sent as its old entry Deleted and
+        /// the edited row Added, is replaced; the form sends no other), and the answer carries the stored lines.
         /// </summary>
         private Respuesta FinanciacionPrevista(Peticion p, Respuesta r)
         {
@@ -58,7 +59,7 @@ namespace Backend
                 }
             var t = T("finanprev");
             var lista = Propiedad(Cuerpo(p), "listaFinanciacionPrevista");
-            foreach (var item in p.Metodo != "GET" && lista.ValueKind == JsonValueKind.Array ? lista.EnumerateArray() : Enumerable.Empty<JsonElement>())
+            foreach (var item in (p.Metodo != "GET" && lista.ValueKind == JsonValueKind.Array ? lista.EnumerateArray() : Enumerable.Empty<JsonElement>()).OrderBy(i => Propiedad(i, "rowState").ToString() != "2"))
             {
                 var clave = new Dictionary<string, object> { { "idelemento", prid }, { "concepto", Propiedad(item, "concepto").ToString() } };
                 var estado = Propiedad(item, "rowState").ToString();

@@ -356,6 +356,30 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J17_FicheroDeOperaciones_UnaLineaDeFinanciacionCambiadaSeGuardaConSusImportesYSuTotal()
+        {
+            string prid = NuevaOperacion();
+            bd.Sql("INSERT INTO FINANPREV (IDELEMENTO, UBICACION, CONCEPTO, A01, TOTAL) VALUES ('" + prid + "', 401, 'Obra civil', 1500, 1500), ('" + prid + "', 401, 'Gastos generales', 300, 300)");
+            string Lineas() => bd.Valor("SELECT string_agg(CONCEPTO || '|' || COALESCE(A04, 0)::int || '|' || COALESCE(A05, 0)::int || '|' || TOTAL::int, ';' ORDER BY CONCEPTO) FROM FINANPREV WHERE IDELEMENTO = '" + prid + "'") as string;
+            // A04 25 and A05 5 typed on Obra civil, Aceptar: the line is stored with them and its total, the other kept.
+            using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+            {
+                SinMensajes(ficha.Show);
+                var finan = Control<DataGridViewEX>(ficha, "dgvFinanPrev");
+                int obra = finan.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["concepto"].Value) == "Obra civil").Index;
+                AreaATests.Escribir(finan, obra, 1 - obra, "a04", "25", "a05", "5");
+                SinMensajes(Control<ButtonEx>(ficha, "btnAceptar").PerformClick);
+            }
+            Assert.Equal("Gastos generales|0|0|300;Obra civil|25|5|1530", Lineas());
+            using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+            {
+                SinMensajes(ficha.Show);
+                Assert.Equal("Gastos generales|300;Obra civil|1530", string.Join(";", Control<DataGridViewEX>(ficha, "dgvFinanPrev").Rows.Cast<DataGridViewRow>()
+                    .Select(r => r.Cells["concepto"].Value + "|" + decimal.Truncate(Convert.ToDecimal(r.Cells["total"].Value))).OrderBy(s => s)));
+            }
+        }
+
+        [Fact]
         public void J17_FicheroDeOperaciones_LaCategoriaYLaLocalizacionSeGuardanYSeVuelvenAMostrar()
         {
             string prid = NuevaOperacion();
