@@ -120,6 +120,30 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void Regiones_UnaCofinanciacionVaciadaLoDiceYConPuntoDeMilesSeGuarda()
+        {
+            // Tablas > Territorio > Regiones: Galicia's co-financing emptied, Tab and Enter; then "1.080" (a number as the
+            // grid shows it, with the thousands dot), Tab and Enter.
+            PorElMenu("mnuTabTerRegiones_Click", g =>
+            {
+                var tecla = typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic);
+                Action<string> teclear = cofinanciacion =>
+                {
+                    g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["NOMBRE"].Value) == "Galicia").Cells["cofinanciacion"];
+                    g.BeginEdit(false);
+                    g.EditingControl.Text = cofinanciacion;
+                    tecla.Invoke(g, new object[] { new KeyEventArgs(Keys.Tab) });
+                    tecla.Invoke(g, new object[] { new KeyEventArgs(Keys.Enter) });
+                };
+                Assert.Contains("La cofinanciación debe ser un número.", Assert.Single(Mensajes(() => teclear(""))));
+                Assert.Equal(80m, bd.Valor("SELECT COFINANCIACION FROM TREGIONES WHERE NOMBRE = 'Galicia'"));
+                SinMensajes(() => teclear("1.080"));
+                Assert.Equal(1080m, bd.Valor("SELECT COFINANCIACION FROM TREGIONES WHERE NOMBRE = 'Galicia'"));
+            });
+            bd.Sql("UPDATE TREGIONES SET COFINANCIACION = 80 WHERE NOMBRE = 'Galicia'");
+        }
+
+        [Fact]
         public void Combos_SeGuardaElValorDelTextoElegidoYSeMuestraElTextoDelValor()
         {
             // The seeded type is stored with DETALLE 'N' (texts Sí/No for S/N).

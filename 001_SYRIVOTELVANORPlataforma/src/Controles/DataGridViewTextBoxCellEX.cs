@@ -1,5 +1,7 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace SYRIVO.TELVANOR.Plataforma.Controles
@@ -20,6 +22,28 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             if (EsMono && cellStyle != null && tam.Width > 0)
                 tam += cellStyle.Padding.Size;
             return tam;
+        }
+
+        /// <summary>
+        /// El conversor de Mono no lee el texto vacío ni un número con los separadores de miles de la cultura
+        /// ("1.000,50"). Como en Windows, el vacío es el valor nulo del estilo y el número se lee con esos separadores
+        /// (el conversor lo recibe sin ellos, y así un entero sigue sin admitir decimales).
+        /// </summary>
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+        {
+            try
+            {
+                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+            catch (Exception) when (EsMono && cellStyle != null && formattedValue is string)
+            {
+                decimal numero;
+                if (Equals(formattedValue, cellStyle.NullValue))
+                    return cellStyle.DataSourceNullValue;
+                if (!decimal.TryParse((string)formattedValue, NumberStyles.Any, cellStyle.FormatProvider, out numero))
+                    throw;
+                return base.ParseFormattedValue(numero.ToString(CultureInfo.CurrentCulture), cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
         }
     }
 }
