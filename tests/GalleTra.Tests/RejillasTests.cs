@@ -135,10 +135,31 @@ namespace GalleTra.Tests
                     tecla.Invoke(g, new object[] { new KeyEventArgs(Keys.Tab) });
                     tecla.Invoke(g, new object[] { new KeyEventArgs(Keys.Enter) });
                 };
-                Assert.Contains("La cofinanciación debe ser un número.", Assert.Single(Mensajes(() => teclear(""))));
+                // Said on leaving the cell (Tab) and on leaving the row (Enter).
+                Assert.Equal(2, Mensajes(() => teclear("")).Count(m => m.Contains("La cofinanciación debe ser un número.")));
                 Assert.Equal(80m, bd.Valor("SELECT COFINANCIACION FROM TREGIONES WHERE NOMBRE = 'Galicia'"));
                 SinMensajes(() => teclear("1.080"));
                 Assert.Equal(1080m, bd.Valor("SELECT COFINANCIACION FROM TREGIONES WHERE NOMBRE = 'Galicia'"));
+            });
+            bd.Sql("UPDATE TREGIONES SET COFINANCIACION = 80 WHERE NOMBRE = 'Galicia'");
+        }
+
+        [Fact]
+        public void Regiones_LaPrimeraCofinanciacionTecleadaAlAbrirConTabYEnterSeGuarda()
+        {
+            // Tablas > Territorio > Regiones, just opened: Galicia's co-financing "90", Tab (to the next cell) and Enter.
+            PorElMenu("mnuTabTerRegiones_Click", g =>
+            {
+                var tecla = typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic);
+                g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["NOMBRE"].Value) == "Galicia").Cells["cofinanciacion"];
+                g.BeginEdit(false);
+                g.EditingControl.Text = "90";
+                SinMensajes(() =>
+                {
+                    tecla.Invoke(g, new object[] { new KeyEventArgs(Keys.Tab) });
+                    tecla.Invoke(g, new object[] { new KeyEventArgs(Keys.Enter) });
+                });
+                Assert.Equal(90m, bd.Valor("SELECT COFINANCIACION FROM TREGIONES WHERE NOMBRE = 'Galicia'"));
             });
             bd.Sql("UPDATE TREGIONES SET COFINANCIACION = 80 WHERE NOMBRE = 'Galicia'");
         }

@@ -943,6 +943,10 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 
 		protected override void OnRowLeave(DataGridViewCellEventArgs e)
 		{
+			// Mono deja en edición (IEditableObject) el elemento que es el actual al enlazar: lo tecleado en esa fila no
+			// pasa a la tabla hasta después del RowLeave. Como con las demás filas, la tabla ya lo tiene al dejarla.
+			if (EsMono && !_mismaFila && e.RowIndex >= 0 && e.RowIndex < Rows.Count && Rows[e.RowIndex].DataBoundItem is DataRowView fila && fila.IsEdit && !fila.IsNew)
+				fila.EndEdit();
 			if (!_mismaFila && !_dejandoFila)
 				base.OnRowLeave(e);
 		}
