@@ -328,7 +328,7 @@ INSERT INTO TIPOINFORMACION_FUNCIONALIDAD (IDTIPOINFORMACION, TIPOFUNCIONALIDAD)
     (422, 3), (424, 3), (463, 3), (401, 4), (402, 4), (403, 4), (404, 4), (407, 4),
     (408, 4), (410, 4), (411, 4), (422, 4), (424, 4), (425, 4), (426, 4), (434, 4),
     (435, 4), (456, 4), (463, 4);
--- A check-list's location is read back as the dictionary entry of its kind (Lista.ubicacion).
+-- A check-list's location (Lista.ubicacion) and a document's (PROYDOCUMENTO.DOCASIGNACION, looked up by the document screen) are the dictionary entry of their kind.
 INSERT INTO TDICCIONARIO (ID, IDTIPO, CLAVE, DESCRIPCION, ACTIVO) VALUES
     (401, 0, 'Operaciones', 'Operaciones', 1),
     (402, 0, 'Contratos', 'Contratos', 1),
@@ -342,6 +342,7 @@ INSERT INTO TDICCIONARIO (ID, IDTIPO, CLAVE, DESCRIPCION, ACTIVO) VALUES
     (426, 0, 'Criterios de priorización', 'Criterios de priorización', 1),
     (433, 0, 'Gestores', 'Gestores', 1),
     (438, 0, 'Convenios', 'Convenios', 1),
+    (439, 0, 'Documentación del menú', 'Documentación del menú', 1),
     (454, 0, 'Actuaciones', 'Actuaciones', 1),
     (463, 0, 'Regímenes de ayudas', 'Regímenes de ayudas', 1);
 

@@ -74,6 +74,35 @@ namespace GalleTra.Tests
             }
         }
 
+        /// <summary>J26: a file added with a location chosen in the filter (Documentación del menú) is listed under that location.</summary>
+        [Fact]
+        public void J26_GestionDocumental_ElFicheroAnadidoConUnaUbicacionSeListaEnElla()
+        {
+            bd.Sql("INSERT INTO TIPODOCUMENTO (TTDID, TTDNOMBRE, CP, TTDUBICACION, SOLOREFERENCIA) VALUES (7604, 'Guia rapida', 1, 439, 2) ON CONFLICT DO NOTHING");
+            var fichero = Path.Combine(Path.GetTempPath(), "uno.txt");
+            File.WriteAllText(fichero, "uno");
+            using (var grid = new frmDocsAnexosGrid(tipoAsignacion: 0, numGestor: VarGlobal.nGGestor, importando: false))
+            {
+                SinMensajes(grid.Show);
+                var filtro = Control<ComboBoxEx>(grid, "cmbFiltrar");
+                SinMensajes(() => filtro.SelectedIndex = filtro.FindStringExact("Documentación del menú"));
+                EnDialogo<frmDocsAnexosMant>(() => Llamar(grid, "Editar", true), mant =>
+                {
+                    Control<CheckBoxEx>(mant, "chkReferencia").Checked = false;
+                    var tipo = Control<ComboBoxEx>(mant, "cmbTipo");
+                    tipo.SelectedIndex = tipo.FindStringExact("Guia rapida");
+                    var ficheros = new DataTable();
+                    ZalviroUtilidades.LoadFromList(ficheros, new List<ListaDocumentosMant>());
+                    ficheros.Rows.Add("uno.txt", DateTime.Now, fichero, "0 KB (3 bytes)");
+                    Control<DataGridView>(mant, "dgvDocs").DataSource = ficheros;
+                    Control<TextBoxEx>(mant, "txtDenominacion").Text = "Guia uno";
+                    Control<TextBoxEx>(mant, "txtFAsignada").Text = "15/12/2024";
+                    Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty);
+                });
+                Assert.Contains("Guia uno", Columna(grid, "DOCDENOMINACION"));
+            }
+        }
+
         /// <summary>J26 Modificar: the grid's row opens in the form (its import selector loads the document, the file list names its file) and the lock flag is saved, the assigned date kept.</summary>
         [Fact]
         public void J26_GestionDocumental_ElDocumentoSeAbreParaModificarYGuardaElBloqueo()
