@@ -165,6 +165,29 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void Regiones_EnterEnElValorDelFiltroNoHaceNadaYLaPantallaSigue()
+        {
+            // Tablas > Territorio > Regiones: "Gal" typed in the filter's Valor box and Enter (the key as the box gets it);
+            // then Enter on Salir with the focus.
+            PorElMenu("mnuTabTerRegiones_Click", g =>
+            {
+                var tabla = g.FindForm();
+                var valor = Control<Control>(Control<Control>(Control<Control>(tabla, "uiFiltro"), "filtroDet"), "txtBuscar");
+                Func<Control, Message> enter = c => Message.Create(c.Handle, 0x100 /* WM_KEYDOWN */, (IntPtr)Keys.Enter, IntPtr.Zero);
+                valor.Focus();
+                valor.Text = "Gal";
+                var tecla = enter(valor);
+                SinMensajes(() => Assert.True(valor.PreProcessMessage(ref tecla)));
+                Assert.True(tabla.Visible);
+                var salir = Control<Button>(tabla, "btnSalir");
+                salir.Focus();
+                tecla = enter(salir);
+                SinMensajes(() => salir.PreProcessMessage(ref tecla));
+                Assert.False(tabla.Visible);
+            });
+        }
+
+        [Fact]
         public void Combos_SeGuardaElValorDelTextoElegidoYSeMuestraElTextoDelValor()
         {
             // The seeded type is stored with DETALLE 'N' (texts Sí/No for S/N).

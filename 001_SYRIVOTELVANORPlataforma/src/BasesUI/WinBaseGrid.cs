@@ -20,6 +20,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
 {
     public class WinBaseGrid : WinBase
     {
+        private static readonly bool EsMono = Type.GetType("Mono.Runtime") != null;
         private bool _pulsaOK;
         private TipoSeleccion _tSeleccion;
         private TipoVentataGrid _tVentana;
@@ -443,6 +444,21 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
                     return cp;
                 }
             }
+        }
+
+        /// <summary>
+        /// Bajo Mono, Enter hace control activo el AcceptButton antes de pulsarlo, lo que falla si está
+        /// liberado (frmMantTabla libera btnModificar y btnAceptar), oculto o deshabilitado. Como en
+        /// Windows, Enter entonces no hace nada; un botón con el foco lo sigue pulsando Mono.
+        /// </summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            Control foco = ActiveControl;
+            while (foco is ContainerControl contenedor && contenedor.ActiveControl != null)
+                foco = contenedor.ActiveControl;
+            if (EsMono && keyData == Keys.Enter && AcceptButton is Control boton && !(Contains(boton) && boton.CanSelect) && !(foco is Button))
+                return true;
+            return base.ProcessDialogKey(keyData);
         }
 
         #endregion
