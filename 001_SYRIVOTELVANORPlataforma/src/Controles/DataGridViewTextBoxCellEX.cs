@@ -26,14 +26,16 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 
         /// <summary>
         /// El conversor de Mono no lee el texto vacío ni un número con los separadores de miles de la cultura
-        /// ("1.000,50"). Como en Windows, el vacío es el valor nulo del estilo y el número se lee con esos separadores
-        /// (el conversor lo recibe sin ellos, y así un entero sigue sin admitir decimales).
+        /// ("1.000,50"), y el de fechas lee el vacío como 01/01/0001. Como en Windows, el vacío de una columna que no
+        /// guarda texto es el valor nulo del estilo y el número se lee con esos separadores (el conversor lo recibe sin
+        /// ellos, y así un entero sigue sin admitir decimales).
         /// </summary>
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
         {
             try
             {
-                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+                object valor = base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+                return EsMono && cellStyle != null && Equals(formattedValue, cellStyle.NullValue) && !(valor is string) ? cellStyle.DataSourceNullValue : valor;
             }
             catch (Exception) when (EsMono && cellStyle != null && formattedValue is string)
             {
