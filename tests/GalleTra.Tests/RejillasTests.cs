@@ -455,6 +455,26 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void Periodos_DosFilasTecleadasUnaTrasOtraConEnterSeGuardanYRegistrosLasCuenta()
+        {
+            // Tablas > Otras tablas > Periodos: a period typed in the new row and Enter; right after it, the next one typed
+            // in the new row (its cells clicked) and Enter.
+            PorElMenu("mnuTabPeriodos_Click", g =>
+            {
+                var registros = Control<Control>(Control<Control>(g.FindForm(), "uiFiltro"), "lblBFNumReg");
+                foreach (var p in new[] { new[] { "Primer semestre", "1", "01/01/2024", "30/06/2024" }, new[] { "Segundo semestre", "2", "01/07/2024", "31/12/2024" } })
+                {
+                    SinMensajes(() => Teclear(g, "tfdescrip", p[0], "TFORDEN", p[1], "TFINICIAL", p[2], "TFFINAL", p[3]));
+                    // As on Windows: the stored rows and one blank new row, which Registros does not count.
+                    Assert.Equal(Convert.ToString(bd.Valor("SELECT COUNT(*) FROM TFECHAS WHERE CP = 1")), registros.Text);
+                }
+                Assert.Equal("Primer semestre|1|01/01/2024|30/06/2024;Segundo semestre|2|01/07/2024|31/12/2024", bd.Valor("SELECT STRING_AGG(TFDESCRIP || '|' || TFORDEN || '|' || "
+                    + "TO_CHAR(TFINICIAL, 'DD/MM/YYYY') || '|' || TO_CHAR(TFFINAL, 'DD/MM/YYYY'), ';' ORDER BY TFORDEN) FROM TFECHAS WHERE CP = 1"));
+            });
+            bd.Sql("DELETE FROM TFECHAS WHERE CP = 1");
+        }
+
+        [Fact]
         public void CodigoNumerico_ConLetrasDaSuMensajeYNoDejaFilasEnBlanco()
         {
             bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP, CODIGON) VALUES (8941, 4, 'Obra', 1, 1, 7)");

@@ -109,6 +109,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		private bool _mismaFila;
 		private bool _dejandoFila;
 		private bool _guardandoFila;
+		private bool _entrandoNueva;
 		private DataGridViewCell _celdaFondo;
 		private Color _fondoAnterior;
 		private DataRowView _filaNueva;
@@ -807,14 +808,19 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		/// entrar en ella quita la fila para añadir el elemento a la lista (y el cambio de fila que eso
 		/// provoca lo añade otra vez), lee vacía esa fila mientras se edita, al acabar su primera
 		/// edición salta a otra fila nueva, y lanza RowLeave/RowEnter al pasar de una celda a otra de
-		/// la misma fila. Aquí, como en Windows: el elemento se añade dejando detrás la fila nueva,
-		/// moverse dentro de una fila no la deja, y el elemento nuevo que se deja sin tocar se quita.
+		/// la misma fila. Aquí, como en Windows: el elemento se añade dejando detrás la fila nueva (al
+		/// empezar a escribir en ella, BeginEdit), moverse dentro de una fila no la deja, y el elemento
+		/// nuevo que se deja sin tocar se quita.
 		/// </summary>
 		protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
 		{
 			bool mismaFila = _mismaFila;
 			DataRowView sinTocar = null;
 			_filaSinDejar = -1;
+			// Al entrar en la fila nueva Mono lleva la posición de la lista a su último elemento, y con ella la celda actual;
+			// como en Windows, la celda se queda en la fila nueva.
+			if (_entrandoNueva && rowIndex != NewRowIndex)
+				return false;
 			// Desde el elemento nuevo sin tocar, ir a la fila nueva es quedarse en ella; con texto ya escrito en su celda
 			// (Mono no marca la celda sucia), la fila se deja como en Windows.
 			IDataGridViewEditingControl edicion = EditingControl as IDataGridViewEditingControl;
@@ -857,6 +863,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 				}
 			}
 			_mismaFila = EsMono && DataSource != null && rowIndex == CurrentCellAddress.Y;
+			bool entrandoNueva = _entrandoNueva;
+			_entrandoNueva = EsMono && DataSource != null && rowIndex >= 0 && rowIndex == NewRowIndex && !_mismaFila;
 			_moviendo++;
 			try
 			{
@@ -866,6 +874,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			{
 				_moviendo--;
 				_mismaFila = mismaFila;
+				_entrandoNueva = entrandoNueva;
 				if (dejaEditando)
 					_dejandoFila = false;
 				if (sinTocar != null && sinTocar.IsNew)
@@ -877,18 +886,33 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 
 		protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
 		{
+			// Mono lo lanza al entrar en la fila nueva: el elemento se añade en BeginEdit.
 			if (!EsMono || DataSource == null)
-			{
 				base.OnUserAddedRow(e);
-				return;
+		}
+
+		/// <summary>
+		/// Como en Windows, la fila nueva en la que no se escribe es una sola fila en blanco, que Registros no cuenta: el
+		/// elemento se añade a la lista (y Mono le da su fila delante de la nueva) al empezar a escribir en ella, no al entrar.
+		/// </summary>
+		public override bool BeginEdit(bool selectAll)
+		{
+			if (EsMono && DataSource != null && CurrentCellAddress.Y >= 0 && CurrentCellAddress.Y == NewRowIndex && !_guardandoFila && !CurrentCell.ReadOnly)
+			{
+				CurrencyManager cm = (CurrencyManager)BindingContext[DataSource, DataMember];
+				_moviendo++;
+				try { cm.AddNew(); } finally { _moviendo--; }
+				_filaNueva = cm.Current as DataRowView;
 			}
-			// Sólo al entrar el usuario, no en los cambios de fila que provocan los de la lista (ni
-			// los que provoca guardar o rechazar la fila que se deja).
-			if (_moviendo > 1 || _guardandoFila)
-				return;
-			CurrencyManager cm = (CurrencyManager)BindingContext[DataSource, DataMember];
-			cm.AddNew();
-			_filaNueva = cm.Current as DataRowView;
+			return base.BeginEdit(selectAll);
+		}
+
+		protected override void OnCellContentClick(DataGridViewCellEventArgs e)
+		{
+			// La casilla pulsada en la fila nueva se marca en el elemento que se añade en su lugar.
+			if (EsMono && DataSource != null && e.RowIndex >= 0 && e.RowIndex == NewRowIndex && e.RowIndex == CurrentCellAddress.Y && this[e.ColumnIndex, e.RowIndex] is DataGridViewCheckBoxCell)
+				BeginEdit(false);
+			base.OnCellContentClick(e);
 		}
 
 		/// <summary>
@@ -1006,6 +1030,9 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		protected override void SetSelectedRowCore(int rowIndex, bool selected)
 		{
 			if (!selected && rowIndex == _filaSinDejar)
+				return;
+			// La fila nueva rechazada al dejarla ya no está: Mono selecciona la fila que buscaba, ahora pasada la última.
+			if (rowIndex >= Rows.Count)
 				return;
 			base.SetSelectedRowCore(rowIndex, selected);
 		}
