@@ -824,13 +824,12 @@ namespace GalleTra.Tests
             bd.Sql("INSERT INTO TFECHAS (TFDESCRIP, TFORDEN, TFINICIAL, TFFINAL, CP) VALUES ('Primer semestre', 1, '2024-01-01', '2024-06-30', 1)");
             PorElMenu("mnuTabPeriodos_Click", g =>
             {
-                var tecla = typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic);
                 foreach (var columna in new[] { "TFFINAL", "TFINICIAL" })
                 {
                     g.CurrentCell = g.Rows[0].Cells[columna];
                     g.BeginEdit(false);
                     g.EditingControl.Text = "";
-                    var vistos = Mensajes(() => { tecla.Invoke(g, new object[] { new KeyEventArgs(Keys.Tab) }); tecla.Invoke(g, new object[] { new KeyEventArgs(Keys.Enter) }); });
+                    var vistos = Mensajes(() => Teclas(g, Keys.Tab, Keys.Enter));
                     // The form's own check refuses the row (its text for a bad date is the Orden one).
                     Assert.Single(vistos, m => m.Contains("El orden debe ser numérico."));
                     Assert.Equal("01/01/2024|30/06/2024", bd.Valor("SELECT TO_CHAR(TFINICIAL, 'DD/MM/YYYY') || '|' || TO_CHAR(TFFINAL, 'DD/MM/YYYY') FROM TFECHAS WHERE CP = 1"));

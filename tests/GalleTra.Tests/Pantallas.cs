@@ -122,6 +122,13 @@ namespace GalleTra.Tests
             Llamar(form, manejador, form, EventArgs.Empty);
         }
 
+        /// <summary>Keys pressed in a grid, as the grid takes them (Tab, Enter, Escape).</summary>
+        public static void Teclas(DataGridView g, params Keys[] teclas)
+        {
+            foreach (Keys tecla in teclas)
+                typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new KeyEventArgs(tecla) });
+        }
+
         /// <summary>Every text the control and its children show.</summary>
         public static string Textos(Control control)
         {

@@ -98,7 +98,6 @@ namespace GalleTra.Tests
             // Enter; then the region typed again with a number where the cursor is left.
             PorElMenu("mnuTabTerRegiones_Click", g =>
             {
-                var tecla = typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic);
                 Action<int, string> teclear = (fila, cofinanciacion) =>
                 {
                     foreach (var celda in new[] { new[] { "codfondos", "2" }, new[] { "NOMBRE", "Asturias" }, new[] { "NUT2", "ES12" }, new[] { "cofinanciacion", cofinanciacion } })
@@ -107,8 +106,7 @@ namespace GalleTra.Tests
                         g.BeginEdit(false);
                         g.EditingControl.Text = celda[1];
                     }
-                    tecla.Invoke(g, new object[] { new KeyEventArgs(Keys.Tab) });
-                    tecla.Invoke(g, new object[] { new KeyEventArgs(Keys.Enter) });
+                    Teclas(g, Keys.Tab, Keys.Enter);
                 };
                 Assert.Contains("La cofinanciación debe ser un número.", Assert.Single(Mensajes(() => teclear(g.NewRowIndex, "abc"))));
                 Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TREGIONES WHERE NOMBRE = 'Asturias'")));
@@ -126,14 +124,12 @@ namespace GalleTra.Tests
             // grid shows it, with the thousands dot), Tab and Enter.
             PorElMenu("mnuTabTerRegiones_Click", g =>
             {
-                var tecla = typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic);
                 Action<string> teclear = cofinanciacion =>
                 {
                     g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["NOMBRE"].Value) == "Galicia").Cells["cofinanciacion"];
                     g.BeginEdit(false);
                     g.EditingControl.Text = cofinanciacion;
-                    tecla.Invoke(g, new object[] { new KeyEventArgs(Keys.Tab) });
-                    tecla.Invoke(g, new object[] { new KeyEventArgs(Keys.Enter) });
+                    Teclas(g, Keys.Tab, Keys.Enter);
                 };
                 // Said on leaving the cell (Tab) and on leaving the row (Enter).
                 Assert.Equal(2, Mensajes(() => teclear("")).Count(m => m.Contains("La cofinanciación debe ser un número.")));
@@ -150,15 +146,10 @@ namespace GalleTra.Tests
             // Tablas > Territorio > Regiones, just opened: Galicia's co-financing "90", Tab (to the next cell) and Enter.
             PorElMenu("mnuTabTerRegiones_Click", g =>
             {
-                var tecla = typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic);
                 g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["NOMBRE"].Value) == "Galicia").Cells["cofinanciacion"];
                 g.BeginEdit(false);
                 g.EditingControl.Text = "90";
-                SinMensajes(() =>
-                {
-                    tecla.Invoke(g, new object[] { new KeyEventArgs(Keys.Tab) });
-                    tecla.Invoke(g, new object[] { new KeyEventArgs(Keys.Enter) });
-                });
+                SinMensajes(() => Teclas(g, Keys.Tab, Keys.Enter));
                 Assert.Equal(90m, bd.Valor("SELECT COFINANCIACION FROM TREGIONES WHERE NOMBRE = 'Galicia'"));
             });
             bd.Sql("UPDATE TREGIONES SET COFINANCIACION = 80 WHERE NOMBRE = 'Galicia'");
@@ -451,7 +442,7 @@ namespace GalleTra.Tests
                 g.BeginEdit(false);
                 g.EditingControl.Text = columnasYTextos[i + 1];
             }
-            typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new KeyEventArgs(Keys.Enter) });
+            Teclas(g, Keys.Enter);
         }
 
         [Fact]
@@ -548,7 +539,7 @@ namespace GalleTra.Tests
                 g.CurrentCell = g.Rows[fila].Cells["DESCRIPCION"];
                 g.BeginEdit(true);
                 g.EditingControl.Focus();
-                typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new KeyEventArgs(Keys.Escape) });
+                Teclas(g, Keys.Escape);
                 // As on Windows, the grid keeps the keys (Delete among them) once the edit is dropped.
                 Assert.True(g.Focused);
                 Assert.Contains(Borrar(g, fila), m => m.Contains("?"));
