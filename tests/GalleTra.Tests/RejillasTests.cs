@@ -622,5 +622,43 @@ namespace GalleTra.Tests
                     typeof(DataGridView).GetMethod(m, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(MouseEventArgs) }, null).Invoke(g, new object[] { donde });
             });
         }
+
+        /// <summary>The search bar (Buscar, Siguiente, Anterior, Todo, Nada) and the filter bar's Filtrar and Quitar on a list screen.</summary>
+        [Fact]
+        public void Roles_BuscarRecorreLoHalladoYFiltrarDejaLasFilasDelValor()
+        {
+            bd.Sql("INSERT INTO PROFILE (ID, CODE, DESCRIPTION, FKEDITIONSTATE, FKREADSTATED, FORSYSTEM) VALUES (8951, 'GES', 'Gestor', 1, 1, FALSE), (8952, 'TEC', 'Tecnico', 1, NULL, FALSE)");
+            // Configuración > Administración > Roles: "edic" typed in Buscar:, Buscar, Siguiente, Anterior, Todo, Nada.
+            using (var grid = new frmRolesGrid())
+            {
+                SinMensajes(grid.Show);
+                var g = grid.Grid;
+                var barra = Control<Control>(grid, "busBase");
+                var halladas = g.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Where(c => c.Visible && c.OwningColumn is DataGridViewTextBoxColumn
+                    && Convert.ToString(c.FormattedValue).Contains("edic")).OrderBy(c => c.RowIndex).ThenBy(c => c.OwningColumn.DisplayIndex).ToList();
+                Control<Control>(barra, "txtBuscar").Text = "edic";
+                foreach (var (boton, seleccion) in new[] { ("btnBuscar_Click", halladas.Take(1)), ("btnSiguiente_Click", halladas.Skip(1).Take(1)),
+                    ("btnAnterior_Click", halladas.Take(1)), ("btnTodo_Click", halladas), ("btnNada_Click", halladas.Take(1)) })
+                {
+                    SinMensajes(() => Llamar(barra, boton, barra, EventArgs.Empty));
+                    Assert.Equal(seleccion.OrderBy(c => c.RowIndex).ThenBy(c => c.ColumnIndex), g.SelectedCells.Cast<DataGridViewCell>().OrderBy(c => c.RowIndex).ThenBy(c => c.ColumnIndex));
+                }
+                // A word no row holds finds nothing.
+                Control<Control>(barra, "txtBuscar").Text = "ninguna";
+                SinMensajes(() => Llamar(barra, "btnBuscar_Click", barra, EventArgs.Empty));
+                Assert.False(Control<Control>(barra, "btnSiguiente").Enabled);
+                // Gestor's cell, Filtrar: only its row; then Quitar > Quitar filtro: every row is back.
+                var filtro = Control<Control>(grid, "uiFiltro");
+                var todas = Columna(grid, "description");
+                g.CurrentCell = g.Rows[Array.IndexOf(todas, "Gestor")].Cells["description"];
+                SinMensajes(() => Llamar(filtro, "btnBFFiltroRapido_Click", filtro, EventArgs.Empty));
+                Assert.Equal(new[] { "Gestor" }, Columna(grid, "description"));
+                var quitar = new ContextMenu();
+                quitar.MenuItems.Add("Quitar filtro");
+                SinMensajes(() => Llamar(filtro, "mnuQuitaFiltro_Onclick", quitar.MenuItems[0], EventArgs.Empty));
+                Assert.Equal(todas, Columna(grid, "description"));
+            }
+            bd.Sql("DELETE FROM PROFILE WHERE ID IN (8951, 8952)");
+        }
     }
 }
