@@ -1188,6 +1188,47 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J3_Usuarios_LosComentariosAlcanzadosConTabSeGuardanComoSeTeclean()
+        {
+            // ADMIN > Modificar: a click in Apellido 2, Tab (on to Comentarios), "Nota tab" typed where the keys go, Tab,
+            // Aceptar; then Modificar, Apellido 2, Tab and a click elsewhere leave it as it was.
+            bd.Sql("UPDATE EMPLOYEE SET COMMENTS = 'Nota uno' WHERE ID = 1");
+            Func<Control, Control> foco = null;
+            foco = c => c.Focused ? c : c.Controls.Cast<Control>().Select(foco).FirstOrDefault(f => f != null);
+            Action<Form> tab = f =>
+            {
+                var c = foco(f);
+                var tecla = Message.Create(c.Handle, 0x100 /* WM_KEYDOWN */, (IntPtr)Keys.Tab, IntPtr.Zero);
+                c.PreProcessMessage(ref tecla);
+                Application.DoEvents();
+            };
+            using (var mant = new frmUsuariosMant(1, VarGlobal.nGPrograma))
+            {
+                Abrir(mant);
+                Control<TextBoxEx>(mant, "txtApellido1").Text = "Garcia";
+                Control<TextBoxEx>(mant, "txtEmail").Text = "admin@example.org";
+                Control<TextBoxEx>(mant, "txtApellido2").CajaTexto.Focus();
+                Application.DoEvents();
+                tab(mant);
+                Assert.IsAssignableFrom<TextBoxBase>(foco(mant)).Text = "Nota tab";
+                tab(mant);
+                PulsarAceptar(mant);
+            }
+            Assert.Equal("Nota tab", bd.Valor("SELECT COMMENTS FROM EMPLOYEE WHERE ID = 1"));
+            using (var mant = new frmUsuariosMant(1, VarGlobal.nGPrograma))
+            {
+                Abrir(mant);
+                Control<TextBoxEx>(mant, "txtApellido2").CajaTexto.Focus();
+                Application.DoEvents();
+                tab(mant);
+                Control<TextBoxEx>(mant, "txtApellido1").CajaTexto.Focus();
+                Application.DoEvents();
+                Assert.Equal("Nota tab", Control<TextBoxEx>(mant, "txtComments").Text);
+            }
+            bd.Sql("UPDATE EMPLOYEE SET COMMENTS = NULL, SURNAME1 = '' WHERE ID = 1; UPDATE TUSUARIOS SET TUNOMBRE = 'Administrador' WHERE TUID = 1");
+        }
+
+        [Fact]
         public void J5_Programas_LasAnualidadesSeAnyadenCambianYBorran()
         {
             bd.Sql("INSERT INTO PRANUAL (CP, PPCPER) VALUES (1, 2021)");

@@ -1195,8 +1195,10 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
         {
             // Reassigning Text on leaving focus is what formats the value and applies the date
             // limits to what was typed. The same handler is also attached to the UserControl's own
-            // LostFocus.
-            this.Text = _textBox.Text;
+            // LostFocus. A multiline box is left as typed: Text writes to _multid, which the hidden
+            // _textBox would empty.
+            if (!_Multilinea)
+                this.Text = _textBox.Text;
             _enmState = ControlState.Normal;
             Invalidate();
         }
@@ -1625,8 +1627,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
         protected override void OnGotFocus(System.EventArgs e)
         {
             base.OnGotFocus(e);
-            // Passes focus to the single-line box even in multiline mode.
-            _textBox.Focus();
+            // Passes focus to the inner box in use (Mono focuses the control itself on Tab).
+            cajaUsada.Focus();
         }
 
         protected override void OnEnter(System.EventArgs e)
