@@ -1222,6 +1222,64 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J5_Programas_UnaAnualidadConTabYEnterSeGuardaYUnaVaciadaVuelve()
+        {
+            bd.Sql("INSERT INTO PRANUAL (CP, PPCPER) VALUES (1, 2029)");
+            Func<string> anualidades = () => Convert.ToString(bd.Valor("SELECT STRING_AGG(PPCPER::text, ',' ORDER BY PPCPER) FROM PRANUAL WHERE CP = 1 AND PPCPER BETWEEN 2024 AND 2031"));
+            try
+            {
+                List<string> mensajes;
+                using (var crear = new frmProgramasCrear())
+                using (var pasos = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    Abrir(crear);
+                    // Anualidades: "2024" typed in the new row, Tab, Enter, then "2025" where the cursor is left, Tab, Enter (each
+                    // key pressed and released); 2029 emptied and Tab (refused), then "2031" typed in the new row and Tab.
+                    pasos.Tick += (o, e) =>
+                    {
+                        var tabla = Application.OpenForms.OfType<frmMantTabla>().FirstOrDefault(f => f.Visible);
+                        if (tabla == null) return;
+                        pasos.Stop();
+                        var g = Control<DataGridViewEX>(tabla, "dgvGrid");
+                        Action<string, Keys[]> teclear = (texto, teclas) =>
+                        {
+                            g.BeginEdit(false);
+                            g.EditingControl.Text = texto;
+                            foreach (var tecla in teclas)
+                            {
+                                Teclas(g, tecla);
+                                typeof(Control).GetMethod("OnKeyUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new KeyEventArgs(tecla) });
+                            }
+                        };
+                        try
+                        {
+                            g.CurrentCell = g.Rows[g.NewRowIndex].Cells["PPCPER"];
+                            teclear("2024", new[] { Keys.Tab, Keys.Enter });
+                            teclear("2025", new[] { Keys.Tab, Keys.Enter });
+                            Assert.Equal("2024,2025,2029", anualidades());
+                            var fila = g.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["PPCPER"].Value) == "2029");
+                            g.CurrentCell = fila.Cells["PPCPER"];
+                            teclear("", new[] { Keys.Tab });
+                            Assert.Equal("2029", Convert.ToString(fila.Cells["PPCPER"].Value));
+                            g.CurrentCell = g.Rows[g.NewRowIndex].Cells["PPCPER"];
+                            teclear("2031", new[] { Keys.Tab });
+                        }
+                        finally { tabla.Close(); }
+                    };
+                    pasos.Start();
+                    mensajes = Mensajes(() => Pulsar(crear, "btnAnualidades_Click"), true);
+                }
+                // Only the refusal of the emptied year is said.
+                Assert.Contains("El formato de un dato no es correcto.", Assert.Single(mensajes));
+                Assert.Equal("2024,2025,2029,2031", anualidades());
+            }
+            finally
+            {
+                bd.Sql("DELETE FROM PRANUAL WHERE CP = 1 AND PPCPER BETWEEN 2024 AND 2031");
+            }
+        }
+
+        [Fact]
         public void J9_Gestores_ElBorradoSeLlevaPerfilesNodoYRolesYLosOrganismosPorDefectoSiguen()
         {
             VarGlobal.usuario = new UsuariosRepository().ConsultarUSUARIO("1");

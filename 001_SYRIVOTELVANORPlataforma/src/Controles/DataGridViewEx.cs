@@ -109,6 +109,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		private bool _mismaFila;
 		private bool _dejandoFila;
 		private bool _guardandoFila;
+		private int _enRowLeave;
 		private bool _entrandoNueva;
 		private DataGridViewCell _celdaFondo;
 		private Color _fondoAnterior;
@@ -923,6 +924,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		{
 			_dejandoFila = true;
 			_guardandoFila = true;
+			_enRowLeave++;
 			try
 			{
 				base.OnRowLeave(new DataGridViewCellEventArgs(CurrentCellAddress.X, CurrentCellAddress.Y));
@@ -930,6 +932,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			finally
 			{
 				_guardandoFila = false;
+				_enRowLeave--;
 			}
 		}
 
@@ -972,7 +975,10 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			if (EsMono && !_mismaFila && e.RowIndex >= 0 && e.RowIndex < Rows.Count && Rows[e.RowIndex].DataBoundItem is DataRowView fila && fila.IsEdit && !fila.IsNew)
 				fila.EndEdit();
 			if (!_mismaFila && !_dejandoFila)
-				base.OnRowLeave(e);
+			{
+				_enRowLeave++;
+				try { base.OnRowLeave(e); } finally { _enRowLeave--; }
+			}
 		}
 
 		protected override DataGridViewRowCollection CreateRowsInstance()
@@ -994,6 +1000,10 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			public override void Remove(DataGridViewRow dataGridViewRow)
 			{
 				DataGridView grid = DataGridView;
+				// Como en Windows, no se quitan filas mientras se atiende RowLeave (tampoco lo que se deja pendiente con
+				// BeginInvoke y llega durante un mensaje que se muestra en él): la fila rechazada sigue y el formulario la deshace.
+				if (((DataGridViewEX)grid)._enRowLeave > 0)
+					throw new InvalidOperationException("No se pueden quitar filas mientras se atiende RowLeave.");
 				if (grid.DataSource != null && !dataGridViewRow.IsNewRow && dataGridViewRow.Index >= 0)
 					grid.BindingContext[grid.DataSource, grid.DataMember].RemoveAt(dataGridViewRow.Index);
 				else
@@ -1065,6 +1075,31 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 				bool procesada = base.ProcessDataGridViewKey(e);
 				Focus();
 				return procesada;
+			}
+			// Con Tab, Mono pasa a la columna de al lado aunque esté oculta, y tras la última visible de la fila deja el grid
+			// sin celda actual: como en Windows, Tab va a la celda visible siguiente (Mayús+Tab, a la anterior), y desde la
+			// última de la fila a la primera de la fila siguiente.
+			if (EsMono && e.KeyCode == Keys.Tab && !e.Control && CurrentCellAddress.X >= 0)
+			{
+				List<DataGridViewColumn> visibles = new List<DataGridViewColumn>();
+				foreach (DataGridViewColumn columna in Columns)
+				{
+					if (columna.Visible)
+						visibles.Add(columna);
+				}
+				visibles.Sort((a, b) => a.DisplayIndex.CompareTo(b.DisplayIndex));
+				int paso = e.Shift ? -1 : 1;
+				int destino = visibles.IndexOf(Columns[CurrentCellAddress.X]) + paso;
+				int fila = CurrentCellAddress.Y;
+				if (destino < 0 || destino >= visibles.Count)
+				{
+					fila += paso;
+					destino = e.Shift ? visibles.Count - 1 : 0;
+				}
+				if (fila < 0 || fila >= Rows.Count || visibles.Count == 0)
+					return false;
+				CurrentCell = this[visibles[destino].Index, fila];
+				return true;
 			}
 			if (!EsMono || e.KeyCode != Keys.Delete || !AllowUserToDeleteRows || IsCurrentCellInEditMode || SelectedRows.Count == 0)
 				return base.ProcessDataGridViewKey(e);
