@@ -542,7 +542,7 @@ namespace GalleTra
             this.txtAplicarAyuda.TablaCampo = "";
             this.txtAplicarAyuda.TextObserv = null;
             this.txtAplicarAyuda.TipoAplicacion = 0;
-            this.txtAplicarAyuda.TipoDato = eTipoDato.Numerico;
+            this.txtAplicarAyuda.TipoDato = eTipoDato.Decimal;
             this.txtAplicarAyuda.UseSystemPasswordChar = false;
             this.txtAplicarAyuda.ValorEx = "0,00";
             this.txtAplicarAyuda.ValorInicial = "";

@@ -480,7 +480,7 @@ namespace GalleTra
             txtImporteBase.TablaCampo = "SINCAMPO";
             txtImporteBase.TextObserv = null;
             txtImporteBase.TipoAplicacion = 0;
-            txtImporteBase.TipoDato = eTipoDato.Numerico;
+            txtImporteBase.TipoDato = eTipoDato.Decimal;
             txtImporteBase.UseSystemPasswordChar = false;
             txtImporteBase.ValorEx = "0,00";
             txtImporteBase.ValorInicial = "0,00";
@@ -513,7 +513,7 @@ namespace GalleTra
             txtImporteTotal.TablaCampo = "SINCAMPO";
             txtImporteTotal.TextObserv = null;
             txtImporteTotal.TipoAplicacion = 0;
-            txtImporteTotal.TipoDato = eTipoDato.Numerico;
+            txtImporteTotal.TipoDato = eTipoDato.Decimal;
             txtImporteTotal.UseSystemPasswordChar = false;
             txtImporteTotal.ValorEx = "0,00";
             txtImporteTotal.ValorInicial = "0,00";

@@ -171,7 +171,7 @@ namespace GalleTra
             this.txtElegIni.TablaCampo = "";
             this.txtElegIni.TextObserv = null;
             this.txtElegIni.TipoAplicacion = 0;
-            this.txtElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtElegIni.UseSystemPasswordChar = false;
             this.txtElegIni.ValorEx = "0,00";
             this.txtElegIni.ValorInicial = "0,00";
@@ -201,7 +201,7 @@ namespace GalleTra
             this.txtNoElegIni.TablaCampo = "";
             this.txtNoElegIni.TextObserv = null;
             this.txtNoElegIni.TipoAplicacion = 0;
-            this.txtNoElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtNoElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtNoElegIni.UseSystemPasswordChar = false;
             this.txtNoElegIni.ValorEx = "0,00";
             this.txtNoElegIni.ValorInicial = "0,00";
@@ -231,7 +231,7 @@ namespace GalleTra
             this.txtPotElegIni.TablaCampo = "";
             this.txtPotElegIni.TextObserv = null;
             this.txtPotElegIni.TipoAplicacion = 0;
-            this.txtPotElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtPotElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtPotElegIni.UseSystemPasswordChar = false;
             this.txtPotElegIni.ValorEx = "0,00";
             this.txtPotElegIni.ValorInicial = "0,00";
@@ -261,7 +261,7 @@ namespace GalleTra
             this.txtPotElegRec.TablaCampo = "GAPOTELEGA";
             this.txtPotElegRec.TextObserv = null;
             this.txtPotElegRec.TipoAplicacion = 0;
-            this.txtPotElegRec.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtPotElegRec.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtPotElegRec.UseSystemPasswordChar = false;
             this.txtPotElegRec.ValorEx = "0,00";
             this.txtPotElegRec.ValorInicial = "0,00";
@@ -292,7 +292,7 @@ namespace GalleTra
             this.txtNoElegRec.TablaCampo = "GANOELEGA";
             this.txtNoElegRec.TextObserv = null;
             this.txtNoElegRec.TipoAplicacion = 0;
-            this.txtNoElegRec.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtNoElegRec.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtNoElegRec.UseSystemPasswordChar = false;
             this.txtNoElegRec.ValorEx = "0,00";
             this.txtNoElegRec.ValorInicial = "0,00";
@@ -323,7 +323,7 @@ namespace GalleTra
             this.txtElegRec.TablaCampo = "GAELEGA";
             this.txtElegRec.TextObserv = null;
             this.txtElegRec.TipoAplicacion = 0;
-            this.txtElegRec.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtElegRec.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtElegRec.UseSystemPasswordChar = false;
             this.txtElegRec.ValorEx = "0,00";
             this.txtElegRec.ValorInicial = "0,00";
@@ -354,7 +354,7 @@ namespace GalleTra
             this.txtPotElegFin.TablaCampo = "";
             this.txtPotElegFin.TextObserv = null;
             this.txtPotElegFin.TipoAplicacion = 0;
-            this.txtPotElegFin.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtPotElegFin.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtPotElegFin.UseSystemPasswordChar = false;
             this.txtPotElegFin.ValorEx = "0,00";
             this.txtPotElegFin.ValorInicial = "0,00";
@@ -384,7 +384,7 @@ namespace GalleTra
             this.txtNoElegFin.TablaCampo = "";
             this.txtNoElegFin.TextObserv = null;
             this.txtNoElegFin.TipoAplicacion = 0;
-            this.txtNoElegFin.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtNoElegFin.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtNoElegFin.UseSystemPasswordChar = false;
             this.txtNoElegFin.ValorEx = "0,00";
             this.txtNoElegFin.ValorInicial = "0,00";
@@ -414,7 +414,7 @@ namespace GalleTra
             this.txtElegFin.TablaCampo = "";
             this.txtElegFin.TextObserv = null;
             this.txtElegFin.TipoAplicacion = 0;
-            this.txtElegFin.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtElegFin.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtElegFin.UseSystemPasswordChar = false;
             this.txtElegFin.ValorEx = "0,00";
             this.txtElegFin.ValorInicial = "0,00";
@@ -655,7 +655,7 @@ namespace GalleTra
             this.txtPrivNoElegFin.TablaCampo = "";
             this.txtPrivNoElegFin.TextObserv = null;
             this.txtPrivNoElegFin.TipoAplicacion = 0;
-            this.txtPrivNoElegFin.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtPrivNoElegFin.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtPrivNoElegFin.UseSystemPasswordChar = false;
             this.txtPrivNoElegFin.ValorEx = "0,00";
             this.txtPrivNoElegFin.ValorInicial = "0,00";
@@ -706,7 +706,7 @@ namespace GalleTra
             this.txtPrivElegFin.TablaCampo = "";
             this.txtPrivElegFin.TextObserv = null;
             this.txtPrivElegFin.TipoAplicacion = 0;
-            this.txtPrivElegFin.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtPrivElegFin.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtPrivElegFin.UseSystemPasswordChar = false;
             this.txtPrivElegFin.ValorEx = "0,00";
             this.txtPrivElegFin.ValorInicial = "0,00";
@@ -736,7 +736,7 @@ namespace GalleTra
             this.txtPrivNoElegRec.TablaCampo = "NOELEGPRIV";
             this.txtPrivNoElegRec.TextObserv = null;
             this.txtPrivNoElegRec.TipoAplicacion = 0;
-            this.txtPrivNoElegRec.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtPrivNoElegRec.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtPrivNoElegRec.UseSystemPasswordChar = false;
             this.txtPrivNoElegRec.ValorEx = "0,00";
             this.txtPrivNoElegRec.ValorInicial = "0,00";
@@ -767,7 +767,7 @@ namespace GalleTra
             this.txtPrivElegRec.TablaCampo = "ELEGPRIV";
             this.txtPrivElegRec.TextObserv = null;
             this.txtPrivElegRec.TipoAplicacion = 0;
-            this.txtPrivElegRec.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtPrivElegRec.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtPrivElegRec.UseSystemPasswordChar = false;
             this.txtPrivElegRec.ValorEx = "0,00";
             this.txtPrivElegRec.ValorInicial = "0,00";
@@ -798,7 +798,7 @@ namespace GalleTra
             this.txtPrivNoElegIni.TablaCampo = "";
             this.txtPrivNoElegIni.TextObserv = null;
             this.txtPrivNoElegIni.TipoAplicacion = 0;
-            this.txtPrivNoElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtPrivNoElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtPrivNoElegIni.UseSystemPasswordChar = false;
             this.txtPrivNoElegIni.ValorEx = "0,00";
             this.txtPrivNoElegIni.ValorInicial = "0,00";
@@ -912,7 +912,7 @@ namespace GalleTra
             this.txtPrivElegIni.TablaCampo = "";
             this.txtPrivElegIni.TextObserv = null;
             this.txtPrivElegIni.TipoAplicacion = 0;
-            this.txtPrivElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtPrivElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtPrivElegIni.UseSystemPasswordChar = false;
             this.txtPrivElegIni.ValorEx = "0,00";
             this.txtPrivElegIni.ValorInicial = "0,00";

@@ -649,7 +649,7 @@ namespace GalleTra
             this.txtRectPrivado.TablaCampo = "impPriv";
             this.txtRectPrivado.TextObserv = null;
             this.txtRectPrivado.TipoAplicacion = 0;
-            this.txtRectPrivado.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtRectPrivado.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtRectPrivado.UseSystemPasswordChar = false;
             this.txtRectPrivado.ValorEx = "0,00";
             this.txtRectPrivado.ValorInicial = "0,00";
@@ -679,7 +679,7 @@ namespace GalleTra
             this.txtRectPublico.TablaCampo = "impPubl";
             this.txtRectPublico.TextObserv = null;
             this.txtRectPublico.TipoAplicacion = 0;
-            this.txtRectPublico.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtRectPublico.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtRectPublico.UseSystemPasswordChar = false;
             this.txtRectPublico.ValorEx = "0,00";
             this.txtRectPublico.ValorInicial = "0,00";

@@ -723,7 +723,7 @@ namespace GalleTra
             txtTasa.TablaCampo = "TASA";
             txtTasa.TextObserv = null;
             txtTasa.TipoAplicacion = 0;
-            txtTasa.TipoDato = eTipoDato.Numerico;
+            txtTasa.TipoDato = eTipoDato.Decimal;
             txtTasa.UseSystemPasswordChar = false;
             txtTasa.ValorEx = "0,00";
             txtTasa.ValorInicial = "0,00";

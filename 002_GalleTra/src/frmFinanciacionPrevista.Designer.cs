@@ -112,7 +112,7 @@ namespace GalleTra
             this.txtA01.TablaCampo = "a01";
             this.txtA01.TextObserv = null;
             this.txtA01.TipoAplicacion = 0;
-            this.txtA01.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtA01.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtA01.UseSystemPasswordChar = false;
             this.txtA01.ValorEx = "0,00";
             this.txtA01.ValorInicial = "0,00";
@@ -143,7 +143,7 @@ namespace GalleTra
             this.txtA02.TablaCampo = "a02";
             this.txtA02.TextObserv = null;
             this.txtA02.TipoAplicacion = 0;
-            this.txtA02.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtA02.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtA02.UseSystemPasswordChar = false;
             this.txtA02.ValorEx = "0,00";
             this.txtA02.ValorInicial = "0,00";
@@ -174,7 +174,7 @@ namespace GalleTra
             this.txtA03.TablaCampo = "a03";
             this.txtA03.TextObserv = null;
             this.txtA03.TipoAplicacion = 0;
-            this.txtA03.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtA03.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtA03.UseSystemPasswordChar = false;
             this.txtA03.ValorEx = "0,00";
             this.txtA03.ValorInicial = "0,00";
@@ -205,7 +205,7 @@ namespace GalleTra
             this.txtA04.TablaCampo = "a04";
             this.txtA04.TextObserv = null;
             this.txtA04.TipoAplicacion = 0;
-            this.txtA04.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtA04.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtA04.UseSystemPasswordChar = false;
             this.txtA04.ValorEx = "0,00";
             this.txtA04.ValorInicial = "0,00";
@@ -236,7 +236,7 @@ namespace GalleTra
             this.txtA05.TablaCampo = "a05";
             this.txtA05.TextObserv = null;
             this.txtA05.TipoAplicacion = 0;
-            this.txtA05.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtA05.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtA05.UseSystemPasswordChar = false;
             this.txtA05.ValorEx = "0,00";
             this.txtA05.ValorInicial = "0,00";
@@ -267,7 +267,7 @@ namespace GalleTra
             this.txtA06.TablaCampo = "a06";
             this.txtA06.TextObserv = null;
             this.txtA06.TipoAplicacion = 0;
-            this.txtA06.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtA06.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtA06.UseSystemPasswordChar = false;
             this.txtA06.ValorEx = "0,00";
             this.txtA06.ValorInicial = "0,00";
@@ -298,7 +298,7 @@ namespace GalleTra
             this.txtA07.TablaCampo = "a07";
             this.txtA07.TextObserv = null;
             this.txtA07.TipoAplicacion = 0;
-            this.txtA07.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtA07.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtA07.UseSystemPasswordChar = false;
             this.txtA07.ValorEx = "0,00";
             this.txtA07.ValorInicial = "0,00";
@@ -329,7 +329,7 @@ namespace GalleTra
             this.txtA08.TablaCampo = "a08";
             this.txtA08.TextObserv = null;
             this.txtA08.TipoAplicacion = 0;
-            this.txtA08.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtA08.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtA08.UseSystemPasswordChar = false;
             this.txtA08.ValorEx = "0,00";
             this.txtA08.ValorInicial = "0,00";
@@ -360,7 +360,7 @@ namespace GalleTra
             this.txtA09.TablaCampo = "a09";
             this.txtA09.TextObserv = null;
             this.txtA09.TipoAplicacion = 0;
-            this.txtA09.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtA09.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtA09.UseSystemPasswordChar = false;
             this.txtA09.ValorEx = "0,00";
             this.txtA09.ValorInicial = "0,00";
@@ -391,7 +391,7 @@ namespace GalleTra
             this.txtA10.TablaCampo = "a10";
             this.txtA10.TextObserv = null;
             this.txtA10.TipoAplicacion = 0;
-            this.txtA10.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtA10.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtA10.UseSystemPasswordChar = false;
             this.txtA10.ValorEx = "0,00";
             this.txtA10.ValorInicial = "0,00";

@@ -204,7 +204,7 @@ namespace GalleTra
             this.txtComprometido.TablaCampo = "";
             this.txtComprometido.TextObserv = null;
             this.txtComprometido.TipoAplicacion = 0;
-            this.txtComprometido.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtComprometido.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtComprometido.UseSystemPasswordChar = false;
             this.txtComprometido.ValorEx = "0,00";
             this.txtComprometido.ValorInicial = "";
@@ -234,7 +234,7 @@ namespace GalleTra
             this.txtObligado.TablaCampo = "";
             this.txtObligado.TextObserv = null;
             this.txtObligado.TipoAplicacion = 0;
-            this.txtObligado.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtObligado.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtObligado.UseSystemPasswordChar = false;
             this.txtObligado.ValorEx = "0,00";
             this.txtObligado.ValorInicial = "";
@@ -264,7 +264,7 @@ namespace GalleTra
             this.txtPagado.TablaCampo = "";
             this.txtPagado.TextObserv = null;
             this.txtPagado.TipoAplicacion = 0;
-            this.txtPagado.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtPagado.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtPagado.UseSystemPasswordChar = false;
             this.txtPagado.ValorEx = "0,00";
             this.txtPagado.ValorInicial = "";

@@ -312,7 +312,7 @@ namespace GalleTra
             this.Importe.TablaCampo = "IMPORTEFACTURA";
             this.Importe.TextObserv = null;
             this.Importe.TipoAplicacion = 0;
-            this.Importe.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.Importe.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.Importe.UseSystemPasswordChar = false;
             this.Importe.ValorEx = "0,00";
             this.Importe.ValorInicial = "0,00";
@@ -342,7 +342,7 @@ namespace GalleTra
             this.Subvencionable.TablaCampo = "IMPORTEIMPUTADO";
             this.Subvencionable.TextObserv = null;
             this.Subvencionable.TipoAplicacion = 0;
-            this.Subvencionable.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.Subvencionable.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.Subvencionable.UseSystemPasswordChar = false;
             this.Subvencionable.ValorEx = "0,00";
             this.Subvencionable.ValorInicial = "0,00";

@@ -197,7 +197,7 @@ namespace GalleTra
             this.txtTasa.TablaCampo = "METASACOFINAN";
             this.txtTasa.TextObserv = null;
             this.txtTasa.TipoAplicacion = 0;
-            this.txtTasa.TipoDato = eTipoDato.Numerico;
+            this.txtTasa.TipoDato = eTipoDato.Decimal;
             this.txtTasa.UseSystemPasswordChar = false;
             this.txtTasa.ValorEx = resources.GetObject("txtTasa.ValorEx");
             this.txtTasa.ValorInicial = "";

@@ -286,7 +286,7 @@ namespace GalleTra
             this.txtTasaP.TablaCampo = "TASA";
             this.txtTasaP.TextObserv = null;
             this.txtTasaP.TipoAplicacion = 0;
-            this.txtTasaP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtTasaP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtTasaP.UseSystemPasswordChar = false;
             this.txtTasaP.ValorEx = "0,00";
             this.txtTasaP.ValorInicial = "0,00";

@@ -168,7 +168,7 @@ namespace GalleTra
             this.lblTDeficitImp.TablaCampo = "";
             this.lblTDeficitImp.TextObserv = null;
             this.lblTDeficitImp.TipoAplicacion = 0;
-            this.lblTDeficitImp.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.lblTDeficitImp.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.lblTDeficitImp.UseSystemPasswordChar = false;
             this.lblTDeficitImp.ValorEx = "0";
             this.lblTDeficitImp.ValorInicial = "0";

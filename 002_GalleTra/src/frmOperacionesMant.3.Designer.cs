@@ -238,7 +238,7 @@ namespace GalleTra
             this.txtValorMercadoEdificacion.TablaCampo = "VALORMERCADOEDIF";
             this.txtValorMercadoEdificacion.TextObserv = null;
             this.txtValorMercadoEdificacion.TipoAplicacion = 0;
-            this.txtValorMercadoEdificacion.TipoDato = eTipoDato.Numerico;
+            this.txtValorMercadoEdificacion.TipoDato = eTipoDato.Decimal;
             this.txtValorMercadoEdificacion.UseSystemPasswordChar = false;
             this.txtValorMercadoEdificacion.ValorEx = "0,00";
             this.txtValorMercadoEdificacion.ValorInicial = "0,00";
@@ -354,7 +354,7 @@ namespace GalleTra
             this.txtValorMercadoSuelo.TablaCampo = "VALORMERCADOSUELO";
             this.txtValorMercadoSuelo.TextObserv = null;
             this.txtValorMercadoSuelo.TipoAplicacion = 0;
-            this.txtValorMercadoSuelo.TipoDato = eTipoDato.Numerico;
+            this.txtValorMercadoSuelo.TipoDato = eTipoDato.Decimal;
             this.txtValorMercadoSuelo.UseSystemPasswordChar = false;
             this.txtValorMercadoSuelo.ValorEx = "0,00";
             this.txtValorMercadoSuelo.ValorInicial = "0,00";
@@ -409,7 +409,7 @@ namespace GalleTra
             this.txtTerrenosLimite.TablaCampo = "TERRTERRENOSLIMITE";
             this.txtTerrenosLimite.TextObserv = null;
             this.txtTerrenosLimite.TipoAplicacion = 0;
-            this.txtTerrenosLimite.TipoDato = eTipoDato.Numerico;
+            this.txtTerrenosLimite.TipoDato = eTipoDato.Decimal;
             this.txtTerrenosLimite.UseSystemPasswordChar = false;
             this.txtTerrenosLimite.ValorEx = "0,00";
             this.txtTerrenosLimite.ValorInicial = "0,00";
@@ -521,7 +521,7 @@ namespace GalleTra
             this.textBoxEx1.TablaCampo = "TERRENOS";
             this.textBoxEx1.TextObserv = null;
             this.textBoxEx1.TipoAplicacion = 0;
-            this.textBoxEx1.TipoDato = eTipoDato.Numerico;
+            this.textBoxEx1.TipoDato = eTipoDato.Decimal;
             this.textBoxEx1.UseSystemPasswordChar = false;
             this.textBoxEx1.ValorEx = "0,00";
             this.textBoxEx1.ValorInicial = "0,00";
@@ -737,7 +737,7 @@ namespace GalleTra
             this.lblInvPubENeto.TablaCampo = "";
             this.lblInvPubENeto.TextObserv = null;
             this.lblInvPubENeto.TipoAplicacion = 0;
-            this.lblInvPubENeto.TipoDato = eTipoDato.Numerico;
+            this.lblInvPubENeto.TipoDato = eTipoDato.Decimal;
             this.lblInvPubENeto.UseSystemPasswordChar = false;
             this.lblInvPubENeto.ValorEx = "0,00";
             this.lblInvPubENeto.ValorInicial = "0,00";
@@ -767,7 +767,7 @@ namespace GalleTra
             this.lblCTotalSubENeto.TablaCampo = "";
             this.lblCTotalSubENeto.TextObserv = null;
             this.lblCTotalSubENeto.TipoAplicacion = 0;
-            this.lblCTotalSubENeto.TipoDato = eTipoDato.Numerico;
+            this.lblCTotalSubENeto.TipoDato = eTipoDato.Decimal;
             this.lblCTotalSubENeto.UseSystemPasswordChar = false;
             this.lblCTotalSubENeto.ValorEx = "0,00";
             this.lblCTotalSubENeto.ValorInicial = "0,00";
@@ -813,7 +813,7 @@ namespace GalleTra
             this.txtCTotalSubIngresos.TablaCampo = "COSTETOTALSUBVNETO";
             this.txtCTotalSubIngresos.TextObserv = null;
             this.txtCTotalSubIngresos.TipoAplicacion = 0;
-            this.txtCTotalSubIngresos.TipoDato = eTipoDato.Numerico;
+            this.txtCTotalSubIngresos.TipoDato = eTipoDato.Decimal;
             this.txtCTotalSubIngresos.UseSystemPasswordChar = false;
             this.txtCTotalSubIngresos.ValorEx = "0,00";
             this.txtCTotalSubIngresos.ValorInicial = "0,00";
@@ -844,7 +844,7 @@ namespace GalleTra
             this.txtDeficitFinanIngresos.TablaCampo = "INGDEFICITF";
             this.txtDeficitFinanIngresos.TextObserv = null;
             this.txtDeficitFinanIngresos.TipoAplicacion = 0;
-            this.txtDeficitFinanIngresos.TipoDato = eTipoDato.Numerico;
+            this.txtDeficitFinanIngresos.TipoDato = eTipoDato.Decimal5;
             this.txtDeficitFinanIngresos.UseSystemPasswordChar = false;
             this.txtDeficitFinanIngresos.ValorEx = "0,0000000000";
             this.txtDeficitFinanIngresos.ValorInicial = "0,0000000000";
@@ -875,7 +875,7 @@ namespace GalleTra
             this.txtCPubSubPIngresos.TablaCampo = "IMPINVPUBLICANETO";
             this.txtCPubSubPIngresos.TextObserv = null;
             this.txtCPubSubPIngresos.TipoAplicacion = 0;
-            this.txtCPubSubPIngresos.TipoDato = eTipoDato.Numerico;
+            this.txtCPubSubPIngresos.TipoDato = eTipoDato.Decimal;
             this.txtCPubSubPIngresos.UseSystemPasswordChar = false;
             this.txtCPubSubPIngresos.ValorEx = "0,00";
             this.txtCPubSubPIngresos.ValorInicial = "0,00";

@@ -12,7 +12,7 @@ namespace GalleTra
             this.txtReales.TablaCampo = "INGINGRESOSREALES";
             this.txtReales.TextObserv = null;
             this.txtReales.TipoAplicacion = 0;
-            this.txtReales.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtReales.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtReales.UseSystemPasswordChar = false;
             this.txtReales.ValorEx = "0,00";
             this.txtReales.ValorInicial = "0,00";
@@ -421,7 +421,7 @@ namespace GalleTra
             this.textBoxEx3.TablaCampo = "porctipofijo";
             this.textBoxEx3.TextObserv = null;
             this.textBoxEx3.TipoAplicacion = 0;
-            this.textBoxEx3.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.textBoxEx3.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.textBoxEx3.UseSystemPasswordChar = false;
             this.textBoxEx3.ValorEx = "0,00";
             this.textBoxEx3.ValorInicial = "0,00";
@@ -488,7 +488,7 @@ namespace GalleTra
             this.txtTasaE.TablaCampo = "";
             this.txtTasaE.TextObserv = null;
             this.txtTasaE.TipoAplicacion = 0;
-            this.txtTasaE.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtTasaE.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtTasaE.UseSystemPasswordChar = false;
             this.txtTasaE.ValorEx = "0,00";
             this.txtTasaE.ValorInicial = "0,00";
@@ -518,7 +518,7 @@ namespace GalleTra
             this.txtCPrivSuvE.TablaCampo = "";
             this.txtCPrivSuvE.TextObserv = null;
             this.txtCPrivSuvE.TipoAplicacion = 0;
-            this.txtCPrivSuvE.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtCPrivSuvE.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtCPrivSuvE.UseSystemPasswordChar = false;
             this.txtCPrivSuvE.ValorEx = "0,00";
             this.txtCPrivSuvE.ValorInicial = "0,00";
@@ -548,7 +548,7 @@ namespace GalleTra
             this.txtInvPubE.TablaCampo = "";
             this.txtInvPubE.TextObserv = null;
             this.txtInvPubE.TipoAplicacion = 0;
-            this.txtInvPubE.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtInvPubE.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtInvPubE.UseSystemPasswordChar = false;
             this.txtInvPubE.ValorEx = "0,00";
             this.txtInvPubE.ValorInicial = "0,00";
@@ -578,7 +578,7 @@ namespace GalleTra
             this.txtCNoElegE.TablaCampo = "";
             this.txtCNoElegE.TextObserv = null;
             this.txtCNoElegE.TipoAplicacion = 0;
-            this.txtCNoElegE.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtCNoElegE.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtCNoElegE.UseSystemPasswordChar = false;
             this.txtCNoElegE.ValorEx = "0,00";
             this.txtCNoElegE.ValorInicial = "0,00";
@@ -608,7 +608,7 @@ namespace GalleTra
             this.txtCTotalSubE.TablaCampo = "";
             this.txtCTotalSubE.TextObserv = null;
             this.txtCTotalSubE.TipoAplicacion = 0;
-            this.txtCTotalSubE.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtCTotalSubE.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtCTotalSubE.UseSystemPasswordChar = false;
             this.txtCTotalSubE.ValorEx = "0,00";
             this.txtCTotalSubE.ValorInicial = "0,00";
@@ -662,7 +662,7 @@ namespace GalleTra
             this.txtCTotalP.TablaCampo = "COSTETOTAL";
             this.txtCTotalP.TextObserv = null;
             this.txtCTotalP.TipoAplicacion = 0;
-            this.txtCTotalP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtCTotalP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtCTotalP.UseSystemPasswordChar = false;
             this.txtCTotalP.ValorEx = "0,00";
             this.txtCTotalP.ValorInicial = "0,00";
@@ -720,7 +720,7 @@ namespace GalleTra
             this.txtCTotalSubP.TablaCampo = "COSTETOTALSUBV";
             this.txtCTotalSubP.TextObserv = null;
             this.txtCTotalSubP.TipoAplicacion = 0;
-            this.txtCTotalSubP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtCTotalSubP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtCTotalSubP.UseSystemPasswordChar = false;
             this.txtCTotalSubP.ValorEx = "0,00";
             this.txtCTotalSubP.ValorInicial = "0,00";
@@ -751,7 +751,7 @@ namespace GalleTra
             this.txtAyudaUE.TablaCampo = "AYUDAUE";
             this.txtAyudaUE.TextObserv = null;
             this.txtAyudaUE.TipoAplicacion = 0;
-            this.txtAyudaUE.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtAyudaUE.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtAyudaUE.UseSystemPasswordChar = false;
             this.txtAyudaUE.ValorEx = "0,00";
             this.txtAyudaUE.ValorInicial = "0,00";
@@ -808,7 +808,7 @@ namespace GalleTra
             this.txtTasaP.TablaCampo = "TASA";
             this.txtTasaP.TextObserv = null;
             this.txtTasaP.TipoAplicacion = 0;
-            this.txtTasaP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtTasaP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtTasaP.UseSystemPasswordChar = false;
             this.txtTasaP.ValorEx = "0,00";
             this.txtTasaP.ValorInicial = "0,00";
@@ -839,7 +839,7 @@ namespace GalleTra
             this.txtCNoElegP.TablaCampo = "";
             this.txtCNoElegP.TextObserv = null;
             this.txtCNoElegP.TipoAplicacion = 0;
-            this.txtCNoElegP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtCNoElegP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtCNoElegP.UseSystemPasswordChar = false;
             this.txtCNoElegP.ValorEx = "0,00";
             this.txtCNoElegP.ValorInicial = "0,00";
@@ -896,7 +896,7 @@ namespace GalleTra
             this.txtCPubSubP.TablaCampo = "IMPINVPUBLICA";
             this.txtCPubSubP.TextObserv = null;
             this.txtCPubSubP.TipoAplicacion = 0;
-            this.txtCPubSubP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtCPubSubP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtCPubSubP.UseSystemPasswordChar = false;
             this.txtCPubSubP.ValorEx = "0,00";
             this.txtCPubSubP.ValorInicial = "0,00";
@@ -927,7 +927,7 @@ namespace GalleTra
             this.txtAyudaP.TablaCampo = "AYUDADECA";
             this.txtAyudaP.TextObserv = null;
             this.txtAyudaP.TipoAplicacion = 0;
-            this.txtAyudaP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtAyudaP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtAyudaP.UseSystemPasswordChar = false;
             this.txtAyudaP.ValorEx = "0,00";
             this.txtAyudaP.ValorInicial = "0,00";
@@ -957,7 +957,7 @@ namespace GalleTra
             this.txtInvPrivP.TablaCampo = "IMPINVPRIVADA";
             this.txtInvPrivP.TextObserv = null;
             this.txtInvPrivP.TipoAplicacion = 0;
-            this.txtInvPrivP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtInvPrivP.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtInvPrivP.UseSystemPasswordChar = false;
             this.txtInvPrivP.ValorEx = "0,00";
             this.txtInvPrivP.ValorInicial = "0,00";

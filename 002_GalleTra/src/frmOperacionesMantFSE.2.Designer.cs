@@ -53,7 +53,7 @@ namespace GalleTra
       this.txtTasaP.TablaCampo = "TASA";
       this.txtTasaP.TextObserv = null;
       this.txtTasaP.TipoAplicacion = 0;
-      this.txtTasaP.TipoDato = eTipoDato.Numerico;
+      this.txtTasaP.TipoDato = eTipoDato.Decimal;
       this.txtTasaP.UseSystemPasswordChar = false;
       this.txtTasaP.ValorEx = "0,00";
       this.txtTasaP.ValorInicial = "0,00";
@@ -84,7 +84,7 @@ namespace GalleTra
       this.txtInvPrivP.TablaCampo = "IMPINVPRIVADA";
       this.txtInvPrivP.TextObserv = null;
       this.txtInvPrivP.TipoAplicacion = 0;
-      this.txtInvPrivP.TipoDato = eTipoDato.Numerico;
+      this.txtInvPrivP.TipoDato = eTipoDato.Decimal;
       this.txtInvPrivP.UseSystemPasswordChar = false;
       this.txtInvPrivP.ValorEx = "0,00";
       this.txtInvPrivP.ValorInicial = "0,00";
@@ -114,7 +114,7 @@ namespace GalleTra
       this.txtCNoElegP.TablaCampo = "";
       this.txtCNoElegP.TextObserv = null;
       this.txtCNoElegP.TipoAplicacion = 0;
-      this.txtCNoElegP.TipoDato = eTipoDato.Numerico;
+      this.txtCNoElegP.TipoDato = eTipoDato.Decimal;
       this.txtCNoElegP.UseSystemPasswordChar = false;
       this.txtCNoElegP.ValorEx = "0,00";
       this.txtCNoElegP.ValorInicial = "0,00";
@@ -144,7 +144,7 @@ namespace GalleTra
       this.txtCTotalSubP.TablaCampo = "costetotalsubv";
       this.txtCTotalSubP.TextObserv = null;
       this.txtCTotalSubP.TipoAplicacion = 0;
-      this.txtCTotalSubP.TipoDato = eTipoDato.Numerico;
+      this.txtCTotalSubP.TipoDato = eTipoDato.Decimal;
       this.txtCTotalSubP.UseSystemPasswordChar = false;
       this.txtCTotalSubP.ValorEx = "0,00";
       this.txtCTotalSubP.ValorInicial = "0,00";
@@ -175,7 +175,7 @@ namespace GalleTra
       this.txtCTotalP.TablaCampo = "costetotal";
       this.txtCTotalP.TextObserv = null;
       this.txtCTotalP.TipoAplicacion = 0;
-      this.txtCTotalP.TipoDato = eTipoDato.Numerico;
+      this.txtCTotalP.TipoDato = eTipoDato.Decimal;
       this.txtCTotalP.UseSystemPasswordChar = false;
       this.txtCTotalP.ValorEx = "0,00";
       this.txtCTotalP.ValorInicial = "0,00";
@@ -222,7 +222,7 @@ namespace GalleTra
       this.lblCPrivSuvE.TablaCampo = "";
       this.lblCPrivSuvE.TextObserv = null;
       this.lblCPrivSuvE.TipoAplicacion = 0;
-      this.lblCPrivSuvE.TipoDato = eTipoDato.Numerico;
+      this.lblCPrivSuvE.TipoDato = eTipoDato.Decimal;
       this.lblCPrivSuvE.UseSystemPasswordChar = false;
       this.lblCPrivSuvE.ValorEx = "0,00";
       this.lblCPrivSuvE.ValorInicial = "0,00";
@@ -252,7 +252,7 @@ namespace GalleTra
       this.lblCPubSubE.TablaCampo = "";
       this.lblCPubSubE.TextObserv = null;
       this.lblCPubSubE.TipoAplicacion = 0;
-      this.lblCPubSubE.TipoDato = eTipoDato.Numerico;
+      this.lblCPubSubE.TipoDato = eTipoDato.Decimal;
       this.lblCPubSubE.UseSystemPasswordChar = false;
       this.lblCPubSubE.ValorEx = "0,00";
       this.lblCPubSubE.ValorInicial = "0,00";
@@ -282,7 +282,7 @@ namespace GalleTra
       this.lblCTotalSubE.TablaCampo = "";
       this.lblCTotalSubE.TextObserv = null;
       this.lblCTotalSubE.TipoAplicacion = 0;
-      this.lblCTotalSubE.TipoDato = eTipoDato.Numerico;
+      this.lblCTotalSubE.TipoDato = eTipoDato.Decimal;
       this.lblCTotalSubE.UseSystemPasswordChar = false;
       this.lblCTotalSubE.ValorEx = "0,00";
       this.lblCTotalSubE.ValorInicial = "0,00";
@@ -312,7 +312,7 @@ namespace GalleTra
       this.txtAyudaReal.TablaCampo = "AYUDA_UE";
       this.txtAyudaReal.TextObserv = null;
       this.txtAyudaReal.TipoAplicacion = 0;
-      this.txtAyudaReal.TipoDato = eTipoDato.Numerico;
+      this.txtAyudaReal.TipoDato = eTipoDato.Decimal;
       this.txtAyudaReal.UseSystemPasswordChar = false;
       this.txtAyudaReal.ValorEx = "0,00";
       this.txtAyudaReal.ValorInicial = "0,00";

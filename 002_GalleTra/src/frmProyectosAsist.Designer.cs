@@ -1225,7 +1225,7 @@ namespace GalleTra
             txtTFIT.TablaCampo = "TASAF_TOTAL";
             txtTFIT.TextObserv = null;
             txtTFIT.TipoAplicacion = 0;
-            txtTFIT.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            txtTFIT.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             txtTFIT.UseSystemPasswordChar = false;
             txtTFIT.ValorEx = "0,00";
             txtTFIT.ValorInicial = "0,00";
@@ -1262,7 +1262,7 @@ namespace GalleTra
             txtTFTA.TablaCampo = "TASAF_TIPOAPLICADO";
             txtTFTA.TextObserv = null;
             txtTFTA.TipoAplicacion = 0;
-            txtTFTA.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            txtTFTA.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             txtTFTA.UseSystemPasswordChar = false;
             txtTFTA.ValorEx = "0,00";
             txtTFTA.ValorInicial = "0,00";
@@ -1300,7 +1300,7 @@ namespace GalleTra
             txtTFBT.TablaCampo = "TASAF_BASE";
             txtTFBT.TextObserv = null;
             txtTFBT.TipoAplicacion = 0;
-            txtTFBT.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            txtTFBT.TipoDato = global::SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             txtTFBT.UseSystemPasswordChar = false;
             txtTFBT.ValorEx = "0,00";
             txtTFBT.ValorInicial = "0,00";

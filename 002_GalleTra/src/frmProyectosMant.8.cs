@@ -289,7 +289,7 @@ namespace GalleTra
             this.txtTAGPIni.TablaCampo = "SINCAMPO_ALZA_PUB_INI";
             this.txtTAGPIni.TextObserv = null;
             this.txtTAGPIni.TipoAplicacion = 0;
-            this.txtTAGPIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtTAGPIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtTAGPIni.UseSystemPasswordChar = false;
             this.txtTAGPIni.ValorEx = "0,00";
             this.txtTAGPIni.ValorInicial = "0,00";
@@ -320,7 +320,7 @@ namespace GalleTra
             this.txtTASIni.TablaCampo = "SINCAMPO_ALZA_INI";
             this.txtTASIni.TextObserv = null;
             this.txtTASIni.TipoAplicacion = 0;
-            this.txtTASIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtTASIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtTASIni.UseSystemPasswordChar = false;
             this.txtTASIni.ValorEx = "0,00";
             this.txtTASIni.ValorInicial = "0,00";
@@ -352,7 +352,7 @@ namespace GalleTra
             this.txtTAS.TablaCampo = "proyecgastos_TALZTOTSUBV";
             this.txtTAS.TextObserv = null;
             this.txtTAS.TipoAplicacion = 0;
-            this.txtTAS.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtTAS.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtTAS.UseSystemPasswordChar = false;
             this.txtTAS.ValorEx = "0,00";
             this.txtTAS.ValorInicial = "0,00";
@@ -383,7 +383,7 @@ namespace GalleTra
             this.txtTAGP.TablaCampo = "proyecgastos_TALZGASTOPUBLICO";
             this.txtTAGP.TextObserv = null;
             this.txtTAGP.TipoAplicacion = 0;
-            this.txtTAGP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtTAGP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtTAGP.UseSystemPasswordChar = false;
             this.txtTAGP.ValorEx = "0,00";
             this.txtTAGP.ValorInicial = "0,00";

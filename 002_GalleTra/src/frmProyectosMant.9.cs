@@ -610,7 +610,7 @@ namespace GalleTra
 			this.txtTFGPIni.TablaCampo = "SINCAMPO_FIJA_PUB_INI";
 			this.txtTFGPIni.TextObserv = null;
 			this.txtTFGPIni.TipoAplicacion = 0;
-			this.txtTFGPIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+			this.txtTFGPIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
 			this.txtTFGPIni.UseSystemPasswordChar = false;
 			this.txtTFGPIni.ValorEx = "0,00";
 			this.txtTFGPIni.ValorInicial = "0,00";
@@ -638,7 +638,7 @@ namespace GalleTra
 			this.txtTFSIni.TablaCampo = "SINCAMPO_FIJA_INI";
 			this.txtTFSIni.TextObserv = null;
 			this.txtTFSIni.TipoAplicacion = 0;
-			this.txtTFSIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+			this.txtTFSIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
 			this.txtTFSIni.UseSystemPasswordChar = false;
 			this.txtTFSIni.ValorEx = "0,00";
 			this.txtTFSIni.ValorInicial = "0,00";
@@ -667,7 +667,7 @@ namespace GalleTra
 			this.txtTFS.TablaCampo = "proyecgastos_TASAFTOTSUBV";
 			this.txtTFS.TextObserv = null;
 			this.txtTFS.TipoAplicacion = 0;
-			this.txtTFS.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+			this.txtTFS.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
 			this.txtTFS.UseSystemPasswordChar = false;
 			this.txtTFS.ValorEx = "0,00";
 			this.txtTFS.ValorInicial = "0,00";
@@ -695,7 +695,7 @@ namespace GalleTra
 			this.txtTFGP.TablaCampo = "proyecgastos_TASAFGASTOPUBLICO";
 			this.txtTFGP.TextObserv = null;
 			this.txtTFGP.TipoAplicacion = 0;
-			this.txtTFGP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+			this.txtTFGP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
 			this.txtTFGP.UseSystemPasswordChar = false;
 			this.txtTFGP.ValorEx = "0,00";
 			this.txtTFGP.ValorInicial = "0,00";

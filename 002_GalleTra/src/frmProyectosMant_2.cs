@@ -27,7 +27,7 @@ namespace GalleTra
             this.txtCTotalGPI.TablaCampo = "SINCAMPO_gastopubIni";
             this.txtCTotalGPI.TextObserv = null;
             this.txtCTotalGPI.TipoAplicacion = 0;
-            this.txtCTotalGPI.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtCTotalGPI.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtCTotalGPI.UseSystemPasswordChar = false;
             this.txtCTotalGPI.ValorEx = "0,00";
             this.txtCTotalGPI.ValorInicial = "0,00";
@@ -57,7 +57,7 @@ namespace GalleTra
             this.txtCTotalSubI.TablaCampo = "SINCAMPO_costtotsubvini";
             this.txtCTotalSubI.TextObserv = null;
             this.txtCTotalSubI.TipoAplicacion = 0;
-            this.txtCTotalSubI.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtCTotalSubI.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtCTotalSubI.UseSystemPasswordChar = false;
             this.txtCTotalSubI.ValorEx = "0,00";
             this.txtCTotalSubI.ValorInicial = "0,00";
@@ -87,7 +87,7 @@ namespace GalleTra
             this.txtIngresosP.TablaCampo = "proyecgastos_IMPINGRESOSPREVISTO";
             this.txtIngresosP.TextObserv = null;
             this.txtIngresosP.TipoAplicacion = 0;
-            this.txtIngresosP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtIngresosP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtIngresosP.UseSystemPasswordChar = false;
             this.txtIngresosP.ValorEx = "0,00";
             this.txtIngresosP.ValorInicial = "0,00";
@@ -117,7 +117,7 @@ namespace GalleTra
             this.txtIngresosN.TablaCampo = "proyecgastos_IMPINGRESOSNETOS";
             this.txtIngresosN.TextObserv = null;
             this.txtIngresosN.TipoAplicacion = 0;
-            this.txtIngresosN.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtIngresosN.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtIngresosN.UseSystemPasswordChar = false;
             this.txtIngresosN.ValorEx = "0,00";
             this.txtIngresosN.ValorInicial = "0,00";
@@ -147,7 +147,7 @@ namespace GalleTra
             this.txtCTotalGP.TablaCampo = "proyecgastos_impgastopublico";
             this.txtCTotalGP.TextObserv = null;
             this.txtCTotalGP.TipoAplicacion = 0;
-            this.txtCTotalGP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtCTotalGP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtCTotalGP.UseSystemPasswordChar = false;
             this.txtCTotalGP.ValorEx = "0,00";
             this.txtCTotalGP.ValorInicial = "0,00";
@@ -177,7 +177,7 @@ namespace GalleTra
             this.txtCTotalSub.TablaCampo = "proyecgastos_imptotsubv";
             this.txtCTotalSub.TextObserv = null;
             this.txtCTotalSub.TipoAplicacion = 0;
-            this.txtCTotalSub.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtCTotalSub.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtCTotalSub.UseSystemPasswordChar = false;
             this.txtCTotalSub.ValorEx = "0,00";
             this.txtCTotalSub.ValorInicial = "0,00";
@@ -227,7 +227,7 @@ namespace GalleTra
             this.txtIngProrrata.TablaCampo = "proyecgastos_IMPINGRESOSPRORRATA";
             this.txtIngProrrata.TextObserv = null;
             this.txtIngProrrata.TipoAplicacion = 0;
-            this.txtIngProrrata.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtIngProrrata.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtIngProrrata.UseSystemPasswordChar = false;
             this.txtIngProrrata.ValorEx = "0,00";
             this.txtIngProrrata.ValorInicial = "0,00";
@@ -289,7 +289,7 @@ namespace GalleTra
             this.txtCRGPIni.TablaCampo = "SINCAMPO_REAL_PUB_INI";
             this.txtCRGPIni.TextObserv = null;
             this.txtCRGPIni.TipoAplicacion = 0;
-            this.txtCRGPIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtCRGPIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtCRGPIni.UseSystemPasswordChar = false;
             this.txtCRGPIni.ValorEx = "0,00";
             this.txtCRGPIni.ValorInicial = "0,00";
@@ -320,7 +320,7 @@ namespace GalleTra
             this.txtCRGP.TablaCampo = "proyecgastos_REALGASTOPUBLICO";
             this.txtCRGP.TextObserv = null;
             this.txtCRGP.TipoAplicacion = 0;
-            this.txtCRGP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtCRGP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtCRGP.UseSystemPasswordChar = false;
             this.txtCRGP.ValorEx = "0,00";
             this.txtCRGP.ValorInicial = "0,00";
@@ -351,7 +351,7 @@ namespace GalleTra
             this.txtCRSIni.TablaCampo = "SINCAMPO_REAL_INI";
             this.txtCRSIni.TextObserv = null;
             this.txtCRSIni.TipoAplicacion = 0;
-            this.txtCRSIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtCRSIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtCRSIni.UseSystemPasswordChar = false;
             this.txtCRSIni.ValorEx = "0,00";
             this.txtCRSIni.ValorInicial = "0,00";
@@ -383,7 +383,7 @@ namespace GalleTra
             this.txtCRS.TablaCampo = "proyecgastos_REALTOTSUBV";
             this.txtCRS.TextObserv = null;
             this.txtCRS.TipoAplicacion = 0;
-            this.txtCRS.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtCRS.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtCRS.UseSystemPasswordChar = false;
             this.txtCRS.ValorEx = "0,00";
             this.txtCRS.ValorInicial = "0,00";
@@ -781,7 +781,7 @@ namespace GalleTra
             this.txtCUGPIni.TablaCampo = "SINCAMPO_UNITARIO_PUB_INI";
             this.txtCUGPIni.TextObserv = null;
             this.txtCUGPIni.TipoAplicacion = 0;
-            this.txtCUGPIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtCUGPIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtCUGPIni.UseSystemPasswordChar = false;
             this.txtCUGPIni.ValorEx = "0,00";
             this.txtCUGPIni.ValorInicial = "0,00";
@@ -812,7 +812,7 @@ namespace GalleTra
             this.txtCUSIni.TablaCampo = "SINCAMPO_UNITARIO_INI";
             this.txtCUSIni.TextObserv = null;
             this.txtCUSIni.TipoAplicacion = 0;
-            this.txtCUSIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtCUSIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtCUSIni.UseSystemPasswordChar = false;
             this.txtCUSIni.ValorEx = "0,00";
             this.txtCUSIni.ValorInicial = "0,00";
@@ -844,7 +844,7 @@ namespace GalleTra
             this.txtCUS.TablaCampo = "proyecgastos_UNITTOTSUBV";
             this.txtCUS.TextObserv = null;
             this.txtCUS.TipoAplicacion = 0;
-            this.txtCUS.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtCUS.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtCUS.UseSystemPasswordChar = false;
             this.txtCUS.ValorEx = "0,00";
             this.txtCUS.ValorInicial = "0,00";
@@ -875,7 +875,7 @@ namespace GalleTra
             this.txtCUGP.TablaCampo = "proyecgastos_UNITGASTOPUBLICO";
             this.txtCUGP.TextObserv = null;
             this.txtCUGP.TipoAplicacion = 0;
-            this.txtCUGP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtCUGP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtCUGP.UseSystemPasswordChar = false;
             this.txtCUGP.ValorEx = "0,00";
             this.txtCUGP.ValorInicial = "0,00";

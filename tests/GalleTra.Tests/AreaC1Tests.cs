@@ -977,5 +977,40 @@ namespace GalleTra.Tests
                 bd.Sql("DELETE FROM ZONA WHERE ID = " + zona);
             }
         }
+
+        [Fact]
+        public void J17_FicheroDeOperaciones_LosImportesConCentimosSeMuestranYSeGuardanConEllos()
+        {
+            string prid = NuevaOperacion();
+            SinMensajes(() =>
+            {
+                using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    // The operation's total cost and a planned-financing line typed with cents keep them; a whole amount stays whole.
+                    var coste = Control<TextBoxEx>(ficha, "txtCTotalP");
+                    coste.Text = "25000,75";
+                    Assert.Equal("25.000,75", coste.Text);
+                    var pagina = Control<TabPage>(ficha, "tpgFinan");
+                    ((TabControl)pagina.Parent).SelectedTab = pagina;
+                    Application.DoEvents();
+                    EnDialogo<frmFinanciacionPrevista>(() => Control<ButtonEx>(ficha, "btnAnadirFinanPrev").PerformClick(), dialogo =>
+                    {
+                        Control<TextBoxEx>(dialogo, "txtConcepto").Text = "Obra civil";
+                        Control<TextBoxEx>(dialogo, "txtA01").Text = "1500,25";
+                        Control<TextBoxEx>(dialogo, "txtA02").Text = "2500,75";
+                        Control<TextBoxEx>(dialogo, "txtA03").Text = "3000";
+                        Assert.Equal("1.500,25", Control<TextBoxEx>(dialogo, "txtA01").Text);
+                        Control<ButtonEx>(dialogo, "btnAceptar").PerformClick();
+                    });
+                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                    Application.DoEvents();
+                }
+            });
+            Assert.Equal(new[] { 1500.25m, 2500.75m, 3000m, 7001m }, new[] { "A01", "A02", "A03", "TOTAL" }
+                .Select(c => Convert.ToDecimal(bd.Valor("SELECT " + c + " FROM FINANPREV WHERE IDELEMENTO = '" + prid + "'"))));
+            Assert.Equal(25000.75m, Convert.ToDecimal(bd.Valor("SELECT COSTE_TOTAL FROM PROYECTOS WHERE PRID = '" + prid + "'")));
+        }
     }
 }

@@ -640,7 +640,7 @@ namespace GalleTra.Tests
                 }
             });
             Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine + Environment.NewLine, mensajes));
-            Assert.Equal("60|0|40", saldos);
+            Assert.Equal("60,00|0,00|40,00", saldos);
         }
 
         [Fact]

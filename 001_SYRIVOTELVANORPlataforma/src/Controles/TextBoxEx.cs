@@ -250,6 +250,15 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                             }
                             break;
 
+                        // An amount keeps its decimals: NumDecimales of them, or 2 (Decimal5: 5) when it
+                        // is 0, so "1500,25" shows as "1.500,25". Empty input stays empty.
+                        case eTipoDato.Decimal:
+                        case eTipoDato.Decimal5:
+                            cajaUsada.Text = value.Length > 0 ?
+                                Utilidades.ObjADecimal(value).ToString("#,##0." + new String('0', _nDec > 0 ? _nDec : _nTD == eTipoDato.Decimal ? 2 : 5)) :
+                                "";
+                            break;
+
                         // Like Numerico with decimals, but empty input stays empty instead of "0".
                         case eTipoDato.NumericoNull:
                             cajaUsada.Text = value.Length > 0 ?
@@ -382,6 +391,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                     case eTipoDato.NumericoNull:
                     case eTipoDato.NumericoPlanoNull:
                     case eTipoDato.MonedaNull:
+                    case eTipoDato.Decimal:
+                    case eTipoDato.Decimal5:
                         _textBox.TextAlign = HorizontalAlignment.Right;
                         _cmdAsist.Visible = false;
                         break;
@@ -1142,6 +1153,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                 case eTipoDato.NumericoNull:
                 case eTipoDato.NumericoPlanoNull:
                 case eTipoDato.MonedaNull:
+                case eTipoDato.Decimal:
+                case eTipoDato.Decimal5:
                     //Sustituyo cualquier tipo de separador decimal por el del sistema
                     if (e.KeyChar.Equals('.') || e.KeyChar.Equals(','))
                     {
@@ -1318,6 +1331,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                 case eTipoDato.NumericoNull:
                 case eTipoDato.NumericoPlanoNull:
                 case eTipoDato.MonedaNull:
+                case eTipoDato.Decimal:
+                case eTipoDato.Decimal5:
                     _textBox.Left = _nAnBrd + _nMargH;
                     _textBox.Top = _nAnBrd + _nMargV;
                     // The extra 1 keeps right-aligned numbers clear of the right border. With

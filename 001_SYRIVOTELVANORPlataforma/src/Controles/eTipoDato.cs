@@ -34,6 +34,14 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		NumericoNull = 8,
 		TextoDesigner = 9,
 		NumericoPlanoNull = 10,
-		MonedaNull = 11
+		MonedaNull = 11,
+		/// <summary>
+		/// Importe con decimales: los de NumDecimales, o dos si es 0.
+		/// </summary>
+		Decimal = 12,
+		/// <summary>
+		/// Como Decimal, con cinco decimales si NumDecimales es 0.
+		/// </summary>
+		Decimal5 = 13
 	}
 }
