@@ -1012,6 +1012,16 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		}
 
 		/// <summary>
+		/// Como en Windows, la primera celda mostrada es una celda del grid; Mono devuelve la última que se le dio (la
+		/// búsqueda y el filtro la fijan en lo hallado) aun cuando su fila ya no está en el grid (ColumnIndex -1).
+		/// </summary>
+		public new DataGridViewCell FirstDisplayedCell
+		{
+			get { return EsMono && base.FirstDisplayedCell != null && base.FirstDisplayedCell.DataGridView != this ? null : base.FirstDisplayedCell; }
+			set { base.FirstDisplayedCell = value; }
+		}
+
+		/// <summary>
 		/// Como en Windows, cancelar fuera de la edición de una celda quita también el elemento nuevo
 		/// que se estaba añadiendo en la fila actual; Mono sólo cancela la celda.
 		/// </summary>
