@@ -105,7 +105,7 @@ namespace GalleTra
             this.txtPotElegIni.TablaCampo = "corrPotEleg";
             this.txtPotElegIni.TextObserv = null;
             this.txtPotElegIni.TipoAplicacion = 0;
-            this.txtPotElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtPotElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtPotElegIni.UseSystemPasswordChar = false;
             this.txtPotElegIni.ValorEx = "0,00";
             this.txtPotElegIni.ValorInicial = "0,00";
@@ -135,7 +135,7 @@ namespace GalleTra
             this.txtNoElegIni.TablaCampo = "corrNoEleg";
             this.txtNoElegIni.TextObserv = null;
             this.txtNoElegIni.TipoAplicacion = 0;
-            this.txtNoElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtNoElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtNoElegIni.UseSystemPasswordChar = false;
             this.txtNoElegIni.ValorEx = "0,00";
             this.txtNoElegIni.ValorInicial = "0,00";
@@ -165,7 +165,7 @@ namespace GalleTra
             this.txtElegIni.TablaCampo = "corrEleg";
             this.txtElegIni.TextObserv = null;
             this.txtElegIni.TipoAplicacion = 0;
-            this.txtElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtElegIni.UseSystemPasswordChar = false;
             this.txtElegIni.ValorEx = "0,00";
             this.txtElegIni.ValorInicial = "0,00";
@@ -279,7 +279,7 @@ namespace GalleTra
             this.txtPrivNoElegIni.TablaCampo = "corrNoElegPriv";
             this.txtPrivNoElegIni.TextObserv = null;
             this.txtPrivNoElegIni.TipoAplicacion = 0;
-            this.txtPrivNoElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtPrivNoElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtPrivNoElegIni.UseSystemPasswordChar = false;
             this.txtPrivNoElegIni.ValorEx = "0,00";
             this.txtPrivNoElegIni.ValorInicial = "0,00";
@@ -309,7 +309,7 @@ namespace GalleTra
             this.txtPrivElegIni.TablaCampo = "corrElegPriv";
             this.txtPrivElegIni.TextObserv = null;
             this.txtPrivElegIni.TipoAplicacion = 0;
-            this.txtPrivElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtPrivElegIni.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtPrivElegIni.UseSystemPasswordChar = false;
             this.txtPrivElegIni.ValorEx = "0,00";
             this.txtPrivElegIni.ValorInicial = "0,00";

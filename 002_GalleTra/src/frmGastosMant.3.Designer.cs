@@ -23,7 +23,7 @@ namespace GalleTra
             this.txtCU86.TablaCampo = "gastossubvbecu";
             this.txtCU86.TextObserv = null;
             this.txtCU86.TipoAplicacion = 0;
-            this.txtCU86.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtCU86.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtCU86.UseSystemPasswordChar = false;
             this.txtCU86.ValorEx = "0,00";
             this.txtCU86.ValorInicial = "0,00";
@@ -50,7 +50,7 @@ namespace GalleTra
             this.txtCU87.TablaCampo = "gastospublicobecu";
             this.txtCU87.TextObserv = null;
             this.txtCU87.TipoAplicacion = 0;
-            this.txtCU87.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtCU87.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtCU87.UseSystemPasswordChar = false;
             this.txtCU87.ValorEx = "0,00";
             this.txtCU87.ValorInicial = "0,00";
@@ -145,7 +145,7 @@ namespace GalleTra
             this.txtTA91.TablaCampo = "gastossubvalzado";
             this.txtTA91.TextObserv = null;
             this.txtTA91.TipoAplicacion = 0;
-            this.txtTA91.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtTA91.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtTA91.UseSystemPasswordChar = false;
             this.txtTA91.ValorEx = "0,00";
             this.txtTA91.ValorInicial = "0,00";
@@ -172,7 +172,7 @@ namespace GalleTra
             this.txtTA92.TablaCampo = "gastospubalzado";
             this.txtTA92.TextObserv = null;
             this.txtTA92.TipoAplicacion = 0;
-            this.txtTA92.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtTA92.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtTA92.UseSystemPasswordChar = false;
             this.txtTA92.ValorEx = "0,00";
             this.txtTA92.ValorInicial = "0,00";
@@ -305,7 +305,7 @@ namespace GalleTra
             this.tbxImporteAdmisible.TablaCampo = "";
             this.tbxImporteAdmisible.TextObserv = null;
             this.tbxImporteAdmisible.TipoAplicacion = 0;
-            this.tbxImporteAdmisible.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.tbxImporteAdmisible.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.tbxImporteAdmisible.UseSystemPasswordChar = false;
             this.tbxImporteAdmisible.ValorEx = "0,00";
             this.tbxImporteAdmisible.ValorInicial = "0,00";
@@ -332,7 +332,7 @@ namespace GalleTra
             this.tbxContribucionPublica.TablaCampo = "";
             this.tbxContribucionPublica.TextObserv = null;
             this.tbxContribucionPublica.TipoAplicacion = 0;
-            this.tbxContribucionPublica.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.tbxContribucionPublica.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.tbxContribucionPublica.UseSystemPasswordChar = false;
             this.tbxContribucionPublica.ValorEx = "0,00";
             this.tbxContribucionPublica.ValorInicial = "0,00";
@@ -404,7 +404,7 @@ namespace GalleTra
             this.txtImporteFra.TablaCampo = "importefactura";
             this.txtImporteFra.TextObserv = null;
             this.txtImporteFra.TipoAplicacion = 0;
-            this.txtImporteFra.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtImporteFra.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtImporteFra.UseSystemPasswordChar = false;
             this.txtImporteFra.ValorEx = "0,00";
             this.txtImporteFra.ValorInicial = "0,00";
@@ -514,7 +514,7 @@ namespace GalleTra
             this.txtImpIvaFra.TablaCampo = "GAIMPIVAFRA";
             this.txtImpIvaFra.TextObserv = null;
             this.txtImpIvaFra.TipoAplicacion = 0;
-            this.txtImpIvaFra.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtImpIvaFra.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtImpIvaFra.UseSystemPasswordChar = false;
             this.txtImpIvaFra.ValorEx = "0,00";
             this.txtImpIvaFra.ValorInicial = "0,00";
@@ -617,7 +617,7 @@ namespace GalleTra
             this.txtImpTotal.TablaCampo = "GASTOTOTAL";
             this.txtImpTotal.TextObserv = null;
             this.txtImpTotal.TipoAplicacion = 0;
-            this.txtImpTotal.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtImpTotal.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtImpTotal.UseSystemPasswordChar = false;
             this.txtImpTotal.ValorEx = "0,00";
             this.txtImpTotal.ValorInicial = "0,00";
@@ -644,7 +644,7 @@ namespace GalleTra
             this.txtAyuda.TablaCampo = "";
             this.txtAyuda.TextObserv = null;
             this.txtAyuda.TipoAplicacion = 0;
-            this.txtAyuda.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtAyuda.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtAyuda.UseSystemPasswordChar = false;
             this.txtAyuda.ValorEx = "0,00";
             this.txtAyuda.ValorInicial = "0,00";
@@ -671,7 +671,7 @@ namespace GalleTra
             this.txtGastPubSubv.TablaCampo = "";
             this.txtGastPubSubv.TextObserv = null;
             this.txtGastPubSubv.TipoAplicacion = 0;
-            this.txtGastPubSubv.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtGastPubSubv.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtGastPubSubv.UseSystemPasswordChar = false;
             this.txtGastPubSubv.ValorEx = "0,00";
             this.txtGastPubSubv.ValorInicial = "0,00";
@@ -698,7 +698,7 @@ namespace GalleTra
             this.txtGastTotSubv.TablaCampo = "GAIMPELEG";
             this.txtGastTotSubv.TextObserv = null;
             this.txtGastTotSubv.TipoAplicacion = 0;
-            this.txtGastTotSubv.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtGastTotSubv.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtGastTotSubv.UseSystemPasswordChar = false;
             this.txtGastTotSubv.ValorEx = "0,00";
             this.txtGastTotSubv.ValorInicial = "0,00";
@@ -726,7 +726,7 @@ namespace GalleTra
             this.txtGastPrivSubv.TablaCampo = "GAINVPRIVADA";
             this.txtGastPrivSubv.TextObserv = null;
             this.txtGastPrivSubv.TipoAplicacion = 0;
-            this.txtGastPrivSubv.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtGastPrivSubv.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtGastPrivSubv.UseSystemPasswordChar = false;
             this.txtGastPrivSubv.ValorEx = "0,00";
             this.txtGastPrivSubv.ValorInicial = "0,00";
@@ -753,7 +753,7 @@ namespace GalleTra
             this.txtIVANoRec.TablaCampo = "IMPORTEIVANORECUP";
             this.txtIVANoRec.TextObserv = null;
             this.txtIVANoRec.TipoAplicacion = 0;
-            this.txtIVANoRec.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtIVANoRec.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtIVANoRec.UseSystemPasswordChar = false;
             this.txtIVANoRec.ValorEx = "0,00";
             this.txtIVANoRec.ValorInicial = "0,00";
@@ -786,7 +786,7 @@ namespace GalleTra
             this.txtOGIPrivadoSubv.TablaCampo = "";
             this.txtOGIPrivadoSubv.TextObserv = null;
             this.txtOGIPrivadoSubv.TipoAplicacion = 0;
-            this.txtOGIPrivadoSubv.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtOGIPrivadoSubv.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtOGIPrivadoSubv.UseSystemPasswordChar = false;
             this.txtOGIPrivadoSubv.ValorEx = "0,00";
             this.txtOGIPrivadoSubv.ValorInicial = "0,00";
@@ -813,7 +813,7 @@ namespace GalleTra
             this.txtOGIPublicoSubv.TablaCampo = "";
             this.txtOGIPublicoSubv.TextObserv = null;
             this.txtOGIPublicoSubv.TipoAplicacion = 0;
-            this.txtOGIPublicoSubv.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtOGIPublicoSubv.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtOGIPublicoSubv.UseSystemPasswordChar = false;
             this.txtOGIPublicoSubv.ValorEx = "0,00";
             this.txtOGIPublicoSubv.ValorInicial = "0,00";
@@ -867,7 +867,7 @@ namespace GalleTra
             this.txtOGITotalSubv.TablaCampo = "";
             this.txtOGITotalSubv.TextObserv = null;
             this.txtOGITotalSubv.TipoAplicacion = 0;
-            this.txtOGITotalSubv.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtOGITotalSubv.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtOGITotalSubv.UseSystemPasswordChar = false;
             this.txtOGITotalSubv.ValorEx = "0,00";
             this.txtOGITotalSubv.ValorInicial = "0,00";

@@ -378,7 +378,7 @@ namespace GalleTra
             this.txtPorcentaje.TablaCampo = "ING_PORCENTAJE_615";
             this.txtPorcentaje.TextObserv = null;
             this.txtPorcentaje.TipoAplicacion = 0;
-            this.txtPorcentaje.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtPorcentaje.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtPorcentaje.UseSystemPasswordChar = false;
             this.txtPorcentaje.ValorEx = "0,00";
             this.txtPorcentaje.ValorInicial = "0,00";

@@ -277,7 +277,7 @@ namespace GalleTra
 			this.textBoxEx3.TablaCampo = "porc_tipofijo";
 			this.textBoxEx3.TextObserv = null;
 			this.textBoxEx3.TipoAplicacion = 0;
-			this.textBoxEx3.TipoDato = eTipoDato.Numerico;
+			this.textBoxEx3.TipoDato = eTipoDato.Decimal;
 			this.textBoxEx3.UseSystemPasswordChar = false;
 			this.textBoxEx3.ValorEx = "0,00";
 			this.textBoxEx3.ValorInicial = "0,00";

@@ -756,7 +756,7 @@ namespace GalleTra
             this.txtPagosFinales.TablaCampo = "Resumengastosproyecto.cfinal";
             this.txtPagosFinales.TextObserv = null;
             this.txtPagosFinales.TipoAplicacion = 0;
-            this.txtPagosFinales.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtPagosFinales.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtPagosFinales.UseSystemPasswordChar = false;
             this.txtPagosFinales.ValorEx = "0,00";
             this.txtPagosFinales.ValorInicial = "0,00";
@@ -786,7 +786,7 @@ namespace GalleTra
             this.txtAdelantos.TablaCampo = "Resumengastosproyecto.adelanto";
             this.txtAdelantos.TextObserv = null;
             this.txtAdelantos.TipoAplicacion = 0;
-            this.txtAdelantos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtAdelantos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtAdelantos.UseSystemPasswordChar = false;
             this.txtAdelantos.ValorEx = "0,00";
             this.txtAdelantos.ValorInicial = "0,00";
@@ -816,7 +816,7 @@ namespace GalleTra
             this.txtPagosParciales.TablaCampo = "Resumengastosproyecto.parcial";
             this.txtPagosParciales.TextObserv = null;
             this.txtPagosParciales.TipoAplicacion = 0;
-            this.txtPagosParciales.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtPagosParciales.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtPagosParciales.UseSystemPasswordChar = false;
             this.txtPagosParciales.ValorEx = "0,00";
             this.txtPagosParciales.ValorInicial = "0,00";
@@ -846,7 +846,7 @@ namespace GalleTra
             this.txtImportePagos.TablaCampo = "Resumengastosproyecto.nPagos";
             this.txtImportePagos.TextObserv = null;
             this.txtImportePagos.TipoAplicacion = 0;
-            this.txtImportePagos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtImportePagos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtImportePagos.UseSystemPasswordChar = false;
             this.txtImportePagos.ValorEx = "0,00";
             this.txtImportePagos.ValorInicial = "0,00";
@@ -906,7 +906,7 @@ namespace GalleTra
             this.txtTotalFP.TablaCampo = "proyecgastos_impfinancprivada";
             this.txtTotalFP.TextObserv = null;
             this.txtTotalFP.TipoAplicacion = 0;
-            this.txtTotalFP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+            this.txtTotalFP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
             this.txtTotalFP.UseSystemPasswordChar = false;
             this.txtTotalFP.ValorEx = "0,00";
             this.txtTotalFP.ValorInicial = "0,00";

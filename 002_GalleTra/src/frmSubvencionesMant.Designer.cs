@@ -746,7 +746,7 @@ public partial class frmSubvencionesMant
         tbImportePendiente.TablaCampo = "TOTALPENDIENTE";
         tbImportePendiente.TextObserv = null;
         tbImportePendiente.TipoAplicacion = 0;
-        tbImportePendiente.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+        tbImportePendiente.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
         tbImportePendiente.UseSystemPasswordChar = false;
         tbImportePendiente.ValorEx = "0,00";
         tbImportePendiente.ValorInicial = "0,00";
@@ -776,7 +776,7 @@ public partial class frmSubvencionesMant
         tbImporteConcedido.TablaCampo = "TOTALCONCEDIDO";
         tbImporteConcedido.TextObserv = null;
         tbImporteConcedido.TipoAplicacion = 0;
-        tbImporteConcedido.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+        tbImporteConcedido.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
         tbImporteConcedido.UseSystemPasswordChar = false;
         tbImporteConcedido.ValorEx = "0,00";
         tbImporteConcedido.ValorInicial = "0,00";
@@ -806,7 +806,7 @@ public partial class frmSubvencionesMant
         tbImporteConvocatoria.TablaCampo = "TOTALBUDGET";
         tbImporteConvocatoria.TextObserv = null;
         tbImporteConvocatoria.TipoAplicacion = 0;
-        tbImporteConvocatoria.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Numerico;
+        tbImporteConvocatoria.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
         tbImporteConvocatoria.UseSystemPasswordChar = false;
         tbImporteConvocatoria.ValorEx = "0,00";
         tbImporteConvocatoria.ValorInicial = "0,00";

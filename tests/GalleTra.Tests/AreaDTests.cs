@@ -988,5 +988,40 @@ namespace GalleTra.Tests
             Assert.Equal(bd.Valor("SELECT GAOCGR::text FROM GASTOS WHERE GAID = '" + numero + "A'"), bd.Valor("SELECT GAOCGR::text FROM GASTOS WHERE GAID = '" + numero + "B'"));
             Assert.Equal("0001/1 00010001/0", bd.Valor("SELECT string_agg(GAOCPOS || '/' || GAOCHIJ, ' ' ORDER BY GAID) FROM GASTOS WHERE GAID LIKE '" + numero + "%'"));
         }
+
+        [Fact]
+        public void J20_Gastos_LosImportesConCentimosDelGastoSeMuestranYSeGuardanConEllos()
+        {
+            var ids = OperacionYProyecto();
+            string gaid = "CEN-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (var con = bd.ConexionDirecta())
+            using (var cmd = new Npgsql.NpgsqlCommand("WITH td AS (INSERT INTO TDOCCONT (TDNOM, CP, TDMANUAL) VALUES ('Factura', 1, 1) RETURNING TDID) "
+                + "INSERT INTO GASTOS (GAID, GANUMERO, GAPROYECTO, GAPROYGASTO, GAGES, GAMED, IDTESTRUCTURA, GATIPODOC, GAOBJETO, GAFECHACONT, GAIMPTOT, GAIMPELEG, GASTO_TOTAL, GAINVPRIVADA, IMPORTE_IVA_NO_RECUP, ESTADO, GABAJA, DEVUELTO, ENVIADOFONDOS, NOENVIAR, NOTRANSITAR) "
+                + "SELECT @g, @g, p.PRID, pg.ID, p.PRGES, p.PRMED, pg.IDTESTRUCTURA, td.TDID, 'Gasto con céntimos', '2024-03-01', 9599.50, 9599.50, 9599.50, 0, 0, 1, 0, 0, 0, 0, 0 FROM PROYECTOS p JOIN PROYEC_GASTOS pg ON pg.IDOPER = p.PRID, td WHERE p.PRID = @o", con))
+            {
+                cmd.Parameters.AddWithValue("g", gaid);
+                cmd.Parameters.AddWithValue("o", ids.Item1);
+                cmd.ExecuteNonQuery();
+            }
+            var mensajes = Mensajes(() =>
+            {
+                using (var ficha = new frmGastosMant { Identificador = gaid, Operacion = ids.Item1, Proyecto = ids.Item2, Estado = VarGlobal.estadoEdicion,
+                    Gestor = Convert.ToInt32(bd.Valor("SELECT GAGES FROM GASTOS WHERE GAID = '" + gaid + "'")), Linea = Convert.ToInt32(bd.Valor("SELECT GAMED FROM GASTOS WHERE GAID = '" + gaid + "'")) })
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    // The invoice amount and the total typed with cents keep them; a whole amount stays whole; the stored eligible total is shown as stored.
+                    Assert.Equal("9.599,50", Control<TextBoxEx>(ficha, "txtGastTotSubv").Text);
+                    foreach (var campo in new[] { "txtImporteFra:1210,50", "txtImpTotal:1210,50", "txtIVANoRec:210" })
+                        Control<TextBoxEx>(ficha, campo.Split(':')[0]).Text = campo.Split(':')[1];
+                    Assert.Equal("1.210,50|1.210,50|210,00", string.Join("|", new[] { "txtImporteFra", "txtImpTotal", "txtIVANoRec" }.Select(c => Control<TextBoxEx>(ficha, c).Text)));
+                    Application.DoEvents();
+                    PulsarBoton(ficha, "btnAceptar");
+                    Application.DoEvents();
+                }
+            });
+            Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine + Environment.NewLine, mensajes));
+            Assert.Equal("1210.50|1210.50|210.00|9599.50", bd.Valor("SELECT IMPORTE_FACTURA || '|' || GASTO_TOTAL || '|' || IMPORTE_IVA_NO_RECUP || '|' || GAIMPELEG FROM GASTOS WHERE GAID = '" + gaid + "'"));
+        }
     }
 }
