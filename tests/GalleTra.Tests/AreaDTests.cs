@@ -35,6 +35,31 @@ namespace GalleTra.Tests
         /// An operation of programme 1 with its manager, action line (of the manager) and priority, and a project under it
         /// on that line and a specific objective of it (the line hangs from a field of that objective); returns both ids.
         /// </summary>
+        /// <summary>An expense of the operation's project with the given amount as its totals (an invoice type made for it).</summary>
+        private string GastoDeLaOperacion(Tuple<string, string> ids, string prefijo, string objeto, decimal importe)
+        {
+            string gaid = prefijo + "-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (var con = bd.ConexionDirecta())
+            using (var cmd = new Npgsql.NpgsqlCommand("WITH td AS (INSERT INTO TDOCCONT (TDNOM, CP, TDMANUAL) VALUES ('Factura', 1, 1) RETURNING TDID) "
+                + "INSERT INTO GASTOS (GAID, GANUMERO, GAPROYECTO, GAPROYGASTO, GAGES, GAMED, IDTESTRUCTURA, GATIPODOC, GAOBJETO, GAFECHACONT, GAIMPTOT, GAIMPELEG, GASTO_TOTAL, GAINVPRIVADA, IMPORTE_IVA_NO_RECUP, ESTADO, GABAJA, DEVUELTO, ENVIADOFONDOS, NOENVIAR, NOTRANSITAR) "
+                + "SELECT @g, @g, p.PRID, pg.ID, p.PRGES, p.PRMED, pg.IDTESTRUCTURA, td.TDID, @obj, '2024-03-01', @imp, @imp, @imp, 0, 0, 1, 0, 0, 0, 0, 0 FROM PROYECTOS p JOIN PROYEC_GASTOS pg ON pg.IDOPER = p.PRID, td WHERE p.PRID = @o", con))
+            {
+                cmd.Parameters.AddWithValue("g", gaid);
+                cmd.Parameters.AddWithValue("o", ids.Item1);
+                cmd.Parameters.AddWithValue("obj", objeto);
+                cmd.Parameters.AddWithValue("imp", importe);
+                cmd.ExecuteNonQuery();
+            }
+            return gaid;
+        }
+
+        /// <summary>The expense's form as the expenses grid opens the row: its keys, manager and line.</summary>
+        private frmGastosMant FichaDelGasto(string gaid, Tuple<string, string> ids)
+        {
+            return new frmGastosMant { Identificador = gaid, Operacion = ids.Item1, Proyecto = ids.Item2, Estado = VarGlobal.estadoEdicion,
+                Gestor = Convert.ToInt32(bd.Valor("SELECT GAGES FROM GASTOS WHERE GAID = '" + gaid + "'")), Linea = Convert.ToInt32(bd.Valor("SELECT GAMED FROM GASTOS WHERE GAID = '" + gaid + "'")) };
+        }
+
         private Tuple<string, string> OperacionYProyecto()
         {
             string prid = "OPE-" + Guid.NewGuid().ToString("N").Substring(0, 6);
@@ -344,21 +369,10 @@ namespace GalleTra.Tests
         public void J20_Gastos_LaFichaGuardaElCambioDelGasto()
         {
             var ids = OperacionYProyecto();
-            string gaid = "GAS-" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            using (var con = bd.ConexionDirecta())
-            using (var cmd = new Npgsql.NpgsqlCommand("WITH td AS (INSERT INTO TDOCCONT (TDNOM, CP, TDMANUAL) VALUES ('Factura', 1, 1) RETURNING TDID) "
-                + "INSERT INTO GASTOS (GAID, GANUMERO, GAPROYECTO, GAPROYGASTO, GAGES, GAMED, IDTESTRUCTURA, GATIPODOC, GAOBJETO, GAFECHACONT, GAIMPTOT, GAIMPELEG, GASTO_TOTAL, GAINVPRIVADA, IMPORTE_IVA_NO_RECUP, ESTADO, GABAJA, DEVUELTO, ENVIADOFONDOS, NOENVIAR, NOTRANSITAR) "
-                + "SELECT @g, @g, p.PRID, pg.ID, p.PRGES, p.PRMED, pg.IDTESTRUCTURA, td.TDID, 'Gasto de prueba', '2024-03-01', 100, 100, 100, 0, 0, 1, 0, 0, 0, 0, 0 FROM PROYECTOS p JOIN PROYEC_GASTOS pg ON pg.IDOPER = p.PRID, td WHERE p.PRID = @o", con))
-            {
-                cmd.Parameters.AddWithValue("g", gaid);
-                cmd.Parameters.AddWithValue("o", ids.Item1);
-                cmd.ExecuteNonQuery();
-            }
+            string gaid = GastoDeLaOperacion(ids, "GAS", "Gasto de prueba", 100m);
             var mensajes = Mensajes(() =>
             {
-                // As the expenses grid opens the row: its keys, manager and line.
-                using (var ficha = new frmGastosMant { Identificador = gaid, Operacion = ids.Item1, Proyecto = ids.Item2, Estado = VarGlobal.estadoEdicion,
-                    Gestor = Convert.ToInt32(bd.Valor("SELECT GAGES FROM GASTOS WHERE GAID = '" + gaid + "'")), Linea = Convert.ToInt32(bd.Valor("SELECT GAMED FROM GASTOS WHERE GAID = '" + gaid + "'")) })
+                using (var ficha = FichaDelGasto(gaid, ids))
                 {
                     ficha.Show();
                     Application.DoEvents();
@@ -993,20 +1007,10 @@ namespace GalleTra.Tests
         public void J20_Gastos_LosImportesConCentimosDelGastoSeMuestranYSeGuardanConEllos()
         {
             var ids = OperacionYProyecto();
-            string gaid = "CEN-" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            using (var con = bd.ConexionDirecta())
-            using (var cmd = new Npgsql.NpgsqlCommand("WITH td AS (INSERT INTO TDOCCONT (TDNOM, CP, TDMANUAL) VALUES ('Factura', 1, 1) RETURNING TDID) "
-                + "INSERT INTO GASTOS (GAID, GANUMERO, GAPROYECTO, GAPROYGASTO, GAGES, GAMED, IDTESTRUCTURA, GATIPODOC, GAOBJETO, GAFECHACONT, GAIMPTOT, GAIMPELEG, GASTO_TOTAL, GAINVPRIVADA, IMPORTE_IVA_NO_RECUP, ESTADO, GABAJA, DEVUELTO, ENVIADOFONDOS, NOENVIAR, NOTRANSITAR) "
-                + "SELECT @g, @g, p.PRID, pg.ID, p.PRGES, p.PRMED, pg.IDTESTRUCTURA, td.TDID, 'Gasto con céntimos', '2024-03-01', 9599.50, 9599.50, 9599.50, 0, 0, 1, 0, 0, 0, 0, 0 FROM PROYECTOS p JOIN PROYEC_GASTOS pg ON pg.IDOPER = p.PRID, td WHERE p.PRID = @o", con))
-            {
-                cmd.Parameters.AddWithValue("g", gaid);
-                cmd.Parameters.AddWithValue("o", ids.Item1);
-                cmd.ExecuteNonQuery();
-            }
+            string gaid = GastoDeLaOperacion(ids, "CEN", "Gasto con céntimos", 9599.50m);
             var mensajes = Mensajes(() =>
             {
-                using (var ficha = new frmGastosMant { Identificador = gaid, Operacion = ids.Item1, Proyecto = ids.Item2, Estado = VarGlobal.estadoEdicion,
-                    Gestor = Convert.ToInt32(bd.Valor("SELECT GAGES FROM GASTOS WHERE GAID = '" + gaid + "'")), Linea = Convert.ToInt32(bd.Valor("SELECT GAMED FROM GASTOS WHERE GAID = '" + gaid + "'")) })
+                using (var ficha = FichaDelGasto(gaid, ids))
                 {
                     ficha.Show();
                     Application.DoEvents();

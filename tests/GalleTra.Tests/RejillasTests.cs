@@ -623,9 +623,10 @@ namespace GalleTra.Tests
             });
         }
 
-        /// <summary>The search bar (Buscar, Siguiente, Anterior, Todo, Nada) and the filter bar's Filtrar and Quitar on a list screen.</summary>
+        /// <summary>The search bar (Buscar, Siguiente, Anterior, Todo, Nada) and the filter bar's Filtrar and Quitar on a list screen;
+        /// after them a record modified and accepted is stored and its row shows it, with no message.</summary>
         [Fact]
-        public void Roles_BuscarRecorreLoHalladoYFiltrarDejaLasFilasDelValor()
+        public void Roles_BuscarRecorreLoHalladoYFiltrarDejaLasFilasDelValorYTrasQuitarloSeGuardaLoModificado()
         {
             bd.Sql("INSERT INTO PROFILE (ID, CODE, DESCRIPTION, FKEDITIONSTATE, FKREADSTATED, FORSYSTEM) VALUES (8951, 'GES', 'Gestor', 1, 1, FALSE), (8952, 'TEC', 'Tecnico', 1, NULL, FALSE)");
             // Configuración > Administración > Roles: "edic" typed in Buscar:, Buscar, Siguiente, Anterior, Todo, Nada.
@@ -657,36 +658,17 @@ namespace GalleTra.Tests
                 quitar.MenuItems.Add("Quitar filtro");
                 SinMensajes(() => Llamar(filtro, "mnuQuitaFiltro_Onclick", quitar.MenuItems[0], EventArgs.Empty));
                 Assert.Equal(todas, Columna(grid, "description"));
-            }
-            bd.Sql("DELETE FROM PROFILE WHERE ID IN (8951, 8952)");
-        }
-
-        /// <summary>After Filtrar and Quitar on a list, a record modified and accepted is stored and its row shows it, with no message.</summary>
-        [Fact]
-        public void Roles_TrasFiltrarYQuitarUnRolModificadoSeGuardaYSeVeSinMensajes()
-        {
-            bd.Sql("INSERT INTO PROFILE (ID, CODE, DESCRIPTION, FKEDITIONSTATE, FKREADSTATED, FORSYSTEM) VALUES (8953, 'GES', 'Gestor', 1, 1, FALSE), (8954, 'TEC', 'Tecnico', 1, NULL, FALSE)");
-            using (var grid = new frmRolesGrid())
-            {
-                SinMensajes(grid.Show);
-                var g = grid.Grid;
-                var filtro = Control<Control>(grid, "uiFiltro");
-                // Tecnico's cell, Filtrar, Quitar > Quitar filtro; Tecnico, Modificar, a new description, Aceptar.
-                g.CurrentCell = g.Rows[Array.IndexOf(Columna(grid, "description"), "Tecnico")].Cells["description"];
-                SinMensajes(() => Llamar(filtro, "btnBFFiltroRapido_Click", filtro, EventArgs.Empty));
-                var quitar = new ContextMenu();
-                quitar.MenuItems.Add("Quitar filtro");
-                SinMensajes(() => Llamar(filtro, "mnuQuitaFiltro_Onclick", quitar.MenuItems[0], EventArgs.Empty));
+                // Then Tecnico, Modificar, a new description, Aceptar: stored and shown, with no message.
                 g.CurrentCell = g.Rows[Array.IndexOf(Columna(grid, "description"), "Tecnico")].Cells["description"];
                 EnDialogo<frmRolesMant>(() => Pulsar(grid, "btnModificar_Click"), mant =>
                 {
                     Control<TextBoxEx>(mant, "txtDescripcion").Text = "Tecnico jefe";
                     Pulsar(mant, "btnAceptar_Click");
                 });
-                Assert.Equal("Tecnico jefe", bd.Valor("SELECT DESCRIPTION FROM PROFILE WHERE ID = 8954"));
-                Assert.Equal("Tecnico jefe", g.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["id"].Value) == 8954).Cells["description"].Value);
+                Assert.Equal("Tecnico jefe", bd.Valor("SELECT DESCRIPTION FROM PROFILE WHERE ID = 8952"));
+                Assert.Equal("Tecnico jefe", g.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["id"].Value) == 8952).Cells["description"].Value);
             }
-            bd.Sql("DELETE FROM PROFILE WHERE ID IN (8953, 8954)");
+            bd.Sql("DELETE FROM PROFILE WHERE ID IN (8951, 8952)");
         }
     }
 }
