@@ -382,8 +382,8 @@ namespace Backend
         }
 
         /// <summary>
-        /// buscargastosconsumatorio (frmGastosGrid, frmProyectosMant, frmImpContabilidadGrid): the expenses of the programme's
-        /// operations (with the structure of their project, else operation), those named (ids) or those of the manager (idgestor), accounting document (axganumero), action line (tipoaccion), document type phase
+        /// buscargastosconsumatorio (frmGastosGrid, frmProyectosMant, frmImpContabilidadGrid): the programme's expenses (the programme
+        /// of their operation, or of their action line when they have none; with the structure of their project, else operation), those named (ids) or those of the manager (idgestor), accounting document (axganumero), action line (tipoaccion), document type phase
         /// (tipoGasto = TDOCCONT.TDTIPO) and withdrawal (tipofiltropagobaja: TipoFiltroPagoBaja 3 all, 2 active, 1 withdrawn), state range (estadocdesde..estadochasta,
         /// 0 = no bound) or state, operation (idoperacion), project (idproyecto) and dates (tipofiltrogastosfecha 1 accounting
         /// date, 2 operation start; fechainicio/fechafin yyyy/MM/dd); with their operation, project, manager and document type;
@@ -396,10 +396,10 @@ namespace Backend
             var filas = Bd.Consultar("SELECT g.*, o.prid, o.cod_operacion AS codoperacion, o.prnombre, o.prbaja, o.prffinal, pg.id AS pgid, pg.nombre AS pgnom, pg.baja AS pgbaja, "
                 + "pg.cod_proyecto AS codproyecto, ge.geid, ge.gecod, ge.genombre AS gestnombre, g.gamed AS meid, td.tdnom, td.tdtipo, td.tdoper, td.tdinccompro, td.tdincoblig, td.tdincpago, "
                 + "CONCAT_WS(' - ', te.codigo, te.descripcion) AS descestructura "
-                + "FROM gastos g JOIN proyectos o ON o.prid = g.gaproyecto LEFT JOIN proyec_gastos pg ON pg.id = g.gaproygasto "
+                + "FROM gastos g LEFT JOIN proyectos o ON o.prid = g.gaproyecto LEFT JOIN medidas me ON me.meid = g.gamed LEFT JOIN proyec_gastos pg ON pg.id = g.gaproygasto "
                 + "LEFT JOIN testructura te ON te.id = COALESCE(pg.idtestructura, o.idtestructura) "
                 + "LEFT JOIN gestores ge ON ge.geid = g.gages LEFT JOIN tdoccont td ON td.tdid = g.gatipodoc "
-                + "WHERE o.cp = @p0 AND (@p1::text[] IS NULL OR g.gaid::text = ANY(@p1)) AND (@p2::int IS NULL OR g.gages = @p2) AND (@p3::int IS NULL OR g.gamed = @p3) "
+                + "WHERE COALESCE(o.cp, me.cp) = @p0 AND (@p1::text[] IS NULL OR g.gaid::text = ANY(@p1)) AND (@p2::int IS NULL OR g.gages = @p2) AND (@p3::int IS NULL OR g.gamed = @p3) "
                 + "AND (@p4::int IS NULL OR td.tdtipo = @p4) AND (@p5::int IS NULL OR @p5 = 3 OR (@p5 = 1 AND COALESCE(g.gabaja, 0) <> 0) OR (@p5 = 2 AND COALESCE(g.gabaja, 0) = 0)) "
                 + "AND (@p6::int IS NULL OR @p6 = 0 OR g.estado >= @p6) AND (@p7::int IS NULL OR @p7 = 0 OR g.estado <= @p7) AND (@p8::int IS NULL OR g.estado = @p8) "
                 + "AND (@p9::text IS NULL OR g.gaproyecto = @p9) AND (@p10::text IS NULL OR g.gaproygasto = @p10) "

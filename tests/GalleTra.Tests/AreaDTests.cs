@@ -296,6 +296,32 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J20_Gastos_ElGastoSinOperacionSeListaYSumaConLosDeSuGestorYLinea()
+        {
+            // The seeded programme is not based on operations: an expense is saved with manager and line and no operation.
+            var ids = OperacionYProyecto();
+            string conOperacion = GastoDeLaOperacion(ids, "GCO", "Gasto con operación", 300m), sinOperacion = "GSO-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            bd.Sql("UPDATE TDOCCONT SET TDINCOBLIG = TRUE WHERE TDID = (SELECT GATIPODOC FROM GASTOS WHERE GAID = '" + conOperacion + "'); "
+                + "INSERT INTO GASTOS (GAID, GANUMERO, GAGES, GAMED, GATIPODOC, GAOBJETO, GAFECHACONT, GAIMPTOT, GAIMPELEG, GAINVPRIVADA, ESTADO, GABAJA) "
+                + "SELECT '" + sinOperacion + "', 'FAC-009', GAGES, GAMED, GATIPODOC, 'Gasto sin operación', '2024-04-15', 500, 500, 0, 1, 0 FROM GASTOS WHERE GAID = '" + conOperacion + "'");
+            SinMensajes(() =>
+            {
+                using (var grid = new frmGastosGrid())
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    var selector = Control<uscGestorPrograma>(grid, "uscGestorPrograma1");
+                    selector.Gestor = Convert.ToInt32(bd.Valor("SELECT PRGES FROM PROYECTOS WHERE PRID = '" + ids.Item1 + "'"));
+                    Application.DoEvents();
+                    selector.Linea = Convert.ToInt32(bd.Valor("SELECT PRMED FROM PROYECTOS WHERE PRID = '" + ids.Item1 + "'"));
+                    Application.DoEvents();
+                    Assert.Equal(new[] { conOperacion, sinOperacion }, Columna(grid, "GAID").OrderBy(g => g));
+                    Assert.Equal(800m, Convert.ToDecimal(Control<LabelEx>(grid, "lblEleg_2").ValorEx));
+                }
+            });
+        }
+
+        [Fact]
         public void J20_Gastos_LaOperacionElegidaEnLaFichaSeVeEnSuCaja()
         {
             var ids = OperacionYProyecto();
