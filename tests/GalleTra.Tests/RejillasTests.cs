@@ -250,6 +250,32 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void Periodos_TecleadosAlAbrirSinNingunoFiltrarDejaElDeLaCeldaYQuitarDevuelveLosDos()
+        {
+            // Tablas > Otras tablas > Periodos, opened with none: two periods typed in, Segundo semestre's Periodo,
+            // Filtrar; then Quitar > Quitar filtro.
+            PorElMenu("mnuTabPeriodos_Click", g =>
+            {
+                Func<string[]> periodos = () => g.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells["tfdescrip"].Value)).ToArray();
+                Assert.Empty(periodos());
+                Escribir(g, g.NewRowIndex, 0, "tfdescrip", "Primer semestre", "TFORDEN", "1", "TFINICIAL", "01/01/2024", "TFFINAL", "30/06/2024");
+                Escribir(g, g.NewRowIndex, 0, "tfdescrip", "Segundo semestre", "TFORDEN", "2", "TFINICIAL", "01/07/2024", "TFFINAL", "31/12/2024");
+                Application.DoEvents();
+                var barra = Control<Control>(g.FindForm(), "uiFiltro");
+                g.CurrentCell = g.Rows[1].Cells["tfdescrip"];
+                SinMensajes(Control<Button>(barra, "btnBFFiltroRapido").PerformClick);
+                Assert.Equal(new[] { "Segundo semestre" }, periodos());
+                Assert.Equal("1", Control<Control>(barra, "lblBFNumReg").Text);
+                Assert.True(Control<Button>(barra, "btnBFFiltroRapidoQ").Enabled);
+                var quitar = new ContextMenu();
+                quitar.MenuItems.Add("Quitar filtro");
+                SinMensajes(() => Llamar(barra, "mnuQuitaFiltro_Onclick", quitar.MenuItems[0], EventArgs.Empty));
+                Assert.Equal(new[] { "Primer semestre", "Segundo semestre" }, periodos());
+            });
+            bd.Sql("DELETE FROM TFECHAS WHERE CP = 1");
+        }
+
+        [Fact]
         public void AltaGuardada_AlCerrarNoHayCambiosSinGuardar()
         {
             // Administración > Usuarios: Añadir, the new user saved with Aceptar.

@@ -200,7 +200,7 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
 		}
 
 		/// <summary>
-		/// El contador de registros sigue también las filas que se añaden o quitan sin recargar la tabla.
+		/// El contador de registros y los botones que piden filas siguen también las filas que se añaden o quitan sin recargar la tabla.
 		/// </summary>
 		private void EnlazaFilas()
 		{
@@ -216,7 +216,7 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
 		{
 			// Después de que la rejilla acabe de rehacer sus filas (Mono las quita y repone sin avisar).
 			if (_enlace != null && sender == _enlace.LaTabla && IsHandleCreated)
-				BeginInvoke((MethodInvoker)(() => { if (_enlace != null) lblBFNumReg.Text = _enlace.RowCount.ToString("#,##0"); }));
+				BeginInvoke((MethodInvoker)(() => { if (_enlace != null) ActivaControles(); }));
 		}
 
 		private void _enlace_HaCambiadoFiltro(object sender, System.EventArgs e)
