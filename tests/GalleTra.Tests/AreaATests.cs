@@ -1097,6 +1097,31 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J2_Roles_LaRuedaSobreElDesplegableDejaSuElementoYAceptarLoGuarda()
+        {
+            using (var mant = new frmRolesMant(0, VarGlobal.nGPrograma, false))
+            {
+                Abrir(mant);
+                Control<TextBoxEx>(mant, "txtDescripcion").Text = "Rol de la rueda";
+                PulsarAceptar(mant);
+            }
+            var id = bd.Valor("SELECT ID FROM PROFILE WHERE DESCRIPTION = 'Rol de la rueda'");
+            // Modificar, Edición: Revisado picked, then one wheel notch down over it as Mono hands it to the drop-down.
+            using (var mant = new frmRolesMant(Convert.ToInt32(id), VarGlobal.nGPrograma, false))
+            {
+                Abrir(mant);
+                var edicion = Control<ComboBoxEx>(mant, "cboEdicion");
+                edicion.SelectedIndex = edicion.FindStringExact("Revisado");
+                var rueda = Message.Create(edicion.Handle, 0x20A /* WM_MOUSEWHEEL */, (IntPtr)(-120 << 16), IntPtr.Zero);
+                SinMensajes(() => typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(edicion, new object[] { rueda }));
+                Assert.Equal("Revisado", edicion.Text);
+                PulsarAceptar(mant);
+                Assert.Equal(DialogResult.OK, mant.DialogResult);
+            }
+            Assert.Equal("Revisado", bd.Valor("SELECT S.NAME FROM PROFILE P JOIN STATE S ON S.ID = P.FKEDITIONSTATE WHERE P.ID = " + id));
+        }
+
+        [Fact]
         public void J4_TiposValidacion_LaReglaNuevaSeVeEnLaRejillaAbiertaConElNombreDelTipoDeDato()
         {
             bd.Sql("INSERT INTO TVALIDACIONES (IDVALID, CP, ORDEN, DESCRIPCION, TIPODATO, ACTIVO) VALUES (8401, 1, 1, 'Otra regla', 402, 1)");

@@ -28,6 +28,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
         private const int WM_KEYLAST = 0x0108;
         private const int WM_KEYUP = 0x101;
         private const int WM_LBUTTONDBLCLK = 0x0203;
+        private const int WM_MOUSEWHEEL = 0x020A;
 
         #endregion Constantes
 
@@ -359,6 +360,15 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                         // No hacemos nada
                     }
                     else
+                    {
+                        base.WndProc(ref m);
+                    }
+                    break;
+                case WM_MOUSEWHEEL:
+                    // Mono's ComboBox moves the item in its own MouseWheel handler, and passes the wheel on to the parent,
+                    // before ComboBoxEx_MouseWheel can set Handled (its MouseEventArgs is no HandledMouseEventArgs there).
+                    // Without Shift the wheel stops here under Mono, as Handled stops it on Windows.
+                    if (Type.GetType("Mono.Runtime") == null || Control.ModifierKeys == Keys.Shift)
                     {
                         base.WndProc(ref m);
                     }
