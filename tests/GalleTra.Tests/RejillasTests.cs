@@ -178,6 +178,46 @@ namespace GalleTra.Tests
             });
         }
 
+        /// <summary>The filter bar's Filtrar on the grid's current cell, and its Quitar > Quitar filtro.</summary>
+        private static void Filtrar(DataGridView g, bool quitar = false)
+        {
+            var filtro = Control<Control>(g.FindForm(), "uiFiltro");
+            var menu = new ContextMenu();
+            menu.MenuItems.Add("Quitar filtro");
+            SinMensajes(() => Llamar(filtro, quitar ? "mnuQuitaFiltro_Onclick" : "btnBFFiltroRapido_Click", quitar ? menu.MenuItems[0] : (object)filtro, EventArgs.Empty));
+        }
+
+        [Fact]
+        public void Regiones_ConFiltroYTrasQuitarloUnaFilaTecleadaConTabSeGuarda()
+        {
+            // Tablas > Territorio > Regiones: Galicia's Nombre, Filtrar; a region typed in the new row with Tab from cell to cell
+            // and past the last one; Quitar > Quitar filtro; another region typed so.
+            PorElMenu("mnuTabTerRegiones_Click", g =>
+            {
+                Action<string[]> teclear = textos => SinMensajes(() =>
+                {
+                    g.CurrentCell = g.Rows[g.NewRowIndex].Cells["codfondos"];
+                    foreach (var texto in textos)
+                    {
+                        if (texto != null)
+                        {
+                            g.BeginEdit(false);
+                            g.EditingControl.Text = texto;
+                        }
+                        Teclas(g, Keys.Tab);
+                    }
+                });
+                g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["NOMBRE"].Value) == "Galicia").Cells["NOMBRE"];
+                Filtrar(g);
+                teclear(new[] { "5", "Aragon", "ES24", null, "70", "ARA", null });
+                Filtrar(g, true);
+                teclear(new[] { "4", "Navarra", "ES22", null, "60", "NAV", null });
+                Assert.Equal("Aragon|ES24|70.00|ARA;Navarra|ES22|60.00|NAV", bd.Valor("SELECT STRING_AGG(CONCAT_WS('|', NOMBRE, NUT2, COFINANCIACION, ABREV), ';' ORDER BY NOMBRE) FROM TREGIONES WHERE NOMBRE IN ('Aragon', 'Navarra')"));
+            });
+            // Other tests count the regions.
+            bd.Sql("DELETE FROM TREGIONES WHERE NOMBRE IN ('Aragon', 'Navarra')");
+        }
+
         [Fact]
         public void Combos_SeGuardaElValorDelTextoElegidoYSeMuestraElTextoDelValor()
         {

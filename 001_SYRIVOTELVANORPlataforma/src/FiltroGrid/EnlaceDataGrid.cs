@@ -1355,7 +1355,9 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
             bool imageOrChekbox;
 
             //Ejecutamos la búsqueda una vez que hemos refrescado
-            if (_DG != null)
+            // Como en la barra de búsqueda (BuscarEx), un texto vacío no busca nada: Filtrar, que repite la búsqueda en curso,
+            // no marca todas las celdas ni deja el grid en selección de celdas en las pantallas sin barra de búsqueda.
+            if (_DG != null && !string.IsNullOrEmpty(_strBuscar))
             {
                 //Buscamos en las celdas que no son imágenes
                 foreach (DataGridViewRow dr in _DG.Rows)
