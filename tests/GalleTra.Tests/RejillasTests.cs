@@ -219,6 +219,30 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void ProcedimientoDeAdjudicacion_LaDescripcionFiltradaYEditadaSeGuardaYAlQuitarElFiltroSeVe()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP, CODIGON) VALUES (8948, 25, 'Dialogo competitivo', 1, 1, 4)");
+            // Contratos > Procedimiento de adjudicación: Dialogo competitivo's Descripción, Filtrar (that row alone); the cell
+            // edited to "Dialogo competitivo x", Enter; then Quitar > Quitar filtro.
+            PorElMenu("mnuTabTContr_ProcAdj_Click", g =>
+            {
+                g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["DESCRIPCION"].Value) == "Dialogo competitivo").Cells["DESCRIPCION"];
+                Filtrar(g);
+                SinMensajes(() =>
+                {
+                    g.CurrentCell = g.Rows[0].Cells["DESCRIPCION"];
+                    g.BeginEdit(false);
+                    g.EditingControl.Text = "Dialogo competitivo x";
+                    Teclas(g, Keys.Enter);
+                });
+                Assert.Equal("Dialogo competitivo x", bd.Valor("SELECT DESCRIPCION FROM TDICCIONARIO WHERE ID = 8948"));
+                Filtrar(g, true);
+                Assert.Equal(bd.Valor("SELECT STRING_AGG(DESCRIPCION, '|' ORDER BY ID) FROM TDICCIONARIO WHERE IDTIPO = 25"), string.Join("|", Columna((frmMantTabla)g.FindForm(), "DESCRIPCION")));
+            });
+            bd.Sql("DELETE FROM TDICCIONARIO WHERE ID = 8948");
+        }
+
+        [Fact]
         public void Combos_SeGuardaElValorDelTextoElegidoYSeMuestraElTextoDelValor()
         {
             // The seeded type is stored with DETALLE 'N' (texts Sí/No for S/N).

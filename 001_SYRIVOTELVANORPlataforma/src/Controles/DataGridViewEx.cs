@@ -905,6 +905,11 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 				try { cm.AddNew(); } finally { _moviendo--; }
 				_filaNueva = cm.Current as DataRowView;
 			}
+			// Como en Windows, la fila cuya celda se edita queda en edición (IEditableObject) hasta que se deja o se guarda: Mono
+			// pasa a la tabla cada celda al acabarla, y la vista filtrada quita la fila que deja de cumplir el filtro mientras su
+			// celda aún se está acabando (DetachEditingControl: There is no associated DataGridView).
+			else if (EsMono && DataSource is DataView vista && !string.IsNullOrEmpty(vista.RowFilter) && CurrentRow != null && CurrentRow.DataBoundItem is DataRowView fila && !fila.IsNew)
+				fila.BeginEdit();
 			return base.BeginEdit(selectAll);
 		}
 
