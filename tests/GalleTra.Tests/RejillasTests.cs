@@ -178,6 +178,70 @@ namespace GalleTra.Tests
             });
         }
 
+        /// <summary>The filter bar's Filtrar on the grid's current cell, and its Quitar > Quitar filtro.</summary>
+        private static void Filtrar(DataGridView g, bool quitar = false)
+        {
+            var filtro = Control<Control>(g.FindForm(), "uiFiltro");
+            var menu = new ContextMenu();
+            menu.MenuItems.Add("Quitar filtro");
+            SinMensajes(() => Llamar(filtro, quitar ? "mnuQuitaFiltro_Onclick" : "btnBFFiltroRapido_Click", quitar ? menu.MenuItems[0] : (object)filtro, EventArgs.Empty));
+        }
+
+        [Fact]
+        public void Regiones_ConFiltroYTrasQuitarloUnaFilaTecleadaConTabSeGuarda()
+        {
+            // Tablas > Territorio > Regiones: Galicia's Nombre, Filtrar; a region typed in the new row with Tab from cell to cell
+            // and past the last one; Quitar > Quitar filtro; another region typed so.
+            PorElMenu("mnuTabTerRegiones_Click", g =>
+            {
+                Action<string[]> teclear = textos => SinMensajes(() =>
+                {
+                    g.CurrentCell = g.Rows[g.NewRowIndex].Cells["codfondos"];
+                    foreach (var texto in textos)
+                    {
+                        if (texto != null)
+                        {
+                            g.BeginEdit(false);
+                            g.EditingControl.Text = texto;
+                        }
+                        Teclas(g, Keys.Tab);
+                    }
+                });
+                g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["NOMBRE"].Value) == "Galicia").Cells["NOMBRE"];
+                Filtrar(g);
+                teclear(new[] { "5", "Aragon", "ES24", null, "70", "ARA", null });
+                Filtrar(g, true);
+                teclear(new[] { "4", "Navarra", "ES22", null, "60", "NAV", null });
+                Assert.Equal("Aragon|ES24|70.00|ARA;Navarra|ES22|60.00|NAV", bd.Valor("SELECT STRING_AGG(CONCAT_WS('|', NOMBRE, NUT2, COFINANCIACION, ABREV), ';' ORDER BY NOMBRE) FROM TREGIONES WHERE NOMBRE IN ('Aragon', 'Navarra')"));
+            });
+            // Other tests count the regions.
+            bd.Sql("DELETE FROM TREGIONES WHERE NOMBRE IN ('Aragon', 'Navarra')");
+        }
+
+        [Fact]
+        public void ProcedimientoDeAdjudicacion_LaDescripcionFiltradaYEditadaSeGuardaYAlQuitarElFiltroSeVe()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP, CODIGON) VALUES (8948, 25, 'Dialogo competitivo', 1, 1, 4)");
+            // Contratos > Procedimiento de adjudicación: Dialogo competitivo's Descripción, Filtrar (that row alone); the cell
+            // edited to "Dialogo competitivo x", Enter; then Quitar > Quitar filtro.
+            PorElMenu("mnuTabTContr_ProcAdj_Click", g =>
+            {
+                g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["DESCRIPCION"].Value) == "Dialogo competitivo").Cells["DESCRIPCION"];
+                Filtrar(g);
+                SinMensajes(() =>
+                {
+                    g.CurrentCell = g.Rows[0].Cells["DESCRIPCION"];
+                    g.BeginEdit(false);
+                    g.EditingControl.Text = "Dialogo competitivo x";
+                    Teclas(g, Keys.Enter);
+                });
+                Assert.Equal("Dialogo competitivo x", bd.Valor("SELECT DESCRIPCION FROM TDICCIONARIO WHERE ID = 8948"));
+                Filtrar(g, true);
+                Assert.Equal(bd.Valor("SELECT STRING_AGG(DESCRIPCION, '|' ORDER BY ID) FROM TDICCIONARIO WHERE IDTIPO = 25"), string.Join("|", Columna((frmMantTabla)g.FindForm(), "DESCRIPCION")));
+            });
+            bd.Sql("DELETE FROM TDICCIONARIO WHERE ID = 8948");
+        }
+
         [Fact]
         public void Combos_SeGuardaElValorDelTextoElegidoYSeMuestraElTextoDelValor()
         {
