@@ -411,12 +411,13 @@ INSERT INTO NUMBERTYPES (ID, NAME) VALUES ('NUMERO', 'Número'), ('KILOMETRO', '
 
 -- Types that Tablas items keep but that a job's first record cannot do without: the programme's region category (32), a
 -- contract's type (24) and award procedure (25), an expense's nature (52) and an indicator's type (TINDICADORES, per programme).
-INSERT INTO TDICCIONARIO (ID, IDTIPO, CLAVE, DESCRIPCION, ACTIVO) VALUES
-    (40, 24, 'Obras', 'Obras', 1), (41, 24, 'Suministros', 'Suministros', 1), (42, 24, 'Servicios', 'Servicios', 1),
-    (43, 25, 'Abierto', 'Abierto', 1), (44, 25, 'Restringido', 'Restringido', 1), (45, 25, 'Negociado', 'Negociado', 1),
-    (46, 52, 'Obras', 'Obras', 1), (47, 52, 'Equipamiento', 'Equipamiento', 1), (48, 52, 'Servicios', 'Servicios', 1),
-    (49, 32, 'Menos desarrollada', 'Región menos desarrollada', 1), (50, 32, 'En transición', 'Región en transición', 1),
-    (51, 32, 'Más desarrollada', 'Región más desarrollada', 1);
+-- The contract dictionaries' screen asks for a numeric code (CODIGON) on every row it saves.
+INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGON, CLAVE, DESCRIPCION, ACTIVO) VALUES
+    (40, 24, 1, 'Obras', 'Obras', 1), (41, 24, 2, 'Suministros', 'Suministros', 1), (42, 24, 3, 'Servicios', 'Servicios', 1),
+    (43, 25, 1, 'Abierto', 'Abierto', 1), (44, 25, 2, 'Restringido', 'Restringido', 1), (45, 25, 3, 'Negociado', 'Negociado', 1),
+    (46, 52, NULL, 'Obras', 'Obras', 1), (47, 52, NULL, 'Equipamiento', 'Equipamiento', 1), (48, 52, NULL, 'Servicios', 'Servicios', 1),
+    (49, 32, NULL, 'Menos desarrollada', 'Región menos desarrollada', 1), (50, 32, NULL, 'En transición', 'Región en transición', 1),
+    (51, 32, NULL, 'Más desarrollada', 'Región más desarrollada', 1);
 INSERT INTO TINDICADORES (TIID, TINOMBRE, CP) VALUES (1, 'Productividad', 1), (2, 'Resultado', 1);
 -- The seeded dictionary entries carry their own texts (CLAVE is no resource key), as the entries a user keeps do.
 UPDATE TDICCIONARIO SET MANTENIBLE = TRUE;
