@@ -136,6 +136,47 @@ namespace GalleTra.Tests
             }
         }
 
+        /// <summary>Buscar and Filtrar on Salidas, a list whose window is not a WinBaseGrid: two notices made on its screen are found in turn and filtered.</summary>
+        [Fact]
+        public void J27_Avisos_BuscarYFiltrarEnSalidasHallanLosAvisosHechosEnLaPantalla()
+        {
+            using (var grid = new frmNotificacionesAvisosGrid())
+            {
+                SinMensajes(grid.Show);
+                var enviadas = Control<DataGridViewEX>(grid, "dgvGridSal");
+                foreach (var mensaje in new[] { "Recordatorio uno", "Recordatorio dos" })
+                    EnDialogo<frmNotificacionesMant>(() => Llamar(grid, "btnAnadirSal_Click", grid, EventArgs.Empty), mant =>
+                    {
+                        RellenarAviso(mant, "Detalle");
+                        Control<TextBoxEx>(mant, "txtMensaje").Text = mensaje;
+                        Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty);
+                        if (mant.Visible) mant.Close();
+                    });
+                // "recordatorio" typed in Buscar:, Buscar, Siguiente, Anterior: each notice's Mensaje in the grid's order.
+                Func<string[]> mensajes = () => enviadas.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["MENSAJESal"].Value)).Where(m => m.StartsWith("Recordatorio")).ToArray();
+                var orden = mensajes();
+                var barra = Control<Control>(grid, "busBaseSal");
+                Control<Control>(barra, "txtBuscar").Text = "recordatorio";
+                foreach (var (boton, mensaje) in new[] { ("btnBuscar_Click", orden[0]), ("btnSiguiente_Click", orden[1]), ("btnAnterior_Click", orden[0]) })
+                {
+                    SinMensajes(() => Llamar(barra, boton, barra, EventArgs.Empty));
+                    Assert.Equal(new[] { mensaje }, enviadas.SelectedCells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)));
+                }
+                // "Recordatorio dos"'s Mensaje, Filtrar: its row alone; Quitar > Quitar filtro: both again.
+                var filtro = Control<Control>(grid, "uiFiltroSal");
+                enviadas.CurrentCell = enviadas.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["MENSAJESal"].Value) == "Recordatorio dos").Cells["MENSAJESal"];
+                SinMensajes(() => Llamar(filtro, "btnBFFiltroRapido_Click", filtro, EventArgs.Empty));
+                Assert.Equal(new[] { "Recordatorio dos" }, enviadas.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["MENSAJESal"].Value)));
+                var quitar = new ContextMenu();
+                quitar.MenuItems.Add("Quitar filtro");
+                SinMensajes(() => Llamar(filtro, "mnuQuitaFiltro_Onclick", quitar.MenuItems[0], EventArgs.Empty));
+                Assert.Equal(orden, mensajes());
+            }
+            bd.Sql("DELETE FROM NOTIF_DESTINATARIO WHERE IDNOTIFICACION IN (SELECT IDNOTIFICACION FROM NOTIFICACIONES WHERE MENSAJE LIKE 'Recordatorio%');"
+                + "DELETE FROM NOTIFICACIONESTIPOS WHERE IDNOTIFICACION IN (SELECT IDNOTIFICACION FROM NOTIFICACIONES WHERE MENSAJE LIKE 'Recordatorio%');"
+                + "DELETE FROM NOTIFICACIONES WHERE MENSAJE LIKE 'Recordatorio%'");
+        }
+
         [Fact]
         public void J27_Avisos_UnRolHechoEnLaPantallaDeRolesSeOfreceComoDestinatario()
         {

@@ -1389,7 +1389,7 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
         {
             // Obtenemos las columnas ordenas (las visibles...)
             // Mono no tiene el campo privado itemsSorted de .NET (las columnas por DisplayIndex): se ordenan las públicas.
-            ArrayList sortedColumnsAL = Type.GetType("Mono.Runtime") != null ? new ArrayList(((WinBaseGrid)_DG.FindForm()).Grid.Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).ToList()) : (ArrayList)((WinBaseGrid)_DG.FindForm()).Grid.Columns.GetType().GetField("itemsSorted", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(((WinBaseGrid)_DG.FindForm()).Grid.Columns);
+            ArrayList sortedColumnsAL = Type.GetType("Mono.Runtime") != null ? new ArrayList(_DG.Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).ToList()) : (ArrayList)_DG.Columns.GetType().GetField("itemsSorted", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(_DG.Columns);
 
             // Podriamos utilizar el IList directamente, pero creamos el List<string> dejando las columnas en el orden deseado
 
