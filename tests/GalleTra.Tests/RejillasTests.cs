@@ -670,5 +670,34 @@ namespace GalleTra.Tests
             }
             bd.Sql("DELETE FROM PROFILE WHERE ID IN (8951, 8952)");
         }
+
+        /// <summary>The search bar after Todo and a save: the saved role rebinds the grid, then Buscar with another text finds it with no message.</summary>
+        [Fact]
+        public void Roles_TrasTodoYGuardarUnRolBuscarOtroTextoLoHallaSinMensajes()
+        {
+            bd.Sql("INSERT INTO PROFILE (ID, CODE, DESCRIPTION, FKEDITIONSTATE, FKREADSTATED, FORSYSTEM) VALUES (8953, 'GES', 'Gestor', 1, 1, FALSE), (8954, 'TEC', 'Tecnico', 1, NULL, FALSE)");
+            // Configuración > Administración > Roles: "edic" typed in Buscar:, Buscar, Todo; Gestor, Modificar, " C" added, Aceptar.
+            using (var grid = new frmRolesGrid())
+            {
+                SinMensajes(grid.Show);
+                var g = grid.Grid;
+                var barra = Control<Control>(grid, "busBase");
+                Control<Control>(barra, "txtBuscar").Text = "edic";
+                SinMensajes(() => Llamar(barra, "btnBuscar_Click", barra, EventArgs.Empty));
+                SinMensajes(() => Llamar(barra, "btnTodo_Click", barra, EventArgs.Empty));
+                g.CurrentCell = g.Rows[Array.IndexOf(Columna(grid, "description"), "Gestor")].Cells["description"];
+                EnDialogo<frmRolesMant>(() => Pulsar(grid, "btnModificar_Click"), mant =>
+                {
+                    Control<TextBoxEx>(mant, "txtDescripcion").Text = "Gestor C";
+                    Pulsar(mant, "btnAceptar_Click");
+                });
+                Assert.Equal("Gestor C", bd.Valor("SELECT DESCRIPTION FROM PROFILE WHERE ID = 8953"));
+                // "tec" typed, Buscar: Tecnico's description is found.
+                Control<Control>(barra, "txtBuscar").Text = "tec";
+                SinMensajes(() => Llamar(barra, "btnBuscar_Click", barra, EventArgs.Empty));
+                Assert.Equal(new[] { "Tecnico" }, g.SelectedCells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)));
+            }
+            bd.Sql("DELETE FROM PROFILE WHERE ID IN (8953, 8954)");
+        }
     }
 }

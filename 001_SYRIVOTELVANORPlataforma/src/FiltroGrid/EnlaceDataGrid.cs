@@ -1645,9 +1645,10 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
                     dc.Selected = false;
                 }
 
-                // After deselecting, only the current match is reselected. This requires posActual
-                // to still be a valid index into CeldasBuscar.
-                _DG.Rows[CeldasBuscar[posActual].RowIndex].Cells[CeldasBuscar[posActual].ColumnIndex].Selected = true;
+                // After deselecting, only the current match is reselected, while it is still a cell of
+                // the grid: a save rebinds the grid and the old matches leave it.
+                if (CeldasBuscar[posActual].DataGridView == _DG)
+                    _DG.Rows[CeldasBuscar[posActual].RowIndex].Cells[CeldasBuscar[posActual].ColumnIndex].Selected = true;
             }
 
             _marcarTodo = false;
