@@ -655,7 +655,8 @@ namespace GalleTra.Tests
                 {
                     vigia.Tick += (o, e) =>
                     {
-                        var ficha = Application.OpenForms.OfType<frmOperIndPrevMant>().FirstOrDefault(f => f.Visible);
+                        // Once shown: its Shown handler enables Aceptar and hooks the indicator's change, after the window is visible.
+                        var ficha = Application.OpenForms.OfType<frmOperIndPrevMant>().FirstOrDefault(f => f.Visible && Control<bool>(f, "isShown"));
                         if (ficha == null) return;
                         vigia.Stop();
                         pasos(ficha);
@@ -874,6 +875,7 @@ namespace GalleTra.Tests
                 respuestas.Start();
                 SinMensajes(() => EnDialogo<frmOperIndPrevMant>(() => Pulsar(grid, "btnAnadir_Click"), ficha =>
                 {
+                    while (!Control<bool>(ficha, "isShown")) Application.DoEvents();
                     Control<ComboBoxEx>(ficha, "usIndicador").ValorEx = indicador;
                     Application.DoEvents();
                     var total = Control<TextBoxEx>(ficha, "A10");
