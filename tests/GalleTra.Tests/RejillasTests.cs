@@ -789,5 +789,45 @@ namespace GalleTra.Tests
             }
             bd.Sql("DELETE FROM PROFILE WHERE ID IN (8953, 8954)");
         }
+
+        /// <summary>Utilidades > Servidor keeps its search buttons after a save: Todo, Siguiente and Buscar on the old matches show no message.</summary>
+        [Fact]
+        public void Servidor_TrasTodoYGuardarUnaConexionTodoYSiguienteSinMensajes()
+        {
+            using (var grid = new SYRIVO.TELVANOR.Plataforma.BD.frmConexion())
+            {
+                SinMensajes(grid.Show);
+                var barra = Control<Control>(grid, "busBase");
+                // The fixture's connection, Modificar, its Nombre typed, Aceptar: "La conexión se ha guardado", the list loaded again.
+                Action<string> renombrar = nombre =>
+                {
+                    grid.Grid.CurrentCell = grid.Grid.Rows.Cast<DataGridViewRow>().First(r => (int)r.Cells["IDENT"].Value == bd.IdentConexion).Cells["NOMBRE"];
+                    using (var vigia = new Timer { Interval = 200 })
+                    {
+                        vigia.Tick += (o, e) =>
+                        {
+                            var ficha = Application.OpenForms.OfType<SYRIVO.TELVANOR.Plataforma.BD.frmConexionED>().FirstOrDefault(f => f.Visible);
+                            if (ficha == null) return;
+                            vigia.Stop();
+                            Control<TextBoxEx>(ficha, "txtNombre").Text = nombre;
+                            Pulsar(ficha, "btnAceptar_Click");
+                        };
+                        vigia.Start();
+                        Assert.Contains("guardado", Mensajes(() => Pulsar(grid, "btnModificar_Click")).Single());
+                    }
+                };
+                // "prueb" typed in Buscar:, Buscar, Todo, the connection renamed and saved; then Nada, Todo, Nada, Siguiente, Buscar.
+                Control<Control>(barra, "txtBuscar").Text = "prueb";
+                SinMensajes(() => Llamar(barra, "btnBuscar_Click", barra, EventArgs.Empty));
+                SinMensajes(() => Llamar(barra, "btnTodo_Click", barra, EventArgs.Empty));
+                renombrar("Pruebas 2");
+                try
+                {
+                    foreach (string boton in new[] { "btnNada_Click", "btnTodo_Click", "btnNada_Click", "btnSiguiente_Click", "btnBuscar_Click" })
+                        SinMensajes(() => Llamar(barra, boton, barra, EventArgs.Empty));
+                }
+                finally { renombrar("Pruebas"); }
+            }
+        }
     }
 }

@@ -1423,7 +1423,7 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
             {
                 // This only moves when some match still belongs to a row in the grid. Even when
                 // nothing moves, the event still refreshes the first/last flags.
-                if (CeldasBuscar.Where(x => x.OwningRow.Index > -1).Count() > 0)
+                if (CeldasBuscar.Where(x => x.DataGridView == _DG).Count() > 0)
                 {
                     foreach (DataGridViewCell dc in _DG.SelectedCells)
                     {
@@ -1456,7 +1456,7 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
         {
             try
             {
-                if (CeldasBuscar.Where(x => x.OwningRow.Index > -1).Count() > 0)
+                if (CeldasBuscar.Where(x => x.DataGridView == _DG).Count() > 0)
                 {
                     foreach (DataGridViewCell dc in _DG.SelectedCells)
                     {
@@ -1490,7 +1490,7 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
         {
             try
             {
-                if (CeldasBuscar.Any(x => x.OwningRow.Index > -1))
+                if (CeldasBuscar.Any(x => x.DataGridView == _DG))
                 {
                     foreach (DataGridViewCell dc in _DG.SelectedCells)
                     {
@@ -1524,7 +1524,7 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
         {
             try
             {
-                if (CeldasBuscar.Any(x => x.OwningRow.Index > -1))
+                if (CeldasBuscar.Any(x => x.DataGridView == _DG))
                 {
                     foreach (DataGridViewCell dc in _DG.SelectedCells)
                     {
@@ -1552,7 +1552,7 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
         {
             try
             {
-                if (CeldasBuscar.Any(x => x.OwningRow.Index > -1))
+                if (CeldasBuscar.Any(x => x.DataGridView == _DG))
                 {
 
                     foreach (DataGridViewCell dc in _DG.SelectedCells)
@@ -1625,7 +1625,7 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
 
                 _DG.SelectionMode = DataGridViewSelectionMode.CellSelect;
 
-                foreach (DataGridViewCell celda in CeldasBuscar)
+                foreach (DataGridViewCell celda in CeldasBuscar.Where(c => c.DataGridView == _DG))
                 {
                     _DG.Rows[celda.RowIndex].Cells[celda.ColumnIndex].Selected = true;
                 }
