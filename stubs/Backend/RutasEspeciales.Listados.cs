@@ -383,7 +383,7 @@ namespace Backend
 
         /// <summary>
         /// buscargastosconsumatorio (frmGastosGrid, frmProyectosMant, frmImpContabilidadGrid): the programme's expenses (the programme
-        /// of their operation, or of their action line when they have none; with the structure of their project, else operation), those named (ids) or those of the manager (idgestor), accounting document (axganumero), action line (tipoaccion), document type phase
+        /// of their operation, or of their action line when they have none; with the structure of their project, else operation, else their own), those named (ids) or those of the manager (idgestor), accounting document (axganumero), action line (tipoaccion), document type phase
         /// (tipoGasto = TDOCCONT.TDTIPO) and withdrawal (tipofiltropagobaja: TipoFiltroPagoBaja 3 all, 2 active, 1 withdrawn), state range (estadocdesde..estadochasta,
         /// 0 = no bound) or state, operation (idoperacion), project (idproyecto) and dates (tipofiltrogastosfecha 1 accounting
         /// date, 2 operation start; fechainicio/fechafin yyyy/MM/dd); with their operation, project, manager and document type;
@@ -397,7 +397,7 @@ namespace Backend
                 + "pg.cod_proyecto AS codproyecto, ge.geid, ge.gecod, ge.genombre AS gestnombre, g.gamed AS meid, td.tdnom, td.tdtipo, td.tdoper, td.tdinccompro, td.tdincoblig, td.tdincpago, "
                 + "CONCAT_WS(' - ', te.codigo, te.descripcion) AS descestructura "
                 + "FROM gastos g LEFT JOIN proyectos o ON o.prid = g.gaproyecto LEFT JOIN medidas me ON me.meid = g.gamed LEFT JOIN proyec_gastos pg ON pg.id = g.gaproygasto "
-                + "LEFT JOIN testructura te ON te.id = COALESCE(pg.idtestructura, o.idtestructura) "
+                + "LEFT JOIN testructura te ON te.id = COALESCE(pg.idtestructura, o.idtestructura, g.idtestructura) "
                 + "LEFT JOIN gestores ge ON ge.geid = g.gages LEFT JOIN tdoccont td ON td.tdid = g.gatipodoc "
                 + "WHERE COALESCE(o.cp, me.cp) = @p0 AND (@p1::text[] IS NULL OR g.gaid::text = ANY(@p1)) AND (@p2::int IS NULL OR g.gages = @p2) AND (@p3::int IS NULL OR g.gamed = @p3) "
                 + "AND (@p4::int IS NULL OR td.tdtipo = @p4) AND (@p5::int IS NULL OR @p5 = 3 OR (@p5 = 1 AND COALESCE(g.gabaja, 0) <> 0) OR (@p5 = 2 AND COALESCE(g.gabaja, 0) = 0)) "

@@ -302,8 +302,8 @@ namespace GalleTra.Tests
             var ids = OperacionYProyecto();
             string conOperacion = GastoDeLaOperacion(ids, "GCO", "Gasto con operación", 300m), sinOperacion = "GSO-" + Guid.NewGuid().ToString("N").Substring(0, 6);
             bd.Sql("UPDATE TDOCCONT SET TDINCOBLIG = TRUE WHERE TDID = (SELECT GATIPODOC FROM GASTOS WHERE GAID = '" + conOperacion + "'); "
-                + "INSERT INTO GASTOS (GAID, GANUMERO, GAGES, GAMED, GATIPODOC, GAOBJETO, GAFECHACONT, GAIMPTOT, GAIMPELEG, GAINVPRIVADA, ESTADO, GABAJA) "
-                + "SELECT '" + sinOperacion + "', 'FAC-009', GAGES, GAMED, GATIPODOC, 'Gasto sin operación', '2024-04-15', 500, 500, 0, 1, 0 FROM GASTOS WHERE GAID = '" + conOperacion + "'");
+                + "INSERT INTO GASTOS (GAID, GANUMERO, GAGES, GAMED, GATIPODOC, GAOBJETO, GAFECHACONT, GAIMPTOT, GAIMPELEG, GAINVPRIVADA, ESTADO, GABAJA, IDTESTRUCTURA) "
+                + "SELECT '" + sinOperacion + "', 'FAC-009', GAGES, GAMED, GATIPODOC, 'Gasto sin operación', '2024-04-15', 500, 500, 0, 1, 0, (SELECT IDTESTRUCTURA FROM PROYECTOS WHERE PRID = '" + ids.Item1 + "') FROM GASTOS WHERE GAID = '" + conOperacion + "'");
             SinMensajes(() =>
             {
                 using (var grid = new frmGastosGrid())
@@ -317,6 +317,8 @@ namespace GalleTra.Tests
                     Application.DoEvents();
                     Assert.Equal(new[] { conOperacion, sinOperacion }, Columna(grid, "GAID").OrderBy(g => g));
                     Assert.Equal(800m, Convert.ToDecimal(Control<LabelEx>(grid, "lblEleg_2").ValorEx));
+                    // Without an operation, the expense's own structure is shown.
+                    Assert.DoesNotContain("", Columna(grid, "descestructura"));
                 }
             });
         }
