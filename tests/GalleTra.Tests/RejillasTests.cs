@@ -243,6 +243,35 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void ProcedimientoDeAdjudicacion_LaDescripcionEnEdicionSeGuardaAlPulsarQuitarOSalir()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP, CODIGON) VALUES (8949, 25, 'Subasta', 1, 1, 5)");
+            // Contratos > Procedimiento de adjudicación: Subasta's Descripción, Filtrar; the cell edited to "Subasta x" and, with
+            // it still in edit, Quitar pressed (the button takes the focus), Quitar filtro; then the cell edited back to
+            // "Subasta" and, still in edit, Salir pressed.
+            PorElMenu("mnuTabTContr_ProcAdj_Click", g =>
+            {
+                var tabla = (frmMantTabla)g.FindForm();
+                Action<string, Control> editar = (texto, boton) => SinMensajes(() =>
+                {
+                    g.CurrentCell = g.Rows[Array.IndexOf(Columna(tabla, "DESCRIPCION"), texto == "Subasta" ? "Subasta x" : "Subasta")].Cells["DESCRIPCION"];
+                    g.Focus();
+                    g.BeginEdit(false);
+                    g.EditingControl.Text = texto;
+                    boton.Focus();
+                });
+                g.CurrentCell = g.Rows[Array.IndexOf(Columna(tabla, "DESCRIPCION"), "Subasta")].Cells["DESCRIPCION"];
+                Filtrar(g);
+                editar("Subasta x", Control<Control>(Control<Control>(tabla, "uiFiltro"), "btnBFFiltroRapidoQ"));
+                Assert.Equal("Subasta x", bd.Valor("SELECT DESCRIPCION FROM TDICCIONARIO WHERE ID = 8949"));
+                Filtrar(g, true);
+                editar("Subasta", Control<Control>(tabla, "btnSalir"));
+                Assert.Equal("Subasta", bd.Valor("SELECT DESCRIPCION FROM TDICCIONARIO WHERE ID = 8949"));
+            });
+            bd.Sql("DELETE FROM TDICCIONARIO WHERE ID = 8949");
+        }
+
+        [Fact]
         public void Combos_SeGuardaElValorDelTextoElegidoYSeMuestraElTextoDelValor()
         {
             // The seeded type is stored with DETALLE 'N' (texts Sí/No for S/N).

@@ -986,6 +986,30 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			}
 		}
 
+		/// <summary>
+		/// Como en Windows, el grid que pierde el foco deja antes la celda y la fila actuales (CellLeave y RowLeave, con la celda
+		/// aún en edición): la fila que el formulario guarda al dejarla se guarda también al pulsar otro control (Salir, Quitar
+		/// del filtro). Mono sólo acaba la edición. Se toma la celda actual, no CurrentCellAddress, que Mono no pone al día
+		/// cuando se quitan filas (la fila nueva rechazada); el foco que se va mientras se atiende un RowLeave no lanza otro.
+		/// </summary>
+		protected override void OnLeave(EventArgs e)
+		{
+			DataGridViewCell celda = CurrentCell;
+			if (EsMono && celda != null && celda.DataGridView == this && _enRowLeave == 0)
+			{
+				OnCellLeave(new DataGridViewCellEventArgs(celda.ColumnIndex, celda.RowIndex));
+				if (IsCurrentCellInEditMode)
+				{
+					bool dejando = _dejandoFila;
+					DejaFilaEditando();
+					_dejandoFila = dejando;
+				}
+				else
+					OnRowLeave(new DataGridViewCellEventArgs(celda.ColumnIndex, celda.RowIndex));
+			}
+			base.OnLeave(e);
+		}
+
 		protected override DataGridViewRowCollection CreateRowsInstance()
 		{
 			return EsMono ? new FilasEX(this) : base.CreateRowsInstance();
