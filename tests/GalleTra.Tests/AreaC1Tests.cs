@@ -858,33 +858,45 @@ namespace GalleTra.Tests
             var mensajes = new List<string>();
             using (var grid = new frmOperIndPrevGrid())
             using (var respuestas = new Timer { Interval = 100 })
+            using (var usuario = new Timer { Interval = 100 })
             {
                 grid.Show();
                 Application.DoEvents();
                 Control<usSelectorTabla>(grid, "usSelOper").ValorEx = prid;
-                // The user answers No to the zero-total warning and Yes to leaving without saving.
+                // The user answers No to the zero-total warning and Yes to leaving without saving; no other watcher closes
+                // boxes (one closing them unanswered could come first). A timer does not tick again under Mono while its
+                // own Tick is still running, so the boxes are answered by one timer and the form is worked by another.
                 respuestas.Tick += (o, e) =>
                 {
-                    foreach (var caja in Application.OpenForms.OfType<IAMessageForm>().Where(f => f.Visible).ToList())
+                    foreach (var caja in Application.OpenForms.Cast<Form>().Where(f => f.Visible && (f is IAMessageForm || f is IAErroresForm)).ToList())
                     {
                         mensajes.Add(Textos(caja));
                         var respuesta = mensajes.Count == 1 ? DialogResult.No : DialogResult.Yes;
-                        Utilidades.RecuperaControles(caja).OfType<Button>().First(b => b.Visible && b.DialogResult == respuesta).PerformClick();
+                        var boton = Utilidades.RecuperaControles(caja).OfType<Button>().FirstOrDefault(b => b.Visible && b.DialogResult == respuesta);
+                        if (boton != null) boton.PerformClick(); else caja.Close();
                     }
                 };
-                respuestas.Start();
-                SinMensajes(() => EnDialogo<frmOperIndPrevMant>(() => Pulsar(grid, "btnAnadir_Click"), ficha =>
+                usuario.Tick += (o, e) =>
                 {
-                    while (!Control<bool>(ficha, "isShown")) Application.DoEvents();
-                    Control<ComboBoxEx>(ficha, "usIndicador").ValorEx = indicador;
-                    Application.DoEvents();
-                    var total = Control<TextBoxEx>(ficha, "A10");
-                    total.Text = "0";
-                    Llamar(ficha, "cajas_Leave", total, EventArgs.Empty);
-                    Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
-                    Application.DoEvents();
-                    Control<ButtonEx>(ficha, "btnCancelar").PerformClick();
-                }));
+                    var ficha = Application.OpenForms.OfType<frmOperIndPrevMant>().FirstOrDefault(f => f.Visible && Control<bool>(f, "isShown"));
+                    if (ficha == null) return;
+                    usuario.Stop();
+                    try
+                    {
+                        Control<ComboBoxEx>(ficha, "usIndicador").ValorEx = indicador;
+                        Application.DoEvents();
+                        var total = Control<TextBoxEx>(ficha, "A10");
+                        total.Text = "0";
+                        Llamar(ficha, "cajas_Leave", total, EventArgs.Empty);
+                        Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
+                        Application.DoEvents();
+                        Control<ButtonEx>(ficha, "btnCancelar").PerformClick();
+                    }
+                    catch (Exception ex) { mensajes.Add(ex.ToString()); ficha.Close(); }
+                };
+                respuestas.Start();
+                usuario.Start();
+                Pulsar(grid, "btnAnadir_Click");
             }
             Assert.Equal(2, mensajes.Count);
             Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM PRINDPREV WHERE PIPIDPROY = '" + prid + "'")));
