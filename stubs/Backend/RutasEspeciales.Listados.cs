@@ -239,10 +239,10 @@ namespace Backend
         /// their fund lines (TREGIMENFONDOS.IDMED / IDGES) and in the state range; with their action-type count, operations,
         /// projects and expenses, the amount granted and what remains of the budget.
         /// </summary>
-        /// <summary>relacionesEnCP?id&amp;cp: what refers to the third party in the programme (frmTercerosMant's counters).</summary>
+        /// <summary>relacionesEnCP?id&amp;cp: what refers to the third party in the programme (frmTercerosMant's counters; an expense's programme is its operation's, else its action line's, as in buscargastosconsumatorio).</summary>
         private Fila RelacionesTercero(Peticion p)
         {
-            return Bd.Consultar("SELECT (SELECT COUNT(*) FROM gastos g JOIN proyectos o ON o.prid = g.gaproyecto WHERE g.gaidtercero = @p0 AND o.cp = @p1)::int AS gastos, "
+            return Bd.Consultar("SELECT (SELECT COUNT(*) FROM gastos g LEFT JOIN proyectos o ON o.prid = g.gaproyecto LEFT JOIN medidas me ON me.meid = g.gamed WHERE g.gaidtercero = @p0 AND COALESCE(o.cp, me.cp) = @p1)::int AS gastos, "
                 + "(SELECT COUNT(*) FROM proyec_gastos WHERE id_benef = @p0 AND cp = @p1)::int AS proyectos, "
                 + "(SELECT COUNT(*) FROM proyectos WHERE id_benef_ayuda = @p0 AND cp = @p1)::int AS operaciones, "
                 + "(SELECT COUNT(*) FROM contratos WHERE idadjudicatario = @p0 AND cp = @p1)::int AS contratos, "

@@ -300,10 +300,11 @@ namespace GalleTra.Tests
         {
             // The seeded programme is not based on operations: an expense is saved with manager and line and no operation.
             var ids = OperacionYProyecto();
-            string conOperacion = GastoDeLaOperacion(ids, "GCO", "Gasto con operación", 300m), sinOperacion = "GSO-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string conOperacion = GastoDeLaOperacion(ids, "GCO", "Gasto con operación", 300m), sinOperacion = "GSO-" + Guid.NewGuid().ToString("N").Substring(0, 6), tercero = new Random().Next(100000, 999999).ToString();
             bd.Sql("UPDATE TDOCCONT SET TDINCOBLIG = TRUE WHERE TDID = (SELECT GATIPODOC FROM GASTOS WHERE GAID = '" + conOperacion + "'); "
-                + "INSERT INTO GASTOS (GAID, GANUMERO, GAGES, GAMED, GATIPODOC, GAOBJETO, GAFECHACONT, GAIMPTOT, GAIMPELEG, GAINVPRIVADA, ESTADO, GABAJA, IDTESTRUCTURA) "
-                + "SELECT '" + sinOperacion + "', 'FAC-009', GAGES, GAMED, GATIPODOC, 'Gasto sin operación', '2024-04-15', 500, 500, 0, 1, 0, (SELECT IDTESTRUCTURA FROM PROYECTOS WHERE PRID = '" + ids.Item1 + "') FROM GASTOS WHERE GAID = '" + conOperacion + "'");
+                + "INSERT INTO PROYPROMOTORES (ID, FKTHIRDPARTYTYPE, BUSINESSNAME, DOCUMENTNUMBER) VALUES ('" + tercero + "', 2, 'Proveedor SL', 'b15570022'); "
+                + "INSERT INTO GASTOS (GAID, GANUMERO, GAGES, GAMED, GATIPODOC, GAOBJETO, GAFECHACONT, GAIMPTOT, GAIMPELEG, GAINVPRIVADA, ESTADO, GABAJA, IDTESTRUCTURA, GAIDTERCERO) "
+                + "SELECT '" + sinOperacion + "', 'FAC-009', GAGES, GAMED, GATIPODOC, 'Gasto sin operación', '2024-04-15', 500, 500, 0, 1, 0, (SELECT IDTESTRUCTURA FROM PROYECTOS WHERE PRID = '" + ids.Item1 + "'), '" + tercero + "' FROM GASTOS WHERE GAID = '" + conOperacion + "'");
             SinMensajes(() =>
             {
                 using (var grid = new frmGastosGrid())
@@ -319,6 +320,13 @@ namespace GalleTra.Tests
                     Assert.Equal(800m, Convert.ToDecimal(Control<LabelEx>(grid, "lblEleg_2").ValorEx));
                     // Without an operation, the expense's own structure is shown.
                     Assert.DoesNotContain("", Columna(grid, "descestructura"));
+                }
+                // Its third party's file counts it among its expenses.
+                using (var ficha = new frmTercerosMant(tercero))
+                {
+                    ficha.Show();
+                    Application.DoEvents();
+                    Assert.Equal("1", Control<LabelEx>(ficha, "lblNGastos").Text);
                 }
             });
         }
