@@ -858,5 +858,32 @@ namespace GalleTra.Tests
                 finally { renombrar("Pruebas"); }
             }
         }
+
+        /// <summary>Utilidades > Servidor: a click in the middle of each search button, of Probar, Configurar and the buttons below the grid reaches that button (Probar and Configurar lay over Inicio and Anterior).</summary>
+        [Fact]
+        public void Servidor_ProbarYConfigurarNoTapanLosBotonesDeBusqueda()
+        {
+            // Opened as Utilidades > Servidor opens it, as a dialog.
+            using (var grid = new SYRIVO.TELVANOR.Plataforma.BD.frmConexion())
+                EnDialogo<SYRIVO.TELVANOR.Plataforma.BD.frmConexion>(() => grid.ShowDialog(), form =>
+                {
+                    var barra = Control<Control>(form, "busBase");
+                    foreach (var boton in new[] { "btnInicio", "btnAnterior", "btnBuscar", "btnSiguiente", "btnFinal", "btnTodo", "btnNada" }.Select(b => Control<Control>(barra, b))
+                        .Concat(new[] { "btnProbar", "btnConfigurar", "btnAnadir", "btnModificar", "btnBorrar", "btnSalir" }.Select(b => Control<Control>(form, b))))
+                    {
+                        // The topmost visible control under the point, from the form down, as a click finds it.
+                        Control hallado = form, hijo;
+                        var punto = form.PointToClient(boton.PointToScreen(new Point(boton.Width / 2, boton.Height / 2)));
+                        Assert.True(form.ClientRectangle.Contains(punto), boton.Name);
+                        while ((hijo = hallado.GetChildAtPoint(punto, GetChildAtPointSkip.Invisible)) != null)
+                        {
+                            punto = hijo.PointToClient(hallado.PointToScreen(punto));
+                            hallado = hijo;
+                        }
+                        Assert.True(hallado == boton, boton.Name + " is under " + hallado.Name);
+                    }
+                    form.Close();
+                });
+        }
     }
 }
