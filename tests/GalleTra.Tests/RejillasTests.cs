@@ -885,5 +885,46 @@ namespace GalleTra.Tests
                     form.Close();
                 });
         }
+
+        /// <summary>Utilidades > Servidor > Configurar: the FTP server typed and accepted shows again when Configurar is opened again (kept in the exe's .config).</summary>
+        [Fact]
+        public void Servidor_ConfigurarGuardaElServidorFTPYLoVuelveAMostrar()
+        {
+            // The .config the dialog writes is the running exe's, here the test host's (shared by every test run): put back as it was.
+            string fichero = System.Configuration.ConfigurationManager.OpenExeConfiguration(Application.ExecutablePath).FilePath;
+            byte[] antes = System.IO.File.Exists(fichero) ? System.IO.File.ReadAllBytes(fichero) : null;
+            var campos = new[] { "txtServidor", "txtDireccion", "txtPuerto", "txtUsuario", "txtClave", "txtDireccionCopia" };
+            try
+            {
+                using (var grid = new SYRIVO.TELVANOR.Plataforma.BD.frmConexion())
+                {
+                    SinMensajes(grid.Show);
+                    var configurar = Control<Button>(grid, "btnConfigurar");
+                    // The first time the dialog is empty; the values typed, Pasivo checked, Aceptar.
+                    EnDialogo<frmFTPConfig>(configurar.PerformClick, ftp =>
+                    {
+                        Assert.Equal("", string.Concat(campos.Select(c => Control<TextBox>(ftp, c).Text)));
+                        foreach (var c in campos)
+                            Control<TextBox>(ftp, c).Text = c.Substring(3).ToLower() + "1";
+                        Control<CheckBox>(ftp, "chkPasivo").Checked = true;
+                        Pulsar(ftp, "btnAceptar_Click");
+                    });
+                    string leido = null;
+                    EnDialogo<frmFTPConfig>(configurar.PerformClick, ftp =>
+                    {
+                        leido = string.Join(" ", campos.Select(c => Control<TextBox>(ftp, c).Text)) + " " + Control<CheckBox>(ftp, "chkPasivo").Checked;
+                        ftp.Close();
+                    });
+                    Assert.Equal("servidor1 direccion1 puerto1 usuario1 clave1 direccioncopia1 True", leido);
+                }
+            }
+            finally
+            {
+                if (antes == null)
+                    System.IO.File.Delete(fichero);
+                else
+                    System.IO.File.WriteAllBytes(fichero, antes);
+            }
+        }
     }
 }
