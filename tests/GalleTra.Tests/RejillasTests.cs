@@ -900,22 +900,23 @@ namespace GalleTra.Tests
                 {
                     SinMensajes(grid.Show);
                     var configurar = Control<Button>(grid, "btnConfigurar");
-                    // The first time the dialog is empty; the values typed, Pasivo checked, Aceptar.
+                    // The first time the dialog is empty; the values typed (Tipo de dato 2, one edit), Pasivo checked, Aceptar.
                     EnDialogo<frmFTPConfig>(configurar.PerformClick, ftp =>
                     {
                         Assert.Equal("", string.Concat(campos.Select(c => Control<TextBox>(ftp, c).Text)));
                         foreach (var c in campos)
                             Control<TextBox>(ftp, c).Text = c.Substring(3).ToLower() + "1";
+                        Control<NumericUpDown>(ftp, "numTipoDato").Text = "2";
                         Control<CheckBox>(ftp, "chkPasivo").Checked = true;
                         Pulsar(ftp, "btnAceptar_Click");
                     });
                     string leido = null;
                     EnDialogo<frmFTPConfig>(configurar.PerformClick, ftp =>
                     {
-                        leido = string.Join(" ", campos.Select(c => Control<TextBox>(ftp, c).Text)) + " " + Control<CheckBox>(ftp, "chkPasivo").Checked;
+                        leido = string.Join(" ", campos.Select(c => Control<TextBox>(ftp, c).Text)) + " " + Control<NumericUpDown>(ftp, "numTipoDato").Text + " " + Control<CheckBox>(ftp, "chkPasivo").Checked;
                         ftp.Close();
                     });
-                    Assert.Equal("servidor1 direccion1 puerto1 usuario1 clave1 direccioncopia1 True", leido);
+                    Assert.Equal("servidor1 direccion1 puerto1 usuario1 clave1 direccioncopia1 2 True", leido);
                 }
             }
             finally
