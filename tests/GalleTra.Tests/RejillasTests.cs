@@ -863,27 +863,41 @@ namespace GalleTra.Tests
         [Fact]
         public void Servidor_ProbarYConfigurarNoTapanLosBotonesDeBusqueda()
         {
-            // Opened as Utilidades > Servidor opens it, as a dialog.
-            using (var grid = new SYRIVO.TELVANOR.Plataforma.BD.frmConexion())
-                EnDialogo<SYRIVO.TELVANOR.Plataforma.BD.frmConexion>(() => grid.ShowDialog(), form =>
+            // Opened as Utilidades > Servidor opens it, as a dialog, and looked at on its first Idle, when WinBase lets go of the layout
+            // that ShowWaitForm holds until then (a timer's tick may come first while the screen is still unlaid).
+            Exception fallo = null;
+            using (var form = new SYRIVO.TELVANOR.Plataforma.BD.frmConexion())
+            {
+                EventHandler mirar = null;
+                mirar = (o, e) =>
                 {
-                    var barra = Control<Control>(form, "busBase");
-                    foreach (var boton in new[] { "btnInicio", "btnAnterior", "btnBuscar", "btnSiguiente", "btnFinal", "btnTodo", "btnNada" }.Select(b => Control<Control>(barra, b))
-                        .Concat(new[] { "btnProbar", "btnConfigurar", "btnAnadir", "btnModificar", "btnBorrar", "btnSalir" }.Select(b => Control<Control>(form, b))))
+                    Application.Idle -= mirar;
+                    try
                     {
-                        // The topmost visible control under the point, from the form down, as a click finds it.
-                        Control hallado = form, hijo;
-                        var punto = form.PointToClient(boton.PointToScreen(new Point(boton.Width / 2, boton.Height / 2)));
-                        Assert.True(form.ClientRectangle.Contains(punto), boton.Name);
-                        while ((hijo = hallado.GetChildAtPoint(punto, GetChildAtPointSkip.Invisible)) != null)
+                        var barra = Control<Control>(form, "busBase");
+                        foreach (var boton in new[] { "btnInicio", "btnAnterior", "btnBuscar", "btnSiguiente", "btnFinal", "btnTodo", "btnNada" }.Select(b => Control<Control>(barra, b))
+                            .Concat(new[] { "btnProbar", "btnConfigurar", "btnAnadir", "btnModificar", "btnBorrar", "btnSalir" }.Select(b => Control<Control>(form, b))))
                         {
-                            punto = hijo.PointToClient(hallado.PointToScreen(punto));
-                            hallado = hijo;
+                            // The topmost visible control under the point, from the form down, as a click finds it.
+                            Control hallado = form, hijo;
+                            var punto = form.PointToClient(boton.PointToScreen(new Point(boton.Width / 2, boton.Height / 2)));
+                            Assert.True(form.ClientRectangle.Contains(punto), boton.Name);
+                            while ((hijo = hallado.GetChildAtPoint(punto, GetChildAtPointSkip.Invisible)) != null)
+                            {
+                                punto = hijo.PointToClient(hallado.PointToScreen(punto));
+                                hallado = hijo;
+                            }
+                            Assert.True(hallado == boton, boton.Name + " is under " + hallado.Name);
                         }
-                        Assert.True(hallado == boton, boton.Name + " is under " + hallado.Name);
                     }
+                    catch (Exception ex) { fallo = ex; }
                     form.Close();
-                });
+                };
+                Application.Idle += mirar;
+                SinMensajes(() => form.ShowDialog());
+            }
+            if (fallo != null)
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(fallo).Throw();
         }
 
         /// <summary>Utilidades > Servidor > Configurar: the FTP server typed and accepted shows again when Configurar is opened again (kept in the exe's .config).</summary>
