@@ -219,6 +219,34 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void Regiones_UnaFilaNuevaConSuUltimaCeldaEnEdicionSeGuardaAlPulsarFiltrarYSeFiltraPorElla()
+        {
+            // Tablas > Territorio > Regiones: "9" Tab "Murcia" Tab "ES62" Tab Tab "50" Tab "MUR" in the new row, the cell left
+            // in edit, Filtrar pressed (the button takes the focus).
+            PorElMenu("mnuTabTerRegiones_Click", g =>
+            {
+                SinMensajes(() =>
+                {
+                    g.CurrentCell = g.Rows[g.NewRowIndex].Cells["codfondos"];
+                    foreach (var texto in new[] { "9", "Murcia", "ES62", null, "50", "MUR" })
+                    {
+                        if (texto != null)
+                        {
+                            g.BeginEdit(false);
+                            g.EditingControl.Text = texto;
+                        }
+                        if (texto != "MUR")
+                            Teclas(g, Keys.Tab);
+                    }
+                    Control<Control>(Control<Control>(g.FindForm(), "uiFiltro"), "btnBFFiltroRapido").Focus();
+                });
+                Filtrar(g);
+                Assert.Equal(new[] { "Murcia" }, Columna((frmMantTabla)g.FindForm(), "NOMBRE"));
+            });
+            bd.Sql("DELETE FROM TREGIONES WHERE NOMBRE = 'Murcia'");
+        }
+
+        [Fact]
         public void ProcedimientoDeAdjudicacion_LaDescripcionFiltradaYEditadaSeGuardaYAlQuitarElFiltroSeVe()
         {
             bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP, CODIGON) VALUES (8948, 25, 'Dialogo competitivo', 1, 1, 4)");

@@ -997,6 +997,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			DataGridViewCell celda = CurrentCell;
 			if (EsMono && celda != null && celda.DataGridView == this && _enRowLeave == 0)
 			{
+				Point dejada = new Point(celda.ColumnIndex, celda.RowIndex);
 				OnCellLeave(new DataGridViewCellEventArgs(celda.ColumnIndex, celda.RowIndex));
 				if (IsCurrentCellInEditMode)
 				{
@@ -1006,6 +1007,10 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 				}
 				else
 					OnRowLeave(new DataGridViewCellEventArgs(celda.ColumnIndex, celda.RowIndex));
+				// La fila nueva que el formulario guarda se quita y se vuelve a añadir a la lista, y Mono lleva la celda actual
+				// a la fila de encima; como en Windows, la fila guardada sigue siendo la actual.
+				if (CurrentCellAddress.Y != dejada.Y && dejada.Y < Rows.Count && !Rows[dejada.Y].IsNewRow)
+					CurrentCell = this[dejada.X, dejada.Y];
 			}
 			base.OnLeave(e);
 		}
