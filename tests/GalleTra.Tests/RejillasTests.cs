@@ -585,6 +585,22 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void Periodos_LetrasEnDesdeOHastaDeLaFilaNuevaYEnterLoDiceYLaPantallaSigue()
+        {
+            bd.Sql("INSERT INTO TFECHAS (TFDESCRIP, TFORDEN, TFINICIAL, TFFINAL, CP) VALUES ('Primer semestre', 1, '2024-01-01', '2024-06-30', 1), ('Segundo semestre', 2, '2024-07-01', '2024-12-31', 1)");
+            // Tablas > Otras tablas > Periodos: "abc" typed in the new row's Desde and Enter, the same in Hasta; then a period.
+            PorElMenu("mnuTabPeriodos_Click", g =>
+            {
+                string orden = REuropa2020.Instance.GetString("ErrorCampoMasculinoObligatorio", REuropa2020.Instance.GetString("TextoOrden"));
+                foreach (string fecha in new[] { "TFINICIAL", "TFFINAL" })
+                    Assert.Contains(orden, Assert.Single(Mensajes(() => Teclear(g, fecha, "abc"))));
+                SinMensajes(() => Teclear(g, "tfdescrip", "Tercero", "TFORDEN", "3", "TFINICIAL", "01/01/2025", "TFFINAL", "30/06/2025"));
+                Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TFECHAS WHERE TFDESCRIP = 'Tercero'")));
+            });
+            bd.Sql("DELETE FROM TFECHAS WHERE CP = 1");
+        }
+
+        [Fact]
         public void CodigoNumerico_ConLetrasDaSuMensajeYNoDejaFilasEnBlanco()
         {
             bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP, CODIGON) VALUES (8941, 4, 'Obra', 1, 1, 7)");

@@ -823,9 +823,10 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			if (_entrandoNueva && rowIndex != NewRowIndex)
 				return false;
 			// Desde el elemento nuevo sin tocar, ir a la fila nueva es quedarse en ella; con texto ya escrito en su celda
-			// (Mono no marca la celda sucia), la fila se deja como en Windows.
+			// (Mono no marca la celda sucia), la fila se deja como en Windows. El elemento ya cancelado (la fila nueva que el
+			// formulario rechaza sin valor leído, letras en su única celda) se deja: Mono saca de su fila la celda actual al quitarla.
 			IDataGridViewEditingControl edicion = EditingControl as IDataGridViewEditingControl;
-			if (EsMono && DataSource != null && _moviendo == 0 && rowIndex != CurrentCellAddress.Y && _filaNueva != null && rowIndex == NewRowIndex
+			if (EsMono && DataSource != null && _moviendo == 0 && rowIndex != CurrentCellAddress.Y && _filaNueva != null && _filaNueva.IsNew && rowIndex == NewRowIndex
 				&& (edicion == null || !edicion.EditingControlValueChanged))
 				return true;
 			// Mono acaba la edición antes de dejar la fila; en Windows RowLeave llega con la celda aún en edición.
