@@ -933,6 +933,7 @@ namespace GalleTra
             this.comboBoxTransaccion.TabIndex = 6;
             this.comboBoxTransaccion.PIPlaceHolder = "Tipo de transacción";
             this.comboBoxTransaccion.TablaCampo = "CETIPOTRANSACCION";
+            this.comboBoxTransaccion.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.comboBoxTransaccion.SelectionChangeCommitted += new System.EventHandler(this.comboBoxTransaccion_SelectionChangeCommitted);
             // 
             // comboBoxGasto
@@ -944,6 +945,7 @@ namespace GalleTra
             this.comboBoxGasto.TabIndex = 7;
             this.comboBoxGasto.PIPlaceHolder = "Signo de los gastos";
             this.comboBoxGasto.TablaCampo = "CESIGNO";
+            this.comboBoxGasto.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
             this.comboBoxGasto.SelectionChangeCommitted += new System.EventHandler(this.comboBoxTipoGasto_SelectionChangeCommitted);
             // 
             // COD_OPERACION_OPE

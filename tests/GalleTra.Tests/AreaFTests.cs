@@ -606,6 +606,41 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void Certificaciones_SignoYTipoDeTransaccionSeGuardanPorSuCodigoYSeVuelvenAMostrar()
+        {
+            string ceid = null;
+            // An item of the drop-down picked as the user picks it with the mouse.
+            Action<Form, string, string, string> escoger = (f, combo, manejador, texto) =>
+            {
+                var c = Control<ComboBoxEx>(f, combo);
+                c.SelectedIndex = c.FindStringExact(texto);
+                Pulsar(f, manejador);
+            };
+            // A new certification, as Añadir opens it (no CEID), shown on its own so that a refused save leaves no modal form behind.
+            using (var alta = new frmCertificacionMant(""))
+            {
+                SinMensajes(alta.Show);
+                Control<TextBoxEx>(alta, "txtNumCertif").Text = "CERT-7";
+                Control<TextBoxEx>(alta, "txtFechaSolReembolso").Text = "16/12/2026";
+                escoger(alta, "comboBoxGasto", "comboBoxTipoGasto_SelectionChangeCommitted", "Positivos");
+                escoger(alta, "comboBoxTransaccion", "comboBoxTransaccion_SelectionChangeCommitted", "Anulación");
+                SinMensajes(() => Llamar(alta, "btnAceptar_Click", alta, EventArgs.Empty));
+                ceid = Control<string>(alta, "_strIdentificador");
+            }
+            Assert.Equal("1|AN", Convert.ToString(bd.Valor("SELECT CONCAT_WS('|', CESIGNO, CETIPOTRANSACCION) FROM CERTIFICACIONES WHERE CEID = '" + ceid + "'")));
+
+            // Modificar shows both again; the sign changed to "Descertificaciones" is stored as -1.
+            using (var mod = new frmCertificacionMant(ceid))
+            {
+                SinMensajes(mod.Show);
+                Assert.Equal("Anulación|Positivos", Control<ComboBoxEx>(mod, "comboBoxTransaccion").Text + "|" + Control<ComboBoxEx>(mod, "comboBoxGasto").Text);
+                escoger(mod, "comboBoxGasto", "comboBoxTipoGasto_SelectionChangeCommitted", "Descertificaciones");
+                SinMensajes(() => Llamar(mod, "btnAceptar_Click", mod, EventArgs.Empty));
+            }
+            Assert.Equal("-1|AN", Convert.ToString(bd.Valor("SELECT CONCAT_WS('|', CESIGNO, CETIPOTRANSACCION) FROM CERTIFICACIONES WHERE CEID = '" + ceid + "'")));
+        }
+
+        [Fact]
         public void Respuestas_LaPreguntaCuyaCondicionNoSeCumpleSeOcultaYNoSeGuarda()
         {
             // Question 2 is asked only when question 1 is answered "S"; the stored answer has 1 = "N" and a stale 2 = "S".
