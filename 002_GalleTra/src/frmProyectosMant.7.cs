@@ -124,7 +124,7 @@ namespace GalleTra
                 myData.Titulo = REuropa2020.Instance.GetString("TextRegiones");
                 myData.NombreTabla = "TREGIONES";
                 myData.CampoId = "ID";
-                listaCampos.Add(TablaMantHelper.AddCampoTablaMant("id", REuropa2020.Instance.GetString("ColumnIdent"), true));
+                listaCampos.Add(TablaMantHelper.AddCampoTablaMant("ID", REuropa2020.Instance.GetString("ColumnIdent"), true));
                 listaCampos.Add(TablaMantHelper.AddCampoTablaMant("codfondos", REuropa2020.Instance.GetString("ColumnaCodRegionesFondo")));
                 listaCampos.Add(TablaMantHelper.AddCampoTablaMant("NOMBRE", REuropa2020.Instance.GetString("ColumnNOMBRE"), false, true));
                 listaCampos.Add(TablaMantHelper.AddCampoTablaMant("NUT2", REuropa2020.Instance.GetString("ColumnValorNut")));
