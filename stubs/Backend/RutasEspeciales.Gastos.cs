@@ -251,14 +251,15 @@ namespace Backend
         /// <summary>
         /// POST / PUT proyectos/detalleproyecto[/{id}], body ProyectoGastosDTOCargaMant (frmProyectosMant save): the project row
         /// (PROYEC_GASTOS; what the form leaves null keeps its stored value), then its child rows by their rowState (1 added,
-        /// 3 modified, 2 deleted): the scales (BAREMOS, TIPO 1 unit costs, 2 lump sums, 3 flat rates whose total is MAUX1) and
-        /// the eligibility rectifications (PROY_GAST_ELEG). Replies the project as detalleproyectos reads it.
+        /// 3 modified, 2 deleted): the scales (BAREMOS, TIPO 1 unit costs, 2 lump sums, 3 flat rates whose total is MAUX1),
+        /// the eligibility rectifications (PROY_GAST_ELEG), the other beneficiaries (PROY_OTROS_BENEF, by third party) and the
+        /// regional distribution (PROY_DIST_REGIONAL, numbered as the scales). Replies the project as detalleproyectos reads it.
         /// </summary>
         private Respuesta GuardarDetalleProyecto(Peticion p, Destino d)
         {
             var cuerpo = Cuerpo(p);
             var conv = Conv();
-            Tabla tpg = T("proyec_gastos"), tba = T("baremos"), tre = T("proy_gast_eleg");
+            Tabla tpg = T("proyec_gastos"), tba = T("baremos"), tre = T("proy_gast_eleg"), tob = T("proy_otros_benef"), tdr = T("proy_dist_regional");
             var valores = conv.AColumnas(tpg, Propiedad(cuerpo, "proyecgastos"), typeof(ProyectGastos));
             foreach (var k in valores.Where(v => v.Value == null || (v.Value is JsonElement je && je.ValueKind == JsonValueKind.Null)).Select(v => v.Key).ToList()) valores.Remove(k);
             var id = d.Valores.FirstOrDefault() ?? (valores.TryGetValue("id", out var v0) ? Convert.ToString(BaseDatos.ParaColumna(tpg.Columna("id"), v0)) : null);
@@ -312,6 +313,8 @@ namespace Backend
             Hijos(tba, "listatantoalzado", "idbaremo", Fijos("idproy", id, "tipo", 2), Nombres(""));
             Hijos(tba, "listatasafija", "idbaremo", Fijos("idproy", id, "tipo", 3), Nombres("tf", "importetotaltf", "maux1"));
             Hijos(tre, "listarectificaciones", "iditem", Fijos("idproy", id), new Dictionary<string, string>());
+            Hijos(tob, "listaotrosbeneficiarios", "idtercero", Fijos("idproy", id), new Dictionary<string, string>());
+            Hijos(tdr, "listadistribucionregional", "dist_idbaremo", Fijos("idproy", id), new Dictionary<string, string>());
             return DetalleProyecto(p, new Destino { Ruta = d.Ruta, Valores = new List<string> { id }, Llamadas = d.Llamadas });
         }
 

@@ -331,7 +331,8 @@ namespace Backend
 
         /// <summary>
         /// detalleproyectos/{id} (frmProyectosMant): the project (PROYEC_GASTOS) with its scales (BAREMOS by TIPO: 1 unit
-        /// costs, 2 lump sums, 3 flat rates, whose total is MAUX1), its eligibility rectifications and the ids of its expenses.
+        /// costs, 2 lump sums, 3 flat rates, whose total is MAUX1), its eligibility rectifications, its other beneficiaries, its
+        /// regional distribution and the ids of its expenses.
         /// </summary>
         private Respuesta DetalleProyecto(Peticion p, Destino d)
         {
@@ -350,6 +351,8 @@ namespace Backend
                 listatasafija = baremos.Where(b => Ent(b["tipo"]) == 3).Select(b => new LineaTasaFija { idbaremotf = Ent(b["idbaremo"]), unidadestf = Dec(b["unidades"]),
                     importetf = Dec(b["importe"]), importetotaltf = Dec(b["maux1"]), marcatf = Ent(b["marca"]), observacionestf = (string)b["observaciones"] }).ToList(),
                 listarectificaciones = Lista<ProyGastEleg>(Bd.Filas(T("proy_gast_eleg"), Clave("idproy", id)), T("proy_gast_eleg")),
+                listaotrosbeneficiarios = Lista<LineaOtroBeneficiario>(Bd.Filas(T("proy_otros_benef"), Clave("idproy", id)), T("proy_otros_benef")),
+                listadistribucionregional = Lista<LineaDistribucionRegional>(Bd.Filas(T("proy_dist_regional"), Clave("idproy", id)), T("proy_dist_regional")),
                 gastosIds = Bd.Consultar("SELECT gaid::text AS gaid FROM gastos WHERE gaproygasto = @p0 ORDER BY gaid", id).Select(f => (string)f["gaid"]).ToList()
             };
             return Json(dto);

@@ -206,6 +206,63 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J19_Proyectos_OtrosBeneficiariosYDistribucionRegionalSeGuardanSeVenAlReabrirYSeQuitan()
+        {
+            // Otra información: two third parties by Añadir beneficiario, two regions by Añadir distribución with 600 and 400 of a
+            // subsidy of 1.000, Aceptar; reopened, both lists show; one of each removed (the region left takes the 1.000), Aceptar.
+            var ids = OperacionYProyecto();
+            bd.Sql("UPDATE PROYEC_GASTOS SET IMP_TOT_SUBV = 1000 WHERE ID = '" + ids.Item2 + "';"
+                + "INSERT INTO PROYPROMOTORES (ID, FKTHIRDPARTYTYPE, NAME, SURNAME1, DOCUMENTNUMBER) VALUES ('9651', 1, 'Lucia', 'Sanz', '12345678z'), ('9652', 1, 'Pablo', 'Rey', '87654321x') ON CONFLICT DO NOTHING;"
+                + "INSERT INTO TREGIONES (ID, NOMBRE, NUT2, COFINANCIACION, CP) VALUES (9651, 'Extremadura', 'ES43', 80, 1)");
+            Action<frmProyectosMant, string, string, string[]> elegir = (ficha, boton, columna, claves) => EnDialogo<WinBaseGrid>(() => Pulsar(ficha, boton), sel =>
+            {
+                sel.Grid.ClearSelection();
+                foreach (var fila in sel.Grid.Rows.Cast<DataGridViewRow>().Where(r => claves.Contains(Convert.ToString(r.Cells[columna].Value))))
+                    fila.Selected = true;
+                Pulsar(sel, "btnSeleccionar_Click");
+            });
+            Action<DataGridView, int, string> importe = (g, fila, texto) =>
+            {
+                g.CurrentCell = g.Rows[fila].Cells["DIST_IMPORTE"];
+                g.BeginEdit(false);
+                g.EditingControl.Text = texto;
+                g.EndEdit();
+                g.CurrentCell = g.Rows[1 - fila].Cells["DIST_IMPORTE"];
+            };
+            string benef = "SELECT STRING_AGG(IDTERCERO || ' ' || DPCIF, ',' ORDER BY IDTERCERO) FROM PROY_OTROS_BENEF WHERE IDPROY = '" + ids.Item2 + "'";
+            string regiones = "SELECT STRING_AGG(DIST_DREGION || ' ' || DIST_IMPORTE::int, ',' ORDER BY DIST_DREGION) FROM PROY_DIST_REGIONAL WHERE IDPROY = '" + ids.Item2 + "'";
+            using (var ficha = new frmProyectosMant(ids.Item2, ids.Item1, VarGlobal.estadoEdicion))
+            {
+                SinMensajes(ficha.Show);
+                elegir(ficha, "btnAnadirBenef_Click", "ID", new[] { "9651", "9652" });
+                elegir(ficha, "btnAnadirDistribucion_Click", "ID", new[] { "1", "9651" });
+                var g = Control<DataGridView>(ficha, "dgvDistribucionRegional");
+                importe(g, 0, "600");
+                importe(g, 1, "400");
+                SinMensajes(Control<ButtonEx>(ficha, "btnAceptar").PerformClick);
+            }
+            Assert.Equal("9651 12345678z,9652 87654321x", bd.Valor(benef));
+            Assert.Contains(bd.Valor(regiones), new[] { "1 600,9651 400", "1 400,9651 600" });
+            using (var ficha = new frmProyectosMant(ids.Item2, ids.Item1, VarGlobal.estadoEdicion))
+            {
+                SinMensajes(ficha.Show);
+                var b = Control<DataGridView>(ficha, "dgvOtBenef");
+                var g = Control<DataGridView>(ficha, "dgvDistribucionRegional");
+                Assert.Equal(new[] { "12345678z", "87654321x" }, b.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["DPCIF"].Value)));
+                Assert.Equal(bd.Valor(regiones), string.Join(",", g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["dist_dregion"].Value + " " + Convert.ToInt32(r.Cells["DIST_IMPORTE"].Value)).OrderBy(t => t)));
+                b.CurrentCell = b.Rows[1].Cells["DPCIF"];
+                SinMensajes(() => Pulsar(ficha, "btnElimBenef_Click"));
+                importe(g, g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["dist_dregion"].Value) == "1").Index, "1000");
+                SinMensajes(() => Pulsar(ficha, "btnEliminarDistribucion_Click"));
+                SinMensajes(Control<ButtonEx>(ficha, "btnAceptar").PerformClick);
+            }
+            Assert.Equal("9651 12345678z", bd.Valor(benef));
+            Assert.Equal("1 1000", bd.Valor(regiones));
+            // Other tests count the regions.
+            bd.Sql("DELETE FROM TREGIONES WHERE ID = 9651");
+        }
+
+        [Fact]
         public void J19_Proyectos_LaRejillaBorraElProyectoYSusGastosQuedanEnLaOperacion()
         {
             var ids = OperacionYProyecto();
