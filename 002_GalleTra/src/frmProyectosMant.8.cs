@@ -820,7 +820,7 @@ namespace GalleTra
             this.dgvOtBenef.GridDesplegable = null;
             this.dgvOtBenef.GridJerarquico = false;
             this.dgvOtBenef.GridObservaciones = false;
-            this.dgvOtBenef.HaCambiadoManual = false;
+            this.dgvOtBenef.HaCambiadoManual = true;
             this.dgvOtBenef.Name = "dgvOtBenef";
             this.dgvOtBenef.NoBloquear = false;
             this.dgvOtBenef.NumProceso = 0;

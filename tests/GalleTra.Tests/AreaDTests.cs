@@ -263,6 +263,24 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J19_Proyectos_AnadirUnBeneficiarioAUnProyectoGuardadoHabilitaAceptarYSeGuarda()
+        {
+            // Otra información > Añadir beneficiario on a saved project, nothing else: Aceptar is enabled, Cancelar asks first and
+            // Aceptar stores the beneficiary.
+            var ids = OperacionYProyecto();
+            bd.Sql("INSERT INTO PROYPROMOTORES (ID, FKTHIRDPARTYTYPE, NAME, SURNAME1, DOCUMENTNUMBER) VALUES ('9653', 1, 'Ana', 'Prieto', '11111111h') ON CONFLICT DO NOTHING");
+            using (var ficha = new frmProyectosMant(ids.Item2, ids.Item1, VarGlobal.estadoEdicion))
+            {
+                SinMensajes(ficha.Show);
+                EnDialogo<frmTercerosGrid>(() => Pulsar(ficha, "btnAnadirBenef_Click"), sel => Elegir(sel, "ID", "9653"));
+                Assert.True(Control<ButtonEx>(ficha, "btnAceptar").Enabled, "Aceptar stayed disabled after a beneficiary was added");
+                Assert.Contains(Mensajes(Control<ButtonEx>(ficha, "btnCancelar").PerformClick), m => m.Contains("Hay cambios sin guardar"));
+                SinMensajes(Control<ButtonEx>(ficha, "btnAceptar").PerformClick);
+            }
+            Assert.Equal("9653", bd.Valor("SELECT STRING_AGG(IDTERCERO::text, ',') FROM PROY_OTROS_BENEF WHERE IDPROY = '" + ids.Item2 + "'"));
+        }
+
+        [Fact]
         public void J19_Proyectos_LaRejillaBorraElProyectoYSusGastosQuedanEnLaOperacion()
         {
             var ids = OperacionYProyecto();
