@@ -572,6 +572,57 @@ namespace GalleTra.Tests
             }
         }
 
+        /// <summary>
+        /// J30 Recepción, Bloqueo: each part of the box lies where the user points at it (the deepest visible control
+        /// under its middle is itself) and, clicked there, does its job: Inmediatamente, Bloquear stores the lock and shows
+        /// Desbloquear, which removes it; Fecha with a later date typed, Bloquear stores that date and shows it with
+        /// Cancelar, which removes it.
+        /// </summary>
+        [Fact]
+        public void J30_Recepcion_ElBloqueoInmediatoYElProgramadoSePonenYSeQuitanDesdeSuRecuadro()
+        {
+            string guardado = "SELECT STRING_AGG(TO_CHAR(FECHA, 'YYYY-MM-DD'), '|') FROM TESTADOS_BLOQUEO WHERE CP = "
+                + VarGlobal.nGPrograma + " AND IDROL = " + VarGlobal.nGRol + " AND IDGESTOR = " + VarGlobal.nGGestor;
+            DateTime fecha = DateTime.Today.AddDays(7);
+            using (var recepciones = new frmTransicionRecepcionesGrid())
+            {
+                SinMensajes(recepciones.Show);
+                var bloqueo = Control<BloqueoFecha>(recepciones, "bloqueoFecha1");
+                Func<string, Control> aMano = nombre =>
+                {
+                    var parte = Control<Control>(bloqueo, nombre);
+                    var centro = parte.PointToScreen(new System.Drawing.Point(parte.Width / 2, parte.Height / 2));
+                    Control bajo = recepciones;
+                    for (Control hijo; (hijo = bajo.GetChildAtPoint(bajo.PointToClient(centro), GetChildAtPointSkip.Invisible)) != null; )
+                        bajo = hijo;
+                    Assert.True(bajo == parte || parte.Contains(bajo), nombre + " is not under the pointer, " + bajo.Name + " is");
+                    return parte;
+                };
+                Action<string> pulsar = nombre =>
+                {
+                    var boton = (Button)aMano(nombre);
+                    Assert.True(boton.Enabled, nombre + " is disabled");
+                    SinMensajes(() => boton.PerformClick());
+                };
+
+                ((RadioButton)aMano("rbInmediatamente")).PerformClick();
+                pulsar("btnBloquear");
+                Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), Convert.ToString(bd.Valor(guardado)));
+                pulsar("btnDesbloquear");
+                Assert.Equal("", Convert.ToString(bd.Valor(guardado)));
+
+                ((RadioButton)aMano("rbFecha")).PerformClick();
+                aMano("txtFecha").Text = fecha.ToShortDateString();
+                pulsar("btnBloquear");
+                Assert.Equal(fecha.ToString("yyyy-MM-dd"), Convert.ToString(bd.Valor(guardado)));
+                Assert.Equal(fecha.ToShortDateString(), aMano("txtFechaApartir").Text);
+                aMano("lbFecha");
+                pulsar("btnCancelar");
+                Assert.Equal("", Convert.ToString(bd.Valor(guardado)));
+                aMano("btnBloquear");
+            }
+        }
+
         [Fact]
         public void Certificaciones_AltaYCierreFijanElImporteCertificadoDeSusGastos()
         {

@@ -285,6 +285,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             this.txtFecha.UseSystemPasswordChar = false;
             this.txtFecha.ValorEx = ((object)(resources.GetObject("txtFecha.ValorEx")));
             this.txtFecha.ValorInicial = "";
+            this.txtFecha.OnCambiarEx += new System.EventHandler(this.txtFecha_OnCambiarEx);
             // 
             // BloqueoFecha
             // 
