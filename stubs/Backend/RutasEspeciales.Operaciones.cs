@@ -1,6 +1,6 @@
 // Stand-in for the real backend: the operation screens' own searches (the operations grid, the counts of an operation's
-// Acciones menu and the indicator forecasts list) and an operation's planned financing, categories and locations, each computed from the tables as the
-// program's callers imply.
+// Acciones menu and the indicator forecasts list) and an operation's planned financing, categories, locations, custody documents, Medios público DIA
+// and contracts, each computed from the tables as the program's callers imply.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -29,7 +29,8 @@ namespace Backend
         /// An operation's planned financing (FINANPREV, by the operation's prid and the line's concept), around the load and save of
         /// its wrapper (OperacionesMantFEDER / OperacionesMantFSE): the items of listaFinanciacionPrevista are saved by their
         /// rowState (Deleted (2) removed first, then Added (1) inserted, so that an edited line, sent as its old entry Deleted and
-        /// the edited row Added, is replaced; the form sends no other), and the answer carries the stored lines.
+        /// the edited row Added, is replaced; the form sends no other), and the answer carries the stored lines; and so its other
+        /// lists (LineasDeOperacion, ContratosDeOperacion).
         /// </summary>
         private Respuesta FinanciacionPrevista(Peticion p, Respuesta r)
         {
@@ -48,7 +49,7 @@ namespace Backend
             // but sends only as changes; the request's changes then apply to them (a line sent Deleted is removed from the copy).
             var origen = p.Metodo == "POST" ? p.Parametro("idDuplicar") : null;
             if (!string.IsNullOrEmpty(origen) && origen != prid)
-                foreach (var tc in new[] { "finanprev.idelemento", "proyclasif.idproy", "proyzona.idproy" })
+                foreach (var tc in new[] { "finanprev.idelemento", "proyclasif.idproy", "proyzona.idproy", "contratos_oper.idoper" })
                 {
                     var partes = tc.Split('.');
                     foreach (var fila in Bd.Filas(T(partes[0]), Clave(partes[1], origen)))
@@ -71,17 +72,26 @@ namespace Backend
             }
             var lineas = Conversor.Json(Lista<FinanPrev>(Bd.Filas(t, Clave("idelemento", prid)), t));
             texto = Regex.Replace(texto, "\"listaFinanciacionPrevista\"\\s*:\\s*(null|\\[[^\\]]*\\])", "\"listaFinanciacionPrevista\":" + lineas.Replace("$", "$$"));
-            texto = LineasDeOperacion(p, texto, prid, "listaCategoriaOpe", "proyclasif", "SELECT iditem, idtipo, idcodn, idcodt AS codigot, texto AS descripcion, porcentaje FROM proyclasif WHERE idproy = @p0 ORDER BY iditem", "idcodn");
-            return Respuesta.Json(LineasDeOperacion(p, texto, prid, "listaLocalizacion", "proyzona", "SELECT pz.*, z.idprovincefw3940 FROM proyzona pz LEFT JOIN zona z ON z.id = pz.idzona WHERE pz.idproy = @p0 ORDER BY pz.iditem", "idzona"));
+            texto = LineasDeOperacion<LineaCategoriaOpe>(p, texto, prid, "listaCategoriaOpe", "proyclasif", "SELECT iditem, idtipo, idcodn, idcodt AS codigot, texto AS descripcion, porcentaje FROM proyclasif WHERE idproy = @p0 AND idtipo < 100 ORDER BY iditem", "idcodn", "idcodn",
+                (fila, item) => { fila["idcodt"] = Propiedad(item, "codigot").ToString(); fila["texto"] = Propiedad(item, "descripcion").ToString(); });
+            texto = LineasDeOperacion<Custodiadoc>(p, texto, prid, "listaCustodiaDoc", "proyclasif", "SELECT pc.iditem, pc.idcodt AS docidcodt, m.tmcprov AS docprovincia, m.tmnombre AS docmunicipio FROM proyclasif pc LEFT JOIN tmunicipios m ON m.tmid = pc.idcodt "
+                + "WHERE pc.idproy = @p0 AND pc.idtipo = 101 ORDER BY pc.iditem", "idcodt", "docidcodt", (fila, item) => { fila["idtipo"] = 101; fila["idcodt"] = Propiedad(item, "docidcodt").ToString(); });
+            texto = LineasDeOperacion<PublicacionDia>(p, texto, prid, "listaPublicacionDia", "proyclasif", "SELECT iditem, idcodn, fecha, texto FROM proyclasif WHERE idproy = @p0 AND idtipo = 104 ORDER BY iditem", "idcodn", "idcodn",
+                (fila, item) => fila["idtipo"] = 104);
+            texto = ContratosDeOperacion(p, texto, prid);
+            return Respuesta.Json(LineasDeOperacion<Localizacion>(p, texto, prid, "listaLocalizacion", "proyzona", "SELECT pz.*, z.idprovincefw3940 FROM proyzona pz LEFT JOIN zona z ON z.id = pz.idzona WHERE pz.idproy = @p0 ORDER BY pz.iditem", "idzona", "idzona", null));
         }
 
         /// <summary>
-        /// An operation's categories (PROYCLASIF, the category's code and text in IDCODT/TEXTO) or locations (PROYZONA, with their zone's province), by the
-        /// operation's prid, as its planned financing: the items of the list are saved by their rowState (Added (1) or Modified (3)
-        /// inserted with the next item number, Deleted (2) removed by the key's column and item), and the answer carries the
+        /// An operation's lines in PROYCLASIF, by IDTIPO as the operations' assistant (frmOperacionesAsist) keeps them (TipoProyClasif): its
+        /// categories below 100 (the category's code and text in IDCODT/TEXTO), its custody documents 101 (the municipality in IDCODT,
+        /// answered with its name and province) and its Medios público DIA 104 (the place in IDCODN, FECHA, TEXTO); or its locations
+        /// (PROYZONA, with their zone's province); by the operation's prid, as its planned financing: the items of the list are saved by
+        /// their rowState (Added (1) or Modified (3) inserted with the next item number, the columns the item's names do not give set by
+        /// completar; Deleted (2) removed by the key's column, read from the item's field campo, and item), and the answer carries the
         /// stored lines.
         /// </summary>
-        private string LineasDeOperacion(Peticion p, string texto, string prid, string nombre, string tabla, string consulta, string clave)
+        private string LineasDeOperacion<X>(Peticion p, string texto, string prid, string nombre, string tabla, string consulta, string clave, string campo, Action<Dictionary<string, object>, JsonElement> completar)
         {
             var t = T(tabla);
             var lista = Propiedad(Cuerpo(p), nombre);
@@ -89,16 +99,37 @@ namespace Backend
             {
                 var estado = Propiedad(item, "rowState").ToString();
                 if (estado == "2")
-                    Bd.Ejecutar("DELETE FROM " + tabla + " WHERE idproy = @p0 AND " + clave + " = @p1 AND (@p2::int IS NULL OR iditem = @p2)", prid, Entero(Propiedad(item, clave).ToString()), Entero(Propiedad(item, "iditem").ToString()));
+                    Bd.Ejecutar("DELETE FROM " + tabla + " WHERE idproy = @p0 AND " + clave + "::text = @p1 AND (@p2::int IS NULL OR iditem = @p2)", prid, Propiedad(item, campo).ToString(), Entero(Propiedad(item, "iditem").ToString()));
                 if (estado != "1" && estado != "3") continue;
                 var fila = new Dictionary<string, object>(Conv().AColumnas(t, item, null), ComparadorNombres.Instancia);
                 fila["idproy"] = prid;
                 fila["iditem"] = Convert.ToInt32(Bd.Valor("SELECT COALESCE(MAX(iditem), 0) + 1 FROM " + tabla + " WHERE idproy = @p0", prid));
-                if (tabla == "proyclasif") { fila["idcodt"] = Propiedad(item, "codigot").ToString(); fila["texto"] = Propiedad(item, "descripcion").ToString(); }
+                completar?.Invoke(fila, item);
                 Bd.Insertar(t, fila);
             }
-            var lineas = Conversor.Json(tabla == "proyclasif" ? (object)Lista<LineaCategoriaOpe>(Bd.Consultar(consulta, prid), null) : Lista<Localizacion>(Bd.Consultar(consulta, prid), null));
+            var lineas = Conversor.Json(Lista<X>(Bd.Consultar(consulta, prid), null));
             return Regex.Replace(texto, "\"" + nombre + "\"\\s*:\\s*(null|\\[[^\\]]*\\])", "\"" + nombre + "\":" + lineas.Replace("$", "$$"));
+        }
+
+        /// <summary>
+        /// An operation's contracts (CONTRATOS_OPER, IDCONT and IDOPER, as the contract screen links them), by the operation's prid: the
+        /// items of listaContratos are saved by their rowState (Deleted (2) removed first, then Added (1) linked unless already
+        /// linked), and the answer carries the linked contracts with their code.
+        /// </summary>
+        private string ContratosDeOperacion(Peticion p, string texto, string prid)
+        {
+            var t = T("contratos_oper");
+            var lista = Propiedad(Cuerpo(p), "listaContratos");
+            foreach (var item in (p.Metodo != "GET" && lista.ValueKind == JsonValueKind.Array ? lista.EnumerateArray() : Enumerable.Empty<JsonElement>()).OrderBy(i => Propiedad(i, "rowState").ToString() != "2"))
+            {
+                var clave = new Dictionary<string, object> { { "idcont", Propiedad(item, "idcont").ToString() }, { "idoper", prid } };
+                var estado = Propiedad(item, "rowState").ToString();
+                if (estado == "2") Bd.Borrar(t, clave);
+                else if (estado == "1" && Bd.Filas(t, clave).Count == 0) Bd.Insertar(t, clave);
+            }
+            var lineas = Conversor.Json(Lista<ContratosOperacion>(Bd.Consultar("SELECT co.idoper, co.idcont, c.cod_contrato AS codigocont FROM contratos_oper co LEFT JOIN contratos c ON c.idcont = co.idcont "
+                + "WHERE co.idoper = @p0 ORDER BY c.cod_contrato, co.idcont", prid), null));
+            return Regex.Replace(texto, "\"listaContratos\"\\s*:\\s*(null|\\[[^\\]]*\\])", "\"listaContratos\":" + lineas.Replace("$", "$$"));
         }
 
         /// <summary>

@@ -417,6 +417,76 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J17_FicheroDeOperaciones_LaCustodiaLosContratosYLosMediosDIASeGuardanSeVenAlReabrirYSeQuitan()
+        {
+            // An operation of a manager (holding a line of the operation's priority) with a contract of its own (Fichero de
+            // contratos) and a place of publication (Tablas > Contratos > Lugar de publicación).
+            string prid = NuevaOperacion(), cont = "CT-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            int geid = Convert.ToInt32(bd.Valor("INSERT INTO GESTORES (GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES ('" + cont + "', 'Gestor del contrato', 1, 1) RETURNING GEID"));
+            bd.Sql("WITH me AS (INSERT INTO MEDIDAS (MECODT, MENOMBRE, CP) VALUES ('" + cont + "', 'Línea del contrato', 1) RETURNING MEID), gm AS (INSERT INTO GESMED (GMCGESTOR, GMCMED) SELECT " + geid + ", MEID FROM me) "
+                + "INSERT INTO TESTRUCTURANIVELES (IDMEDIDA, NIVEL, IDTESTRUCTURA) SELECT MEID, IDTESTRUCTURA, IDTESTRUCTURA FROM me, PROYECTOS WHERE PRID = '" + prid + "'; "
+                + "INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, NOMBRE, OBJETO, ESTADO, CP, IDGES, IDNODEFW3940) VALUES ('" + cont + "', '" + cont + "', 'Contrato dique', 'Obra del dique', 1, 1, " + geid + ", 1)");
+            int lugar = Convert.ToInt32(bd.Valor("INSERT INTO TDICCIONARIO (IDTIPO, CODIGOT, DESCRIPCION, ACTIVO, CP) VALUES (33, 'BOE', 'Boletin Oficial Estado', 1, 1) RETURNING ID"));
+            Func<frmOperacionesMant> ficha = () => new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, geid);
+            string Filas(frmOperacionesMant f, string rejilla, params string[] columnas) => string.Join(";", Control<DataGridViewEX>(f, rejilla).Rows.Cast<DataGridViewRow>()
+                .Select(r => string.Join("|", columnas.Select(c => r.Cells[c].Value is DateTime d ? d.ToString("dd/MM/yyyy") : Convert.ToString(r.Cells[c].Value)))));
+            using (var f = ficha())
+            {
+                SinMensajes(f.Show);
+                // Generales > Datos seguimiento > Custodia documento: Añadir documento, A Coruña, both municipalities picked, Seleccionar.
+                EnDialogo<frmMunicipiosMant>(() => Pulsar(f, "btnAnadirDoc_Click"), municipios =>
+                {
+                    var provincia = Control<ComboBoxEx>(municipios, "cboProvincia");
+                    provincia.SelectedIndex = provincia.FindStringExact("A Coruña");
+                    foreach (DataGridViewRow r in Control<DataGridViewEX>(municipios, "dgvGrid").Rows) r.Selected = true;
+                    Pulsar(municipios, "btnSeleccionar_Click");
+                });
+                // Generales > Contratos asociados: Añadir contrato, the contract picked.
+                EnDialogo<frmContratosGrid>(() => Pulsar(f, "btnAnadirCont_Click"), sel => Elegir(sel, "codcontrato", cont));
+                // Material > Medios público DIA: Añadir medios público DIA twice, each row's place, date and text typed.
+                foreach (var dia in new[] { Tuple.Create(new DateTime(2024, 3, 15), "Boletin uno"), Tuple.Create(new DateTime(2024, 3, 16), "Boletin dos") })
+                {
+                    SinMensajes(() => Pulsar(f, "btnAnadirMediosPubDIA_Click"));
+                    var medios = (DataTable)Control<DataGridViewEX>(f, "dgvMediosPubDIA").DataSource;
+                    var fila = medios.Rows[medios.Rows.Count - 1];
+                    fila["idcodn"] = lugar; fila["fecha"] = dia.Item1; fila["texto"] = dia.Item2;
+                }
+                SinMensajes(Control<ButtonEx>(f, "btnAceptar").PerformClick);
+            }
+            Assert.Equal("15054;15078", bd.Valor("SELECT string_agg(IDCODT, ';' ORDER BY IDCODT) FROM PROYCLASIF WHERE IDPROY = '" + prid + "' AND IDTIPO = 101"));
+            Assert.Equal(prid, bd.Valor("SELECT IDOPER FROM CONTRATOS_OPER WHERE IDCONT = '" + cont + "'"));
+            using (var grid = new frmContratosGrid { Gestor = geid, FijarGestor = true })
+            {
+                SinMensajes(grid.Show);
+                Assert.Equal(new[] { "1" }, Columna(grid, "NUMOPERACIONES"));
+            }
+            // Reopened: all shown; one municipality, the contract and one publication removed, Aceptar.
+            using (var f = ficha())
+            {
+                SinMensajes(f.Show);
+                Assert.Equal("15078|Santiago de Compostela;15054|Narón", Filas(f, "dgvDocumentacion", "DOCIDCODT", "DOCMUNICIPIO"));
+                Assert.Equal(cont, Filas(f, "dgvContratos", "CODIGOCONT"));
+                Assert.Equal(lugar + "|15/03/2024|Boletin uno;" + lugar + "|16/03/2024|Boletin dos", Filas(f, "dgvMediosPubDIA", "PUBIDCODN", "PUBFECHA", "PUBTEXTO"));
+                foreach (var quitar in new[] { Tuple.Create("dgvDocumentacion", "btnEliminarDoc_Click"), Tuple.Create("dgvContratos", "btnElimCont_Click"), Tuple.Create("dgvMediosPubDIA", "btnEliminarMediosPubDIA_Click") })
+                {
+                    var rejilla = Control<DataGridViewEX>(f, quitar.Item1);
+                    rejilla.CurrentCell = rejilla.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    rejilla.Rows[0].Selected = true;
+                    SinMensajes(() => Pulsar(f, quitar.Item2));
+                }
+                SinMensajes(Control<ButtonEx>(f, "btnAceptar").PerformClick);
+            }
+            using (var f = ficha())
+            {
+                SinMensajes(f.Show);
+                Assert.Equal("15054|Narón", Filas(f, "dgvDocumentacion", "DOCIDCODT", "DOCMUNICIPIO"));
+                Assert.Equal("", Filas(f, "dgvContratos", "CODIGOCONT"));
+                Assert.Equal(lugar + "|16/03/2024|Boletin dos", Filas(f, "dgvMediosPubDIA", "PUBIDCODN", "PUBFECHA", "PUBTEXTO"));
+            }
+            Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM CONTRATOS_OPER WHERE IDCONT = '" + cont + "'")));
+        }
+
+        [Fact]
         public void J17_FicheroDeOperaciones_DuplicarGuardaLasLineasDeLaOrigenConLosCambiosDeLaCopia()
         {
             string prid = NuevaOperacion(), codigo = "OPE-" + Guid.NewGuid().ToString("N").Substring(0, 6);
