@@ -300,6 +300,32 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void ProcedimientoDeAdjudicacion_UnaFilaNuevaRechazadaAlPulsarFiltrarDejaLaRejillaComoTrasEnterYLaSiguienteSeGuarda()
+        {
+            // Contratos > Procedimiento de adjudicación: "Prueba" typed in the new row's Descripción (Código empty) and, the cell
+            // still in edit, Filtrar pressed with the mouse; Aceptar on the message; then "6" Tab "Prueba dos" Enter in the new row.
+            PorElMenu("mnuTabTContr_ProcAdj_Click", g =>
+            {
+                var filtrar = Control<Control>(Control<Control>(g.FindForm(), "uiFiltro"), "btnBFFiltroRapido");
+                var rechazo = Mensajes(() =>
+                {
+                    g.CurrentCell = g.Rows[g.NewRowIndex].Cells["DESCRIPCION"];
+                    g.BeginEdit(false);
+                    g.EditingControl.Text = "Prueba";
+                    // The button's WM_LBUTTONDOWN: Mono gives it the focus (the grid's Leave) and then the mouse.
+                    typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(filtrar, new object[] { Message.Create(filtrar.Handle, 0x201, (IntPtr)1, (IntPtr)0x00050005) });
+                });
+                Assert.Contains(REuropa2020.Instance.GetString("TextoCodigoObligatorio4"), Assert.Single(rechazo));
+                // As after Enter: the new row is the current one, and the next click goes where it is made (Filtrar has let the mouse go).
+                Assert.Equal(g.NewRowIndex, g.CurrentCellAddress.Y);
+                Assert.False(filtrar.Capture);
+                SinMensajes(() => Teclear(g, "CODIGON", "6", "DESCRIPCION", "Prueba dos"));
+                Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TDICCIONARIO WHERE IDTIPO = 25 AND DESCRIPCION = 'Prueba dos' AND CODIGON = 6")));
+            });
+            bd.Sql("DELETE FROM TDICCIONARIO WHERE IDTIPO = 25 AND DESCRIPCION = 'Prueba dos'");
+        }
+
+        [Fact]
         public void Combos_SeGuardaElValorDelTextoElegidoYSeMuestraElTextoDelValor()
         {
             // The seeded type is stored with DETALLE 'N' (texts Sí/No for S/N).

@@ -999,6 +999,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			if (EsMono && celda != null && celda.DataGridView == this && _enRowLeave == 0)
 			{
 				Point dejada = new Point(celda.ColumnIndex, celda.RowIndex);
+				bool nueva = celda.OwningRow.DataBoundItem is DataRowView elemento && elemento.IsNew;
 				OnCellLeave(new DataGridViewCellEventArgs(celda.ColumnIndex, celda.RowIndex));
 				if (IsCurrentCellInEditMode)
 				{
@@ -1012,8 +1013,33 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 				// a la fila de encima; como en Windows, la fila guardada sigue siendo la actual.
 				if (CurrentCellAddress.Y != dejada.Y && dejada.Y < Rows.Count && !Rows[dejada.Y].IsNewRow)
 					CurrentCell = this[dejada.X, dejada.Y];
+				// La fila nueva que rechaza se quita, y Mono deja CurrentCellAddress pasada la última fila: como tras Enter, la actual
+				// es la fila nueva. Mono da además el ratón al control pulsado después de darle el foco, y el mensaje del rechazo se ha
+				// llevado el clic: ese control se quedaría con el ratón y con el clic siguiente. Como en Windows, que lo suelta al
+				// mostrar el mensaje, se suelta.
+				else if (nueva && dejada.Y < Rows.Count && Rows[dejada.Y].IsNewRow)
+				{
+					CurrentCell = this[dejada.X, dejada.Y];
+					BeginInvoke((MethodInvoker)delegate
+					{
+						if (Control.MouseButtons == MouseButtons.None)
+							SueltaRaton(FindForm());
+					});
+				}
 			}
 			base.OnLeave(e);
+		}
+
+		/// <summary>
+		/// Suelta el ratón del control y de los que contiene.
+		/// </summary>
+		private static void SueltaRaton(Control control)
+		{
+			if (control == null)
+				return;
+			control.Capture = false;
+			foreach (Control hijo in control.Controls)
+				SueltaRaton(hijo);
 		}
 
 		protected override DataGridViewRowCollection CreateRowsInstance()
