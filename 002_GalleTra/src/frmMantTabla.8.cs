@@ -357,9 +357,9 @@ namespace GalleTra
                     return false;
                 }
                 // Re-checks every non-deleted row, not just the current one, so one out-of-range
-                // year anywhere blocks the save; the column is read as decimal, so a different
-                // column type makes Field throw.
-                if (dtDatos.AsEnumerable().Any(x => x.RowState != DataRowState.Deleted && (x.Field<decimal>("PPCPER") < 2000 || x.Field<decimal>("PPCPER") > 2100)))
+                // year anywhere blocks the save; the rows are read as the grid shows them, as above:
+                // the year typed is still pending in its row's edit, which dtDatos does not copy.
+                if (dgvGrid.Rows.Cast<DataGridViewRow>().Any(x => !x.IsNewRow && (Convert.ToInt32(x.Cells["ppcper"].Value) < 2000 || Convert.ToInt32(x.Cells["ppcper"].Value) > 2100)))
                 {
                     IAMessage.ShowError(this, REuropa2020.Instance.GetString("ErrorAnualidad"));
                     return false;

@@ -1346,6 +1346,46 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J5_Programas_UnaAnualidadFueraDeRangoLoDiceYNoSeGuarda()
+        {
+            bd.Sql("INSERT INTO PRANUAL (CP, PPCPER) VALUES (1, 2027)");
+            try
+            {
+                List<string> mensajes;
+                using (var crear = new frmProgramasCrear())
+                using (var pasos = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    Abrir(crear);
+                    // Anualidades: the stored 2027 changed to "9", Enter (pressed and released).
+                    pasos.Tick += (o, e) =>
+                    {
+                        var tabla = Application.OpenForms.OfType<frmMantTabla>().FirstOrDefault(f => f.Visible);
+                        if (tabla == null) return;
+                        pasos.Stop();
+                        var g = Control<DataGridViewEX>(tabla, "dgvGrid");
+                        try
+                        {
+                            g.CurrentCell = g.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["PPCPER"].Value) == "2027").Cells["PPCPER"];
+                            g.BeginEdit(false);
+                            g.EditingControl.Text = "9";
+                            Teclas(g, Keys.Enter);
+                            typeof(Control).GetMethod("OnKeyUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new KeyEventArgs(Keys.Enter) });
+                        }
+                        finally { tabla.Close(); }
+                    };
+                    pasos.Start();
+                    mensajes = Mensajes(() => Pulsar(crear, "btnAnualidades_Click"), true);
+                }
+                Assert.Contains("La anualidad no es válida.", Assert.Single(mensajes));
+                Assert.Equal("2027", Convert.ToString(bd.Valor("SELECT STRING_AGG(PPCPER::text, ',') FROM PRANUAL WHERE CP = 1 AND PPCPER IN (9, 2027)")));
+            }
+            finally
+            {
+                bd.Sql("DELETE FROM PRANUAL WHERE CP = 1 AND PPCPER IN (9, 2027)");
+            }
+        }
+
+        [Fact]
         public void J9_Gestores_ElBorradoSeLlevaPerfilesNodoYRolesYLosOrganismosPorDefectoSiguen()
         {
             VarGlobal.usuario = new UsuariosRepository().ConsultarUSUARIO("1");
