@@ -863,6 +863,34 @@ namespace GalleTra.Tests
             bd.Sql("DELETE FROM PROFILE WHERE ID IN (8953, 8954)");
         }
 
+        /// <summary>One tick in a saved role's grid enables Aceptar at once (untouched, it is greyed), and one click on it stores the tick.</summary>
+        [Fact]
+        public void Roles_UnaMarcaEnUnRolGuardadoHabilitaAceptarYUnClicLaGuarda()
+        {
+            bd.Sql("INSERT INTO PROFILE (ID, CODE, DESCRIPTION, FKEDITIONSTATE, FKREADSTATED, FORSYSTEM) VALUES (8955, 'PRU', 'Prueba', 1, 1, FALSE)");
+            // Configuración > Administración > Roles, Prueba, Modificar: Ejecutar of the first menu unit ticked, then Aceptar.
+            using (var mant = new frmRolesMant(8955, VarGlobal.nGPrograma, false))
+            {
+                SinMensajes(mant.Show);
+                var aceptar = Control<Control>(mant, "btnAceptar");
+                Assert.False(aceptar.Enabled);
+                var g = Control<DataGridViewEX>(mant, "dgv");
+                var unidad = g.Rows[0].Cells["id"].Value;
+                Clic(g, 0, "canExec");
+                Assert.True(aceptar.Enabled, "Aceptar stayed disabled after one tick");
+                // The mouse's press (which takes the focus from the grid) and release on Aceptar.
+                var raton = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+                SinMensajes(() =>
+                {
+                    foreach (int m in new[] { 0x201 /* WM_LBUTTONDOWN */, 0x202 /* WM_LBUTTONUP */ })
+                        raton.Invoke(aceptar, new object[] { Message.Create(aceptar.Handle, m, (IntPtr)(m == 0x201 ? 1 : 0), (IntPtr)(10 << 16 | 10)) });
+                });
+                Assert.Equal(DialogResult.OK, mant.DialogResult);
+                Assert.Equal(true, bd.Valor("SELECT CANEXEC FROM ELEMENTPROFILE WHERE FKPROFILE = 8955 AND FKSECURITYUNIT = " + unidad));
+            }
+            bd.Sql("DELETE FROM ELEMENTPROFILE WHERE FKPROFILE = 8955; DELETE FROM PROFILE WHERE ID = 8955");
+        }
+
         /// <summary>Utilidades > Servidor keeps its search buttons after a save: Todo, Siguiente and Buscar on the old matches show no message.</summary>
         [Fact]
         public void Servidor_TrasTodoYGuardarUnaConexionTodoYSiguienteSinMensajes()

@@ -920,6 +920,10 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			if (EsMono && DataSource != null && e.RowIndex >= 0 && e.RowIndex == NewRowIndex && e.RowIndex == CurrentCellAddress.Y && this[e.ColumnIndex, e.RowIndex] is DataGridViewCheckBoxCell)
 				BeginEdit(false);
 			base.OnCellContentClick(e);
+			// Windows marca sucia al momento la casilla pulsada (OnCurrentCellDirtyStateChanged avisa); Mono no marca nada
+			// hasta dejar la celda: el cambio se avisa aquí.
+			if (EsMono && e.RowIndex >= 0 && e.ColumnIndex >= 0 && this[e.ColumnIndex, e.RowIndex] is DataGridViewCheckBoxCell casilla && casilla.EditingCellValueChanged)
+				MarcaCambio();
 		}
 
 		/// <summary>
