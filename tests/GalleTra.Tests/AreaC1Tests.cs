@@ -423,8 +423,10 @@ namespace GalleTra.Tests
             // contratos) and a place of publication (Tablas > Contratos > Lugar de publicación).
             string prid = NuevaOperacion(), cont = "CT-" + Guid.NewGuid().ToString("N").Substring(0, 6);
             int geid = Convert.ToInt32(bd.Valor("INSERT INTO GESTORES (GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES ('" + cont + "', 'Gestor del contrato', 1, 1) RETURNING GEID"));
-            bd.Sql("WITH me AS (INSERT INTO MEDIDAS (MECODT, MENOMBRE, CP) VALUES ('" + cont + "', 'Línea del contrato', 1) RETURNING MEID), gm AS (INSERT INTO GESMED (GMCGESTOR, GMCMED) SELECT " + geid + ", MEID FROM me) "
-                + "INSERT INTO TESTRUCTURANIVELES (IDMEDIDA, NIVEL, IDTESTRUCTURA) SELECT MEID, IDTESTRUCTURA, IDTESTRUCTURA FROM me, PROYECTOS WHERE PRID = '" + prid + "'; "
+            // The line under the priority and an objective, as the lines' screen links it (NIVEL the priority, NIVEL_PADRE the objective).
+            bd.Sql("WITH me AS (INSERT INTO MEDIDAS (MECODT, MENOMBRE, CP) VALUES ('" + cont + "', 'Línea del contrato', 1) RETURNING MEID), gm AS (INSERT INTO GESMED (GMCGESTOR, GMCMED) SELECT " + geid + ", MEID FROM me), "
+                + "oe AS (INSERT INTO TESTRUCTURA (CODIGO, DESCRIPCION, CP, NIVEL) VALUES ('" + cont + "', 'Objetivo del contrato', 1, 2) RETURNING ID) "
+                + "INSERT INTO TESTRUCTURANIVELES (IDMEDIDA, NIVEL, NIVEL_PADRE, IDTESTRUCTURA) SELECT MEID, IDTESTRUCTURA, oe.ID, IDTESTRUCTURA FROM me, oe, PROYECTOS WHERE PRID = '" + prid + "'; "
                 + "INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, NOMBRE, OBJETO, ESTADO, CP, IDGES, IDNODEFW3940) VALUES ('" + cont + "', '" + cont + "', 'Contrato dique', 'Obra del dique', 1, 1, " + geid + ", 1)");
             int lugar = Convert.ToInt32(bd.Valor("INSERT INTO TDICCIONARIO (IDTIPO, CODIGOT, DESCRIPCION, ACTIVO, CP) VALUES (33, 'BOE', 'Boletin Oficial Estado', 1, 1) RETURNING ID"));
             Func<frmOperacionesMant> ficha = () => new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, geid);
@@ -438,7 +440,7 @@ namespace GalleTra.Tests
                 {
                     var provincia = Control<ComboBoxEx>(municipios, "cboProvincia");
                     provincia.SelectedIndex = provincia.FindStringExact("A Coruña");
-                    foreach (DataGridViewRow r in Control<DataGridViewEX>(municipios, "dgvGrid").Rows) r.Selected = true;
+                    foreach (DataGridViewRow r in Control<DataGridViewEX>(municipios, "dgvGrid").Rows) r.Selected = new[] { "15054", "15078" }.Contains(Convert.ToString(r.Cells["TMID"].Value));
                     Pulsar(municipios, "btnSeleccionar_Click");
                 });
                 // Generales > Contratos asociados: Añadir contrato, the contract picked.
