@@ -1386,6 +1386,53 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J5_Programas_ExcelDeLasAnualidadesLlevaSuCabeceraYSusAnyos()
+        {
+            bd.Sql("INSERT INTO PRANUAL (CP, PPCPER) VALUES (1, 2032), (1, 2033)");
+            string ruta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "anualidades-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            try
+            {
+                using (var crear = new frmProgramasCrear())
+                using (var pasos = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    Abrir(crear);
+                    // Anualidades: the filter bar's Excel > Excel, as ExportarExcel writes it once a file is named.
+                    pasos.Tick += (o, e) =>
+                    {
+                        var tabla = Application.OpenForms.OfType<frmMantTabla>().FirstOrDefault(f => f.Visible);
+                        if (tabla == null) return;
+                        pasos.Stop();
+                        try
+                        {
+                            var barra = Control<SYRIVO.TELVANOR.Plataforma.FiltroGrid.UIFiltroVentana>(tabla, "uiFiltro");
+                            using (var excel = new ExcelInterfaz(ruta))
+                            {
+                                barra.PreparaExcel(excel);
+                                excel.GuardarExcel();
+                            }
+                        }
+                        finally { tabla.Close(); }
+                    };
+                    pasos.Start();
+                    Assert.Empty(Mensajes(() => Pulsar(crear, "btnAnualidades_Click"), true));
+                }
+                using (var libro = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(ruta)))
+                {
+                    var hoja = libro.Workbook.Worksheets.First();
+                    var celdas = hoja.Cells.Where(c => c.Value != null).Select(c => Convert.ToString(c.Value)).ToList();
+                    Assert.Contains("Anualidad", celdas);
+                    Assert.Contains("2032", celdas);
+                    Assert.Contains("2033", celdas);
+                }
+            }
+            finally
+            {
+                bd.Sql("DELETE FROM PRANUAL WHERE CP = 1 AND PPCPER IN (2032, 2033)");
+                System.IO.File.Delete(ruta);
+            }
+        }
+
+        [Fact]
         public void J9_Gestores_ElBorradoSeLlevaPerfilesNodoYRolesYLosOrganismosPorDefectoSiguen()
         {
             VarGlobal.usuario = new UsuariosRepository().ConsultarUSUARIO("1");

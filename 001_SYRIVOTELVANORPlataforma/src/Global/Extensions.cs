@@ -514,7 +514,10 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                             else
                             {
                                 // A column with no ValueType is not created, and the row loop
-                                // skips it the same way.
+                                // skips it the same way. Mono no da a la columna enlazada el tipo
+                                // de su campo (.NET sí): se toma de la tabla.
+                                if (column.ValueType == null)
+                                    column.ValueType = ((dgv.DataSource as DataView)?.Table ?? (DataTable)dgv.DataSource).Columns[column.DataPropertyName].DataType;
                                 if (column.ValueType != null)
                                 {
                                     returnTable.Columns.Add(nameCol, column.ValueType);
