@@ -326,6 +326,49 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void ProcedimientoDeAdjudicacion_UnaFilaGuardadaRechazadaAlPulsarFiltrarSueltaElRatonYLaSiguienteSeGuarda()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP, CODIGON) VALUES (8956, 25, 'Guardada', 1, 1, 56)");
+            // Contratos > Procedimiento de adjudicación: the stored row's Código changed to the one of another row ("1") and, the cell
+            // still in edit, Filtrar pressed with the mouse; Aceptar on the message; then "7" Tab "Siete" Enter in the new row.
+            PorElMenu("mnuTabTContr_ProcAdj_Click", g =>
+            {
+                var filtrar = Control<Control>(Control<Control>(g.FindForm(), "uiFiltro"), "btnBFFiltroRapido");
+                var rechazo = Mensajes(() =>
+                {
+                    g.CurrentCell = g.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["DESCRIPCION"].Value) == "Guardada").Cells["CODIGON"];
+                    g.BeginEdit(false);
+                    g.EditingControl.Text = "1";
+                    typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(filtrar, new object[] { Message.Create(filtrar.Handle, 0x201, (IntPtr)1, (IntPtr)0x00050005) });
+                });
+                Assert.Contains(string.Format(REuropa2020.Instance.GetString("ErrorValorUnico"), REuropa2020.Instance.GetString("Codigo")), Assert.Single(rechazo));
+                // As for a refused new row: Filtrar has let the mouse go, and the next click goes where it is made.
+                Assert.False(filtrar.Capture);
+                SinMensajes(() => Teclear(g, "CODIGON", "7", "DESCRIPCION", "Siete"));
+                Assert.Equal("56,7", bd.Valor("SELECT STRING_AGG(CODIGON::text, ',' ORDER BY ID) FROM TDICCIONARIO WHERE IDTIPO = 25 AND DESCRIPCION IN ('Guardada', 'Siete')"));
+            });
+            bd.Sql("DELETE FROM TDICCIONARIO WHERE IDTIPO = 25 AND DESCRIPCION IN ('Guardada', 'Siete')");
+        }
+
+        [Fact]
+        public void ProcedimientoDeAdjudicacion_TrasElMensajeDeUnaFilaNuevaRechazadaConEnterLasTeclasVanALaRejillaYLaSiguienteSeGuarda()
+        {
+            // Contratos > Procedimiento de adjudicación: "Otro sin" typed in the new row's Descripción (Código empty) and Enter; Aceptar on
+            // the message; then "8" Tab "Ocho" Enter in the new row.
+            PorElMenu("mnuTabTContr_ProcAdj_Click", g =>
+            {
+                g.Focus();
+                var rechazo = Mensajes(() => Teclear(g, "DESCRIPCION", "Otro sin"));
+                Assert.Contains(REuropa2020.Instance.GetString("TextoCodigoObligatorio4"), Assert.Single(rechazo));
+                // As on Windows: the closed message gives the keyboard back to the grid, and the keys typed reach it.
+                Assert.True(g.ContainsFocus);
+                SinMensajes(() => Teclear(g, "CODIGON", "8", "DESCRIPCION", "Ocho"));
+                Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TDICCIONARIO WHERE IDTIPO = 25 AND DESCRIPCION = 'Ocho' AND CODIGON = 8")));
+            });
+            bd.Sql("DELETE FROM TDICCIONARIO WHERE IDTIPO = 25 AND DESCRIPCION = 'Ocho'");
+        }
+
+        [Fact]
         public void Combos_SeGuardaElValorDelTextoElegidoYSeMuestraElTextoDelValor()
         {
             // The seeded type is stored with DETALLE 'N' (texts Sí/No for S/N).

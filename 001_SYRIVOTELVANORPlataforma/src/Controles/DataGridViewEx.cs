@@ -1018,18 +1018,17 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 				if (CurrentCellAddress.Y != dejada.Y && dejada.Y < Rows.Count && !Rows[dejada.Y].IsNewRow)
 					CurrentCell = this[dejada.X, dejada.Y];
 				// La fila nueva que rechaza se quita, y Mono deja CurrentCellAddress pasada la última fila: como tras Enter, la actual
-				// es la fila nueva. Mono da además el ratón al control pulsado después de darle el foco, y el mensaje del rechazo se ha
-				// llevado el clic: ese control se quedaría con el ratón y con el clic siguiente. Como en Windows, que lo suelta al
-				// mostrar el mensaje, se suelta.
+				// es la fila nueva.
 				else if (nueva && dejada.Y < Rows.Count && Rows[dejada.Y].IsNewRow)
-				{
 					CurrentCell = this[dejada.X, dejada.Y];
-					BeginInvoke((MethodInvoker)delegate
-					{
-						if (Control.MouseButtons == MouseButtons.None)
-							SueltaRaton(FindForm());
-					});
-				}
+				// Mono da además el ratón al control pulsado después de darle el foco, y el mensaje de un rechazo (de la fila nueva o de
+				// otra) se ha llevado el clic: ese control se quedaría con el ratón y con el clic siguiente. Como en Windows, que lo suelta
+				// al mostrar el mensaje, se suelta.
+				BeginInvoke((MethodInvoker)delegate
+				{
+					if (Control.MouseButtons == MouseButtons.None)
+						SueltaRaton(FindForm());
+				});
 			}
 			base.OnLeave(e);
 		}

@@ -345,6 +345,15 @@ namespace SYRIVO.TELVANOR.Plataforma.Mensajes
                 // the detail box already open.
                 formMensaje.Controls["btnCopiar"].Visible = (buttons == eButtonsIAMessage.CopiarDetalle & showDetail);
                 ColocaBotones(formMensaje, buttons);
+                // Al cerrarse el mensaje, Windows devuelve el teclado al control del formulario dueño que lo tenía. Mono lo quita con el
+                // botón del mensaje y sólo lo devuelve si el gestor de ventanas activa al dueño (sin él, las teclas se pierden): se devuelve.
+                if (Type.GetType("Mono.Runtime") != null)
+                    formMensaje.FormClosed += (o, e) => formMensaje.Owner?.BeginInvoke((MethodInvoker)delegate
+                    {
+                        Form duenio = formMensaje.Owner;
+                        if (!duenio.IsDisposed && duenio.Enabled && !duenio.ContainsFocus)
+                            duenio.ActiveControl?.Focus();
+                    });
                 // With no parent, the last form opened becomes the owner. With no open form at
                 // all, the dialog is centred on the screen and gets its own taskbar entry so it
                 // cannot be left hidden behind other windows.
