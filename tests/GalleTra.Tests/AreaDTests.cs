@@ -263,6 +263,24 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J19_Proyectos_SegFinancieroSeDesplazaHastaTasaFija()
+        {
+            // Seg financiero scrolled to its last group (Tasa fija, below Coste unitario and Tanto alzado): the group is in view.
+            var ids = OperacionYProyecto();
+            using (var ficha = new frmProyectosMant(ids.Item2, ids.Item1, VarGlobal.estadoEdicion))
+            {
+                SinMensajes(ficha.Show);
+                var pagina = Control<TabPage>(ficha, "tpSegFinanciero");
+                var grupo = Control<GroupBoxEx>(ficha, "gbTFija");
+                Control<TabControl>(ficha, "tabDatos").SelectedTab = pagina;
+                pagina.AutoScrollPosition = new System.Drawing.Point(0, grupo.Top);
+                Application.DoEvents();
+                var enPagina = pagina.RectangleToClient(grupo.RectangleToScreen(grupo.ClientRectangle));
+                Assert.True(enPagina.Top >= 0 && enPagina.Bottom <= pagina.ClientSize.Height, "Tasa fija at " + enPagina + " in a page of " + pagina.ClientSize);
+            }
+        }
+
+        [Fact]
         public void J19_Proyectos_AnadirUnBeneficiarioAUnProyectoGuardadoHabilitaAceptarYSeGuarda()
         {
             // Otra información > Añadir beneficiario on a saved project, nothing else: Aceptar is enabled, Cancelar asks first and
