@@ -394,7 +394,6 @@ namespace GalleTra
             this.cboUsaFijo.TipoBusqueda = global::SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
             this.cboUsaFijo.ValorEx = resources.GetObject("cboUsaFijo.ValorEx");
             this.cboUsaFijo.ValorInicial = resources.GetObject("cboUsaFijo.ValorInicial");
-            this.cboUsaFijo.SelectedIndexChanged += new System.EventHandler(this.cmbColCategorias_SelectionChangeCommitted);
             // 
             // textBoxEx3
             // 

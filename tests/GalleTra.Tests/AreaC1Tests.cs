@@ -581,6 +581,24 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J17_FicheroDeOperaciones_UsaFijoYElTipoFijoSeGuardanSinTocarLasCategorias()
+        {
+            string prid = NuevaOperacion();
+            bd.Sql("INSERT INTO PROYCLASIF (IDPROY, IDCODT, IDTIPO, IDITEM, PORCENTAJE, IDCODN) VALUES ('" + prid + "', '001', 2, 1, 60.50, 9561), ('" + prid + "', '002', 2, 2, 39.50, 9562)");
+            using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+            {
+                SinMensajes(ficha.Show);
+                var usaFijo = Control<ComboBoxEx>(ficha, "cboUsaFijo");
+                // Financiación: the flat rate typed and Usa fijo left untouched (Tab to it, then a click elsewhere), then Sí; Aceptar.
+                SinMensajes(() => { Control<TextBoxEx>(ficha, "textBoxEx3").Text = "15"; Llamar(usaFijo, "OnLeave", EventArgs.Empty); });
+                SinMensajes(() => usaFijo.SelectedValue = "S");
+                SinMensajes(Control<ButtonEx>(ficha, "btnAceptar").PerformClick);
+            }
+            Assert.Equal("S|15", bd.Valor("SELECT FINAN_COSTEIND || '|' || TRUNC(PORC_TIPOFIJO) FROM PROYECTOS WHERE PRID = '" + prid + "'"));
+            Assert.Equal("2|001|60.50;2|002|39.50", bd.Valor("SELECT string_agg(IDTIPO || '|' || IDCODT || '|' || PORCENTAJE, ';' ORDER BY IDITEM) FROM PROYCLASIF WHERE IDPROY = '" + prid + "'"));
+        }
+
+        [Fact]
         public void J17_FicheroDeOperaciones_LosIngresosDelDialogoSeGuardanYSeVuelvenAMostrar()
         {
             string prid = NuevaOperacion();
