@@ -109,14 +109,16 @@ namespace Backend
 
         /// <summary>
         /// consultarPendientesTransitar: the rows of the programme (cp) in the origin state (estadoOrigen, else estado),
-        /// of the managers asked for (gestores, unless todosGestores), as {items:[key, code], size}.
+        /// of the managers asked for (gestores, unless todosGestores), as {items:[key, code], size}; soloATransitar leaves out those
+        /// marked not to move (NOTRANSITAR), revisado keeps only those reviewed favourably (REVISADO 1).
         /// </summary>
         private Respuesta Pendientes(Peticion p, Destino d)
         {
             var t = T(tablasTransicion[d.Ruta.Split('/')[1]]);
             var tipo = servidor.Catalogo.TipoDevuelto(d, "GET");
             var filas = FilasATransitar(t, Entero(p.Parametro("cp")), Entero(p.Parametro("estadoOrigen")) ?? Entero(p.Parametro("estado")),
-                p.Parametro("todosGestores") == "1" || p.Parametro("todosGestores") == "true" ? null : Ids(p.Parametro("gestores")), null);
+                p.Parametro("todosGestores") == "1" || p.Parametro("todosGestores") == "true" ? null : Ids(p.Parametro("gestores")), null,
+                p.Parametro("soloATransitar") == "1", p.Parametro("revisado") == "1");
             var resultado = Activator.CreateInstance(tipo);
             var items = tipo.GetProperty("items");
             var lista = (System.Collections.IList)Activator.CreateInstance(items.PropertyType);
@@ -127,7 +129,7 @@ namespace Backend
             return Json(resultado);
         }
 
-        private List<Fila> FilasATransitar(Tabla t, int? cp, int? estado, List<string> gestores, List<string> claves)
+        private List<Fila> FilasATransitar(Tabla t, int? cp, int? estado, List<string> gestores, List<string> claves, bool soloATransitar = false, bool revisado = false)
         {
             var condiciones = new List<string>();
             var valores = new List<object>();
@@ -136,13 +138,16 @@ namespace Backend
             var gestor = columnasGestor.Select(t.Columna).FirstOrDefault(c => c != null);
             if (gestores != null && gestores.Count > 0 && gestor != null) { condiciones.Add(BaseDatos.Q(gestor.Nombre) + "::text = ANY(@p" + valores.Count + ")"); valores.Add(gestores.ToArray()); }
             if (claves != null) { condiciones.Add(BaseDatos.Q(t.ClaveEfectiva[0]) + "::text = ANY(@p" + valores.Count + ")"); valores.Add(claves.ToArray()); }
+            if (soloATransitar) condiciones.Add("COALESCE(notransitar, 0) = 0");
+            if (revisado) condiciones.Add("COALESCE(revisado, 0) = 1");
             return Bd.Consultar("SELECT * FROM " + BaseDatos.Q(t.Nombre) + (condiciones.Count > 0 ? " WHERE " + string.Join(" AND ", condiciones) : "")
                 + " ORDER BY " + BaseDatos.Q(t.ClaveEfectiva[0]), valores.ToArray());
         }
 
         /// <summary>
         /// transicion/transitar*: body {transicionData:{estadoOrigen, estadoDestino, cp, idTransitar[]}, searchParam}: the rows named
-        /// (or, with none named, those the search finds) still in the origin state move to the destination state; replies the count.
+        /// (or, with none named, those the search finds) still in the origin state, and with the search's soloATransitar and revisado
+        /// as in consultarPendientesTransitar, move to the destination state; replies the count.
         /// </summary>
         private Respuesta Transitar(Peticion p, Destino d)
         {
@@ -156,7 +161,8 @@ namespace Backend
             var gestores = Propiedad(busqueda, "gestores");
             var listaGestores = Propiedad(busqueda, "todosGestores").ValueKind != JsonValueKind.True && gestores.ValueKind == JsonValueKind.Array
                 ? gestores.EnumerateArray().Select(x => x.ToString()).ToList() : null;
-            var filas = FilasATransitar(t, Numero(datos, "cp") ?? Numero(busqueda, "cp"), Numero(datos, "estadoOrigen"), claves == null ? listaGestores : null, claves);
+            var filas = FilasATransitar(t, Numero(datos, "cp") ?? Numero(busqueda, "cp"), Numero(datos, "estadoOrigen"), claves == null ? listaGestores : null, claves,
+                Propiedad(busqueda, "soloATransitar").ValueKind == JsonValueKind.True, Propiedad(busqueda, "revisado").ValueKind == JsonValueKind.True);
             int destino = Numero(datos, "estadoDestino") ?? 0, n = 0;
             foreach (var f in filas)
                 n += Bd.Ejecutar("UPDATE " + BaseDatos.Q(t.Nombre) + " SET estado = @p0 WHERE " + BaseDatos.Q(t.ClaveEfectiva[0]) + " = @p1", destino, f[t.ClaveEfectiva[0]]);

@@ -550,6 +550,29 @@ namespace GalleTra.Tests
             }
         }
 
+        /// <summary>J30 Envíos: an operation marked "No transitar" is pending but not to move, and Transitar leaves it in its state.</summary>
+        [Fact]
+        public void J30_Envios_LaOperacionMarcadaNoTransitarNoSeMueve()
+        {
+            Revisada();
+            bd.Sql("INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO, NOTRANSITAR, IDNODEFW3940) VALUES ('OP8933', 1, 'No transita', 'N-1', 1, 1, 1), ('OP8934', 1, 'Transita', 'N-2', 1, 0, 1);"
+                + "INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (401, 0, 'Operaciones', 1) ON CONFLICT DO NOTHING");
+            using (var transitar = new frmTransitar())
+            {
+                SinMensajes(transitar.Show);
+                SinMensajes(() => Control<RadioButton>(transitar, "rbOperaciones").Checked = true);
+                // Pending (other tests' operations of the run too) less those to move: only the marked one, which is not among those to move.
+                Assert.Equal("1", Control<TextBoxEx>(transitar, "txtNoOpe").Text);
+                Assert.Equal(new[] { "OP8933" }, (List<string>)Control<Control>(transitar, "btnNoOpe").Tag);
+                Assert.Contains("OP8934", (List<string>)Control<Control>(transitar, "btnSiOpe").Tag);
+                Control<TextBoxEx>(transitar, "txtIdentificador").Text = "33";
+                Control<TextBoxEx>(transitar, "txtFecha").Text = "20/05/2024";
+                var mensajes = Mensajes(() => Llamar(transitar, "btnTransitar_Click", transitar, EventArgs.Empty));
+                Assert.True(transitar.PulsaOK, string.Join(" | ", mensajes));
+            }
+            Assert.Equal("OP8933 1|OP8934 2", Convert.ToString(bd.Valor("SELECT STRING_AGG(PRID || ' ' || ESTADO, '|' ORDER BY PRID) FROM PROYECTOS WHERE PRID IN ('OP8933', 'OP8934')")));
+        }
+
         /// <summary>J30 Recepción: a click on a received transition's hierarchy cell unfolds its detail, one row per kind of element with its count.</summary>
         [Fact]
         public void J30_Recepcion_LaCeldaDeJerarquiaMuestraElDetalle()
