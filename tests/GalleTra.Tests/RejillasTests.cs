@@ -917,6 +917,40 @@ namespace GalleTra.Tests
             bd.Sql("DELETE FROM ELEMENTPROFILE WHERE FKPROFILE = 8955; DELETE FROM PROFILE WHERE ID = 8955");
         }
 
+        /// <summary>An amount typed in a saved contract's grid and left in edit enables Aceptar at once (untouched, it is greyed), and one click on it stores it.</summary>
+        [Fact]
+        public void Contratos_UnImporteTecleadoEnUnContratoGuardadoHabilitaAceptarYUnClicLoGuarda()
+        {
+            bd.Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES, TIPOCONTRATO, PROCADJ, IMPADJ_SI) VALUES ('C-R72', 'C-R72', 'Contrato', 1, " + VarGlobal.estadoEdicion + ", 1, 40, 43, 1000)");
+            // Fichero de contratos, the contract reopened: Seguimiento financiero > Importes, 1100 typed in Importe de adjudicación, then Aceptar.
+            using (var ficha = new frmContratosMant { Identificador = "C-R72", IdGestor = 1, Estado = VarGlobal.estadoEdicion })
+            {
+                SinMensajes(ficha.Show);
+                var aceptar = Control<Control>(ficha, "btnAceptar");
+                Assert.False(aceptar.Enabled);
+                var pagina = Control<TabPage>(ficha, "tpSeguimientoFinanciero");
+                var g = Control<DataGridViewEX>(ficha, "dgvImportes");
+                SinMensajes(() =>
+                {
+                    ((TabControl)pagina.Parent).SelectedTab = pagina;
+                    g.CurrentCell = g.Rows[3].Cells["SIVA"];
+                    g.BeginEdit(true);
+                    g.EditingControl.Text = "1100";
+                });
+                Assert.True(aceptar.Enabled, "Aceptar stayed disabled after typing");
+                // The mouse's press (which takes the focus from the grid) and release on Aceptar.
+                var raton = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+                SinMensajes(() =>
+                {
+                    foreach (int m in new[] { 0x201 /* WM_LBUTTONDOWN */, 0x202 /* WM_LBUTTONUP */ })
+                        raton.Invoke(aceptar, new object[] { Message.Create(aceptar.Handle, m, (IntPtr)(m == 0x201 ? 1 : 0), (IntPtr)(10 << 16 | 10)) });
+                });
+                Assert.Equal(DialogResult.OK, ficha.DialogResult);
+                Assert.Equal(1100m, Convert.ToDecimal(bd.Valor("SELECT IMPADJ_SI FROM CONTRATOS WHERE IDCONT = 'C-R72'")));
+            }
+            bd.Sql("DELETE FROM CONTRATOS WHERE IDCONT = 'C-R72'");
+        }
+
         /// <summary>Utilidades > Servidor keeps its search buttons after a save: Todo, Siguiente and Buscar on the old matches show no message.</summary>
         [Fact]
         public void Servidor_TrasTodoYGuardarUnaConexionTodoYSiguienteSinMensajes()

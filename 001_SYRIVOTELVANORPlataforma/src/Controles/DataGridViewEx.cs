@@ -639,6 +639,16 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 				OnCambiarEx(this, new EventArgs());
 		}
 
+		protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
+		{
+			base.OnEditingControlShowing(e);
+			// Windows marca sucia la celda en cuanto se escribe en ella (OnCurrentCellDirtyStateChanged avisa); Mono no marca
+			// nada hasta dejar la celda: el cambio se avisa al cambiar el texto. Mono da a cada edición un control nuevo, que ya
+			// muestra el valor de la celda.
+			if (EsMono && e.Control is TextBox)
+				e.Control.TextChanged += (o, a) => MarcaCambio();
+		}
+
 		protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
 		{
 			base.OnCellValueChanged(e);
