@@ -223,7 +223,10 @@ namespace GalleTra
                     case "btnElimBaremo":
                         if (dgvCosteUni.CurrentRow != null)
                         {
+                            // The user's removal is made here by code, which the grid counts as a change only with HaCambiadoManual.
+                            dgvCosteUni.HaCambiadoManual = true;
                             dgvCosteUni.Rows.Remove(dgvCosteUni.CurrentRow);
+                            dgvCosteUni.HaCambiadoManual = false;
                         }
 
                         // Community 11 also needs its per-table recalculation after a row is
@@ -241,7 +244,9 @@ namespace GalleTra
                     case "btnElimDescrip":
                         if (dgvTantoAlzado.CurrentRow != null)
                         {
+                            dgvTantoAlzado.HaCambiadoManual = true;
                             dgvTantoAlzado.Rows.Remove(dgvTantoAlzado.CurrentRow);
+                            dgvTantoAlzado.HaCambiadoManual = false;
                         }
 
                         if (VarGlobal.numComunidad == 11)
@@ -252,7 +257,9 @@ namespace GalleTra
                     case "btnElimTF":
                         if (dgvTasaFija.CurrentRow != null)
                         {
+                            dgvTasaFija.HaCambiadoManual = true;
                             dgvTasaFija.Rows.Remove(dgvTasaFija.CurrentRow);
+                            dgvTasaFija.HaCambiadoManual = false;
                         }
 
                         if (VarGlobal.numComunidad == 11)

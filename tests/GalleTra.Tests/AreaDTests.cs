@@ -281,6 +281,32 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J19_Proyectos_EliminarUnaLineaDeCosteUnitarioTantoAlzadoYTasaFijaHabilitaAceptarYSeGuarda()
+        {
+            // A saved project with two lines in each of Coste unitario, Tanto alzado and Tasa fija, reopened: Aceptar is disabled;
+            // the group's Eliminar on its first line alone enables it, and one Aceptar stores the removal.
+            var ids = OperacionYProyecto();
+            bd.Sql("UPDATE PROYEC_GASTOS SET EXISTE_COSTEUNITARIO = 'S', EXISTE_TANTOALZADO = 'S', EXISTE_TASAFIJA = 'S' WHERE ID = '" + ids.Item2 + "';"
+                + "INSERT INTO BAREMOS (IDPROY, IDBAREMO, DESCRIPCION, UNIDADES, IMPORTE, TIPO, MAUX1, MARCA) VALUES ('" + ids.Item2 + "', 1, 'Hora', 10, 20, 1, NULL, 0), ('"
+                + ids.Item2 + "', 2, 'Kilometro', 50, 2, 1, NULL, 0), ('" + ids.Item2 + "', 3, 'Estudio', NULL, 300, 2, NULL, 0), ('" + ids.Item2 + "', 4, 'Informe', NULL, 100, 2, NULL, 0), ('"
+                + ids.Item2 + "', 5, 'Indirectos', 15, 100, 3, '15', 1), ('" + ids.Item2 + "', 6, 'Personal', 20, 100, 3, '20', 1)");
+            foreach (var grupo in new[] { new[] { "dgvCosteUni", "btnElimBaremo" }, new[] { "dgvTantoAlzado", "btnElimDescrip" }, new[] { "dgvTasaFija", "btnElimTF" } })
+                using (var ficha = new frmProyectosMant(ids.Item2, ids.Item1, VarGlobal.estadoEdicion))
+                {
+                    SinMensajes(ficha.Show);
+                    Control<TabControl>(ficha, "tabDatos").SelectedTab = Control<TabPage>(ficha, "tpSegFinanciero");
+                    var aceptar = Control<ButtonEx>(ficha, "btnAceptar");
+                    Assert.False(aceptar.Enabled, "Aceptar enabled on the untouched project");
+                    var g = Control<DataGridView>(ficha, grupo[0]);
+                    g.CurrentCell = g.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    SinMensajes(Control<ButtonEx>(ficha, grupo[1]).PerformClick);
+                    Assert.True(aceptar.Enabled, "Aceptar stayed disabled after " + grupo[1]);
+                    SinMensajes(aceptar.PerformClick);
+                }
+            Assert.Equal("2 Kilometro,4 Informe,6 Personal", bd.Valor("SELECT STRING_AGG(IDBAREMO || ' ' || DESCRIPCION, ',' ORDER BY IDBAREMO) FROM BAREMOS WHERE IDPROY = '" + ids.Item2 + "'"));
+        }
+
+        [Fact]
         public void J19_Proyectos_AnadirUnBeneficiarioAUnProyectoGuardadoHabilitaAceptarYSeGuarda()
         {
             // Otra información > Añadir beneficiario on a saved project, nothing else: Aceptar is enabled, Cancelar asks first and
