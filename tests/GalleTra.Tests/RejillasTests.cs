@@ -369,6 +369,50 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void ProcedimientoDeAdjudicacion_UnaFilaEditadaYDejadaConUnClicEnQuitarSeGuardaYQuitarFiltroResponde()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP, CODIGON) VALUES (8957, 25, 'Restringida', 1, 1, 57)");
+            // Contratos > Procedimiento de adjudicación: Restringida's Descripción, Filtrar; " dos" typed at its end and, the cell still
+            // in edit, a click on Quitar (no message: the button is still down when the grid is left); then Quitar filtro on its drop-down.
+            PorElMenu("mnuTabTContr_ProcAdj_Click", g =>
+            {
+                var tabla = (frmMantTabla)g.FindForm();
+                var quitar = Control<Control>(Control<Control>(tabla, "uiFiltro"), "btnBFFiltroRapidoQ");
+                var raton = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("MouseState", BindingFlags.Static | BindingFlags.NonPublic);
+                Action<Control, int> pulsar = (c, m) => typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { Message.Create(c.Handle, m, (IntPtr)(m == 0x201 ? 1 : 0), (IntPtr)0x00050005) });
+                bool? conRaton = null;
+                g.CurrentCell = g.Rows[Array.IndexOf(Columna(tabla, "DESCRIPCION"), "Restringida")].Cells["DESCRIPCION"];
+                Filtrar(g);
+                SinMensajes(() =>
+                {
+                    g.CurrentCell = g.Rows[0].Cells["DESCRIPCION"];
+                    g.Focus();
+                    g.BeginEdit(false);
+                    g.EditingControl.Text = "Restringida dos";
+                    raton.SetValue(null, MouseButtons.Left);
+                    try { pulsar(quitar, 0x201); } finally { raton.SetValue(null, MouseButtons.None); }
+                    // Once the drop-down is open (its own loop): whether the form holds the mouse for it, as Mono's menu takes it, and
+                    // the click on Quitar filtro, which the held mouse sends to the form.
+                    tabla.BeginInvoke((MethodInvoker)delegate
+                    {
+                        conRaton = tabla.Capture;
+                        var menu = Control<ContextMenu>(Control<Control>(tabla, "uiFiltro"), "_menuFiltros");
+                        var ventana = (Control)typeof(Menu).GetField("Wnd", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(menu);
+                        var zona = (Rectangle)typeof(MenuItem).GetField("bounds", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(menu.MenuItems[0]);
+                        Cursor.Position = ventana.PointToScreen(new Point(zona.X + zona.Width / 2, zona.Y + zona.Height / 2));
+                        pulsar(tabla, 0x201);
+                        pulsar(tabla, 0x202);
+                    });
+                    pulsar(quitar, 0x202);
+                });
+                Assert.Equal("Restringida dos", bd.Valor("SELECT DESCRIPCION FROM TDICCIONARIO WHERE ID = 8957"));
+                Assert.True(conRaton == true, "The open drop-down's form does not hold the mouse: a click on Quitar filtro goes nowhere");
+                Assert.Equal(bd.Valor("SELECT STRING_AGG(DESCRIPCION, '|' ORDER BY ID) FROM TDICCIONARIO WHERE IDTIPO = 25"), string.Join("|", Columna(tabla, "DESCRIPCION")));
+            });
+            bd.Sql("DELETE FROM TDICCIONARIO WHERE ID = 8957");
+        }
+
+        [Fact]
         public void Combos_SeGuardaElValorDelTextoElegidoYSeMuestraElTextoDelValor()
         {
             // The seeded type is stored with DETALLE 'N' (texts Sí/No for S/N).

@@ -1033,10 +1033,12 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 					CurrentCell = this[dejada.X, dejada.Y];
 				// Mono da además el ratón al control pulsado después de darle el foco, y el mensaje de un rechazo (de la fila nueva o de
 				// otra) se ha llevado el clic: ese control se quedaría con el ratón y con el clic siguiente. Como en Windows, que lo suelta
-				// al mostrar el mensaje, se suelta.
+				// al mostrar el mensaje, se suelta; sólo si el botón ya está suelto aquí (sin mensaje, el clic sigue y el menú que abra,
+				// como el de Quitar, toma el ratón para el formulario: soltarlo después lo dejaría sin clics).
+				bool suelto = Control.MouseButtons == MouseButtons.None;
 				BeginInvoke((MethodInvoker)delegate
 				{
-					if (Control.MouseButtons == MouseButtons.None)
+					if (suelto && Control.MouseButtons == MouseButtons.None)
 						SueltaRaton(FindForm());
 				});
 			}
