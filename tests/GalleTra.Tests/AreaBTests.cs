@@ -466,5 +466,43 @@ namespace GalleTra.Tests
             Assert.Equal("Contrato nuevo|1|7301|7324", bd.Valor("SELECT OBJETO || '|' || CP || '|' || IDGES || '|' || TIPOCONTRATO FROM CONTRATOS WHERE COD_CONTRATO = '" + id + "-N'"));
             Assert.Equal("Objeto cambiado|" + id + "|7301|7324|7325", bd.Valor("SELECT OBJETO || '|' || COD_CONTRATO || '|' || IDGES || '|' || TIPOCONTRATO || '|' || PROCADJ FROM CONTRATOS WHERE IDCONT = '" + id + "'"));
         }
+
+        [Fact]
+        public void J11_Periodos_ExcelDeLaRejillaLlevaLosDosPeriodosConSusFechas()
+        {
+            bd.Sql("INSERT INTO TFECHAS (TFDESCRIP, TFORDEN, TFINICIAL, TFFINAL, CP) VALUES ('Primer semestre 2031', 1, '2031-01-01', '2031-06-30', 1), ('Segundo semestre 2031', 2, '2031-07-01', '2031-12-31', 1)");
+            string ruta = Path.Combine(Path.GetTempPath(), "periodos-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            try
+            {
+                // Tablas > Otras tablas > Periodos, its grid with the empty new row below the two: the filter bar's Excel > Excel.
+                AreaATests.PorElMenu("mnuTabPeriodos_Click", g =>
+                {
+                    Assert.True(g.Rows[g.Rows.Count - 1].IsNewRow);
+                    var barra = Control<SYRIVO.TELVANOR.Plataforma.FiltroGrid.UIFiltroVentana>(g.FindForm(), "uiFiltro");
+                    SinMensajes(() =>
+                    {
+                        using (var excel = new ExcelInterfaz(ruta))
+                        {
+                            barra.PreparaExcel(excel);
+                            excel.GuardarExcel();
+                        }
+                    });
+                });
+                using (var libro = new ExcelPackage(new FileInfo(ruta)))
+                {
+                    var hoja = libro.Workbook.Worksheets.First();
+                    var desde = hoja.Cells.First(c => Convert.ToString(c.Value) == "Desde");
+                    var periodo = hoja.Cells.First(c => Convert.ToString(c.Value) == "Periodo");
+                    Assert.Equal(new[] { "Primer semestre 2031", "Segundo semestre 2031" }, new[] { 1, 2 }.Select(i => Convert.ToString(hoja.Cells[periodo.Start.Row + i, periodo.Start.Column].Value)));
+                    // Dates, as dates.
+                    Assert.Equal(new[] { new DateTime(2031, 1, 1), new DateTime(2031, 7, 1) }, new[] { 1, 2 }.Select(i => DateTime.FromOADate((double)hoja.Cells[desde.Start.Row + i, desde.Start.Column].Value)));
+                }
+            }
+            finally
+            {
+                bd.Sql("DELETE FROM TFECHAS WHERE CP = 1");
+                File.Delete(ruta);
+            }
+        }
     }
 }

@@ -563,7 +563,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                                     {
                                         // Dates are copied as raw values so the column keeps
                                         // DateTime data.
-                                        rowAdd[nameCol] = dgv.Rows[i].Cells[column.Name].Value;
+                                        rowAdd[nameCol] = dgv.Rows[i].Cells[column.Name].Value ?? System.DBNull.Value;
                                     }
                                     else if (returnTable.Columns[nameCol].DataType == typeof(int) || returnTable.Columns[nameCol].DataType == typeof(short) ||
                                         returnTable.Columns[nameCol].DataType == typeof(Int32) || returnTable.Columns[nameCol].DataType == typeof(Int64))
