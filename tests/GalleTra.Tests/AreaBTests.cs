@@ -504,5 +504,43 @@ namespace GalleTra.Tests
                 File.Delete(ruta);
             }
         }
+
+        [Fact]
+        public void J15_AsignarContratos_ExcelDeLosImportadosLlevaElIdDeSuGestor()
+        {
+            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (7301, 'G7301', 'Gestor B', 1) ON CONFLICT DO NOTHING;"
+                + "INSERT INTO CONTRATOSAUX (IDCONT, COD_CONTRATO, OBJETO, CP, IDGES, ESTADO) VALUES ('CA-7601', 'CT-7601', 'Obras del puerto', 1, 7301, 0), ('CA-7602', 'CT-7602', 'Limpieza de playas', 1, 7301, 0)");
+            string ruta = Path.Combine(Path.GetTempPath(), "contratos-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            try
+            {
+                // Contabilidad > Asignar contratos, the two imported contracts listed: the filter bar's Excel > Excel.
+                using (var grid = new frmImpContratosGrid())
+                {
+                    SinMensajes(grid.Show);
+                    var barra = Control<SYRIVO.TELVANOR.Plataforma.FiltroGrid.UIFiltroVentana>(grid, "uiFiltro");
+                    SinMensajes(() =>
+                    {
+                        using (var excel = new ExcelInterfaz(ruta))
+                        {
+                            barra.PreparaExcel(excel);
+                            excel.GuardarExcel();
+                        }
+                    });
+                }
+                using (var libro = new ExcelPackage(new FileInfo(ruta)))
+                {
+                    var hoja = libro.Workbook.Worksheets.First();
+                    int idGestor = hoja.Cells.First(c => Convert.ToString(c.Value) == "Id gestor").Start.Column;
+                    // Each contract's line holds the manager's id as the grid shows it.
+                    foreach (var codigo in new[] { "CT-7601", "CT-7602" })
+                        Assert.Equal("7301", Convert.ToString(hoja.Cells[hoja.Cells.First(c => Convert.ToString(c.Value) == codigo).Start.Row, idGestor].Value));
+                }
+            }
+            finally
+            {
+                bd.Sql("DELETE FROM CONTRATOSAUX WHERE IDCONT IN ('CA-7601', 'CA-7602')");
+                File.Delete(ruta);
+            }
+        }
     }
 }

@@ -520,7 +520,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                                     column.ValueType = ((dgv.DataSource as DataView)?.Table ?? (DataTable)dgv.DataSource).Columns[column.DataPropertyName].DataType;
                                 if (column.ValueType != null)
                                 {
-                                    returnTable.Columns.Add(nameCol, column.ValueType);
+                                    // Un campo objeto (Gestores...) se exporta con el texto que se ve.
+                                    returnTable.Columns.Add(nameCol, Type.GetTypeCode(column.ValueType) == TypeCode.Object ? typeof(string) : column.ValueType);
                                 }
                             }
                         }
