@@ -520,7 +520,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                                     column.ValueType = ((dgv.DataSource as DataView)?.Table ?? (DataTable)dgv.DataSource).Columns[column.DataPropertyName].DataType;
                                 if (column.ValueType != null)
                                 {
-                                    returnTable.Columns.Add(nameCol, column.ValueType);
+                                    // Un campo objeto (Gestores...) se exporta con el texto que se ve.
+                                    returnTable.Columns.Add(nameCol, Type.GetTypeCode(column.ValueType) == TypeCode.Object ? typeof(string) : column.ValueType);
                                 }
                             }
                         }
@@ -563,7 +564,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                                     {
                                         // Dates are copied as raw values so the column keeps
                                         // DateTime data.
-                                        rowAdd[nameCol] = dgv.Rows[i].Cells[column.Name].Value;
+                                        rowAdd[nameCol] = dgv.Rows[i].Cells[column.Name].Value ?? System.DBNull.Value;
                                     }
                                     else if (returnTable.Columns[nameCol].DataType == typeof(int) || returnTable.Columns[nameCol].DataType == typeof(short) ||
                                         returnTable.Columns[nameCol].DataType == typeof(Int32) || returnTable.Columns[nameCol].DataType == typeof(Int64))
