@@ -1033,6 +1033,40 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J18_Contratos_ElExcelDeLaRejillaLlevaCadaCabeceraYSusContratos()
+        {
+            string id = "C-X" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING;"
+                + "INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, NOMBRE, OBJETO, CP, ESTADO, IDGES, TIPOCONTRATO, PROCADJ) VALUES ('" + id + "1', '" + id + "1', 'Contrato uno', 'Obra uno', 1, "
+                + VarGlobal.estadoEdicion + ", 1, 9501, 9502), ('" + id + "2', '" + id + "2', 'Contrato dos', 'Servicio dos', 1, " + VarGlobal.estadoEdicion + ", 1, 9501, 9502)");
+            string ruta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "contratos-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            try
+            {
+                // Fichero de contratos, the filter bar's Excel > Excel, as ExportarExcel writes it once a file is named.
+                SinMensajes(() =>
+                {
+                    using (var grid = new frmContratosGrid())
+                    using (var excel = new ExcelInterfaz(ruta))
+                    {
+                        grid.Show();
+                        Application.DoEvents();
+                        Control<SYRIVO.TELVANOR.Plataforma.FiltroGrid.UIFiltroVentana>(grid, "uiFiltro").PreparaExcel(excel);
+                        excel.GuardarExcel();
+                    }
+                });
+                using (var libro = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(ruta)))
+                {
+                    var celdas = libro.Workbook.Worksheets.First().Cells.Where(c => c.Value != null).Select(c => Convert.ToString(c.Value)).ToList();
+                    Assert.Superset(new HashSet<string> { "Nombre", "Nº pagos", "Pagos", "Adjudicatario", id + "1", "Contrato uno", id + "2", "Contrato dos" }, new HashSet<string>(celdas));
+                }
+            }
+            finally
+            {
+                System.IO.File.Delete(ruta);
+            }
+        }
+
+        [Fact]
         public void J17_FicheroDeOperaciones_UnaOperacionNuevaEmpiezaEnLaZonaDeLaUnicaProvinciaDelProgramaYSeGuarda()
         {
             string codigo = "OPE-" + Guid.NewGuid().ToString("N").Substring(0, 6);
