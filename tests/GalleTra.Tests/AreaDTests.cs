@@ -389,6 +389,40 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J20_Gastos_ElExcelDeLaRejillaLlevaCadaCabeceraYLosGastos()
+        {
+            // The filter bar's Excel > Excel names each exported column by its header: the expense's and the operation's
+            // Baja, and the expense's Id and its manager's, each need their own.
+            var ids = OperacionYProyecto();
+            string uno = GastoDeLaOperacion(ids, "XLA", "Gasto uno", 100m), dos = GastoDeLaOperacion(ids, "XLB", "Gasto dos", 200m);
+            string ruta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "gastos-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            try
+            {
+                var mensajes = Mensajes(() =>
+                {
+                    using (var grid = new frmGastosGrid { Operacion = ids.Item1 })
+                    using (var excel = new ExcelInterfaz(ruta))
+                    {
+                        grid.Show();
+                        Application.DoEvents();
+                        Control<SYRIVO.TELVANOR.Plataforma.FiltroGrid.UIFiltroVentana>(grid, "uiFiltro").PreparaExcel(excel);
+                        excel.GuardarExcel();
+                    }
+                });
+                Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine + Environment.NewLine, mensajes));
+                using (var libro = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(ruta)))
+                {
+                    var celdas = libro.Workbook.Worksheets.First().Cells.Where(c => c.Value != null).Select(c => Convert.ToString(c.Value)).ToList();
+                    Assert.Subset(new HashSet<string>(celdas), new HashSet<string> { "Id", "Id gestor", "Baja", "Baja operación", uno, dos });
+                }
+            }
+            finally
+            {
+                System.IO.File.Delete(ruta);
+            }
+        }
+
+        [Fact]
         public void J20_Gastos_ElCuadroResumenSumaElPagoEnLaFilaDePagos()
         {
             var ids = OperacionYProyecto();
