@@ -714,6 +714,50 @@ namespace GalleTra.Tests
             Assert.Equal("-1|AN", Convert.ToString(bd.Valor("SELECT CONCAT_WS('|', CESIGNO, CETIPOTRANSACCION) FROM CERTIFICACIONES WHERE CEID = '" + ceid + "'")));
         }
 
+        /// <summary>
+        /// #79: under an FSE programme (its fund by SQL, as no screen makes one) a saved certification opened with Modificar
+        /// shows no message and loads its Operaciones and Contratos lists (the operations query had no space before GROUP BY).
+        /// </summary>
+        [Fact]
+        public void Certificaciones_UnaPresentacionFSEGuardadaSeAbreSinMensajeYCargaSusOperacionesYContratos()
+        {
+            var fondo = typeof(VarGlobal).Assembly.GetType("SYRIVO.TELVANOR.Plataforma.Global.Variables").GetField("nGFondo", BindingFlags.Static | BindingFlags.NonPublic);
+            object antes = fondo.GetValue(null);
+            bd.Sql("INSERT INTO TFONDOS (TFCOD, ID, TFNOM, COD_FONDOS) VALUES (2, 2, 'FSE', 'FSE'); UPDATE PROGRAMAS SET IDFONDO = 2 WHERE CP = 1;"
+                + "INSERT INTO GESTORES (GEID, GECOD, GENOMBRE) VALUES (7951, 'G7951', 'Gestor FSE');"
+                + "INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, PRGES, ESTADO) VALUES ('OP7951', 1, 'Operación FSE', 'OP-1', 7951, 1);"
+                + "INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, IDGES, ESTADO) VALUES ('CT7951', 'CT-1', 'Formación', 7951, 1);"
+                + "INSERT INTO CERTIFICACIONES (CEID, CENUMERO, CEFFINAL, CEDESCRIPCION, CECERRADO, CP, ESTADO) VALUES ('C7951', 'FSE-1', '2026-12-16', 'Fse uno', 0, 1, 1);"
+                + "INSERT INTO PROYEC_GASTOS (ID, IDOPER, COD_PROYECTO, ID_CONTRATO, IDCERTIF, ESTADO) VALUES ('PG7951', 'OP7951', 'PY-1', 'CT7951', 'C7951', 1)");
+            try
+            {
+                // As the start leaves the session of a programme whose fund is FSE (frmMain: Variables.nGFondo = programa.idfondo.id).
+                VarGlobal.programa = new ProgramasRepository().CargarPorCp("1");
+                VarGlobal.nGFondo = VarGlobal.programa.idfondo.id;
+                fondo.SetValue(null, VarGlobal.nGFondo);
+                using (var grid = new frmCertificacionGrid())
+                {
+                    SinMensajes(grid.Show);
+                    grid.Grid.CurrentCell = grid.Grid.Rows[Array.IndexOf(Columna(grid, "CENUMERO"), "FSE-1")].Cells["CENUMERO"];
+                    EnDialogo<frmCertificacionMantFSE>(() => Llamar(grid, "Editar", false), mod =>
+                    {
+                        Assert.NotNull(Control<DataGridViewEX>(mod, "dgvOperaciones").DataSource);
+                        Assert.EndsWith("(1)", Control<TabPage>(mod, "tpOperaciones").Text);
+                        Assert.EndsWith("(1)", Control<TabPage>(mod, "tpContratos").Text);
+                        mod.Close();
+                    });
+                }
+            }
+            finally
+            {
+                bd.Sql("DELETE FROM PROYEC_GASTOS WHERE ID = 'PG7951'; DELETE FROM CERTIFICACIONES WHERE CEID = 'C7951'; DELETE FROM CONTRATOS WHERE IDCONT = 'CT7951';"
+                    + "DELETE FROM PROYECTOS WHERE PRID = 'OP7951'; DELETE FROM GESTORES WHERE GEID = 7951; UPDATE PROGRAMAS SET IDFONDO = 1 WHERE CP = 1; DELETE FROM TFONDOS WHERE ID = 2");
+                fondo.SetValue(null, antes);
+                VarGlobal.nGFondo = 1;
+                VarGlobal.programa = new ProgramasRepository().CargarPorCp("1");
+            }
+        }
+
         [Fact]
         public void Respuestas_LaPreguntaCuyaCondicionNoSeCumpleSeOcultaYNoSeGuarda()
         {
