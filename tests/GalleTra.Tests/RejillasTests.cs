@@ -462,7 +462,10 @@ namespace GalleTra.Tests
                 g.CurrentCell = g.Rows[0].Cells["NOMBRE"];
                 Llamar(barra, "btnBFFiltroDet_Click", barra, EventArgs.Empty);
                 Assert.True(Control<Control>(detalle, "txtBuscar").Visible);
+                // The user's pause after typing: the box's live preview (its timer) runs before Aceptar, as it does on screen.
+                Action pausa = () => { while (Control<Timer>(detalle, "timerDelay").Enabled) Application.DoEvents(); };
                 Control<Control>(detalle, "txtBuscar").Text = "Fecha";
+                pausa();
                 Llamar(detalle, "btnAceptarFiltro_Click", detalle, EventArgs.Empty);
                 Application.DoEvents();
                 var filas = g.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList();
@@ -473,6 +476,7 @@ namespace GalleTra.Tests
                 g.CurrentCell = g.Rows[0].Cells["NOMBRE"];
                 Llamar(barra, "btnBFFiltroDet_Click", barra, EventArgs.Empty);
                 Control<Control>(detalle, "txtBuscar").Text = "Ninguna fila";
+                pausa();
                 Llamar(detalle, "btnAceptarFiltro_Click", detalle, EventArgs.Empty);
                 Assert.Equal(1, g.Rows.Count);
                 var quitar = new ContextMenu();
