@@ -472,7 +472,7 @@ namespace GalleTra.Tests
                 Assert.Equal(Convert.ToInt32(bd.Valor("SELECT COUNT(*) FROM TTIPORESPUESTA WHERE NOMBRE LIKE '%Fecha%'")), filas.Count);
                 Assert.All(filas, r => Assert.Contains("Fecha", r.Cells["NOMBRE"].Value.ToString()));
                 Assert.Equal(filas.Count.ToString(), Control<Control>(barra, "lblBFNumReg").Text);
-                // A text no row holds, Aplicar, then Quitar > Quitar filtro: every row is back (with the new row).
+                // A text no row holds (its preview leaves no row, so Aplicar adds no filter), then Quitar > Quitar filtro: every row is back (with the new row).
                 g.CurrentCell = g.Rows[0].Cells["NOMBRE"];
                 Llamar(barra, "btnBFFiltroDet_Click", barra, EventArgs.Empty);
                 Control<Control>(detalle, "txtBuscar").Text = "Ninguna fila";
