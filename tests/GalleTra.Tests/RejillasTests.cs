@@ -462,7 +462,7 @@ namespace GalleTra.Tests
                 g.CurrentCell = g.Rows[0].Cells["NOMBRE"];
                 Llamar(barra, "btnBFFiltroDet_Click", barra, EventArgs.Empty);
                 Assert.True(Control<Control>(detalle, "txtBuscar").Visible);
-                // The user's pause after typing: the box's live preview (its timer) runs before Aceptar, as it does on screen.
+                // The user's pause after typing: the box's live preview (its timer) runs before Aplicar, as it does on screen.
                 Action pausa = () => { while (Control<Timer>(detalle, "timerDelay").Enabled) Application.DoEvents(); };
                 Control<Control>(detalle, "txtBuscar").Text = "Fecha";
                 pausa();
