@@ -395,15 +395,15 @@ namespace GalleTra
                 // Offers only unattached, active projects in the editing state. With income
                 // projects, only a positive IMP_TOT_SUBV qualifies; with refund projects, only a
                 // negative one; zero matches neither.
-                oSeleccion.FiltroExterno = " PG.IDCERTIF IS NULL AND NVL(PG.BAJA, 0) = 0 AND PG.ESTADO = " + VarGlobal.estadoEdicion.ToString();
+                oSeleccion.FiltroExterno = " IDCERTIF IS NULL AND ISNULL(BAJA, 0) = 0 AND ESTADO = " + VarGlobal.estadoEdicion.ToString();
                 {
                     if (Utilidades.ObjAEntero(cboTipoProyecto.ValorEx)==TipoCertificables.ProyectosConIngresos.GetHashCode())
                     {
-                        oSeleccion.FiltroExterno += " AND PG.IMP_TOT_SUBV>0 ";
+                        oSeleccion.FiltroExterno += " AND IMPTOTSUBV>0 ";
                     }
                     else if (Utilidades.ObjAEntero(cboTipoProyecto.ValorEx) == TipoCertificables.ProyectosConReembolsos.GetHashCode())
                     {
-                        oSeleccion.FiltroExterno += " AND PG.IMP_TOT_SUBV<0 ";
+                        oSeleccion.FiltroExterno += " AND IMPTOTSUBV<0 ";
                     }
                 }
                 oSeleccion.Seleccion = TipoSeleccion.Multiple;

@@ -322,6 +322,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Entities
         public string numDeclar { get; set; }
         public DateTime? cefFinal { get; set; }
         public string numCertif { get; set; }
+        public string idCertif { get; set; }
         public string codSpace { get; set; }
         public DateTime? ceFechaSolicReembolso { get; set; }
         public string gestor { get; set; }
