@@ -523,6 +523,11 @@ namespace Backend
                     { "nivel_padre", objetivo?["id"] }, { "idtestructurapadre", objetivo?["id"] }, { "niveltestructurapadre", objetivo?["nivel"] }, { "codigopadre", objetivo?["codigo"] }, { "descripcionpadre", objetivo?["descripcion"] }
                 });
             }
+            // MEDIDAS.IDNIV1..4 (read by the certifications' and expense reports' SQL): the line's structure element of each level, its
+            // priority and objectives and, up the structure's own links (TESTRUCTURANIVELES without a line), their parents.
+            Bd.Ejecutar("WITH RECURSIVE c(id, nivel) AS (SELECT idtestructura, niveltestructura FROM testructuraniveles WHERE idmedida = @p0 UNION SELECT idtestructurapadre, niveltestructurapadre FROM testructuraniveles WHERE idmedida = @p0 "
+                + "UNION SELECT n.idtestructurapadre, n.niveltestructurapadre FROM testructuraniveles n JOIN c ON n.idtestructura = c.id WHERE n.idmedida IS NULL) "
+                + "UPDATE medidas SET idniv1 = (SELECT MIN(id) FROM c WHERE nivel = 1), idniv2 = (SELECT MIN(id) FROM c WHERE nivel = 2), idniv3 = (SELECT MIN(id) FROM c WHERE nivel = 3), idniv4 = (SELECT MIN(id) FROM c WHERE nivel = 4) WHERE meid = @p0", meid);
             foreach (var g in ListaJson(cuerpo, "organosEjecutores").Select(Entero).Where(x => x != null))
                 Bd.Insertar(tg, new Dictionary<string, object>(ComparadorNombres.Instancia) { { "gmcgestor", g }, { "gmcmed", meid } });
             var clasif = Propiedad(cuerpo, "medidasClasifList");
