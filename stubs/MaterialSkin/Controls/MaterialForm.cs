@@ -42,7 +42,7 @@ namespace MaterialSkin.Controls
         protected override bool ScaleChildren => false;
 
         /// <summary>
-        /// The drawer, once the form has loaded its pages: one button per page (its text) that brings the page forward; the
+        /// The drawer, once the form has loaded its pages: one button per page (its text, as the page's text changes) that brings the page forward; the
         /// form grows by the strip's width and its controls move right of it.
         /// </summary>
         protected override void OnShown(EventArgs e)
@@ -54,6 +54,7 @@ namespace MaterialSkin.Controls
                 {
                     var boton = new Button { Name = "cajon" + pagina.Name, Text = pagina.Text, Width = cajon.Width - 8, Height = 32 };
                     boton.Click += (s, a) => DrawerTabControl.SelectedTab = pagina;
+                    pagina.TextChanged += (s, a) => boton.Text = pagina.Text;
                     cajon.Controls.Add(boton);
                 }
                 // Each control keeps its designed bounds, moved right of the strip (Mono may or may not have applied the anchors
