@@ -70,8 +70,8 @@ namespace GalleTra
         }
 
         /// <summary>
-        /// Reloads every grid through CargaGrid, then puts the cursor back on the same project and
-        /// column and restores the scroll position.
+        /// Opens the selected project's form, then reloads every grid through CargaGrid, puts the
+        /// cursor back on the same project and column and restores the scroll position.
         /// </summary>
         private void VerProyecto()
         {
@@ -86,6 +86,7 @@ namespace GalleTra
                     int intScroo = this.dgvProyectos.FirstDisplayedScrollingRowIndex;
                     // The decertification value is read but not used further in this method.
                     String strValorNoMaterializado = bd.RecuperaValor("SELECT DESCERTIFICACION FROM PROYEC_GASTOS WHERE ID = '" + strID.Replace("'", "''") + "'");
+                    using (frmProyectosMant oVentana = new frmProyectosMant(strID, this.dgvProyectos.CurrentRow.Cells["IDOPER"].Value.ToString(), Convert.ToInt32(this.dgvProyectos.CurrentRow.Cells["PGESTADO"].Value))) oVentana.ShowDialog(this);
 
                     // CargaGrid rebuilds the rows, so the ID, column name and scroll index must be
                     // captured before this call; afterwards the old CurrentRow no longer holds
