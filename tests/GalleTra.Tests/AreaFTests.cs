@@ -758,6 +758,55 @@ namespace GalleTra.Tests
             }
         }
 
+        /// <summary>
+        /// #82 point 1: an FSE certification of income projects (CESIGNO 1): Proyectos incluidos > Añadir proyecto offers, with no
+        /// message, only the project in the edit state, not withdrawn, in no certification and with a positive subsidy; the one
+        /// picked is stored in the certification and listed with its count (the picker's filter named SQL columns and NVL).
+        /// </summary>
+        [Fact]
+        public void Certificaciones_AnadirProyectoDeUnaPresentacionFSEOfreceLosLibresDelTipoYGuardaElElegido()
+        {
+            var fondo = typeof(VarGlobal).Assembly.GetType("SYRIVO.TELVANOR.Plataforma.Global.Variables").GetField("nGFondo", BindingFlags.Static | BindingFlags.NonPublic);
+            object antes = fondo.GetValue(null);
+            bd.Sql("INSERT INTO TFONDOS (TFCOD, ID, TFNOM, COD_FONDOS) VALUES (2, 2, 'FSE', 'FSE'); UPDATE PROGRAMAS SET IDFONDO = 2 WHERE CP = 1;"
+                + "INSERT INTO GESTORES (GEID, GECOD, GENOMBRE) VALUES (8211, 'G8211', 'Gestor FSE');"
+                + "INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP) VALUES (8211, 'L8211', 'Línea FSE', 1);"
+                + "INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, PRGES, PRMED, ESTADO) VALUES ('OP8211', 1, 'Operación FSE', 'OP-1', 8211, 8211, 1);"
+                + "INSERT INTO CERTIFICACIONES (CEID, CENUMERO, CEFFINAL, CEDESCRIPCION, CECERRADO, CESIGNO, CP, ESTADO) VALUES ('C8211', 'FSE-1', '2026-12-16', 'Fse uno', 0, 1, 1, 1), ('C8212', 'FSE-2', '2026-12-16', 'Fse dos', 0, 1, 1, 1);"
+                + "INSERT INTO PROYEC_GASTOS (ID, IDOPER, COD_PROYECTO, NOMBRE, IMP_TOT_SUBV, IDCERTIF, BAJA, ESTADO) VALUES ('PG8211', 'OP8211', 'PY-1', 'Libre', 1000, NULL, NULL, 1),"
+                + " ('PG8212', 'OP8211', 'PY-2', 'Reembolso', -200, NULL, 0, 1), ('PG8213', 'OP8211', 'PY-3', 'En otra', 500, 'C8212', 0, 1), ('PG8214', 'OP8211', 'PY-4', 'De baja', 700, NULL, 1, 1)");
+            try
+            {
+                VarGlobal.programa = new ProgramasRepository().CargarPorCp("1");
+                VarGlobal.nGFondo = VarGlobal.programa.idfondo.id;
+                fondo.SetValue(null, VarGlobal.nGFondo);
+                using (var grid = new frmCertificacionGrid())
+                {
+                    SinMensajes(grid.Show);
+                    grid.Grid.CurrentCell = grid.Grid.Rows[Array.IndexOf(Columna(grid, "CENUMERO"), "FSE-1")].Cells["CENUMERO"];
+                    EnDialogo<frmCertificacionMantFSE>(() => Llamar(grid, "Editar", false), mod =>
+                    {
+                        EnDialogo<frmProyectosGrid>(() => Pulsar(mod, "btnAnadirProyecto_Click"), sel =>
+                        {
+                            Assert.Equal(new[] { "PY-1" }, Columna(sel, "CODPROYECTO"));
+                            Elegir(sel, "CODPROYECTO", "PY-1");
+                        });
+                        Assert.EndsWith("(1)", Control<TabPage>(mod, "tpProyectos").Text);
+                        mod.Close();
+                    });
+                }
+                Assert.Equal("C8211", Convert.ToString(bd.Valor("SELECT IDCERTIF FROM PROYEC_GASTOS WHERE ID = 'PG8211'")));
+            }
+            finally
+            {
+                bd.Sql("DELETE FROM PROYEC_GASTOS WHERE IDOPER = 'OP8211'; DELETE FROM CERTIFICACIONES WHERE CEID IN ('C8211', 'C8212'); DELETE FROM PROYECTOS WHERE PRID = 'OP8211';"
+                    + "DELETE FROM MEDIDAS WHERE MEID = 8211; DELETE FROM GESTORES WHERE GEID = 8211; UPDATE PROGRAMAS SET IDFONDO = 1 WHERE CP = 1; DELETE FROM TFONDOS WHERE ID = 2");
+                fondo.SetValue(null, antes);
+                VarGlobal.nGFondo = 1;
+                VarGlobal.programa = new ProgramasRepository().CargarPorCp("1");
+            }
+        }
+
         [Fact]
         public void Respuestas_LaPreguntaCuyaCondicionNoSeCumpleSeOcultaYNoSeGuarda()
         {
