@@ -969,13 +969,13 @@ namespace GalleTra
             this.COD_OPERACION_OPE.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.COD_OPERACION_OPE.VersionInvisible = false;
             this.COD_OPERACION_OPE.DataPropertyName = "COD_OPERACION_OPE";
-            this.COD_OPERACION_OPE.HeaderText = "Cod operacion ope";
+            this.COD_OPERACION_OPE.HeaderText = "Código operación";
             this.COD_OPERACION_OPE.Name = "COD_OPERACION_OPE";
             // 
             // P_PRBAJA
             // 
             this.P_PRBAJA.DataPropertyName = "PRBAJA";
-            this.P_PRBAJA.HeaderText = "P prbaja";
+            this.P_PRBAJA.HeaderText = "Baja operación";
             this.P_PRBAJA.Name = "P_PRBAJA";
             this.P_PRBAJA.ReadOnly = true;
             // 
@@ -1000,7 +1000,7 @@ namespace GalleTra
             this.PRNOMBRE.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.PRNOMBRE.VersionInvisible = false;
             this.PRNOMBRE.DataPropertyName = "PRNOMBRE";
-            this.PRNOMBRE.HeaderText = "Prnombre";
+            this.PRNOMBRE.HeaderText = "Nombre";
             this.PRNOMBRE.Name = "PRNOMBRE";
             // 
             // OGESTOR
@@ -1023,7 +1023,7 @@ namespace GalleTra
             this.OGESTOR.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.OGESTOR.VersionInvisible = false;
             this.OGESTOR.DataPropertyName = "GESTOR";
-            this.OGESTOR.HeaderText = "Ogestor";
+            this.OGESTOR.HeaderText = "Gestor";
             this.OGESTOR.Name = "OGESTOR";
             // 
             // COSTE_TOTAL
@@ -1069,62 +1069,62 @@ namespace GalleTra
             this.COSTE_TOTAL_SUBV.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.COSTE_TOTAL_SUBV.VersionInvisible = false;
             this.COSTE_TOTAL_SUBV.DataPropertyName = "COSTE_TOTAL_SUBV";
-            this.COSTE_TOTAL_SUBV.HeaderText = "Coste total subv";
+            this.COSTE_TOTAL_SUBV.HeaderText = "Coste total subvención";
             this.COSTE_TOTAL_SUBV.Name = "COSTE_TOTAL_SUBV";
             // 
             // COSTE_TOTAL_SUBV_NETO
             // 
             this.COSTE_TOTAL_SUBV_NETO.DataPropertyName = "COSTE_TOTAL_SUBV_NETO";
-            this.COSTE_TOTAL_SUBV_NETO.HeaderText = "Coste total subv neto";
+            this.COSTE_TOTAL_SUBV_NETO.HeaderText = "Coste total subvención neto";
             this.COSTE_TOTAL_SUBV_NETO.Name = "COSTE_TOTAL_SUBV_NETO";
             this.COSTE_TOTAL_SUBV_NETO.ReadOnly = true;
             // 
             // IMPINVPUBLICA
             // 
             this.IMPINVPUBLICA.DataPropertyName = "IMPINVPUBLICA";
-            this.IMPINVPUBLICA.HeaderText = "Impinvpublica";
+            this.IMPINVPUBLICA.HeaderText = "Importe inversión pública";
             this.IMPINVPUBLICA.Name = "IMPINVPUBLICA";
             this.IMPINVPUBLICA.ReadOnly = true;
             // 
             // IMPINVPUBLICA_NETO
             // 
             this.IMPINVPUBLICA_NETO.DataPropertyName = "IMPINVPUBLICA_NETO";
-            this.IMPINVPUBLICA_NETO.HeaderText = "Impinvpublica neto";
+            this.IMPINVPUBLICA_NETO.HeaderText = "Importe inversión pública neto";
             this.IMPINVPUBLICA_NETO.Name = "IMPINVPUBLICA_NETO";
             this.IMPINVPUBLICA_NETO.ReadOnly = true;
             // 
             // dataGridViewTextBoxColumnEX1
             // 
             this.dataGridViewTextBoxColumnEX1.DataPropertyName = "CERTIFICADO";
-            this.dataGridViewTextBoxColumnEX1.HeaderText = "Data grid view text box column ex1";
+            this.dataGridViewTextBoxColumnEX1.HeaderText = "Certificado";
             this.dataGridViewTextBoxColumnEX1.Name = "dataGridViewTextBoxColumnEX1";
             this.dataGridViewTextBoxColumnEX1.ReadOnly = true;
             // 
             // GASTOS_TOT
             // 
             this.GASTOS_TOT.DataPropertyName = "GASTOS_TOT";
-            this.GASTOS_TOT.HeaderText = "Gastos tot";
+            this.GASTOS_TOT.HeaderText = "Gastos totales";
             this.GASTOS_TOT.Name = "GASTOS_TOT";
             this.GASTOS_TOT.ReadOnly = true;
             // 
             // GASTOS_TOT_NETO
             // 
             this.GASTOS_TOT_NETO.DataPropertyName = "GASTOS_TOT_NETO";
-            this.GASTOS_TOT_NETO.HeaderText = "Gastos tot neto";
+            this.GASTOS_TOT_NETO.HeaderText = "Gastos totales netos";
             this.GASTOS_TOT_NETO.Name = "GASTOS_TOT_NETO";
             this.GASTOS_TOT_NETO.ReadOnly = true;
             // 
             // GASTOS_PUB
             // 
             this.GASTOS_PUB.DataPropertyName = "GASTOS_PUB";
-            this.GASTOS_PUB.HeaderText = "Gastos pub";
+            this.GASTOS_PUB.HeaderText = "Gastos públicos";
             this.GASTOS_PUB.Name = "GASTOS_PUB";
             this.GASTOS_PUB.ReadOnly = true;
             // 
             // GASTOS_PUB_NETO
             // 
             this.GASTOS_PUB_NETO.DataPropertyName = "GASTOS_PUB_NETO";
-            this.GASTOS_PUB_NETO.HeaderText = "Gastos pub neto";
+            this.GASTOS_PUB_NETO.HeaderText = "Gastos públicos netos";
             this.GASTOS_PUB_NETO.Name = "GASTOS_PUB_NETO";
             this.GASTOS_PUB_NETO.ReadOnly = true;
             // 
@@ -1144,7 +1144,7 @@ namespace GalleTra
             this.OPESTADO.TipoAplicacion = 0;
             this.OPESTADO.VersionInvisible = false;
             this.OPESTADO.DataPropertyName = "ESTADO";
-            this.OPESTADO.HeaderText = "Opestado";
+            this.OPESTADO.HeaderText = "Estado";
             this.OPESTADO.Name = "OPESTADO";
             this.OPESTADO.ReadOnly = true;
             // 
@@ -1164,7 +1164,7 @@ namespace GalleTra
             this.OPNOTRANSITAR.TipoAplicacion = 0;
             this.OPNOTRANSITAR.VersionInvisible = false;
             this.OPNOTRANSITAR.DataPropertyName = "OPNOTRANSITAR";
-            this.OPNOTRANSITAR.HeaderText = "Opnotransitar";
+            this.OPNOTRANSITAR.HeaderText = "No transitar";
             this.OPNOTRANSITAR.Name = "OPNOTRANSITAR";
             this.OPNOTRANSITAR.ReadOnly = true;
             // 
@@ -1184,7 +1184,7 @@ namespace GalleTra
             this.OPENVIADOFONDOS.TipoAplicacion = 0;
             this.OPENVIADOFONDOS.VersionInvisible = false;
             this.OPENVIADOFONDOS.DataPropertyName = "OPENVIADOFONDOS";
-            this.OPENVIADOFONDOS.HeaderText = "Openviadofondos";
+            this.OPENVIADOFONDOS.HeaderText = "Enviado fondos";
             this.OPENVIADOFONDOS.Name = "OPENVIADOFONDOS";
             this.OPENVIADOFONDOS.ReadOnly = true;
             // 
@@ -1204,7 +1204,7 @@ namespace GalleTra
             this.OPNOENVIAR.TipoAplicacion = 0;
             this.OPNOENVIAR.VersionInvisible = false;
             this.OPNOENVIAR.DataPropertyName = "OPNOENVIAR";
-            this.OPNOENVIAR.HeaderText = "Opnoenviar";
+            this.OPNOENVIAR.HeaderText = "No enviar";
             this.OPNOENVIAR.Name = "OPNOENVIAR";
             this.OPNOENVIAR.ReadOnly = true;
             // 
@@ -1227,7 +1227,7 @@ namespace GalleTra
             this.PRID.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.PRID.VersionInvisible = false;
             this.PRID.DataPropertyName = "PRID";
-            this.PRID.HeaderText = "Prid";
+            this.PRID.HeaderText = "Id";
             this.PRID.Name = "PRID";
             this.PRID.ReadOnly = true;
             // 
@@ -1250,7 +1250,7 @@ namespace GalleTra
             this.ESTADO_OP.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.ESTADO_OP.VersionInvisible = false;
             this.ESTADO_OP.DataPropertyName = "ESTADO_OP";
-            this.ESTADO_OP.HeaderText = "Estado op";
+            this.ESTADO_OP.HeaderText = "Estado operación";
             this.ESTADO_OP.Name = "ESTADO_OP";
             this.ESTADO_OP.ReadOnly = true;
             // 
@@ -1273,14 +1273,14 @@ namespace GalleTra
             this.PRMED.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.PRMED.VersionInvisible = false;
             this.PRMED.DataPropertyName = "PRMED";
-            this.PRMED.HeaderText = "Prmed";
+            this.PRMED.HeaderText = "Id medida";
             this.PRMED.Name = "PRMED";
             this.PRMED.ReadOnly = true;
             // 
             // COD_OPERACION_CONT
             // 
             this.COD_OPERACION_CONT.DataPropertyName = "COD_OPERACION_CONT";
-            this.COD_OPERACION_CONT.HeaderText = "Cod operacion cont";
+            this.COD_OPERACION_CONT.HeaderText = "Código operación";
             this.COD_OPERACION_CONT.Name = "COD_OPERACION_CONT";
             this.COD_OPERACION_CONT.ReadOnly = true;
             // 
@@ -1303,7 +1303,7 @@ namespace GalleTra
             this.COD_CONTRATO.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.COD_CONTRATO.VersionInvisible = false;
             this.COD_CONTRATO.DataPropertyName = "COD_CONTRATO";
-            this.COD_CONTRATO.HeaderText = "Cod contrato";
+            this.COD_CONTRATO.HeaderText = "Código contrato";
             this.COD_CONTRATO.Name = "COD_CONTRATO";
             this.COD_CONTRATO.ReadOnly = true;
             // 
@@ -1326,7 +1326,7 @@ namespace GalleTra
             this.CGESTOR.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.CGESTOR.VersionInvisible = false;
             this.CGESTOR.DataPropertyName = "GESTOR";
-            this.CGESTOR.HeaderText = "Cgestor";
+            this.CGESTOR.HeaderText = "Gestor";
             this.CGESTOR.Name = "CGESTOR";
             this.CGESTOR.ReadOnly = true;
             // 
@@ -1372,7 +1372,7 @@ namespace GalleTra
             this.IMPPRESUP_CI.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.IMPPRESUP_CI.VersionInvisible = false;
             this.IMPPRESUP_CI.DataPropertyName = "IMPPRESUP_CI";
-            this.IMPPRESUP_CI.HeaderText = "Imppresup ci";
+            this.IMPPRESUP_CI.HeaderText = "Importe presupuesto con IVA";
             this.IMPPRESUP_CI.Name = "IMPPRESUP_CI";
             this.IMPPRESUP_CI.ReadOnly = true;
             // 
@@ -1395,14 +1395,14 @@ namespace GalleTra
             this.IMPADJ_CI.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.IMPADJ_CI.VersionInvisible = false;
             this.IMPADJ_CI.DataPropertyName = "IMPADJ_CI";
-            this.IMPADJ_CI.HeaderText = "Impadj ci";
+            this.IMPADJ_CI.HeaderText = "Importe adjudicación con IVA";
             this.IMPADJ_CI.Name = "IMPADJ_CI";
             this.IMPADJ_CI.ReadOnly = true;
             // 
             // DECLARADO_CONT
             // 
             this.DECLARADO_CONT.DataPropertyName = "DECLARADO_CONT";
-            this.DECLARADO_CONT.HeaderText = "Declarado cont";
+            this.DECLARADO_CONT.HeaderText = "Importe declarado";
             this.DECLARADO_CONT.Name = "DECLARADO_CONT";
             this.DECLARADO_CONT.ReadOnly = true;
             // 
@@ -1422,7 +1422,7 @@ namespace GalleTra
             this.COESTADO.TipoAplicacion = 0;
             this.COESTADO.VersionInvisible = false;
             this.COESTADO.DataPropertyName = "ESTADO";
-            this.COESTADO.HeaderText = "Coestado";
+            this.COESTADO.HeaderText = "Estado";
             this.COESTADO.Name = "COESTADO";
             this.COESTADO.ReadOnly = true;
             // 
@@ -1442,7 +1442,7 @@ namespace GalleTra
             this.CONOTRANSITAR.TipoAplicacion = 0;
             this.CONOTRANSITAR.VersionInvisible = false;
             this.CONOTRANSITAR.DataPropertyName = "CONOTRANSITAR";
-            this.CONOTRANSITAR.HeaderText = "Conotransitar";
+            this.CONOTRANSITAR.HeaderText = "No transitar";
             this.CONOTRANSITAR.Name = "CONOTRANSITAR";
             this.CONOTRANSITAR.ReadOnly = true;
             // 
@@ -1462,7 +1462,7 @@ namespace GalleTra
             this.COENVIADOFONDOS.TipoAplicacion = 0;
             this.COENVIADOFONDOS.VersionInvisible = false;
             this.COENVIADOFONDOS.DataPropertyName = "COENVIADOFONDOS";
-            this.COENVIADOFONDOS.HeaderText = "Coenviadofondos";
+            this.COENVIADOFONDOS.HeaderText = "Enviado fondos";
             this.COENVIADOFONDOS.Name = "COENVIADOFONDOS";
             this.COENVIADOFONDOS.ReadOnly = true;
             // 
@@ -1482,7 +1482,7 @@ namespace GalleTra
             this.CONOENVIAR.TipoAplicacion = 0;
             this.CONOENVIAR.VersionInvisible = false;
             this.CONOENVIAR.DataPropertyName = "CONOENVIAR";
-            this.CONOENVIAR.HeaderText = "Conoenviar";
+            this.CONOENVIAR.HeaderText = "No enviar";
             this.CONOENVIAR.Name = "CONOENVIAR";
             this.CONOENVIAR.ReadOnly = true;
             // 
@@ -1505,7 +1505,7 @@ namespace GalleTra
             this.IDCONT.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.IDCONT.VersionInvisible = false;
             this.IDCONT.DataPropertyName = "IDCONT";
-            this.IDCONT.HeaderText = "Idcont";
+            this.IDCONT.HeaderText = "Id contrato";
             this.IDCONT.Name = "IDCONT";
             this.IDCONT.ReadOnly = true;
             // 
@@ -1528,14 +1528,14 @@ namespace GalleTra
             this.ESTADO_CONT.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.ESTADO_CONT.VersionInvisible = false;
             this.ESTADO_CONT.DataPropertyName = "ESTADO_CONT";
-            this.ESTADO_CONT.HeaderText = "Estado cont";
+            this.ESTADO_CONT.HeaderText = "Estado contrato";
             this.ESTADO_CONT.Name = "ESTADO_CONT";
             this.ESTADO_CONT.ReadOnly = true;
             // 
             // PRID_CONT
             // 
             this.PRID_CONT.DataPropertyName = "PRID_CONT";
-            this.PRID_CONT.HeaderText = "Prid cont";
+            this.PRID_CONT.HeaderText = "Id operación";
             this.PRID_CONT.Name = "PRID_CONT";
             this.PRID_CONT.ReadOnly = true;
             // 
@@ -1652,7 +1652,7 @@ namespace GalleTra
             this.IDEJE.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.IDEJE.VersionInvisible = false;
             this.IDEJE.DataPropertyName = "IDEJE";
-            this.IDEJE.HeaderText = "Ideje";
+            this.IDEJE.HeaderText = "Id eje";
             this.IDEJE.Name = "IDEJE";
             // 
             // MEID
@@ -1675,13 +1675,13 @@ namespace GalleTra
             this.MEID.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.MEID.VersionInvisible = false;
             this.MEID.DataPropertyName = "MEID";
-            this.MEID.HeaderText = "Meid";
+            this.MEID.HeaderText = "Id medida";
             this.MEID.Name = "MEID";
             // 
             // GEID
             // 
             this.GEID.DataPropertyName = "GEID";
-            this.GEID.HeaderText = "Geid";
+            this.GEID.HeaderText = "Id gestor";
             this.GEID.Name = "GEID";
             this.GEID.ReadOnly = true;
             // 
@@ -1730,7 +1730,7 @@ namespace GalleTra
             this.MENOMBRE.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.MENOMBRE.VersionInvisible = false;
             this.MENOMBRE.DataPropertyName = "MENOMBRE";
-            this.MENOMBRE.HeaderText = "Menombre";
+            this.MENOMBRE.HeaderText = "Nombre";
             this.MENOMBRE.Name = "MENOMBRE";
             // 
             // GESTOR
@@ -1760,7 +1760,7 @@ namespace GalleTra
             this.OT.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.OT.VersionInvisible = false;
             this.OT.DataPropertyName = "OT";
-            this.OT.HeaderText = "Ot";
+            this.OT.HeaderText = "Objetivo temático";
             this.OT.Name = "OT";
             // 
             // PRIORIDAD
@@ -1806,7 +1806,7 @@ namespace GalleTra
             this.OE.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.OE.VersionInvisible = false;
             this.OE.DataPropertyName = "OE";
-            this.OE.HeaderText = "Oe";
+            this.OE.HeaderText = "Objetivo específico";
             this.OE.Name = "OE";
             // 
             // CERTIFICADO
@@ -1835,35 +1835,35 @@ namespace GalleTra
             // IMPPAGO
             // 
             this.IMPPAGO.DataPropertyName = "IMPPAGO";
-            this.IMPPAGO.HeaderText = "Imppago";
+            this.IMPPAGO.HeaderText = "Importe pagos";
             this.IMPPAGO.Name = "IMPPAGO";
             this.IMPPAGO.ReadOnly = true;
             // 
             // IMPPAGO_NETO
             // 
             this.IMPPAGO_NETO.DataPropertyName = "IMPPAGO_NETO";
-            this.IMPPAGO_NETO.HeaderText = "Imppago neto";
+            this.IMPPAGO_NETO.HeaderText = "Importe pagos neto";
             this.IMPPAGO_NETO.Name = "IMPPAGO_NETO";
             this.IMPPAGO_NETO.ReadOnly = true;
             // 
             // IMPPAGO_PUB
             // 
             this.IMPPAGO_PUB.DataPropertyName = "IMPPAGO_PUB";
-            this.IMPPAGO_PUB.HeaderText = "Imppago pub";
+            this.IMPPAGO_PUB.HeaderText = "Importe pagos público";
             this.IMPPAGO_PUB.Name = "IMPPAGO_PUB";
             this.IMPPAGO_PUB.ReadOnly = true;
             // 
             // IMPPAGO_PUB_NETO
             // 
             this.IMPPAGO_PUB_NETO.DataPropertyName = "IMPPAGO_PUB_NETO";
-            this.IMPPAGO_PUB_NETO.HeaderText = "Imppago pub neto";
+            this.IMPPAGO_PUB_NETO.HeaderText = "Importe pagos público neto";
             this.IMPPAGO_PUB_NETO.Name = "IMPPAGO_PUB_NETO";
             this.IMPPAGO_PUB_NETO.ReadOnly = true;
             // 
             // IMPCOFIN
             // 
             this.IMPCOFIN.DataPropertyName = "IMPCOFIN";
-            this.IMPCOFIN.HeaderText = "Impcofin";
+            this.IMPCOFIN.HeaderText = "Importe cofinanciado";
             this.IMPCOFIN.Name = "IMPCOFIN";
             this.IMPCOFIN.ReadOnly = true;
             // 
@@ -1887,7 +1887,7 @@ namespace GalleTra
             this.EJE_GAS.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.EJE_GAS.VersionInvisible = false;
             this.EJE_GAS.DataPropertyName = "EJE_GAS";
-            this.EJE_GAS.HeaderText = "Eje gas";
+            this.EJE_GAS.HeaderText = "Eje gasto";
             this.EJE_GAS.Name = "EJE_GAS";
             // 
             // MECODT_GAS
@@ -1910,7 +1910,7 @@ namespace GalleTra
             this.MECODT_GAS.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.MECODT_GAS.VersionInvisible = false;
             this.MECODT_GAS.DataPropertyName = "MECODT_GAS";
-            this.MECODT_GAS.HeaderText = "Mecodt gas";
+            this.MECODT_GAS.HeaderText = "Código medida gasto";
             this.MECODT_GAS.Name = "MECODT_GAS";
             // 
             // GGESTOR
@@ -1933,7 +1933,7 @@ namespace GalleTra
             this.GGESTOR.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.GGESTOR.VersionInvisible = false;
             this.GGESTOR.DataPropertyName = "GESTOR";
-            this.GGESTOR.HeaderText = "Ggestor";
+            this.GGESTOR.HeaderText = "Gestor";
             this.GGESTOR.Name = "GGESTOR";
             // 
             // ESTRUCTURA_GAS
@@ -1957,7 +1957,7 @@ namespace GalleTra
             this.ESTRUCTURA_GAS.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.ESTRUCTURA_GAS.VersionInvisible = false;
             this.ESTRUCTURA_GAS.DataPropertyName = "ESTRUCTURA_GAS";
-            this.ESTRUCTURA_GAS.HeaderText = "Estructura gas";
+            this.ESTRUCTURA_GAS.HeaderText = "Estructura gasto";
             this.ESTRUCTURA_GAS.Name = "ESTRUCTURA_GAS";
             // 
             // COD_OPERACION
@@ -1980,13 +1980,13 @@ namespace GalleTra
             this.COD_OPERACION.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.COD_OPERACION.VersionInvisible = false;
             this.COD_OPERACION.DataPropertyName = "COD_OPERACION";
-            this.COD_OPERACION.HeaderText = "Cod operacion";
+            this.COD_OPERACION.HeaderText = "Código operación";
             this.COD_OPERACION.Name = "COD_OPERACION";
             // 
             // G_PRBAJA
             // 
             this.G_PRBAJA.DataPropertyName = "PRBAJA";
-            this.G_PRBAJA.HeaderText = "G prbaja";
+            this.G_PRBAJA.HeaderText = "Baja operación";
             this.G_PRBAJA.Name = "G_PRBAJA";
             this.G_PRBAJA.ReadOnly = true;
             // 
@@ -2011,7 +2011,7 @@ namespace GalleTra
             this.TDNOM.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.TDNOM.VersionInvisible = false;
             this.TDNOM.DataPropertyName = "TDNOM";
-            this.TDNOM.HeaderText = "Tdnom";
+            this.TDNOM.HeaderText = "Tipo documento";
             this.TDNOM.Name = "TDNOM";
             // 
             // GANUMERO
@@ -2034,7 +2034,7 @@ namespace GalleTra
             this.GANUMERO.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.GANUMERO.VersionInvisible = false;
             this.GANUMERO.DataPropertyName = "GANUMERO";
-            this.GANUMERO.HeaderText = "Ganumero";
+            this.GANUMERO.HeaderText = "Número";
             this.GANUMERO.Name = "GANUMERO";
             // 
             // GAIDTRANSACION
@@ -2057,13 +2057,13 @@ namespace GalleTra
             this.GAIDTRANSACION.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.GAIDTRANSACION.VersionInvisible = false;
             this.GAIDTRANSACION.DataPropertyName = "GAIDTRANSACION";
-            this.GAIDTRANSACION.HeaderText = "Gaidtransacion";
+            this.GAIDTRANSACION.HeaderText = "Id transacción";
             this.GAIDTRANSACION.Name = "GAIDTRANSACION";
             // 
             // G_GABAJA
             // 
             this.G_GABAJA.DataPropertyName = "GABAJA";
-            this.G_GABAJA.HeaderText = "G gabaja";
+            this.G_GABAJA.HeaderText = "Baja";
             this.G_GABAJA.Name = "G_GABAJA";
             this.G_GABAJA.ReadOnly = true;
             // 
@@ -2087,7 +2087,7 @@ namespace GalleTra
             this.GAFECHACONT.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.GAFECHACONT.VersionInvisible = false;
             this.GAFECHACONT.DataPropertyName = "GAFECHACONT";
-            this.GAFECHACONT.HeaderText = "Gafechacont";
+            this.GAFECHACONT.HeaderText = "Fecha contable";
             this.GAFECHACONT.Name = "GAFECHACONT";
             // 
             // IMP_CERTIFICADO
@@ -2110,7 +2110,7 @@ namespace GalleTra
             this.IMP_CERTIFICADO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.IMP_CERTIFICADO.VersionInvisible = false;
             this.IMP_CERTIFICADO.DataPropertyName = "IMP_CERTIFICADO";
-            this.IMP_CERTIFICADO.HeaderText = "Imp certificado";
+            this.IMP_CERTIFICADO.HeaderText = "Importe certificado";
             this.IMP_CERTIFICADO.Name = "IMP_CERTIFICADO";
             // 
             // GAIMPELEGINIC
@@ -2133,27 +2133,27 @@ namespace GalleTra
             this.GAIMPELEGINIC.TipoDatoEdicion = eTipoDatoColTextBoxEX.Numerico;
             this.GAIMPELEGINIC.VersionInvisible = false;
             this.GAIMPELEGINIC.DataPropertyName = "GAIMPELEGINIC";
-            this.GAIMPELEGINIC.HeaderText = "Gaimpeleginic";
+            this.GAIMPELEGINIC.HeaderText = "Importe elegible inicial";
             this.GAIMPELEGINIC.Name = "GAIMPELEGINIC";
             // 
             // GANOELEG_I
             // 
             this.GANOELEG_I.DataPropertyName = "GANOELEG_I";
-            this.GANOELEG_I.HeaderText = "Ganoeleg i";
+            this.GANOELEG_I.HeaderText = "No elegible inicial";
             this.GANOELEG_I.Name = "GANOELEG_I";
             this.GANOELEG_I.ReadOnly = true;
             // 
             // GANOELEGVERIF
             // 
             this.GANOELEGVERIF.DataPropertyName = "GANOELEGVERIF";
-            this.GANOELEGVERIF.HeaderText = "Ganoelegverif";
+            this.GANOELEGVERIF.HeaderText = "No elegible verificación";
             this.GANOELEGVERIF.Name = "GANOELEGVERIF";
             this.GANOELEGVERIF.ReadOnly = true;
             // 
             // GANOELEGGESTOR
             // 
             this.GANOELEGGESTOR.DataPropertyName = "GANOELEGGESTOR";
-            this.GANOELEGGESTOR.HeaderText = "Ganoeleggestor";
+            this.GANOELEGGESTOR.HeaderText = "No elegible gestor";
             this.GANOELEGGESTOR.Name = "GANOELEGGESTOR";
             this.GANOELEGGESTOR.ReadOnly = true;
             // 
@@ -2177,7 +2177,7 @@ namespace GalleTra
             this.GAIMPNOELEG.TipoDatoEdicion = eTipoDatoColTextBoxEX.Numerico;
             this.GAIMPNOELEG.VersionInvisible = false;
             this.GAIMPNOELEG.DataPropertyName = "GAIMPNOELEG";
-            this.GAIMPNOELEG.HeaderText = "Gaimpnoeleg";
+            this.GAIMPNOELEG.HeaderText = "Importe no elegible";
             this.GAIMPNOELEG.Name = "GAIMPNOELEG";
             // 
             // GAIMPNOELEGPRIV
@@ -2200,7 +2200,7 @@ namespace GalleTra
             this.GAIMPNOELEGPRIV.TipoDatoEdicion = eTipoDatoColTextBoxEX.Numerico;
             this.GAIMPNOELEGPRIV.VersionInvisible = false;
             this.GAIMPNOELEGPRIV.DataPropertyName = "GAIMPNOELEGPRIV";
-            this.GAIMPNOELEGPRIV.HeaderText = "Gaimpnoelegpriv";
+            this.GAIMPNOELEGPRIV.HeaderText = "Importe no elegible privado";
             this.GAIMPNOELEGPRIV.Name = "GAIMPNOELEGPRIV";
             // 
             // GAPOTELEG_I
@@ -2223,7 +2223,7 @@ namespace GalleTra
             this.GAPOTELEG_I.TipoDatoEdicion = eTipoDatoColTextBoxEX.Numerico;
             this.GAPOTELEG_I.VersionInvisible = false;
             this.GAPOTELEG_I.DataPropertyName = "GAPOTELEG_I";
-            this.GAPOTELEG_I.HeaderText = "Gapoteleg i";
+            this.GAPOTELEG_I.HeaderText = "Importe potencialmente elegible inicial";
             this.GAPOTELEG_I.Name = "GAPOTELEG_I";
             // 
             // GAIMPELEG
@@ -2246,34 +2246,34 @@ namespace GalleTra
             this.GAIMPELEG.TipoDatoEdicion = eTipoDatoColTextBoxEX.Numerico;
             this.GAIMPELEG.VersionInvisible = false;
             this.GAIMPELEG.DataPropertyName = "GAIMPELEG";
-            this.GAIMPELEG.HeaderText = "Gaimpeleg";
+            this.GAIMPELEG.HeaderText = "Importe elegible";
             this.GAIMPELEG.Name = "GAIMPELEG";
             // 
             // GAIMPELEGPUB
             // 
             this.GAIMPELEGPUB.DataPropertyName = "GAIMPELEGPUB";
-            this.GAIMPELEGPUB.HeaderText = "Gaimpelegpub";
+            this.GAIMPELEGPUB.HeaderText = "Importe elegible público";
             this.GAIMPELEGPUB.Name = "GAIMPELEGPUB";
             this.GAIMPELEGPUB.ReadOnly = true;
             // 
             // GAINVPRIVADA
             // 
             this.GAINVPRIVADA.DataPropertyName = "GAINVPRIVADA";
-            this.GAINVPRIVADA.HeaderText = "Gainvprivada";
+            this.GAINVPRIVADA.HeaderText = "Inversión privada";
             this.GAINVPRIVADA.Name = "GAINVPRIVADA";
             this.GAINVPRIVADA.ReadOnly = true;
             // 
             // CEPAGADO_NETO
             // 
             this.CEPAGADO_NETO.DataPropertyName = "CEPAGADO_NETO";
-            this.CEPAGADO_NETO.HeaderText = "Cepagado neto";
+            this.CEPAGADO_NETO.HeaderText = "Pagado neto";
             this.CEPAGADO_NETO.Name = "CEPAGADO_NETO";
             this.CEPAGADO_NETO.ReadOnly = true;
             // 
             // CEPAGADO_NETO_PUB
             // 
             this.CEPAGADO_NETO_PUB.DataPropertyName = "CEPAGADO_NETO_PUB";
-            this.CEPAGADO_NETO_PUB.HeaderText = "Cepagado neto pub";
+            this.CEPAGADO_NETO_PUB.HeaderText = "Pagado neto público";
             this.CEPAGADO_NETO_PUB.Name = "CEPAGADO_NETO_PUB";
             this.CEPAGADO_NETO_PUB.ReadOnly = true;
             // 
@@ -2297,7 +2297,7 @@ namespace GalleTra
             this.DECLARACION.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.DECLARACION.VersionInvisible = false;
             this.DECLARACION.DataPropertyName = "DECLARACION";
-            this.DECLARACION.HeaderText = "Declaracion";
+            this.DECLARACION.HeaderText = "Declaración";
             this.DECLARACION.Name = "DECLARACION";
             // 
             // IMP_DECLARADO
@@ -2320,7 +2320,7 @@ namespace GalleTra
             this.IMP_DECLARADO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
             this.IMP_DECLARADO.VersionInvisible = false;
             this.IMP_DECLARADO.DataPropertyName = "IMP_DECLARADO";
-            this.IMP_DECLARADO.HeaderText = "Imp declarado";
+            this.IMP_DECLARADO.HeaderText = "Importe declarado";
             this.IMP_DECLARADO.Name = "IMP_DECLARADO";
             // 
             // GAESTADO
@@ -2343,7 +2343,7 @@ namespace GalleTra
             this.GAESTADO.TipoAplicacion = 0;
             this.GAESTADO.VersionInvisible = false;
             this.GAESTADO.DataPropertyName = "ESTADO";
-            this.GAESTADO.HeaderText = "Gaestado";
+            this.GAESTADO.HeaderText = "Estado";
             this.GAESTADO.Name = "GAESTADO";
             // 
             // GANOTRANSITAR
@@ -2364,7 +2364,7 @@ namespace GalleTra
             this.GANOTRANSITAR.TipoAplicacion = 0;
             this.GANOTRANSITAR.VersionInvisible = false;
             this.GANOTRANSITAR.DataPropertyName = "GANOTRANSITAR";
-            this.GANOTRANSITAR.HeaderText = "Ganotransitar";
+            this.GANOTRANSITAR.HeaderText = "No transitar";
             this.GANOTRANSITAR.Name = "GANOTRANSITAR";
             // 
             // GAENVIADOFONDOS
@@ -2387,7 +2387,7 @@ namespace GalleTra
             this.GAENVIADOFONDOS.TipoAplicacion = 0;
             this.GAENVIADOFONDOS.VersionInvisible = false;
             this.GAENVIADOFONDOS.DataPropertyName = "GAENVIADOFONDOS";
-            this.GAENVIADOFONDOS.HeaderText = "Gaenviadofondos";
+            this.GAENVIADOFONDOS.HeaderText = "Enviado fondos";
             this.GAENVIADOFONDOS.Name = "GAENVIADOFONDOS";
             // 
             // GANOENVIAR
@@ -2408,7 +2408,7 @@ namespace GalleTra
             this.GANOENVIAR.TipoAplicacion = 0;
             this.GANOENVIAR.VersionInvisible = false;
             this.GANOENVIAR.DataPropertyName = "GANOENVIAR";
-            this.GANOENVIAR.HeaderText = "Ganoenviar";
+            this.GANOENVIAR.HeaderText = "No enviar";
             this.GANOENVIAR.Name = "GANOENVIAR";
             // 
             // GAID
@@ -2431,7 +2431,7 @@ namespace GalleTra
             this.GAID.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.GAID.VersionInvisible = false;
             this.GAID.DataPropertyName = "GAID";
-            this.GAID.HeaderText = "Gaid";
+            this.GAID.HeaderText = "Id";
             this.GAID.Name = "GAID";
             // 
             // ESTADO
@@ -2454,7 +2454,7 @@ namespace GalleTra
             this.ESTADO.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.ESTADO.VersionInvisible = false;
             this.ESTADO.DataPropertyName = "ESTADO";
-            this.ESTADO.HeaderText = "Estado";
+            this.ESTADO.HeaderText = "Id estado";
             this.ESTADO.Name = "ESTADO";
             // 
             // TDTIPO
@@ -2477,7 +2477,7 @@ namespace GalleTra
             this.TDTIPO.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.TDTIPO.VersionInvisible = false;
             this.TDTIPO.DataPropertyName = "TDTIPO";
-            this.TDTIPO.HeaderText = "Tdtipo";
+            this.TDTIPO.HeaderText = "Tipo";
             this.TDTIPO.Name = "TDTIPO";
             // 
             // ENVIADO_NEFIS
@@ -2500,7 +2500,7 @@ namespace GalleTra
             this.ENVIADO_NEFIS.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.ENVIADO_NEFIS.VersionInvisible = false;
             this.ENVIADO_NEFIS.DataPropertyName = "ENVIADO_NEFIS";
-            this.ENVIADO_NEFIS.HeaderText = "Enviado nefis";
+            this.ENVIADO_NEFIS.HeaderText = "Enviado NEFIS";
             this.ENVIADO_NEFIS.Name = "ENVIADO_NEFIS";
             // 
             // COD_ENLACE
@@ -2523,7 +2523,7 @@ namespace GalleTra
             this.COD_ENLACE.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.COD_ENLACE.VersionInvisible = false;
             this.COD_ENLACE.DataPropertyName = "COD_ENLACE";
-            this.COD_ENLACE.HeaderText = "Cod enlace";
+            this.COD_ENLACE.HeaderText = "Código enlace";
             this.COD_ENLACE.Name = "COD_ENLACE";
             // 
             // TGE_Automatico
@@ -2546,7 +2546,7 @@ namespace GalleTra
             this.TGE_Automatico.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.TGE_Automatico.VersionInvisible = false;
             this.TGE_Automatico.DataPropertyName = "TGE_Automatico";
-            this.TGE_Automatico.HeaderText = "Tge automatico";
+            this.TGE_Automatico.HeaderText = "TGE automático";
             this.TGE_Automatico.Name = "TGE_Automatico";
             // 
             // GAExpe
@@ -2569,7 +2569,7 @@ namespace GalleTra
             this.GAExpe.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.GAExpe.VersionInvisible = false;
             this.GAExpe.DataPropertyName = "GAExpe";
-            this.GAExpe.HeaderText = "GAExpe";
+            this.GAExpe.HeaderText = "Expediente";
             this.GAExpe.Name = "GAExpe";
             // 
             // COD_ENLACE_PROYGASTOS
@@ -2592,7 +2592,7 @@ namespace GalleTra
             this.COD_ENLACE_PROYGASTOS.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
             this.COD_ENLACE_PROYGASTOS.VersionInvisible = false;
             this.COD_ENLACE_PROYGASTOS.DataPropertyName = "COD_ENLACE_PROYGASTOS";
-            this.COD_ENLACE_PROYGASTOS.HeaderText = "Cod enlace proygastos";
+            this.COD_ENLACE_PROYGASTOS.HeaderText = "Código enlace proyecto";
             this.COD_ENLACE_PROYGASTOS.Name = "COD_ENLACE_PROYGASTOS";
             // 
             // tabPage4
