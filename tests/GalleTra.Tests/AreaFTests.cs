@@ -715,6 +715,64 @@ namespace GalleTra.Tests
         }
 
         /// <summary>
+        /// #82: the FEDER certification's Excel (Modificar > Excel, the file named in its save dialog) writes a sheet per grid
+        /// with each header the grid shows, once and in plain words (two equal headers in one grid make the export fail:
+        /// "A column named ... already belongs to this DataTable").
+        /// </summary>
+        [Fact]
+        public void Certificaciones_ElExcelDeLaCertificacionEscribeCadaCabeceraDeSusRejillasUnaVez()
+        {
+            bd.Sql("INSERT INTO CERTIFICACIONES (CEID, CENUMERO, CEFFINAL, CEDESCRIPCION, CECERRADO, CP, ESTADO) VALUES ('C8201', 'CERT-82', '2026-12-17', 'Textos', 0, 1, 1)");
+            string ruta = Path.Combine(Path.GetTempPath(), "certificacion-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            try
+            {
+                using (var form = new frmCertificacionMant("C8201"))
+                using (var guardar = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    SinMensajes(form.Show);
+                    // The save dialog: the file's name typed in its box, then Save.
+                    guardar.Tick += (o, e) =>
+                    {
+                        var dialogo = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().DeclaringType == typeof(CommonDialog));
+                        if (dialogo == null) return;
+                        guardar.Stop();
+                        var guardarComo = Control<CommonDialog>(dialogo, "owner");
+                        Control<ComboBox>(guardarComo, "fileNameComboBox").Text = ruta;
+                        Control<Button>(guardarComo, "openSaveButton").PerformClick();
+                    };
+                    guardar.Start();
+                    var mensajes = Mensajes(() => Pulsar(form, "btnExportExcel_Click"));
+                    Assert.True(mensajes.Count == 1 && mensajes[0].StartsWith("El fichero Excel se ha generado"), string.Join(Environment.NewLine, mensajes));
+
+                    using (var libro = new OfficeOpenXml.ExcelPackage(new FileInfo(ruta)))
+                    {
+                        Func<string, string[]> cabeceras = texto =>
+                        {
+                            var hoja = libro.Workbook.Worksheets[texto];
+                            return Enumerable.Range(1, hoja.Dimension.End.Column).Select(c => Convert.ToString(hoja.Cells[1, c].Value)).ToArray();
+                        };
+                        foreach (var nombre in new[] { "dgvResumen", "dgvGastos", "dgvOperaciones", "dgvContratos" })
+                        {
+                            var grid = Control<DataGridViewEX>(form, nombre);
+                            var datos = grid.DataSource as DataTable ?? ((DataView)grid.DataSource).Table;
+                            var vistas = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible && datos.Columns.Contains(c.DataPropertyName))
+                                .OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText).ToArray();
+                            Assert.Equal(vistas, cabeceras(grid.Parent.Text));
+                        }
+                        Assert.Equal(new[] { "Id eje", "Id medida", "Id gestor", "Eje", "Nombre", "Gestor", "Objetivo temático", "Prioridad", "Objetivo específico",
+                            "Certificado", "Importe pagos", "Importe pagos público", "Importe cofinanciado" }, cabeceras("Resumen"));
+                    }
+                    form.Close();
+                }
+            }
+            finally
+            {
+                bd.Sql("DELETE FROM CERTIFICACIONES WHERE CEID = 'C8201'");
+                File.Delete(ruta);
+            }
+        }
+
+        /// <summary>
         /// #79: under an FSE programme (its fund by SQL, as no screen makes one) a saved certification opened with Modificar
         /// shows no message and loads its Operaciones and Contratos lists (the operations query had no space before GROUP BY).
         /// </summary>
