@@ -265,7 +265,7 @@ namespace GalleTra.Tests
         [Fact]
         public void J19_Proyectos_SegFinancieroSeDesplazaHastaTasaFija()
         {
-            // Seg financiero scrolled to its last group (Tasa fija, below Coste unitario and Tanto alzado): the group is in view.
+            // Seguimiento financiero scrolled to its last group (Tasa fija, below Coste unitario and Tanto alzado): the group is in view.
             var ids = OperacionYProyecto();
             using (var ficha = new frmProyectosMant(ids.Item2, ids.Item1, VarGlobal.estadoEdicion))
             {
