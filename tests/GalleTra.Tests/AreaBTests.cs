@@ -272,7 +272,7 @@ namespace GalleTra.Tests
                 Assert.True(mant.CargaSeleccion(grid.Grid.SelectedRows, true));
                 SinMensajes(mant.Show);
                 var g = Control<DataGridViewEX>(mant, "dgvDocumentos");
-                // The user types 10.000 in Elegible inc and 50 in Pot. elegible inc, leaving each cell for the next.
+                // The user types 10.000 in Elegible incluido and 50 in Potencialmente elegible incluido, leaving each cell for the next.
                 SinMensajes(() =>
                 {
                     foreach (var c in new[] { Tuple.Create("ELEG_INC", "10000"), Tuple.Create("POTELEG_INC", "50") })
@@ -306,7 +306,7 @@ namespace GalleTra.Tests
                 Assert.Equal(2300m, Convert.ToDecimal(Control<DataGridViewEX>(mant, "dgvDocumentos").Rows[0].Cells["TOTAL_INC"].Value));
                 SinMensajes(() => Assert.True((bool)Llamar(mant, "GuardarDatos")));
             }
-            // The expense's total is the dialog's Total inc, and the document is wholly assigned.
+            // The expense's total is the dialog's Total incluido, and the document is wholly assigned.
             Assert.Equal(2300m, Convert.ToDecimal(bd.Valor("SELECT GAIMPTOT FROM GASTOS WHERE AXGANUMERO = 'DC-7431' AND GAPROYECTO = 'OP-7431'")));
             Assert.Equal(1, Convert.ToInt32(bd.Valor("SELECT GAESTADO FROM GASTOSAUX WHERE GAID = 'DC-7431'")));
         }
