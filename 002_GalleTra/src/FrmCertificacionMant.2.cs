@@ -533,6 +533,7 @@ namespace GalleTra
                     string sGaid = dgvGastos.CurrentRow.Cells["GAID"].Value.ToString();
                     string sNommColumna = dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name;
                     int iFilaScroll = dgvGastos.FirstDisplayedScrollingRowIndex;
+                    using (frmGastosMant f = new frmGastosMant(sGaid, "", 0, 0, Utilidades.ObjAEntero(dgvGastos.CurrentRow.Cells["ESTADO"].Value))) f.ShowDialog(this);
 
                     // Reloading rebuilds every grid and loses the selection. The GAID, the column
                     // and the scroll position are captured first so they can be restored.

@@ -181,7 +181,7 @@ namespace GalleTra
                 SentenciaSQL[] strSQL = new SentenciaSQL[2];
 
                 // FormASentenciaSQL returning false aborts the save, and nothing is executed.
-                if (Utilidades.FormASentenciaSQL(this, "CERTIFICACIONES", lsFind, lsValor, true, true, ref strSQL[0]))
+                if (Utilidades.FormASentenciaSQL(this, "CERTIFICACIONES", lsFind, lsValor, CertNueva, true, ref strSQL[0]))
                 {
                     //Historico
                     //Guardar histórico si certificación cerrada

@@ -19,9 +19,9 @@ namespace GalleTra
     {
         #region Metodos
         /// <summary>
-        /// Keeps the selected expense row and its column current again and restores the grid's
-        /// vertical scroll, so the user stays where they were. Only runs when at least one row is
-        /// selected.
+        /// Opens the selected expense's form, then keeps the selected expense row and its column
+        /// current again and restores the grid's vertical scroll, so the user stays where they
+        /// were. Only runs when at least one row is selected.
         /// </summary>
         private void VerGasto()
         {
@@ -38,6 +38,7 @@ namespace GalleTra
                     // The transaction type is read from the database but not used further in this
                     // method.
                     String strValorTrans = bd.RecuperaValor("SELECT TIPO_TRANS FROM GASTOS WHERE GAID = '" + this.dgvGastos.CurrentRow.Cells["GAID"].Value.ToString().Replace("'", "''") + "'");
+                    using (frmGastosMant oVentana = new frmGastosMant(strID, "", 0, 0, Utilidades.ObjAEntero(this.dgvGastos.CurrentRow.Cells["ESTADO"].Value))) oVentana.ShowDialog(this);
 
                     foreach (DataGridViewRow oReg in this.dgvGastos.Rows)
                     {
