@@ -819,7 +819,8 @@ namespace GalleTra.Tests
         /// <summary>
         /// #82 point 1: an FSE certification of income projects (CESIGNO 1): Proyectos incluidos > Añadir proyecto offers, with no
         /// message, only the project in the edit state, not withdrawn, in no certification and with a positive subsidy; the one
-        /// picked is stored in the certification and listed with its count (the picker's filter named SQL columns and NVL).
+        /// picked is stored in the certification and listed with its count (the picker's filter named SQL columns and NVL); its
+        /// expense, double-clicked in Gastos relacionados, opens in its form; Aceptar saves the certification again (an update).
         /// </summary>
         [Fact]
         public void Certificaciones_AnadirProyectoDeUnaPresentacionFSEOfreceLosLibresDelTipoYGuardaElElegido()
@@ -828,11 +829,14 @@ namespace GalleTra.Tests
             object antes = fondo.GetValue(null);
             bd.Sql("INSERT INTO TFONDOS (TFCOD, ID, TFNOM, COD_FONDOS) VALUES (2, 2, 'FSE', 'FSE'); UPDATE PROGRAMAS SET IDFONDO = 2 WHERE CP = 1;"
                 + "INSERT INTO GESTORES (GEID, GECOD, GENOMBRE) VALUES (8211, 'G8211', 'Gestor FSE');"
-                + "INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP) VALUES (8211, 'L8211', 'Línea FSE', 1);"
+                + "INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (8211, 'OP8211', 'Objetivo FSE', 1, 1, 1, 1);"
+                + "INSERT INTO TDOCCONT (TDID, TDNOM, TDTIPO, TDOPER, CP) VALUES (8211, 'Pago', 3, 1, 1);"
+                + "INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP, IDNIV1) VALUES (8211, 'L8211', 'Línea FSE', 1, 8211);"
                 + "INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, PRGES, PRMED, ESTADO) VALUES ('OP8211', 1, 'Operación FSE', 'OP-1', 8211, 8211, 1);"
-                + "INSERT INTO CERTIFICACIONES (CEID, CENUMERO, CEFFINAL, CEDESCRIPCION, CECERRADO, CESIGNO, CP, ESTADO) VALUES ('C8211', 'FSE-1', '2026-12-16', 'Fse uno', 0, 1, 1, 1), ('C8212', 'FSE-2', '2026-12-16', 'Fse dos', 0, 1, 1, 1);"
-                + "INSERT INTO PROYEC_GASTOS (ID, IDOPER, COD_PROYECTO, NOMBRE, IMP_TOT_SUBV, IDCERTIF, BAJA, ESTADO) VALUES ('PG8211', 'OP8211', 'PY-1', 'Libre', 1000, NULL, NULL, 1),"
-                + " ('PG8212', 'OP8211', 'PY-2', 'Reembolso', -200, NULL, 0, 1), ('PG8213', 'OP8211', 'PY-3', 'En otra', 500, 'C8212', 0, 1), ('PG8214', 'OP8211', 'PY-4', 'De baja', 700, NULL, 1, 1)");
+                + "INSERT INTO CERTIFICACIONES (CEID, CENUMERO, CEFFINAL, CEFECHASOLICREEMBOLSO, CEDESCRIPCION, CECERRADO, CESIGNO, CP, ESTADO) VALUES ('C8211', 'FSE-1', '2026-12-16', '2026-12-16', 'Fse uno', 0, 1, 1, 1), ('C8212', 'FSE-2', '2026-12-16', '2026-12-16', 'Fse dos', 0, 1, 1, 1);"
+                + "INSERT INTO PROYEC_GASTOS (ID, IDOPER, COD_PROYECTO, NOMBRE, IMP_TOT_SUBV, IDCERTIF, BAJA, ESTADO, IDMEDIDA, IDTESTRUCTURA) VALUES ('PG8211', 'OP8211', 'PY-1', 'Libre', 1000, NULL, NULL, 1, 8211, 8211),"
+                + " ('PG8212', 'OP8211', 'PY-2', 'Reembolso', -200, NULL, 0, 1, 8211, 8211), ('PG8213', 'OP8211', 'PY-3', 'En otra', 500, 'C8212', 0, 1, 8211, 8211), ('PG8214', 'OP8211', 'PY-4', 'De baja', 700, NULL, 1, 1, 8211, 8211);"
+                + "INSERT INTO GASTOS (GAID, GANUMERO, GAIMPTOT, GAIMPELEG, GATIPODOC, GAPROYECTO, GAPROYGASTO, GAGES, GAMED, ESTADO) VALUES ('G8211', 'FAC-1', 1000, 1000, 8211, 'OP8211', 'PG8211', 8211, 8211, 1)");
             try
             {
                 VarGlobal.programa = new ProgramasRepository().CargarPorCp("1");
@@ -850,15 +854,29 @@ namespace GalleTra.Tests
                             Elegir(sel, "CODPROYECTO", "PY-1");
                         });
                         Assert.EndsWith("(1)", Control<TabPage>(mod, "tpProyectos").Text);
-                        mod.Close();
+                        // Gastos relacionados: the project's expense, its row selected and double-clicked, opens in its form.
+                        var gastos = Control<DataGridViewEX>(mod, "dgvGastos");
+                        gastos.CurrentCell = gastos.Rows[0].Cells["GAID"];
+                        gastos.Rows[0].Selected = true;
+                        string abierto = null;
+                        EnDialogo<frmGastosMant>(() => Llamar(mod, "dgvGastos_CellDoubleClick", gastos, new DataGridViewCellEventArgs(-1, 0)), gasto =>
+                        {
+                            abierto = gasto.Identificador;
+                            gasto.Close();
+                        });
+                        Assert.Equal("G8211", abierto);
+                        // Aceptar saves the certification again (an update of its row) and closes it; a refused save leaves it open, left here unsaved.
+                        Control<TextBoxEx>(mod, "txtDesc").Text = "Fse uno revisada";
+                        Assert.Empty(Mensajes(() => { Pulsar(mod, "btnAceptar_Click"); if (mod.DialogResult != DialogResult.OK) mod.Close(); }, true));
                     });
                 }
                 Assert.Equal("C8211", Convert.ToString(bd.Valor("SELECT IDCERTIF FROM PROYEC_GASTOS WHERE ID = 'PG8211'")));
+                Assert.Equal("Fse uno revisada", Convert.ToString(bd.Valor("SELECT CEDESCRIPCION FROM CERTIFICACIONES WHERE CEID = 'C8211'")));
             }
             finally
             {
-                bd.Sql("DELETE FROM PROYEC_GASTOS WHERE IDOPER = 'OP8211'; DELETE FROM CERTIFICACIONES WHERE CEID IN ('C8211', 'C8212'); DELETE FROM PROYECTOS WHERE PRID = 'OP8211';"
-                    + "DELETE FROM MEDIDAS WHERE MEID = 8211; DELETE FROM GESTORES WHERE GEID = 8211; UPDATE PROGRAMAS SET IDFONDO = 1 WHERE CP = 1; DELETE FROM TFONDOS WHERE ID = 2");
+                bd.Sql("DELETE FROM GASTOS WHERE GAID = 'G8211'; DELETE FROM PROYEC_GASTOS WHERE IDOPER = 'OP8211'; DELETE FROM CERTIFICACIONES WHERE CEID IN ('C8211', 'C8212'); DELETE FROM PROYECTOS WHERE PRID = 'OP8211';"
+                    + "DELETE FROM MEDIDAS WHERE MEID = 8211; DELETE FROM TDOCCONT WHERE TDID = 8211; DELETE FROM TESTRUCTURA WHERE ID = 8211; DELETE FROM GESTORES WHERE GEID = 8211; UPDATE PROGRAMAS SET IDFONDO = 1 WHERE CP = 1; DELETE FROM TFONDOS WHERE ID = 2");
                 fondo.SetValue(null, antes);
                 VarGlobal.nGFondo = 1;
                 VarGlobal.programa = new ProgramasRepository().CargarPorCp("1");
