@@ -773,20 +773,14 @@ namespace GalleTra.Tests
         }
 
         /// <summary>
-        /// #79: under an FSE programme (its fund by SQL, as no screen makes one) a saved certification opened with Modificar
-        /// shows no message and loads its Operaciones and Contratos lists (the operations query had no space before GROUP BY).
+        /// Under an FSE programme (its fund by SQL, as no screen makes one; the other rows as given), the certification FSE-1
+        /// opened from frmCertificacionGrid with Modificar, the user's steps on it, then what is checked once it is closed.
         /// </summary>
-        [Fact]
-        public void Certificaciones_UnaPresentacionFSEGuardadaSeAbreSinMensajeYCargaSusOperacionesYContratos()
+        private void EnPresentacionFSE(string datos, string borrado, Action<frmCertificacionMantFSE> pasos, Action comprobar = null)
         {
             var fondo = typeof(VarGlobal).Assembly.GetType("SYRIVO.TELVANOR.Plataforma.Global.Variables").GetField("nGFondo", BindingFlags.Static | BindingFlags.NonPublic);
             object antes = fondo.GetValue(null);
-            bd.Sql("INSERT INTO TFONDOS (TFCOD, ID, TFNOM, COD_FONDOS) VALUES (2, 2, 'FSE', 'FSE'); UPDATE PROGRAMAS SET IDFONDO = 2 WHERE CP = 1;"
-                + "INSERT INTO GESTORES (GEID, GECOD, GENOMBRE) VALUES (7951, 'G7951', 'Gestor FSE');"
-                + "INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, PRGES, ESTADO) VALUES ('OP7951', 1, 'Operación FSE', 'OP-1', 7951, 1);"
-                + "INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, IDGES, ESTADO) VALUES ('CT7951', 'CT-1', 'Formación', 7951, 1);"
-                + "INSERT INTO CERTIFICACIONES (CEID, CENUMERO, CEFFINAL, CEDESCRIPCION, CECERRADO, CP, ESTADO) VALUES ('C7951', 'FSE-1', '2026-12-16', 'Fse uno', 0, 1, 1);"
-                + "INSERT INTO PROYEC_GASTOS (ID, IDOPER, COD_PROYECTO, ID_CONTRATO, IDCERTIF, ESTADO) VALUES ('PG7951', 'OP7951', 'PY-1', 'CT7951', 'C7951', 1)");
+            bd.Sql("INSERT INTO TFONDOS (TFCOD, ID, TFNOM, COD_FONDOS) VALUES (2, 2, 'FSE', 'FSE'); UPDATE PROGRAMAS SET IDFONDO = 2 WHERE CP = 1;" + datos);
             try
             {
                 // As the start leaves the session of a programme whose fund is FSE (frmMain: Variables.nGFondo = programa.idfondo.id).
@@ -797,23 +791,40 @@ namespace GalleTra.Tests
                 {
                     SinMensajes(grid.Show);
                     grid.Grid.CurrentCell = grid.Grid.Rows[Array.IndexOf(Columna(grid, "CENUMERO"), "FSE-1")].Cells["CENUMERO"];
-                    EnDialogo<frmCertificacionMantFSE>(() => Llamar(grid, "Editar", false), mod =>
-                    {
-                        Assert.NotNull(Control<DataGridViewEX>(mod, "dgvOperaciones").DataSource);
-                        Assert.EndsWith("(1)", Control<TabPage>(mod, "tpOperaciones").Text);
-                        Assert.EndsWith("(1)", Control<TabPage>(mod, "tpContratos").Text);
-                        mod.Close();
-                    });
+                    EnDialogo(() => Llamar(grid, "Editar", false), pasos);
                 }
+                comprobar?.Invoke();
             }
             finally
             {
-                bd.Sql("DELETE FROM PROYEC_GASTOS WHERE ID = 'PG7951'; DELETE FROM CERTIFICACIONES WHERE CEID = 'C7951'; DELETE FROM CONTRATOS WHERE IDCONT = 'CT7951';"
-                    + "DELETE FROM PROYECTOS WHERE PRID = 'OP7951'; DELETE FROM GESTORES WHERE GEID = 7951; UPDATE PROGRAMAS SET IDFONDO = 1 WHERE CP = 1; DELETE FROM TFONDOS WHERE ID = 2");
+                bd.Sql(borrado + "UPDATE PROGRAMAS SET IDFONDO = 1 WHERE CP = 1; DELETE FROM TFONDOS WHERE ID = 2");
                 fondo.SetValue(null, antes);
                 VarGlobal.nGFondo = 1;
                 VarGlobal.programa = new ProgramasRepository().CargarPorCp("1");
             }
+        }
+
+        /// <summary>
+        /// #79: under an FSE programme a saved certification opened with Modificar shows no message and loads its Operaciones
+        /// and Contratos lists (the operations query had no space before GROUP BY).
+        /// </summary>
+        [Fact]
+        public void Certificaciones_UnaPresentacionFSEGuardadaSeAbreSinMensajeYCargaSusOperacionesYContratos()
+        {
+            EnPresentacionFSE("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE) VALUES (7951, 'G7951', 'Gestor FSE');"
+                + "INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, PRGES, ESTADO) VALUES ('OP7951', 1, 'Operación FSE', 'OP-1', 7951, 1);"
+                + "INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, IDGES, ESTADO) VALUES ('CT7951', 'CT-1', 'Formación', 7951, 1);"
+                + "INSERT INTO CERTIFICACIONES (CEID, CENUMERO, CEFFINAL, CEDESCRIPCION, CECERRADO, CP, ESTADO) VALUES ('C7951', 'FSE-1', '2026-12-16', 'Fse uno', 0, 1, 1);"
+                + "INSERT INTO PROYEC_GASTOS (ID, IDOPER, COD_PROYECTO, ID_CONTRATO, IDCERTIF, ESTADO) VALUES ('PG7951', 'OP7951', 'PY-1', 'CT7951', 'C7951', 1)",
+                "DELETE FROM PROYEC_GASTOS WHERE ID = 'PG7951'; DELETE FROM CERTIFICACIONES WHERE CEID = 'C7951'; DELETE FROM CONTRATOS WHERE IDCONT = 'CT7951';"
+                + "DELETE FROM PROYECTOS WHERE PRID = 'OP7951'; DELETE FROM GESTORES WHERE GEID = 7951;",
+                mod =>
+                {
+                    Assert.NotNull(Control<DataGridViewEX>(mod, "dgvOperaciones").DataSource);
+                    Assert.EndsWith("(1)", Control<TabPage>(mod, "tpOperaciones").Text);
+                    Assert.EndsWith("(1)", Control<TabPage>(mod, "tpContratos").Text);
+                    mod.Close();
+                });
         }
 
         /// <summary>
@@ -825,10 +836,7 @@ namespace GalleTra.Tests
         [Fact]
         public void Certificaciones_AnadirProyectoDeUnaPresentacionFSEOfreceLosLibresDelTipoYGuardaElElegido()
         {
-            var fondo = typeof(VarGlobal).Assembly.GetType("SYRIVO.TELVANOR.Plataforma.Global.Variables").GetField("nGFondo", BindingFlags.Static | BindingFlags.NonPublic);
-            object antes = fondo.GetValue(null);
-            bd.Sql("INSERT INTO TFONDOS (TFCOD, ID, TFNOM, COD_FONDOS) VALUES (2, 2, 'FSE', 'FSE'); UPDATE PROGRAMAS SET IDFONDO = 2 WHERE CP = 1;"
-                + "INSERT INTO GESTORES (GEID, GECOD, GENOMBRE) VALUES (8211, 'G8211', 'Gestor FSE');"
+            EnPresentacionFSE("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE) VALUES (8211, 'G8211', 'Gestor FSE');"
                 + "INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (8211, 'OP8211', 'Objetivo FSE', 1, 1, 1, 1);"
                 + "INSERT INTO TDOCCONT (TDID, TDNOM, TDTIPO, TDOPER, CP) VALUES (8211, 'Pago', 3, 1, 1);"
                 + "INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP, IDNIV1) VALUES (8211, 'L8211', 'Línea FSE', 1, 8211);"
@@ -836,51 +844,37 @@ namespace GalleTra.Tests
                 + "INSERT INTO CERTIFICACIONES (CEID, CENUMERO, CEFFINAL, CEFECHASOLICREEMBOLSO, CEDESCRIPCION, CECERRADO, CESIGNO, CP, ESTADO) VALUES ('C8211', 'FSE-1', '2026-12-16', '2026-12-16', 'Fse uno', 0, 1, 1, 1), ('C8212', 'FSE-2', '2026-12-16', '2026-12-16', 'Fse dos', 0, 1, 1, 1);"
                 + "INSERT INTO PROYEC_GASTOS (ID, IDOPER, COD_PROYECTO, NOMBRE, IMP_TOT_SUBV, IDCERTIF, BAJA, ESTADO, IDMEDIDA, IDTESTRUCTURA) VALUES ('PG8211', 'OP8211', 'PY-1', 'Libre', 1000, NULL, NULL, 1, 8211, 8211),"
                 + " ('PG8212', 'OP8211', 'PY-2', 'Reembolso', -200, NULL, 0, 1, 8211, 8211), ('PG8213', 'OP8211', 'PY-3', 'En otra', 500, 'C8212', 0, 1, 8211, 8211), ('PG8214', 'OP8211', 'PY-4', 'De baja', 700, NULL, 1, 1, 8211, 8211);"
-                + "INSERT INTO GASTOS (GAID, GANUMERO, GAIMPTOT, GAIMPELEG, GATIPODOC, GAPROYECTO, GAPROYGASTO, GAGES, GAMED, ESTADO) VALUES ('G8211', 'FAC-1', 1000, 1000, 8211, 'OP8211', 'PG8211', 8211, 8211, 1)");
-            try
-            {
-                VarGlobal.programa = new ProgramasRepository().CargarPorCp("1");
-                VarGlobal.nGFondo = VarGlobal.programa.idfondo.id;
-                fondo.SetValue(null, VarGlobal.nGFondo);
-                using (var grid = new frmCertificacionGrid())
+                + "INSERT INTO GASTOS (GAID, GANUMERO, GAIMPTOT, GAIMPELEG, GATIPODOC, GAPROYECTO, GAPROYGASTO, GAGES, GAMED, ESTADO) VALUES ('G8211', 'FAC-1', 1000, 1000, 8211, 'OP8211', 'PG8211', 8211, 8211, 1)",
+                "DELETE FROM GASTOS WHERE GAID = 'G8211'; DELETE FROM PROYEC_GASTOS WHERE IDOPER = 'OP8211'; DELETE FROM CERTIFICACIONES WHERE CEID IN ('C8211', 'C8212'); DELETE FROM PROYECTOS WHERE PRID = 'OP8211';"
+                + "DELETE FROM MEDIDAS WHERE MEID = 8211; DELETE FROM TDOCCONT WHERE TDID = 8211; DELETE FROM TESTRUCTURA WHERE ID = 8211; DELETE FROM GESTORES WHERE GEID = 8211;",
+                mod =>
                 {
-                    SinMensajes(grid.Show);
-                    grid.Grid.CurrentCell = grid.Grid.Rows[Array.IndexOf(Columna(grid, "CENUMERO"), "FSE-1")].Cells["CENUMERO"];
-                    EnDialogo<frmCertificacionMantFSE>(() => Llamar(grid, "Editar", false), mod =>
+                    EnDialogo<frmProyectosGrid>(() => Pulsar(mod, "btnAnadirProyecto_Click"), sel =>
                     {
-                        EnDialogo<frmProyectosGrid>(() => Pulsar(mod, "btnAnadirProyecto_Click"), sel =>
-                        {
-                            Assert.Equal(new[] { "PY-1" }, Columna(sel, "CODPROYECTO"));
-                            Elegir(sel, "CODPROYECTO", "PY-1");
-                        });
-                        Assert.EndsWith("(1)", Control<TabPage>(mod, "tpProyectos").Text);
-                        // Gastos relacionados: the project's expense, its row selected and double-clicked, opens in its form.
-                        var gastos = Control<DataGridViewEX>(mod, "dgvGastos");
-                        gastos.CurrentCell = gastos.Rows[0].Cells["GAID"];
-                        gastos.Rows[0].Selected = true;
-                        string abierto = null;
-                        EnDialogo<frmGastosMant>(() => Llamar(mod, "dgvGastos_CellDoubleClick", gastos, new DataGridViewCellEventArgs(-1, 0)), gasto =>
-                        {
-                            abierto = gasto.Identificador;
-                            gasto.Close();
-                        });
-                        Assert.Equal("G8211", abierto);
-                        // Aceptar saves the certification again (an update of its row) and closes it; a refused save leaves it open, left here unsaved.
-                        Control<TextBoxEx>(mod, "txtDesc").Text = "Fse uno revisada";
-                        Assert.Empty(Mensajes(() => { Pulsar(mod, "btnAceptar_Click"); if (mod.DialogResult != DialogResult.OK) mod.Close(); }, true));
+                        Assert.Equal(new[] { "PY-1" }, Columna(sel, "CODPROYECTO"));
+                        Elegir(sel, "CODPROYECTO", "PY-1");
                     });
-                }
-                Assert.Equal("C8211", Convert.ToString(bd.Valor("SELECT IDCERTIF FROM PROYEC_GASTOS WHERE ID = 'PG8211'")));
-                Assert.Equal("Fse uno revisada", Convert.ToString(bd.Valor("SELECT CEDESCRIPCION FROM CERTIFICACIONES WHERE CEID = 'C8211'")));
-            }
-            finally
-            {
-                bd.Sql("DELETE FROM GASTOS WHERE GAID = 'G8211'; DELETE FROM PROYEC_GASTOS WHERE IDOPER = 'OP8211'; DELETE FROM CERTIFICACIONES WHERE CEID IN ('C8211', 'C8212'); DELETE FROM PROYECTOS WHERE PRID = 'OP8211';"
-                    + "DELETE FROM MEDIDAS WHERE MEID = 8211; DELETE FROM TDOCCONT WHERE TDID = 8211; DELETE FROM TESTRUCTURA WHERE ID = 8211; DELETE FROM GESTORES WHERE GEID = 8211; UPDATE PROGRAMAS SET IDFONDO = 1 WHERE CP = 1; DELETE FROM TFONDOS WHERE ID = 2");
-                fondo.SetValue(null, antes);
-                VarGlobal.nGFondo = 1;
-                VarGlobal.programa = new ProgramasRepository().CargarPorCp("1");
-            }
+                    Assert.EndsWith("(1)", Control<TabPage>(mod, "tpProyectos").Text);
+                    // Gastos relacionados: the project's expense, its row selected and double-clicked, opens in its form.
+                    var gastos = Control<DataGridViewEX>(mod, "dgvGastos");
+                    gastos.CurrentCell = gastos.Rows[0].Cells["GAID"];
+                    gastos.Rows[0].Selected = true;
+                    string abierto = null;
+                    EnDialogo<frmGastosMant>(() => Llamar(mod, "dgvGastos_CellDoubleClick", gastos, new DataGridViewCellEventArgs(-1, 0)), gasto =>
+                    {
+                        abierto = gasto.Identificador;
+                        gasto.Close();
+                    });
+                    Assert.Equal("G8211", abierto);
+                    // Aceptar saves the certification again (an update of its row) and closes it; a refused save leaves it open, left here unsaved.
+                    Control<TextBoxEx>(mod, "txtDesc").Text = "Fse uno revisada";
+                    Assert.Empty(Mensajes(() => { Pulsar(mod, "btnAceptar_Click"); if (mod.DialogResult != DialogResult.OK) mod.Close(); }, true));
+                },
+                () =>
+                {
+                    Assert.Equal("C8211", Convert.ToString(bd.Valor("SELECT IDCERTIF FROM PROYEC_GASTOS WHERE ID = 'PG8211'")));
+                    Assert.Equal("Fse uno revisada", Convert.ToString(bd.Valor("SELECT CEDESCRIPCION FROM CERTIFICACIONES WHERE CEID = 'C8211'")));
+                });
         }
 
         [Fact]
