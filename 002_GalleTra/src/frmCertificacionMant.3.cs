@@ -190,6 +190,50 @@ namespace GalleTra
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
+                // Offers the programme's expenses (that of their operation, else of their line) in no
+                // certification and not withdrawn, that the saved combos would not release (see
+                // comboBoxTransaccion_SelectionChangeCommitted and comboBoxTipoGasto_SelectionChangeCommitted):
+                // a NULL TIPO_TRANS is released by neither.
+                string sql = "SELECT G.GAID FROM GASTOS G INNER JOIN CERTIFICACIONES CE ON CE.CEID = '" + TextoSql(_strIdentificador) + "' " +
+                             "LEFT JOIN PROYECTOS P ON G.GAPROYECTO = P.PRID LEFT JOIN MEDIDAS M ON G.GAMED = M.MEID " +
+                             "WHERE NVL(P.CP, M.CP) = " + VarGlobal.nGPrograma.ToString() + " AND G.GANUMCERTIF IS NULL AND NVL(G.GABAJA,0) = 0 " +
+                             "AND (G.TIPO_TRANS IS NULL OR (NVL(CE.CETIPOTRANSACCION,'T') IN ('T', G.TIPO_TRANS) " +
+                             "AND NVL(CE.CESIGNO,0) IN (0, CASE WHEN G.TIPO_TRANS IN ('DA','NE') THEN -1 ELSE 1 END)))";
+                List<string> lstGastos = bdd.RecuperaDatos(sql).Tables[0].Rows.Cast<DataRow>().Select(x => x["GAID"].ToString()).ToList();
+
+                // With nothing to offer the selector is not opened: an empty list would show every expense.
+                if (lstGastos.Count == 0)
+                {
+                    return;
+                }
+
+                frmGastosGrid oSeleccion = new frmGastosGrid
+                {
+                    Seleccion = TipoSeleccion.Multiple,
+                    TipoVentana = TipoVentataGrid.Seleccion,
+                    FiltroExternoList = lstGastos
+                };
+
+                DataGridViewSelectedRowCollection col = null;
+                if (oSeleccion.ShowDialog(this) == DialogResult.OK)
+                {
+                    col = oSeleccion.TraeSeleccion();
+                }
+
+                Cursor.Current = Cursors.WaitCursor;
+                if (col != null && col.Count > 0)
+                {
+                    List<string> columnas = new List<string>();
+                    List<string> listaWhere = new List<string>();
+                    for (int i = 0; i < col.Count; i++)
+                    {
+                        columnas.Add("GANUMCERTIF = '" + TextoSql(_strIdentificador) + "'");
+                        listaWhere.Add("GAID = '" + TextoSql(col[i].Cells["GAID"].Value?.ToString()) + "'");
+                    }
+                    Utilidades.UpdateMultiple("GASTOS", columnas, listaWhere);
+                    CargaGrid();
+                }
+                oSeleccion.Dispose();
             }
             catch (Exception ex)
             {

@@ -773,6 +773,65 @@ namespace GalleTra.Tests
         }
 
         /// <summary>
+        /// #85 point 1: Gastos incluidos > Añadir of a FEDER certification offers the programme's expenses (those of this test,
+        /// F85-) in no certification and not withdrawn that its saved combos would not release: Tipo de transacción B1 those of B1
+        /// or of none, Positivos those not DA or NE, Descertificaciones those DA or NE, Todos / Todos all; the one picked is stored in
+        /// the certification, counted on its page and offered no more (the handler's body was missing: nothing opened).
+        /// </summary>
+        [Fact]
+        public void Certificaciones_AnadirGastoOfreceLosLibresQueSusCombosNoSueltanYGuardaElElegido()
+        {
+            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE) VALUES (8531, 'G8531', 'Gestor Uno');"
+                + "INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (8531, 'OP8531', 'Objetivo', 1, 1, 1, 1);"
+                + "INSERT INTO TDOCCONT (TDID, TDNOM, TDTIPO, TDOPER, CP) VALUES (8531, 'Compromiso', 3, 1, 1);"
+                + "INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP, IDNIV1) VALUES (8531, 'L8531', 'Línea', 1, 8531);"
+                + "INSERT INTO CERTIFICACIONES (CEID, CENUMERO, CEFFINAL, CETIPOTRANSACCION, CESIGNO, CECERRADO, CP, ESTADO) VALUES ('C8531', 'CERT-1', '2026-12-17', NULL, 0, 0, 1, 1),"
+                + " ('C8532', 'CERT-2', '2026-12-17', 'B1', 0, 0, 1, 1), ('C8533', 'CERT-3', '2026-12-17', 'T', 1, 0, 1, 1), ('C8534', 'CERT-4', '2026-12-17', 'T', -1, 0, 1, 1);"
+                + "INSERT INTO GASTOS (GAID, GANUMERO, GAIMPELEG, GATIPODOC, GAGES, GAMED, TIPO_TRANS, GABAJA, ESTADO) VALUES ('G8531', 'F85-1', 1000, 8531, 8531, 8531, '1', NULL, 1),"
+                + " ('G8532', 'F85-2', 400, 8531, 8531, 8531, 'B1', 0, 1), ('G8533', 'F85-3', 300, 8531, 8531, 8531, 'DA', 0, 1), ('G8534', 'F85-4', 200, 8531, 8531, 8531, NULL, 0, 1),"
+                + " ('G8535', 'F85-5', 100, 8531, 8531, 8531, '1', 1, 1)");
+            // The F85- expenses the picker offers, with the user's steps on it; null when nothing opens.
+            Func<frmCertificacionMant, string, string> anadir = (form, elegido) =>
+            {
+                string ofrecidos = null;
+                EnDialogo<frmGastosGrid>(() => Pulsar(form, "btnAnadirGasto_Click"), sel =>
+                {
+                    ofrecidos = string.Join(",", Columna(sel, "GANUMERO").Where(n => n.StartsWith("F85-")));
+                    if (elegido != null) Elegir(sel, "GANUMERO", elegido); else sel.Close();
+                });
+                return ofrecidos;
+            };
+            try
+            {
+                foreach (var caso in new[] { "C8532|F85-2,F85-4", "C8533|F85-1,F85-2,F85-4", "C8534|F85-3,F85-4" })
+                    using (var form = new frmCertificacionMant(caso.Split('|')[0]))
+                    {
+                        SinMensajes(form.Show);
+                        Assert.Equal(caso.Split('|')[1], anadir(form, null));
+                        form.Close();
+                    }
+                using (var grid = new frmCertificacionGrid())
+                {
+                    SinMensajes(grid.Show);
+                    grid.Grid.CurrentCell = grid.Grid.Rows[Array.IndexOf(Columna(grid, "CENUMERO"), "CERT-1")].Cells["CENUMERO"];
+                    EnDialogo<frmCertificacionMant>(() => Llamar(grid, "Editar", false), mod =>
+                    {
+                        Assert.Equal("F85-1,F85-2,F85-3,F85-4", anadir(mod, "F85-1"));
+                        Assert.EndsWith("(1)", Control<TabPage>(mod, "tabPage2").Text);
+                        Assert.Equal("F85-2,F85-3,F85-4", anadir(mod, null));
+                        mod.Close();
+                    });
+                }
+                Assert.Equal("C8531", Convert.ToString(bd.Valor("SELECT GANUMCERTIF FROM GASTOS WHERE GAID = 'G8531'")));
+            }
+            finally
+            {
+                bd.Sql("DELETE FROM GASTOS WHERE GAMED = 8531; DELETE FROM CERTIFICACIONES WHERE CEID LIKE 'C853_'; DELETE FROM MEDIDAS WHERE MEID = 8531;"
+                    + "DELETE FROM TDOCCONT WHERE TDID = 8531; DELETE FROM TESTRUCTURA WHERE ID = 8531; DELETE FROM GESTORES WHERE GEID = 8531");
+            }
+        }
+
+        /// <summary>
         /// Under an FSE programme (its fund by SQL, as no screen makes one; the other rows as given), the certification FSE-1
         /// opened from frmCertificacionGrid with Modificar, the user's steps on it, then what is checked once it is closed.
         /// </summary>
