@@ -191,15 +191,19 @@ namespace GalleTra
             {
                 Cursor.Current = Cursors.WaitCursor;
                 // Offers the programme's expenses (that of their operation, else of their line) in no
-                // certification and not withdrawn, that the saved combos would not release (see
+                // certification and not withdrawn, that the combos would not release (see
                 // comboBoxTransaccion_SelectionChangeCommitted and comboBoxTipoGasto_SelectionChangeCommitted):
                 // a NULL TIPO_TRANS is released by neither.
-                string sql = "SELECT G.GAID FROM GASTOS G INNER JOIN CERTIFICACIONES CE ON CE.CEID = '" + TextoSql(_strIdentificador) + "' " +
-                             "LEFT JOIN PROYECTOS P ON G.GAPROYECTO = P.PRID LEFT JOIN MEDIDAS M ON G.GAMED = M.MEID " +
-                             "WHERE NVL(P.CP, M.CP) = " + VarGlobal.nGPrograma.ToString() + " AND G.GANUMCERTIF IS NULL AND NVL(G.GABAJA,0) = 0 " +
-                             "AND (G.TIPO_TRANS IS NULL OR (NVL(CE.CETIPOTRANSACCION,'T') IN ('T', G.TIPO_TRANS) " +
-                             "AND NVL(CE.CESIGNO,0) IN (0, CASE WHEN G.TIPO_TRANS IN ('DA','NE') THEN -1 ELSE 1 END)))";
-                List<string> lstGastos = bdd.RecuperaDatos(sql).Tables[0].Rows.Cast<DataRow>().Select(x => x["GAID"].ToString()).ToList();
+                string tipoTransaccion = comboBoxTransaccion.ValorEx.ToString();
+                int tipoGasto = Utilidades.ObjAEntero(comboBoxGasto.ValorEx);
+                string sql = "SELECT G.GAID, G.TIPO_TRANS FROM GASTOS G LEFT JOIN PROYECTOS P ON G.GAPROYECTO = P.PRID LEFT JOIN MEDIDAS M ON G.GAMED = M.MEID " +
+                             "WHERE NVL(P.CP, M.CP) = " + VarGlobal.nGPrograma.ToString() + " AND G.GANUMCERTIF IS NULL AND NVL(G.GABAJA,0) = 0";
+                List<string> lstGastos = bdd.RecuperaDatos(sql).Tables[0].Rows.Cast<DataRow>().Where(x =>
+                {
+                    string tipo = x["TIPO_TRANS"].ToString();
+                    return x.IsNull("TIPO_TRANS") || ((tipoTransaccion == "T" || tipo == tipoTransaccion)
+                        && (tipoGasto == 0 || (tipoGasto == 1) != (tipo == "DA" || tipo == "NE")));
+                }).Select(x => x["GAID"].ToString()).ToList();
 
                 // With nothing to offer the selector is not opened: an empty list would show every expense.
                 if (lstGastos.Count == 0)
@@ -232,6 +236,8 @@ namespace GalleTra
                     }
                     Utilidades.UpdateMultiple("GASTOS", columnas, listaWhere);
                     CargaGrid();
+                    // The expenses are stored at once, but the list's totals follow only on Aceptar, so it is enabled.
+                    btnAceptar.Enabled = true;
                 }
                 oSeleccion.Dispose();
             }

@@ -774,9 +774,10 @@ namespace GalleTra.Tests
 
         /// <summary>
         /// #85 point 1: Gastos incluidos > Añadir of a FEDER certification offers the programme's expenses (those of this test,
-        /// F85-) in no certification and not withdrawn that its saved combos would not release: Tipo de transacción B1 those of B1
+        /// F85-) in no certification and not withdrawn that its combos would not release: Tipo de transacción B1 those of B1
         /// or of none, Positivos those not DA or NE, Descertificaciones those DA or NE, Todos / Todos all; the one picked is stored in
-        /// the certification, counted on its page and offered no more (the handler's body was missing: nothing opened).
+        /// the certification, counted on its page and offered no more (the handler's body was missing: nothing opened); Aceptar,
+        /// enabled by the expenses added, saves and the list's Pagado follows.
         /// </summary>
         [Fact]
         public void Certificaciones_AnadirGastoOfreceLosLibresQueSusCombosNoSueltanYGuardaElElegido()
@@ -785,8 +786,8 @@ namespace GalleTra.Tests
                 + "INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (8531, 'OP8531', 'Objetivo', 1, 1, 1, 1);"
                 + "INSERT INTO TDOCCONT (TDID, TDNOM, TDTIPO, TDOPER, CP) VALUES (8531, 'Compromiso', 3, 1, 1);"
                 + "INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP, IDNIV1) VALUES (8531, 'L8531', 'Línea', 1, 8531);"
-                + "INSERT INTO CERTIFICACIONES (CEID, CENUMERO, CEFFINAL, CETIPOTRANSACCION, CESIGNO, CECERRADO, CP, ESTADO) VALUES ('C8531', 'CERT-1', '2026-12-17', NULL, 0, 0, 1, 1),"
-                + " ('C8532', 'CERT-2', '2026-12-17', 'B1', 0, 0, 1, 1), ('C8533', 'CERT-3', '2026-12-17', 'T', 1, 0, 1, 1), ('C8534', 'CERT-4', '2026-12-17', 'T', -1, 0, 1, 1);"
+                + "INSERT INTO CERTIFICACIONES (CEID, CENUMERO, CEFFINAL, CEFECHASOLICREEMBOLSO, CETIPOTRANSACCION, CESIGNO, CECERRADO, CP, ESTADO) VALUES ('C8531', 'CERT-1', '2026-12-17', '2026-12-17', NULL, 0, 0, 1, 1),"
+                + " ('C8532', 'CERT-2', NULL, NULL, 'B1', 0, 0, 1, 1), ('C8533', 'CERT-3', NULL, NULL, 'T', 1, 0, 1, 1), ('C8534', 'CERT-4', NULL, NULL, 'T', -1, 0, 1, 1);"
                 + "INSERT INTO GASTOS (GAID, GANUMERO, GAIMPELEG, GATIPODOC, GAGES, GAMED, TIPO_TRANS, GABAJA, ESTADO) VALUES ('G8531', 'F85-1', 1000, 8531, 8531, 8531, '1', NULL, 1),"
                 + " ('G8532', 'F85-2', 400, 8531, 8531, 8531, 'B1', 0, 1), ('G8533', 'F85-3', 300, 8531, 8531, 8531, 'DA', 0, 1), ('G8534', 'F85-4', 200, 8531, 8531, 8531, NULL, 0, 1),"
                 + " ('G8535', 'F85-5', 100, 8531, 8531, 8531, '1', 1, 1)");
@@ -818,9 +819,13 @@ namespace GalleTra.Tests
                     {
                         Assert.Equal("F85-1,F85-2,F85-3,F85-4", anadir(mod, "F85-1"));
                         Assert.EndsWith("(1)", Control<TabPage>(mod, "tabPage2").Text);
-                        Assert.Equal("F85-2,F85-3,F85-4", anadir(mod, null));
-                        mod.Close();
+                        Assert.Equal("F85-2,F85-3,F85-4", anadir(mod, "F85-2"));
+                        Assert.True(Control<ButtonEx>(mod, "btnAceptar").Enabled);
+                        Pulsar(mod, "btnAceptar_Click");
+                        Assert.Equal(DialogResult.OK, mod.DialogResult);
                     });
+                    // The list's Pagado follows: 1000 + 400.
+                    Assert.Equal(1400m, Convert.ToDecimal(grid.Grid.Rows[Array.IndexOf(Columna(grid, "CENUMERO"), "CERT-1")].Cells["CEPAGADO"].Value));
                 }
                 Assert.Equal("C8531", Convert.ToString(bd.Valor("SELECT GANUMCERTIF FROM GASTOS WHERE GAID = 'G8531'")));
             }
