@@ -776,7 +776,8 @@ namespace GalleTra.Tests
         /// #85 point 1: Gastos incluidos > Añadir of a FEDER certification offers the programme's expenses (those of this test,
         /// F85-) in no certification and not withdrawn that its combos would not release: Tipo de transacción B1 those of B1
         /// or of none, Positivos those not DA or NE, Descertificaciones those DA or NE, Todos / Todos all; the one picked is stored in
-        /// the certification, counted on its page and offered no more (the handler's body was missing: nothing opened); Aceptar,
+        /// the certification, counted on its page and offered no more (the handler's body was missing: nothing opened); Ver opens
+        /// the expense whose row header is clicked (under Mono that click left the current row, whose expense opened); Aceptar,
         /// enabled by the expenses added, saves and the list's Pagado follows.
         /// </summary>
         [Fact]
@@ -820,6 +821,17 @@ namespace GalleTra.Tests
                         Assert.Equal("F85-1,F85-2,F85-3,F85-4", anadir(mod, "F85-1"));
                         Assert.EndsWith("(1)", Control<TabPage>(mod, "tabPage2").Text);
                         Assert.Equal("F85-2,F85-3,F85-4", anadir(mod, "F85-2"));
+                        // Ver opens the expense whose row header is clicked, not the one that was current.
+                        Control<TabControlEx>(mod, "tabControlEx1").SelectedTab = Control<TabPage>(mod, "tabPage2");
+                        var gastos = Control<DataGridViewEX>(mod, "dgvGastos");
+                        int fila = 1 - gastos.CurrentCellAddress.Y;
+                        var cabecera = gastos.GetCellDisplayRectangle(-1, fila, false);
+                        var clic = new MouseEventArgs(MouseButtons.Left, 1, cabecera.X + 2, cabecera.Y + 2, 0);
+                        Llamar(gastos, "OnMouseDown", clic);
+                        Llamar(gastos, "OnMouseUp", clic);
+                        string abierto = null;
+                        EnDialogo<frmGastosMant>(() => Pulsar(mod, "btnVisualizarGasto_Click"), gasto => { abierto = gasto.Identificador; gasto.Close(); });
+                        Assert.Equal(gastos.Rows[fila].Cells["GAID"].Value, abierto);
                         Assert.True(Control<ButtonEx>(mod, "btnAceptar").Enabled);
                         Pulsar(mod, "btnAceptar_Click");
                         Assert.Equal(DialogResult.OK, mod.DialogResult);

@@ -8,6 +8,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.Common;
 using System.Globalization;
+using System.Linq;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -973,6 +974,11 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			_celdaAntesClic = CurrentCellAddress;
 			try
 			{
+				// Como en Windows, la cabecera pulsada de otra fila (selección por filas) la hace la actual, en su primera
+				// columna visible: Mono solo la selecciona, y Ver / Modificar abrirían la fila que era la actual.
+				if (EsMono && donde.Type == DataGridViewHitTestType.RowHeader && donde.RowIndex != CurrentCellAddress.Y
+					&& (SelectionMode == DataGridViewSelectionMode.RowHeaderSelect || SelectionMode == DataGridViewSelectionMode.FullRowSelect))
+					SetCurrentCellAddressCore(Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).First().Index, donde.RowIndex, false, true, true);
 				base.OnMouseDown(e);
 			}
 			finally
