@@ -190,6 +190,56 @@ namespace GalleTra
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
+                // Offers the programme's expenses (that of their operation, else of their line) in no
+                // certification and not withdrawn, that the combos would not release (see
+                // comboBoxTransaccion_SelectionChangeCommitted and comboBoxTipoGasto_SelectionChangeCommitted):
+                // a NULL TIPO_TRANS is released by neither.
+                string tipoTransaccion = comboBoxTransaccion.ValorEx.ToString();
+                int tipoGasto = Utilidades.ObjAEntero(comboBoxGasto.ValorEx);
+                string sql = "SELECT G.GAID, G.TIPO_TRANS FROM GASTOS G LEFT JOIN PROYECTOS P ON G.GAPROYECTO = P.PRID LEFT JOIN MEDIDAS M ON G.GAMED = M.MEID " +
+                             "WHERE NVL(P.CP, M.CP) = " + VarGlobal.nGPrograma.ToString() + " AND G.GANUMCERTIF IS NULL AND NVL(G.GABAJA,0) = 0";
+                List<string> lstGastos = bdd.RecuperaDatos(sql).Tables[0].Rows.Cast<DataRow>().Where(x =>
+                {
+                    string tipo = x["TIPO_TRANS"].ToString();
+                    return x.IsNull("TIPO_TRANS") || ((tipoTransaccion == "T" || tipo == tipoTransaccion)
+                        && (tipoGasto == 0 || (tipoGasto == 1) != (tipo == "DA" || tipo == "NE")));
+                }).Select(x => x["GAID"].ToString()).ToList();
+
+                // With nothing to offer the selector is not opened: an empty list would show every expense.
+                if (lstGastos.Count == 0)
+                {
+                    return;
+                }
+
+                frmGastosGrid oSeleccion = new frmGastosGrid
+                {
+                    Seleccion = TipoSeleccion.Multiple,
+                    TipoVentana = TipoVentataGrid.Seleccion,
+                    FiltroExternoList = lstGastos
+                };
+
+                DataGridViewSelectedRowCollection col = null;
+                if (oSeleccion.ShowDialog(this) == DialogResult.OK)
+                {
+                    col = oSeleccion.TraeSeleccion();
+                }
+
+                Cursor.Current = Cursors.WaitCursor;
+                if (col != null && col.Count > 0)
+                {
+                    List<string> columnas = new List<string>();
+                    List<string> listaWhere = new List<string>();
+                    for (int i = 0; i < col.Count; i++)
+                    {
+                        columnas.Add("GANUMCERTIF = '" + TextoSql(_strIdentificador) + "'");
+                        listaWhere.Add("GAID = '" + TextoSql(col[i].Cells["GAID"].Value?.ToString()) + "'");
+                    }
+                    Utilidades.UpdateMultiple("GASTOS", columnas, listaWhere);
+                    CargaGrid();
+                    // The expenses are stored at once, but the list's totals follow only on Aceptar, so it is enabled.
+                    btnAceptar.Enabled = true;
+                }
+                oSeleccion.Dispose();
             }
             catch (Exception ex)
             {
