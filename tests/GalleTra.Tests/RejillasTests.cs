@@ -1042,6 +1042,42 @@ namespace GalleTra.Tests
             bd.Sql("DELETE FROM CONTRATOS WHERE IDCONT = 'C-R72'");
         }
 
+        /// <summary>A double click on a row's header opens that row's record once, as on Windows (CellDoubleClick with column -1).</summary>
+        [Fact]
+        public void LineasDeActuacion_UnDobleClicEnLaCabeceraDeUnaFilaAbreSuLineaUnaVez()
+        {
+            bd.Sql("INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP) VALUES (8851, 'L851', 'Linea uno', 1), (8852, 'L852', 'Linea dos', 1);"
+                + "INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (8851, 'OE1', 'Objetivo', 1, 2, 1, 1), (8852, 'P1', 'Prioridad', 1, 3, 1, 1);"
+                + "INSERT INTO TESTRUCTURANIVELES (ID, NIVELID, NIVEL, NIVEL_PADRE, IDMEDIDA) VALUES (8852, 8852, 8852, 8851, 8852)");
+            // Líneas de acción (its list shows row headers), the first row current: a double click on the header of L852's row.
+            using (var grid = new frmLineasActuacionGrid(VarGlobal.nGPrograma) { NumProceso = 86 })
+            using (var vigia = new Timer { Interval = 200 })
+            {
+                SinMensajes(grid.Show);
+                var g = grid.Grid;
+                int fila = Array.IndexOf(Columna(grid, "MECODT"), "L852");
+                g.CurrentCell = g.Rows[fila == 0 ? 1 : 0].Cells["MECODT"];
+                var dobles = new System.Collections.Generic.List<string>();
+                g.CellDoubleClick += (o, e) => dobles.Add(e.ColumnIndex + "," + e.RowIndex);
+                var abiertas = new System.Collections.Generic.List<int>();
+                vigia.Tick += (o, e) => Application.OpenForms.OfType<frmLineasActuacionMant>().Where(f => f.Visible).ToList().ForEach(f => { abiertas.Add(f.IdLineaEd); f.Close(); });
+                vigia.Start();
+                // The pointer on the header, and the mouse's messages of a double click there, as Mono delivers them.
+                var fondo = g.GetRowDisplayRectangle(fila, false);
+                var punto = new Point(g.RowHeadersWidth / 2, fondo.Y + fondo.Height / 2);
+                Cursor.Position = g.PointToScreen(punto);
+                var raton = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+                SinMensajes(() =>
+                {
+                    foreach (int m in new[] { 0x201 /* WM_LBUTTONDOWN */, 0x202 /* WM_LBUTTONUP */, 0x203 /* WM_LBUTTONDBLCLK */, 0x202 })
+                        raton.Invoke(g, new object[] { Message.Create(g.Handle, m, (IntPtr)(m == 0x202 ? 0 : 1), (IntPtr)(punto.Y << 16 | punto.X)) });
+                });
+                Assert.Equal(new[] { "-1," + fila }, dobles);
+                Assert.Equal(new[] { 8852 }, abiertas);
+            }
+            bd.Sql("DELETE FROM TESTRUCTURANIVELES WHERE ID = 8852; DELETE FROM TESTRUCTURA WHERE ID IN (8851, 8852); DELETE FROM MEDIDAS WHERE MEID IN (8851, 8852)");
+        }
+
         /// <summary>Utilidades > Servidor keeps its search buttons after a save: Todo, Siguiente and Buscar on the old matches show no message.</summary>
         [Fact]
         public void Servidor_TrasTodoYGuardarUnaConexionTodoYSiguienteSinMensajes()
