@@ -990,21 +990,16 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		}
 
 		/// <summary>
-		/// Como en Windows, el doble clic en la cabecera de una fila lanza CellDoubleClick (columna -1) con esa fila como la
-		/// actual (en la columna actual, o en la primera visible si no hay celda actual); Mono sólo lo lanza en las celdas, y
-		/// su clic en la cabecera selecciona la fila sin hacerla actual.
+		/// Como en Windows, el doble clic en la cabecera de una fila lanza CellDoubleClick (columna -1); Mono sólo lo lanza en las
+		/// celdas. Su primer clic ya ha hecho actual esa fila (OnMouseDown).
 		/// </summary>
 		protected override void OnDoubleClick(EventArgs e)
 		{
 			base.OnDoubleClick(e);
 			HitTestInfo donde = e is MouseEventArgs raton ? HitTest(raton.X, raton.Y) : HitTestInfo.Nowhere;
+			// OnCellDoubleClick de Mono busca la celda de la columna -1: se avisa a los manejadores del evento.
 			if (EsMono && donde.Type == DataGridViewHitTestType.RowHeader)
-			{
-				DataGridViewRow fila = Rows[donde.RowIndex];
-				CurrentCell = CurrentCellAddress.X >= 0 ? fila.Cells[CurrentCellAddress.X] : fila.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-				// OnCellDoubleClick de Mono busca la celda de la columna -1: se avisa a los manejadores del evento.
-				(Events[typeof(DataGridView).GetField("CellDoubleClickEvent", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)] as DataGridViewCellEventHandler)?.Invoke(this, new DataGridViewCellEventArgs(-1, fila.Index));
-			}
+				(Events[typeof(DataGridView).GetField("CellDoubleClickEvent", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)] as DataGridViewCellEventHandler)?.Invoke(this, new DataGridViewCellEventArgs(-1, donde.RowIndex));
 		}
 
 		protected override void OnRowEnter(DataGridViewCellEventArgs e)
