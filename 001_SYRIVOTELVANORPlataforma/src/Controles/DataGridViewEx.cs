@@ -976,8 +976,9 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			try
 			{
 				// Como en Windows, la cabecera pulsada de otra fila (selección por filas) la hace la actual, en su primera
-				// columna visible: Mono solo la selecciona, y Ver / Modificar abrirían la fila que era la actual.
-				if (EsMono && donde.Type == DataGridViewHitTestType.RowHeader && donde.RowIndex != CurrentCellAddress.Y
+				// columna visible: Mono solo la selecciona, y Ver / Modificar abrirían la fila que era la actual. Con Ctrl no,
+				// que en Mono deja sólo esa fila seleccionada: Ctrl añade la fila a la selección.
+				if (EsMono && donde.Type == DataGridViewHitTestType.RowHeader && donde.RowIndex != CurrentCellAddress.Y && (ModifierKeys & Keys.Control) == 0
 					&& (SelectionMode == DataGridViewSelectionMode.RowHeaderSelect || SelectionMode == DataGridViewSelectionMode.FullRowSelect))
 					SetCurrentCellAddressCore(Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).First().Index, donde.RowIndex, false, true, true);
 				base.OnMouseDown(e);
