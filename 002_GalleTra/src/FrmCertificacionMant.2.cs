@@ -578,7 +578,7 @@ namespace GalleTra
 
             // The edit form is modal. The grids are reloaded only after it closes, so they reflect
             // any change saved there.
-            using (frmOperacionesMant f = new frmOperacionesMant(strGuid, Convert.ToInt32(dgvOperaciones.CurrentRow.Cells["ESTADO_OP"].Value), Convert.ToInt32(dgvOperaciones.CurrentRow.Cells["PRMED"].Value), VarGlobal.nGGestor))
+            using (frmOperacionesMant f = new frmOperacionesMant(strGuid, Convert.ToInt32(dgvOperaciones.CurrentRow.Cells["ESTADO_OP"].Value), Convert.ToInt32(dgvOperaciones.CurrentRow.Cells["PRMED"].Value as int?), VarGlobal.nGGestor))
             {
                 f.ShowDialog(this);
                 CargaGrid();
