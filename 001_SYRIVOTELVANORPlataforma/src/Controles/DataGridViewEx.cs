@@ -1936,6 +1936,15 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			ColocaGridDesplegable();
 		}
 
+		public override void Sort(DataGridViewColumn dataGridViewColumn, ListSortDirection direction)
+		{
+			// Mono binds columns ignoring case but sorts by the property named exactly DataPropertyName (none: DataView throws).
+			PropertyDescriptor propiedad = EsMono && dataGridViewColumn != null && dataGridViewColumn.IsDataBound ? BindingContext[DataSource, DataMember].GetItemProperties().Find(dataGridViewColumn.DataPropertyName, true) : null;
+			if (propiedad != null)
+				dataGridViewColumn.DataPropertyName = propiedad.Name;
+			base.Sort(dataGridViewColumn, direction);
+		}
+
 		protected override void OnSorted(EventArgs e)
 		{
 			PliegaGrid();
