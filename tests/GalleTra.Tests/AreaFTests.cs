@@ -849,6 +849,75 @@ namespace GalleTra.Tests
         }
 
         /// <summary>
+        /// #88: a FEDER certification opened with Modificar, its operations' line empty (PRMED, as the FEDER operation form
+        /// leaves it): a double click on the second operation's row opens that operation once and brings it back current
+        /// (InvalidCastException from DBNull); a click on Gastos incluidos' "Número" header sorts by it and again reverses
+        /// it (under Mono, NullReferenceException in DataView.CreateSortString: the lower-case columns read from PostgreSQL).
+        /// </summary>
+        [Fact]
+        public void Certificaciones_UnaOperacionSinLineaSeAbreConDobleClicYLosGastosSeOrdenanPorSuCabecera()
+        {
+            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE) VALUES (8881, 'G8881', 'Gestor Uno');"
+                + "INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (8881, 'OP8881', 'Objetivo', 1, 1, 1, 1);"
+                + "INSERT INTO TDOCCONT (TDID, TDNOM, TDTIPO, TDOPER, CP) VALUES (8881, 'Factura', 3, 1, 1);"
+                + "INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP, IDNIV1) VALUES (8881, 'L8881', 'Línea', 1, 8881);"
+                + "INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, PRGES, ESTADO, PRMED) VALUES ('OP8881', 1, 'Operación uno', 'OP-1', 8881, 1, NULL), ('OP8882', 1, 'Operación dos', 'OP-2', 8881, 1, NULL);"
+                + "INSERT INTO CERTIFICACIONES (CEID, CENUMERO, CECERRADO, CP, ESTADO) VALUES ('C8881', 'CERT-88', 0, 1, 1);"
+                + "INSERT INTO GASTOS (GAID, GANUMERO, GAIMPELEG, GATIPODOC, GAGES, GAMED, GAPROYECTO, GANUMCERTIF, ESTADO) VALUES"
+                + " ('G8882', 'F88-2', 400, 8881, 8881, 8881, 'OP8882', 'C8881', 1), ('G8881', 'F88-1', 1000, 8881, 8881, 8881, 'OP8881', 'C8881', 1)");
+            // The mouse's messages at a point of the grid, as Mono delivers them.
+            Action<DataGridView, System.Drawing.Point, int[]> raton = (g, punto, mensajes) =>
+            {
+                Cursor.Position = g.PointToScreen(punto);
+                foreach (int m in mensajes)
+                    Llamar(g, "WndProc", Message.Create(g.Handle, m, (IntPtr)(m == 0x202 ? 0 : 1), (IntPtr)(punto.Y << 16 | punto.X)));
+            };
+            try
+            {
+                using (var grid = new frmCertificacionGrid())
+                {
+                    SinMensajes(grid.Show);
+                    grid.Grid.CurrentCell = grid.Grid.Rows[Array.IndexOf(Columna(grid, "CENUMERO"), "CERT-88")].Cells["CENUMERO"];
+                    EnDialogo<frmCertificacionMant>(() => Llamar(grid, "Editar", false), mod =>
+                    {
+                        var pestanas = Control<TabControlEx>(mod, "tabControlEx1");
+                        pestanas.SelectedTab = Control<TabPage>(mod, "tabPage3");
+                        var operaciones = Control<DataGridViewEX>(mod, "dgvOperaciones");
+                        int fila = operaciones.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["PRID"].Value == "OP8882").Index;
+                        operaciones.CurrentCell = operaciones.Rows[1 - fila].Cells["COD_OPERACION_OPE"];
+                        // A double click on OP-2's code, a watcher closing each operation's form that opens.
+                        var abiertas = new List<string>();
+                        using (var vigia = new Timer { Interval = 200 })
+                        {
+                            vigia.Tick += (o, e) => Application.OpenForms.OfType<frmOperacionesMant>().Where(f => f.Visible).ToList().ForEach(f => { abiertas.Add(f.Identificador); f.Close(); });
+                            vigia.Start();
+                            var celda = operaciones.GetCellDisplayRectangle(operaciones.Columns["COD_OPERACION_OPE"].Index, fila, false);
+                            SinMensajes(() => raton(operaciones, new System.Drawing.Point(celda.X + 5, celda.Y + 5), new[] { 0x201, 0x202, 0x203, 0x202 }));
+                        }
+                        Assert.Equal(new[] { "OP8882" }, abiertas);
+                        Assert.Equal("OP8882", operaciones.CurrentRow.Cells["PRID"].Value);
+                        // Gastos incluidos: a click on the "Número" header, then another.
+                        pestanas.SelectedTab = Control<TabPage>(mod, "tabPage2");
+                        var gastos = Control<DataGridViewEX>(mod, "dgvGastos");
+                        var cabecera = gastos.GetCellDisplayRectangle(gastos.Columns["GANUMERO"].Index, -1, false);
+                        Func<string> numeros = () => string.Join(",", gastos.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["GANUMERO"].Value));
+                        foreach (var orden in new[] { "F88-1,F88-2", "F88-2,F88-1" })
+                        {
+                            SinMensajes(() => raton(gastos, new System.Drawing.Point(cabecera.X + 5, cabecera.Y + 5), new[] { 0x201, 0x202 }));
+                            Assert.Equal(orden, numeros());
+                        }
+                        mod.Close();
+                    });
+                }
+            }
+            finally
+            {
+                bd.Sql("DELETE FROM GASTOS WHERE GAMED = 8881; DELETE FROM CERTIFICACIONES WHERE CEID = 'C8881'; DELETE FROM PROYECTOS WHERE PRID LIKE 'OP888_';"
+                    + "DELETE FROM MEDIDAS WHERE MEID = 8881; DELETE FROM TDOCCONT WHERE TDID = 8881; DELETE FROM TESTRUCTURA WHERE ID = 8881; DELETE FROM GESTORES WHERE GEID = 8881");
+            }
+        }
+
+        /// <summary>
         /// Under an FSE programme (its fund by SQL, as no screen makes one; the other rows as given), the certification FSE-1
         /// opened from frmCertificacionGrid with Modificar, the user's steps on it, then what is checked once it is closed.
         /// </summary>
