@@ -852,7 +852,8 @@ namespace GalleTra.Tests
         /// #88: a FEDER certification opened with Modificar, its operations' line empty (PRMED, as the FEDER operation form
         /// leaves it): a double click on the second operation's row opens that operation once and brings it back current
         /// (InvalidCastException from DBNull); a click on Gastos incluidos' "Número" header sorts by it and again reverses
-        /// it (under Mono, NullReferenceException in DataView.CreateSortString: the lower-case columns read from PostgreSQL).
+        /// it (under Mono, NullReferenceException in DataView.CreateSortString: the lower-case columns read from PostgreSQL),
+        /// its footer still summing the rows (under Mono it read 0 after a sort).
         /// </summary>
         [Fact]
         public void Certificaciones_UnaOperacionSinLineaSeAbreConDobleClicYLosGastosSeOrdenanPorSuCabecera()
@@ -905,6 +906,7 @@ namespace GalleTra.Tests
                         {
                             SinMensajes(() => raton(gastos, new System.Drawing.Point(cabecera.X + 5, cabecera.Y + 5), new[] { 0x201, 0x202 }));
                             Assert.Equal(orden, numeros());
+                            Assert.Equal(1400m, decimal.Parse(((DataGridViewTextBoxColumnEX)gastos.Columns["GAIMPELEG"]).PieTexto));
                         }
                         mod.Close();
                     });

@@ -1948,6 +1948,9 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 		protected override void OnSorted(EventArgs e)
 		{
 			PliegaGrid();
+			// Mono re-adds the sorted rows with no DataBindingComplete after them: the footer's sums went to 0.
+			if (EsMono && _pieMostrar)
+				PieRecalcularSumas();
 			base.OnSorted(e);
 		}
 
