@@ -171,10 +171,10 @@ namespace SYRIVO.TELVANOR.Plataforma.BD
                         }
                     }
                 }
-                // si el usuario es vacio se retorna que el token es valido
+                // si el usuario es vacio se retorna que el token no es valido
                 else
                 {
-                    return true;
+                    return false;
                 }
             }
             catch(Exception ex)
@@ -485,7 +485,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BD
             }
             catch (InvalidOperationException)
             {
-                return new List<Conexion>();
+                throw;
             }
             catch (Exception ex)
             {
@@ -539,6 +539,11 @@ namespace SYRIVO.TELVANOR.Plataforma.BD
                     CrearFicheroEuropaBD();
                 }
                 return lCon;
+            }
+            catch (InvalidOperationException)
+            {
+                // Un fichero que no se puede leer se lee como vacío; al guardar o eliminar no se sobrescribe.
+                return new List<Conexion>();
             }
             catch (Exception ex)
             {
