@@ -32,7 +32,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BD
             IdIATrans = IdUsuario;
             UsuClave = Utilidades.ClaveSeguraRandom(36, "");
             Token = Guid.NewGuid().ToString();
-            Fecha = DateTime.Now.ToString("ddMMyyyyhhmmss");
+            Fecha = DateTime.Now.ToString("ddMMyyyyHHmmss");
         }
 
         // Cliente
