@@ -123,6 +123,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BD
                     // excluded -9999 entry are handled again in one place.
                     cargaGrid();
                 }
+                miForm.Dispose();
 
             }
             catch (Exception err)
