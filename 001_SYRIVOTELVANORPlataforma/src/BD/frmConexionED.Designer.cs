@@ -58,7 +58,8 @@ namespace SYRIVO.TELVANOR.Plataforma.BD {
             this.txtNombre = new Controles.TextBoxEx();
             this.chkActivo = new Controles.CheckBoxEx();
             this.chkVerCarac = new Controles.CheckBoxEx();
-            this.errDatos = new System.Windows.Forms.ErrorProvider();
+            this.components = new System.ComponentModel.Container();
+            this.errDatos = new System.Windows.Forms.ErrorProvider(this.components);
             this.btnProbar = new Controles.ButtonEx();
             this.grpDatos.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtPuerto)).BeginInit();
