@@ -164,7 +164,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BD {
                 // then clears them through chkWindows_CheckedChanged.
                 if (String.IsNullOrEmpty(miConexion.Usuario)) chkWindows.Checked = true; //si no hay usuario es que es autenticación windows
                 return true;
-            } catch (Exception Ex) { IAMessage.Show(this, eTipoIAMessage.ErrorGenerico, Ex); return true; }
+            } catch (Exception Ex) { IAMessage.Show(this, eTipoIAMessage.ErrorGenerico, Ex); return false; }
         }
 
         private void miTextBox_Validating(object sender, System.ComponentModel.CancelEventArgs e) {
@@ -199,8 +199,8 @@ namespace SYRIVO.TELVANOR.Plataforma.BD {
         #endregion
 
         private void btnProbar_Click(object sender, EventArgs e) {
+            Interprete mInt = new Interprete();
             try {
-                Interprete mInt = new Interprete();
                 // The provider code sent is the 1-based combo position, the same encoding
                 // GuardaConexion and CargarDatos use. The port is read from ValorEx, not from
                 // Text.
@@ -211,6 +211,8 @@ namespace SYRIVO.TELVANOR.Plataforma.BD {
                 }
             } catch (Exception Ex) {
                 IAMessage.Show(this, eTipoIAMessage.ErrorGenerico, Ex);
+            } finally {
+                mInt.Dispose();
             }
         }
         private void CargaComboMetodos() {
