@@ -60,6 +60,8 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
 
         private bool _useWaitForm = true;
         private frmwait _frmwait = null;
+        private readonly object _lockWait = new object();
+        private bool _cierreWaitPendiente = false;
 
         //Valor de los roles de las cajitas
         private int _numProceso = 0;
@@ -252,6 +254,10 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
 
                 // The wait form runs its own message loop on a separate STA thread, so it keeps
                 // painting while this thread is busy building the form.
+                lock (_lockWait)
+                {
+                    _cierreWaitPendiente = false;
+                }
                 Thread thread = new Thread(new ParameterizedThreadStart(CrearFormWait));
                 thread.SetApartmentState(ApartmentState.STA);
                 thread.IsBackground = true;
@@ -272,10 +278,20 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
         {
             if (_frmwait == null)
             {
-                _frmwait = new frmwait((string)titulo);
-                _frmwait.StartPosition = FormStartPosition.CenterScreen;
-                _frmwait.TopMost = true;
-                System.Windows.Forms.Application.Run(_frmwait);
+                frmwait frm = new frmwait((string)titulo);
+                frm.StartPosition = FormStartPosition.CenterScreen;
+                frm.TopMost = true;
+                frm.HandleCreated += (s, e) =>
+                {
+                    lock (_lockWait)
+                    {
+                        if (_cierreWaitPendiente)
+                            frm.BeginInvoke(new MethodInvoker(frm.Close));
+                        else
+                            _frmwait = frm;
+                    }
+                };
+                System.Windows.Forms.Application.Run(frm);
 
             }
         }
@@ -291,12 +307,18 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
         /// </summary> 
         public void CerrarFormWait()
         {
+            frmwait frm;
+            lock (_lockWait)
+            {
+                _cierreWaitPendiente = true;
+                frm = _frmwait;
+            }
 
-            if (_frmwait != null)
+            if (frm != null)
             {
                 // The wait form belongs to the other thread, so it is closed through Invoke.
                 // Closing it ends its Application.Run and lets that thread finish.
-                _frmwait.Invoke(new MethodInvoker(
+                frm.Invoke(new MethodInvoker(
                     delegate ()
                     {
 
@@ -633,7 +655,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
                         if (drPermisos.Length == 0 || !drPermisos[0]["CONSULTA"].ToString().Equals("1"))
                             bIsVisible = false;
 
-                        if (drPermisos.Length != 0 || (drPermisos.Length != 0 && drPermisos[0]["EJECUCION"].ToString().Equals("1")))
+                        if (drPermisos.Length != 0 && drPermisos[0]["EJECUCION"].ToString().Equals("1"))
                             bIsVisible = true;
 
                         // Editing is allowed only when a permission row exists, the state is 0 or
