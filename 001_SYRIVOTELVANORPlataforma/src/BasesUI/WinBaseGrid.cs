@@ -227,7 +227,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
                 // vigente is dereferenced here with ?. but its fkParent result is compared
                 // directly; when vigente is null the comparison is false and trust counts as 0, so
                 // permission is denied.
-                if (vigente.fkParent?.id == organoGestor.idnodefw3940)
+                if (vigente?.fkParent?.id == organoGestor.idnodefw3940)
                 {
                     permiso = false;
                 }
@@ -786,7 +786,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
                     // Consultar and cannot be deleted.
                     if (dgvGrid.Rows[e.RowIndex] != null && PermisoActual > 1 && VarGlobal.estadoEdicion > 0)
                     {
-                        if (dgvGrid.Rows[e.RowIndex].Cells["ESTADO"].Value != null)
+                        if (dgvGrid.Rows[e.RowIndex].Cells["ESTADO"].Value != null && dgvGrid.Rows[e.RowIndex].Cells["ESTADO"].Value != DBNull.Value)
                         {
                             if (VarGlobal.estadoEdicion != Convert.ToInt32(dgvGrid.Rows[e.RowIndex].Cells["ESTADO"].Value))
                                 btnModificar.Text = RBaseUI.Instance.GetString("btnConsultar");
@@ -806,7 +806,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
                         // fails.
                         foreach (DataGridViewRow selectedRow in dgvGrid.SelectedRows)
                         {
-                            if (selectedRow.Cells["ESTADO"] != null && selectedRow.Cells["ESTADO"].Value != null)
+                            if (selectedRow.Cells["ESTADO"] != null && selectedRow.Cells["ESTADO"].Value != null && selectedRow.Cells["ESTADO"].Value != DBNull.Value)
                                 btnBorrar.Enabled = VarGlobal.estadoEdicion == Convert.ToInt32(selectedRow.Cells["ESTADO"].Value);
                             else
                                 btnBorrar.Enabled = false;
