@@ -206,6 +206,8 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
             // OK and skips the unsaved-changes question.
             _pulsaOK = true;
             Aceptar();
+            if (DialogResult != DialogResult.OK)
+                _pulsaOK = false;
             // A refused Aceptar leaves the form open with no result: a later Cancelar or Escape closes it as cancelled.
             if (DialogResult == DialogResult.None)
                 _pulsaOK = false;
@@ -250,7 +252,7 @@ namespace SYRIVO.TELVANOR.Plataforma.BasesUI
             if (grid != null && grid.Grid != null && grid.Grid.CurrentRow != null)
             {
                 // A row just created in the grid is not the edited record, so its id is not taken.
-                if (!grid.UltimoEsNuevo && grid.ColumnaIdGrid.Trim().Length > 0)
+                if (!grid.UltimoEsNuevo && grid.ColumnaIdGrid != null && grid.ColumnaIdGrid.Trim().Length > 0)
                 {
                     if (grid.Grid.CurrentRow.Cells[grid.ColumnaIdGrid.Trim()] != null)
                         _rowIdGrid = grid.Grid.CurrentRow.Cells[grid.ColumnaIdGrid.Trim()].Value.ToString();
