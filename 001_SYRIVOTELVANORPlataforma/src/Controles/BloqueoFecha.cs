@@ -40,9 +40,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                 if (Global.Utilidades.EsFecha(txtFecha.ValorEx.ToString()))
                     _fechaBloqueo = txtFecha.ValorEx.ToString();
             };
-            // OnCambiar is invoked without a null check, so a handler must be attached before any
-            // button is clicked.
-            OnCambiar(this, e);
+            // OnCambiar is raised only when a handler is attached.
+            OnCambiar?.Invoke(this, e);
             ActualizarValor();
         }
         #endregion
@@ -96,7 +95,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
         private void btnDesbloquear_Click(object sender, EventArgs e)
         {
             _fechaBloqueo = "";
-            OnCambiar(this, e);
+            OnCambiar?.Invoke(this, e);
             ActualizarValor();
         }
 
@@ -104,7 +103,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
         {
             // Cancelling a scheduled lock clears the value just as unlocking does.
             _fechaBloqueo = "";
-            OnCambiar(this, e);
+            OnCambiar?.Invoke(this, e);
             ActualizarValor();
         }
 
