@@ -160,13 +160,13 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                 else
                 {
                     _miPic.Visible = false;
-                    // Everything from the first "(" onward is cut, so a caption that already holds
-                    // parentheses of its own loses that part too.
-                    if (!string.IsNullOrEmpty(textoNuevo) && textoNuevo.Contains("(") && textoNuevo.Contains(")"))
-                        textoNuevo = textoNuevo.Substring(0, textoNuevo.IndexOf("("));
-                    // For example "Pending (3)" with NumElementos 5 becomes "Pending  (5)"; the
-                    // space before "(" is kept, so each update adds one more space, and 0 leaves
-                    // the text with no count.
+                    // Only a trailing " (n)" count suffix is cut, so parentheses of the caption's
+                    // own are kept.
+                    int posSufijo = string.IsNullOrEmpty(textoNuevo) ? -1 : textoNuevo.LastIndexOf(" (");
+                    if (posSufijo >= 0 && textoNuevo.EndsWith(")") && int.TryParse(textoNuevo.Substring(posSufijo + 2, textoNuevo.Length - posSufijo - 3), out _))
+                        textoNuevo = textoNuevo.Substring(0, posSufijo);
+                    // For example "Pending (3)" with NumElementos 5 becomes "Pending (5)", and 0
+                    // leaves the text with no count.
                     if (_numElementos > 0)
                         textoNuevo += " (" + _numElementos.ToString() + ")";
                 };
@@ -351,11 +351,14 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                 Controls.Add(_miPic);
             };
             // Places the badge near the right end of the centred text, e.g. width 120 with text 60
-            // gives 30+60-12=78; the offset is 3 when the button has an Image. Each CreateGraphics
-            // call creates a Graphics that is never disposed.
-            _miPic.Location = new Point((Width - CreateGraphics().MeasureString(textoBoton, Font).ToSize().Width) / 2
-                + CreateGraphics().MeasureString(textoBoton, Font).ToSize().Width - (Image != null ? 3 : 12),
-            (Height - _miPic.Height) / 2);
+            // gives 30+60-12=78; the offset is 3 when the button has an Image.
+            using (Graphics g = CreateGraphics())
+            {
+                int anchoTexto = g.MeasureString(textoBoton, Font).ToSize().Width;
+                _miPic.Location = new Point((Width - anchoTexto) / 2
+                    + anchoTexto - (Image != null ? 3 : 12),
+                (Height - _miPic.Height) / 2);
+            }
             _miPic.Visible = true;
         }
 
