@@ -56,7 +56,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             this._isRO = false;
             this._sizeCuadro = new Size(16, 16);
 
-            _nColBrd = Color.Black;
+            _nColBrd = Color.FromArgb(163, 163, 163);
 
             this.AutoSize = false;
 
@@ -346,14 +346,20 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
         {
             get
             {
-                // Convert.ToBoolean works here whether the starting value is a bool from the
-                // ValorInicial setter or a CheckState enum from FijaValInicial. A CheckState
-                // converts by its numeric value: Unchecked 0 gives false, Checked 1 and
-                // Indeterminate 2 give true. So a switch that starts Indeterminate and becomes
-                // Checked counts as unchanged.
+                // A CheckState from FijaValInicial is compared with the current CheckState, a bool
+                // from the ValorInicial setter with Checked, and any other starting value (a stored
+                // code or DBNull) with the text of ValorEx.
                 if (_valorInicial != null)
                 {
-                    return !(Convert.ToBoolean(_valorInicial) == this.Checked);
+                    if (_valorInicial is CheckState)
+                    {
+                        return (CheckState)_valorInicial != this.CheckState;
+                    }
+                    if (_valorInicial is bool)
+                    {
+                        return !((bool)_valorInicial == this.Checked);
+                    }
+                    return !string.Equals(Convert.ToString(_valorInicial), Convert.ToString(this.ValorEx));
                 }
                 else
                 {
