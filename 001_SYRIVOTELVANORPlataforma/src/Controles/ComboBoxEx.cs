@@ -103,11 +103,14 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             // never narrower than the control. Only texts wider than the current width add 30 px
             // of margin. For example, a 120 px text on a 100 px control gives 150.
             this.DropDownWidth = 0;
-            for (int i = 0; i < this.Items.Count; i++)
+            using (Graphics g = this.CreateGraphics())
             {
-                if (Convert.ToInt32(this.CreateGraphics().MeasureString(this.Items[i].ToString(), this.Font).Width) > DropDownWidth)
+                for (int i = 0; i < this.Items.Count; i++)
                 {
-                    DropDownWidth = Convert.ToInt32(this.CreateGraphics().MeasureString(this.Items[i].ToString(), this.Font).Width) + 30;
+                    if (Convert.ToInt32(g.MeasureString(this.Items[i].ToString(), this.Font).Width) > DropDownWidth)
+                    {
+                        DropDownWidth = Convert.ToInt32(g.MeasureString(this.Items[i].ToString(), this.Font).Width) + 30;
+                    }
                 }
             }
         }
@@ -343,7 +346,11 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                     // The border is drawn after the base paint so it stays on top. It uses the
                     // highlight colour only while the pointer or focus is on an editable control
                     // with an unchanged value. Once the value changes, the normal border is shown.
-                    Graphics.FromHwnd(m.HWnd).DrawRectangle(new Pen((_conFoco && !_readOnly && !HaCambiado) ? _nColOver : _nColBrd), new Rectangle(0, 0, this.Width - 1, this.Height - 1));
+                    using (Graphics g = Graphics.FromHwnd(m.HWnd))
+                    using (Pen pen = new Pen((_conFoco && !_readOnly && !HaCambiado) ? _nColOver : _nColBrd))
+                    {
+                        g.DrawRectangle(pen, new Rectangle(0, 0, this.Width - 1, this.Height - 1));
+                    }
 
                     break;
 
@@ -414,16 +421,22 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                 }
                 else
                 {
-                    Brush bgBrush = new SolidBrush(Color.White);
-                    e.Graphics.FillRectangle(bgBrush, e.Bounds);
+                    using (Brush bgBrush = new SolidBrush(Color.White))
+                    {
+                        e.Graphics.FillRectangle(bgBrush, e.Bounds);
+                    }
                     
                 }
 
 
                 if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
                 {
-                    e.Graphics.FillRectangle(new SolidBrush(_nColOver), e.Bounds);
-                    e.Graphics.DrawString(GetItemText(this.Items[e.Index]), this.Font, (new SolidBrush(Utilidades.IdealTextColor(_nColOver))), new RectangleF(e.Bounds.X, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height));
+                    using (SolidBrush overBrush = new SolidBrush(_nColOver))
+                    using (SolidBrush textBrush = new SolidBrush(Utilidades.IdealTextColor(_nColOver)))
+                    {
+                        e.Graphics.FillRectangle(overBrush, e.Bounds);
+                        e.Graphics.DrawString(GetItemText(this.Items[e.Index]), this.Font, textBrush, new RectangleF(e.Bounds.X, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height));
+                    }
                 }
                 else
                 {
@@ -593,9 +606,9 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                     List<TipoCargaCombo> combosource = (List<TipoCargaCombo>)this.DataSource;
                     // Removes disabled entries but keeps the one whose Ident is the starting
                     // value, so a stored but now inactive code can still be shown. The comparison
-                    // is by reference (object !=), so a boxed number equal to ValorInicial does
-                    // not match and is removed.
-                    if (combosource.RemoveAll(item => !ItemEnabled(item) && item.Ident != ValorInicial) > 0)
+                    // is by value (object.Equals), so a boxed number equal to ValorInicial
+                    // matches and is kept.
+                    if (combosource.RemoveAll(item => !ItemEnabled(item) && !object.Equals(item.Ident, ValorInicial)) > 0)
                     {
                         // The binding is reset to null and then rebound, because a List has no
                         // change notification. DisplayMember and ValueMember are restored before
