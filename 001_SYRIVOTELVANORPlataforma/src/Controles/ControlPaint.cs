@@ -249,7 +249,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 			SmoothingMode sm = g.SmoothingMode;
 			g.SmoothingMode = SmoothingMode.AntiAlias;
 			gp = CreateRoundRectangle( rc, radius, squareCorners );
-			g.DrawPath( p, gp );
+			using ( gp )
+				g.DrawPath( p, gp );
 			g.SmoothingMode = sm;
         }
 
