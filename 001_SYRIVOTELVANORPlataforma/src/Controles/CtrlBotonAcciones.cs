@@ -45,11 +45,11 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 
             if (Menu != null)
             {
-                foreach (var it in Menu.Items)
+                foreach (ToolStripItem it in Menu.Items)
                 {
-                    // The cast assumes every item is a ToolStripMenuItem; a separator or other
-                    // item type in Menu throws InvalidCastException.
-                    if (((ToolStripMenuItem)it).Visible)
+                    // Available reflects the item's own visibility setting, even while the menu
+                    // is not shown.
+                    if (it.Available)
                     {
                         result = true;
                         break;
