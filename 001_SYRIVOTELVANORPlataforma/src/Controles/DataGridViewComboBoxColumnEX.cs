@@ -291,6 +291,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
         {
             DataGridViewComboBoxColumnEX columna = (DataGridViewComboBoxColumnEX)base.Clone();
             columna.CellTemplate = this.CellTemplate;
+            columna.PieVerBorde = this.PieVerBorde;
+            columna.PieVerSeparador = this.PieVerSeparador;
             columna.PieSumarColumna = this.PieSumarColumna;
             columna.PieFormato = this.PieFormato;
             columna.PieTexto = this.PieTexto;
