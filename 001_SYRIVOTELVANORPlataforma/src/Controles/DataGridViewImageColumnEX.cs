@@ -263,6 +263,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             columna.PieColorFuente = this.PieColorFuente;
             columna.PieVerSeparador = this.PieVerSeparador;
             columna.PieAlineacion = this.PieAlineacion;
+            columna.PieSumarColumna = this.PieSumarColumna;
+            columna.PieFormato = this.PieFormato;
             columna.HeaderSecondText = this.HeaderSecondText;
             columna.HaCambiadoPieTexto = this.HaCambiadoPieTexto;
             columna.HaCambiadoPie = this.HaCambiadoPie;
