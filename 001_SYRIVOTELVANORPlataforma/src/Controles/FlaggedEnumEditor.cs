@@ -40,6 +40,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                     newValue |= (int)Enum.Parse(t, str);
                 }
 
+                clb.Dispose();
                 return Enum.ToObject(t, newValue);
 
             }
