@@ -29,6 +29,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             _nColBrd = Color.Black;
             _clrCabecera = Color.FromArgb(105, 35, 92);
             _tipoGroupBox = Tipo.ConTitulo;
+            _bolTitVis = true;
 
             SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint, true);
             
@@ -126,6 +127,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                 //Cubrir el control con un rectangulo de color y mostrar el título
                 SolidBrush maskBrush2 = new SolidBrush(_clrCabecera);
                 pea.FillRectangle(maskBrush2, 0, 0, ea.Graphics.ClipBounds.Width, 18);
+                maskBrush2.Dispose();
                 
                 TextColor = Utilidades.IdealTextColor(_clrCabecera);
             }
@@ -139,7 +141,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                 TextColor = ControlPaint.DisabledForeColor;
 
             // TEXT REGION
-            pea.DrawString(this.Text, this.Font, new SolidBrush(TextColor), 7, 2);
+            using (SolidBrush textBrush = new SolidBrush(TextColor))
+                pea.DrawString(this.Text, this.Font, textBrush, 7, 2);
         }
 
         protected override void OnVisibleChanged(System.EventArgs e)
