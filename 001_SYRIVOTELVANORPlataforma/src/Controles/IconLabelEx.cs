@@ -10,8 +10,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
     public class IconLabelEx : LabelEx
     {
         private Image _icon;
-        private Size _imageSize;
-        private Point _imagePoint;
+        private Size _imageSize = new Size(24, 24);
+        private Point _imagePoint = new Point(0, 3);
         [Browsable(true)]
         public Image Icon { get => _icon; set { _icon = value; this.Invalidate(); } }
         [Browsable(true)]
