@@ -167,6 +167,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             get { return txtConFormato; }
             set
             {
+                string anterior = txtConFormato;
                 try
                 {
                     switch (_nTD)
@@ -200,6 +201,10 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                 }
                 finally
                 {
+                    if (!string.Equals(anterior, txtConFormato))
+                    {
+                        OnTextChanged(EventArgs.Empty);
+                    }
                     Invalidate();
                 }
             }
@@ -249,9 +254,9 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             {
                 if ((value != null))
                 {
-                    // The initial value is kept as a string so that it can be compared with the
-                    // formatted Text.
-                    _valorInicial = String.Copy(value.ToString());
+                    // The initial value is kept as a formatted string so that it can be compared
+                    // with the formatted Text.
+                    _valorInicial = FormatoValor(value.ToString());
                 }
                 else
                 {
@@ -331,6 +336,29 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                 Visible = false;
             }
             base.OnVisibleChanged(e);
+        }
+
+        private string FormatoValor(string valor)
+        {
+            try
+            {
+                switch (_nTD)
+                {
+                    case eTipoDato.Numerico:
+                        return Utilidades.ObjADecimal(valor).ToString("#,##0." + new String('0', _nDec));
+                    case eTipoDato.Moneda:
+                        return Utilidades.ObjADecimal(valor).ToString("#,##0.00");
+                    case eTipoDato.Fecha:
+                        DateTime d;
+                        return DateTime.TryParse(valor, out d) ? d.ToShortDateString() : valor;
+                    default:
+                        return valor;
+                }
+            }
+            catch (FormatException)
+            {
+                return "";
+            }
         }
 
         private void InitializeComponent()
