@@ -230,16 +230,21 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             return -1;
         }
         /// <summary>
-        /// The value argument is ignored; this call only ever selects, never deselects.
+        /// Selects the item when value is true; when false, clears the selection if that item is selected.
         /// </summary>
         public void SetSelected(int index, bool value)
         {
             var items = Items?.Count ?? 0;
-            // Index 0 is never selected here, and index equal to the item count is let through to
-            // the indexer.
-            if (index > 0 && index <= items)
+            if (index >= 0 && index < items)
             {
-                SelectedItem = Items[index];
+                if (value)
+                {
+                    SelectedItem = Items[index];
+                }
+                else if (SelectedIndex == index)
+                {
+                    SelectedIndex = -1;
+                }
             }
         }
 
