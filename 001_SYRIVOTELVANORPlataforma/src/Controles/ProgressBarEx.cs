@@ -50,6 +50,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
         {
             // Any size change repaints, so the split between the two panels is recomputed from the
             // new width.
+            base.OnResize(e);
             this.Invalidate();
         }
 
@@ -85,15 +86,15 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             if (this.Created)
             {
                 // Fraction of the range already covered, e.g. min 0, max 200, value 50 gives 0.25.
-                // When min equals max the division is 0/0, so the result is NaN.
-                float _fPercent = ((float)(_val - _min) / (float)(_max - _min));
+                // When min equals max the range is empty, so the fraction is taken as 0.
+                float _fPercent = (_max == _min) ? 0f : ((float)(_val - _min) / (float)(_max - _min));
 
                 // Fill width in pixels, e.g. width 300 at 0.25 gives 75.
                 int _amountOfCompletion = (int)((float)this.Width * _fPercent);
                 SolidBrush _brushBlanco;
 
                 _brushBlanco = new SolidBrush(this.BackColor);
-                _panBlanco.CreateGraphics().FillRectangle(_brushBlanco, _panBlanco.ClientRectangle);
+                using (Graphics _g = _panBlanco.CreateGraphics()) { _g.FillRectangle(_brushBlanco, _panBlanco.ClientRectangle); }
 
                 _panAzul.Location = new Point(0, 0);
                 _panAzul.Size = new Size(_amountOfCompletion, this.Height);
@@ -104,10 +105,10 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                 _panBlanco.Size = new Size(this.Width - _amountOfCompletion, _panAzul.Height);
 
 
-                _brushBlanco = new SolidBrush(_barColor);
-                _panAzul.CreateGraphics().FillRectangle(_brushBlanco, _panAzul.ClientRectangle);
+                _brushBlanco.Color = _barColor;
+                using (Graphics _g = _panAzul.CreateGraphics()) { _g.FillRectangle(_brushBlanco, _panAzul.ClientRectangle); }
                 _brushBlanco.Color = this.BackColor;
-                _panBlanco.CreateGraphics().FillRectangle(_brushBlanco, _panBlanco.ClientRectangle);
+                using (Graphics _g = _panBlanco.CreateGraphics()) { _g.FillRectangle(_brushBlanco, _panBlanco.ClientRectangle); }
 
                 StringFormat _strFormat = new StringFormat();
                 _strFormat.Alignment = StringAlignment.Center;
@@ -138,16 +139,17 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                 // The same centred label is drawn on both panels. On the remaining panel the
                 // rectangle is shifted left by the filled width, so the two halves line up as one
                 // centred string: ForeColor over the background and white over the bar.
-                _panBlanco.CreateGraphics().DrawString(_barlabel, this.Font, _brushBlanco, new Rectangle(0 - _panAzul.Width, 0, this.Width, this.Height), _strFormat);
+                using (Graphics _g = _panBlanco.CreateGraphics()) { _g.DrawString(_barlabel, this.Font, _brushBlanco, new Rectangle(0 - _panAzul.Width, 0, this.Width, this.Height), _strFormat); }
 
                 _brushBlanco.Color = Color.White;
-                _panAzul.CreateGraphics().DrawString(_barlabel, this.Font, _brushBlanco, new Rectangle(0, 0, this.Width, this.Height), _strFormat);
+                using (Graphics _g = _panAzul.CreateGraphics()) { _g.DrawString(_barlabel, this.Font, _brushBlanco, new Rectangle(0, 0, this.Width, this.Height), _strFormat); }
 
                 // Pumps pending messages so the panels repaint at once, even while the caller is
                 // looping and updating Value.
                 Application.DoEvents();
 
                 _brushBlanco.Dispose();
+                _strFormat.Dispose();
             }
         }
 
