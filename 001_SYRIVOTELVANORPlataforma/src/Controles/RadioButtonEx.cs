@@ -53,7 +53,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
         #region Constructor
 
         /// <summary>
-        /// Starts unlocked, in the Normal state, with a one-pixel black border and a 16x16 circle;
+        /// Starts unlocked, in the Normal state, with a one-pixel gray border and a 16x16 circle;
         /// AutoSize is off so the designer size is kept.
         /// </summary>
         public RadioButtonEx()
@@ -61,7 +61,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             _nAnBrd = 1;
             _enmState = ControlState.Normal;
             _isRO = false;
-            _nColBrd = Color.Black;
+            _nColBrd = Color.FromArgb(163, 163, 163);
             _sizeCirculo = new Size(16, 16);
             AutoSize = false;
         }
