@@ -25,8 +25,9 @@ public class RichTextEx : UserControl, iCtrlEdicionEx, iCtrlEx
         _valorInicial = "";
         _enmState = ControlState.Normal;
         _barraVis = RTBBarraVisible.RTBBV_dinamica;
-        _nColBrd = Color.Black;
-        _squareCorners = CornerStyles.All;
+        _nColBrd = Color.FromArgb(163, 163, 163);
+        _nColOver = Color.FromArgb(229, 195, 101);
+        _squareCorners = CornerStyles.None;
 
         // Double-buffered user painting, because OnPaint draws the rounded border itself.
         SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.DoubleBuffer, true);
@@ -268,7 +269,7 @@ public class RichTextEx : UserControl, iCtrlEdicionEx, iCtrlEx
             int nAnch, nog, nAlt;
             // Without the bar the border spans the whole control minus one pixel, so the right and
             // bottom edges stay inside. With the bar the border starts below it. For example,
-            // Height 100 and a 25-pixel bar give Y = 25 and height 75.
+            // Height 100 and a 25-pixel bar give Y = 25 and height 74.
             if (!_toolStrip1.Visible)
             {
                 nog = 0;
@@ -277,7 +278,7 @@ public class RichTextEx : UserControl, iCtrlEdicionEx, iCtrlEx
             else
             {
                 nog = _toolStrip1.Height;
-                nAlt = Height - _toolStrip1.Height;
+                nAlt = Height - _toolStrip1.Height - 1;
             }
             int noi = 0;
             nAnch = Width - 1;
@@ -352,9 +353,15 @@ public class RichTextEx : UserControl, iCtrlEdicionEx, iCtrlEx
                 (string.IsNullOrEmpty(Rtf) ? (string.IsNullOrEmpty(Text) ? DBNull.Value : Text) : Rtf);
         set
         {
-            // Text is set first and the RTF is then rebuilt from that plain text, so the value is
-            // always loaded as unformatted text, even if it was passed in as RTF markup.
-            Text = value.ToString();
+            // In RTF mode, a value that is RTF markup is loaded as RTF. Otherwise Text is set first
+            // and the RTF is then rebuilt from that plain text.
+            string s = value.ToString();
+            if (!_esTexto && s.StartsWith(@"{\rtf", StringComparison.Ordinal))
+            {
+                Rtf = s;
+                return;
+            }
+            Text = s;
             Rtf = FormatAsRTF(Text);
         }
     } // Valor
@@ -387,7 +394,7 @@ public class RichTextEx : UserControl, iCtrlEdicionEx, iCtrlEx
     {
         // Uses the RTF of a fresh, empty control as the baseline, so an empty box does not count
         // as changed.
-        _valorInicial = new RichTextEx().Rtf;
+        using (var rte = new RichTextEx()) _valorInicial = rte.Rtf;
     }
     #endregion
 
@@ -427,8 +434,8 @@ public class RichTextEx : UserControl, iCtrlEdicionEx, iCtrlEx
     /// </summary>
     private static string FormatAsRTF(string DirtyText)
     {
-        var rtf = new RichTextBox { Text = DirtyText };
-        return rtf.Rtf;
+        using (var rtf = new RichTextBox { Text = DirtyText })
+            return rtf.Rtf;
     }
 
     #region Eventos de la barra de herramientas
@@ -531,8 +538,8 @@ public class RichTextEx : UserControl, iCtrlEdicionEx, iCtrlEx
         else
             fontDialog1.Font = _richTextBox1.SelectionFont;
         fontDialog1.ShowColor = false;
-        fontDialog1.ShowDialog(Parent);
-        _richTextBox1.SelectionFont = fontDialog1.Font;
+        if (fontDialog1.ShowDialog(Parent) == DialogResult.OK)
+            _richTextBox1.SelectionFont = fontDialog1.Font;
     }
 
     private void toolCorta_Click(object sender, EventArgs e)
@@ -769,13 +776,13 @@ public class RichTextEx : UserControl, iCtrlEdicionEx, iCtrlEx
         base.OnPaint(e);
 
         // Creamos las brochas que vamos a utilizar
-        Pen pen = new Pen(_enmState == ControlState.Hover ? _nColOver : _nColBrd, _nAnBrd);
-        SolidBrush sb1 = new SolidBrush(Color.White);
+        using Pen pen = new Pen(_enmState == ControlState.Hover ? _nColOver : _nColBrd, _nAnBrd);
+        using SolidBrush sb1 = new SolidBrush(Color.White);
 
         // Datos de la región de dibujo del borde
         Rectangle rect = BorderRectangle;
         // Square corners come from _squareCorners, and the others are rounded by _radiusCorner.
-        GraphicsPath gp = ControlPaint.CreateRoundRectangle(rect, _radiusCorner, _squareCorners);
+        using GraphicsPath gp = ControlPaint.CreateRoundRectangle(rect, _radiusCorner, _squareCorners);
 
         // Dibujamos el control
 
@@ -1022,7 +1029,7 @@ public class RichTextEx : UserControl, iCtrlEdicionEx, iCtrlEx
         // toolAligIzda
         // 
         toolAligIzda.DisplayStyle = ToolStripItemDisplayStyle.Image;
-        toolAligIzda.Image = SYRIVO.TELVANOR.Plataforma.Properties.Resources.W_aldcha;
+        toolAligIzda.Image = SYRIVO.TELVANOR.Plataforma.Properties.Resources.W_alizda;
         resources.ApplyResources(toolAligIzda, "toolAligIzda");
         toolAligIzda.Name = "toolAligIzda";
         toolAligIzda.Click += toolAligIzda_Click;
@@ -1038,7 +1045,7 @@ public class RichTextEx : UserControl, iCtrlEdicionEx, iCtrlEx
         // toolAligDcha
         // 
         toolAligDcha.DisplayStyle = ToolStripItemDisplayStyle.Image;
-        toolAligDcha.Image = SYRIVO.TELVANOR.Plataforma.Properties.Resources.W_alizda;
+        toolAligDcha.Image = SYRIVO.TELVANOR.Plataforma.Properties.Resources.W_aldcha;
         resources.ApplyResources(toolAligDcha, "toolAligDcha");
         toolAligDcha.Name = "toolAligDcha";
         toolAligDcha.Click += toolAligDcha_Click;
