@@ -238,6 +238,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                 DrawTab(g, TabPages[SelectedIndex], SelectedIndex);
 
             g.Clip = r;
+            r.Dispose();
             if (SelectedTab != null)
             {
                 borderPen = new Pen(SelectedTab.BackColor);
@@ -305,6 +306,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             }
             else
             {
+                drawingbrush.Dispose();
                 if (bSelected)
                 {
                     LinearGradientBrush lgbrush;
@@ -384,6 +386,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             g.DrawString(tabPage.Text, Font, drawingbrush, tabTextArea, sf);
 
             drawingbrush.Dispose();
+            sf.Dispose();
         }
         #endregion
 
