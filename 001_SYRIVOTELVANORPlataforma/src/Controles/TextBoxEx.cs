@@ -47,7 +47,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             _campoTabla = "";
             _valorInicial = "";
             _nColFondoTxt = Color.White;
-            _nColBrd = Color.Black;
+            _nColBrd = Color.FromArgb(163, 163, 163);
+            _nColOver = Color.FromArgb(229, 195, 101);
             _squareCorners = CornerStyles.All;
             _valAntesEditar = "";
             #endregion
@@ -1211,7 +1212,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             // LostFocus. A multiline box is left as typed: Text writes to _multid, which the hidden
             // _textBox would empty.
             if (!_Multilinea)
-                this.Text = _textBox.Text;
+                this.Text = cajaUsada.Text;
             _enmState = ControlState.Normal;
             Invalidate();
         }
@@ -1536,7 +1537,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                 _textBoxObserv.BorderStyle = BorderStyle.FixedSingle;
                 _textBoxObserv.Height = 55;
                 _textBoxObserv.Visible = false;
-                _textBoxObserv.ReadOnly = true;
+                _textBoxObserv.ReadOnly = _isRO;
                 _textBoxObserv.BackColor = VarGlobal.Color6;
                 //Gestionamos eventos
                 _textBoxObserv.TextChanged += new System.EventHandler(_textBoxObserv_TextChanged);
@@ -1618,7 +1619,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 
         /// <summary>
         /// The border is drawn after base painting, over a fixed light fill. ColorFondoTexto is not
-        /// used. The pen, brush and path are not disposed.
+        /// used. The pen, brush and path are disposed after drawing.
         /// </summary>
         protected override void OnPaint(PaintEventArgs pe)
         {
@@ -1637,6 +1638,9 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             path = ControlPaint.CreateRoundRectangle(r, _radiusCorner, _squareCorners);
             pe.Graphics.FillPath(sb, path);
             pe.Graphics.DrawPath(p, path);
+            p.Dispose();
+            sb.Dispose();
+            path.Dispose();
         }
 
         protected override void OnGotFocus(System.EventArgs e)
