@@ -175,9 +175,10 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             foreach (DataGridViewRow dgvRow in dgvDatos.Rows)
             {
                 DataRow dr = dt.NewRow();
-                // Each cell goes to the table column at the same ColumnIndex.
+                // Each cell goes to the table column named by its grid column's HeaderText.
                 foreach (DataGridViewCell cell in dgvRow.Cells)
-                    dr[cell.ColumnIndex] = cell.Value;
+                    if (cell.OwningColumn.DataPropertyName != "$ROWID$")
+                        dr[cell.OwningColumn.HeaderText] = cell.Value;
                 dt.Rows.Add(dr);
             }
             // Clearing the columns is the last step, so after this call the grid has no columns
@@ -362,7 +363,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                     case "PERFILENTIDAD":
                         IGestoresRepository _gestores = new GestoresRepository();
                         Gestores _gestor = null;
-                        foreach (DataGridViewRow item in dgvDatos.SelectedRows)
+                        foreach (DataGridViewRow item in dgvDatos.SelectedRows.Cast<DataGridViewRow>().ToList())
                         {
                             if (idObjetoPrincipal > 0)
                             {
@@ -372,15 +373,15 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                                     if (_gestor.idnodefw3940 != null && int.Parse(item.Cells["PERFE_ID"].Value.ToString()) == 1) //Si es un ejecutor externo no se puede borrar el perfil ejecutor
                                     {
                                         IAMessage.ShowAceptar(null, RGlobal.Instance.GetString("WarningPerfilEjecutorNoBorrar"), string.Empty);
+                                        item.Selected = false;
                                         continue;
                                     }
                                 }
-                                BorrarLinea();
                             }
-                            else
-                            {
-                                BorrarLinea();
-                            }
+                        }
+                        if (dgvDatos.SelectedRows.Count > 0)
+                        {
+                            BorrarLinea();
                         }
                         break;
                     default:
