@@ -264,7 +264,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             {
                 List<Gestores> listGestores = new List<Gestores>();
 
-                if (OrdenFiltro == (int)Primero.OrganoEjecutor || (OrdenFiltro == (int)Primero.TipoAccion && string.IsNullOrEmpty(cboLineas.SelectedValue.ToString())))
+                if (OrdenFiltro == (int)Primero.OrganoEjecutor || (OrdenFiltro == (int)Primero.TipoAccion && string.IsNullOrEmpty(Convert.ToString(cboLineas.SelectedValue))))
                 {
                     // Without a line filter, the gestor list depends on whether the programme
                     // belongs to the current node or to another one.
