@@ -73,7 +73,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
             // sent as "[7,9]" and an empty list as "[]". A comma inside an id therefore splits it
             // into two.
             if (idList != null)
-                parametros.Add(new ParametrosGetResponse() { key = "idProy", value = "[" + string.Join(",", idList.ToArray()) + "]", enUrl = true, esPath = false });
+                parametros.Add(new ParametrosGetResponse() { key = "idList", value = "[" + string.Join(",", idList.ToArray()) + "]", enUrl = true, esPath = false });
 
             RestResponse responseFinal;
             responseFinal = APIBackEndConnector.Get(endPointFindByContratos, null, false, parametros);
