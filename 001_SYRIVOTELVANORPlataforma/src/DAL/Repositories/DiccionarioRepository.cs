@@ -126,14 +126,14 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
         }
 
         /// <summary>
-        /// The cp argument is not sent; the query always uses VarGlobal.nGPrograma, so two calls
-        /// with different cp values return the same data if the global is unchanged.
+        /// The cp argument is sent as given, so two calls with different cp values query
+        /// different programmes; a null or empty cp queries VarGlobal.nGPrograma.
         /// </summary>
         public List<Diccionario> ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(string cp, string idtipo)
         {
             List<ParametrosGetResponse> parametros = new List<ParametrosGetResponse>();
             parametros.AddElement("idtipo", idtipo, true, 1);
-            parametros.AddElement("cp", VarGlobal.nGPrograma.ToString(), true, 2);
+            parametros.AddElement("cp", string.IsNullOrEmpty(cp) ? VarGlobal.nGPrograma.ToString() : cp, true, 2);
             return ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(parametros);
         }
 
