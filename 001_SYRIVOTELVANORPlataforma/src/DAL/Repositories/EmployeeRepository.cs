@@ -64,6 +64,10 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
                 {
                     LogHelper.LogExceptionToFile(ex);
                 }
+                finally
+                {
+                    restClient.Dispose();
+                }
 
                 if (response != null && response.StatusCode == HttpStatusCode.OK)
                 {
@@ -91,7 +95,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
             {
 
                 var employee = "employee";
-                var restClient = new RestClient(new RestClientOptions(VarGlobal.valoresKeyCloack.KCUrlSYRIVO) { MaxTimeout = -1 });
+                using var restClient = new RestClient(new RestClientOptions(VarGlobal.valoresKeyCloack.KCUrlSYRIVO) { MaxTimeout = -1 });
 
                 var endpoint = "";
                 var request = new RestRequest(employee + endpoint, Method.Get);
@@ -133,7 +137,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
             {
 
                 var user = "employee";
-                var restClient = new RestClient(new RestClientOptions(VarGlobal.valoresKeyCloack.KCUrlSYRIVO) { MaxTimeout = -1 });
+                using var restClient = new RestClient(new RestClientOptions(VarGlobal.valoresKeyCloack.KCUrlSYRIVO) { MaxTimeout = -1 });
 
                 var endpoint = "";
                 if (!string.IsNullOrEmpty(usuarioId))
@@ -181,7 +185,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
 
                 var user = "employee";
                 SystemTextJsonSerializer systemTextJsonSerializer = new SystemTextJsonSerializer();
-                var restClient = new RestClient(new RestClientOptions(VarGlobal.valoresKeyCloack.KCUrlSYRIVO) { MaxTimeout = -1 });
+                using var restClient = new RestClient(new RestClientOptions(VarGlobal.valoresKeyCloack.KCUrlSYRIVO) { MaxTimeout = -1 });
 
                 var endpoint = "";
                 if (!string.IsNullOrEmpty(usuarioId))
@@ -227,7 +231,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
             try
             {
                 var user = "employee";
-                var restClient = new RestClient(new RestClientOptions(VarGlobal.valoresKeyCloack.KCUrlSYRIVO) { MaxTimeout = -1 });
+                using var restClient = new RestClient(new RestClientOptions(VarGlobal.valoresKeyCloack.KCUrlSYRIVO) { MaxTimeout = -1 });
                 var request = new RestRequest(user, Method.Post);
 
                 var body = JsonSerializer.Serialize(datos);
@@ -275,7 +279,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
             {
 
                 var user = "employee";
-                var restClient = new RestClient(new RestClientOptions(VarGlobal.valoresKeyCloack.KCUrlSYRIVO) { MaxTimeout = -1 });
+                using var restClient = new RestClient(new RestClientOptions(VarGlobal.valoresKeyCloack.KCUrlSYRIVO) { MaxTimeout = -1 });
 
                 var endpoint = "";
                 if (!string.IsNullOrEmpty(usuarioId))
@@ -287,11 +291,10 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
 
                 request.AddHeader("Content-Type", "application/json");
 
-                // The body is built by string concatenation without JSON escaping, so a quote or
-                // backslash in any field makes it invalid JSON. A null field is sent as an empty
-                // string rather than as null.
-                var body = @"{""code"":""" + datos.code + @""",""name"":""" + datos.name + @""",""surname1"":""" + datos.surname1 + @""",""surname2"":""" + datos.surname2
-                 + @""",""email"":""" + datos.email + @""",""refExternal"":""" + datos.refExternal + @""",""comments"":""" + datos.comments + @"""}";
+                // The body is serialized from the listed fields with JSON escaping. A null field is
+                // sent as an empty string rather than as null.
+                var body = JsonSerializer.Serialize(new { code = "" + datos.code, name = "" + datos.name, surname1 = "" + datos.surname1, surname2 = "" + datos.surname2,
+                 email = "" + datos.email, refExternal = "" + datos.refExternal, comments = "" + datos.comments });
 
                 request.AddParameter("application/json", body, ParameterType.RequestBody);
 
@@ -333,7 +336,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
             try
             {
                 var user = "employee";
-                var restClient = new RestClient(new RestClientOptions(VarGlobal.valoresKeyCloack.KCUrlSYRIVO) { MaxTimeout = -1 });
+                using var restClient = new RestClient(new RestClientOptions(VarGlobal.valoresKeyCloack.KCUrlSYRIVO) { MaxTimeout = -1 });
 
                 var endpoint = "";
                 // With an empty id the DELETE targets the collection path "employee".
