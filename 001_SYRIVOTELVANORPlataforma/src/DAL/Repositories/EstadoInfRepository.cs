@@ -73,7 +73,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
                 var response = APIBackEndConnector.Get("generico/testadosinf/testadosParaTransitar", null, false, lsParam);
                 if (response != null && response.StatusCode == HttpStatusCode.OK)
                     return new RestSharp.Serializers.Json.SystemTextJsonSerializer().Deserialize<List<EstadosTransitar>>(response);
-                else if (response.StatusCode == HttpStatusCode.NoContent)
+                else if (response == null || response.StatusCode == HttpStatusCode.NoContent)
                     return new List<EstadosTransitar>();
                 else
                 {
