@@ -52,15 +52,19 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
                 // Goes straight to the connector with the planning context (usarPlanificacion)
                 // instead of through the base class.
                 respuesta = APIBackEndConnector.Get(@"generico/indicmed/findTestructuraByIncindIngnid", ingnid);
-                // A null response or any status other than 200 gives an empty list, so callers
-                // cannot tell "no rows" from a failed call.
+                // A null response or any status other than 200 or 204 is raised as an error, so an
+                // empty list always means no rows.
                 if (respuesta != null && respuesta.StatusCode == HttpStatusCode.OK)
                 {
                     return new SystemTextJsonSerializer().Deserialize<List<Estructura>>(respuesta);
                 }
-                else
+                else if (respuesta != null && respuesta.StatusCode == HttpStatusCode.NoContent)
                 {
                     return new List<Estructura>();
+                }
+                else
+                {
+                    throw new Exception("findTestructuraByIncindIngnid failed: " + (respuesta == null ? "no response" : respuesta.StatusCode.ToString()));
                 }
             }
             catch (Exception ex)
