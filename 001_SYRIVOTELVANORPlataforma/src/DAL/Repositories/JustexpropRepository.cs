@@ -63,7 +63,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
             
             var response = APIBackEndConnector.Get(endpoint, null, false, parametros);
             // Returns an empty list, never null, on failure or on a 204 reply.
-            if (response.ResponseStatus == ResponseStatus.Completed && response.StatusCode != HttpStatusCode.NoContent)
+            if (response.ResponseStatus == ResponseStatus.Completed && response.IsSuccessful && response.StatusCode != HttpStatusCode.NoContent)
             {
                 var lista = new List<Justexprop>();
                 // Each element is deserialized twice, first as object and then as Justexprop, so
