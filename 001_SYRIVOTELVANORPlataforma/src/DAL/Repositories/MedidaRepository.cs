@@ -138,8 +138,9 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
                         case HttpStatusCode.Conflict: // 409
                             IAMessage.Show(null, response.Content, "", eButtonsIAMessage.Aceptar, eIconIAMessage.Error, VarGlobal.cGNomApli);
                             break;
-                        // Other error statuses are not shown and still return the empty object.
+                        // Other error statuses are shown as well and still return the empty object.
                         default:
+                            IAMessage.Show(null, string.IsNullOrEmpty(response.Content) ? response.StatusCode.ToString() : response.Content, "", eButtonsIAMessage.Aceptar, eIconIAMessage.Error, VarGlobal.cGNomApli);
                             break;
                     }
                    
