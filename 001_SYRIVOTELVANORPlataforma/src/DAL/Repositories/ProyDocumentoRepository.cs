@@ -222,6 +222,10 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
             {
                 // Enviamos el listado al backend
                 var response = APIBackEndConnector.Post("generico/proydocumento/processRefExternaList", datos);
+                if (response == null)
+                {
+                    throw new WebException("No se ha obtenido respuesta del servidor");
+                }
                 //comprobamos todo ha ido bien
                 if (response != null && response.StatusCode != HttpStatusCode.OK)
                 {
@@ -229,8 +233,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
                     return errores;
                 } else
                 {
-                    // A null response also lands here and gives an empty list, the same result as
-                    // success.
+                    // Only a successful response lands here and gives an empty list.
                     return new List<Errores>();
                 }
             }
@@ -251,6 +254,10 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
                 // text/plain and the file contents in "files". The datos and docsBytes lists are
                 // passed in separately.
                 var response = APIBackEndConnector.PostWithFiles("generico/proydocumento/insertDocListWhitFiles", datos, docsBytes, null, "documentos", "files", "text/plain");
+                if (response == null)
+                {
+                    throw new WebException("No se ha obtenido respuesta del servidor");
+                }
                 //comprobamos todo ha ido bien
                 if (response != null && response.StatusCode != HttpStatusCode.OK)
                 {
