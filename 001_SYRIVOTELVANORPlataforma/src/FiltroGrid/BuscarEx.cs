@@ -25,6 +25,7 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
                 if (_enlace != null)
                 {
                     _enlace.HaCambiadoTabla -= _enlace_HaCambiadoTabla;
+                    if (_enlace.LaTabla != null) _enlace.LaTabla.CellClick -= LaTabla_CellClick;
                     _enlace.HaCambiadoBuscar -= _enlace_HaCambiadoBuscar;
                     _enlace = null;
                 }
@@ -37,6 +38,10 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
                 else
                 {
                     this.txtBuscar.Text = "";
+                    this.btnAnterior.Enabled = false;
+                    this.btnSiguiente.Enabled = false;
+                    this.btnInicio.Enabled = false;
+                    this.btnFinal.Enabled = false;
                 }
 
             }
