@@ -129,9 +129,8 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
 
         public void ResetSort(int sortCol, string sortOrd)
         {
-            // Compares against Index, but the range check uses the column count; an out-of-range
-            // column clears every sort.
-            if (sortCol > -1 && sortCol < _columnas.Count)
+            // Compares against Index; a column not present in the list clears every sort.
+            if (sortCol > -1 && _columnas.Exists(c => c.Index == sortCol))
             {
                 foreach (var item in _columnas)
                 {
