@@ -359,7 +359,7 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
                 string nombreCol= _columnas[e.RowIndex].Nombre;
                 // Scrolls the linked grid to the chosen column, keeping its first displayed row.
                 // This happens only when that column's cell is visible there.
-                if(_enlace.LaTabla.Rows[_enlace.LaTabla.FirstDisplayedCell.RowIndex].Cells[nombreCol].Visible)
+                if(_enlace.LaTabla.FirstDisplayedCell != null && _enlace.LaTabla.Rows[_enlace.LaTabla.FirstDisplayedCell.RowIndex].Cells[nombreCol].Visible)
                 {
                     _enlace.LaTabla.FirstDisplayedCell= _enlace.LaTabla.Rows[_enlace.LaTabla.FirstDisplayedCell.RowIndex].Cells[nombreCol];
                 }
