@@ -130,15 +130,17 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
 						if (!string.IsNullOrEmpty(txtFechaDesde.Text))
 						{
 
-							// Formatting a string argument with a date pattern leaves it
-							// unchanged, so the "from" text goes into the expression exactly as
-							// typed.
-							filterCondition = _enlace.GetColumnField(_colFiltro)
-										+ " >= '" + string.Format("{0:dd/MM/yyyy}", txtFechaDesde.Text) + "'";
+							// The "from" text is parsed as a date and written with a date pattern.
+							// Text that does not parse as a date adds no lower bound.
+							if (DateTime.TryParse(txtFechaDesde.Text, out DateTime desde))
+							{
+								filterCondition = _enlace.GetColumnField(_colFiltro)
+										+ " >= '" + string.Format("{0:dd/MM/yyyy}", desde) + "'";
 
-							filtro = _enlace.GetColumnHeader(_colFiltro) + " >= " + txtFechaDesde.Text;
+								filtro = _enlace.GetColumnHeader(_colFiltro) + " >= " + txtFechaDesde.Text;
 
-							_enlace.AddFiltro(filterCondition, filtro);
+								_enlace.AddFiltro(filterCondition, filtro);
+							}
 						}
 
 
