@@ -55,6 +55,9 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
 
 		private int _sepentrecontrol = 3;
 
+		private Boolean _preparaExcelFallido = false;
+		private Boolean _separadorDesplazado = false;
+
 		public UIFiltroVentana()
 		{
 			InitializeComponent();
@@ -904,7 +907,7 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
 						String valor = nvventana[key];
 						if (!String.IsNullOrEmpty(valor))
 						{
-							miStream.Write("<strong>" + key + ": </strong>" + valor + "<br>");
+							miStream.Write("<strong>" + System.Net.WebUtility.HtmlEncode(key) + ": </strong>" + System.Net.WebUtility.HtmlEncode(valor) + "<br>");
 						}
 					}
 					foreach (String key in nvvgrid)
@@ -912,7 +915,7 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
 						String valor = nvvgrid[key];
 						if (!String.IsNullOrEmpty(valor))
 						{
-							miStream.Write("<strong>" + key + ": </strong>" + valor + "<br>");
+							miStream.Write("<strong>" + System.Net.WebUtility.HtmlEncode(key) + ": </strong>" + System.Net.WebUtility.HtmlEncode(valor) + "<br>");
 						}
 					}
 					miStream.Write("</header>");
@@ -923,7 +926,7 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
 
 				foreach (DataColumn dc in tabla.Columns)
 				{
-					miStream.WriteLine("<th>" + dc.ColumnName + " </th>");
+					miStream.WriteLine("<th>" + System.Net.WebUtility.HtmlEncode(dc.ColumnName) + " </th>");
 				}
 
 				miStream.WriteLine("</tr>");
@@ -960,7 +963,7 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
 						}
 						else
 						{
-							miStream.WriteLine("<td>" + dr[dc].ToString() + "</td>");
+							miStream.WriteLine("<td>" + System.Net.WebUtility.HtmlEncode(dr[dc].ToString()) + "</td>");
 						}
 					}
 
@@ -1100,6 +1103,10 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
 					ExcelInterfaz miExcel = new ExcelInterfaz(filename);
 					PreparaExcel(miExcel);
 					Cursor.Current = Cursors.Default;
+					if (_preparaExcelFallido)
+					{
+						return;
+					}
 					// After generating the workbook, the user chooses to open it in Excel or just
 					// save it.
 					if (directamente || IAMessage.ShowPregunta(null, RMessage.Instance.GetString("InfoExcelGenerada")) == DialogResult.Yes)
@@ -1129,6 +1136,7 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
 		/// </summary>
 		public void PreparaExcel(ExcelInterfaz miExcel, Boolean muestraInfoGrid, Boolean muestraInfoVentana)
 		{
+			_preparaExcelFallido = false;
 			try
 			{
 				NameValueCollection nvvgrid = null;
@@ -1158,6 +1166,7 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
 			}
 			catch (Exception exc)
 			{
+				_preparaExcelFallido = true;
 				IAMessage.Show(Name, eTipoIAMessage.ErrorGenerico, exc);
 			}
 		}
@@ -1237,13 +1246,22 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
 			if (_bconfigurable)
 			{
 				btnBFColumn.Visible = true;
+				if (_separadorDesplazado)
+				{
+					separador1.Location = new Point(separador1.Location.X + btnBFColumn.Left, separador1.Location.Y);
+					_separadorDesplazado = false;
+				}
 			}
 			else
 			{
 				btnBFColumn.Visible = false;
 				// Moves the separator left by the column button's left offset to fill the gap left
 				// by the hidden button.
-				separador1.Location = new Point(separador1.Location.X - btnBFColumn.Left, separador1.Location.Y);
+				if (!_separadorDesplazado)
+				{
+					separador1.Location = new Point(separador1.Location.X - btnBFColumn.Left, separador1.Location.Y);
+					_separadorDesplazado = true;
+				}
 			}
 
 			if (_te_exportar != TipoExportar.TE_noexportar)
