@@ -40,10 +40,10 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
                 if (IdPlantilla == 0)
                 {
                     //Nuevo
-                    IdPlantilla = _uSConfigColRepository.MaximoValorIdUSConfigCol() + 1;
+                    int nuevoId = _uSConfigColRepository.MaximoValorIdUSConfigCol() + 1;
                     var nuevoUSConfigCol = new USConfigCol()
                     {
-                        idusconfigcol = IdPlantilla,
+                        idusconfigcol = nuevoId,
                         idusuario = chkUsuarios.Checked ? 0 : VarGlobal.nGUsuario,
                         idrol = chkRoles.Checked ? 0 : VarGlobal.nGRol,
                         nomformulario = Enlace.LaTabla.FindForm().Name,
@@ -54,6 +54,7 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
                         idnodefw3940 = VarGlobal.nGNodo
                     };
                     _uSConfigColRepository.Crear(nuevoUSConfigCol);
+                    IdPlantilla = nuevoId;
                     // Closes without setting DialogResult, so the caller only closes its own list
                     // if the base form sets OK.
                     this.Close();
