@@ -172,6 +172,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
         /// <returns></returns>
         public static RestResponse Post(string uri, object datos, List<Ficheros> files)
         {
+            if (files != null && files.Any())
+                return PostWithFiles(uri, datos, files, null);
             return Post(uri, datos, files, null);
         }
 
@@ -223,8 +225,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
             //Crear nuevo Rest Client
             using (var _client = CreateRestClient(uri, Method.Post, out RestRequest request))
             {
-                // The files parameter of the Post overloads is never attached there; file upload
-                // only happens in this method.
+                // The files parameter of the four-argument Post overload is never attached there;
+                // file upload only happens in this method.
                 request = ComponerParametrosBody(request, false, listaParametros);
 
                 //Pasamos body a Json    
