@@ -224,6 +224,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
             {
                 // Obtenemos el token de cliente cliente para usar en el segundo cliente.
                 KeycloackResponse respuesta = ObtenTokenAPI("", "client_credentials_certif", "", "", "", "");
+                if (respuesta is null) { return null; }
                 //Recuperamos la expiración del token para seleccionar el certificado correcto.
                 var handler = new JwtSecurityTokenHandler();
                 var tokenValidar = handler.ReadJwtToken(respuesta.access_token);
@@ -274,13 +275,13 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                 {
                     return new RestSharp.Serializers.Json.SystemTextJsonSerializer().Deserialize<KeycloackResponse>(response);
                 }
-                else if (response.StatusCode == System.Net.HttpStatusCode.Forbidden)
+                else if (response?.StatusCode == System.Net.HttpStatusCode.Forbidden)
                 {
                     Mensajes.IAMessage.Show(null, "La comunicación con este certificado no es posible, revise la validez del certificado.", "",
                      Mensajes.eButtonsIAMessage.Aceptar, Mensajes.eIconIAMessage.Error, VarGlobal.cGNomApli);
                     return null;
                 }
-                else if (response.StatusCode == System.Net.HttpStatusCode.Unauthorized)
+                else if (response?.StatusCode == System.Net.HttpStatusCode.Unauthorized)
                 {
                     // The server's raw body is shown to the user for 401 responses.
                     Mensajes.IAMessage.Show(null, response.Content, "",Mensajes.eButtonsIAMessage.Aceptar, Mensajes.eIconIAMessage.Error, VarGlobal.cGNomApli);
@@ -372,13 +373,12 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                 {
                     LogHelper.LogExceptionToFile(ex, "CreaUsuario");
                 }
-                // Success is checked only against 200; any other status, including other 2xx
-                // codes, returns false.
-                if ((response is not null) && response.StatusCode == System.Net.HttpStatusCode.OK)
+                // Success is checked against 200 and 201; any other status returns false.
+                if ((response is not null) && (response.StatusCode == System.Net.HttpStatusCode.OK || response.StatusCode == System.Net.HttpStatusCode.Created))
                 {
                     return true;
                 }
-                else if(response.StatusCode == System.Net.HttpStatusCode.Conflict)
+                else if(response?.StatusCode == System.Net.HttpStatusCode.Conflict)
                 {
                     Mensajes.IAMessage.Show(null, response.Content, "", Mensajes.eButtonsIAMessage.Aceptar, Mensajes.eIconIAMessage.Error, VarGlobal.cGNomApli);
                     return false;
@@ -395,8 +395,10 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
             try
             {
                 // The user is looked up by exact username and the first match is used. A null or
-                // empty result throws here.
-                string id = ConsultarUsuario(token, strUser)[0].id;
+                // empty result returns false.
+                List<Usuario> usuarios = ConsultarUsuario(token, strUser);
+                if (usuarios is null || usuarios.Count == 0) { return false; }
+                string id = usuarios[0].id;
                 string subUrl = "/users/" + id;
                 var cliente = new RestClient(new RestClientOptions(VarGlobal.valoresKeyCloack.KCUsr) { MaxTimeout = -1 });
                 var request = new RestRequest(subUrl, Method.Delete);
@@ -567,7 +569,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
         #endregion
         #region Login inLogOut
         /// <summary>
-        /// Ends all sessions of the given user id. Success requires status 200.
+        /// Ends all sessions of the given user id. Success requires status 204.
         /// </summary>
         public static bool logOut(string token, string strIdUser)
         {
@@ -575,7 +577,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
             {
                 string subUrl = "/users/" + strIdUser + "/logout";
                 var cliente = new RestClient(new RestClientOptions(VarGlobal.valoresKeyCloack.KCUsr) { MaxTimeout = -1 });
-                var request = new RestRequest(subUrl, Method.Get);
+                var request = new RestRequest(subUrl, Method.Post);
                 request.AddHeader("Content-Type", "application/json");
                 request.AddHeader("Authorization", "Bearer " + token);
                 RestResponse response = null;
@@ -587,7 +589,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                 {
                     LogHelper.LogExceptionToFile(ex, "logOut");
                 }
-                if ((response is not null) && response.StatusCode == System.Net.HttpStatusCode.OK)
+                if ((response is not null) && response.StatusCode == System.Net.HttpStatusCode.NoContent)
                 {
                     return true;
                 }
