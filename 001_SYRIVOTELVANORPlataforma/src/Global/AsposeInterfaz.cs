@@ -115,15 +115,15 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                 // listados\C07Acta12.docx and the fourth is listados\Acta0.docx. ToString("00")
                 // pads the community to two digits.
                 if (File.Exists(_rutaDoc + @"\C" + VarGlobal.numComunidad.ToString("00") + Path.GetFileNameWithoutExtension(plantillaDoc) + VarGlobal.nGPrograma.ToString() + Path.GetExtension(plantillaDoc)))
-                    _docTrabajo = new Aspose.Words.Document(File.Open(_rutaDoc + @"\C" + VarGlobal.numComunidad.ToString("00") + Path.GetFileNameWithoutExtension(plantillaDoc) + VarGlobal.nGPrograma.ToString() + Path.GetExtension(plantillaDoc), System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite));
+                    _docTrabajo = AbrirPlantilla(_rutaDoc + @"\C" + VarGlobal.numComunidad.ToString("00") + Path.GetFileNameWithoutExtension(plantillaDoc) + VarGlobal.nGPrograma.ToString() + Path.GetExtension(plantillaDoc));
                 else if (File.Exists(_rutaDoc + @"\C" + VarGlobal.numComunidad.ToString("00") + Path.GetFileNameWithoutExtension(plantillaDoc) + "0" + Path.GetExtension(plantillaDoc)))
-                    _docTrabajo = new Aspose.Words.Document(File.Open(_rutaDoc + @"\C" + VarGlobal.numComunidad.ToString("00") + Path.GetFileNameWithoutExtension(plantillaDoc) + "0" + Path.GetExtension(plantillaDoc), System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite));
+                    _docTrabajo = AbrirPlantilla(_rutaDoc + @"\C" + VarGlobal.numComunidad.ToString("00") + Path.GetFileNameWithoutExtension(plantillaDoc) + "0" + Path.GetExtension(plantillaDoc));
                 else if (File.Exists(_rutaDoc + @"\" + Path.GetFileNameWithoutExtension(plantillaDoc) + VarGlobal.nGPrograma.ToString() + Path.GetExtension(plantillaDoc)))
-                    _docTrabajo = new Aspose.Words.Document(File.Open(_rutaDoc + @"\" + Path.GetFileNameWithoutExtension(plantillaDoc) + VarGlobal.nGPrograma.ToString() + Path.GetExtension(plantillaDoc), System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite));
+                    _docTrabajo = AbrirPlantilla(_rutaDoc + @"\" + Path.GetFileNameWithoutExtension(plantillaDoc) + VarGlobal.nGPrograma.ToString() + Path.GetExtension(plantillaDoc));
                 else if (File.Exists(_rutaDoc + @"\" + Path.GetFileNameWithoutExtension(plantillaDoc) + "0" + Path.GetExtension(plantillaDoc)))
-                    _docTrabajo = new Aspose.Words.Document(File.Open(_rutaDoc + @"\" + Path.GetFileNameWithoutExtension(plantillaDoc) + "0" + Path.GetExtension(plantillaDoc), System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite));
+                    _docTrabajo = AbrirPlantilla(_rutaDoc + @"\" + Path.GetFileNameWithoutExtension(plantillaDoc) + "0" + Path.GetExtension(plantillaDoc));
                 else
-                    _docTrabajo = new Aspose.Words.Document(File.Open(_rutaDoc + @"\" + plantillaDoc, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite));
+                    _docTrabajo = AbrirPlantilla(_rutaDoc + @"\" + plantillaDoc);
 
                 // The log identifiers are stored only after the template has loaded. If loading
                 // throws, the instance is never handed back to the caller.
@@ -143,6 +143,12 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                 throw ex1;
             }
 
+        }
+
+        private static Aspose.Words.Document AbrirPlantilla(string ruta)
+        {
+            using (FileStream fs = File.Open(ruta, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
+                return new Aspose.Words.Document(fs);
         }
 
         public bool TextoAMarcador(string nomMarcador, string textoMostrar)
@@ -321,9 +327,9 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
 
                 Type[] decimalTypes = new Type[] { typeof(decimal), typeof(double), typeof(float) };
 
-                // Dates, and TimeSpan as well, are parsed with Convert.ToDateTime and printed as
+                // Dates are parsed with Convert.ToDateTime and printed as
                 // dd/MM/yyyy with no time part.
-                if (Array.IndexOf<Type>(new Type[] { typeof(System.DateTime), typeof(System.TimeSpan) }, tipoDato) != -1)
+                if (Array.IndexOf<Type>(new Type[] { typeof(System.DateTime) }, tipoDato) != -1)
                     return Convert.ToDateTime(textoFormatear).ToString("dd/MM/yyyy");
                 else if (Array.IndexOf<Type>(decimalTypes, tipoDato) != -1 || tipoRespuesta == 3 || tipoRespuesta == 4)
                     return Utilidades.ObjADecimal(textoFormatear).ToString("N" + nDecimales.ToString());
@@ -411,7 +417,10 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                                 frmExp.Dispose();
                             }
                             else
+                            {
+                                frmExp.Dispose();
                                 return false;
+                            }
                         }
                         else
                             tipoFormato = (TipoFormato)System.Enum.Parse(typeof(TipoFormato), tipoSalidaListados.ToString());
@@ -515,7 +524,9 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                                                          + " y anexarlo de forma manual, ¿desea visualizarlo en este momento?", "", eButtonsIAMessage.SiNo, eIconIAMessage.Pregunta) == DialogResult.Yes)
                                     System.Diagnostics.Process.Start(nomFichero);
                             }
-                            else if (AnexaDocAutomatico(nomFichero, true))
+                            else if (_idInterno.Trim().Length == 0)
+                                System.Diagnostics.Process.Start(nomFichero);
+                            else if (AnexaDocAutomatico(nomFichero, false))
                             {
                                 if (!firmadoMultiple && IAMessage.Show(null, "Documento anexado correctamente, ¿desea visualizarlo en este momento?", "",
                                                        eButtonsIAMessage.SiNo, eIconIAMessage.Pregunta) == DialogResult.Yes)
@@ -769,8 +780,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
             try
             {
                 Aspose.Words.Tables.Table _tabCabeceraCom = (Aspose.Words.Tables.Table)_docTrabajo.Range.Bookmarks[marcador].BookmarkStart.GetAncestor(Aspose.Words.NodeType.Table);
-                // The body is taken as ChildNodes[1] of the first section.
-                return ((Aspose.Words.Body)_docTrabajo.FirstSection.ChildNodes[1]).ChildNodes.IndexOf(_tabCabeceraCom);
+                // The body is taken from the first section.
+                return _docTrabajo.FirstSection.Body.ChildNodes.IndexOf(_tabCabeceraCom);
             }
             catch (Exception)
             {
