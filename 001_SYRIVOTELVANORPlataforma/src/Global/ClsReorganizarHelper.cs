@@ -65,6 +65,9 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                 GC.Collect();
             }
 
+            _buscaGrupos = new DataTable(cTabla);
+            _buscaGrupos.Columns.Add("GAOCGR", typeof(int));
+            _buscaGrupos.Columns.Add("GAOCPOS", typeof(string));
             _buscaGrupos.PrimaryKey = new DataColumn[] { _buscaGrupos.Columns["GAOCGR"], _buscaGrupos.Columns["GAOCPOS"] };
         }
 
