@@ -65,10 +65,12 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
             csp.Mode = CipherMode.CBC;
             csp.Padding = PaddingMode.PKCS7;
 
-            Rfc2898DeriveBytes rfc = new Rfc2898DeriveBytes(
-                UTF8Encoding.UTF8.GetBytes(Clave), UTF8Encoding.UTF8.GetBytes(ValorSalt), ClaveIteracciones);
-
-            byte[] key = rfc.GetBytes(TamanoClave);
+            byte[] key;
+            using (Rfc2898DeriveBytes rfc = new Rfc2898DeriveBytes(
+                UTF8Encoding.UTF8.GetBytes(Clave), UTF8Encoding.UTF8.GetBytes(ValorSalt), ClaveIteracciones))
+            {
+                key = rfc.GetBytes(TamanoClave);
+            }
 
             csp.IV = UTF8Encoding.UTF8.GetBytes(VectorInicializacion);
             csp.Key = key;
@@ -88,15 +90,16 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
         {
             try
             {
-                AesCryptoServiceProvider csp = new AesCryptoServiceProvider();
-                ICryptoTransform ct = GetCryptoTransform(csp, true, ClaveBase, VectorInicializacion, ValorSalt, TamanoClave, ClaveIteracciones);
-
-                byte[] Encriptar = UTF8Encoding.UTF8.GetBytes(TextoOriginal);
-                return Convert.ToBase64String(ct.TransformFinalBlock(Encriptar, 0, Encriptar.Length));
+                using (AesCryptoServiceProvider csp = new AesCryptoServiceProvider())
+                using (ICryptoTransform ct = GetCryptoTransform(csp, true, ClaveBase, VectorInicializacion, ValorSalt, TamanoClave, ClaveIteracciones))
+                {
+                    byte[] Encriptar = UTF8Encoding.UTF8.GetBytes(TextoOriginal);
+                    return Convert.ToBase64String(ct.TransformFinalBlock(Encriptar, 0, Encriptar.Length));
+                }
             }
-            catch (Exception exEncriptar)
+            catch (Exception)
             {
-                return exEncriptar.ToString();
+                throw;
             }
         }
 
@@ -127,18 +130,19 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
         {
             try
             {
-                AesCryptoServiceProvider csp = new AesCryptoServiceProvider();
-                ICryptoTransform ct = GetCryptoTransform(csp, false
-                    , ClaveBase, VectorInicializacion, ValorSalt, TamanoClave, ClaveIteracciones);
+                using (AesCryptoServiceProvider csp = new AesCryptoServiceProvider())
+                using (ICryptoTransform ct = GetCryptoTransform(csp, false
+                    , ClaveBase, VectorInicializacion, ValorSalt, TamanoClave, ClaveIteracciones))
+                {
+                    byte[] Encriptar = Convert.FromBase64String(textoCodificado);
+                    byte[] Desencriptar = ct.TransformFinalBlock(Encriptar, 0, Encriptar.Length);
 
-                byte[] Encriptar = Convert.FromBase64String(textoCodificado);
-                byte[] Desencriptar = ct.TransformFinalBlock(Encriptar, 0, Encriptar.Length);
-
-                return UTF8Encoding.UTF8.GetString(Desencriptar);
+                    return UTF8Encoding.UTF8.GetString(Desencriptar);
+                }
             }
-            catch (Exception desEncriptar)
+            catch (Exception)
             {
-                return desEncriptar.ToString();
+                return "";
             }
         }
     }
