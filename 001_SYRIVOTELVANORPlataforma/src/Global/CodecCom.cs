@@ -79,15 +79,17 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
         {
             try
             {
-                RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(2048);
-                // get a stronger key size
-                RSAParameters publicKey = rsa.ExportParameters(false);
-                RSAParameters privateKey = rsa.ExportParameters(true);
+                using (RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(2048))
+                {
+                    // get a stronger key size
+                    RSAParameters publicKey = rsa.ExportParameters(false);
+                    RSAParameters privateKey = rsa.ExportParameters(true);
 
-                userIniciar.CPu = GetKeyString(publicKey);
-                userIniciar.CPr = GetKeyString(privateKey);
+                    userIniciar.CPu = GetKeyString(publicKey);
+                    userIniciar.CPr = GetKeyString(privateKey);
 
-                return true;
+                    return true;
+                }
             }
             catch (Exception exIniciarVarCliente)
             {
