@@ -39,8 +39,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
             }
             if (iNumJ == 11)
             {
-                BuscaUsuario(idUsuario, Token);
-                return true;
+                return BuscaUsuario(idUsuario, Token) != null;
             }
             else
             {
@@ -100,7 +99,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                 XmlSerializer ruXML = new XmlSerializer(typeof(List<Europa2014.Conexion>));
                 TextWriter tXML = null;
 
-                List<Europa2014.Conexion> openRu = DeserializeFromXML();
+                List<Europa2014.Conexion> openRu = File.Exists(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\EuropaBD.xml") ? DeserializeFromXML() : new List<Europa2014.Conexion>();
                 Europa2014.Conexion oRuta = new Europa2014.Conexion();
 
                 //Borramos las que ya estén
