@@ -13,10 +13,13 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
         {
             try
             {
-                for (int nFilas = 0; nFilas <= hojaVaciar.LastRowNum - 1; nFilas++)
+                for (int nFilas = 0; nFilas <= hojaVaciar.LastRowNum; nFilas++)
                 {
                     dynamic choriPan = hojaVaciar.GetRow(nFilas);
-                    hojaVaciar.RemoveRow(choriPan);
+                    if (choriPan != null)
+                    {
+                        hojaVaciar.RemoveRow(choriPan);
+                    }
                 }
             }
             catch (Exception ex)
@@ -100,7 +103,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                 s = s.TrimEnd('0');
             }
 
-            return s.Length - 1 - s.IndexOf(Application.CurrentCulture.NumberFormat.NumberDecimalSeparator);
+            int posicion = s.IndexOf(Application.CurrentCulture.NumberFormat.NumberDecimalSeparator);
+            return posicion < 0 ? 0 : s.Length - 1 - posicion;
         }
     }
 }
