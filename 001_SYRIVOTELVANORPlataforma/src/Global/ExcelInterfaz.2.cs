@@ -100,7 +100,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                         {
                             // The date and decimal styles are assigned only to the cell at row i,
                             // not to the whole column.
-                            estiloCelda.DataFormat = tipo.GetMethod("GetBuiltinFormat", new System.Type[] { typeof(string) }).Invoke(tipo, new Object[] { "dd/mm/yyyy" });
+                            estiloCelda.DataFormat = _miExcelXLS.CreateDataFormat().GetFormat("dd/mm/yyyy");
                             dynamic celda = hoja.GetRow(i).GetCell(col);
                             celda.CellStyle = estiloCelda;
                             hoja.SetColumnWidth(col, 2600);
@@ -115,7 +115,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                             {
                                 decimales.Append("0");
                             }
-                            estiloCelda.DataFormat = tipo.GetMethod("GetBuiltinFormat", new System.Type[] { typeof(string) }).Invoke(tipo, new Object[] { "#,##0." + decimales.ToString() });
+                            estiloCelda.DataFormat = _miExcelXLS.CreateDataFormat().GetFormat("#,##0." + decimales.ToString());
                             dynamic celda = hoja.GetRow(i).GetCell(col);
                             celda.CellStyle = estiloCelda;
                             hoja.AutoSizeColumn(col);
