@@ -154,7 +154,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                 if (_esXLS)
                 {
                     // XLS
-                    FileStream fileOut = File.Open(_miFichero.FullName, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
+                    FileStream fileOut = File.Open(_miFichero.FullName, FileMode.Truncate, FileAccess.ReadWrite, FileShare.ReadWrite);
 
                     if (fileOut != null)
                     {
