@@ -52,11 +52,13 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                 if (_hojaActual == null)
                     return false;
 
-                var imagenActual = System.Drawing.Image.FromStream(stream);
-                _hojaActual.Drawings.AddPicture(nombreImagen, imagenActual);
-                // EPPlus takes the top offset first, so positionY goes before positionX. Both are
-                // pixel offsets.
-                _hojaActual.Drawings[nombreImagen].SetPosition(positionY, positionX);
+                using (var imagenActual = System.Drawing.Image.FromStream(stream))
+                {
+                    _hojaActual.Drawings.AddPicture(nombreImagen, imagenActual);
+                    // EPPlus takes the top offset first, so positionY goes before positionX. Both are
+                    // pixel offsets.
+                    _hojaActual.Drawings[nombreImagen].SetPosition(positionY, positionX);
+                }
                 return true;
             }
             catch (Exception e)
