@@ -57,6 +57,11 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                                         // formula text.
                                         switch ((CellType)CurrentCell.CachedFormulaResultType)
                                         {
+                                            case CellType.Boolean:
+                                                return CurrentCell.BooleanCellValue;
+
+                                            case CellType.Error:
+                                                return CurrentCell.ErrorCellValue;
                                             case CellType.String:
                                                 return CurrentCell.StringCellValue;
 
@@ -71,6 +76,11 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                                     {
                                         switch ((CellType)CurrentCell.CellType)
                                         {
+                                            case CellType.Boolean:
+                                                return CurrentCell.BooleanCellValue;
+
+                                            case CellType.Error:
+                                                return CurrentCell.ErrorCellValue;
                                             case CellType.String:
                                                 return CurrentCell.StringCellValue;
 
