@@ -2,6 +2,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
 {
     public partial class ExcelInterfaz : System.IDisposable
     {
+        private System.Collections.Generic.Dictionary<short, dynamic> _estilosWrapXLS = new System.Collections.Generic.Dictionary<short, dynamic>();
+
         /// <summary>
         /// Columns are 1-based for both formats; the .xls branch subtracts one because NPOI sheets
         /// index from zero, so col 3 auto-fits NPOI column 2.
@@ -61,9 +63,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                 if (_esXLS)
                 {
                     System.Reflection.Assembly assembly = System.Reflection.Assembly.LoadFile(Global.VarGlobal.RutaExeSIFEI + "\\NPOI.dll");
-                    // Each call creates a new cell style in the workbook rather than reusing one.
-                    dynamic cellStyle = _miExcelXLS.CreateCellStyle();
-                    cellStyle.WrapText = true;
+                    // Wrapped copies of each existing style are created once per workbook and reused.
                     // NPOI returns null for rows and cells never written, so they are created
                     // before the style is assigned.
                     if (_hojaActualXLS.GetRow(fila - 1) == null)
@@ -74,7 +74,21 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                     {
                         _hojaActualXLS.GetRow(fila - 1).CreateCell(col - 1);
                     }
-                    _hojaActualXLS.GetRow(fila - 1).GetCell(col - 1).CellStyle = cellStyle;
+                    dynamic celda = _hojaActualXLS.GetRow(fila - 1).GetCell(col - 1);
+                    dynamic estiloActual = celda.CellStyle;
+                    if (!(bool)estiloActual.WrapText)
+                    {
+                        short indice = (short)estiloActual.Index;
+                        dynamic cellStyle;
+                        if (!_estilosWrapXLS.TryGetValue(indice, out cellStyle))
+                        {
+                            cellStyle = _miExcelXLS.CreateCellStyle();
+                            cellStyle.CloneStyleFrom(estiloActual);
+                            cellStyle.WrapText = true;
+                            _estilosWrapXLS[indice] = cellStyle;
+                        }
+                        celda.CellStyle = cellStyle;
+                    }
                 }
                 else
                 {
