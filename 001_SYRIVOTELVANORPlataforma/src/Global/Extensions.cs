@@ -503,6 +503,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                             // throw.
                             string nameCol = column.HeaderText + (column is Controles.IColumnEx && !string.IsNullOrEmpty(((Controles.IColumnEx)column).HeaderSecondText) ?
                                 " " + ((Controles.IColumnEx)column).HeaderSecondText : "");
+                            if (string.IsNullOrEmpty(nameCol)) nameCol = column.Name;
 
                             //Escribiendo especiales por usabilidad
                             if (column is Controles.DataGridViewComboBoxColumnEX || column is Controles.DataGridViewCheckBoxColumnEX)
@@ -541,6 +542,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                             {
                                 string nameCol = column.HeaderText + (column is Controles.IColumnEx && !string.IsNullOrEmpty(((Controles.IColumnEx)column).HeaderSecondText) ?
                                     " " + ((Controles.IColumnEx)column).HeaderSecondText : "");
+                                if (string.IsNullOrEmpty(nameCol)) nameCol = column.Name;
 
                                 //Escribiendo especiales por usabilidad
                                 if (column is Controles.DataGridViewComboBoxColumnEX)
@@ -551,9 +553,10 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                                 else if (column is Controles.DataGridViewCheckBoxColumnEX)
                                 {
                                     DataGridViewCheckBoxCell cbCe = (DataGridViewCheckBoxCell)dgv.Rows[i].Cells[column.Name];
-                                    // When TrueValue is not set, 1 counts as checked. Unchecked
+                                    // When TrueValue is not set, 1 or true counts as checked. Unchecked
                                     // cells stay DBNull.
-                                    if (cbCe.Value != null && cbCe.Value.ToString().Equals((cbCe.TrueValue ?? 1).ToString()))
+                                    if (cbCe.Value != null && (cbCe.Value.ToString().Equals((cbCe.TrueValue ?? 1).ToString()) ||
+                                        (cbCe.TrueValue == null && cbCe.Value is bool && (bool)cbCe.Value)))
                                     {
                                         rowAdd[nameCol] = "✓";
                                     }
