@@ -30,9 +30,9 @@ namespace SYRIVO.TELVANOR.Plataforma.Global.FirmaElectronica
                 AcroFields campos = lector.AcroFields;
 
                 PdfSignatureAppearance firma = stamper.SignatureAppearance;
-                // Certification with no changes allowed means any later change, including another
-                // signature, breaks certification.
-                firma.CertificationLevel = PdfSignatureAppearance.CERTIFIED_NO_CHANGES_ALLOWED;
+                // Only the first signature certifies, and it allows form filling so that later
+                // signatures keep the certification valid.
+                firma.CertificationLevel = campos.GetSignatureNames().Count == 0 ? PdfSignatureAppearance.CERTIFIED_FORM_FILLING : PdfSignatureAppearance.NOT_CERTIFIED;
                 firma.Reason = RMessage.Instance.GetString("InfoFirmaDesde") + VarGlobal.cGNomApli;
 
                 if (verFirma)

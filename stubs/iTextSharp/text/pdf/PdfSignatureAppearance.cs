@@ -14,7 +14,9 @@ namespace iTextSharp.text.pdf
     /// </summary>
     public class PdfSignatureAppearance
     {
+        public const int NOT_CERTIFIED = 0;
         public const int CERTIFIED_NO_CHANGES_ALLOWED = 1;
+        public const int CERTIFIED_FORM_FILLING = 2;
 
         public enum RenderingMode
         {
