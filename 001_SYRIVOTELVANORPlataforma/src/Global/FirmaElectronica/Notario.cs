@@ -61,8 +61,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Global.FirmaElectronica
             }
 
             bool validaCertificado = false;
-            // Each signature certificate is tested against every certificate in the chain.
-            foreach (var cert1 in pkcs7.Certificates)
+            // The signing certificate is tested against every certificate in the chain.
+            foreach (var cert1 in new[] { pkcs7.SigningCertificate })
             {
                 foreach (var cert2 in certificado.Chain)
                 {

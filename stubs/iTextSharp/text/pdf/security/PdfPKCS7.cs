@@ -29,7 +29,13 @@ namespace iTextSharp.text.pdf.security
             sha1 = subFilter == "adbe.pkcs7.sha1";
             cms = sha1 ? new CmsSignedData(der) : new CmsSignedData(new CmsProcessableByteArray(firmado), der);
             Certificates = cms.GetCertificates("Collection").GetMatches(null).Cast<X509Certificate>().ToArray();
+            SignerInformation firmante = cms.GetSignerInfos().GetSigners().Cast<SignerInformation>().FirstOrDefault();
+            SigningCertificate = firmante == null ? null
+                : cms.GetCertificates("Collection").GetMatches(firmante.SignerID).Cast<X509Certificate>().FirstOrDefault();
         }
+
+        /// <summary>The certificate of the signer, among those carried in the signature.</summary>
+        public X509Certificate SigningCertificate { get; }
 
         /// <summary>The certificates carried in the signature.</summary>
         public X509Certificate[] Certificates { get; }
