@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 
@@ -40,7 +41,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
             {
                 // Values that do not match the "O" format exactly throw FormatException; a JSON
                 // null passes null to ParseExact, which then throws.
-                return DateTime.ParseExact(reader.GetString(), Format, null);
+                return DateTime.ParseExact(reader.GetString(), Format, null, DateTimeStyles.RoundtripKind);
             }
         }
     }
