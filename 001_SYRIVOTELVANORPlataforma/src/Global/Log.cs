@@ -629,9 +629,9 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                 if (tipoCambio == eTipoLineaLog.Update || tipoCambio == eTipoLineaLog.Delete)
                 {
                     // For UPDATE and DELETE, the key is the text after the last WHERE outside
-                    // literals. It comes back upper-cased, so values in it lose their original
-                    // case. If no such WHERE exists, the position is -1 and Substring throws.
-                    clave = cadenaSQL.ToUpper().Substring(UltimaPosicionFueraDeComillas(cadenaSQL, "WHERE ")).Replace("WHERE ", "");
+                    // literals, with the values in their original case. If no such WHERE exists,
+                    // the position is -1 and Substring throws.
+                    clave = cadenaSQL.Substring(UltimaPosicionFueraDeComillas(cadenaSQL, "WHERE ")).Replace("WHERE ", "");
                 }
                 else
                 {
@@ -1123,7 +1123,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                 {
                     // The key text is taken with the same rule as ExtraerClaveSentencia, after the
                     // last WHERE outside quotes.
-                    clave = cadenaSQL.ToUpper().Substring(UltimaPosicionFueraDeComillas(cadenaSQL, "WHERE ")).Replace("WHERE ", "");
+                    clave = cadenaSQL.Substring(UltimaPosicionFueraDeComillas(cadenaSQL, "WHERE ")).Replace("WHERE ", "");
                 }
                 else
                 {
@@ -1134,9 +1134,10 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                     // Both name lists are upper-case, so the Contains test below compares like
                     // with like.
                     string[] nomCampos = cadenaSQL.ToUpper().Substring(cadenaSQL.IndexOf("(") + 1, cadenaSQL.IndexOf(")") - (cadenaSQL.IndexOf("(") + 1)).Replace(" ", "").Split(value, StringSplitOptions.RemoveEmptyEntries);
-                    // The offset 8 is the length of "VALUES (", written with a single space before
-                    // the parenthesis.
-                    string[] valCampos = cadenaSQL.ToUpper().Substring(System.Text.RegularExpressions.Regex.Match(cadenaSQL.ToUpper(), "VALUES *\\(").Index + 8).TrimEnd(')').Split(value, StringSplitOptions.RemoveEmptyEntries);
+                    // The values start right after the matched "VALUES", any spaces and the
+                    // parenthesis.
+                    System.Text.RegularExpressions.Match matchValues = System.Text.RegularExpressions.Regex.Match(cadenaSQL.ToUpper(), "VALUES *\\(");
+                    string[] valCampos = cadenaSQL.ToUpper().Substring(matchValues.Index + matchValues.Length).TrimEnd(')').Split(value, StringSplitOptions.RemoveEmptyEntries);
 
                     for (int i = 0; i < nomCampos.Count(); i++)
                     {
