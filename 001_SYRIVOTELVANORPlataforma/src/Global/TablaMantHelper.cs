@@ -71,7 +71,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
         /// </summary>
         public static CampoTabla AddBotonTablaMant(string NombreBD, string NombrePantalla)
         {
-            return AddCampoTablaMant(NombreBD, NombrePantalla, 40);
+            return AddBotonTablaMant(NombreBD, NombrePantalla, 40);
 
         }
         /// <summary>
