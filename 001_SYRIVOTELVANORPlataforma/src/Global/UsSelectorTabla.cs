@@ -609,13 +609,19 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                         // overwrite the code and description just taken from the grid with values
                         // from DTOrigen.
                         _boolNoRefresca = true;
-                        // Code and description are written before the ID. This way they are
-                        // already in place when the ID change notifies HaCambiadoSeleccion.
-                        txtCodigo.ValorEx = seleccion[0].Cells[_strCmpCod].Value;
-                        txtDescripcion.ValorEx = seleccion[0].Cells[_strCmpDesc].Value;
-                        toolTipInterno.SetToolTip(txtDescripcion.CajaTexto, txtDescripcion.Text);
-                        txtIdInterno.ValorEx = seleccion[0].Cells[_strCmpId].Value;
-                        _boolNoRefresca = false;
+                        try
+                        {
+                            // Code and description are written before the ID. This way they are
+                            // already in place when the ID change notifies HaCambiadoSeleccion.
+                            txtCodigo.ValorEx = seleccion[0].Cells[_strCmpCod].Value;
+                            txtDescripcion.ValorEx = seleccion[0].Cells[_strCmpDesc].Value;
+                            toolTipInterno.SetToolTip(txtDescripcion.CajaTexto, txtDescripcion.Text);
+                            txtIdInterno.ValorEx = seleccion[0].Cells[_strCmpId].Value;
+                        }
+                        finally
+                        {
+                            _boolNoRefresca = false;
+                        }
                     }
                 }
             }
