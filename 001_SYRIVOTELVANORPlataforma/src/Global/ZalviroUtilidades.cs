@@ -74,7 +74,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
             {
                 var Props = typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance);
 
-                CreateTable(dt, Props);
+                if (dt.Columns.Count == 0)
+                    CreateTable(dt, Props);
             }
         }
 
