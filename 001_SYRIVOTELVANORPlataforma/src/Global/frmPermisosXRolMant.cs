@@ -199,50 +199,51 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                 // yet committed to the bound row; Value would still hold the old state.
                 if (bool.TryParse(((DataGridViewEX)sender)[e.ColumnIndex, e.RowIndex].EditedFormattedValue.ToString(), out nuevoValorCelda))
                 {
+                    DataRow fila = ((DataRowView)((DataGridViewEX)sender).Rows[e.RowIndex].DataBoundItem).Row;
                     // Rows are written with 1 and 0 because the check columns use "1" and "0" as
                     // their true and false values.
                     if (nuevoValorCelda)
                     {
                         if (nombreColumna == "edicion")
                         {
-                            tabla.Rows[e.RowIndex]["edicion"] = 1;
-                            tabla.Rows[e.RowIndex]["consulta"] = 1;
+                            fila["edicion"] = 1;
+                            fila["consulta"] = 1;
                         }
                         else if (nombreColumna == "borrado")
                         {
-                            tabla.Rows[e.RowIndex]["borrado"] = 1;
-                            tabla.Rows[e.RowIndex]["consulta"] = 1;
-                            tabla.Rows[e.RowIndex]["edicion"] = 1;
+                            fila["borrado"] = 1;
+                            fila["consulta"] = 1;
+                            fila["edicion"] = 1;
                         }
                         else if (nombreColumna == "creacion")
                         {
-                            tabla.Rows[e.RowIndex]["creacion"] = 1;
-                            tabla.Rows[e.RowIndex]["consulta"] = 1;
-                            tabla.Rows[e.RowIndex]["edicion"] = 1;
-                            tabla.Rows[e.RowIndex]["borrado"] = 1;
+                            fila["creacion"] = 1;
+                            fila["consulta"] = 1;
+                            fila["edicion"] = 1;
+                            fila["borrado"] = 1;
                         }
                     }
                     else if (nombreColumna == "edicion")
                     {
-                        tabla.Rows[e.RowIndex]["creacion"] = 0;
-                        tabla.Rows[e.RowIndex]["edicion"] = 0;
-                        tabla.Rows[e.RowIndex]["borrado"] = 0;
+                        fila["creacion"] = 0;
+                        fila["edicion"] = 0;
+                        fila["borrado"] = 0;
                     }
                     else if (nombreColumna == "borrado")
                     {
-                        tabla.Rows[e.RowIndex]["borrado"] = 0;
-                        tabla.Rows[e.RowIndex]["creacion"] = 0;
+                        fila["borrado"] = 0;
+                        fila["creacion"] = 0;
                     }
                     else if (nombreColumna == "consulta")
                     {
-                        tabla.Rows[e.RowIndex]["creacion"] = 0;
-                        tabla.Rows[e.RowIndex]["edicion"] = 0;
-                        tabla.Rows[e.RowIndex]["borrado"] = 0;
-                        tabla.Rows[e.RowIndex]["consulta"] = 0;
+                        fila["creacion"] = 0;
+                        fila["edicion"] = 0;
+                        fila["borrado"] = 0;
+                        fila["consulta"] = 0;
                     }
                     else if (nombreColumna == "creacion")
                     {
-                        tabla.Rows[e.RowIndex]["creacion"] = 0;
+                        fila["creacion"] = 0;
                     }
                 }
             }
