@@ -106,8 +106,9 @@ namespace IAEuropa2014.Controles
       {
           // Returns the child index of the control found by key, rather than its position as
           // reported by the base lookup.
-          Control cRes = base[key];
-          return GetChildIndex(cRes);
+          int idx = base.IndexOfKey(key);
+          Control cRes = idx >= 0 ? base[idx] : null;
+          return cRes == null ? -1 : GetChildIndex(cRes);
       }
     }
     [Designer(typeof(PageExDesigner))]
