@@ -118,9 +118,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Mensajes
                         return MostrarError(formPadre, nomModulo, err);
 
                     case eTipoIAMessage.ErrorLog:
-                        // ErrorLog reads err.Source before the null check below, so a null err
-                        // throws here and is handled by the catch block.
-                        if (err.Source != "EuropaWCF")
+                        // A null err is not logged here; it reaches the null check below.
+                        if (err != null && err.Source != "EuropaWCF")
                             interprete.EscribeLogCliente(err.Message, err.StackTrace, nomModulo);
                         if (VarGlobal.numComunidad == 11)
                             return Show(formPadre, MensajeError(err, true), null, eButtonsIAMessage.Aceptar, eIconIAMessage.Error);
@@ -287,14 +286,17 @@ namespace SYRIVO.TELVANOR.Plataforma.Mensajes
         }
         public static DialogResult Show(Form formPadre, string text, string detailText, eButtonsIAMessage buttons, eIconIAMessage icon, bool showDetail, string tituloPrefijo)
         {
+            IAMessageForm formMensaje = null;
+            Image imagen = null;
             try
             {
                 // Relies on IAMessageForm having controls named picIcono, lblMessage, txtDetalle,
                 // btnDetalle, btnCopiar, btnOpcUno and btnOpcDos. A renamed control makes the
                 // indexer return null and this method throws.
-                IAMessageForm formMensaje = new IAMessageForm();
+                formMensaje = new IAMessageForm();
                 // mensaje
-                ((PictureBox)formMensaje.Controls["picIcono"]).Image = SeleccionaImagen(formMensaje, icon, tituloPrefijo);
+                imagen = SeleccionaImagen(formMensaje, icon, tituloPrefijo);
+                ((PictureBox)formMensaje.Controls["picIcono"]).Image = imagen;
                 // LabelEx also keeps the text as its current and initial value, so the label
                 // starts in an unchanged state.
                 if (formMensaje.Controls["lblMessage"] is LabelEx labelEx)
@@ -314,7 +316,9 @@ namespace SYRIVO.TELVANOR.Plataforma.Mensajes
                 // Starts collapsed by twice the detail box height. The form grows back only
                 // through the later label and detail adjustments.
                 formMensaje.Height -= formMensaje.Controls["txtDetalle"].Height * 2;
-                SizeF mensajeSize = formMensaje.CreateGraphics().MeasureString(text, formMensaje.Controls["lblMessage"].Font);
+                SizeF mensajeSize;
+                using (Graphics grafico = formMensaje.CreateGraphics())
+                    mensajeSize = grafico.MeasureString(text, formMensaje.Controls["lblMessage"].Font);
                 // Width is the measured text plus 100 px for the icon and margins, kept between
                 // 400 and 600. For example, text measuring 250 px gives 350, which is raised to
                 // 400; 700 px is capped at 600.
@@ -375,6 +379,11 @@ namespace SYRIVO.TELVANOR.Plataforma.Mensajes
             catch (Exception e)
             {
                 throw e;
+            }
+            finally
+            {
+                formMensaje?.Dispose();
+                imagen?.Dispose();
             }
         }
         public static DialogResult MostrarErroresValidacion(Form formPadre, ArrayList errores)
@@ -446,7 +455,14 @@ namespace SYRIVO.TELVANOR.Plataforma.Mensajes
                 frmErrores.Height = minSize.Height;
             }
             frmErrores.TopMost = true;
-            return frmErrores.ShowDialog();
+            try
+            {
+                return frmErrores.ShowDialog();
+            }
+            finally
+            {
+                frmErrores.Dispose();
+            }
         }
 
         private static Image SeleccionaImagen(Form formMensaje, eIconIAMessage icon, string tituloPrefijo)
@@ -511,9 +527,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Mensajes
             string codError = string.Empty;
 
             #region switch codigos de error
-            // These are separate ifs with no else, so the last matching test wins. A subclass
-            // listed later overrides its base: for example, a DBConcurrencyException also matches
-            // DataException and ends up as code 23.
+            // These are separate ifs with no else, so the last matching test wins. A base type
+            // listed after its subclass excludes that subclass, so the subclass keeps its own code.
             if (err is ArgumentNullException)
                 codError = "01. " + (soloNum ? "" : RMessage.Instance.GetString("Error01"));
             if (err is ArgumentOutOfRangeException)
@@ -538,7 +553,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Mensajes
                 codError = "11. " + (soloNum ? "" : RMessage.Instance.GetString("Error11"));
             if (err is NullReferenceException)
                 codError = "12. " + (soloNum ? "" : RMessage.Instance.GetString("Error12"));
-            if (err is OutOfMemoryException)
+            if (err is OutOfMemoryException && !(err is InsufficientMemoryException))
                 codError = "13. " + (soloNum ? "" : RMessage.Instance.GetString("Error13"));
             if (err is StackOverflowException)
                 codError = "14. " + (soloNum ? "" : RMessage.Instance.GetString("Error14"));
@@ -558,7 +573,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Mensajes
                 codError = "21. " + (soloNum ? "" : RMessage.Instance.GetString("Error21"));
             if (err is NoNullAllowedException)
                 codError = "22. " + (soloNum ? "" : RMessage.Instance.GetString("Error22"));
-            if (err is DataException)
+            if (err is DataException && !(err is DeletedRowInaccessibleException) && !(err is NoNullAllowedException))
                 codError = "23. " + (soloNum ? "" : RMessage.Instance.GetString("Error23"));
             #endregion
 
@@ -575,12 +590,14 @@ namespace SYRIVO.TELVANOR.Plataforma.Mensajes
 
             ErrorValidacion errVal;
             ArrayList ret = new ArrayList(dt.Rows.Count);
-            // origen and parametros are declared outside the loop, so a row with a null Tipo or
-            // Parametros keeps the previous row's values.
+            // origen and parametros are reset for each row, so a row with a null Tipo or
+            // Parametros uses the defaults rather than the previous row's values.
             TipoErrorValidacion origen = TipoErrorValidacion.Error;
             object[] parametros = null;
             foreach (DataRow dr in dt.Rows)
             {
+                origen = TipoErrorValidacion.Error;
+                parametros = null;
                 if (!dr.IsNull("Tipo")) origen = (TipoErrorValidacion)dr["Tipo"];
                 if (!dr.IsNull("Parametros"))
                 {
