@@ -67,9 +67,12 @@ namespace SYRIVO.TELVANOR.Plataforma
             // CurrentCultureIgnoreCase, so two type names differing only in case resolve to the
             // same entry.
             RecursosBase instance;
-            // First 'lock-free' check
-            if (mResources.TryGetValue(pTipo.FullName, out instance))
-                return instance;
+            // First check
+            lock (mResources)
+            {
+                if (mResources.TryGetValue(pTipo.FullName, out instance))
+                    return instance;
+            }
 
             // Second 'lock-safe' check
             lock (mResources)
