@@ -81,7 +81,7 @@ namespace GalleTra
                                     "NVL(SUM(CASE WHEN (G.GABAJA IS NULL OR G.GABAJA = 0) AND (P.PRBAJA IS NULL OR P.PRBAJA = 0) THEN (GAIMPELEG - NVL(GAINVPRIVADA,0.00)) * TDOPER ELSE 0 END), 0) IMPPAGO_PUB, " +
                                     "NVL(SUM(CASE WHEN (G.GABAJA IS NULL OR G.GABAJA = 0) AND (P.PRBAJA IS NULL OR P.PRBAJA = 0) THEN ROUND((GAIMPELEG - NVL(GAINVPRIVADA,0.00)) * TDOPER * COALESCE(ING_DEFICITF,1.00), 2) ELSE 0 END), 0) IMPPAGO_PUB_NETO, " +
 
-                                    "NVL((SUM(CASE WHEN (G.GABAJA IS NULL OR G.GABAJA = 0) AND (P.PRBAJA IS NULL OR P.PRBAJA = 0) THEN ROUND(ROUND(GAIMPELEG * COALESCE(ING_DEFICITF,1.00), 2) * TASA, 2) ELSE 0 END) / 100), 0) IMPCOFIN, " +
+                                    "NVL((SUM(CASE WHEN (G.GABAJA IS NULL OR G.GABAJA = 0) AND (P.PRBAJA IS NULL OR P.PRBAJA = 0) THEN ROUND(ROUND(GAIMPELEG * TDOPER * COALESCE(ING_DEFICITF,1.00), 2) * TASA, 2) ELSE 0 END) / 100), 0) IMPCOFIN, " +
 
                                     "SUM(CASE WHEN CE.CECERRADO = 1 THEN NVL(G.IMP_CERTIFICADO,0.00) WHEN (G.GABAJA IS NULL OR G.GABAJA = 0) AND (P.PRBAJA IS NULL OR P.PRBAJA = 0) THEN GAIMPELEG * TDOPER ELSE 0 END) CERTIFICADO " +
 
@@ -221,6 +221,7 @@ namespace GalleTra
             UtilPK objWhere = new UtilPK();
             List<UtilPK> condicionWhere = new List<UtilPK>();
             List<UtilPK> listaCampos = new List<UtilPK>();
+            bool bNuevo = false;
 
             try
             {
@@ -235,7 +236,7 @@ namespace GalleTra
                     // 1. Actualizamos tabla CERTIFICACIONES
 
                     // Condiciones WHERE
-                    bool bNuevo = string.IsNullOrEmpty(_strIdentificador);
+                    bNuevo = string.IsNullOrEmpty(_strIdentificador);
 
                     objWhere = new UtilPK();
                     objWhere.nomCampo = "CEID";
@@ -245,8 +246,9 @@ namespace GalleTra
                     if (bNuevo)
                     {
                         // The new GUID is assigned before any statement is built, so the
-                        // CERTIFICACIONES row and the GASTOS filters all use the same id. The
-                        // field keeps this value even if the save later fails.
+                        // CERTIFICACIONES row and the GASTOS filters all use the same id. If the
+                        // save later fails the field is cleared again, so a new attempt is still
+                        // treated as new.
                         _strIdentificador = Utilidades.getGUIDString();
                     }
 
@@ -359,6 +361,8 @@ namespace GalleTra
             }
             catch (System.Exception e)
             {
+                if (bNuevo)
+                    _strIdentificador = "";
                 IAMessage.Show(this, eTipoIAMessage.Error, e);
 
                 return false;
@@ -393,7 +397,7 @@ namespace GalleTra
                     " CASE WHEN CE.CECERRADO = 1 THEN NVL(A.IMP_CERTIFICADO,0.00) WHEN (A.GABAJA IS NULL OR A.GABAJA = 0) AND (D.PRBAJA IS NULL OR D.PRBAJA = 0) THEN NVL(A.GAIMPELEG,0.00) * TDOPER ELSE 0 END AS " +
                     " IMP_CERTIFICADO, " +
 
-                    "NVL(A.GAIMPELEGINIC,0) + NVL(A.GAINVPRIVADAINIC,0) * TDOPER AS GAIMPELEGINIC, " +
+                    "(NVL(A.GAIMPELEGINIC,0) + NVL(A.GAINVPRIVADAINIC,0)) * TDOPER AS GAIMPELEGINIC, " +
 
                     "NVL(A.GANOELEG_I,0) * TDOPER AS GANOELEG_I, " +
                     "NVL(S1.GANOELEGVERIF,0) AS GANOELEGVERIF, " +
