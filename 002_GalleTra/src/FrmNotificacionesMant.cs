@@ -380,19 +380,20 @@ namespace GalleTra
             UtilPK pkValue = new UtilPK();
             List<UtilPK> lstPK = new List<UtilPK>();
             List<UtilPK> lstExtraParam = new List<UtilPK>();
+            bool isNew = false;
             try
             {
                 if (this.Validar() && this.ValidarAvisoModificable())
                 {
                     Cursor.Current = Cursors.WaitCursor;
 
-                    bool isNew = string.IsNullOrEmpty(_idNotificacion);
+                    isNew = string.IsNullOrEmpty(_idNotificacion);
 
                     pkValue.nomCampo = "IDNOTIFICACION";
                     pkValue.tipoCampo = TipoCampo.Cadena;
                     // The GUID is assigned before the statements are built, so every child insert
-                    // uses the same key. The field keeps this id even if the save later fails, and
-                    // IdTratado exposes it.
+                    // uses the same key. If the save later fails the field is cleared again, so a
+                    // new attempt is still treated as new.
                     if (isNew)
                         _idNotificacion = Utilidades.getGUIDString();
                     pkValue.valorCampo = _idNotificacion;
@@ -545,6 +546,8 @@ namespace GalleTra
             }
             catch (Exception ex)
             {
+                if (isNew)
+                    _idNotificacion = "";
                 IAMessage.Show(this, eTipoIAMessage.Error, ex);
                 return false;
             }
