@@ -1592,7 +1592,7 @@ namespace GalleTra
             this.txtIBAN.ColorFondoTexto = System.Drawing.Color.White;
             this.txtIBAN.ColorResaltar = System.Drawing.Color.Empty;
             this.txtIBAN.IgnoraLimiteFechas = false;
-            this.txtIBAN.MaxLength = 20;
+            this.txtIBAN.MaxLength = 34;
             this.txtIBAN.MaxLengthObserv = 0;
             this.txtIBAN.MultiLine = false;
             this.txtIBAN.Name = "txtIBAN";
