@@ -510,6 +510,8 @@ namespace GalleTra
                         int j = 0;
                         for (int intI = 0; intI <= lstQVAL.Length - 1; intI++)
                         {
+                            i = intI;
+                            strQuery = lstQVAL[intI];
                             if (dtblValidaciones == null)
                             {
                                 dtblValidaciones = objDBInterprete.RecuperaDatos(lstQVAL[intI]).Tables[0];
