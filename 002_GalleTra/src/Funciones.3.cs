@@ -128,7 +128,7 @@ namespace GalleTra
                                 strSQL += ") Z ON X.IDPOLITICA = Z.IDPOLITICA " +
                                           "WHERE XX.ACTIVO = 1) " +
                                           "C ON (A." + campoId + " = C.IDASIG OR A." + campoId +
-                                          " = C.IDASIG2)  AND C.IDLISTA = " + drLista["IDLISTA"].ToString();
+                                          " = C.IDASIG2)  AND C.IDLISTA = " + drLista["IDLISTA"].ToString() + " ";
 
                                 strSQL += "LEFT JOIN ( SELECT LSTA.IDPOLITICA, COUNT(LD.IDLISTA) NUMERO " +
                                                       "FROM PRPOLITICA LSTA " +
@@ -466,7 +466,7 @@ namespace GalleTra
                     }
                 }
 
-                listaErrores = new List<ErrorValidacion>();
+                listaErrores.Clear();
                 return true;
 
             }
