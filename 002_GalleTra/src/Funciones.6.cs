@@ -79,9 +79,11 @@ namespace GalleTra
                     if (dtDetalle.Rows.Count > 0)
                     {
                         // The result is the total assigned value across lists, formatted "0.##"
-                        // (7.50 gives "7.5" and 8 gives "8"). An empty string means no assessment
-                        // or no detail rows.
-                        return Convert.ToDecimal(dtDetalle.Compute("SUM(VALORASIGNADO)", string.Empty)).ToString("0.##");
+                        // (7.50 gives "7.5" and 8 gives "8"). An empty string means no assessment,
+                        // no detail rows or no assigned values.
+                        object suma = dtDetalle.Compute("SUM(VALORASIGNADO)", string.Empty);
+                        if (suma != DBNull.Value)
+                            return Convert.ToDecimal(suma).ToString("0.##");
                     }
                 }
             }
