@@ -84,8 +84,7 @@ namespace GalleTra
                 }
                 if (rs["GANIFBENEFICIARIO"].ToString().Length > 0)
                 {
-                    string strIdTercero = AltaTerceroExt(rs);
-                    if (strIdTercero.Length > 0) row["GANIFBENEFICIARIO"] = strIdTercero;
+                    row["GANIFBENEFICIARIO"] = rs["GANIFBENEFICIARIO"];
                 }
 
                 row["GAPAGOANTICIPO"] = rs["GAPAGOANTICIPO"];
@@ -122,7 +121,7 @@ namespace GalleTra
 
                     if (VarGlobal.nGFondo == 1 && VarGlobal.numComunidad == 7)
                     {
-                        row["AYUDA_DECA"] = row["IMPINVPUBLICA"];
+                        row["AYUDA_DECA"] = rs["IMPINVPUBLICA"];
                     }
                 }
                 row["GASTO_TOTAL"] = row["GAIMPELEGINIC"];
@@ -240,14 +239,14 @@ namespace GalleTra
                     case 3:
                         if (Utilidades.ObjAEntero(mi.RecuperaValor("SELECT TDTIPO FROM TDOCCONT WHERE TDID=" + rs["GATIPODOC"].ToString())) == 3 && Variables.nGFondo != 2)
                         {
-                            string valor_aux = mi.RecuperaValor("Select Max(GAIDTRANSACION) From Gastos Where LENGTH(GAIDTRANSACION)=17 AND SUBSTR(GAIDTRANSACION,1,15)='" + Utilidades.SubString(rs["GAIDTRANSACION"].ToString(), 1, 15).Replace("'", "''") + "'");
+                            string valor_aux = mi.RecuperaValor("Select Max(GAIDTRANSACION) From Gastos Where LENGTH(GAIDTRANSACION)=17 AND SUBSTR(GAIDTRANSACION,1,15)='" + Utilidades.SubString(rs["GAIDTRANSACION"].ToString(), 0, 15).Replace("'", "''") + "'");
                             if (valor_aux.Length == 0)
                             {
                                 strIDTransacion = Utilidades.SubString(rs["GAIDTRANSACION"].ToString(), 0, 15) + "01";
                             }
                             else
                             {
-                                strIDTransacion = Utilidades.SubString(rs["GAIDTRANSACION"].ToString(), 0, 15) + (Convert.ToInt32(Utilidades.SubString(valor_aux, 15, 2)) + 1).ToString();
+                                strIDTransacion = Utilidades.SubString(rs["GAIDTRANSACION"].ToString(), 0, 15) + (Convert.ToInt32(Utilidades.SubString(valor_aux, 15, 2)) + 1).ToString("00");
                             }
                             row["GAIDTRANSACION"] = strIDTransacion;
                         }
