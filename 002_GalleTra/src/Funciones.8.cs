@@ -189,7 +189,7 @@ namespace GalleTra
                             }
                             // Indexing [0] throws if the gestor is not in this program's list; the
                             // exception ends the whole method.
-                            drG = dtGestores.Select("GEID = " + idGestor)[0];
+                            drG = idGestor > 0 ? dtGestores.Select("GEID = " + idGestor)[0] : dtGestores.Rows[0];
                             int idMedida = Utilidades.ObjAEntero(dr["PRMED"]);
                             // The cofinancing rate is taken from the measure only while TASA is
                             // still zero, so a rate the user has entered is kept.
@@ -221,7 +221,7 @@ namespace GalleTra
                             {
                                 idGestor = Utilidades.ObjAEntero(dr["GAGES"]);
                             }
-                            drG = dtGestores.Select("GEID = " + idGestor)[0];
+                            drG = idGestor > 0 ? dtGestores.Select("GEID = " + idGestor)[0] : dtGestores.Rows[0];
                             if (String.IsNullOrEmpty(dr["FondosOrgCertif"].ToString()))
                                 dr["FondosOrgCertif"] = drG["ID_ORG_CERTIF"];
                             if (String.IsNullOrEmpty(dr["cod_organo_destinatario"].ToString()))
@@ -482,8 +482,10 @@ namespace GalleTra
             {
                 try
                 {
-                    drOrigen[colConIva] = Utilidades.ObjADecimal(Utilidades.ObjADecimal(drOrigen[colSinIva]) * (1 + (Utilidades.ObjADecimal(drDestino[colTipoIva]) / 100)), 2);
-                    drDestino[colConIva] = drOrigen[colConIva];
+                    var conIva = Utilidades.ObjADecimal(Utilidades.ObjADecimal(drOrigen[colSinIva]) * (1 + (Utilidades.ObjADecimal(drDestino[colTipoIva]) / 100)), 2);
+                    if (drOrigen.Table.Columns.Contains(colConIva))
+                        drOrigen[colConIva] = conIva;
+                    drDestino[colConIva] = conIva;
                 }
                 catch (Exception ex)
                 {
@@ -496,8 +498,10 @@ namespace GalleTra
             {
                 try
                 {
-                    drOrigen[colConIva] = Utilidades.ObjADecimal(drOrigen[colSinIva], 2);
-                    drDestino[colConIva] = drOrigen[colConIva];
+                    var conIva = Utilidades.ObjADecimal(drOrigen[colSinIva], 2);
+                    if (drOrigen.Table.Columns.Contains(colConIva))
+                        drOrigen[colConIva] = conIva;
+                    drDestino[colConIva] = conIva;
                 }
                 catch (Exception ex)
                 {
