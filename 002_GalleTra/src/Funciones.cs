@@ -159,7 +159,7 @@ namespace GalleTra
                         else
                         {
                             if (VarGlobal.numComunidad == 2)
-                                return strIdTrans.Substring(1, 1) + "_01";
+                                return strIdTrans.Substring(0,1) + strIdTrans.Substring(3, strIdTrans.Length - 3) + "_01";
                             else
                                 return strIdTrans + "_01";
                         }
