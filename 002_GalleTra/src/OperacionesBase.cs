@@ -203,13 +203,14 @@ namespace GalleTra
         /// <summary>
         /// With bNuevo true a new zone is picked, excluding the zones already in the grid; with
         /// bNuevo false the selected row is passed to the dialog. In both cases a confirmed dialog
-        /// appends a new DataRow and never edits an existing one in place.
+        /// appends a new DataRow; when a preloaded row was edited, that original row is deleted.
         /// </summary>
         protected void EdicionInsercionLocalizacion(bool bNuevo, DataGridViewEX dgvLocalizacion)
         {
             try
             {
                 var frm = new frmLocalizacionZona();
+                DataRow drEditada = null;
                 if (bNuevo)
                 {
                     if (dgvLocalizacion.DataSource != null)
@@ -239,6 +240,7 @@ namespace GalleTra
                         ((DataTable)dgvLocalizacion.DataSource).Select("idzona = " + selectr[0].Cells["idzona"].Value.ToString());
 
                         var fila = selectr[0];
+                        drEditada = (fila.DataBoundItem as DataRowView)?.Row;
                         // The preloaded location is marked Added whatever its real state.
                         // idprovincefw3940 uses int.Parse, so an empty cell throws and the error
                         // goes to the catch.
@@ -261,6 +263,8 @@ namespace GalleTra
                         dr["nutzona"] = frm.LocalizacionSeleccionada.nutzona;
                         dr["porcentaje"] = frm.LocalizacionSeleccionada.porcentaje;
                         dr["idprovincefw3940"] = frm.LocalizacionSeleccionada.idprovincefw3940;
+                        if (drEditada != null)
+                            drEditada.Delete();
                         dt.Rows.Add(dr);
                     }
                 }
@@ -287,14 +291,15 @@ namespace GalleTra
 
         /// <summary>
         /// This mirrors EdicionInsercionLocalizacion for the ten yearly amounts a01..a10 and the
-        /// total. A confirmed dialog always appends a row, even when an existing row was opened for
-        /// editing.
+        /// total. A confirmed dialog always appends a row; when an existing row was preloaded for
+        /// editing, that original row is deleted.
         /// </summary>
         protected void EdicionInsercionFinanciacion(bool bNuevo, string idOperacion, DataGridViewEX dgvFinanPrev)
         {
             try
             {
                 var frm = new frmFinanciacionPrevista();
+                DataRow drEditada = null;
                 if (bNuevo)
                 {
                     frm.Id = new FinanPrev.IdFinanPrev() { idelemento = idOperacion };
@@ -332,6 +337,7 @@ namespace GalleTra
                                 a01 = dA01, a02 = dA02, a03 = dA03, a04 = dA04, a05 = dA05, a06 = dA06, a07 = dA07, a08 = dA08, a09 = dA09, a10 = dA10, total = dResult,
                                 rowState = rowState
                             };
+                            drEditada = (fila.DataBoundItem as DataRowView)?.Row;
                         }
                     }
                 }
@@ -356,6 +362,8 @@ namespace GalleTra
                         // The total is copied exactly as the dialog returned it and is not
                         // recomputed from a01..a10 here.
                         dr["total"] = frm.FinanciacionSeleccionada.total;
+                        if (drEditada != null)
+                            drEditada.Delete();
                         dt.Rows.Add(dr);
                     }
                 }
@@ -385,6 +393,7 @@ namespace GalleTra
             {
                 frmSubvencionesMant frm = new frmSubvencionesMant(int.Parse(usSelAyuda.ValorEx.ToString()), estadoAyuda);
                 frm.ShowDialog(this);
+                frm.Dispose();
             }
         }
 
@@ -419,12 +428,11 @@ namespace GalleTra
 
             DataTable dt = dgvContratos.DataSource is DataTable ? (DataTable)dgvContratos.DataSource : ((DataView)dgvContratos.DataSource).Table;
             // Contracts already listed, including rows marked deleted but not yet accepted, are
-            // passed as an exclusion list so the same contract cannot be added twice. Reading a
-            // Deleted row's field throws, so this relies on deletions having been accepted or
-            // removed.
+            // passed as an exclusion list so the same contract cannot be added twice. Deleted
+            // rows are read through their original version.
             if (dgvContratos.Rows.Count > 0)
             {
-                List<string> lstFiltro = dt.AsEnumerable().Select(x => x["IDCONT"].ToString()).ToList();
+                List<string> lstFiltro = dt.AsEnumerable().Select(x => (x.RowState == DataRowState.Deleted ? x["IDCONT", DataRowVersion.Original] : x["IDCONT"]).ToString()).ToList();
                 frmcon.FiltroListEliminar = lstFiltro;
             }
             if (frmcon.ShowDialog(this) == DialogResult.OK)
