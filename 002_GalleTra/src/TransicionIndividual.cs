@@ -238,6 +238,7 @@ namespace GalleTra
                 Process.Start(new ProcessStartInfo("notepad.exe", strLog)).Dispose();
                 return false;
               }
+              File.Delete(strLog);
 
             }
 
@@ -334,6 +335,10 @@ namespace GalleTra
                                                                     " WHERE COTIPOCONTROL = 3 AND COID IN (SELECT IDCONTROL FROM CONTROLESPOBLACION WHERE IDGASTO = ", Utilidades.DarFormatoBD(identElemento, TipoCampo.Cadena), ") AND NVL(POBLACIONCERRADA,0) > 0 AND ESTADO = ", VarGlobal.estadoEdicion.ToString())).Tables[0];
                 dtControlAsoc.TableName = "CONTROLES";
                 dsDatos.Tables.Add(dtControlAsoc.Copy());
+                if (dtControlAsoc.Rows.Count > 0)
+                {
+                  hayInfRelacionada = true;
+                }
                 if (dtCertAsoc.Rows.Count > 0)
                 {
                   dsDatos.Tables["PRPOLITICA"].Merge(RecuperaTablaListasOb(Utilidades.DarFormatoBD(dtCertAsoc.Rows[0]["CEID"].ToString(), TipoCampo.Cadena), TipoInformacion.Certificacion).Copy(), true);
@@ -1045,7 +1050,7 @@ namespace GalleTra
         catch (Exception ex)
         {
           IAMessage.Show("GalleTra.TransicionNegativa.CompruebaCertificaciones", eTipoIAMessage.ErrorSistema, ex);
-          return false;
+          return true;
         }
         finally
         {
