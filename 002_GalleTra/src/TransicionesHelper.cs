@@ -98,7 +98,7 @@ namespace GalleTra
                 {
                     ResultadoValidacion resConValidacion = ResultadoValidacion.OK;
                     // The validation log is written to a uniquely named file in the temp folder.
-                    // The file is not deleted after use.
+                    // The file is deleted after use when the validation finds no errors.
                     string strNombreFichero = System.IO.Path.GetTempPath() + "/" + Utilidades.getGUIDString() + ".txt";
 
                     // Log de la validación
@@ -133,6 +133,8 @@ namespace GalleTra
 
                         return false;
                     }
+
+                    System.IO.File.Delete(strNombreFichero);
                 }
 
                 // Si llegamos aquí es que la validación es correcta.
@@ -207,7 +209,7 @@ namespace GalleTra
             }
             catch(Exception)
             {
-                return false;
+                throw;
             }
         }
 
