@@ -28,8 +28,8 @@ namespace GalleTra
                     foreach (var linea in (from o in listaErrores orderby o.Ident select o).ToList()) ficheroLog.WriteLine(linea.Mensaje);
                 }
 
-                // This line changes only the local parameter. The caller's list is left unchanged.
-                listaErrores = new System.Collections.Generic.List<ErrorValidacion>(); // Lo limpio para la siguiente ejecución.
+                // This line empties the caller's list.
+                listaErrores.Clear(); // Lo limpio para la siguiente ejecución.
                 return true;
             }
             catch (Exception exc)
