@@ -45,10 +45,10 @@ namespace GalleTra
             if (!string.IsNullOrWhiteSpace(SYRIVO.TELVANOR.Plataforma.Global.VarGlobal.ColorScheme))
             {
                 // GetObject returns null for a missing resource name rather than throwing, so the
-                // fallback logo is used only when the lookup or cast throws.
+                // fallback logo is used when the lookup returns null or the lookup or cast throws.
                 try
                 {
-                    pictureBox1.Image = (Image)SYRIVO.TELVANOR.Plataforma.Properties.Resources.ResourceManager.GetObject("LOGOS_" + SYRIVO.TELVANOR.Plataforma.Global.VarGlobal.ColorScheme);
+                    pictureBox1.Image = (Image)SYRIVO.TELVANOR.Plataforma.Properties.Resources.ResourceManager.GetObject("LOGOS_" + SYRIVO.TELVANOR.Plataforma.Global.VarGlobal.ColorScheme) ?? SYRIVO.TELVANOR.Plataforma.Properties.Resources.logosUE;
                 }
                 catch (Exception ex)
                 {
@@ -82,6 +82,7 @@ namespace GalleTra
             {
                 eResult = DialogResult.Cancel;
             }
+            objFrmAccesoWEB.Dispose();
             // Setting DialogResult on a modal form closes it and hands the result to the caller;
             // Cancel from a refused user closes the window as well.
             this.DialogResult = eResult;
