@@ -102,6 +102,7 @@ namespace GalleTra
         public frmAccesoWeb()
         {
             InitializeComponent();
+            this.FormClosed += (s, ev) => { if (http != null && http.IsListening) http.Stop(); };
         }
 
         /// <summary>
@@ -168,6 +169,7 @@ namespace GalleTra
 
                     //Abrirá un thread para esperar la respuesta
                     Thread oThread = new Thread(GetToken);
+                    oThread.IsBackground = true;
                     oThread.Start(urlRedirect);
 
                 }
@@ -186,7 +188,15 @@ namespace GalleTra
             http = new HttpListener();
             http.Prefixes.Add(url.ToString());
             http.Start();
-            var context = http.GetContext();
+            HttpListenerContext context;
+            try
+            {
+                context = http.GetContext();
+            }
+            catch (HttpListenerException)
+            {
+                return;
+            }
             var response = context.Response;
 
             string responseString = string.Format("<html><head></head><body></body></html>");
@@ -202,11 +212,13 @@ namespace GalleTra
             });
             if (context.Request.QueryString.Get("error") != null)
             {
+                ValidacionToken(null, null);
                 return;
             }
             if (context.Request.QueryString.Get("code") == null
                 || context.Request.QueryString.Get("state") == null)
             {
+                ValidacionToken(null, null);
                 return;
             }
 
@@ -216,6 +228,7 @@ namespace GalleTra
             //Validación state
             if (stateValidacion != VarGlobal.valoresKeyCloack.state)
             {
+                ValidacionToken(null, null);
                 return;
             }
 
