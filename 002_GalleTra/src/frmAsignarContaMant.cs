@@ -156,9 +156,9 @@ namespace GalleTra
                     // The grid source is a DataTable, or a DataView when CargaSeleccion sorted by
                     // group, so both shapes have to be handled to reach the underlying DataRow.
                     if (dgvDocumentos.DataSource is System.Data.DataTable)
-                        dr = ((System.Data.DataTable)dgvDocumentos.DataSource).Rows[e.RowIndex];
+                        dr = ((System.Data.DataTable)dgvDocumentos.DataSource).DefaultView[e.RowIndex].Row;
                     else
-                        dr = ((System.Data.DataView)dgvDocumentos.DataSource).Table.Rows[e.RowIndex];
+                        dr = ((System.Data.DataView)dgvDocumentos.DataSource)[e.RowIndex].Row;
 
                     // A deleted DataRow cannot be read or written, so it is skipped rather than
                     // raising an error.
