@@ -90,6 +90,10 @@ namespace GalleTra
                 IAMessage.Show(this, eTipoIAMessage.Error, e);
                 return false;
             }
+            finally
+            {
+                sql.Dispose();
+            }
         }
 
         /// <summary>
@@ -148,9 +152,9 @@ namespace GalleTra
                         // below sees the value just chosen in cboCodIaf.
                         ActualizaRow(controles, drTREGIMENAYUDAS);
 
-                        // "VACIAR" is turned into a database null here, after ActualizaRow has
+                        // "DESMARCAR" is turned into a database null here, after ActualizaRow has
                         // copied the combo value into the row.
-                        if ((drTREGIMENAYUDAS["COD_IAF"].ToString() ?? "").Equals("VACIAR"))
+                        if ((drTREGIMENAYUDAS["COD_IAF"].ToString() ?? "").Equals("DESMARCAR"))
                         {
                             drTREGIMENAYUDAS["COD_IAF"] = System.DBNull.Value;
                         }
@@ -297,8 +301,7 @@ ORDER BY CODIGOT");
 
             listaData = new List<TipoCargaCombo>();
             listaData.Add(new TipoCargaCombo(DBNull.Value, ""));
-            // "DESMARCAR" is a choice in the list; "VACIAR", which GuardarDatos checks for, is
-            // not.
+            // "DESMARCAR" is a choice in the list; GuardarDatos turns it into a database null.
             listaData.Add(new TipoCargaCombo("DESMARCAR", REuropa2020.Instance.GetString("EnumItemDesmarcar")));
             listaData.Add(new TipoCargaCombo("RS", REuropa2020.Instance.GetString("EnumImpactoAyudaFederRS")));
             listaData.Add(new TipoCargaCombo("SC", REuropa2020.Instance.GetString("EnumImpactoAyudaFederSC")));
@@ -345,6 +348,8 @@ ORDER BY CODIGOT");
             switch ((int)cboTIPOSUB.ValorEx)
             {
                     case 850:
+                        cboNotificacionAutorizacion.ValorEx = "";
+                        cboNotificacionAutorizacion.CampoVaciado = true;
                         cboReglamentoExenc.ValorEx = "";
                         cboReglamentoExenc.CampoVaciado = true;
                         txtFechaComEuropea.ValorEx = "";
@@ -364,6 +369,8 @@ ORDER BY CODIGOT");
                         lblInstrumenta.Visible = true;
                         break;
                     case 851:
+                        cboNotificacionAutorizacion.ValorEx = "";
+                        cboNotificacionAutorizacion.CampoVaciado = true;
                         cboReglamentoMinimis.ValorEx = "";
                         cboReglamentoMinimis.CampoVaciado = true;
                         txtFechaAutEuropea.ValorEx = "";
@@ -405,6 +412,8 @@ ORDER BY CODIGOT");
                         break;
                     //NO REQUIERE
                     case 855:
+                        cboNotificacionAutorizacion.ValorEx = "";
+                        cboNotificacionAutorizacion.CampoVaciado = true;
                         cboReglamentoMinimis.ValorEx = "";
                         cboReglamentoMinimis.CampoVaciado = true;
                         cboReglamentoExenc.ValorEx = "";
@@ -420,6 +429,8 @@ ORDER BY CODIGOT");
                         lblInstrumenta.Visible = true;
                         break;
                     default:
+                        cboNotificacionAutorizacion.ValorEx = "";
+                        cboNotificacionAutorizacion.CampoVaciado = false;
                         cboReglamentoMinimis.ValorEx = "";
                         cboReglamentoMinimis.CampoVaciado = false;
                         cboReglamentoExenc.ValorEx = "";
