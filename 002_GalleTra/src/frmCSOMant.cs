@@ -184,8 +184,8 @@ namespace GalleTra
                         IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("ErrorBorrarMetodoGestionCSO"), "");
                         continue;
                     }
-                   ValidaAyudasMetodos();
                    dgvMetGestion.Rows.Remove(selectedRow);
+                   ValidaAyudasMetodos();
                    btnAceptar.Enabled = true;
                 }
 
@@ -759,11 +759,14 @@ namespace GalleTra
             {
                 Cursor.Current = Cursors.Default;
                 IAMessage.MostrarError(this, ex1);
+                resultado = false;
+                if (esInsert) IdCSO = string.Empty;
             }
             catch (Exception ex)
             {
                 IAMessage.Show(this, eTipoIAMessage.Error, ex);
                 resultado = false;
+                if (esInsert) IdCSO = string.Empty;
             }
             finally
             { Cursor.Current = Cursors.Default; }
