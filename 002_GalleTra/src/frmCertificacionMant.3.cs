@@ -400,9 +400,14 @@ namespace GalleTra
                         return;
                     }
 
-                    // The header is saved before the expenses are released, so the new transaction
-                    // type is stored even though this method ignores the result of GuardaDatos.
-                    GuardaDatos();
+                    // The header is saved before the expenses are released, and nothing is released
+                    // if the new transaction type could not be stored; the combo then goes back to
+                    // the last accepted value, as when the user declines.
+                    if (!GuardaDatos())
+                    {
+                        comboBoxTransaccion.ValorEx = _tipoTransaccion;
+                        return;
+                    }
                     List<string> columnas = new List<string>();
                     List<string> listaWhere = new List<string>();
                     // Each released expense gets its own column and filter pair, so columnas and
@@ -414,10 +419,11 @@ namespace GalleTra
                     }
                     Utilidades.UpdateMultiple("GASTOS", columnas, listaWhere);
                     CargaGrid();
+                    _tipoTransaccion = comboBoxTransaccion.ValorEx.ToString();
                 }
                 else
                 {
-                    // The value is remembered only when nothing had to be released; it is the
+                    // The value is remembered here when nothing had to be released; it is the
                     // value restored if a later change is declined.
                     _tipoTransaccion = comboBoxTransaccion.ValorEx.ToString();
                 }
@@ -462,7 +468,11 @@ namespace GalleTra
                         return;
                     }
 
-                    GuardaDatos();
+                    if (!GuardaDatos())
+                    {
+                        comboBoxGasto.ValorEx = _tipoGasto;
+                        return;
+                    }
 
                     List<string> columnas = new List<string>();
                     List<string> listaWhere = new List<string>();
