@@ -74,7 +74,7 @@ namespace GalleTra
                             // no projects keep the 0.00 values that the SELECT put in, so every
                             // measure of the programme still shows in the summary.
                             var drMedida = dtMedidas.Select("MEID = " + dr["PRMED"]?.ToString());
-                            if (drMedida != null)
+                            if (drMedida != null && drMedida.Length > 0)
                             {
                                 drMedida[0]["PRESENTADO"] = dr["PRESENTADO"];
                                 drMedida[0]["IMP_TOT_DESCERTIF"] = dr["IMP_TOT_DESCERTIF"];
@@ -135,6 +135,7 @@ namespace GalleTra
             UtilPK cFind = new UtilPK();
             List<UtilPK> lsFind = new List<UtilPK>();
             List<UtilPK> lsValor = new List<UtilPK>();
+            bool CertNueva = false;
 
             try
             {
@@ -144,7 +145,7 @@ namespace GalleTra
                 Cursor.Current = Cursors.WaitCursor;
 
                 //Insertamos en CERTIFICACIONES
-                bool CertNueva = string.IsNullOrEmpty(_strIdentificador);
+                CertNueva = string.IsNullOrEmpty(_strIdentificador);
 
                 cFind = new UtilPK();
                 cFind.nomCampo = "CEID";
@@ -243,6 +244,9 @@ namespace GalleTra
             }
             catch (Exception ex)
             {
+                // A new certification whose save failed is still new on the next attempt.
+                if (CertNueva)
+                    _strIdentificador = "";
                 IAMessage.Show(this, eTipoIAMessage.Error, ex);
                 return false;
             }
