@@ -163,7 +163,7 @@ namespace GalleTra
 
             frmOperacionesMantFSE oVentana = new frmOperacionesMantFSE(strID,
                                                                        Convert.ToInt32(this.dgvOperaciones.CurrentRow.Cells["ESTADO_OP"].Value), 
-                                                                       Convert.ToInt32(this.dgvOperaciones.CurrentRow.Cells["PRMED"].Value), VarGlobal.nGGestor);
+                                                                       Utilidades.ObjAEntero(this.dgvOperaciones.CurrentRow.Cells["PRMED"].Value), VarGlobal.nGGestor);
 
             oVentana.ShowDialog(this);
             // The reload happens after the dialog closes and before the form is disposed; the row
@@ -587,7 +587,7 @@ namespace GalleTra
                 {
                     // No space precedes AND here, so the appended text runs straight onto the
                     // closing quote of the ID literal.
-                    strSQL += "AND IMP_TOT_SUBV<0";
+                    strSQL += "AND IMP_TOT_SUBV<=0";
                 }
                 else if (Utilidades.ObjAEntero(this.cboTipoProyecto.ValorEx) == TipoCertificables.ProyectosConReembolsos.GetHashCode())
                 {
@@ -601,8 +601,13 @@ namespace GalleTra
                         this.cboTipoProyecto.ValorEx = _tipoProyecto;
                         return;
                     }
-                    // The certification is saved before the conflicting projects are detached.
-                    GuardaDatos();
+                    // The certification is saved before the conflicting projects are detached; if it
+                    // is not saved, nothing is detached and the type goes back as when declined.
+                    if (!GuardaDatos())
+                    {
+                        this.cboTipoProyecto.ValorEx = _tipoProyecto;
+                        return;
+                    }
 
                     List<string> lstCampos = new List<string>();
                     List<string> lstWheres = new List<string>();
