@@ -408,9 +408,9 @@ namespace GalleTra
             ZalviroUtilidades.LoadFromList(dt, lsProvincias.OrderBy(x => x.name).ToList());
             ComboBoxHelper.CargaComboBackend(cmbProvincia, dt, "", "ID", "NAME");
 
-            // SelectedIndex is never below -1, so this comparison is always true and both controls
-            // end up enabled.
-            usSelMunicipio.Enabled =cmbLocalidad.Enabled = cmbProvincia.SelectedIndex >= -1;
+            // Both controls are enabled only when a real province is selected (index 0 is the
+            // blank entry).
+            usSelMunicipio.Enabled =cmbLocalidad.Enabled = cmbProvincia.SelectedIndex > 0;
         }
         #endregion
 
