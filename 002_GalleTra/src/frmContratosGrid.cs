@@ -63,7 +63,7 @@ public partial class frmContratosGrid : WinBaseGrid
 					}
 					else
 					{
-						var frmTemp = new frmContratosMant
+						using var frmTemp = new frmContratosMant
 						{
 							Identificador = "",
 							IdGestor = uscGestorPrograma1.Gestor,
@@ -76,7 +76,7 @@ public partial class frmContratosGrid : WinBaseGrid
 			}
 			else
 			{
-				var frmTemp = new frmContratosMant
+				using var frmTemp = new frmContratosMant
 				{
 					Identificador = dgvGrid.CurrentRow.Cells["IDCONT"].Value.ToString().Trim(),
 					Estado = Convert.ToInt32(dgvGrid.CurrentRow.Cells["ESTADO"].Value),
