@@ -326,6 +326,7 @@ namespace GalleTra
                     f.PantallaEnConsulta = true;
                 }
                 f.ShowDialog(this);
+                f.Dispose();
             }
         }
 
@@ -400,7 +401,7 @@ namespace GalleTra
                     {
                         // Operations already linked are passed to the picker so they cannot be
                         // selected twice.
-                        var listBorrado = dtOrigen.AsEnumerable().Select(x => x["Proyectos_PRID"].ToString()).ToList();
+                        var listBorrado = dtOrigen.AsEnumerable().Where(x => x.RowState != DataRowState.Deleted).Select(x => x["Proyectos_PRID"].ToString()).ToList();
                         f.FiltroListEliminar = listBorrado;
                     }
                 }
@@ -416,8 +417,9 @@ namespace GalleTra
                         row["Proyectos_PRID"] = filaO.Cells["PRID"].Value.ToString().Trim();
                         row["Proyectos_PRNOMBRE"] = filaO.Cells["PNOMBRE"].Value.ToString().Trim();
                         row["Proyectos_CODOPERACION"] = filaO.Cells["CODOPERACION"].Value.ToString().Trim();
-                        // A missing PRMED is stored as 0. btnVerOp later casts this cell to int.
-                        row["Proyectos_PRMED"] = filaO.Cells["PRMED"].Value == null
+                        // A missing PRMED is stored as 0. The cell holds text, which btnVerOp turns into
+                        // an int.
+                        row["Proyectos_PRMED"] = filaO.Cells["PRMED"].Value == null || filaO.Cells["PRMED"].Value == DBNull.Value
                             ? (object)0
                             : filaO.Cells["PRMED"].Value.ToString();
                         dtOrigen.Rows.Add(row);
@@ -465,7 +467,7 @@ namespace GalleTra
                         f = new frmOperacionesMantFSE(
                             dgvOperaciones.CurrentRow.Cells["Proyectos_PRID"].Value.ToString(),
                             estado,
-                            (int)dgvOperaciones.CurrentRow.Cells["Proyectos_PRMED"].Value,
+                            Utilidades.ObjAEntero(dgvOperaciones.CurrentRow.Cells["Proyectos_PRMED"].Value),
                             IdGestor);
                     }
                     else
