@@ -102,6 +102,12 @@ namespace GalleTra
                 if (ObjADecimal(dgvImportes.Rows[1].Cells[4].Value, 2) > 0)
                     row.Cells["PERCADJ"].Value = Math.Round((tabla.IMPPAGOS * 100) / ObjADecimal(dgvImportes.Rows[1].Cells[4].Value, 2), 2);
             }
+            else
+            {
+                row.Cells["NUMPAGOS"].Value = 0;
+                row.Cells["IMPPAGOS"].Value = 0.00M;
+                row.Cells["PERCADJ"].Value = 0.00M;
+            }
         }
 
         private void dgvImportes_CellValidated(object sender, DataGridViewCellEventArgs e)
