@@ -98,7 +98,7 @@ namespace GalleTra
                             // to go on. Yes moves to the next row; No or Cancel stops, and later
                             // rows are not processed. At the last position there is nothing left
                             // to continue with, so only a warning is shown.
-                            if (fil.Index < selRows.Count - 1)
+                            if (fil != selRows[selRows.Count - 1])
                             {
                                 if (IAMessage.Show(this, String.Format(REuropa2020.Instance.GetString("TextoProyectosAsociados3"), fil.Cells["Numayuda"].Value.ToString()) + Environment.NewLine + REuropa2020.Instance.GetString("TextoDeseaContinuar"), "", eButtonsIAMessage.YesNoCancel, eIconIAMessage.Question) == DialogResult.Yes)
                                 {
@@ -116,7 +116,7 @@ namespace GalleTra
                         }
                         else if (Utilidades.ObjAEntero(oi.RecuperaValor("SELECT COUNT(ITEM) FROM TREGIMENFONDOS WHERE IDREGIMEN = '" + fil.Cells["IDREGIMEN"].Value.ToString().Replace("'", "''") + "'")) > 0)
                         {
-                            if (fil.Index < selRows.Count - 1)
+                            if (fil != selRows[selRows.Count - 1])
                             {
                                 if (IAMessage.Show(this, String.Format(REuropa2020.Instance.GetString("TextoProyectosAsociados4"), fil.Cells["Numayuda"].Value.ToString(), VarGlobal.esGEAS ? "líneas" : "actuaciones") + Environment.NewLine + REuropa2020.Instance.GetString("TextoDeseaContinuar"), "", eButtonsIAMessage.YesNoCancel, eIconIAMessage.Question) == DialogResult.Yes)
                                 {
