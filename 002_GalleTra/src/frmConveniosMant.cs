@@ -496,7 +496,7 @@ namespace GalleTra
                     // The code must be unique within the current programme, leaving out this
                     // agreement itself. For a new agreement the identifier is empty, so every
                     // existing row is compared.
-                    DataTable dtNumAyuda = bd.RecuperaDatos($"SELECT NumAyuda FROM TREGIMENAYUDAS WHERE NumAyuda = '{numAyuda}' AND IDREGIMEN != '{_strIdentificador}' AND CP = {VarGlobal.nGPrograma}").Tables[0];
+                    DataTable dtNumAyuda = bd.RecuperaDatos($"SELECT NumAyuda FROM TREGIMENAYUDAS WHERE NumAyuda = '{numAyuda}'" + (_strIdentificador.Length > 0 ? $" AND IDREGIMEN != '{_strIdentificador}'" : "") + $" AND CP = {VarGlobal.nGPrograma}").Tables[0];
                     if (dtNumAyuda.Rows.Count > 0)
                     {
                         StringBuilder sb = new StringBuilder();
@@ -505,7 +505,7 @@ namespace GalleTra
                         // If it has none, the extra sentence about associated measures is left
                         // out.
                         DataTable dtMeids = bd.RecuperaDatos($"SELECT ME.MECODT FROM TREGIMENAYUDAS RA INNER JOIN TRegimenFondos TF ON RA.IDRegimen = TF.IDRegimen INNER JOIN MEDIDAS ME ON TF.IDMed = ME.MEID " +
-                                                            $"WHERE RA.NumAyuda = '{numAyuda}' AND RA.IDREGIMEN != '{_strIdentificador}' AND RA.CP = {VarGlobal.nGPrograma}").Tables[0];
+                                                            $"WHERE RA.NumAyuda = '{numAyuda}'" + (_strIdentificador.Length > 0 ? $" AND RA.IDREGIMEN != '{_strIdentificador}'" : "") + $" AND RA.CP = {VarGlobal.nGPrograma}").Tables[0];
                         foreach (DataRow dr in dtMeids.Rows)
                         {
                             sb.AppendLine("- " + dr["MECODT"].ToString());
