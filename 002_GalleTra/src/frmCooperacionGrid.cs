@@ -205,6 +205,7 @@ namespace GalleTra
                 {
                     frmSubvencionesMant olFrmSubvencionesgMan = new frmSubvencionesMant(Convert.ToInt32(usSelAyuda.ValorEx.ToString().Trim()), _intEstado);
                     olFrmSubvencionesgMan.ShowDialog(this);
+                    olFrmSubvencionesgMan.Dispose();
                 }
             }
             catch (Exception eE)
@@ -245,6 +246,7 @@ namespace GalleTra
 
                 //Si sigue sin estado pongo el de por defecto
                 intEstado = intEstado == 0 ? VarGlobal.estadoEdicion : intEstado;
+                _intEstado = intEstado;
 
 
                 //si es DE EDICION --> FORMULARIO EDITABLE
