@@ -231,6 +231,7 @@ namespace GalleTra
                     _intEstado = _subvencionesRepository.CargarbyID(_strIdRegimen).estado.Value;
                     var regimendetalle = new frmSubvencionesMant(Convert.ToInt32(usSelAyuda.ValorEx.ToString().Trim()), _intEstado);
                     regimendetalle.ShowDialog(this);
+                    regimendetalle.Dispose();
                 }
             }
             catch (Exception Ex)
@@ -259,6 +260,7 @@ namespace GalleTra
                 {
                     frmGestoresMant gestorDetalle = new frmGestoresMant(int.Parse(((usSelectorTabla)sender).ValorEx.ToString().Trim()));
                     gestorDetalle.ShowDialog(this);
+                    gestorDetalle.Dispose();
                 }
             }
             catch (Exception Ex)
