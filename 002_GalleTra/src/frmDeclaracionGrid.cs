@@ -93,11 +93,11 @@ namespace GalleTra
                 // cleared links.
                 arSentencias[2] = new Global.SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM CERTIFICACIONES WHERE CEID = '" + dgvGrid.CurrentRow.Cells["CEID"].Value.ToString().Replace("'", "''") + "'", "CERTIFICACIONES", null);
 
-                dgvGrid.Rows.Remove(dgvGrid.CurrentRow);
-
-                // The row leaves the grid before the transaction runs; if the statements throw,
-                // the error is shown but the row stays removed until the grid is reloaded.
+                // The row leaves the grid only after the transaction runs; if the statements throw,
+                // the error is shown and the row stays in the grid.
                 BDInt.EjecutaSentenciasEnTransaccion(arSentencias);
+
+                dgvGrid.Rows.Remove(dgvGrid.CurrentRow);
 
                 return;
             }
@@ -247,9 +247,9 @@ namespace GalleTra
                         _sqlGrid = _sqlGrid + " AND A.CEGESTOR = " + Utilidades.ObjAEntero(uscGestorPrograma1.Gestor);
                     }
 
-                    // The GROUP BY does not list ENVIADOFONDOS or NOENVIAR, even though the SELECT
+                    // The GROUP BY lists ENVIADOFONDOS and NOENVIAR, because the SELECT
                     // reads them.
-                    _sqlGroupBy = " GROUP BY A.CEID, E.GECOD, A.CENUMERO, A.ESTADO, A.NOTRANSITAR, A.REVISADO, A.CEFFINAL, A.CEDESCRIPCION, A.CECERRADO";
+                    _sqlGroupBy = " GROUP BY A.CEID, E.GECOD, A.CENUMERO, A.ESTADO, A.NOTRANSITAR, A.REVISADO, A.CEFFINAL, A.CEDESCRIPCION, A.CECERRADO, A.ENVIADOFONDOS, A.NOENVIAR";
                 }
                 else // FONDOS
                 {
@@ -279,7 +279,7 @@ namespace GalleTra
                     {
                         _sqlGrid = _sqlGrid + " AND A.CEGESTOR = " + Utilidades.ObjAEntero(uscGestorPrograma1.Gestor);
                     }
-                    _sqlGroupBy = " GROUP BY A.CEID, E.GECOD, A.CENUMERO, A.ESTADO, A.NOTRANSITAR, A.REVISADO, A.CEFFINAL, A.CEDESCRIPCION, A.CECERRADO";
+                    _sqlGroupBy = " GROUP BY A.CEID, E.GECOD, A.CENUMERO, A.ESTADO, A.NOTRANSITAR, A.REVISADO, A.CEFFINAL, A.CEDESCRIPCION, A.CECERRADO, A.ENVIADOFONDOS, A.NOENVIAR";
                 }
                 Utilidades.CargarGridBase(dgvGrid, _sqlGrid + FiltroExterno + _sqlGroupBy);
                 // Footer sums are recalculated after each load, because the paid and eligible
