@@ -49,12 +49,19 @@ namespace GalleTra
             using (WebClient client = new WebClient())
             {
                 client.DownloadProgressChanged += WebClient_DownloadProgressChanged;
+                Exception downloadError = null;
+                bool downloadDone = false;
+                client.DownloadFileCompleted += (s, args) => { downloadError = args.Error; downloadDone = true; };
                 // The worker thread stays in this loop until the asynchronous download ends, so
                 // RunWorkerCompleted and Close come only after that.
                 client.DownloadFileAsync(new Uri(uri), fileName);
-                while (client.IsBusy)
+                while (!downloadDone)
                 {
                     Application.DoEvents();
+                }
+                if (downloadError != null)
+                {
+                    throw downloadError;
                 }
             }
         }
@@ -70,15 +77,20 @@ namespace GalleTra
 
         private void DownloadWorker_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            materialProgressBar1.Value = e.ProgressPercentage;
-            // The bar's maximum follows the reported total in megabytes.
-            materialProgressBar1.Maximum = (int)e.UserState;
+            materialProgressBar1.Value = Math.Min(e.ProgressPercentage, materialProgressBar1.Maximum);
+            // The bar's maximum follows the reported total in megabytes, or the received amount when the total is unknown.
+            materialProgressBar1.Maximum = Math.Max((int)e.UserState, e.ProgressPercentage);
             materialProgressBar1.Value = e.ProgressPercentage;
             lblProgress.Text = $"{e.ProgressPercentage}MB / {e.UserState} MB ";                        
         }
 
         private void DownloadWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(this, e.Error.Message);
+                this.DialogResult = DialogResult.Abort;
+            }
             this.Close();
         }
 
