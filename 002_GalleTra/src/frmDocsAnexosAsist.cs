@@ -162,6 +162,7 @@ namespace GalleTra
       catch (Exception ex)
       {
         IAMessage.Show(this, eTipoIAMessage.Error, ex);
+        blnOK = false;
       }
       finally
       {
