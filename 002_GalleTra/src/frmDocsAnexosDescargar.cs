@@ -41,16 +41,17 @@ namespace GalleTra
             }
 
             FormularioDescargando(true);
-            // The folder is stored before the worker starts; txtRuta is then only read from the
-            // worker thread.
+            // The folder is stored before the worker starts; the worker thread gets the path as
+            // its argument and does not read txtRuta.
             FicheroHelper.GuardarRutaFichero(txtRuta);
-            bwDescargar.RunWorkerAsync();
+            bwDescargar.RunWorkerAsync(txtRuta.Text);
         }
 
 
         private void BwDescargar_DoWork(object sender, DoWorkEventArgs e)
         {
             // background thread
+            string ruta = (string)e.Argument;
 
             try
             {
@@ -63,8 +64,8 @@ namespace GalleTra
                     if (bwDescargar.CancellationPending)
                     {
                         // A null Result is the cancel signal read by RunWorkerCompleted, which
-                        // then skips the summary; the form state was already reset by the Stop
-                        // button or by closing.
+                        // then skips the summary and re-enables Download; the rest of the form
+                        // state was already reset by the Stop button or by closing.
                         e.Result = null;
                         return;
                     }
@@ -78,14 +79,14 @@ namespace GalleTra
                         nombreFichero = nombreFichero.Substring(nombreFichero.LastIndexOf('\\') + 1);
                         // Picks a name not yet used in the target folder so existing files are not
                         // overwritten.
-                        nombreFichero = FicheroHelper.BuscaUltimoNombreDisponibleFichero(txtRuta.Text, nombreFichero);
+                        nombreFichero = FicheroHelper.BuscaUltimoNombreDisponibleFichero(ruta, nombreFichero);
 
                         var file = this._documentosRepository.downloadById(row.Cells["IDDOC"].Value.ToString());
 
                         // Si existe, lo descarga
                         if (file != null && file.body != null && file.body.file != null && file.body.file[0].Length > 0)
                         {
-                            FicheroHelper.BytesAFichero(txtRuta.Text + "\\" + nombreFichero, Convert.FromBase64String(file.body.file[0]));
+                            FicheroHelper.BytesAFichero(ruta + "\\" + nombreFichero, Convert.FromBase64String(file.body.file[0]));
                         }
                     }
                     catch (Exception error)
@@ -121,6 +122,7 @@ namespace GalleTra
             if (e.Result == null)
             {
                 // Cancelado
+                if (!IsDisposed) btnDescargar.Enabled = true;
                 return;
             }
 
@@ -163,6 +165,8 @@ namespace GalleTra
         {
             bwDescargar.CancelAsync();
             FormularioDescargando(false);
+            // Download stays disabled until the worker has stopped.
+            btnDescargar.Enabled = false;
         }
 
         private void FormularioDescargando(bool descargando)
