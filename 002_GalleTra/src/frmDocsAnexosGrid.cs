@@ -544,10 +544,9 @@ namespace GalleTra
                         if (download != null && download.body != null && 
                             download.body.file != null && download.body.file[0].Length > 0)
                         {
-                            FicheroHelper.BytesAFichero(guardar.FileName, Convert.FromBase64String(download.body.file[0]));
+                            if (FicheroHelper.BytesAFichero(guardar.FileName, Convert.FromBase64String(download.body.file[0])))
+                                IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("WarningDescargaOK"), eIconIAMessage.Informacion);
                         }
-
-                        IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("WarningDescargaOK"), eIconIAMessage.Informacion);
                     }
 
                     guardar.Dispose();
@@ -613,8 +612,9 @@ namespace GalleTra
             this.btnVisualizar.Enabled = !String.IsNullOrEmpty(rw.Cells["IDDOC"].Value.ToString()) || !String.IsNullOrEmpty(rw.Cells["DOCNOMBREORIGINAL"].Value.ToString());
             if (!_esConsulta)
             {
-                this.btnBorrar.Enabled = Convert.ToInt16(dgvGrid.CurrentRow.Cells["PERMISO"].Value) == 4;
-                this.btnAsigDes.Enabled = Convert.ToInt16(dgvGrid.CurrentRow.Cells["PERMISO"].Value) >= 2;
+                bool hayPermiso = !String.IsNullOrEmpty(Convert.ToString(dgvGrid.CurrentRow.Cells["PERMISO"].Value));
+                this.btnBorrar.Enabled = hayPermiso && Convert.ToInt16(dgvGrid.CurrentRow.Cells["PERMISO"].Value) == 4;
+                this.btnAsigDes.Enabled = hayPermiso && Convert.ToInt16(dgvGrid.CurrentRow.Cells["PERMISO"].Value) >= 2;
 
                 if (rw.Cells["BORRADO"].Value.ToString() == "0")
                 {
@@ -665,6 +665,7 @@ namespace GalleTra
                     {
                         this.CargaGrid();
                     }
+                    frm.Dispose();
                 }
                 else
                 {
