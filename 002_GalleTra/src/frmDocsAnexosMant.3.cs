@@ -111,7 +111,8 @@ namespace GalleTra
                     {
                         tipo = tipo.Substring(tipo.LastIndexOf('.'));
                     }
-                    SaveFileDialog entradaGuardarComo = new SaveFileDialog();
+                    using (SaveFileDialog entradaGuardarComo = new SaveFileDialog())
+                    {
                     entradaGuardarComo.Filter = "Ficheros de tipo (*" + tipo + ")|*" + tipo;
                     // The suggested name drops any folder part, so "C:\a\informe.pdf" is offered
                     // as "informe.pdf".
@@ -124,15 +125,16 @@ namespace GalleTra
                         var fichero = _documentosRepository.downloadById(strIdDocumento);
                         if (fichero != null && fichero.body != null && fichero.body.file != null && fichero.body.file[0].Length > 0)
                         {
-                            // The success message is shown whatever BytesAFichero returns. It is
-                            // skipped only when the download came back empty.
-                            FicheroHelper.BytesAFichero(entradaGuardarComo.FileName, Convert.FromBase64String(fichero.body.file[0]));
-                            IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("InfoDescargaCompletada"), eIconIAMessage.Information);
+                            // The success message is shown only when BytesAFichero reports that
+                            // the bytes were written.
+                            if (FicheroHelper.BytesAFichero(entradaGuardarComo.FileName, Convert.FromBase64String(fichero.body.file[0])))
+                                IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("InfoDescargaCompletada"), eIconIAMessage.Information);
                         }
                     }
-                    // The dialog is disposed on the normal path. If an exception occurs before
-                    // this line, disposal is left to the finalizer.
+                    // The dialog is disposed on the normal path, and by the using block if an
+                    // exception occurs before this line.
                     entradaGuardarComo.Dispose();
+                    }
                 }
             }
             catch (Exception ex)
@@ -543,6 +545,7 @@ namespace GalleTra
                         List<ListaDocumentosMant> lista = new List<ListaDocumentosMant>();
 
                         ZalviroUtilidades.LoadFromList(dtGenerico, lista);
+                        dgvDocs.DataSource = dtGenerico;
                     }
 
                     bool hay_pdfs = false;
@@ -586,8 +589,8 @@ namespace GalleTra
                         }
                     }
 
-                    // The signature checkbox shows only if this batch of files contains a PDF. A
-                    // batch with no PDF hides it again.
+                    // The signature checkbox shows if this batch of files contains a PDF. A
+                    // batch with no PDF hides it only when no PDF remains in the list.
                     if (hay_pdfs)
                     {
                         chkFirma.Visible = true;
@@ -599,7 +602,7 @@ namespace GalleTra
                         }
                         #endregion
                     }
-                    else
+                    else if (!dtGenerico.Rows.Cast<DataRow>().Any(r => r.RowState != DataRowState.Deleted && Path.GetExtension(r["docnombreoriginal"].ToString()).ToUpper().Equals(".PDF")))
                     {
                         chkFirma.Visible = false;
                     }
