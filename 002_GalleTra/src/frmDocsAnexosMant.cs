@@ -222,11 +222,15 @@ namespace GalleTra
                             sRes = REuropa2020.Instance.GetString("ErrorCampoFemeninoObligatorio", REuropa2020.Instance.GetString("TextoFechaAsignada").ToLower());
                         else
                         {
-                            // Both dates go through DateTime.Parse with the current culture. A
-                            // text that does not parse throws and ends in the catch, which reports
+                            // Both dates are read with the current culture. An assigned date that
+                            // does not parse is reported as not valid. An incorporation date
+                            // that does not parse throws and ends in the catch, which reports
                             // the error and returns "" so validation is not blocked. A date later
                             // than the incorporation date is rejected.
-                            if (DateTime.Parse(txtFAsignada.Text).CompareTo(DateTime.Parse(txtFechaInc.Text)) > 0)
+                            DateTime fAsignada;
+                            if (!DateTime.TryParse(txtFAsignada.Text, out fAsignada))
+                                sRes = REuropa2020.Instance.GetString("ErrorFechaNoValida");
+                            else if (fAsignada.CompareTo(DateTime.Parse(txtFechaInc.Text)) > 0)
                                 sRes = REuropa2020.Instance.GetString("ErrorFechaAsignadaPosterior");
                         }
                         break;
@@ -360,11 +364,12 @@ namespace GalleTra
                     _identAsignacion2 = documentoCargado.docidasig2;
 
                     // A role stored with the attachment takes priority. Otherwise the current
-                    // session role is used. Only this fallback path checks the profile for null.
+                    // session role is used. Both paths check the profile for null.
                     if (documentoCargado.docarchivorol != null )
                     {
                         Profile profile = this._profileRepository.CargarbyID(documentoCargado.docarchivorol.Value.ToString());
-                        txtRol.Text = profile.description;
+                        if (profile != null)
+                            txtRol.Text = profile.description;
                     }
                     else 
                     {
