@@ -241,6 +241,7 @@ namespace GalleTra
                 {
                     txtElegRec.Text = (Utilidades.ObjADecimal(txtNoElegRec.ValorEx) * -1).ToString();
                     txtPrivElegRec.Text = (Utilidades.ObjADecimal(txtPrivNoElegRec.ValorEx) * -1).ToString();
+                    txtElegFin.ValorEx = PubElegAnterior + Utilidades.ObjADecimal(txtElegRec.ValorEx);
                 }
             }
             txtPrivElegFin.ValorEx = PrivElegAnterior + Utilidades.ObjADecimal(txtPrivElegRec.ValorEx);
