@@ -92,6 +92,7 @@ namespace GalleTra
             frmMapaTransiciones oVentana = new frmMapaTransiciones();
 
             oVentana.ShowDialog(this);
+            oVentana.Dispose();
         }
     }
 }
