@@ -231,11 +231,8 @@ namespace GalleTra
                 if (cmdTmp3.ActualizaBaseDatos((DataTable)treeGridEx1.DataSource
                      , "SELECT ID,CP,NIVEL,ORDEN,CORDEN,IDPADRE,CODIGO,DESCRIPCION,ACTIVO FROM TESTRUCTURA", "TESTRUCTURA", false, false))
                 {
-                    // The result of the transaction is not checked, so Guardar returns true as
-                    // soon as the tree write succeeds.
-                    cmdTran2.EjecutaSentenciasEnTransaccion(sqlTran);
-
-                    return true;
+                    // Guardar returns true only when the transaction also succeeds.
+                    return cmdTran2.EjecutaSentenciasEnTransaccion(sqlTran);
                 }
 
                 return false;
@@ -382,7 +379,7 @@ namespace GalleTra
         /// <param name="e"></param>
         private void cmdAnadir_Click(object sender, EventArgs e)
         {
-            Interprete cmdTmp = new Interprete();
+            Interprete cmdTmp = null;
 
             int idPadre;
             // The child button makes the current row the parent. The sibling button uses the
@@ -443,16 +440,22 @@ namespace GalleTra
             // The first new line takes MAX(ID)+1 from the database, and each later one adds one
             // more. The counter lives only as long as this form, so two forms open at the same
             // time can compute the same IDs.
-            if (nuevoID == 0)
+            try
             {
-                nuevoID = Convert.ToInt32(cmdTmp.RecuperaUltimo("SELECT MAX(ID) FROM TESTRUCTURA")) + 1;
+                cmdTmp = new Interprete();
+                if (nuevoID == 0)
+                {
+                    nuevoID = Convert.ToInt32(cmdTmp.RecuperaUltimo("SELECT MAX(ID) FROM TESTRUCTURA")) + 1;
+                }
+                else
+                {
+                    nuevoID++;
+                }
             }
-            else
+            finally
             {
-                nuevoID++;
+                cmdTmp?.Dispose();
             }
-
-            cmdTmp.Dispose();
 
             treeGridEx1.SetValue("ID", index, nuevoID);
             treeGridEx1.SetValue("CP", index, _nProg);
