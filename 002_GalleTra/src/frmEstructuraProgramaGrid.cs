@@ -51,7 +51,7 @@ namespace GalleTra
                         // When the form is opened for one child element, the grid lists that
                         // child's distinct parents. GroupBy on idtestructura keeps one entry per
                         // parent even if several links point to it.
-                        tEstructuraGridList = _estructuraNivelesRepository.ConsultarbyIdHijo(FiltroExternoIdHijo.ToString()).GroupBy(x => x.nivelpadre.idtestructura)
+                        tEstructuraGridList = _estructuraNivelesRepository.ConsultarbyIdHijo(FiltroExternoIdHijo.ToString()).Where(x => x.nivelpadre != null).GroupBy(x => x.nivelpadre.idtestructura)
                                 .Select(x => x.First().nivelpadre)
                                 .ToList();
                         // The level filter has no effect in the child mode above, so the combo is
@@ -169,12 +169,13 @@ namespace GalleTra
                 foreach (DataGridViewRow drFila in TraeSeleccion())
                 {
                     idTestructura = int.Parse(drFila.Cells["IDTESTRUCTURA"].Value.ToString());
+                    dtObjetosEnUso = new DataTable();
                     // A row used by measures is reported as blocked for measures. Child links are
                     // only checked when no measure uses the row.
                     if (medidasFull.Any(x => x.meidpadreid == idTestructura))
                     {
-                        // LoadFromList adds to the same table on each blocked row, so the list of
-                        // items in use can repeat entries from earlier rows.
+                        // The table is recreated for each row, so the list only holds this row's
+                        // items in use.
                         dtObjetosEnUso.LoadFromList(medidasFull.Where(x => x.meidpadreid == idTestructura).ToList());
                         texto = texto + Environment.NewLine + drFila.Cells["DESCRIPCION"].Value.ToString() + Environment.NewLine;
 
@@ -186,9 +187,9 @@ namespace GalleTra
                         textoMensajePersonalizado = REuropa2020.Instance.GetString("TextoEstructuraLineaAccionEncuentranUso");
                         textoMensajePersonalizado_2 = REuropa2020.Instance.GetString("TextoSiguientesEstructurasLineasAccionUso");
                     }
-                    else if (todosEstructuraNiveles.Any(x => x.nivelpadre.idtestructura == idTestructura))
+                    else if (todosEstructuraNiveles.Any(x => x.nivelpadre != null && x.nivelpadre.idtestructura == idTestructura))
                     {
-                        dtObjetosEnUso.LoadFromList(todosEstructuraNiveles.Where(x => x.nivelpadre.idtestructura == idTestructura).Select(x => x.nivel).ToList());
+                        dtObjetosEnUso.LoadFromList(todosEstructuraNiveles.Where(x => x.nivelpadre != null && x.nivelpadre.idtestructura == idTestructura).Select(x => x.nivel).ToList());
                         texto = texto + Environment.NewLine + drFila.Cells["DESCRIPCION"].Value.ToString() + Environment.NewLine;
 
                         foreach (DataRow dr in dtObjetosEnUso.Rows)
@@ -207,9 +208,9 @@ namespace GalleTra
                             // may be added twice when an element is linked to itself.
                             todosEstructuraNiveles.Where(x => x.nivel.idtestructura == idTestructura).Select(x=>x.nivelid).ToList().ForEach(q => eliminarNiveles.Add(q.Value.ToString()));
                         }
-                        if (todosEstructuraNiveles.Any(x => x.nivelpadre.idtestructura == idTestructura))
+                        if (todosEstructuraNiveles.Any(x => x.nivelpadre != null && x.nivelpadre.idtestructura == idTestructura))
                         {
-                            todosEstructuraNiveles.Where(x => x.nivelpadre.idtestructura == idTestructura).Select(x => x.nivelid).ToList().ForEach(q => eliminarNiveles.Add(q.Value.ToString()));
+                            todosEstructuraNiveles.Where(x => x.nivelpadre != null && x.nivelpadre.idtestructura == idTestructura).Select(x => x.nivelid).ToList().ForEach(q => eliminarNiveles.Add(q.Value.ToString()));
                         }
                         eliminarTestructura.Add(idTestructura.ToString());
                     }
@@ -253,11 +254,10 @@ namespace GalleTra
                         }
                     }
 
+                    this.CargarGrid();
                     if (exitoso)
                     {
-                        // The grid is reloaded, and the delete confirmation shown, only when every
-                        // delete succeeded.
-                        this.CargarGrid();
+                        // The delete confirmation is shown only when every delete succeeded.
                         IAMessage.Show(eTipoIAMessage.DataDelete);
                     }
 
@@ -329,10 +329,9 @@ namespace GalleTra
             // A missing element yields an empty grid row instead of an exception.
             if (testructura == null) return new EstructuraGrid();
 
-            // This follows the same rule as CargarGrid, except that the filter is idmedida == null
-            // instead of caux1 == null. A single refreshed row could therefore differ from a full
+            // This follows the same rule as CargarGrid, so a single refreshed row matches a full
             // reload.
-            var Contribuyetemp = (from t in _estructuraNivelesRepository.ConsultarbyIdHijo(testructura.idtestructura.ToString()) where t.idmedida == null select t.nivelpadre).ToList();
+            var Contribuyetemp = (from t in _estructuraNivelesRepository.ConsultarbyIdHijo(testructura.idtestructura.ToString()) where t.nivelpadre != null && t.caux1 == null select t.nivelpadre).ToList();
             var Contribuye = Contribuyetemp.Count > 1 ? RGlobal.Instance.GetString("txtVarios") : Contribuyetemp.Count == 0 ? "" : Contribuyetemp.First().descripcion;
 
             return new EstructuraGrid
