@@ -99,12 +99,12 @@ namespace GalleTra
                         // selection) is used when there is none.
                         case 2:
                             int nivelPadre = _estructuraNivelesRepository.ConsultarbyIdHijo(_idEstructura.ToString())
-                                .Select(x => x.nivelpadre.idtestructura).FirstOrDefault() ?? 0;
+                                .Where(x => x.nivelpadre != null).Select(x => x.nivelpadre.idtestructura).FirstOrDefault() ?? 0;
                             cboContribuye.ValorEx = nivelPadre.ToString();
                             break;
                         // Level 3 lists every parent link, skipping links that carry an idmedida.
                         case 3:
-                            List<Estructura> estructuraList = _estructuraNivelesRepository.ConsultarbyIdHijo(_idEstructura.ToString()).Where(x=>!x.idmedida.HasValue).Select(x => x.nivelpadre).ToList();
+                            List<Estructura> estructuraList = _estructuraNivelesRepository.ConsultarbyIdHijo(_idEstructura.ToString()).Where(x=>!x.idmedida.HasValue && x.nivelpadre != null).Select(x => x.nivelpadre).ToList();
                             DataTable table2 = new DataTable();
 
                             table2.LoadFromList<Estructura>(estructuraList);
@@ -306,7 +306,7 @@ namespace GalleTra
                     {
                         // A link id is the highest existing link id plus one. It is recomputed on
                         // each pass, so it also counts the link created in the previous pass.
-                        estructuraNiveles.nivelid = _estructuraNivelesRepository.ConsultarListaPaginado().Content.Max(x => x.nivelid) + 1;
+                        estructuraNiveles.nivelid = (_estructuraNivelesRepository.ConsultarListaPaginado().Content.Max(x => (int?)x.nivelid) ?? 0) + 1;
                         estructuraNiveles.nivelpadre = estructuraMultiple;
                         estructuraNiveles.nivelpadre.cp = VarGlobal.programa;
                         _estructuraNivelesRepository.Crear(estructuraNiveles);
@@ -366,6 +366,8 @@ namespace GalleTra
                 // MinimumSize is set together with Size so the window cannot be shrunk below the
                 // height for this level. MaximumSize then fixes that height and allows widths up
                 // to 1000.
+                MinimumSize = System.Drawing.Size.Empty;
+                MaximumSize = System.Drawing.Size.Empty;
                 MinimumSize = Size = new System.Drawing.Size(Width, altura);
             }
             MaximumSize = new System.Drawing.Size(1000, Height);
