@@ -240,28 +240,33 @@ namespace GalleTra
                     dgvGrid.CurrentRow.Cells["CODIFICACIONLISTA"].Value.ToString(),
                     false, false);
 
-                frmLp.NumProceso = Convert.ToInt32(dgvGrid.CurrentRow.Cells["IDPROCESO"].Value);
-
-                if (frmLp.ShowDialog(this) == DialogResult.OK)
+                try
                 {
-                    // After an OK, only the edited row is requeried. The id is quoted with single
-                    // quotes doubled, so it is passed as a SQL string literal.
-                    dgvGrid.UpdateRowData(_sqlDataSource + " AND A.IDPOLITICA = '" + Convert.ToString(frmLp.IdTratado)?.Replace("'", "''") + "'", false);
+                    frmLp.NumProceso = Convert.ToInt32(dgvGrid.CurrentRow.Cells["IDPROCESO"].Value);
+
+                    if (frmLp.ShowDialog(this) == DialogResult.OK)
+                    {
+                        // After an OK, only the edited row is requeried. The id is quoted with single
+                        // quotes doubled, so it is passed as a SQL string literal.
+                        dgvGrid.UpdateRowData(_sqlDataSource + " AND A.IDPOLITICA = '" + Convert.ToString(frmLp.IdTratado)?.Replace("'", "''") + "'", false);
+                    }
+
+                    // Refreshing a row can bring the answer columns back into view, so they are hidden
+                    // again whatever the dialog result was.
+                    VaciaColumnasPreguntas();
+
+                    // A state transition made from the dialog can move the row outside the state range
+                    // or change other rows, so the whole grid is reloaded.
+                    if (frmLp.EsTransicionIndividual) 
+                    {
+                        CargarGrid();
+                    }
                 }
-
-                // Refreshing a row can bring the answer columns back into view, so they are hidden
-                // again whatever the dialog result was.
-                VaciaColumnasPreguntas();
-
-                // A state transition made from the dialog can move the row outside the state range
-                // or change other rows, so the whole grid is reloaded.
-                if (frmLp.EsTransicionIndividual) 
+                finally
                 {
-                    CargarGrid();
+                    // The form is disposed whether the dialog and the reload succeed or throw.
+                    frmLp.Dispose();
                 }
-                // The form is disposed only on the normal path. If the dialog or the reload
-                // throws, the catch below runs and no dispose follows.
-                frmLp.Dispose();
                 #endregion
             }
             catch (Exception ex)
@@ -555,7 +560,7 @@ namespace GalleTra
                                    "AND D.CONSULTA = 1 " +
                                    "AND B.CP = " + VarGlobal.nGPrograma +
                                    " AND D.IDROL = " + VarGlobal.nGRol+ 
-                                    " GROUP BY A.ID, A.DESCRIPCION " +
+                                    " GROUP BY A.ID, A.DESCRIPCION, A.CLAVE, A.MANTENIBLE " +
                                    "ORDER BY ID";
 
 
@@ -765,8 +770,8 @@ namespace GalleTra
                         break;
                     case "416":
                         _joinUbicacion = "LEFT JOIN APLIMED X ON A.IDASIG = X.AMID ";
-                        _whereGestor = (uscGP.Gestor > 0 ? " AND Y.AMGES = " + uscGP.Gestor : "");
-                        _whereLinea = (uscGP.Linea > 0 ? " AND Y.AMMED = " + uscGP.Linea : "");
+                        _whereGestor = (uscGP.Gestor > 0 ? " AND X.AMGES = " + uscGP.Gestor : "");
+                        _whereLinea = (uscGP.Linea > 0 ? " AND X.AMMED = " + uscGP.Linea : "");
                         break;
                     case "417":
                     case "438":
@@ -1174,8 +1179,10 @@ namespace GalleTra
 
                     // TraeSeleccion is called again for the wizard. The state check above ran over
                     // a separate call.
-                    frmListaRespuestaAsist f = new frmListaRespuestaAsist(TraeSeleccion(), false, 0);
-                    f.ShowDialog(this);
+                    using (frmListaRespuestaAsist f = new frmListaRespuestaAsist(TraeSeleccion(), false, 0))
+                    {
+                        f.ShowDialog(this);
+                    }
                     CargarGrid();
                 }
                 else
@@ -1360,16 +1367,19 @@ namespace GalleTra
         /// </summary>
         private void btnGenerar_Click(object sender, EventArgs e)
         {
+            bool bloqueada = false;
             try
             {
                 if (dgvGrid.SelectedRows.Count > 0 && IAMessage.ShowPregunta(this, REuropa2020.Instance.GetString("WarningFirmaAnexo")) == DialogResult.Yes)
                 {
                     BloquearPantalla(true);
+                    bloqueada = true;
                     DisableWS_EX_COMPOSITED();
                     X509Certificate2 certificado = CertificadoHelper.ElegirCertDelAlmacen(TipoCertificado.Firma, true, StoreName.My);
 
                     // The bar counts one step per selected row. Example: 5 rows give Maximum 5,
                     // and the bar reaches 5 after the last file.
+                    pgbBarra.Value = 0;
                     pgbBarra.Maximum = dgvGrid.SelectedRows.Count;
                     gbBarra.Visible = true;
                     Application.DoEvents();
@@ -1379,11 +1389,12 @@ namespace GalleTra
                         pgbBarra.Value++;
                     }
 
-                    // The screen is unlocked only on the normal path. If generation throws, only
-                    // the progress box is hidden in finally.
+                    // The screen is unlocked here on the normal path. If generation throws, it is
+                    // unlocked in finally.
                     gbBarra.Visible = false;
                     EnableWS_EX_COMPOSITED();
                     BloquearPantalla(false);
+                    bloqueada = false;
                     IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("WarningProcesoOK"), eIconIAMessage.Alert);
                 }
             }
@@ -1395,6 +1406,11 @@ namespace GalleTra
             {
 
                 gbBarra.Visible = false;
+                if (bloqueada)
+                {
+                    EnableWS_EX_COMPOSITED();
+                    BloquearPantalla(false);
+                }
             }
         }
         /// <summary>
