@@ -321,7 +321,7 @@ namespace GalleTra
             this.Controls.Add(this.treeGridEx1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Sizable;
             this.Name = "frmGastosArbol";
-            this.Opacity = 0.7D;
+            this.Opacity = 1D;
             this.UseWaitCursor = false;
             this.Load += new System.EventHandler(this.frmGastosArbol_Load);
             ((System.ComponentModel.ISupportInitialize)(this.txtComprometido)).EndInit();
