@@ -196,8 +196,11 @@ namespace GalleTra
                 {
                     // The state passed to the editor is the row's ESTADO value, not a value taken
                     // from the loaded expense.
-                    var frm = new frmGastosMant(gasto.gaid, gasto.gaproyecto.prid, gasto.gages.geid.Value, gasto.gamed.meid.Value, Utilidades.ObjAEntero(selectedrow.Cells["ESTADO"].Value),"", false,"");
-                    var result = frm.ShowDialog(this);
+                    DialogResult result;
+                    using (var frm = new frmGastosMant(gasto.gaid, gasto.gaproyecto.prid, gasto.gages.geid.Value, gasto.gamed.meid.Value, Utilidades.ObjAEntero(selectedrow.Cells["ESTADO"].Value),"", false,""))
+                    {
+                        result = frm.ShowDialog(this);
+                    }
 
                     if (result == DialogResult.OK)
                     {
