@@ -423,7 +423,7 @@ namespace GalleTra
             this.tableCuadroResumen.Controls.Add(this.lblElegPub_1, 4, 1);
             this.tableCuadroResumen.Controls.Add(this.lblElegPub, 4, 0);
             this.tableCuadroResumen.Controls.Add(this.lblElegIniPub_3, 2, 3);
-            this.tableCuadroResumen.Controls.Add(this.lblElegIniPub_2, 1, 2);
+            this.tableCuadroResumen.Controls.Add(this.lblElegIniPub_2, 2, 2);
             this.tableCuadroResumen.Controls.Add(this.lblElegIniPub, 2, 0);
             this.tableCuadroResumen.Controls.Add(this.lblElegIniPub_1, 2, 1);
             this.tableCuadroResumen.Controls.Add(this.lblEleg_3, 3, 3);
