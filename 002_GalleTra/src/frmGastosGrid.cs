@@ -384,9 +384,9 @@ namespace GalleTra
                     }
                     else if (uscGestorPrograma1.Gestor == 0 || uscGestorPrograma1.Linea == 0)
                     {
-                        // The message names the missing piece using the global manager, not the
-                        // selector. With a global manager set, a missing action line is assumed.
-                        string sError = VarGlobal.nGGestor == 0 ? "ErrorAbrirGastosNoGestor" : "ErrorAbrirGastosNoActuacion";
+                        // The message names the missing piece using the manager picked in the
+                        // selector. With a manager picked, a missing action line is assumed.
+                        string sError = uscGestorPrograma1.Gestor == 0 ? "ErrorAbrirGastosNoGestor" : "ErrorAbrirGastosNoActuacion";
                         IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString(sError), "");
                         return;
                     }
