@@ -235,6 +235,7 @@ namespace GalleTra
 
                             CalcularImportes();
                         }
+                        f.Dispose();
                     }
                     else
                     {
