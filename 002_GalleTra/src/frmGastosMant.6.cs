@@ -208,7 +208,10 @@ namespace GalleTra
         flag = true;
       if (!flag)
         return;
-      int num = (int) new frmJustificantesGrid(this.gasto.gaproyecto, this.gasto, this.estado).ShowDialog((IWin32Window) this);
+      using (frmJustificantesGrid frmJustificantes = new frmJustificantesGrid(this.gasto.gaproyecto, this.gasto, this.estado))
+      {
+        int num = (int) frmJustificantes.ShowDialog((IWin32Window) this);
+      }
       // The menu text is refreshed after the dialog closes because transactions may have been
       // added or removed there.
       this.mnuTransacciones.Text = Utilidades.ActualizaCountMenu("TextoTransaccionesPago", Utilidades.ContarRegistros(TipoTablaContar.Transacciones, this.Identificador, 403, (Form) this));
