@@ -142,9 +142,9 @@ namespace GalleTra
                 // The table is shaped from an empty Gestores first so the new-row path still has
                 // the same columns as an existing one.
                 ZalviroUtilidades.LoadFromObject(dtDatosForm, new Gestores());
-                if (!esNuevo)
+                if (!string.IsNullOrEmpty(objIdentificador.ToString()))
                 {
-                    /// Si no es nuevo porque lo encontró en la grid
+                    /// Si hay identificador, esté o no en la grid,
                     /// lee los campos del gestor cargado por id en tabla Gestores
 
                     var InfoGesBD = _gestoresRepository.CargarbyID(objIdentificador.ToString());
