@@ -496,6 +496,7 @@ namespace GalleTra
                         tamPerfilOrganismo.mDataGridView.Columns["PERFE_COD"].Visible = tamPerfilOrganismo.mDataGridView.Columns["PERFE_ID"].Visible = tamPerfilOrganismo.mDataGridView.Columns["DE_SISTEMA"].Visible = tamPerfilOrganismo.mDataGridView.Columns["ACTIVO"].Visible = false;
                     }
                 }
+                fmtGestoresPerfilesGrid.Dispose();
             }
             catch (Exception ex)
             {
@@ -599,6 +600,7 @@ namespace GalleTra
                 }
                 tamOrganismosDefecto.mDataGridView.Columns["PERFE_ID"].Visible = tamOrganismosDefecto.mDataGridView.Columns["GEID"].Visible= false;
             }
+            fmtGestoresPerfilesGestores.Dispose();
         }
         /// <summary>
         /// Abre Formulario Consulta de tabla de repertorio
@@ -627,11 +629,13 @@ namespace GalleTra
             {
                 btnAceptar.Enabled = true;
                 tamOrganismosDefecto.Enabled = this.checkPerfilEjecutor() && (usuarioPuedeEditar || _gestor.idnodefw3940 == null);
+                bool insercionVisible = gbInsercion.Visible;
                 gbInsercion.Visible = ((perfilEsEjecutor && _idGestor == 0) || (perfilEsEjecutor && _idGestor > 0 && _gestor.idnodefw3940==null));
-                if (gbInsercion.Visible)
+                if (gbInsercion.Visible && !insercionVisible)
                     CargaDatosSeguridadInsercion();
+                bool edicionVisible = gbEdicion.Visible;
                 gbEdicion.Visible = (perfilEsEjecutor && _idGestor > 0 && _gestor.idnodefw3940 != null);
-                if (gbEdicion.Visible)
+                if (gbEdicion.Visible && !edicionVisible)
                     CargaDatosSeguridadEdicion();
             }
         }
@@ -642,8 +646,8 @@ namespace GalleTra
                 btnAceptar.Enabled = true;
                 tamOrganismosDefecto.Enabled = this.checkPerfilEjecutor() && (usuarioPuedeEditar || _gestor.idnodefw3940 == null);
                 // Unlike the handler for added rows, this one does not reload the panel data.
-                gbInsercion.Visible = perfilEsEjecutor && _idGestor==0;
-                gbEdicion.Visible = perfilEsEjecutor && _idGestor > 0;
+                gbInsercion.Visible = ((perfilEsEjecutor && _idGestor == 0) || (perfilEsEjecutor && _idGestor > 0 && _gestor.idnodefw3940 == null));
+                gbEdicion.Visible = (perfilEsEjecutor && _idGestor > 0 && _gestor.idnodefw3940 != null);
             }
         }
 
@@ -982,9 +986,9 @@ namespace GalleTra
                 {
                     if (IAMessage.Show(this, string.Format(REuropa2020.Instance.GetString("TextoGuardarAntesLista"), RGlobal.Instance.GetString("TextoElGestorLaEntidad").ToLower()), "", eButtonsIAMessage.YesNo, eIconIAMessage.Question) == DialogResult.Yes)
                     {
-                        GuardarDatos();
-                        EsGuardadoSinSalir = true;
-                        guardado = true;
+                        guardado = GuardarDatos();
+                        if (guardado)
+                            EsGuardadoSinSalir = true;
                     }
                     else
                     {
@@ -1018,6 +1022,7 @@ namespace GalleTra
         {
             var frmUsuariosNodo = new frmUsuariosNodo(nombreFrmPadre.frmGestoresMant,_idNodoGestor.Value);
             frmUsuariosNodo.ShowDialog(this);
+            frmUsuariosNodo.Dispose();
         }
         #endregion
         #region TABLA DE SELECCIÓN
