@@ -118,6 +118,7 @@ namespace GalleTra
             }
             catch (Exception exception)
             {
+                CerrarFormWait();
                 BloquearPantalla(false);
                 IAMessage.Show(eTipoIAMessage.Error, exception);
             }
