@@ -384,6 +384,7 @@ namespace GalleTra
 
                 frmOperacionesGrid fOperaciones = new frmOperacionesGrid(0, (int)Gestor.geid, true, false, 0, false);
                 usSelectorTabla1.Seleccionar(fOperaciones, sCondicion);
+                fOperaciones.Dispose();
             }
             catch (Exception ex)
             {
