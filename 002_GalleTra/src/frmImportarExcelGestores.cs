@@ -123,7 +123,7 @@ namespace GalleTra {
                 var respuesta = _config.ImportarExcelGestores(ficheroExcel, obj);
                 // Closed before the result is inspected, so the validation dialog below is not
                 // hidden behind the wait form. If the read or the call throws, this line is
-                // skipped and the catch does not close it.
+                // skipped and the catch closes it instead.
                 CerrarFormWait();
                 // Comprobamos la respuesta
                 if (respuesta is Exception ex)
@@ -150,6 +150,7 @@ namespace GalleTra {
 
 
             } catch (Exception ex) {
+                CerrarFormWait();
                 IAMessage.Show(this, eTipoIAMessage.Error, ex);
                 AddLog($"Error: {ex.Message}");
                 AddLog($"{REuropa2020.Instance.GetString("ImportacionExcel_KO")}");
@@ -189,9 +190,10 @@ namespace GalleTra {
 		}
 
 		private void btnCopiar_Click(object sender, EventArgs e) {
-			// Clipboard.SetText throws on an empty string, so copying before anything has been
-			// logged fails.
-			Clipboard.SetText(Log.Text);
+			// Clipboard.SetText throws on an empty string, so nothing is copied before anything
+			// has been logged.
+			if (!string.IsNullOrEmpty(Log.Text))
+				Clipboard.SetText(Log.Text);
 		}
 
 		private void AddLog(string logline) {
