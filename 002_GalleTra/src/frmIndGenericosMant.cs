@@ -165,6 +165,7 @@ namespace GalleTra
             catch (Exception Excepc)
             {
                 IAMessage.Show(eTipoIAMessage.Error, Excepc);
+                error = Excepc.Message;
             }
             return error;
         }
@@ -315,12 +316,13 @@ namespace GalleTra
                 // The insert/update decision is taken before _idIndGen is overwritten with the new
                 // id.
                 bool esInsert = (_idIndGen == 0);
+                int nuevoId = 0;
                 if (esInsert)
                 {
                     var iGenerico = _indGenericosRepository.ConsultarListaPaginado();
                     // The new id is the largest existing id plus one, or 1 when the table is
                     // empty. For example, existing ids 3 and 7 give 8.
-                    _idIndGen = iGenerico.Content.Count > 0 ? iGenerico.Content.Max(x => x.ingnid.Value) + 1 : 1;
+                    nuevoId = iGenerico.Content.Count > 0 ? iGenerico.Content.Max(x => x.ingnid.Value) + 1 : 1;
                 }
 
                 IndGenericos indGen = new IndGenericos
@@ -334,7 +336,7 @@ namespace GalleTra
                     aplicacion = !string.IsNullOrEmpty(cboAplicacion.SelectedValue?.ToString()) ? int.Parse(cboAplicacion.SelectedValue.ToString()) : (int?)null,
                     ingncalculo = !string.IsNullOrEmpty(cboAgrupar.SelectedValue?.ToString()) ? int.Parse(cboAgrupar.SelectedValue.ToString()) : (int?)null,
                     ingndeshm = !string.IsNullOrEmpty(cboDesagregar.SelectedValue?.ToString()) ? int.Parse(cboDesagregar.SelectedValue.ToString()) : (int?)null,
-                    asistenciatecnica = chkAsistencia.Checked.ToString(),
+                    asistenciatecnica = chkAsistencia.Checked ? chkAsistencia.ValorMarcaSi : chkAsistencia.ValorMarcaNo,
                     cp = VarGlobal.programa
                 };
                 if (indGen.ingntipo == null)
@@ -346,8 +348,9 @@ namespace GalleTra
 
                 if (esInsert)
                 {
-                    indGen.ingnid = _idIndGen;
+                    indGen.ingnid = nuevoId;
                     _indGenericosRepository.Crear(indGen);
+                    _idIndGen = nuevoId;
                 }
                 else
                 {
@@ -500,8 +503,11 @@ namespace GalleTra
                         eButtonsIAMessage.YesNo, eIconIAMessage.Question) == DialogResult.Yes)
                 {
                     hayqueGuardar = GuardarDatos();
-                    CargarDatos();
-                    GuardadoSinSalir(_idIndGen.ToString());
+                    if (hayqueGuardar)
+                    {
+                        CargarDatos();
+                        GuardadoSinSalir(_idIndGen.ToString());
+                    }
                 }
             }
             else
