@@ -265,6 +265,7 @@ namespace GalleTra
                 // The new-record decision is taken before the id is assigned below, so it still
                 // reflects the state before saving.
                 bool esNuevo = _idIndGen == 0;
+                int idNuevo = _idIndGen;
 
                 //Si es nuevo, calculo el siguiente id
                 if (esNuevo)
@@ -273,7 +274,7 @@ namespace GalleTra
                     // A new id is the highest ingnid in the whole list plus one. For example, if
                     // the ids are 3, 7 and 12, the new id is 13. If the list is empty, the id is
                     // 1.
-                    _idIndGen = lstIndGen.Count > 0 ? lstIndGen.Max(x => x.ingnid.Value) + 1 : 1;
+                    idNuevo = lstIndGen.Count > 0 ? lstIndGen.Max(x => x.ingnid.Value) + 1 : 1;
                 }
 
                 #region PAQ
@@ -291,7 +292,7 @@ namespace GalleTra
                     aplicacion = !string.IsNullOrEmpty(cboAplicacion.SelectedValue?.ToString()) ? (int?)int.Parse(cboAplicacion.SelectedValue.ToString()) : null,
                     ingncalculo = !string.IsNullOrEmpty(cboAgrupar.SelectedValue?.ToString()) ? (int?)int.Parse(cboAgrupar.SelectedValue.ToString()) : null,
                     ingndeshm = !string.IsNullOrEmpty(cboDesagregar.SelectedValue?.ToString()) ? (int?)int.Parse(cboDesagregar.SelectedValue.ToString()) : null,
-                    asistenciatecnica = chkAsistencia.Checked.ToString(),
+                    asistenciatecnica = chkAsistencia.Checked ? chkAsistencia.ValorMarcaSi : chkAsistencia.ValorMarcaNo,
                     cp = VarGlobal.programa
                 };
 
@@ -301,8 +302,9 @@ namespace GalleTra
 
                 if (esNuevo)
                 {
-                    miIndicadores.ingnid = _idIndGen;
+                    miIndicadores.ingnid = idNuevo;
                     _indGenericosRepository.Crear(miIndicadores);
+                    _idIndGen = idNuevo;
                 }
                 else
                     miIndicadores = _indGenericosRepository.Actualizar(miIndicadores, _idIndGen.ToString());
@@ -607,9 +609,9 @@ namespace GalleTra
                 if (frm.ShowDialog(this) == DialogResult.OK)
                 {
                     // After a structure element is edited, the whole indicator and its links are
-                    // saved again and then reloaded.
-                    GuardarDatos();
-                    CargarDatos();
+                    // saved again and, if that succeeds, reloaded.
+                    if (GuardarDatos())
+                        CargarDatos();
                 }
             }
         }
