@@ -49,13 +49,14 @@ namespace GalleTra
         }
 
         /// <summary>
-        /// An empty id opens a blank new record without creating a Justexprop.
+        /// An empty id opens a blank new record.
         /// </summary>
         public frmJustificantesMant(string id) : this()
         {
             if (id == string.Empty)
             {
                 this.esNuevo = true;
+                this.Justificacion = new Justexprop();
             }
             else
             {
@@ -98,8 +99,8 @@ namespace GalleTra
         }
 
         /// <summary>
-        /// The expense and operation are loaded by id. esNuevo is not set here; it is set later in
-        /// Shown when esDuplicar is true.
+        /// The expense and operation are loaded by id. esNuevo is set here unless esDuplicar is
+        /// true; a duplicate sets it later in Shown.
         /// </summary>
         public frmJustificantesMant(string idGasto, string strIdentificador, int estado, bool esDuplicar = false) : this()
         {
@@ -114,6 +115,7 @@ namespace GalleTra
             usOper.BotonBorrar = usGasto.BotonBorrar =  usProyectoGasto.BotonBorrar = false;
             this._estado = estado;
             this._duplicar = esDuplicar;
+            this.esNuevo = !esDuplicar;
         }
 
         /// <summary>
@@ -177,6 +179,10 @@ namespace GalleTra
             // The entity is flattened into a one-row table so the base class can fill the controls
             // that are bound through TablaCampo.
             ZalviroUtilidades.LoadFromObject(dt, Justificacion);
+            // The expense and operation columns hold entities, not ids. CargarDatos has already set
+            // their selectors by id, so the base class does not fill them.
+            dt.Columns.Remove("idgasto");
+            dt.Columns.Remove("idproy");
 
             base.DatosAForm(dt.Rows[0]);
         }
@@ -283,6 +289,7 @@ namespace GalleTra
                     if (this.esNuevo)
                     {
                         this.Justificacion = (Justexprop)_Justexprop.Crear(this.Justificacion);
+                        this.esNuevo = false;
 
 
                     }
@@ -450,8 +457,7 @@ namespace GalleTra
                         if (GuardarDatos())
                         {
                             // Reloading after a save refreshes the attachment count and the
-                            // inactive-status labels, because esNuevo stays true after Crear in
-                            // this form.
+                            // inactive-status labels.
                             CargarDatos();
                             continuar = true;
                         }
@@ -482,11 +488,13 @@ namespace GalleTra
                 {
                     frmOperacionesMantFSE frm = new frmOperacionesMantFSE(Operacion.prid, VarGlobal.estadoEdicion, Operacion.prmed.Value, Operacion.prges.geid.Value);
                     frm.ShowDialog(this);
+                    frm.Dispose();
                 }
                 else
                 {
                     frmOperacionesMant frm = new frmOperacionesMant(Operacion.prid, VarGlobal.estadoEdicion, Operacion.prmed.Value, Operacion.prges.geid.Value);
                     frm.ShowDialog(this);
+                    frm.Dispose();
                 }
             }
         }
