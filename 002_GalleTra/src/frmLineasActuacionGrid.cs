@@ -86,6 +86,7 @@ namespace GalleTra
                 frmLineasActuacionMant frm = new frmLineasActuacionMant(_idPrograma, Convert.ToInt32(dgvGrid.CurrentRow.Cells["MEID"].Value), true);
                 frm.NumProceso = 86;
                 frm.ShowDialog(this);
+                frm.Dispose();
                 CargarGrid();
             }
         }
@@ -285,6 +286,7 @@ namespace GalleTra
                     {
                         CargarGrid();
                     }
+                    frm.Dispose();
                 }
             }
             catch (Exception ex)
