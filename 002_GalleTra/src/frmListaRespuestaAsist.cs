@@ -225,10 +225,10 @@ namespace GalleTra
                 else
                     IAMessage.ShowError(this,REuropa2020.Instance.GetString("ErrorActualizacionListas"), "");
                 
-                // True is returned even when the update failed, so Aceptar closes the dialog after
-                // the error message. Only an exception or declining the confirmation keeps it
-                // open.
-                return true;
+                // The update result is returned, so Aceptar closes the dialog only after a
+                // successful save. A failed update, an exception or declining the confirmation
+                // keeps it open.
+                return result;
             }
             catch (Exception ex)
             {
