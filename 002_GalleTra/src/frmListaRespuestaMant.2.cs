@@ -23,7 +23,7 @@ namespace GalleTra
                 // The inline editor opens only for the VALOR column while the form is editable,
                 // and only on rows that are active, have ACTIVO set and are not titles. Every
                 // other click leaves the grid untouched.
-                if (btnAceptar.Visible && !dgvLista.ReadOnly && e.RowIndex >= 0 && dgvLista.Columns[e.ColumnIndex].Name == "VALOR" && _activa
+                if (btnAceptar.Visible && !dgvLista.ReadOnly && e.RowIndex >= 0 && e.ColumnIndex >= 0 && dgvLista.Columns[e.ColumnIndex].Name == "VALOR" && _activa
                     && Utilidades.ObjAEntero(dgvLista.CurrentRow.Cells["ACTIVA"].Value) == 1 && Utilidades.ObjAEntero(dgvLista.CurrentRow.Cells["ACTIVO"].Value) == 1
                     && Utilidades.ObjAEntero(dgvLista.CurrentRow.Cells["ESTITULO"].Value) == 0)
                 {
@@ -314,7 +314,7 @@ namespace GalleTra
 
         private void dgvLista_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (dgvLista.Columns[e.ColumnIndex].Name == "CONTESTAR" && _activa)
+            if (e.ColumnIndex >= 0 && dgvLista.Columns[e.ColumnIndex].Name == "CONTESTAR" && _activa)
             {
                 EntrarDetalle();
             }
