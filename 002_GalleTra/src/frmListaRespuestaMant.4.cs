@@ -282,7 +282,7 @@ namespace GalleTra
                 foreach (DataRow drLista in dsDatos.Tables["LISTA"].Rows)
                 {
                     if (drLista["ESTITULO"].ObjAEntero() == 0 && drLista["EVALUABLE"].ObjAEntero() == 1
-                        && drLista["VALOR_SI_CUMPLE"] != null && drLista["VALOR"] != null
+                        && drLista["VALOR_SI_CUMPLE"] != DBNull.Value && drLista["VALOR"] != DBNull.Value
                         && drLista["VALOR_SI_CUMPLE"].ToString().IndexOf(drLista["VALOR"].ToString()) == -1)
                     {
                         //Falta alguna evaluable no contestada
