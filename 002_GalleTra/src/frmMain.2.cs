@@ -16,6 +16,8 @@ namespace GalleTra
 {
     public partial class frmMain : WinBase
     {
+        private string _textoOpcionGastos;
+
         private void frmMain_Load(object sender, System.EventArgs e)
         {
             try
@@ -78,6 +80,8 @@ namespace GalleTra
                     this.stlblServidor.AutoSize = true;
                     this.stlblBaseDatos.AutoSize = true;
                 }               
+
+                _textoOpcionGastos = this.menuOpcionEx11.PITexto;
 
                 switch (VarGlobal.numComunidad)
                 {
@@ -238,6 +242,7 @@ namespace GalleTra
                                 else//Es de cosecha, se le pone el texto de gastos a los menus
                                 {
                                     this.mnuGesFGastos.Text = REuropa2020.Instance.GetString("TextoFicheroGastos");
+                                    this.menuOpcionEx11.PITexto = _textoOpcionGastos;
                                 }
                             }
                             break;
@@ -270,6 +275,10 @@ namespace GalleTra
                                 {
                                     VarGlobal.nGGestor = 0;
                                 }
+                            }
+                            else
+                            {
+                                VarGlobal.nGGestor = 0;
                             }
                             this.cboNodo.Visible = false;
                             break;
