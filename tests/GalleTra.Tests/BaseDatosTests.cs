@@ -43,6 +43,24 @@ namespace GalleTra.Tests
             Assert.True(new Interprete().AbrirConexionActiva());
         }
 
+        /// <summary>A connections file cut short cannot be read: saving another connection leaves it as it is.</summary>
+        [Fact]
+        public void Conexion_UnFicheroQueNoSeLeeNoSeSobrescribeAlGuardarOtra()
+        {
+            string xml = System.IO.File.ReadAllText(RutaXml());
+            string cortado = xml.Substring(0, xml.Length / 2);
+            try
+            {
+                System.IO.File.WriteAllText(RutaXml(), cortado);
+                Assert.ThrowsAny<Exception>(() => new Interprete().TratarConexion(9901, "Otra", "3", BaseDatosFixture.Servidor, "otra", "u", "c", false, 3, 1, false, BaseDatosFixture.Puerto));
+                Assert.Equal(cortado, System.IO.File.ReadAllText(RutaXml()));
+            }
+            finally
+            {
+                System.IO.File.WriteAllText(RutaXml(), xml);
+            }
+        }
+
         [Fact]
         public void Consulta_RecuperaDatosYValorDeUnaFilaSembrada()
         {
