@@ -1096,6 +1096,33 @@ namespace GalleTra.Tests
             }
         }
 
+        /// <summary>A unit left with every right unticked, as Roles saves it, hides its controls: Usuarios (process 208) on Programas.</summary>
+        [Fact]
+        public void J2_Roles_UnaUnidadSinDerechosOcultaSusControles()
+        {
+            Func<bool> usuariosVisible = () =>
+            {
+                using (var crear = new frmProgramasCrear())
+                {
+                    Abrir(crear);
+                    return Control<ButtonEx>(crear, "btnUsuarios").Visible;
+                }
+            };
+            Assert.True(usuariosVisible());
+            string unidad = "FKPROFILE = 1 AND FKSECURITYUNIT = (SELECT ID FROM SECURITYUNIT WHERE PROCESSNUMBER = 208)";
+            try
+            {
+                bd.Sql("UPDATE ELEMENTPROFILE SET CANREAD = FALSE, CANCREATE = FALSE, CANUPDATE = FALSE, CANDELETE = FALSE, CANEXEC = FALSE WHERE " + unidad);
+                RolesHelper.EstadosRol(VarGlobal.nGRol);
+                Assert.False(usuariosVisible());
+            }
+            finally
+            {
+                bd.Sql("UPDATE ELEMENTPROFILE SET CANREAD = TRUE, CANCREATE = TRUE, CANUPDATE = TRUE, CANDELETE = TRUE, CANEXEC = TRUE WHERE " + unidad);
+                RolesHelper.EstadosRol(VarGlobal.nGRol);
+            }
+        }
+
         [Fact]
         public void J2_Roles_LaRuedaSobreElDesplegableDejaSuElementoYAceptarLoGuarda()
         {
