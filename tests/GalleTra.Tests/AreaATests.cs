@@ -496,10 +496,17 @@ namespace GalleTra.Tests
             }
             var geid = Convert.ToInt32(bd.Valor("SELECT GEID FROM GESTORES WHERE GECOD = 'G90' AND CP = 1"));
             Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM GESTORES g JOIN NODE n ON n.ID = g.IDNODEFW3940 WHERE g.GEID = " + geid + " AND n.FKPARENT = 1")));
+            bd.Sql("INSERT INTO PERFILENTIDAD (PERFE_ID, PERFE_COD, DESCRIPCION, ACTIVO, DE_SISTEMA) VALUES (8706, 6, 'Organismo verificador', TRUE, FALSE)");
             using (var mant = new frmGestoresMant(geid))
             {
                 Abrir(mant);
                 Assert.False(Control<CheckBoxEx>(mant, "chkDependienteEdicion").Checked);
+                // A second profile, then both selected and Quitar, confirmed: the executing profile stays (with its warning), the other goes.
+                EnDialogo<frmMantTabla>(() => Llamar(mant, "tam_AbreMantAddPerfilOrganismo"), sel => Elegir(sel, "DESCRIPCION", "Organismo verificador"));
+                var perfiles = Control<tablaAsigMultiple>(mant, "tamPerfilOrganismo");
+                foreach (DataGridViewRow fila in perfiles.mDataGridView.Rows) fila.Selected = true;
+                Mensajes(() => Llamar(perfiles, "btnRemove_Click", perfiles, EventArgs.Empty), true);
+                Assert.Equal(new[] { "1" }, perfiles.mDataGridView.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["PERFE_ID"].Value)).ToArray());
                 Control<TextBoxEx>(mant, "txtNif").Text = "B12345674";
                 PulsarAceptar(mant);
             }

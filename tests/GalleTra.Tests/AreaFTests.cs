@@ -124,6 +124,7 @@ namespace GalleTra.Tests
                 enviadas.CurrentCell = fila.Cells["MENSAJESal"];
                 EnDialogo<frmNotificacionesMant>(() => Llamar(grid, "btnModificarSal_Click", grid, EventArgs.Empty), mant =>
                 {
+                    Assert.Equal("Detalle del aviso", Control<RichTextEx>(mant, "rtbDetalle").Text.Trim());
                     Control<TextBoxEx>(mant, "txtMensaje").Text = "Aviso J27 editado";
                     Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty);
                     if (mant.Visible) mant.Close();
