@@ -25,6 +25,8 @@ namespace GalleTra.Tests
             Assert.NotEqual("servidor.local", cifrado);
             Assert.Equal("servidor.local", codec.DesencriptarCadena(cifrado));
             Assert.NotEqual("no es base64", codec.DesencriptarCadena("no es base64"));
+            // Text it did not cipher gives no text back, not the error's.
+            Assert.Equal("", codec.DesencriptarCadena("no es base64"));
         }
 
         [Fact]

@@ -980,6 +980,35 @@ namespace GalleTra.Tests
             bd.Sql("DELETE FROM PROFILE WHERE ID IN (8953, 8954)");
         }
 
+        /// <summary>The filter bar's Columnas on a list screen that shows no row: a double click on a field shows no message.</summary>
+        [Fact]
+        public void Roles_SinFilasALaVistaUnDobleClicEnUnCampoDeColumnasNoFalla()
+        {
+            bd.Sql("INSERT INTO PROFILE (ID, CODE, DESCRIPTION, FKEDITIONSTATE, FKREADSTATED, FORSYSTEM) VALUES (8956, 'GES', 'Gestor', 1, 1, FALSE)");
+            // Configuración > Administración > Roles: Detalle on a description, a text no role holds, Aplicar; Columnas, a double click on a field.
+            using (var grid = new frmRolesGrid())
+            {
+                SinMensajes(grid.Show);
+                var g = grid.Grid;
+                var filtro = Control<Control>(grid, "uiFiltro");
+                var detalle = Control<Control>(filtro, "filtroDet");
+                g.CurrentCell = g.Rows[0].Cells["description"];
+                Llamar(filtro, "btnBFFiltroDet_Click", filtro, EventArgs.Empty);
+                Control<Control>(detalle, "txtBuscar").Text = "Ninguna fila";
+                while (Control<Timer>(detalle, "timerDelay").Enabled) Application.DoEvents();
+                Llamar(detalle, "btnAceptarFiltro_Click", detalle, EventArgs.Empty);
+                Assert.Equal(0, g.Rows.Count);
+                SinMensajes(() => Llamar(filtro, "btnBFColumn_Click", filtro, EventArgs.Empty));
+                var columnas = Control<Form>(filtro, "_frmColumnas");
+                try
+                {
+                    SinMensajes(() => Llamar(columnas, "_gridCampos_CellDoubleClick", Control<DataGridView>(columnas, "_gridCampos"), new DataGridViewCellEventArgs(0, 0)));
+                }
+                finally { columnas.Close(); }
+            }
+            bd.Sql("DELETE FROM PROFILE WHERE ID = 8956");
+        }
+
         /// <summary>One tick in a saved role's grid enables Aceptar at once (untouched, it is greyed), and one click on it stores the tick.</summary>
         [Fact]
         public void Roles_UnaMarcaEnUnRolGuardadoHabilitaAceptarYUnClicLaGuarda()
