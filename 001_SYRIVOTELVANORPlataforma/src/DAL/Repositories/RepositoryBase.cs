@@ -98,7 +98,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
                 }
                 else
                 {
-                    throw RestException.CreateException(response.ResponseUri.AbsoluteUri, response);
+                    throw RestException.CreateException(response.ResponseUri?.AbsoluteUri ?? response.Request?.Resource, response);
                 }
             }
             else if (typeof(R) == typeof(string) || typeof(R) == typeof(bool))
@@ -115,7 +115,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
                 }
                 else
                 {
-                    throw RestException.CreateException(response.ResponseUri.AbsoluteUri, response);
+                    throw RestException.CreateException(response.ResponseUri?.AbsoluteUri ?? response.Request?.Resource, response);
                 }
             }
             else
@@ -133,7 +133,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
                 }
                 else
                 {
-                    throw RestException.CreateException(response.ResponseUri.AbsoluteUri, response);
+                    throw RestException.CreateException(response.ResponseUri?.AbsoluteUri ?? response.Request?.Resource, response);
                 }
             }
         }
