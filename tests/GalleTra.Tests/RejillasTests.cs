@@ -856,6 +856,39 @@ namespace GalleTra.Tests
             });
         }
 
+        /// <summary>The rights by role sorted by a column header: the tick goes to the role of the row clicked.</summary>
+        [Fact]
+        public void Permisos_EnLaRejillaOrdenadaLoMarcadoEsDelRolDeSuFila()
+        {
+            bd.Sql("INSERT INTO PROFILE (ID, CODE, DESCRIPTION, FKEDITIONSTATE, FKREADSTATED, FORSYSTEM) VALUES (8954, 'AUD', 'Auditor', 1, 1, FALSE)");
+            try
+            {
+                PorElMenu("mnuTabDocAnexos_Click", g =>
+                {
+                    int nueva = g.NewRowIndex;
+                    Escribir(g, nueva, nueva == 0 ? 1 : 0, "CODFONDOS", "ORD", "TTDNOMBRE", "Orden de pago", "ttdubicacion_id", Convert.ToString(bd.Valor("SELECT NOMBRE FROM TIPOINFORMACION WHERE ID = 401")));
+                    int alta = g.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["TTDNOMBRE"].Value) == "Orden de pago").Index;
+                    SinMensajes(() => g.CurrentCell = g.Rows[alta].Cells["TTDNOMBRE"]);
+                    EnDialogo<frmPermisosXRolMant>(() => Llamar(g.FindForm(), "dgvGrid_CellContentClick", g, new DataGridViewCellEventArgs(g.Columns["BOTON"].Index, alta)), permisos =>
+                    {
+                        // The user sorts the roles by name, Z to A, and ticks the administrator's edit box.
+                        var rejilla = Control<DataGridViewEX>(permisos, "dgvPermisos");
+                        rejilla.Sort(rejilla.Columns["profileDescription"], System.ComponentModel.ListSortDirection.Descending);
+                        int admin = rejilla.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["profileDescription"].Value) == "Administrador").Index;
+                        Clic(rejilla, admin, "edicion");
+                        SinMensajes(() => Pulsar(permisos, "btnAceptar_Click"));
+                    });
+                    // Edit brings read along, for the administrator alone.
+                    var proceso = bd.Valor("SELECT IDPROCESO FROM TIPODOCUMENTO WHERE TTDNOMBRE = 'Orden de pago'");
+                    Assert.Equal("1:t|t", Convert.ToString(bd.Valor("SELECT STRING_AGG(ep.FKPROFILE || ':' || CONCAT_WS('|', ep.CANREAD, ep.CANUPDATE), ',') FROM ELEMENTPROFILE ep JOIN SECURITYUNIT su ON su.ID = ep.FKSECURITYUNIT WHERE su.PROCESSNUMBER = " + proceso + " AND (ep.CANREAD OR ep.CANUPDATE)")));
+                });
+            }
+            finally
+            {
+                bd.Sql("DELETE FROM ELEMENTPROFILE WHERE FKPROFILE = 8954; DELETE FROM PROFILE WHERE ID = 8954");
+            }
+        }
+
         /// <summary>Aceptar on the rights by role with no profile given edit asks whether to save them so.</summary>
         [Fact]
         public void Permisos_SinNingunEditorPreguntaSiSeGuardan()
