@@ -130,6 +130,41 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J2_Roles_ElExcelDeLaRejillaMarcaLosRolesDeSistema()
+        {
+            bd.Sql("INSERT INTO PROFILE (ID, CODE, DESCRIPTION, FKEDITIONSTATE, FKREADSTATED, FORSYSTEM) VALUES (8955, 'SIS', 'Rol del sistema', 1, 1, TRUE)");
+            string ruta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "roles-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            try
+            {
+                // Configuración > Administración > Roles, the filter bar's Excel > Excel, as ExportarExcel writes it once a file is named.
+                SinMensajes(() =>
+                {
+                    using (var grid = new frmRolesGrid())
+                    using (var excel = new ExcelInterfaz(ruta))
+                    {
+                        grid.Show();
+                        Application.DoEvents();
+                        Control<SYRIVO.TELVANOR.Plataforma.FiltroGrid.UIFiltroVentana>(grid, "uiFiltro").PreparaExcel(excel);
+                        excel.GuardarExcel();
+                    }
+                });
+                using (var libro = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(ruta)))
+                {
+                    var hoja = libro.Workbook.Worksheets.First();
+                    int deSistema = hoja.Cells.First(c => Convert.ToString(c.Value) == "De sistema").Start.Column;
+                    // The system role's box is ticked in the grid, so its line carries the tick; the administrator's is empty.
+                    Assert.Equal("✓", Convert.ToString(hoja.Cells[hoja.Cells.First(c => Convert.ToString(c.Value) == "Rol del sistema").Start.Row, deSistema].Value));
+                    Assert.Equal("", Convert.ToString(hoja.Cells[hoja.Cells.First(c => Convert.ToString(c.Value) == "Administrador").Start.Row, deSistema].Value));
+                }
+            }
+            finally
+            {
+                bd.Sql("DELETE FROM PROFILE WHERE ID = 8955");
+                System.IO.File.Delete(ruta);
+            }
+        }
+
+        [Fact]
         public void J4_TiposValidacion_LaRejillaSeCarga()
         {
             using (var grid = new frmTipoValidacionGrid())
