@@ -138,6 +138,7 @@ namespace GalleTra
             }
             else
             {
+                File.Delete(strPathLog);
                 ret = true;
             }
 
