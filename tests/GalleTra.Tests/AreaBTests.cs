@@ -285,6 +285,31 @@ namespace GalleTra.Tests
                 });
                 Assert.Equal(10050m, Convert.ToDecimal(g.Rows[0].Cells["TOTAL_INC"].Value));
             }
+            // Three documents selected together are shown by their group (GAOCGR), not in the order of the selection: the
+            // figure typed on the first row shown is that row's total.
+            bd.Sql("INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAIMPELEG, GAESTADO, CP, GAMED, GAGES, GAOCGR, GAOCPOS) SELECT 'DC-7461', 'DC-7461', 500, 500, 0, 1, " + LineaUnica + ", " + GestorUnico + ", 2, '1';"
+                + "INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAIMPELEG, GAESTADO, CP, GAMED, GAGES, GAOCGR, GAOCPOS) SELECT 'DC-7462', 'DC-7462', 600, 600, 0, 1, " + LineaUnica + ", " + GestorUnico + ", 1, '1';"
+                + "INSERT INTO GASTOSAUX (GAID, GANUMERO, GAIMPTOT, GAIMPELEG, GAESTADO, CP, GAMED, GAGES, GAOCGR, GAOCPOS) SELECT 'DC-7463', 'DC-7463', 700, 700, 0, 1, " + LineaUnica + ", " + GestorUnico + ", 3, '1'");
+            using (var grid = new frmImpContabilidadGrid())
+            using (var mant = new frmAsignarContaMant(0, 0))
+            {
+                SinMensajes(grid.Show);
+                grid.Grid.ClearSelection();
+                foreach (var numero in new[] { "DC-7461", "DC-7462", "DC-7463" })
+                    grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["GANUMERO"].Value) == numero).Selected = true;
+                Assert.True(mant.CargaSeleccion(grid.Grid.SelectedRows, true));
+                SinMensajes(mant.Show);
+                var g = Control<DataGridViewEX>(mant, "dgvDocumentos");
+                Assert.Equal("DC-7462", Convert.ToString(g.Rows[0].Cells["GANUMERO"].Value));
+                SinMensajes(() =>
+                {
+                    g.CurrentCell = g.Rows[0].Cells["ELEG_INC"];
+                    g.BeginEdit(false);
+                    g.EditingControl.Text = "100";
+                    g.CurrentCell = g.Rows[0].Cells["GANUMERO"];
+                });
+                Assert.Equal(100m, Convert.ToDecimal(g.Rows[0].Cells["TOTAL_INC"].Value));
+            }
         }
 
         [Fact]

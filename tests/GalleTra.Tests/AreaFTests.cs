@@ -921,6 +921,46 @@ namespace GalleTra.Tests
         }
 
         /// <summary>
+        /// #91: a FEDER certification opened with Modificar holding an invoice of 1.000 and a refund of 200 (a document type
+        /// whose operator is -1) of an operation co-financed at 80 %: the summary's co-financed amount is that of the 800 paid,
+        /// and Gastos incluidos shows the refund's initial eligible amount as negative (both counted it as positive).
+        /// </summary>
+        [Fact]
+        public void Certificaciones_UnReintegroRestaEnElImporteCofinanciadoYEnElElegibleInicial()
+        {
+            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE) VALUES (9171, 'G9171', 'Gestor Uno');"
+                + "INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (9171, 'OP9171', 'Objetivo', 1, 1, 1, 1);"
+                + "INSERT INTO TDOCCONT (TDID, TDNOM, TDTIPO, TDOPER, CP) VALUES (9171, 'Factura', 3, 1, 1), (9172, 'Reintegro', 3, -1, 1);"
+                + "INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP, IDNIV1) VALUES (9171, 'L9171', 'Línea', 1, 9171);"
+                + "INSERT INTO GESMED (GMCGESTOR, GMCMED) VALUES (9171, 9171);"
+                + "INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, PRGES, ESTADO, PRMED, TASA) VALUES ('OP9171', 1, 'Operación', 'OP-91', 9171, 1, 9171, 80);"
+                + "INSERT INTO CERTIFICACIONES (CEID, CENUMERO, CECERRADO, CP, ESTADO) VALUES ('C9171', 'CERT-91', 0, 1, 1);"
+                + "INSERT INTO GASTOS (GAID, GANUMERO, GAIMPELEG, GAIMPELEGINIC, GATIPODOC, GAGES, GAMED, GAPROYECTO, GANUMCERTIF, ESTADO) VALUES"
+                + " ('G9171', 'F91-1', 1000, 1000, 9171, 9171, 9171, 'OP9171', 'C9171', 1), ('G9172', 'F91-2', 200, 200, 9172, 9171, 9171, 'OP9171', 'C9171', 1)");
+            Func<DataGridViewEX, DataTable> datos = g => g.DataSource as DataTable ?? ((DataView)g.DataSource).Table;
+            try
+            {
+                using (var grid = new frmCertificacionGrid())
+                {
+                    SinMensajes(grid.Show);
+                    grid.Grid.CurrentCell = grid.Grid.Rows[Array.IndexOf(Columna(grid, "CENUMERO"), "CERT-91")].Cells["CENUMERO"];
+                    EnDialogo<frmCertificacionMant>(() => Llamar(grid, "Editar", false), mod =>
+                    {
+                        Assert.Equal(640m, Convert.ToDecimal(datos(Control<DataGridViewEX>(mod, "dgvResumen")).Select("MEID = 9171 AND GEID = 9171")[0]["IMPCOFIN"]));
+                        Assert.Equal(-200m, Convert.ToDecimal(datos(Control<DataGridViewEX>(mod, "dgvGastos")).Select("GAID = 'G9172'")[0]["GAIMPELEGINIC"]));
+                        mod.Close();
+                    });
+                }
+            }
+            finally
+            {
+                bd.Sql("DELETE FROM GASTOS WHERE GAMED = 9171; DELETE FROM CERTIFICACIONES WHERE CEID = 'C9171'; DELETE FROM PROYECTOS WHERE PRID = 'OP9171';"
+                    + "DELETE FROM GESMED WHERE GMCMED = 9171; DELETE FROM MEDIDAS WHERE MEID = 9171; DELETE FROM TDOCCONT WHERE TDID IN (9171, 9172);"
+                    + "DELETE FROM TESTRUCTURA WHERE ID = 9171; DELETE FROM GESTORES WHERE GEID = 9171");
+            }
+        }
+
+        /// <summary>
         /// Under an FSE programme (its fund by SQL, as no screen makes one; the other rows as given), the certification FSE-1
         /// opened from frmCertificacionGrid with Modificar, the user's steps on it, then what is checked once it is closed.
         /// </summary>
