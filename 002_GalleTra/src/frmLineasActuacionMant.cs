@@ -1043,7 +1043,7 @@ namespace GalleTra
                     // three rows for ids 7, 7 and 9 become two. Both branches sort by orden so the
                     // display order is the same either way.
                     estructuraList = _estructuraNivelesRepository.ConsultarbyIdHijo(idPrioridad.ToString())
-                                 .GroupBy(x => x.nivelpadre.idtestructura).Select(x => x.First().nivelpadre).ToList();
+                                 .Where(x => x.nivelpadre != null).GroupBy(x => x.nivelpadre.idtestructura).Select(x => x.First().nivelpadre).ToList();
                     ZalviroUtilidades.LoadFromList(dt, estructuraList.OrderBy(x => x.orden).ToList());
                     tamObjetivosEspecificos.mDataGridView.LoadFromDataTable(dt);
                 }
