@@ -341,6 +341,8 @@ namespace GalleTra.Tests
                 Assert.Equal(DialogResult.OK, mant.DialogResult);
             }
             Assert.Equal("Objetivo renombrado|1", bd.Valor("SELECT h.DESCRIPCION || '|' || COUNT(n.ID) FROM TESTRUCTURA h LEFT JOIN TESTRUCTURANIVELES n ON n.NIVEL = h.ID AND n.NIVEL_PADRE = " + eje + " WHERE h.ID = " + objetivo + " GROUP BY h.DESCRIPCION"));
+            // A link of the axis with no parent (as the grid's load allows) does not stop the delete.
+            bd.Sql("INSERT INTO TESTRUCTURANIVELES (NIVELID, NIVEL, IDTESTRUCTURA) SELECT COALESCE(MAX(NIVELID), 0) + 1, " + eje + ", " + eje + " FROM TESTRUCTURANIVELES");
             using (var grid = new frmEstructuraProgramaGrid())
             {
                 Abrir(grid);
@@ -348,6 +350,7 @@ namespace GalleTra.Tests
                 Assert.DoesNotContain("OE9", Columna(grid, "CODIGO_NIVEL"));
             }
             Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TESTRUCTURANIVELES WHERE NIVEL = " + objetivo)));
+            bd.Sql("DELETE FROM TESTRUCTURANIVELES WHERE NIVEL = " + eje + " AND NIVEL_PADRE IS NULL");
         }
 
         [Fact]
