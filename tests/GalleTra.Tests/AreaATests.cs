@@ -412,6 +412,7 @@ namespace GalleTra.Tests
                 Control<TextBoxEx>(mant, "txtIdent").Text = "IND87";
                 Control<TextBoxEx>(mant, "txtNombre").Text = "Indicador de prueba";
                 Control<ComboBoxEx>(mant, "cboTipoCID").SelectedValue = "8801";
+                Control<CheckBoxEx>(mant, "chkAsistencia").Checked = true;
                 PulsarAceptar(mant);
                 Assert.Equal(DialogResult.OK, mant.DialogResult);
             }
@@ -419,6 +420,9 @@ namespace GalleTra.Tests
             using (var mant = new frmIndGenericosMant(id))
             {
                 Abrir(mant);
+                // Asistencia técnica, ticked at the creation, is stored with the box's S/N marker and shows ticked again.
+                Assert.Equal("S", Convert.ToString(bd.Valor("SELECT ASISTENCIA_TECNICA FROM INDGENERICOS WHERE INGNID = " + id)));
+                Assert.True(Control<CheckBoxEx>(mant, "chkAsistencia").Checked);
                 Control<TextBoxEx>(mant, "txtNombre").Text = "Indicador renombrado";
                 PulsarAceptar(mant);
                 Assert.Equal(DialogResult.OK, mant.DialogResult);
@@ -504,6 +508,20 @@ namespace GalleTra.Tests
                 PulsarAceptar(mant);
             }
             Assert.Equal("Gestor renombrado", bd.Valor("SELECT GENOMBRE FROM GESTORES WHERE GEID = " + geid));
+            // The executing profile (Beneficiario) added to the saved body, then its other profile removed: the body still
+            // shows the insert panel and, saved, gets its node under the programme's.
+            VarGlobal.usuario = new UsuariosRepository().ConsultarUSUARIO("1");
+            using (var mant = new frmGestoresMant(geid))
+            {
+                Abrir(mant);
+                EnDialogo<frmMantTabla>(() => Llamar(mant, "tam_AbreMantAddPerfilOrganismo"), sel => Elegir(sel, "DESCRIPCION", "Beneficiario"));
+                var perfiles = Control<tablaAsigMultiple>(mant, "tamPerfilOrganismo");
+                perfiles.mDataGridView.ClearSelection();
+                perfiles.mDataGridView.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["PERFE_ID"].Value) == "8702").Selected = true;
+                Mensajes(() => Llamar(perfiles, "btnRemove_Click", perfiles, EventArgs.Empty), true);
+                PulsarAceptar(mant);
+            }
+            Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM GESTORES g JOIN NODE n ON n.ID = g.IDNODEFW3940 WHERE g.GEID = " + geid + " AND n.FKPARENT = 1")));
             using (var grid = new frmGestoresGrid())
             {
                 Abrir(grid);

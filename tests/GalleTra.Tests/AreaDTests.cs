@@ -551,7 +551,17 @@ namespace GalleTra.Tests
             {
                 SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
                 Assert.True(Control<ButtonEx>(ficha, "btnAceptar").Visible, "sin Aceptar: el justificante nuevo se abre en consulta");
+                // The new receipt typed, saved through Documentos anexos (answering Yes), then accepted: it is one receipt.
+                bd.Sql("INSERT INTO PROYPROMOTORES (ID, FKTHIRDPARTYTYPE, NAME, SURNAME1, DOCUMENTNUMBER) VALUES ('9654', 1, 'Marta', 'Gil', '22222222j') ON CONFLICT DO NOTHING");
+                EnDialogo<frmTercerosGrid>(() => Pulsar(ficha, "usBeneficiario_BuscarClicked"), sel => Elegir(sel, "ID", "9654"));
+                Control<TextBoxEx>(ficha, "Factura").Text = "F-1";
+                Control<TextBoxEx>(ficha, "Importe").Text = "100,00";
+                Control<TextBoxEx>(ficha, "FechaVal").Text = "15/03/2024";
+                Mensajes(() => Pulsar(ficha, "btnAnexos_Click"), true);
+                Assert.Equal("1", Convert.ToString(bd.Valor("SELECT COUNT(*) FROM JUST_EXPROP WHERE IDGASTO = '" + gaid + "'")));
+                SinMensajes(() => Pulsar(ficha, "btnAceptar_Click"));
             }
+            Assert.Equal("1", Convert.ToString(bd.Valor("SELECT COUNT(*) FROM JUST_EXPROP WHERE IDGASTO = '" + gaid + "'")));
         }
 
         [Fact]

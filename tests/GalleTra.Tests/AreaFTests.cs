@@ -306,6 +306,8 @@ namespace GalleTra.Tests
         {
             ListaDeOperaciones(8911, "Lista de control");
             bd.Sql("INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO) VALUES ('OP8911', 1, 'Operación A', 'A-1', 1), ('OP8912', 1, 'Operación B', 'B-1', 1)");
+            // The first question is evaluable with no expected value: its answer is saved with no warning.
+            bd.Sql("UPDATE LISTADET SET EVALUABLE = '1' WHERE IDLISTA = 8911 AND IDITEM = 1");
             // Answer the list for operation A (the grid's "Añadir" opens this form for the chosen list).
             using (var mant = new frmListaRespuestaMant("", TipoInformacion.Operacion, "OP8911", "", false, true, 8911, false, "A-1", false, false))
             {
@@ -313,6 +315,10 @@ namespace GalleTra.Tests
                 var lista = Control<DataGridViewEX>(mant, "dgvLista").DataSource;
                 var preguntas = lista as DataTable ?? ((DataView)lista).Table;
                 Assert.Equal(2, preguntas.Rows.Count);
+                // A click and a double click on a question's row header (column -1) do nothing.
+                var rejilla = Control<DataGridViewEX>(mant, "dgvLista");
+                SinMensajes(() => Llamar(mant, "dgvLista_CellClick", rejilla, new DataGridViewCellEventArgs(-1, 0)));
+                SinMensajes(() => Llamar(mant, "dgvLista_CellDoubleClick", rejilla, new DataGridViewCellEventArgs(-1, 0)));
                 foreach (DataRow pregunta in preguntas.Rows) pregunta["VALOR"] = "S";
                 Control<TextBoxEx>(mant, "txtFecha").Text = "15/03/2024";
                 Control<TextBoxEx>(mant, "txtResp").Text = "Técnico de control";
