@@ -719,6 +719,20 @@ namespace GalleTra.Tests
                 SinMensajes(() => Llamar(mod, "btnAceptar_Click", mod, EventArgs.Empty));
             }
             Assert.Equal("-1|AN", Convert.ToString(bd.Valor("SELECT CONCAT_WS('|', CESIGNO, CETIPOTRANSACCION) FROM CERTIFICACIONES WHERE CEID = '" + ceid + "'")));
+
+            // #91: with its number cleared, another transaction type confirmed is not saved: its expense of type AN stays in
+            // it and the combo goes back to the stored type.
+            bd.Sql("INSERT INTO GASTOS (GAID, TIPO_TRANS, GANUMCERTIF) VALUES ('G9171', 'AN', '" + ceid + "')");
+            using (var mod = new frmCertificacionMant(ceid))
+            {
+                SinMensajes(mod.Show);
+                Control<TextBoxEx>(mod, "txtNumCertif").Text = "";
+                var vistos = Mensajes(() => escoger(mod, "comboBoxTransaccion", "comboBoxTransaccion_SelectionChangeCommitted", "B1"), true);
+                Assert.True(vistos.Count == 1 && vistos[0].Contains(REuropa2020.Instance.GetString("TextoCertificacionDatoObligatorio")), string.Join(Environment.NewLine, vistos));
+                Assert.Equal(ceid, Convert.ToString(bd.Valor("SELECT GANUMCERTIF FROM GASTOS WHERE GAID = 'G9171'")));
+                Assert.Equal("Anulación", Control<ComboBoxEx>(mod, "comboBoxTransaccion").Text);
+            }
+            bd.Sql("DELETE FROM GASTOS WHERE GAID = 'G9171'");
         }
 
         /// <summary>
@@ -1017,6 +1031,30 @@ namespace GalleTra.Tests
                     Assert.NotNull(Control<DataGridViewEX>(mod, "dgvOperaciones").DataSource);
                     Assert.EndsWith("(1)", Control<TabPage>(mod, "tpOperaciones").Text);
                     Assert.EndsWith("(1)", Control<TabPage>(mod, "tpContratos").Text);
+                    mod.Close();
+                });
+        }
+
+        /// <summary>
+        /// #91: an FSE certification whose project's operation lies on a line with no axis (level-1 structure), so that line
+        /// is not among the summary's (another line, with its axis, is), opens with no message and loads its Proyectos and
+        /// Operaciones lists (the summary's lookup of that line found no row and indexing it threw, stopping the load).
+        /// </summary>
+        [Fact]
+        public void Certificaciones_UnaPresentacionFSEConUnaLineaSinEjeSeAbreSinMensajeYCargaSusListas()
+        {
+            EnPresentacionFSE("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE) VALUES (9161, 'G9161', 'Gestor FSE');"
+                + "INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (9162, 'EJ9162', 'Eje FSE', 1, 1, 1, 1);"
+                + "INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP, IDNIV1) VALUES (9161, 'L9161', 'Línea sin eje', 1, NULL), (9162, 'L9162', 'Línea del eje', 1, 9162);"
+                + "INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, PRGES, PRMED, ESTADO) VALUES ('OP9161', 1, 'Operación FSE', 'OP-1', 9161, 9161, 1);"
+                + "INSERT INTO CERTIFICACIONES (CEID, CENUMERO, CEFFINAL, CEDESCRIPCION, CECERRADO, CP, ESTADO) VALUES ('C9161', 'FSE-1', '2026-12-16', 'Fse uno', 0, 1, 1);"
+                + "INSERT INTO PROYEC_GASTOS (ID, IDOPER, COD_PROYECTO, IMP_TOT_SUBV, IDCERTIF, ESTADO) VALUES ('PG9161', 'OP9161', 'PY-1', 300, 'C9161', 1)",
+                "DELETE FROM PROYEC_GASTOS WHERE ID = 'PG9161'; DELETE FROM CERTIFICACIONES WHERE CEID = 'C9161'; DELETE FROM PROYECTOS WHERE PRID = 'OP9161';"
+                + "DELETE FROM MEDIDAS WHERE MEID IN (9161, 9162); DELETE FROM TESTRUCTURA WHERE ID = 9162; DELETE FROM GESTORES WHERE GEID = 9161;",
+                mod =>
+                {
+                    Assert.EndsWith("(1)", Control<TabPage>(mod, "tpProyectos").Text);
+                    Assert.EndsWith("(1)", Control<TabPage>(mod, "tpOperaciones").Text);
                     mod.Close();
                 });
         }
