@@ -540,7 +540,7 @@ namespace GalleTra.Tests
         {
             // Añadir of the receipts grid opens the receipt form for the expense and its operation: a new receipt is typed, not consulted.
             var ids = OperacionYProyecto();
-            string gaid = "JUS-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string gaid = "JUS-" + Guid.NewGuid().ToString("N").Substring(0, 6), idjust = null;
             using (var con = bd.ConexionDirecta())
             using (var cmd = new Npgsql.NpgsqlCommand("INSERT INTO GASTOS (GAID, GANUMERO, GAPROYECTO, GAPROYGASTO, GAGES, GAMED, ESTADO, GABAJA) SELECT @g, @g, PRID, @p, PRGES, PRMED, 1, 0 FROM PROYECTOS WHERE PRID = @o", con))
             {
@@ -557,11 +557,15 @@ namespace GalleTra.Tests
                 Control<TextBoxEx>(ficha, "Factura").Text = "F-1";
                 Control<TextBoxEx>(ficha, "Importe").Text = "100,00";
                 Control<TextBoxEx>(ficha, "FechaVal").Text = "15/03/2024";
-                Mensajes(() => Pulsar(ficha, "btnAnexos_Click"), true);
+                // The save reloads the form with no message and keeps the expense, operation and beneficiary for Aceptar.
+                var mensajes = Mensajes(() => Pulsar(ficha, "btnAnexos_Click"), true);
+                Assert.True(mensajes.Count == 0, "The screen showed: " + string.Join(Environment.NewLine, mensajes));
                 Assert.Equal("1", Convert.ToString(bd.Valor("SELECT COUNT(*) FROM JUST_EXPROP WHERE IDGASTO = '" + gaid + "'")));
+                idjust = Convert.ToString(bd.Valor("SELECT IDJUST FROM JUST_EXPROP WHERE IDGASTO = '" + gaid + "'"));
                 SinMensajes(() => Pulsar(ficha, "btnAceptar_Click"));
             }
             Assert.Equal("1", Convert.ToString(bd.Valor("SELECT COUNT(*) FROM JUST_EXPROP WHERE IDGASTO = '" + gaid + "'")));
+            Assert.Equal(gaid + "/" + ids.Item1 + "/9654", Convert.ToString(bd.Valor("SELECT IDGASTO || '/' || IDPROY || '/' || IDBENEFICIARIO FROM JUST_EXPROP WHERE IDJUST = '" + idjust + "'")));
         }
 
         [Fact]
