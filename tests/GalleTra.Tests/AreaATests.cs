@@ -130,6 +130,41 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J2_Roles_ElExcelDeLaRejillaMarcaLosRolesDeSistema()
+        {
+            bd.Sql("INSERT INTO PROFILE (ID, CODE, DESCRIPTION, FKEDITIONSTATE, FKREADSTATED, FORSYSTEM) VALUES (8955, 'SIS', 'Rol del sistema', 1, 1, TRUE)");
+            string ruta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "roles-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            try
+            {
+                // Configuración > Administración > Roles, the filter bar's Excel > Excel, as ExportarExcel writes it once a file is named.
+                SinMensajes(() =>
+                {
+                    using (var grid = new frmRolesGrid())
+                    using (var excel = new ExcelInterfaz(ruta))
+                    {
+                        grid.Show();
+                        Application.DoEvents();
+                        Control<SYRIVO.TELVANOR.Plataforma.FiltroGrid.UIFiltroVentana>(grid, "uiFiltro").PreparaExcel(excel);
+                        excel.GuardarExcel();
+                    }
+                });
+                using (var libro = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(ruta)))
+                {
+                    var hoja = libro.Workbook.Worksheets.First();
+                    int deSistema = hoja.Cells.First(c => Convert.ToString(c.Value) == "De sistema").Start.Column;
+                    // The system role's box is ticked in the grid, so its line carries the tick; the administrator's is empty.
+                    Assert.Equal("✓", Convert.ToString(hoja.Cells[hoja.Cells.First(c => Convert.ToString(c.Value) == "Rol del sistema").Start.Row, deSistema].Value));
+                    Assert.Equal("", Convert.ToString(hoja.Cells[hoja.Cells.First(c => Convert.ToString(c.Value) == "Administrador").Start.Row, deSistema].Value));
+                }
+            }
+            finally
+            {
+                bd.Sql("DELETE FROM PROFILE WHERE ID = 8955");
+                System.IO.File.Delete(ruta);
+            }
+        }
+
+        [Fact]
         public void J4_TiposValidacion_LaRejillaSeCarga()
         {
             using (var grid = new frmTipoValidacionGrid())
@@ -306,6 +341,8 @@ namespace GalleTra.Tests
                 Assert.Equal(DialogResult.OK, mant.DialogResult);
             }
             Assert.Equal("Objetivo renombrado|1", bd.Valor("SELECT h.DESCRIPCION || '|' || COUNT(n.ID) FROM TESTRUCTURA h LEFT JOIN TESTRUCTURANIVELES n ON n.NIVEL = h.ID AND n.NIVEL_PADRE = " + eje + " WHERE h.ID = " + objetivo + " GROUP BY h.DESCRIPCION"));
+            // A link of the axis with no parent (as the grid's load allows) does not stop the delete.
+            bd.Sql("INSERT INTO TESTRUCTURANIVELES (NIVELID, NIVEL, IDTESTRUCTURA) SELECT COALESCE(MAX(NIVELID), 0) + 1, " + eje + ", " + eje + " FROM TESTRUCTURANIVELES");
             using (var grid = new frmEstructuraProgramaGrid())
             {
                 Abrir(grid);
@@ -313,6 +350,7 @@ namespace GalleTra.Tests
                 Assert.DoesNotContain("OE9", Columna(grid, "CODIGO_NIVEL"));
             }
             Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TESTRUCTURANIVELES WHERE NIVEL = " + objetivo)));
+            bd.Sql("DELETE FROM TESTRUCTURANIVELES WHERE NIVEL = " + eje + " AND NIVEL_PADRE IS NULL");
         }
 
         [Fact]
@@ -374,6 +412,7 @@ namespace GalleTra.Tests
                 Control<TextBoxEx>(mant, "txtIdent").Text = "IND87";
                 Control<TextBoxEx>(mant, "txtNombre").Text = "Indicador de prueba";
                 Control<ComboBoxEx>(mant, "cboTipoCID").SelectedValue = "8801";
+                Control<CheckBoxEx>(mant, "chkAsistencia").Checked = true;
                 PulsarAceptar(mant);
                 Assert.Equal(DialogResult.OK, mant.DialogResult);
             }
@@ -381,6 +420,9 @@ namespace GalleTra.Tests
             using (var mant = new frmIndGenericosMant(id))
             {
                 Abrir(mant);
+                // Asistencia técnica, ticked at the creation, is stored with the box's S/N marker and shows ticked again.
+                Assert.Equal("S", Convert.ToString(bd.Valor("SELECT ASISTENCIA_TECNICA FROM INDGENERICOS WHERE INGNID = " + id)));
+                Assert.True(Control<CheckBoxEx>(mant, "chkAsistencia").Checked);
                 Control<TextBoxEx>(mant, "txtNombre").Text = "Indicador renombrado";
                 PulsarAceptar(mant);
                 Assert.Equal(DialogResult.OK, mant.DialogResult);
@@ -466,6 +508,20 @@ namespace GalleTra.Tests
                 PulsarAceptar(mant);
             }
             Assert.Equal("Gestor renombrado", bd.Valor("SELECT GENOMBRE FROM GESTORES WHERE GEID = " + geid));
+            // The executing profile (Beneficiario) added to the saved body, then its other profile removed: the body still
+            // shows the insert panel and, saved, gets its node under the programme's.
+            VarGlobal.usuario = new UsuariosRepository().ConsultarUSUARIO("1");
+            using (var mant = new frmGestoresMant(geid))
+            {
+                Abrir(mant);
+                EnDialogo<frmMantTabla>(() => Llamar(mant, "tam_AbreMantAddPerfilOrganismo"), sel => Elegir(sel, "DESCRIPCION", "Beneficiario"));
+                var perfiles = Control<tablaAsigMultiple>(mant, "tamPerfilOrganismo");
+                perfiles.mDataGridView.ClearSelection();
+                perfiles.mDataGridView.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["PERFE_ID"].Value) == "8702").Selected = true;
+                Mensajes(() => Llamar(perfiles, "btnRemove_Click", perfiles, EventArgs.Empty), true);
+                PulsarAceptar(mant);
+            }
+            Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM GESTORES g JOIN NODE n ON n.ID = g.IDNODEFW3940 WHERE g.GEID = " + geid + " AND n.FKPARENT = 1")));
             using (var grid = new frmGestoresGrid())
             {
                 Abrir(grid);
@@ -496,10 +552,17 @@ namespace GalleTra.Tests
             }
             var geid = Convert.ToInt32(bd.Valor("SELECT GEID FROM GESTORES WHERE GECOD = 'G90' AND CP = 1"));
             Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM GESTORES g JOIN NODE n ON n.ID = g.IDNODEFW3940 WHERE g.GEID = " + geid + " AND n.FKPARENT = 1")));
+            bd.Sql("INSERT INTO PERFILENTIDAD (PERFE_ID, PERFE_COD, DESCRIPCION, ACTIVO, DE_SISTEMA) VALUES (8706, 6, 'Organismo verificador', TRUE, FALSE)");
             using (var mant = new frmGestoresMant(geid))
             {
                 Abrir(mant);
                 Assert.False(Control<CheckBoxEx>(mant, "chkDependienteEdicion").Checked);
+                // A second profile, then both selected and Quitar, confirmed: the executing profile stays (with its warning), the other goes.
+                EnDialogo<frmMantTabla>(() => Llamar(mant, "tam_AbreMantAddPerfilOrganismo"), sel => Elegir(sel, "DESCRIPCION", "Organismo verificador"));
+                var perfiles = Control<tablaAsigMultiple>(mant, "tamPerfilOrganismo");
+                foreach (DataGridViewRow fila in perfiles.mDataGridView.Rows) fila.Selected = true;
+                Mensajes(() => Llamar(perfiles, "btnRemove_Click", perfiles, EventArgs.Empty), true);
+                Assert.Equal(new[] { "1" }, perfiles.mDataGridView.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["PERFE_ID"].Value)).ToArray());
                 Control<TextBoxEx>(mant, "txtNif").Text = "B12345674";
                 PulsarAceptar(mant);
             }
@@ -1093,6 +1156,33 @@ namespace GalleTra.Tests
                     filas.First(r => Convert.ToInt32(r.Cells["id"].Value) == 174).Cells[permiso].Value = false;
                 PulsarAceptar(mant);
                 Assert.Equal((filas.Count - 1) + "|0", bd.Valor("SELECT COUNT(*) FILTER (WHERE CANREAD) || '|' || COUNT(*) FILTER (WHERE CANREAD AND FKSECURITYUNIT = 174) FROM ELEMENTPROFILE WHERE FKPROFILE = " + id));
+            }
+        }
+
+        /// <summary>A unit left with every right unticked, as Roles saves it, hides its controls: Usuarios (process 208) on Programas.</summary>
+        [Fact]
+        public void J2_Roles_UnaUnidadSinDerechosOcultaSusControles()
+        {
+            Func<bool> usuariosVisible = () =>
+            {
+                using (var crear = new frmProgramasCrear())
+                {
+                    Abrir(crear);
+                    return Control<ButtonEx>(crear, "btnUsuarios").Visible;
+                }
+            };
+            Assert.True(usuariosVisible());
+            string unidad = "FKPROFILE = 1 AND FKSECURITYUNIT = (SELECT ID FROM SECURITYUNIT WHERE PROCESSNUMBER = 208)";
+            try
+            {
+                bd.Sql("UPDATE ELEMENTPROFILE SET CANREAD = FALSE, CANCREATE = FALSE, CANUPDATE = FALSE, CANDELETE = FALSE, CANEXEC = FALSE WHERE " + unidad);
+                RolesHelper.EstadosRol(VarGlobal.nGRol);
+                Assert.False(usuariosVisible());
+            }
+            finally
+            {
+                bd.Sql("UPDATE ELEMENTPROFILE SET CANREAD = TRUE, CANCREATE = TRUE, CANUPDATE = TRUE, CANDELETE = TRUE, CANEXEC = TRUE WHERE " + unidad);
+                RolesHelper.EstadosRol(VarGlobal.nGRol);
             }
         }
 

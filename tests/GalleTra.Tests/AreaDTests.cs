@@ -540,7 +540,7 @@ namespace GalleTra.Tests
         {
             // Añadir of the receipts grid opens the receipt form for the expense and its operation: a new receipt is typed, not consulted.
             var ids = OperacionYProyecto();
-            string gaid = "JUS-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string gaid = "JUS-" + Guid.NewGuid().ToString("N").Substring(0, 6), idjust = null;
             using (var con = bd.ConexionDirecta())
             using (var cmd = new Npgsql.NpgsqlCommand("INSERT INTO GASTOS (GAID, GANUMERO, GAPROYECTO, GAPROYGASTO, GAGES, GAMED, ESTADO, GABAJA) SELECT @g, @g, PRID, @p, PRGES, PRMED, 1, 0 FROM PROYECTOS WHERE PRID = @o", con))
             {
@@ -551,7 +551,21 @@ namespace GalleTra.Tests
             {
                 SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
                 Assert.True(Control<ButtonEx>(ficha, "btnAceptar").Visible, "sin Aceptar: el justificante nuevo se abre en consulta");
+                // The new receipt typed, saved through Documentos anexos (answering Yes), then accepted: it is one receipt.
+                bd.Sql("INSERT INTO PROYPROMOTORES (ID, FKTHIRDPARTYTYPE, NAME, SURNAME1, DOCUMENTNUMBER) VALUES ('9654', 1, 'Marta', 'Gil', '22222222j') ON CONFLICT DO NOTHING");
+                EnDialogo<frmTercerosGrid>(() => Pulsar(ficha, "usBeneficiario_BuscarClicked"), sel => Elegir(sel, "ID", "9654"));
+                Control<TextBoxEx>(ficha, "Factura").Text = "F-1";
+                Control<TextBoxEx>(ficha, "Importe").Text = "100,00";
+                Control<TextBoxEx>(ficha, "FechaVal").Text = "15/03/2024";
+                // The save reloads the form with no message and keeps the expense, operation and beneficiary for Aceptar.
+                var mensajes = Mensajes(() => Pulsar(ficha, "btnAnexos_Click"), true);
+                Assert.True(mensajes.Count == 0, "The screen showed: " + string.Join(Environment.NewLine, mensajes));
+                Assert.Equal("1", Convert.ToString(bd.Valor("SELECT COUNT(*) FROM JUST_EXPROP WHERE IDGASTO = '" + gaid + "'")));
+                idjust = Convert.ToString(bd.Valor("SELECT IDJUST FROM JUST_EXPROP WHERE IDGASTO = '" + gaid + "'"));
+                SinMensajes(() => Pulsar(ficha, "btnAceptar_Click"));
             }
+            Assert.Equal("1", Convert.ToString(bd.Valor("SELECT COUNT(*) FROM JUST_EXPROP WHERE IDGASTO = '" + gaid + "'")));
+            Assert.Equal(gaid + "/" + ids.Item1 + "/9654", Convert.ToString(bd.Valor("SELECT IDGASTO || '/' || IDPROY || '/' || IDBENEFICIARIO FROM JUST_EXPROP WHERE IDJUST = '" + idjust + "'")));
         }
 
         [Fact]

@@ -124,6 +124,7 @@ namespace GalleTra.Tests
                 enviadas.CurrentCell = fila.Cells["MENSAJESal"];
                 EnDialogo<frmNotificacionesMant>(() => Llamar(grid, "btnModificarSal_Click", grid, EventArgs.Empty), mant =>
                 {
+                    Assert.Equal("Detalle del aviso", Control<RichTextEx>(mant, "rtbDetalle").Text.Trim());
                     Control<TextBoxEx>(mant, "txtMensaje").Text = "Aviso J27 editado";
                     Llamar(mant, "btnAceptar_Click", mant, EventArgs.Empty);
                     if (mant.Visible) mant.Close();
@@ -305,6 +306,8 @@ namespace GalleTra.Tests
         {
             ListaDeOperaciones(8911, "Lista de control");
             bd.Sql("INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO) VALUES ('OP8911', 1, 'Operación A', 'A-1', 1), ('OP8912', 1, 'Operación B', 'B-1', 1)");
+            // The first question is evaluable with no expected value: its answer is saved with no warning.
+            bd.Sql("UPDATE LISTADET SET EVALUABLE = '1' WHERE IDLISTA = 8911 AND IDITEM = 1");
             // Answer the list for operation A (the grid's "Añadir" opens this form for the chosen list).
             using (var mant = new frmListaRespuestaMant("", TipoInformacion.Operacion, "OP8911", "", false, true, 8911, false, "A-1", false, false))
             {
@@ -312,6 +315,10 @@ namespace GalleTra.Tests
                 var lista = Control<DataGridViewEX>(mant, "dgvLista").DataSource;
                 var preguntas = lista as DataTable ?? ((DataView)lista).Table;
                 Assert.Equal(2, preguntas.Rows.Count);
+                // A click and a double click on a question's row header (column -1) do nothing.
+                var rejilla = Control<DataGridViewEX>(mant, "dgvLista");
+                SinMensajes(() => Llamar(mant, "dgvLista_CellClick", rejilla, new DataGridViewCellEventArgs(-1, 0)));
+                SinMensajes(() => Llamar(mant, "dgvLista_CellDoubleClick", rejilla, new DataGridViewCellEventArgs(-1, 0)));
                 foreach (DataRow pregunta in preguntas.Rows) pregunta["VALOR"] = "S";
                 Control<TextBoxEx>(mant, "txtFecha").Text = "15/03/2024";
                 Control<TextBoxEx>(mant, "txtResp").Text = "Técnico de control";
@@ -712,6 +719,20 @@ namespace GalleTra.Tests
                 SinMensajes(() => Llamar(mod, "btnAceptar_Click", mod, EventArgs.Empty));
             }
             Assert.Equal("-1|AN", Convert.ToString(bd.Valor("SELECT CONCAT_WS('|', CESIGNO, CETIPOTRANSACCION) FROM CERTIFICACIONES WHERE CEID = '" + ceid + "'")));
+
+            // #91: with its number cleared, another transaction type confirmed is not saved: its expense of type AN stays in
+            // it and the combo goes back to the stored type.
+            bd.Sql("INSERT INTO GASTOS (GAID, TIPO_TRANS, GANUMCERTIF) VALUES ('G9171', 'AN', '" + ceid + "')");
+            using (var mod = new frmCertificacionMant(ceid))
+            {
+                SinMensajes(mod.Show);
+                Control<TextBoxEx>(mod, "txtNumCertif").Text = "";
+                var vistos = Mensajes(() => escoger(mod, "comboBoxTransaccion", "comboBoxTransaccion_SelectionChangeCommitted", "B1"), true);
+                Assert.True(vistos.Count == 1 && vistos[0].Contains(REuropa2020.Instance.GetString("TextoCertificacionDatoObligatorio")), string.Join(Environment.NewLine, vistos));
+                Assert.Equal(ceid, Convert.ToString(bd.Valor("SELECT GANUMCERTIF FROM GASTOS WHERE GAID = 'G9171'")));
+                Assert.Equal("Anulación", Control<ComboBoxEx>(mod, "comboBoxTransaccion").Text);
+            }
+            bd.Sql("DELETE FROM GASTOS WHERE GAID = 'G9171'");
         }
 
         /// <summary>
@@ -920,6 +941,46 @@ namespace GalleTra.Tests
         }
 
         /// <summary>
+        /// #91: a FEDER certification opened with Modificar holding an invoice of 1.000 and a refund of 200 (a document type
+        /// whose operator is -1) of an operation co-financed at 80 %: the summary's co-financed amount is that of the 800 paid,
+        /// and Gastos incluidos shows the refund's initial eligible amount as negative (both counted it as positive).
+        /// </summary>
+        [Fact]
+        public void Certificaciones_UnReintegroRestaEnElImporteCofinanciadoYEnElElegibleInicial()
+        {
+            bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE) VALUES (9171, 'G9171', 'Gestor Uno');"
+                + "INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (9171, 'OP9171', 'Objetivo', 1, 1, 1, 1);"
+                + "INSERT INTO TDOCCONT (TDID, TDNOM, TDTIPO, TDOPER, CP) VALUES (9171, 'Factura', 3, 1, 1), (9172, 'Reintegro', 3, -1, 1);"
+                + "INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP, IDNIV1) VALUES (9171, 'L9171', 'Línea', 1, 9171);"
+                + "INSERT INTO GESMED (GMCGESTOR, GMCMED) VALUES (9171, 9171);"
+                + "INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, PRGES, ESTADO, PRMED, TASA) VALUES ('OP9171', 1, 'Operación', 'OP-91', 9171, 1, 9171, 80);"
+                + "INSERT INTO CERTIFICACIONES (CEID, CENUMERO, CECERRADO, CP, ESTADO) VALUES ('C9171', 'CERT-91', 0, 1, 1);"
+                + "INSERT INTO GASTOS (GAID, GANUMERO, GAIMPELEG, GAIMPELEGINIC, GATIPODOC, GAGES, GAMED, GAPROYECTO, GANUMCERTIF, ESTADO) VALUES"
+                + " ('G9171', 'F91-1', 1000, 1000, 9171, 9171, 9171, 'OP9171', 'C9171', 1), ('G9172', 'F91-2', 200, 200, 9172, 9171, 9171, 'OP9171', 'C9171', 1)");
+            Func<DataGridViewEX, DataTable> datos = g => g.DataSource as DataTable ?? ((DataView)g.DataSource).Table;
+            try
+            {
+                using (var grid = new frmCertificacionGrid())
+                {
+                    SinMensajes(grid.Show);
+                    grid.Grid.CurrentCell = grid.Grid.Rows[Array.IndexOf(Columna(grid, "CENUMERO"), "CERT-91")].Cells["CENUMERO"];
+                    EnDialogo<frmCertificacionMant>(() => Llamar(grid, "Editar", false), mod =>
+                    {
+                        Assert.Equal(640m, Convert.ToDecimal(datos(Control<DataGridViewEX>(mod, "dgvResumen")).Select("MEID = 9171 AND GEID = 9171")[0]["IMPCOFIN"]));
+                        Assert.Equal(-200m, Convert.ToDecimal(datos(Control<DataGridViewEX>(mod, "dgvGastos")).Select("GAID = 'G9172'")[0]["GAIMPELEGINIC"]));
+                        mod.Close();
+                    });
+                }
+            }
+            finally
+            {
+                bd.Sql("DELETE FROM GASTOS WHERE GAMED = 9171; DELETE FROM CERTIFICACIONES WHERE CEID = 'C9171'; DELETE FROM PROYECTOS WHERE PRID = 'OP9171';"
+                    + "DELETE FROM GESMED WHERE GMCMED = 9171; DELETE FROM MEDIDAS WHERE MEID = 9171; DELETE FROM TDOCCONT WHERE TDID IN (9171, 9172);"
+                    + "DELETE FROM TESTRUCTURA WHERE ID = 9171; DELETE FROM GESTORES WHERE GEID = 9171");
+            }
+        }
+
+        /// <summary>
         /// Under an FSE programme (its fund by SQL, as no screen makes one; the other rows as given), the certification FSE-1
         /// opened from frmCertificacionGrid with Modificar, the user's steps on it, then what is checked once it is closed.
         /// </summary>
@@ -970,6 +1031,30 @@ namespace GalleTra.Tests
                     Assert.NotNull(Control<DataGridViewEX>(mod, "dgvOperaciones").DataSource);
                     Assert.EndsWith("(1)", Control<TabPage>(mod, "tpOperaciones").Text);
                     Assert.EndsWith("(1)", Control<TabPage>(mod, "tpContratos").Text);
+                    mod.Close();
+                });
+        }
+
+        /// <summary>
+        /// #91: an FSE certification whose project's operation lies on a line with no axis (level-1 structure), so that line
+        /// is not among the summary's (another line, with its axis, is), opens with no message and loads its Proyectos and
+        /// Operaciones lists (the summary's lookup of that line found no row and indexing it threw, stopping the load).
+        /// </summary>
+        [Fact]
+        public void Certificaciones_UnaPresentacionFSEConUnaLineaSinEjeSeAbreSinMensajeYCargaSusListas()
+        {
+            EnPresentacionFSE("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE) VALUES (9161, 'G9161', 'Gestor FSE');"
+                + "INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (9162, 'EJ9162', 'Eje FSE', 1, 1, 1, 1);"
+                + "INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP, IDNIV1) VALUES (9161, 'L9161', 'Línea sin eje', 1, NULL), (9162, 'L9162', 'Línea del eje', 1, 9162);"
+                + "INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, PRGES, PRMED, ESTADO) VALUES ('OP9161', 1, 'Operación FSE', 'OP-1', 9161, 9161, 1);"
+                + "INSERT INTO CERTIFICACIONES (CEID, CENUMERO, CEFFINAL, CEDESCRIPCION, CECERRADO, CP, ESTADO) VALUES ('C9161', 'FSE-1', '2026-12-16', 'Fse uno', 0, 1, 1);"
+                + "INSERT INTO PROYEC_GASTOS (ID, IDOPER, COD_PROYECTO, IMP_TOT_SUBV, IDCERTIF, ESTADO) VALUES ('PG9161', 'OP9161', 'PY-1', 300, 'C9161', 1)",
+                "DELETE FROM PROYEC_GASTOS WHERE ID = 'PG9161'; DELETE FROM CERTIFICACIONES WHERE CEID = 'C9161'; DELETE FROM PROYECTOS WHERE PRID = 'OP9161';"
+                + "DELETE FROM MEDIDAS WHERE MEID IN (9161, 9162); DELETE FROM TESTRUCTURA WHERE ID = 9162; DELETE FROM GESTORES WHERE GEID = 9161;",
+                mod =>
+                {
+                    Assert.EndsWith("(1)", Control<TabPage>(mod, "tpProyectos").Text);
+                    Assert.EndsWith("(1)", Control<TabPage>(mod, "tpOperaciones").Text);
                     mod.Close();
                 });
         }

@@ -856,6 +856,39 @@ namespace GalleTra.Tests
             });
         }
 
+        /// <summary>The rights by role sorted by a column header: the tick goes to the role of the row clicked.</summary>
+        [Fact]
+        public void Permisos_EnLaRejillaOrdenadaLoMarcadoEsDelRolDeSuFila()
+        {
+            bd.Sql("INSERT INTO PROFILE (ID, CODE, DESCRIPTION, FKEDITIONSTATE, FKREADSTATED, FORSYSTEM) VALUES (8954, 'AUD', 'Auditor', 1, 1, FALSE)");
+            try
+            {
+                PorElMenu("mnuTabDocAnexos_Click", g =>
+                {
+                    int nueva = g.NewRowIndex;
+                    Escribir(g, nueva, nueva == 0 ? 1 : 0, "CODFONDOS", "ORD", "TTDNOMBRE", "Orden de pago", "ttdubicacion_id", Convert.ToString(bd.Valor("SELECT NOMBRE FROM TIPOINFORMACION WHERE ID = 401")));
+                    int alta = g.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["TTDNOMBRE"].Value) == "Orden de pago").Index;
+                    SinMensajes(() => g.CurrentCell = g.Rows[alta].Cells["TTDNOMBRE"]);
+                    EnDialogo<frmPermisosXRolMant>(() => Llamar(g.FindForm(), "dgvGrid_CellContentClick", g, new DataGridViewCellEventArgs(g.Columns["BOTON"].Index, alta)), permisos =>
+                    {
+                        // The user sorts the roles by name, Z to A, and ticks the administrator's edit box.
+                        var rejilla = Control<DataGridViewEX>(permisos, "dgvPermisos");
+                        rejilla.Sort(rejilla.Columns["profileDescription"], System.ComponentModel.ListSortDirection.Descending);
+                        int admin = rejilla.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["profileDescription"].Value) == "Administrador").Index;
+                        Clic(rejilla, admin, "edicion");
+                        SinMensajes(() => Pulsar(permisos, "btnAceptar_Click"));
+                    });
+                    // Edit brings read along, for the administrator alone.
+                    var proceso = bd.Valor("SELECT IDPROCESO FROM TIPODOCUMENTO WHERE TTDNOMBRE = 'Orden de pago'");
+                    Assert.Equal("1:t|t", Convert.ToString(bd.Valor("SELECT STRING_AGG(ep.FKPROFILE || ':' || CONCAT_WS('|', ep.CANREAD, ep.CANUPDATE), ',') FROM ELEMENTPROFILE ep JOIN SECURITYUNIT su ON su.ID = ep.FKSECURITYUNIT WHERE su.PROCESSNUMBER = " + proceso + " AND (ep.CANREAD OR ep.CANUPDATE)")));
+                });
+            }
+            finally
+            {
+                bd.Sql("DELETE FROM ELEMENTPROFILE WHERE FKPROFILE = 8954; DELETE FROM PROFILE WHERE ID = 8954");
+            }
+        }
+
         /// <summary>Aceptar on the rights by role with no profile given edit asks whether to save them so.</summary>
         [Fact]
         public void Permisos_SinNingunEditorPreguntaSiSeGuardan()
@@ -978,6 +1011,35 @@ namespace GalleTra.Tests
                 Assert.Equal(new[] { "Tecnico" }, g.SelectedCells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)));
             }
             bd.Sql("DELETE FROM PROFILE WHERE ID IN (8953, 8954)");
+        }
+
+        /// <summary>The filter bar's Columnas on a list screen that shows no row: a double click on a field shows no message.</summary>
+        [Fact]
+        public void Roles_SinFilasALaVistaUnDobleClicEnUnCampoDeColumnasNoFalla()
+        {
+            bd.Sql("INSERT INTO PROFILE (ID, CODE, DESCRIPTION, FKEDITIONSTATE, FKREADSTATED, FORSYSTEM) VALUES (8956, 'GES', 'Gestor', 1, 1, FALSE)");
+            // Configuración > Administración > Roles: Detalle on a description, a text no role holds, Aplicar; Columnas, a double click on a field.
+            using (var grid = new frmRolesGrid())
+            {
+                SinMensajes(grid.Show);
+                var g = grid.Grid;
+                var filtro = Control<Control>(grid, "uiFiltro");
+                var detalle = Control<Control>(filtro, "filtroDet");
+                g.CurrentCell = g.Rows[0].Cells["description"];
+                Llamar(filtro, "btnBFFiltroDet_Click", filtro, EventArgs.Empty);
+                Control<Control>(detalle, "txtBuscar").Text = "Ninguna fila";
+                while (Control<Timer>(detalle, "timerDelay").Enabled) Application.DoEvents();
+                Llamar(detalle, "btnAceptarFiltro_Click", detalle, EventArgs.Empty);
+                Assert.Equal(0, g.Rows.Count);
+                SinMensajes(() => Llamar(filtro, "btnBFColumn_Click", filtro, EventArgs.Empty));
+                var columnas = Control<Form>(filtro, "_frmColumnas");
+                try
+                {
+                    SinMensajes(() => Llamar(columnas, "_gridCampos_CellDoubleClick", Control<DataGridView>(columnas, "_gridCampos"), new DataGridViewCellEventArgs(0, 0)));
+                }
+                finally { columnas.Close(); }
+            }
+            bd.Sql("DELETE FROM PROFILE WHERE ID = 8956");
         }
 
         /// <summary>One tick in a saved role's grid enables Aceptar at once (untouched, it is greyed), and one click on it stores the tick.</summary>
