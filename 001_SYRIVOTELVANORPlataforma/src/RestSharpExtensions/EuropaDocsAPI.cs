@@ -87,9 +87,9 @@ namespace RestSharpExtensions
 		/// <returns>Valor de tipo <see cref="RestException"/> que contiene los datos de la respuesta.</returns>
         public static RestException CreateException(RestResponse response)
 		{
-			// Uses the final response URI as the endpoint text, or the request resource when the
-			// response carries no URI.
-			return CreateException(response.ResponseUri?.ToString() ?? response.Request?.Resource, response);
+			// Uses the final response URI as the endpoint text, so the response must carry a
+			// ResponseUri or this call throws before any exception is built.
+			return CreateException(response.ResponseUri.ToString(), response);
 		}
 
 		/// <summary>
