@@ -92,12 +92,11 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
                     {
                         SystemTextJsonSerializer serializer = new SystemTextJsonSerializer();
                         var securityUnit= serializer.Deserialize<List<UnidadSecurizable>>(response);
-                      // Max over an empty sequence of non-nullable ints throws
-                      // InvalidOperationException when no unit falls in the range; the bounds are
+                      // No unit in the range gives 0, as the 204 answer (no unit at all) does; the bounds are
                       // inclusive, for example 100 to 199 includes both.
                       return securityUnit.Where(x => x.processNumber >= valorMinimo && x.processNumber <= valorMaximo)
-                                          .Select(x => x.processNumber)
-                                          .Max();
+                                          .Select(x => (int?)x.processNumber)
+                                          .Max() ?? 0;
                         
                     }else if(response.StatusCode == HttpStatusCode.NoContent){
                         // 204 yields 0 rather than null, while other failures yield null.
