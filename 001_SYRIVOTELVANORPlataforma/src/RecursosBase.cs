@@ -67,18 +67,10 @@ namespace SYRIVO.TELVANOR.Plataforma
             // CurrentCultureIgnoreCase, so two type names differing only in case resolve to the
             // same entry.
             RecursosBase instance;
-            // First check
+            // The dictionary is read and written only under the lock, so a resource is never
+            // created twice.
             lock (mResources)
             {
-                if (mResources.TryGetValue(pTipo.FullName, out instance))
-                    return instance;
-            }
-
-            // Second 'lock-safe' check
-            lock (mResources)
-            {
-                // no dejamos que un resurso se cree dos veces,
-                // si se hubiera creado entre la primera cerradura y la segunda, lo capturamos
                 if (mResources.TryGetValue(pTipo.FullName, out instance))
                     return instance;
 

@@ -170,34 +170,10 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                 string anterior = txtConFormato;
                 try
                 {
-                    switch (_nTD)
-                    {
-                        case eTipoDato.Numerico:
-                            // The format grows with NumDecimales: with 2 it is "#,##0.00", so
-                            // 1234.5 shows as "1,234.50"; with 0 it is "#,##0." and no decimals
-                            // are shown.
-                            txtConFormato = Utilidades.ObjADecimal(value).ToString("#,##0." + new String('0', _nDec));
-                            break;
-                        case eTipoDato.Moneda:
-                            txtConFormato = Utilidades.ObjADecimal(value).ToString("#,##0.00");
-                            break;
-                        case eTipoDato.Fecha:
-                            DateTime d = new DateTime();
-                            // A value that does not parse as a date leaves the previous formatted
-                            // text in place instead of clearing it.
-                            if (DateTime.TryParse(value, out d))
-                            {
-                                txtConFormato = DateTime.Parse(value).ToShortDateString();
-                            }
-                            break;
-                        default:
-                            txtConFormato = value;
-                            break;
-                    }
-                }
-                catch (FormatException)
-                {
-                    txtConFormato = "";
+                    // A value that does not parse as a date leaves the previous formatted text in
+                    // place instead of clearing it.
+                    if (_nTD != eTipoDato.Fecha || DateTime.TryParse(value, out _))
+                        txtConFormato = FormatoValor(value);
                 }
                 finally
                 {
@@ -338,6 +314,10 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             base.OnVisibleChanged(e);
         }
 
+        /// <summary>
+        /// The text shown for a value of the control's data type; a value that does not convert
+        /// gives "".
+        /// </summary>
         private string FormatoValor(string valor)
         {
             try
@@ -345,6 +325,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                 switch (_nTD)
                 {
                     case eTipoDato.Numerico:
+                        // The format grows with NumDecimales: with 2 it is "#,##0.00", so 1234.5
+                        // shows as "1,234.50"; with 0 it is "#,##0." and no decimals are shown.
                         return Utilidades.ObjADecimal(valor).ToString("#,##0." + new String('0', _nDec));
                     case eTipoDato.Moneda:
                         return Utilidades.ObjADecimal(valor).ToString("#,##0.00");
