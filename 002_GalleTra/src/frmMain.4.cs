@@ -449,9 +449,12 @@ namespace GalleTra
                 // The gradient is baked into a bitmap sized to the current panel and stretched, so
                 // it follows later changes of size.
                 Bitmap bitmap = new Bitmap(panNotificaciones.Width, panNotificaciones.Height);
-                Graphics.FromImage(bitmap)
-                    .FillRectangle(linearGradientBrush, new Rectangle(0, 0, panNotificaciones.Width, panNotificaciones.Height));
+                using (Graphics graphics = Graphics.FromImage(bitmap))
+                    graphics.FillRectangle(linearGradientBrush, new Rectangle(0, 0, panNotificaciones.Width, panNotificaciones.Height));
+                linearGradientBrush.Dispose();
+                Image fondoAnterior = panNotificaciones.BackgroundImage;
                 panNotificaciones.BackgroundImage = bitmap;
+                fondoAnterior?.Dispose();
                 panNotificaciones.BackgroundImageLayout = ImageLayout.Stretch;
             }
             catch (Exception ex)
