@@ -24,6 +24,7 @@ namespace GalleTra
         {
             frmProgramasCrear MProgram = new frmProgramasCrear();
             MProgram.ShowDialog(this); //Crear Programa Operativo
+            MProgram.Dispose();
             // The combos are reloaded first, because the configuration lookup on the next line
             // works from the programme selection they hold.
             RellenaDatosCombos(); // recarga combos para que incluya/modifique los datos
