@@ -536,14 +536,16 @@ namespace GalleTra
         private void mnuContImpContratos_Click(object sender, EventArgs e)
         {
             frmImpContratos frmImpConta = new frmImpContratos();
-            // Modal, and no Dispose follows, unlike the screens above.
+            // Modal, and disposed once it closes, like the screens above.
             frmImpConta.ShowDialog(this);
+            frmImpConta.Dispose();
         }
 
         private void mnuContAsigCont_Click(object sender, EventArgs e)
         {
             frmImpContratosGrid frmImpConta = new frmImpContratosGrid();
             frmImpConta.ShowDialog(this);
+            frmImpConta.Dispose();
         }
 
         private void mnuGesFOperaciones_Click(object sender, EventArgs e)
@@ -618,6 +620,7 @@ namespace GalleTra
             // Modal, unlike the management grids above, so the status bar is left as it is.
             frmOperIndPrevGrid frm = new frmOperIndPrevGrid();
             frm.ShowDialog(this);
+            frm.Dispose();
         }
 
         #endregion
@@ -627,6 +630,7 @@ namespace GalleTra
             // Submissions screen opened modally, with no status-bar changes.
             frmTransicionEnviosGrid frm = new frmTransicionEnviosGrid();
             frm.ShowDialog(this);
+            frm.Dispose();
         }
     }
 }
