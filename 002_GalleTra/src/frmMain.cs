@@ -416,10 +416,10 @@ namespace GalleTra
         try 
         {
           // ResourceManager.GetObject returns null, not an exception, when no resource has that
-          // name. In that case the cast yields null and the panel is left without a background
-          // image; the fallback applies only when the lookup throws, for example when the resource
-          // is not a Bitmap.
-          flowLayoutPanelMain.BackgroundImage = (Bitmap)Resources.ResourceManager.GetObject("FONDO_" + VarGlobal.ColorScheme);
+          // name. In that case the cast yields null and the default background is used instead;
+          // the catch below covers a lookup that throws, for example when the resource is not a
+          // Bitmap.
+          flowLayoutPanelMain.BackgroundImage = (Bitmap)Resources.ResourceManager.GetObject("FONDO_" + VarGlobal.ColorScheme) ?? Resources.fondoZalnerix;
         }
         catch
         {
