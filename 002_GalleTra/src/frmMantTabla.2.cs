@@ -192,7 +192,8 @@ namespace GalleTra
                     {
                         // The unit linked to the table is looked up after the update. Its existing
                         // security records are then deleted.
-                        UnidadSecurizable US = this._udSecurizableRepository.CargarbyID(this.dtDatos.Columns["ttdid"].ToString());//Guardamos bien el Processnumber
+                        DataRow filaUS = this.dtDatos.Rows[0];
+                        UnidadSecurizable US = this._udSecurizableRepository.CargarbyID((filaUS.RowState == DataRowState.Deleted ? filaUS["ttdid", DataRowVersion.Original] : filaUS["ttdid"]).ToString());//Guardamos bien el Processnumber
                         if (US is not null)
                         {
                             this._udSecurizableRepository.Borrar(US.processNumber.ToString());// Borramos en UD_TEM_SEG lo anterior                  
