@@ -388,10 +388,10 @@ namespace GalleTra
                             dt.AcceptChanges();
                         }
 
-                        // EntidadActualizada is dereferenced here whether or not the null check
-                        // above passed.
-                        var Id = EntidadActualizada.id;
-                        if (!string.IsNullOrEmpty(Id.ToString()))
+                        // EntidadActualizada is read here only if the update returned an entity;
+                        // otherwise Id stays empty.
+                        var Id = EntidadActualizada?.id;
+                        if (!string.IsNullOrEmpty(Id?.ToString()))
                         {
                             // Mirrors the saved values into the change set and accepts it, so this
                             // row leaves the Modified state.
