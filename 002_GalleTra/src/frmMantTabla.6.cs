@@ -247,9 +247,9 @@ namespace GalleTra
                             }
                         }
 
-                        if (tablaValidaciones.Rows.Count < 5)
+                        if (tablaValidaciones.Rows.Count <= 5)
                         {
-                            // Reached when a kind has fewer than five rows. It swaps the trailing
+                            // Reached when a kind has five rows or fewer. It swaps the trailing
                             // " ." written after the last item for "." and a line break. Example:
                             // rows A, B, C build "- X : A, B, C ." and become "- X : A, B, C.".
                             msgResultado = msgResultado.Substring(0, msgResultado.Length - 2) + "." + Environment.NewLine;
