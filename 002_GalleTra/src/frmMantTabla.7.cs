@@ -227,10 +227,10 @@ namespace GalleTra
                                 if (decimal.TryParse(dgvGrid.SelectedRows[0].Cells["cofinanciacion"].Value.ToString(), out decimal recultado))
                                 {
                                     // Reformats to two decimals, e.g. 12.5 becomes "12.50".
-                                    // double.Parse uses the current culture and throws on empty or
-                                    // non-numeric text.
-                                    double val = double.Parse(dgvGrid.CurrentRow.Cells[e.ColumnIndex].Value.ToString());
-                                    dgvGrid.CurrentRow.Cells[e.ColumnIndex].Value = val.ToString("0.00");
+                                    // double.TryParse uses the current culture; empty or
+                                    // non-numeric text is left as it is.
+                                    if (double.TryParse(dgvGrid.CurrentRow.Cells[e.ColumnIndex].Value.ToString(), out double val))
+                                        dgvGrid.CurrentRow.Cells[e.ColumnIndex].Value = val.ToString("0.00");
                                 }
                                 else
                                 {
@@ -284,16 +284,14 @@ namespace GalleTra
                 columnas.Add(item.ColumnName);
             }
 
-            // This tests whether the table holds any added row, not whether dr itself was added.
-            // Once any new row exists, every row takes the full-copy path.
-            if (dr.Table.GetChanges(DataRowState.Added) != null)
+            // This tests whether dr itself was added. Only new rows take the full-copy path.
+            if (dr.RowState == DataRowState.Added)
             {
                 // On insert, perfecod is taken from perfe_id, and desistema is always false.
                 tOrig.perfecod = int.Parse(dr["perfe_id"].ToString());
                 tOrig.desistema = false;
-                // Active means the cell is non-empty text. An unchecked cell holding "False" still
-                // counts as active.
-                tOrig.activo = dr["activo"].ToString() != "" ? true : false;
+                // Active means the cell is non-empty and holds a true value.
+                tOrig.activo = dr["activo"].ToString() != "" && Convert.ToBoolean(dr["activo"]);
                 tOrig.descripcion = dr["descripcion"].ToString();
 
                 if (columnas.Contains("caux1"))
@@ -316,7 +314,7 @@ namespace GalleTra
                     tOrig.comboLabel = dr["descripcion"].ToString();
                 }
                 if (dr["activo", DataRowVersion.Original].ToString() != dr["activo"].ToString())
-                    tOrig.activo = dr["activo"].ToString() != "" ? true : false;
+                    tOrig.activo = dr["activo"].ToString() != "" && Convert.ToBoolean(dr["activo"]);
                 if (dr["de_sistema", DataRowVersion.Original].ToString() != dr["de_sistema"].ToString())
                 {
                     tOrig.desistema = dr["de_sistema"].ToString() != "" ? true : false;
@@ -430,8 +428,10 @@ namespace GalleTra
         {
             foreach (DataRow rows in dtDatos.Rows)
             {
-                // Each current row is matched to its loaded copy by TTDID. Rows with no loaded
-                // copy are skipped.
+                // Each current row is matched to its loaded copy by TTDID. Deleted rows, rows
+                // without TTDID and rows with no loaded copy are skipped.
+                if (rows.RowState == DataRowState.Deleted || string.IsNullOrEmpty(rows["TTDID"].ToString()))
+                    continue;
                 var ubicacion = _dtInicial.Select("TTDID = " + rows["TTDID"]?.ToString());
                 if (ubicacion.Length > 0)
                 {
@@ -441,9 +441,8 @@ namespace GalleTra
                         if (Utilidades.ObjAEntero(ubicacion[0]["TTDUbicacion_id"]) == 439)
                         {
                             var ProyDocumentos = new DataTable();
-                            // The document lookup uses the current grid row's TTDID, not the TTDID
-                            // of the DataRow being checked.
-                            ZalviroUtilidades.LoadFromList(ProyDocumentos, _proyDocumentoRepository.ConsultarListabyID(Utilidades.DarFormatoBD(dgvGrid.CurrentRow.Cells["TTDID"].Value.ToString())));
+                            // The document lookup uses the TTDID of the DataRow being checked.
+                            ZalviroUtilidades.LoadFromList(ProyDocumentos, _proyDocumentoRepository.ConsultarListabyID(Utilidades.DarFormatoBD(rows["TTDID"].ToString())));
                             if (ProyDocumentos.Rows.Count > 0)
                             {
                                 IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("WarningModificarUbicacion"), eIconIAMessage.Warning);
