@@ -27,9 +27,8 @@ namespace GalleTra
                 nombreColumnas.Add(col.ColumnName);
             }
 
-            // GetChanges(Added) tests the whole table, not this row: if any row was added, every
-            // row, including modified ones, goes through the full-copy branch below.
-            if (dr.Table.GetChanges(DataRowState.Added) != null)
+            // Only an added row goes through the full-copy branch below.
+            if (dr.RowState == DataRowState.Added)
             {
                 //Campos inamovibles del registro
                 tOrigDICCIONARIO.idtipo = TipoTablaDiccionario;
@@ -148,19 +147,19 @@ namespace GalleTra
                 {
                     tOrigDICCIONARIO.caux2 = dr["caux2"].ToString();
                 }
-                // Unlike the added-row branch, an empty value here is not mapped to zero, so
-                // clearing naux1, naux2 or codigon makes int.Parse throw.
+                // As in the added-row branch, an empty naux1 or naux2 becomes zero and an empty
+                // codigon becomes null.
                 if (nombreColumnas.Contains("naux1") == true && dr["naux1", DataRowVersion.Original].ToString() != dr["naux1"].ToString())
                 {
-                    tOrigDICCIONARIO.naux1 = int.Parse(dr["naux1"].ToString());
+                    tOrigDICCIONARIO.naux1 = dr["naux1"].ToString() == "" ? 0 : int.Parse(dr["naux1"].ToString());
                 }
                 if (nombreColumnas.Contains("naux2") == true && dr["naux2", DataRowVersion.Original].ToString() != dr["naux2"].ToString())
                 {
-                    tOrigDICCIONARIO.naux2 = int.Parse(dr["naux2"].ToString());
+                    tOrigDICCIONARIO.naux2 = dr["naux2"].ToString() == "" ? 0 : int.Parse(dr["naux2"].ToString());
                 }
                 if (nombreColumnas.Contains("codigon") == true && dr["codigon", DataRowVersion.Original].ToString() != dr["codigon"].ToString())
                 {
-                    tOrigDICCIONARIO.codigon = int.Parse(dr["codigon"].ToString());
+                    tOrigDICCIONARIO.codigon = dr["codigon"].ToString() == "" ? (int?)null : int.Parse(dr["codigon"].ToString());
                 }
                 if (nombreColumnas.Contains("cp") == true && dr["cp", DataRowVersion.Original].ToString() != dr["cp"].ToString())
                 {
@@ -253,10 +252,9 @@ namespace GalleTra
                 nombreColumnas.Add(col.ColumnName);
             }
 
-            // Same table-wide test as the dictionary mapper: one added row anywhere sends every
-            // row through this branch, and ppcper is parsed unconditionally, so an empty or
-            // missing ppcper throws.
-            if (dr.Table.GetChanges(DataRowState.Added) != null)
+            // Only an added row goes through this branch, and ppcper is parsed unconditionally,
+            // so an empty or missing ppcper throws.
+            if (dr.RowState == DataRowState.Added)
             {
                 tOrigPRANUAL.ppcper = int.Parse(dr["ppcper"].ToString());
                 if (nombreColumnas.Contains("caux1") == true)
@@ -314,15 +312,14 @@ namespace GalleTra
                 {
                     tOrigPRANUAL.caux2 = dr["caux2"].ToString();
                 }
-                // On edit an emptied naux field is not turned into null as on insert, so int.Parse
-                // throws on the empty string.
+                // On edit an emptied naux field is turned into null as on insert.
                 if (nombreColumnas.Contains("naux1") == true && dr["naux1", DataRowVersion.Original].ToString() != dr["naux1"].ToString())
                 {
-                    tOrigPRANUAL.naux1 = int.Parse(dr["naux1"].ToString());
+                    tOrigPRANUAL.naux1 = dr["naux1"].ToString() == "" ? (int?)null : int.Parse(dr["naux1"].ToString());
                 }
                 if (nombreColumnas.Contains("naux2") == true && dr["naux2", DataRowVersion.Original].ToString() != dr["naux2"].ToString())
                 {
-                    tOrigPRANUAL.naux2 = int.Parse(dr["naux2"].ToString());
+                    tOrigPRANUAL.naux2 = dr["naux2"].ToString() == "" ? (int?)null : int.Parse(dr["naux2"].ToString());
                 }
                 if (nombreColumnas.Contains("cp") == true && dr["cp", DataRowVersion.Original].ToString() != dr["cp"].ToString())
                 {
@@ -343,15 +340,15 @@ namespace GalleTra
 
         private bool ValidarPrAnual()
         {
-            // The && binds tighter than ||, so the upper bound on the current row's ppcper applies
-            // to every table, not only PRANUAL; Convert.ToInt32 runs before the TryParse below and
-            // throws on non-numeric text.
-            if ((_datTab.NombreTabla == "PRANUAL" && (Convert.ToInt32(dgvGrid.CurrentRow.Cells["ppcper"].Value) < 2000) || (Convert.ToInt32(dgvGrid.CurrentRow.Cells["ppcper"].Value) > 2100)))
+            // For PRANUAL, a current-row year that is empty, non-numeric or out of range enters
+            // the block, where the numeric check below reports the format error.
+            int anio;
+            if (_datTab.NombreTabla == "PRANUAL" && (!int.TryParse(Convert.ToString(dgvGrid.CurrentRow.Cells["ppcper"].Value), out anio) || anio < 2000 || anio > 2100))
             {
 
                 //Check numeric
                 int valor;
-                if (!int.TryParse(dgvGrid.CurrentRow.Cells["ppcper"].Value.ToString(), out valor))
+                if (!int.TryParse(Convert.ToString(dgvGrid.CurrentRow.Cells["ppcper"].Value), out valor))
                 {
                     IAMessage.ShowError(this, REuropa2020.Instance.GetString("ErrorFormatoIncorrecto"));
                     return false;
@@ -411,7 +408,7 @@ namespace GalleTra
                 bool blCaux = false;
                 foreach (DataRow fila in dtDatos.Rows)
                 {
-                    if (fila["CAUX2"].ToString().ToLower() == "true")
+                    if (fila.RowState != DataRowState.Deleted && fila["CAUX2"].ToString().ToLower() == "true")
                     {
                         if (!blCaux)
                         {
@@ -480,7 +477,7 @@ namespace GalleTra
             // the end date.
             if (!DateTime.TryParse(dgvGrid.SelectedRows[0].Cells["tfinicial"].Value.ToString(), out fechaInicial)) //Valida fecha
             {
-                IAMessage.ShowError(this, REuropa2020.Instance.GetString("TipoNumeroObligatorioOrden")); 
+                IAMessage.ShowError(this, REuropa2020.Instance.GetString("ErrorFormatoIncorrecto")); 
                 return false;
             }
 
@@ -489,7 +486,7 @@ namespace GalleTra
             DateTime fechaFinal;
             if (!DateTime.TryParse(dgvGrid.SelectedRows[0].Cells["tffinal"].Value.ToString(), out fechaFinal)) //Valida fecha
             {
-                IAMessage.ShowError(this, REuropa2020.Instance.GetString("TipoNumeroObligatorioOrden"));
+                IAMessage.ShowError(this, REuropa2020.Instance.GetString("ErrorFormatoIncorrecto"));
                 return false;
             }
 
@@ -578,7 +575,7 @@ namespace GalleTra
             }
             else
             {
-                IAMessage.ShowError(this, REuropa2020.Instance.GetString("ColumnaNut2Regiones"));
+                IAMessage.ShowError(this, REuropa2020.Instance.GetString("ColumnaCofinanciacionTipoString"));
                 return false;
             }
 
