@@ -294,6 +294,7 @@ namespace GalleTra
                                 {
                                     DataGridViewRow fila = dr;
                                     dgvGrid.Rows.RemoveAt(e.RowIndex);
+                                    break;
                                 }
                             }
                         }
@@ -383,6 +384,7 @@ namespace GalleTra
                                     {
                                         LogHelper.LogExceptionToFile(err, "");
                                     }
+                                    break;
                                 }
                             }
                         });
@@ -569,9 +571,9 @@ namespace GalleTra
             {
                 if (_datTab.NombreTabla == "PerfilEntidad")
                 {
-                    // Any non-null de_sistema value blocks deletion, including false. The check
-                    // reads the first selected row, so at least one row must be selected.
-                    if (dgvGrid.SelectedRows[0].Cells["de_sistema"].Value != DBNull.Value && dgvGrid.SelectedRows[0].Cells["de_sistema"].Value != null)
+                    // Only a true de_sistema value blocks deletion. The check reads the row being
+                    // deleted.
+                    if (e.Row.Cells["de_sistema"].Value != DBNull.Value && e.Row.Cells["de_sistema"].Value != null && Convert.ToBoolean(e.Row.Cells["de_sistema"].Value))
                     {
                         e.Cancel = true;
                         IAMessage.ShowError(this, REuropa2020.Instance.GetString("TextoDeSistemaNoEliminar"), "");
