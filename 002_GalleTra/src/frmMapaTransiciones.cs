@@ -115,6 +115,7 @@ namespace GalleTra
                 estadosByRoles = _estadoInfRepository.ConsultarEstadosInfByCp(VarGlobal.nGPrograma.ToString());
                 //3 paso 1 consultamos todos los roles
                 lsPermisos = _profileRepository.Buscar();
+                lsMapaEstadosRolesUsuarios.Clear();
 
                 foreach (DataRow drEstado in dtEstados.Rows)
                 {
