@@ -271,9 +271,13 @@ namespace GalleTra
 
         private void dgvGrid_RowLeave(object sender, DataGridViewCellEventArgs e)
         {
-            // Returns without saving unless a cell is still in edit mode when the row is left, so
-            // a change already committed before leaving the row is not sent from here.
-            if (!dgvGrid.IsCurrentCellInEditMode) return; // no hubo cambios
+            // When no cell is in edit mode, any change already committed in the row is still
+            // saved before returning.
+            if (!dgvGrid.IsCurrentCellInEditMode)
+            {
+                if (dgvGrid.DataSource != null) GuardarDatos();
+                return;
+            }
 
             bool filaVacia = true;
             // Starts at 1 to skip the first cell, the id column, which always holds a value.
