@@ -143,12 +143,12 @@ namespace GalleTra
 
         private void CargaGrids()
         {
-            // LEIDO is 1 only when every recipient has read. With 2 of 3 read, LEIDAS <> NUMERO,
-            // so LEIDO is 0, the same as with none read.
-            _sqlSelectSalidas = "SELECT A.IDNOTIFICACION, A.TIPO_NOTIFICACION, A.MENSAJE, A.FECHADESDE, A.FECHAHASTA, A.IDUSUARIO, COALESCE(A.RESP_OBLIGATORIA, 0) RESP_OBLIGATORIA, \r\n                                CASE WHEN B.UsuarioDto IS NOT NULL THEN '0' ELSE (CASE WHEN B.GESTOR IS NOT NULL THEN '2' ELSE '1' END) END TIPODEST, \r\n                                COALESCE(B.UsuarioDto, COALESCE(B.GESTOR, B.ROL)) DESTINATARIO, CASE WHEN B.LEIDAS = 0 THEN 0 ELSE CASE WHEN B.LEIDAS = B.NUMERO THEN 1 ELSE 0 END END LEIDO, \r\n                                B.LEIDAS, B.RESPONDIDAS, C.IDDETALLE ";
+            // LEIDO is 1 when every recipient has read, 0 when none has, and 2 when only some
+            // have, which the check box shows as indeterminate.
+            _sqlSelectSalidas = "SELECT A.IDNOTIFICACION, A.TIPO_NOTIFICACION, A.MENSAJE, A.FECHADESDE, A.FECHAHASTA, A.IDUSUARIO, COALESCE(A.RESP_OBLIGATORIA, 0) RESP_OBLIGATORIA, \r\n                                CASE WHEN B.UsuarioDto IS NOT NULL THEN '0' ELSE (CASE WHEN B.GESTOR IS NOT NULL THEN '2' ELSE '1' END) END TIPODEST, \r\n                                COALESCE(B.UsuarioDto, COALESCE(B.GESTOR, B.ROL)) DESTINATARIO, CASE WHEN B.LEIDAS = 0 THEN 0 ELSE CASE WHEN B.LEIDAS = B.NUMERO THEN 1 ELSE 2 END END LEIDO, \r\n                                B.LEIDAS, B.RESPONDIDAS, C.IDDETALLE ";
             // Unlike the sent list, this also returns B.IDNOTIFDEST, so each row names one
             // recipient entry. Editar passes that entry to the edit form.
-            _sqlSelectEntradas = "SELECT A.IDNOTIFICACION, A.TIPO_NOTIFICACION, A.MENSAJE, A.FECHADESDE, A.FECHAHASTA, A.IDUSUARIO, COALESCE(A.RESP_OBLIGATORIA, 0) RESP_OBLIGATORIA, \r\n                                D.TUNOMBRE REMITENTE, \r\n                                CASE WHEN B.UsuarioDto IS NOT NULL THEN '0' ELSE (CASE WHEN B.GESTOR IS NOT NULL THEN '2' ELSE '1' END) END TIPODEST, \r\n                                COALESCE(B.UsuarioDto, COALESCE(B.GESTOR, B.ROL)) DESTINATARIO, CASE WHEN B.LEIDAS = 0 THEN 0 ELSE CASE WHEN B.LEIDAS = B.NUMERO THEN 1 ELSE 0 END END LEIDO, \r\n                                B.IDNOTIFDEST, B.LEIDAS, B.RESPONDIDAS, C.IDDETALLE ";
+            _sqlSelectEntradas = "SELECT A.IDNOTIFICACION, A.TIPO_NOTIFICACION, A.MENSAJE, A.FECHADESDE, A.FECHAHASTA, A.IDUSUARIO, COALESCE(A.RESP_OBLIGATORIA, 0) RESP_OBLIGATORIA, \r\n                                D.TUNOMBRE REMITENTE, \r\n                                CASE WHEN B.UsuarioDto IS NOT NULL THEN '0' ELSE (CASE WHEN B.GESTOR IS NOT NULL THEN '2' ELSE '1' END) END TIPODEST, \r\n                                COALESCE(B.UsuarioDto, COALESCE(B.GESTOR, B.ROL)) DESTINATARIO, CASE WHEN B.LEIDAS = 0 THEN 0 ELSE CASE WHEN B.LEIDAS = B.NUMERO THEN 1 ELSE 2 END END LEIDO, \r\n                                B.IDNOTIFDEST, B.LEIDAS, B.RESPONDIDAS, C.IDDETALLE ";
 
             // B yields one row per recipient entry, each carrying its notification's totals from
             // AB: NUMERO entries, LEIDAS read, RESPONDIDAS with a non-empty answer. With three
@@ -284,9 +284,8 @@ namespace GalleTra
                 else
                 {
                     btnBorrarSal.Left = 170;
-                    // Outside Maestro, Enter triggers the modify button of the tab that was active
-                    // when this ran. Switching tabs changes _btnModificarActual, which only takes
-                    // effect here on the next call.
+                    // Outside Maestro, Enter triggers the modify button of the active tab.
+                    // Switching tabs also updates AcceptButton directly.
                     this.AcceptButton = _btnModificarActual;
                 }
 
@@ -587,8 +586,10 @@ namespace GalleTra
 
         private void btnAceptar_Click(object sender, EventArgs e)
         {
-            // Only records the acceptance. The form does not close here.
+            // Records the acceptance and closes the form with an OK result.
             _pulsaOK = true;
+            this.DialogResult = DialogResult.OK;
+            this.Close();
         }
 
         private void btnSalir_Click(object sender, EventArgs e)
@@ -668,13 +669,17 @@ namespace GalleTra
         {
             if(tabAvisos.TabPages[e.newIndex] == tabSalidas)
             {
-                // The button chosen here is used as AcceptButton the next time
-                // CambiaEstadoPantalla runs outside Maestro mode.
+                // The button chosen here is used as AcceptButton outside Maestro mode.
                 _btnModificarActual = btnModificarSal;
             }
             else if(tabAvisos.TabPages[e.newIndex] == tabEntradas)
             {
                 _btnModificarActual = btnModificarEnt;
+            }
+
+            if (TipoVentana != TipoVentataGrid.Mantenimiento)
+            {
+                this.AcceptButton = _btnModificarActual;
             }
         }
 
