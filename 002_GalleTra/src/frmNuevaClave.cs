@@ -204,6 +204,7 @@ namespace GalleTra
             }
             finally
             {
+                Cx.Dispose();
                 OIntNuevaConexion.Dispose();
                 Cursor.Current = Cursors.Default;
             }
@@ -303,11 +304,11 @@ namespace GalleTra
         private bool GuardaClave()
         {
             Interprete OIntNuevaConexion = new Interprete();
+            Codec Cx = new Codec();
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
 
-                Codec Cx = new Codec();
                 int nIDClave = Convert.ToInt16(OIntNuevaConexion.RecuperaUltimo("SELECT MAX(IDCLAVE) FROM TUSUCLAVES WHERE IDUSUARIO = " + VarGlobal.nGUsuario));
 
                 SentenciaSQL[] Ss = new SentenciaSQL[2];
@@ -328,6 +329,7 @@ namespace GalleTra
             finally
             {
                 Cursor.Current = Cursors.Default;
+                Cx.Dispose();
                 OIntNuevaConexion.Dispose();
             }
         }
