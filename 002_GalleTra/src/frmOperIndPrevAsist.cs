@@ -69,7 +69,7 @@ namespace GalleTra
                 Point point = Cursor.Position;
                 point = MarcasGenericas.PointToClient(point);
 
-                Control cAux = MarcasGenericas.GetChildAtPoint(point);
+                Control cAux = MarcasGenericas.GetChildAtPoint(point, GetChildAtPointSkip.Invisible);
                 if (cAux != null)
                 {
                     if (!cAux.Enabled)
