@@ -552,7 +552,6 @@ namespace GalleTra
                     }
                     else
                     {
-                        btnAnadir.Visible = false;
                         usSelOper.Enabled = true;
                     }
                 }
