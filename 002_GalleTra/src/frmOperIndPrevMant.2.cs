@@ -173,9 +173,9 @@ namespace GalleTra
 
 		private void CalculaImportes()
 		{
-            A10HA.Text = (Prevision.a10h + decimal.Parse(A09HA.Text)).ToString();
-            A10MA.Text = (Prevision.a10m + decimal.Parse(A09MA.Text)).ToString();
-            A10IA.Text = (Prevision.a10i + decimal.Parse(A09IA.Text)).ToString();
+            A10HA.Text = (Prevision.a10h + (string.IsNullOrWhiteSpace(A09HA.Text) ? (decimal?)null : decimal.Parse(A09HA.Text))).ToString();
+            A10MA.Text = (Prevision.a10m + (string.IsNullOrWhiteSpace(A09MA.Text) ? (decimal?)null : decimal.Parse(A09MA.Text))).ToString();
+            A10IA.Text = (Prevision.a10i + (string.IsNullOrWhiteSpace(A09IA.Text) ? (decimal?)null : decimal.Parse(A09IA.Text))).ToString();
 
 
 
