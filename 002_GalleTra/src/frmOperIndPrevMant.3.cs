@@ -201,6 +201,13 @@ namespace GalleTra
 
                 strDescripcion = GetErroresControles() + ValidarImportes();
 
+                if (!String.IsNullOrEmpty(strDescripcion))
+                {
+                    _errorProvider.SetError(this, strDescripcion);
+                    SYRIVO.TELVANOR.Plataforma.Mensajes.IAMessage.Show(this, SYRIVO.TELVANOR.Plataforma.Mensajes.eTipoIAMessage.Error, new Exception(strDescripcion));
+                    return false;
+                }
+
                 if (Operacion == null)
                 {
                     strDescripcion = "La operación no puede ser nula.";
