@@ -398,9 +398,10 @@ namespace GalleTra
         private void cajas_Leave(object sender, EventArgs e)
         {
             // Empty or negative amounts are reset to "0", and the method returns before the
-            // rounding and importes_Validated run. decimal.Parse here throws on text that is not a
-            // number, so the TryParse below only ever sees text that already parsed.
-            if ((sender as TextBoxEx).Text.Trim().Length == 0 || (decimal.Parse((sender as TextBoxEx).Text) < 0))
+            // rounding and importes_Validated run. Text that is not a number is left to the
+            // TryParse below, which ignores it.
+            decimal dPrevio;
+            if ((sender as TextBoxEx).Text.Trim().Length == 0 || (decimal.TryParse((sender as TextBoxEx).Text, out dPrevio) && dPrevio < 0))
             {
                 IAMessage.Show(this, REuropa2020.Instance.GetString("ErrorImporteAnualMenor0"), "",
                               eButtonsIAMessage.Ok, eIconIAMessage.Information);
