@@ -2798,7 +2798,7 @@ public partial class frmOperIndPrevMant : WinBaseMantMarcas
 		this.A10IA.PIPequeño = true;
 		this.A10IA.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
 		this.A10IA.PIToolTipVisible = false;
-		this.A10IA.TablaCampo = "PIPPREVISTOM";
+		this.A10IA.TablaCampo = "PIPPREVISTOI";
 		this.A10IA.Tag = "ResizeMe";
 		this.A10IA.TextObserv = null;
 		this.A10IA.TipoAplicacion = 0;
