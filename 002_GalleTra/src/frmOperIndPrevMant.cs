@@ -197,7 +197,7 @@ namespace GalleTra
             ZalviroUtilidades.LoadFromList<TipoCargaCombo>(dtTipo, TipoComb);
             ComboBoxHelper.CargaCombo(usIndicador, dtTipo, null);
             // With no indicators available, the combo is disabled and the user cannot pick one.
-            usIndicador.Enabled = listIndicadores.Count > 0;
+            usIndicador.Enabled = _esNuevo && listIndicadores.Count > 0;
 
             Cursor.Current = Cursors.Default;
 
