@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using MaterialSkin;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
+using SYRIVO.TELVANOR.Plataforma.BD;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
@@ -59,7 +60,8 @@ namespace GalleTra
             lblNoLinea.Visible = !modifyGestor;
             rbLinea.Enabled = cboLineaAnterior.Visible = cboLineaNueva.Visible = modifyGestor;
             lblNoGestor.Visible = !modifyLinea;
-            rbGestor.Enabled = cboGestorAnterior.Visible = cboGestorNuevo.Visible = modifyLinea;
+            rbGestor.Enabled = modifyLinea;
+            cboGestorAnterior.Visible = cboGestorNuevo.Visible = modifyLinea && VarGlobal.nGGestor <= 0;
         }
 
         private void CargaForm()
@@ -178,7 +180,7 @@ namespace GalleTra
                     // All expense records are loaded once and then searched per row. This avoids
                     // one query per selected operation.
                     List<Gastos> listaGastos = _Gastos.Buscar();
-                    string empty = string.Empty;
+                    string empty = Convert.ToString(cboLineaNueva.ValorEx);
                     foreach (DataGridViewRow dr in _filas)
                     {
                         // Any row whose funds were already sent stops the whole change before
@@ -190,13 +192,13 @@ namespace GalleTra
                         }
                         // Estado 70 marks a closed certification. One matching expense for the
                         // operation blocks the move.
-                        if (listaGastos.Any((Gastos t) => (t.gaproyecto.prid == dr.Cells["PRID"].Value.ToString()) && ((int?)t.estado).GetValueOrDefault() == 70))
+                        if (listaGastos.Any((Gastos t) => (t.gaproyecto?.prid == dr.Cells["PRID"].Value.ToString()) && ((int?)t.estado).GetValueOrDefault() == 70))
                         {
                             IAMessage.Show(this, REuropa2020.Instance.GetString("WarningGastosCertificacionesCerradas"), "", eButtonsIAMessage.Ok,
                                 eIconIAMessage.Warning);
                             return false;
                         }
-                        if (VarGlobal.numComunidad == 11 && VarGlobal.nGGestor > 0 && listaGastos.Any((Gastos t) => (t.gaproyecto.prid == dr.Cells["PRID"].Value.ToString()) && ((int?)t.estado).GetValueOrDefault() == 70))
+                        if (VarGlobal.numComunidad == 11 && VarGlobal.nGGestor > 0 && listaGastos.Any((Gastos t) => (t.gaproyecto?.prid == dr.Cells["PRID"].Value.ToString()) && ((int?)t.estado).GetValueOrDefault() == 70))
                         {
                             IAMessage.Show(this, REuropa2020.Instance.GetString("WarningGastosProvienenContabilidad"), "", eButtonsIAMessage.Ok, eIconIAMessage.Warning);
                             return false;
@@ -243,7 +245,8 @@ namespace GalleTra
                     SentenciaSQL[] sQL = new SentenciaSQL[0];
                     Utilidades.UpdateMultiple("PROYECTOS", datos, datosWhere, true, true, ref sQL);
                     Utilidades.UpdateMultiple("GASTOS", datosGastos, datosGastosWhere, true, true, ref sQL);
-                    return true;
+                    using (Interprete interprete = new Interprete())
+                        return interprete.EjecutaSentenciasEnTransaccion(sQL);
                 }
                 // Manager change path. It is reached only when rbGestor is the checked option.
                 List<string> datos2 = new List<string>();
