@@ -383,7 +383,7 @@ namespace GalleTra
                 }
 
                 // Null and empty TEXTO both count as empty, since DBNull.ToString() gives "".
-                bool EstaVacio = _dtPrestamos.AsEnumerable().Any(x => string.IsNullOrEmpty(x["TEXTO"].ToString()));
+                bool EstaVacio = _dtPrestamos.AsEnumerable().Where(x => x.RowState != DataRowState.Deleted).Any(x => string.IsNullOrEmpty(x["TEXTO"].ToString()));
                 if (EstaVacio)
                 {
                     strErrores += REuropa2020.Instance.GetString("TablaPrestamosVacios") + Environment.NewLine;
@@ -391,7 +391,7 @@ namespace GalleTra
 
                 // Loans are grouped by raw TEXTO value, so the comparison is exact and
                 // case-sensitive.
-                bool PresRepetidos = _dtPrestamos.AsEnumerable().GroupBy(x => x["TEXTO"]).Any(x => x.Count() > 1);
+                bool PresRepetidos = _dtPrestamos.AsEnumerable().Where(x => x.RowState != DataRowState.Deleted).GroupBy(x => x["TEXTO"]).Any(x => x.Count() > 1);
 
                 if (PresRepetidos)
                 {
