@@ -248,8 +248,8 @@ namespace GalleTra
         // A row with no programme (null CP) is treated as belonging to the current one, so shared
         // entries show up next to this programme's own entries; only active entries are listed.
         Utilidades.CargaCombo(cboCatRegion,
-          "SELECT DESCRIPCION, ID FROM TDICCIONARIO WHERE IDTIPO = 32 AND NVL(CP," + VarGlobal.nGPrograma + ")=" +
-          VarGlobal.nGPrograma + " AND NVL(ACTIVO, 0) = 1");
+          "SELECT DESCRIPCION, ID FROM TDICCIONARIO WHERE IDTIPO = 32 AND " + VarGlobal.conIniUser.gBD_Null + "(CP," + VarGlobal.nGPrograma + ")=" +
+          VarGlobal.nGPrograma + " AND " + VarGlobal.conIniUser.gBD_Null + "(ACTIVO, 0) = 1");
 
         // Besides 0 to 3 there is a blank entry with a null value, so the field can be left unset
         // in a bulk edit.
