@@ -279,7 +279,7 @@ namespace GalleTra
                         // the picker, so one code cannot be chosen twice for a type.
                         foreach (DataRow r in _dtCategorias.Rows)
                         {
-                            if (Convert.ToInt32(r["IDTIPO"]) == Convert.ToInt32(dgvCategorias.Rows[e.RowIndex].Cells["IDTIPO"].Value) && r["IDCODN"].ToString().Length > 0)
+                            if (r.RowState != DataRowState.Deleted && r["IDTIPO"] != DBNull.Value && Convert.ToInt32(r["IDTIPO"]) == Convert.ToInt32(dgvCategorias.Rows[e.RowIndex].Cells["IDTIPO"].Value) && r["IDCODN"].ToString().Length > 0)
                                 strIDsAsociados += (strIDsAsociados.Length > 0 ? "," : "") + r["IDCODN"]?.ToString();
                         }
                         // Only active entries are offered. An entry with a null CP is treated as
@@ -326,7 +326,7 @@ namespace GalleTra
                 // Recuperamos el total actual
                 foreach (DataRow r in _dtCategorias.Rows)
                 {
-                    if (r["IDTIPO"].ToString() == dgvCategorias.CurrentRow.Cells["IDTIPO"].Value.ToString())
+                    if (r.RowState != DataRowState.Deleted && r["IDTIPO"].ToString() == dgvCategorias.CurrentRow.Cells["IDTIPO"].Value.ToString())
                     {
                         if (r["IDITEM"].ToString() != dgvCategorias.CurrentRow.Cells["IDITEM"].Value.ToString())
                             nDecPorc += Convert.ToDecimal(r["PORCENTAJE"]);
