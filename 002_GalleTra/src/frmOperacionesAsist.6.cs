@@ -54,9 +54,9 @@ namespace GalleTra
 			{
 				dt = ((DataView)dgvLocalizacion.DataSource).Table;
 			}
-			// Removes the last row of the table, not the row the cursor is on; the CurrentRow
+			// Removes the table row bound to the grid row the cursor is on; the CurrentRow
 			// check above only makes sure some row is selected before a row is dropped.
-			dt.Rows.RemoveAt(dt.Rows.Count - 1);
+			dt.Rows.Remove(((DataRowView)dgvLocalizacion.CurrentRow.DataBoundItem).Row);
 			RefrescaProvincia();
 		}
 
@@ -656,6 +656,7 @@ namespace GalleTra
                         CompruebaInstrumento();
                     }
                 }
+                frmVentana.Dispose();
             }
             catch (Exception ex)
             {
