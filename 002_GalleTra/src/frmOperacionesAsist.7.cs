@@ -85,7 +85,7 @@ namespace GalleTra
         private void cboFinanAnticipos_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Only "S" shows the loans group and unlocks it as not emptied.
-            if (cboFinanAnticipos.ValorEx.ToString().Equals("S") == true)
+            if ((cboFinanAnticipos.ValorEx ?? "N").ToString().Equals("S") == true)
             {
                 gbPrestamos.Visible = true;
                 chkVaciarPrestamos.Enabled = true;
@@ -150,9 +150,9 @@ namespace GalleTra
             {
                 dtV = (dgvMediosPubDIA.DataSource as DataView).Table;
             }
-            // The grid row index is used as the table row position, so the grid must show the rows
-            // in table order.
-            dtV.Rows.RemoveAt(dgvMediosPubDIA.CurrentRow.Index);
+            // The table row is taken from the item bound to the current grid row, so sorting or
+            // filtering the grid does not change which row is removed.
+            dtV.Rows.Remove(((DataRowView)dgvMediosPubDIA.CurrentRow.DataBoundItem).Row);
         }
 
         private void usSelSolicitud_BuscarClicked(object sender, EventArgs e)
@@ -251,9 +251,9 @@ namespace GalleTra
             {
                 dtV = (dgvPrestamos.DataSource as DataView).Table;
             }
-            // The grid row index is used as the table row position, so the grid must show the rows
-            // in table order.
-            dtV.Rows.RemoveAt(dgvPrestamos.CurrentRow.Index);
+            // The table row is taken from the item bound to the current grid row, so sorting or
+            // filtering the grid does not change which row is removed.
+            dtV.Rows.Remove(((DataRowView)dgvPrestamos.CurrentRow.DataBoundItem).Row);
         }
 
         private void cboSelMedioAmb_SelectedIndexChanged(object sender, EventArgs e)
