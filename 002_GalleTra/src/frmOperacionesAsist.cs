@@ -462,6 +462,7 @@ namespace GalleTra
             }
             catch (Exception er)
             {
+                this.Cursor = System.Windows.Forms.Cursors.Default;
 
                 IAMessage.Show(this, eTipoIAMessage.Excepcion, er);
 
