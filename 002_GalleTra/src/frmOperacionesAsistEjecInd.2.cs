@@ -313,7 +313,7 @@ namespace GalleTra
                     // Deletes of the old beneficiary links are queued before the inserts of the
                     // new ones; since both target the same IDELEMENTO, swapping the order would
                     // wipe the link just added.
-                    Utilidades.DeleteMultiple("GRUPO_TERCEROS", deleteCol);
+                    Utilidades.DeleteMultiple("GRUPO_TERCEROS", deleteCol, true, true, ref sentencias);
 
                     Log.ComponerSentenciasDataTable(dtOperCertif, "OPER_CERTIF_INDIC", ref sentencias, new List<string> { "ID" }, true);
                     Log.ComponerSentenciasDataTable(dtInd, "IndGes", ref sentencias, new List<string> { "IGID" }, true);
@@ -334,9 +334,9 @@ namespace GalleTra
             }
             catch (Exception ex)
             {
-                // Any exception lands here, after possibly some statements have run; the batch is
-                // only executed at line 281, so a failure before that leaves the database
-                // untouched.
+                // Any exception lands here. Every statement above is only queued and the batch runs
+                // in one transaction at the end of the try, so a failure before that leaves the
+                // database untouched.
                 IAMessage.Show(this, eTipoIAMessage.NO_TRATADO, ex);
                 return false;
             }
