@@ -56,8 +56,9 @@ namespace GalleTra
             // sender is not a TextBoxEx.
             if (((TextBoxEx)sender).Name.Equals("txt2014HA"))
             {
-                // 2014 has no earlier year, so its cumulative value is the annual value and no
-                // annual box is recomputed. It is copied into every later year.
+                // 2014 has no earlier year, so its cumulative value is the annual value and the
+                // annual box takes it directly. It is copied into every later year.
+                txt2014H.ValorEx = txt2014HA.ValorEx;
                 txt2015HA.ValorEx = txt2014HA.ValorEx;
                 txt2016HA.ValorEx = txt2015HA.ValorEx;
                 txt2017HA.ValorEx = txt2016HA.ValorEx;
@@ -169,6 +170,7 @@ namespace GalleTra
             Control c = sender as TextBoxEx;
             if (((TextBoxEx)sender).Name.Equals("txt2014MA"))
             {
+                txt2014M.ValorEx = txt2014MA.ValorEx;
                 txt2015MA.ValorEx = txt2014MA.ValorEx;
                 txt2016MA.ValorEx = txt2015MA.ValorEx;
                 txt2017MA.ValorEx = txt2016MA.ValorEx;
@@ -272,6 +274,7 @@ namespace GalleTra
             Control c = sender as TextBoxEx;
             if (((TextBoxEx)sender).Name.Equals("txt2014A"))
             {
+                txt2014.ValorEx = txt2014A.ValorEx;
                 txt2015A.ValorEx = txt2014A.ValorEx;
                 txt2016A.ValorEx = txt2015A.ValorEx;
                 txt2017A.ValorEx = txt2016A.ValorEx;
