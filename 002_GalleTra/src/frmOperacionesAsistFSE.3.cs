@@ -116,7 +116,7 @@ namespace GalleTra
 
         private void btnEliminarLocalizacion_Click(object sender, EventArgs e)
         {
-            if (this.dgvLocalizacion.CurrentRow.Index < 0) { return; }
+            if (this.dgvLocalizacion.CurrentRow == null || this.dgvLocalizacion.CurrentRow.Index < 0) { return; }
             DataTable dt = null;
             if (this.dgvLocalizacion.DataSource is DataTable)
             {
@@ -126,7 +126,9 @@ namespace GalleTra
             {
                 dt = (this.dgvLocalizacion.DataSource as DataView).Table;
             }
-            dt.Rows.RemoveAt(dt.Rows.Count - 1);
+            DataRowView filaActual = this.dgvLocalizacion.CurrentRow.DataBoundItem as DataRowView;
+            if (filaActual == null) { return; }
+            dt.Rows.Remove(filaActual.Row);
             this.RefrescaProvincia();
         }
 
