@@ -221,12 +221,13 @@ namespace GalleTra
                     }
                     else
                     {
-                        frmOperacionesAcciones frm = new frmOperacionesAcciones(this.uscGestorPrograma.Gestor, this.uscGestorPrograma.Linea, TraeSeleccion());
-
-                        if (frm.ShowDialog(this) == DialogResult.OK)
+                        using (frmOperacionesAcciones frm = new frmOperacionesAcciones(this.uscGestorPrograma.Gestor, this.uscGestorPrograma.Linea, TraeSeleccion()))
                         {
-                            // The grid is reloaded only when the action form returns OK.
-                            this.CargarGrid();
+                            if (frm.ShowDialog(this) == DialogResult.OK)
+                            {
+                                // The grid is reloaded only when the action form returns OK.
+                                this.CargarGrid();
+                            }
                         }
                     }
                 }
