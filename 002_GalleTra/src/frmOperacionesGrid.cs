@@ -379,7 +379,7 @@ namespace GalleTra
                                             || (UnDataTable.Select("PRID = '" + objIdentificador.ToString().Replace("'", "''") + "'").Length == 0));
                         // Single quotes are doubled so an identifier containing a quote cannot
                         // break the filter; the same escaping is used in the Select above.
-                        string _strCond = " AND P.PRID = '" + objIdentificador.ToString().Replace("'", "''") + "'";
+                        string _strCond = " AND P.PRID = '" + Convert.ToString(objIdentificador).Replace("'", "''") + "'";
 
                         // The row query is the stored base query plus this PRID condition, with
                         // the GROUP BY appended last so the condition stays inside the WHERE part.
