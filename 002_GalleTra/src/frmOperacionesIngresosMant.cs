@@ -98,7 +98,7 @@ namespace GalleTra
         /// Derives the discounted figures shown in the read-only boxes. Example: residual 100,
         /// revenue 900, costs 400, investment 2000, project 50, programme 200. Net = 600 and the
         /// share = 0.25. The funded net is 150 and the funded investment is 500. The deficit rate
-        /// is (2000-600)/2000 = 0.7 and the funded ratio is 150/500 = 0.3.
+        /// is (2000-600)/2000 = 0.7 and the funded deficit rate is (500-150)/500 = 0.7.
         /// </summary>
         private void RecalculaIngresos()
         {
@@ -150,8 +150,8 @@ namespace GalleTra
                 if (iInversionDescSub != 0)
                 {
                     // This divides by the funded investment. Since both figures are scaled by the
-                    // same share, the result equals net revenue over investment.
-                    tdeficitSubproceso = iResiduoNetoDescSub  / iInversionDescSub;
+                    // same share, the result equals the non-funded deficit rate.
+                    tdeficitSubproceso = (iInversionDescSub - iResiduoNetoDescSub) / iInversionDescSub;
                 }
                 
                 lblIngNetDescImp.ValorEx = iIngresosNetoDesc;
