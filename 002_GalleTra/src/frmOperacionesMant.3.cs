@@ -15,8 +15,8 @@ namespace GalleTra
         /// Loads the operation and its related lists into the grids. With an Identificador it reads
         /// the stored operation, fills the form, counters and totals. Without one it keeps the
         /// operacionFeder already held and may add a default location row. _cargandoDatos stays
-        /// true during the load. If an exception is thrown it is never reset here, because the
-        /// reset only runs at the end of the try block.
+        /// true during the load and is reset at the end of the try block or when an exception
+        /// is caught.
         /// </summary>
         private void CargarDatos()
         {
@@ -191,6 +191,7 @@ namespace GalleTra
             }
             catch (Exception ex)
             {
+                _cargandoDatos = false;
                 IAMessage.Show(this, eTipoIAMessage.Error, ex);
             }
         }
@@ -211,9 +212,9 @@ namespace GalleTra
                     decimal totalPorcentaje = 0;
                     foreach (DataGridViewRow row in dgvLocalizacion.Rows)
                     {
-                        // Row.Cells[...].Value.ToString() throws on a null cell. Only rows with a
+                        // A null zone cell reads as empty. Only rows with a
                         // zone and a positive percentage count toward the total.
-                        if (!String.IsNullOrEmpty(row.Cells["PROVIDZona"].Value.ToString()) 
+                        if (!String.IsNullOrEmpty(Convert.ToString(row.Cells["PROVIDZona"].Value)) 
                             && Utilidades.ObjADecimal(row.Cells["PROVPORCENTAJE"].Value) > 0)
                         {
                             totalPorcentaje += Utilidades.ObjADecimal(row.Cells["PROVPORCENTAJE"].Value);
