@@ -370,6 +370,7 @@ namespace GalleTra
                 RecalculaAyuda();
                 RecalculaGastos();
             }
+            frmIng.Dispose();
         }
 
         private void OnValidated_Costes(object sender, EventArgs e)
@@ -661,7 +662,7 @@ namespace GalleTra
                     {
                         usSelMunicipio.BorradoValor();
                     }
-                    else if (!localizaciones.Any())
+                    if (!localizaciones.Any())
                     {
                         usSelMunicipio.Enabled = false;
                     }
