@@ -33,8 +33,8 @@ namespace GalleTra
             {
                 tabla = (dgvDocumentacion.DataSource as DataView).Table;
             }
-            // The table row is removed by the grid's current row index.
-            tabla.Rows.RemoveAt(dgvDocumentacion.CurrentRow.Index);
+            // The table row bound to the grid's current row is removed.
+            tabla.Rows.Remove(((DataRowView)dgvDocumentacion.CurrentRow.DataBoundItem).Row);
         }
         	
 		private void btnAnadirBaremo_Click(object sender, EventArgs e)
@@ -51,9 +51,15 @@ namespace GalleTra
 
             DataRow nuevaFila = tabla.NewRow();
             
-            // BARIDCODN is numbered from the grid's row count. With 3 rows shown, the new row gets
-            // 4.
-            nuevaFila["BARIDCODN"] = dgvBaremos.Rows.Count + 1;
+            // BARIDCODN is numbered from the highest existing value. With a highest value of 3,
+            // the new row gets 4.
+            int maxId = 0;
+            foreach (DataRow fila in tabla.Rows)
+            {
+                if (fila.RowState != DataRowState.Deleted && fila["BARIDCODN"] != DBNull.Value)
+                    maxId = Math.Max(maxId, Convert.ToInt32(fila["BARIDCODN"]));
+            }
+            nuevaFila["BARIDCODN"] = maxId + 1;
 
             tabla.Rows.Add(nuevaFila);
 		}
@@ -73,7 +79,7 @@ namespace GalleTra
 			{
 				tabla = (dgvBaremos.DataSource as DataView).Table;
 			}
-			tabla.Rows.RemoveAt(dgvBaremos.CurrentRow.Index);
+			tabla.Rows.Remove(((DataRowView)dgvBaremos.CurrentRow.DataBoundItem).Row);
 		}
         protected void usSelOrgano_BuscarClicked(object sender, EventArgs e)
         {
@@ -255,6 +261,7 @@ namespace GalleTra
                         usInstrumentoFinanciero.ValorEx = sel[0].Cells["COD_FONDOS"].Value.ToString();
                     }
                 }
+                frm.Dispose();
             }
             catch (Exception ex)
             {
