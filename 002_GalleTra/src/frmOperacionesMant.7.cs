@@ -100,16 +100,16 @@ namespace GalleTra
                 if (!string.IsNullOrEmpty(Identificador))
                 {
                     var proyectoCargado = _proyectosRepository.CargarbyID(Identificador);
-                    if (proyecto != null)
+                    if (proyectoCargado != null)
                     {
                         // Nullable .Value throws when empty; the catch below reports that as an
                         // error message.
                         Linea = proyectoCargado.prmed.Value;
                         Gestor = proyectoCargado.prges.geid.Value;
                         Estado= proyectoCargado.estado.Value;
-                        if (proyecto.devuelto != null)
+                        if (proyectoCargado.devuelto != null)
                         {
-                            EstadoDesdeDevuelto = proyecto.devuelto.ToString();
+                            EstadoDesdeDevuelto = proyectoCargado.devuelto.ToString();
                         }
                     }
                     DataSet ds = new DataSet();
