@@ -90,7 +90,7 @@ namespace GalleTra
                     ZalviroUtilidades.LoadFromObject(tempDataTable, prcmun);
                     usSelMunicipio.Cargar(tempDataTable, operacionFeder.operacion.prcmun);
                 }
-                if (operacionFeder.operacion.codactividad != null)
+                if (operacionFeder.operacion.instrumentofinan != null)
                 {
                     Diccionario diccionario = _diccionarioRepository.CargarbyID(operacionFeder.operacion.instrumentofinan);
                     var tempDataTable = new DataTable();
@@ -112,10 +112,11 @@ namespace GalleTra
 
         private void EdicionInsercionCategoria(bool bNuevo)
         {
+            frmCategoria frmSeleccion = null;
             try
             {
-                frmCategoria frmSeleccion = new frmCategoria();
-                if (!bNuevo)
+                frmSeleccion = new frmCategoria();
+                if (!bNuevo && dgvCategorias.SelectedRows.Count > 0)
                 {
                     var row = dgvCategorias.SelectedRows;
                     int idcodn;
@@ -171,22 +172,27 @@ namespace GalleTra
                         // then Add ends up in the Added state, which the RowState check above
                         // later reads as Insertado.
                         var dt = dgvCategorias.DataSource is DataTable ? (DataTable)dgvCategorias.DataSource : ((DataView)dgvCategorias.DataSource).Table;
-                        DataRow tmpRow = dt.NewRow();
+                        DataRowView drv = !bNuevo && dgvCategorias.SelectedRows.Count > 0 ? dgvCategorias.SelectedRows[0].DataBoundItem as DataRowView : null;
+                        DataRow tmpRow = drv != null ? drv.Row : dt.NewRow();
                         tmpRow["codigot"] = frmSeleccion.CategoriaSeleccionada.codigot;
                         tmpRow["descripcion"] = frmSeleccion.CategoriaSeleccionada.descripcion;
                         tmpRow["idcodn"] = frmSeleccion.CategoriaSeleccionada.idcodn;
                         tmpRow["iditem"] = frmSeleccion.CategoriaSeleccionada.iditem;
                         tmpRow["idtipo"] = frmSeleccion.CategoriaSeleccionada.idtipo;
                         tmpRow["porcentaje"] = frmSeleccion.CategoriaSeleccionada.porcentaje;
-                        dt.Rows.Add(tmpRow);
+                        if (tmpRow.RowState == DataRowState.Detached)
+                            dt.Rows.Add(tmpRow);
                     }
                 }
-                // This line is only reached when nothing above threw.
-                frmSeleccion.Dispose();
             }
             catch (Exception x)
             {
                 IAMessage.Show(this, eTipoIAMessage.Error, x);
+            }
+            finally
+            {
+                if (frmSeleccion != null)
+                    frmSeleccion.Dispose();
             }
         }
 
