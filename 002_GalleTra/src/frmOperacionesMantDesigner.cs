@@ -81,7 +81,7 @@ namespace GalleTra
             // BARAYUDA
             // 
             this.BARAYUDA.DataPropertyName = "BARAYUDA";
-            this.BARAYUDA.DefaultCellStyle = dataGridViewCellStyle11;
+            this.BARAYUDA.DefaultCellStyle = new DataGridViewCellStyle(dataGridViewCellStyle11) { BackColor = System.Drawing.Color.Empty, ForeColor = System.Drawing.Color.Empty };
             this.BARAYUDA.EsContadorJerarquia = false;
             this.BARAYUDA.HeaderSecondText = "";
             resources.ApplyResources(this.BARAYUDA, "BARAYUDA");
