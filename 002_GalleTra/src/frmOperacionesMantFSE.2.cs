@@ -229,7 +229,7 @@ namespace GalleTra
             // selection has no higher-level entry.
             txtPrioridad.Text = "";
 
-            if (!string.IsNullOrEmpty(cboTipoAccion.ValorEx.ToString()) && !string.IsNullOrEmpty(cboTipoAccion.SelectedValue.ToString()))
+            if (!string.IsNullOrEmpty(cboTipoAccion.ValorEx.ToString()) && cboTipoAccion.SelectedValue != null && !string.IsNullOrEmpty(cboTipoAccion.SelectedValue.ToString()))
             {
                 // The selected value is parsed as an integer id. The higher-level entry of the
                 // chosen measure supplies the priority text, which stays empty if there is none.
@@ -549,7 +549,7 @@ namespace GalleTra
                         strError = string.Format(REuropa2020.Instance.GetString("ErrorTipoObligatorio"), REuropa2020.Instance.GetString("TextoAccionMin"));
                     }
                     else
-                        if (String.IsNullOrEmpty(cboTipoAccion.SelectedValue.ToString()))
+                        if (cboTipoAccion.SelectedValue == null || String.IsNullOrEmpty(cboTipoAccion.SelectedValue.ToString()))
                     {
                         strError = string.Format(REuropa2020.Instance.GetString("ErrorTipoObligatorio"), REuropa2020.Instance.GetString("TextoAccionMin"));
                     }
