@@ -152,6 +152,7 @@ namespace GalleTra
             }
             catch (Exception ex)
             {
+                this._cambiandoMetodo = false;
                 IAMessage.Show(this, eTipoIAMessage.Error, ex);
             }
         }
@@ -364,8 +365,7 @@ namespace GalleTra
                     // the selector instead.
                     if (!tabla.AsEnumerable().Where(x => x.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(x["idprovincefw3940"].ToString())).Any(x => x["idprovincefw3940"].ToString() == municipioSeleccionado.tmcprov))
                         this.usSelMunicipio.BorradoValor();
-                    else
-                        if (!tabla.AsEnumerable().Where(x => x.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(x["idprovincefw3940"].ToString())).Any())
+                    if (!tabla.AsEnumerable().Where(x => x.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(x["idprovincefw3940"].ToString())).Any())
                         this.usSelMunicipio.Enabled = false;
                 }
             }
@@ -439,9 +439,9 @@ namespace GalleTra
             else if (dgvFinanPrev.DataSource is DataView)
                 dtFP = (dgvFinanPrev.DataSource as DataView).Table;
 
-            // The grid's current row index is used to pick the row in the underlying table, so the
+            // The data row bound to the grid's current row is removed from the underlying table, so the
             // sums in the footer are recalculated afterwards.
-            dtFP.Rows.RemoveAt(dgvFinanPrev.CurrentRow.Index);
+            dtFP.Rows.Remove(((DataRowView)dgvFinanPrev.CurrentRow.DataBoundItem).Row);
 
             this.dgvFinanPrev.PieRecalcularSumas();
             // Removing a financier is a pending change, so accepting must be possible.
