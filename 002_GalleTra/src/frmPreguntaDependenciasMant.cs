@@ -126,8 +126,9 @@ namespace GalleTra
                         {
                             // Strips ",id" for each row already in the selected grid from the list
                             // before it is sent to the query and used as a filter. The match is
-                            // plain substring text.
-                            idPreguntas = idPreguntas.Replace("," + r["IDITEM"]?.ToString(), "");
+                            // per whole token.
+                            var partes = idPreguntas.Split(',');
+                            idPreguntas = partes[0] + string.Concat(partes.Skip(1).Where(x => x != r["IDITEM"]?.ToString()).Select(x => "," + x));
                         }
                     }
                 }
@@ -447,6 +448,10 @@ namespace GalleTra
                     {
                         var record = _listaCondicRepository.ConsultarListaCONDIC(dgvSeleccion.Rows[e.RowIndex].Cells["ID"].Value.ToString());
                         record.activo = 1;
+                        if (dgvSeleccion.Rows[e.RowIndex].Cells["ACTIVO"].Value?.ToString() != "1")
+                        {
+                            record.activo = 0;
+                        }
                         if (_listaCondicRepository.Actualizar(record, dgvSeleccion.Rows[e.RowIndex].Cells["ID"].Value.ToString())==null)
                         {
                             IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("ErrorActualizacion"), "");
@@ -666,7 +671,16 @@ namespace GalleTra
             this.dgvSeleccion.ColumnHeadersSelectedGradientBackColorBegin = System.Drawing.Color.FromArgb(241, 241, 241);
             this.dgvSeleccion.ColumnHeadersSelectedGradientBackColorEnd = System.Drawing.Color.FromArgb(241, 241, 241);
             this.dgvSeleccion.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.ACTIVO});
+            this.ID,
+            this.IDLISTASEL,
+            this.IDITEMSEL,
+            this.dataGridViewTextBoxColumnEX1,
+            this.TEXTOSEL,
+            this.VALORSEL,
+            this.ACTIVO,
+            this.TIPORESPUESTASEL,
+            this.DETALLESEL,
+            this.TAMANOCAMPOSEL});
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
