@@ -213,10 +213,11 @@ namespace GalleTra
                         if (!string.IsNullOrEmpty(valor))
                         {
                             // FindStringExact returns -1 when the stored text no longer matches
-                            // any answer; setting SelectedIndex to -1 then clears every selection
-                            // made so far in this multi-select list.
+                            // any answer; such a value is skipped so the selections made so far
+                            // in this multi-select list are kept.
                             int i = this.lstValorCumple2.FindStringExact(valor);
-                            this.lstValorCumple2.SelectedIndex = i;
+                            if (i >= 0)
+                                this.lstValorCumple2.SelectedIndex = i;
                         };
                     }
 
@@ -586,9 +587,10 @@ namespace GalleTra
 
         private void btnDependencias_Click(object sender, EventArgs e)
         {
-            frmPreguntaDependenciasMant mant = new frmPreguntaDependenciasMant(_intIdentificador, _idLista, chkActiva.Checked, _tipoLista);
-
-            mant.ShowDialog(this);
+            using (frmPreguntaDependenciasMant mant = new frmPreguntaDependenciasMant(_intIdentificador, _idLista, chkActiva.Checked, _tipoLista))
+            {
+                mant.ShowDialog(this);
+            }
         }
 
         private string lstValorCumple2AString()
@@ -646,7 +648,9 @@ namespace GalleTra
         
         private void chkObligatoria_CheckedChanged(object sender, EventArgs e)
         {            
-            HabilitaControles(false, false);
+            bool conTipo = cboTipo.SelectedIndex >= 0 && cboTipo.SelectedValue != null;
+            int tipo = conTipo ? Convert.ToInt16(cboTipo.SelectedValue.ToString()) : 0;
+            HabilitaControles(tipo == 1 || tipo == 3, conTipo && _tRespuestaRepository.CargarbyID(cboTipo.SelectedValue.ToString()).detalle == "S");
         }
 
         private void lstValorCumple_SelectedIndexChanged(object sender, MaterialListBoxItem selectedItem)
