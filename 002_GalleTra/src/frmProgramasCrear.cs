@@ -104,7 +104,7 @@ namespace GalleTra
             catch (Exception ex)
             {
                 IAMessage.Show(this, eTipoIAMessage.Error, ex);
-                sRetVal = "";
+                sRetVal = ex.Message;
             }
             return sRetVal;
         }
