@@ -215,7 +215,7 @@ namespace GalleTra
         {
             try
             {
-                _programa = _programasRepository.CargarbyID(VarGlobal.nGPrograma.ToString());
+                _programa = _programasRepository.CargarbyID(_idPrograma.ToString());
                 DataTable DGrid = new DataTable();
                 ZalviroUtilidades.LoadFromObject(DGrid, _programa);
                 DataSet ds = new DataSet();
