@@ -87,6 +87,7 @@ namespace GalleTra
                     {
                         frmProyectosMant frm = new frmProyectosMant("", usSelOper.ValorEx.ToString(), VarGlobal.estadoEdicion);
                         ret = frm.ShowDialog(this);
+                        frm.Dispose();
                     }
                 }
                 else
@@ -95,6 +96,7 @@ namespace GalleTra
                     // state is passed so the detail form can decide whether editing is allowed.
                     frmProyectosMant frm = new frmProyectosMant(dgvGrid.CurrentRow.Cells["ID"].Value.ToString().Trim(), "", Convert.ToInt32(dgvGrid.CurrentRow.Cells["ESTADO"].Value));
                     ret = frm.ShowDialog(this);
+                    frm.Dispose();
                 }
                 if (ret == DialogResult.OK)
                 {
@@ -350,6 +352,7 @@ namespace GalleTra
                     }
                     frmProyectosAsist frm = new frmProyectosAsist(TraeSeleccion());
                     var valor = frm.ShowDialog(this);
+                    frm.Dispose();
                     if (valor == DialogResult.OK)
                     {
                         CargarGrid();
@@ -528,6 +531,7 @@ namespace GalleTra
                 frmProyectosMant frm = new frmProyectosMant(dgvGrid.CurrentRow.Cells["ID"].Value.ToString(), dgvGrid.CurrentRow.Cells["IDOPER"].Value.ToString(), VarGlobal.estadoEdicion, true);
                 UltimoEsNuevo = true;
                 DialogResult ret = frm.ShowDialog(this);
+                frm.Dispose();
                 if (ret == DialogResult.OK)
                 {
                     CargarGrid();
