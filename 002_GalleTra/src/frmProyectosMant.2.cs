@@ -448,13 +448,13 @@ namespace GalleTra
             var sumaTotal = 0.00m;
 
             // Goes over every grid row and multiplies units by unit amount. Rows where either cell
-            // is not numeric get no total and add nothing. A null cell value would throw before
-            // that check. Example: 3 units at 12.345 gives 37.035, which is stored as 37.04
+            // is not numeric get no total and add nothing. A null cell value is treated as empty
+            // text for that check. Example: 3 units at 12.345 gives 37.035, which is stored as 37.04
             // because of the two-decimal rounding argument.
             for (var intCont = 0; intCont <= dgvCosteUni.Rows.Count - 1; intCont++)
             {
-                if (Utilidades.EsNumero(dgvCosteUni.Rows[intCont].Cells["UNIDADESCU"].Value.ToString()) &&
-                    Utilidades.EsNumero(dgvCosteUni.Rows[intCont].Cells["IMPORTECU"].Value.ToString()))
+                if (Utilidades.EsNumero(Convert.ToString(dgvCosteUni.Rows[intCont].Cells["UNIDADESCU"].Value)) &&
+                    Utilidades.EsNumero(Convert.ToString(dgvCosteUni.Rows[intCont].Cells["IMPORTECU"].Value)))
                 {
                     var importeTotal =
                         Utilidades.ObjADecimal(Utilidades.ObjADecimal(dgvCosteUni.Rows[intCont].Cells["UNIDADESCU"]
