@@ -312,7 +312,7 @@ namespace GalleTra
                         }
 
                         listIdsListaActual6 = dtRectificaciones.AsEnumerable()
-                                                    .Where(x => x.RowState == DataRowState.Unchanged )
+                                                    .Where(x => x.RowState == DataRowState.Unchanged || x.RowState == DataRowState.Modified)
                                                     .Select(x => new SYRIVO.TELVANOR.Plataforma.DAL.Entities.ProyGastEleg()
                                                     {
                                                         id = new SYRIVO.TELVANOR.Plataforma.DAL.Entities.ProyGastEleg.IdProyGastEleg()
