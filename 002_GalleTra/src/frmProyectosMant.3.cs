@@ -224,7 +224,7 @@ namespace GalleTra {
                     // the cells, so accepted edits show up in dgvDatos before the totals are
                     // recalculated.
                     var fElegProy = new frmElegProyecto(
-                        ((DataTable)dgvDatos.DataSource).Rows[dgvDatos.CurrentRow.Index], _idProyecto, block, true);
+                        ((DataRowView)dgvDatos.CurrentRow.DataBoundItem).Row, _idProyecto, block, true);
                     var dtConDatos = (DataTable)dgvFinal.DataSource;
 
                     // Every other item of cost type 0, excluding the one being edited, is summed
@@ -334,7 +334,7 @@ namespace GalleTra {
             var strError = GetErroresControles();
             try {
                 // An exception in the grid checks is shown, and any errors already collected are
-                // still reported. If no error text was collected, validation passes.
+                // still reported. If no error text was collected and nothing threw, validation passes.
                 strError = strError + ValidaImportes();
 
                 // A unit-cost row needs a description and non-zero units and amount. The check
@@ -376,6 +376,8 @@ namespace GalleTra {
             }
             catch (Exception ex) {
                 IAMessage.Show(eTipoIAMessage.Exception, ex);
+                if (strError.Length == 0)
+                    return false;
             }
 
             if (strError.Length > 0) {
