@@ -122,7 +122,7 @@ namespace GalleTra
                 // above 100 raises one shared warning, however many rows are out of range.
                 foreach (DataGridViewRow fila in dgvTasaFija.Rows)
                 {
-                    if (Utilidades.EsNumero((string)(fila.Cells["UNIDADESTF"].Value.ToString())))
+                    if (Utilidades.EsNumero(Convert.ToString(fila.Cells["UNIDADESTF"].Value)))
                     {
                         if (Convert.ToDecimal(fila.Cells["UNIDADESTF"].Value.ToString()) > 100.00m || Convert.ToDecimal(fila.Cells["UNIDADESTF"].Value.ToString()) < 0.00m)
                         {
@@ -162,7 +162,7 @@ namespace GalleTra
             catch (Exception ex)
             {
                 IAMessage.Show(this, eTipoIAMessage.Excepcion, ex);
-                return "";
+                return ex.Message;
             }
         }
 
