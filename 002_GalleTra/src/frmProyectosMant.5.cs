@@ -182,14 +182,14 @@ namespace GalleTra
                 {
                     case "btnAddBaremo":
                         // DataSource can be either a DataTable or a DataView. With a DataView,
-                        // ToTable makes a copy, so a row added to it does not appear in the grid.
-                        dt = (dgvCosteUni.DataSource is DataTable) ? (DataTable)dgvCosteUni.DataSource : ((DataView)dgvCosteUni.DataSource).ToTable();
+                        // its underlying table is used, so the added row appears in the grid.
+                        dt = (dgvCosteUni.DataSource is DataTable) ? (DataTable)dgvCosteUni.DataSource : ((DataView)dgvCosteUni.DataSource).Table;
                         break;
                     case "btnAddDescrip":
-                        dt = (dgvTantoAlzado.DataSource is DataTable) ? (DataTable)dgvTantoAlzado.DataSource : ((DataView)dgvTantoAlzado.DataSource).ToTable();
+                        dt = (dgvTantoAlzado.DataSource is DataTable) ? (DataTable)dgvTantoAlzado.DataSource : ((DataView)dgvTantoAlzado.DataSource).Table;
                         break;
                     case "btnAddTF":
-                        dt = (dgvTasaFija.DataSource is DataTable) ? (DataTable)dgvTasaFija.DataSource : ((DataView)dgvTasaFija.DataSource).ToTable();
+                        dt = (dgvTasaFija.DataSource is DataTable) ? (DataTable)dgvTasaFija.DataSource : ((DataView)dgvTasaFija.DataSource).Table;
                         break;
                 }
 
