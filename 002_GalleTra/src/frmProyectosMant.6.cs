@@ -344,6 +344,7 @@ namespace GalleTra
             if (dgvTasaFija.Columns[e.ColumnIndex].Name == "CALC")
             {
                 ContextMenuStrip cmnu = new ContextMenuStrip(components);
+                cmnu.Closed += (s, ev) => BeginInvoke(new Action(cmnu.Dispose));
 
                 if (cboVCosteReal.ValorEx.ToString() == "S")
                 {
