@@ -268,9 +268,9 @@ namespace GalleTra
                     select new
                     {
                         ROL = groupDt.Key,
-                        SUBV = groupDt.Sum(s => decimal.Parse(s["SUBV"].ToString())),
-                        PUB = groupDt.Sum(s => decimal.Parse(s["IMPPUBL"].ToString())),
-                        PRIV = groupDt.Sum(s => decimal.Parse(s["IMPPRIV"].ToString()))
+                        SUBV = groupDt.Sum(s => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(s["SUBV"])),
+                        PUB = groupDt.Sum(s => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(s["IMPPUBL"])),
+                        PRIV = groupDt.Sum(s => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(s["IMPPRIV"]))
                     };
 
                 if (lstROL.Count() > 0)
@@ -305,9 +305,9 @@ namespace GalleTra
                     select new
                     {
                         IDCONCEPTO = groupDt.Key,
-                        SUBV = groupDt.Sum(s => decimal.Parse(s["SUBV"].ToString())),
-                        PUB = groupDt.Sum(s => decimal.Parse(s["IMPPUBL"].ToString())),
-                        PRIV = groupDt.Sum(s => decimal.Parse(s["IMPPRIV"].ToString()))
+                        SUBV = groupDt.Sum(s => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(s["SUBV"])),
+                        PUB = groupDt.Sum(s => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(s["IMPPUBL"])),
+                        PRIV = groupDt.Sum(s => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(s["IMPPRIV"]))
                     };
                 if (lstConcepto.Count() > 0)
                 {
