@@ -73,7 +73,7 @@ namespace GalleTra
                 if (!bNuevo)
                 {
                     // Built before the system-role check, so for a system role this dialog is
-                    // created and never shown or disposed.
+                    // created and disposed without being shown.
                     frm = new frmRolesMant(Convert.ToInt32(dgvGrid.CurrentRow.Cells["id"].Value), _idPrograma, false);
 
                 }
@@ -89,6 +89,7 @@ namespace GalleTra
                     if (Convert.ToBoolean(dgvGrid.CurrentRow.Cells["forSystem"].Value))
                     {
                         IAMessage.ShowAceptar(this, REuropa2020.Instance.GetString("WarningRolDSistemaNoEditable"), eIconIAMessage.Warning, "");
+                        frm.Dispose();
                     }
                     else
                     {
@@ -196,6 +197,7 @@ namespace GalleTra
                 // different row.
                 frmRolesMant frm = new frmRolesMant(Convert.ToInt32(dgvGrid.CurrentRow.Cells["id"].Value), _idPrograma, true);
                 frm.ShowDialog(this);
+                frm.Dispose();
                 CargarGrid();
             }
         }
