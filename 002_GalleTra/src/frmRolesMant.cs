@@ -271,6 +271,8 @@ namespace GalleTra
                     if ((returnReg.validationErrors != null) && (returnReg.validationErrors.Any()))
                     {
                         IAMessage.MostrarErroresValidacion(this, returnReg.validationErrors.ListToArrayList(REuropa2020.Instance));
+                        if (IdRol > 0)
+                            listaTPermisos = _permissionProfileRepository.ConsultarTPermisosDeRol(IdRol.ToString());
                         returnReg = null;
                         this.data = returnReg;
                         return false;
