@@ -289,6 +289,7 @@ namespace GalleTra
                 {
                     frmGestoresMant frm = new frmGestoresMant(int.Parse(organismo.ValorEx.ToString().Trim()));
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             catch (Exception ex)
@@ -326,6 +327,7 @@ namespace GalleTra
                 {
                     frmGestoresMant frm = new frmGestoresMant(int.Parse(organismo.ValorEx.ToString().Trim()));
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             catch (Exception ex)
@@ -751,6 +753,7 @@ namespace GalleTra
                     }
                 }
             }
+            frm.Dispose();
         }
 
         /// <summary>
@@ -920,9 +923,9 @@ namespace GalleTra
             }
             catch (Exception ex)
             {
-                // bValido is not set to false here, so an exception during saving still returns
-                // true and Aceptar closes the form.
+                // An exception during saving returns false, so Aceptar keeps the form open.
                 IAMessage.Show(this, eTipoIAMessage.error, ex);
+                bValido = false;
             }
             finally
             {
