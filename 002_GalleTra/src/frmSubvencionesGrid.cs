@@ -225,6 +225,7 @@ namespace GalleTra
                     {
                         CargarGrid();
                     }
+                    formulario.Dispose();
                 }
                 else
                 {
