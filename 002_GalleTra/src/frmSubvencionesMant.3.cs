@@ -395,8 +395,11 @@ namespace GalleTra
                     {
                         // Llega a este punto si lo que devuelve el repositorio es nulo o no devuelve errores de validación.
                         data = _subvencion;
-                        IdSubvencion = (int)_subvencion.id;
-                        resultado = true;
+                        if (_subvencion != null)
+                        {
+                            IdSubvencion = (int)_subvencion.id;
+                        }
+                        resultado = _subvencion != null;
                     }
 
                     // This runs after every validated save attempt, including a failed one, so the
