@@ -377,6 +377,7 @@ namespace GalleTra
                 {
                     frmGestoresMant mantForm = new frmGestoresMant(int.Parse(_ctl.ValorEx.ToString().Trim()));
                     mantForm.ShowDialog();
+                    mantForm.Dispose();
                 }
             }
             catch (Exception ex)
@@ -411,6 +412,7 @@ namespace GalleTra
                 {
                     frmGestoresMant mantForm = new frmGestoresMant(int.Parse(_ctl.ValorEx.ToString().Trim()));
                     mantForm.ShowDialog();
+                    mantForm.Dispose();
                 }
             }
             catch (Exception ex)
