@@ -154,10 +154,12 @@ namespace GalleTra
             // second grid query; frmTerceros_Load loads the grid itself.
             if (!EstaEnLoad)
             {
+                try
+                {
 
                 // An empty SelectedValue maps to -1, which Enum.GetName treats as no role unless
                 // Papel defines -1; that falls back to the unfiltered list below. A non-numeric
-                // non-empty value makes int.Parse throw, and this handler has no try/catch.
+                // non-empty value makes int.Parse throw, and the error is shown to the user.
                 var valorPapel = string.IsNullOrEmpty(cboTipoTercero.SelectedValue.ToString()) ? -1 : int.Parse(cboTipoTercero.SelectedValue.ToString());
                 var sPapel = Enum.GetName(typeof(Papel), valorPapel) ?? "";
 
@@ -175,6 +177,11 @@ namespace GalleTra
                 var tabla = new DataTable();
                 ZalviroUtilidades.LoadFromList(tabla, listaUisPapel);
                 dgvGrid.LoadFromDataTable(tabla, 0);
+                }
+                catch (Exception ex)
+                {
+                    IAMessage.Show(this, eTipoIAMessage.error, ex);
+                }
             }
         }
 
