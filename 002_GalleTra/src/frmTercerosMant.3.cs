@@ -28,11 +28,14 @@ namespace GalleTra
             else if (IAMessage.ShowPregunta(this, REuropa2020.Instance.GetString("WarningGuardarTercero")) == DialogResult.Yes)
             {
                 // The save result alone decides whether the dialog opens. Reloading and marking
-                // the form saved still happen even when the save fails.
+                // the form saved happen only when the save succeeds.
                 resultado = GuardarDatos();
-                CargarDatos();
-                GuardadoSinSalir(_idTercero);
-                _esGuardadoDentro = true;
+                if (resultado)
+                {
+                    CargarDatos();
+                    GuardadoSinSalir(_idTercero);
+                    _esGuardadoDentro = true;
+                }
             }
 
             if (!resultado) return;
@@ -41,6 +44,7 @@ namespace GalleTra
             {
                 frmDocsAnexosGrid frm = new frmDocsAnexosGrid((int)TipoInformacion.Terceros, _idTercero, VarGlobal.estadoEdicion, VarGlobal.nGGestor, PantallaEnConsulta);
                 frm.ShowDialog(this);
+                frm.Dispose();
                 // Refreshes the button's count after the dialog closes, because files may have
                 // been added or removed in it.
                 btnAnexos.NumElementos = Utilidades.ContarRegistros(TipoTablaContar.Documentos, _idTercero, (int)TipoInformacion.Terceros, this);
