@@ -216,9 +216,13 @@ namespace GalleTra
 				// A rule is drawn red only when ANULADA converts to exactly 1.
 				if (Utilidades.ObjAEntero(dataGridViewRow.Cells["ANULADA"].Value) == 1)
 				{
-					// The red colour is never reset in this handler, so a row that stops being
-					// voided keeps it until the row is rebuilt.
+					// Other rows go back to the inherited colour, so a row that stops being
+					// voided loses the red at once.
 					dataGridViewRow.DefaultCellStyle.ForeColor = Color.Red;
+				}
+				else
+				{
+					dataGridViewRow.DefaultCellStyle.ForeColor = Color.Empty;
 				}
 			}
 		}
@@ -267,7 +271,7 @@ namespace GalleTra
 			componentResourceManager.ApplyResources(this.busBase, "busBase");
 			componentResourceManager.ApplyResources(this.pnDetalleBase, "pnDetalleBase");
 			this.dgvGrid.AllowUserToResizeRows = false;
-			dataGridViewCellStyle.BackColor = System.Drawing.Color.Maroon;
+			dataGridViewCellStyle.BackColor = System.Drawing.SystemColors.Window;
 			this.dgvGrid.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle;
 			this.dgvGrid.Columns.AddRange(this.IDVALID, this.NOMESTADO, this.ORDEN, this.DESCRIPCION, this.AMBITO, this.ACTIVO, this.TIPODATO, this.avisoerror, this.TIPOVALID, this.MENSAJE, this.ACUMULADA, this.ANULADA, this.F_ANULADA);
 			dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
