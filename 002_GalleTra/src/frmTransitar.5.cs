@@ -297,12 +297,12 @@ namespace GalleTra
                 // Pending lists are searched with the extra value "0"; every other type passes
                 // null.
                 parametros.searchParam = GetParametrosTransitar(tipoInfo, todos: false, rbListasPendientes.Checked ? "0" : null);
-                // The redo flag is sent as 1 or 0. DateTime.Parse and int.Parse throw here,
-                // outside the try, if the date text or the selected state value cannot be parsed.
-                parametros.transicionData = TransicionesHelper.GetParametrosParaTransicion(txtIdentificador.Text, DateTime.Parse(txtFecha.Text), _estadoOrigen, int.Parse(cboEstado.ValorEx.ToString()), _esRehacer == true ? 1 : 0, txtObserv.Text);
-
                 try
                 {
+                    // The redo flag is sent as 1 or 0. DateTime.Parse and int.Parse throw here,
+                    // inside the try, if the date text or the selected state value cannot be parsed.
+                    parametros.transicionData = TransicionesHelper.GetParametrosParaTransicion(txtIdentificador.Text, DateTime.Parse(txtFecha.Text), _estadoOrigen, int.Parse(cboEstado.ValorEx.ToString()), _esRehacer == true ? 1 : 0, txtObserv.Text);
+
                     // Only a positive count is treated as success; zero or a negative value shows
                     // the error message and keeps the form open.
                     var resultadoMultiple = _transicionRepository.TransitarTipoInformacion(parametros, tipoInfo);
@@ -473,7 +473,9 @@ namespace GalleTra
             bool permisoEscritura = false;
             // A gastos grid is created here only to read its process number for the permission
             // lookup.
-            var perfil = _permissionProfileRepository.ConsultarByProfileAndProcessNumber(VarGlobal.nGRol, new frmGastosGrid().NumProceso);
+            var gridGastos = new frmGastosGrid();
+            var perfil = _permissionProfileRepository.ConsultarByProfileAndProcessNumber(VarGlobal.nGRol, gridGastos.NumProceso);
+            gridGastos.Dispose();
             // Only the first profile returned is used. With no profile, write permission stays
             // false and the expenses panel is hidden.
             if (perfil.Any()) permisoEscritura = perfil[0].canUpdate;
