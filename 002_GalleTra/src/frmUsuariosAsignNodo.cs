@@ -254,8 +254,8 @@ namespace GalleTra
             {
                 try
                 {
-                    frmUsuariosMant frmMan = new frmUsuariosMant(Convert.ToInt32(usSelector.ValorEx.ToString()), _idPrograma);
-                    frmMan.ShowDialog(this);
+                    using (frmUsuariosMant frmMan = new frmUsuariosMant(Convert.ToInt32(usSelector.ValorEx.ToString()), _idPrograma))
+                        frmMan.ShowDialog(this);
                 }
                 catch (Exception x)
                 {
