@@ -222,6 +222,7 @@ namespace GalleTra
                 // and only the lock date and the failed-attempt count are cleared.
                 if (Guardar())
                 {
+                    CargarUsuario();
                     UsuarioDTO usuario = _usuariosRepository.ConsultarUSUARIO(_idUsuario.ToString());
                     usuario.tusuarios.tufechabloqueo = null;
                     usuario.tusuarios.tunumintentos = 0;
@@ -577,6 +578,7 @@ namespace GalleTra
             catch (Exception ex)
             {
                 IAMessage.Show(this, eTipoIAMessage.ooExcepcion, ex);
+                return false;
             }
             if (operaciones.eliminar.Count > 0 || operaciones.guardar.Count > 0 || operaciones.actualizar.Count > 0)
             {
