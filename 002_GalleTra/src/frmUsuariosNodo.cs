@@ -114,8 +114,7 @@ namespace GalleTra
                     if (!ids.Contains(idRelacion))
                     {
                         // int.Parse throws if a loaded id is not numeric; the catch below then
-                        // shows the error and the batch is still sent with whatever was collected
-                        // before the failure.
+                        // shows the error and nothing is sent.
                         relacionParaAPI.eliminar.Add(int.Parse(idRelacion));
                     }
                  }
@@ -159,6 +158,7 @@ namespace GalleTra
             catch (Exception ex)
             {
                 SYRIVO.TELVANOR.Plataforma.Mensajes.IAMessage.Show(this, SYRIVO.TELVANOR.Plataforma.Mensajes.eTipoIAMessage.General,ex);
+                return false;
             }
 
             // An empty batch skips the repository call and counts as success, so Aceptar closes
