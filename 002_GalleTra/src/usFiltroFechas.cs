@@ -567,7 +567,7 @@ namespace GalleTra
                 if (cboTipoFecha.SelectedItem != null)
                     if (cboPeriodo.SelectedIndex > 0 || !string.IsNullOrEmpty(usSelCertif.ValorCodigo.ToString()) || chkVacio.Checked)
                     {
-                        if (!string.IsNullOrEmpty(usSelCertif.ValorCodigo.ToString()))
+                        if (!string.IsNullOrEmpty(usSelCertif.ValorCodigo.ToString()) || chkVacio.Checked)
                         {
                             // Only the number types and type 0 show the document code. For a date
                             // type, a leftover code falls through to the period text.
