@@ -487,8 +487,8 @@ namespace GalleTra
                 columnas.Add(item.ColumnName);
             }
 
-            // As with profiles, the test covers any added row in the table, not only dr.
-            if (dr.Table.GetChanges(DataRowState.Added) != null)
+            // As with profiles, this tests whether dr itself was added.
+            if (dr.RowState == DataRowState.Added)
             {
                 tOrig.ticod = int.Parse(dr["ticod"].ToString());
                 tOrig.tinombre = dr["tinombre"].ToString();
