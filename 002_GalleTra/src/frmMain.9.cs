@@ -197,6 +197,7 @@ namespace GalleTra
                 panNotificaciones.AutoScroll = true;
 
                 panNotificaciones.BackColor = VarGlobal.Color14;
+                panNotificaciones.BackgroundImage?.Dispose();
                 panNotificaciones.BackgroundImage = null;
                 iconAvisos.Visible = false;
                 btnFijar.Visible = true;
