@@ -28,10 +28,11 @@ namespace GalleTra
         /// <param name="e"></param>
         private void mnuGesTransRecepcion_Click(object sender, EventArgs e)
         {
-            // Opens modally, but unlike the other grids it is not disposed here and has no error
+            // Opens modally and is disposed once it closes, like the other grids, but has no error
             // handling.
             frmTransicionRecepcionesGrid child = new frmTransicionRecepcionesGrid();
             child.ShowDialog(this);
+            child.Dispose();
         }
 
         /// <summary>
