@@ -641,6 +641,16 @@ namespace GalleTra.Tests
                     typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new MouseEventArgs(MouseButtons.Left, 1, celda.X + 3, celda.Y + 3, 0) });
                 });
                 Assert.Equal("C02", bd.Valor("SELECT TMCMUNCA FROM TMUNICIPIOS WHERE TMID = '15036'"));
+                // Then types the first's code again, ends the edit in its cell (as Enter does) and goes to the second row.
+                SinMensajes(() =>
+                {
+                    g.CurrentCell = g.Rows[0].Cells["TMCMUNCA"];
+                    g.BeginEdit(false);
+                    g.EditingControl.Text = "C03";
+                    g.EndEdit();
+                    g.CurrentCell = g.Rows[1].Cells["TMCMUNCA"];
+                });
+                Assert.Equal("C03", bd.Valor("SELECT TMCMUNCA FROM TMUNICIPIOS WHERE TMID = '15008'"));
             }
         }
 
