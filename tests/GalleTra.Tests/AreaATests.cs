@@ -893,8 +893,8 @@ namespace GalleTra.Tests
                     g.BeginEdit(false);
                     g.EditingControl.Text = "";
                     var vistos = Mensajes(() => Teclas(g, Keys.Tab, Keys.Enter));
-                    // The form's own check refuses the row (its text for a bad date is the Orden one).
-                    Assert.Single(vistos, m => m.Contains("El orden debe ser numérico."));
+                    // The form's own check refuses the row, saying the format is wrong.
+                    Assert.Single(vistos, m => m.Contains("El formato es incorrecto."));
                     Assert.Equal("01/01/2024|30/06/2024", bd.Valor("SELECT TO_CHAR(TFINICIAL, 'DD/MM/YYYY') || '|' || TO_CHAR(TFFINAL, 'DD/MM/YYYY') FROM TFECHAS WHERE CP = 1"));
                 }
             });
