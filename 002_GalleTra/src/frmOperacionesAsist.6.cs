@@ -258,9 +258,9 @@ namespace GalleTra
             {
                 dt = ((DataView)dgvDocumentacion.DataSource).Table;
             }
-            // The grid row index is used directly as the table row index, which holds only while
-            // the grid shows the table rows in their own order with no sort or filter.
-            dt.Rows.RemoveAt(dgvDocumentacion.CurrentRow.Index);
+            // The table row is taken from the item bound to the current grid row, so sorting or
+            // filtering the grid does not change which row is removed.
+            dt.Rows.Remove(((DataRowView)dgvDocumentacion.CurrentRow.DataBoundItem).Row);
         }
         
         /// <summary>
