@@ -674,6 +674,45 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J17_FicheroDeOperaciones_LasAccionesCambianLaLineaDeLaOperacion()
+        {
+            string prid = NuevaOperacion();
+            int gestor = Convert.ToInt32(bd.Valor("WITH g AS (INSERT INTO GESTORES (GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES ('G-" + prid + "', 'Gestor de prueba', 1, 1) RETURNING GEID) "
+                + "UPDATE PROYECTOS SET PRGES = (SELECT GEID FROM g) WHERE PRID = '" + prid + "' RETURNING PRGES"));
+            int linea = Convert.ToInt32(bd.Valor("INSERT INTO MEDIDAS (MECODT, MENOMBRE, CP) VALUES ('L-" + prid + "', 'Línea de prueba', 1) RETURNING MEID"));
+            // The operation has an expense, and the programme also holds one with no operation.
+            bd.Sql("INSERT INTO GASTOS (GAID, GAPROYECTO, GAIMPELEG, GABAJA) VALUES ('E-" + prid + "', '" + prid + "', 10, 0), ('S-" + prid + "', NULL, 10, 0)");
+            // The line and the manager are taken away again: with a single one in the programme the operations grid opens filtered on it.
+            try
+            {
+                using (var grid = new frmOperacionesGrid(0, gestor, false, true, 401, false))
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    var fila = grid.Grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["PRID"].Value) == prid);
+                    grid.Grid.ClearSelection();
+                    grid.Grid.CurrentCell = fila.Cells["PRID"];
+                    fila.Selected = true;
+                    // The line option, a new line, Aceptar: the operation takes the new line.
+                    EnDialogo<frmOperacionesAcciones>(() => Pulsar(grid, "btnAcciones_Click"), acciones =>
+                    {
+                        Control<RadioButtonEx>(acciones, "rbLinea").Checked = true;
+                        Control<ComboBoxEx>(acciones, "cboLineaNueva").ValorEx = linea.ToString();
+                        Pulsar(acciones, "btnAceptar_Click");
+                        Application.DoEvents();
+                        acciones.Close();
+                    });
+                }
+                Assert.Equal(linea, Convert.ToInt32(bd.Valor("SELECT PRMED FROM PROYECTOS WHERE PRID = '" + prid + "'")));
+                Assert.Equal(linea, Convert.ToInt32(bd.Valor("SELECT GAMED FROM GASTOS WHERE GAID = 'E-" + prid + "'")));
+            }
+            finally
+            {
+                bd.Sql("UPDATE PROYECTOS SET PRMED = NULL, PRGES = NULL WHERE PRID = '" + prid + "'; DELETE FROM MEDIDAS WHERE MEID = " + linea + "; DELETE FROM GESTORES WHERE GEID = " + gestor + "; DELETE FROM GASTOS WHERE GAID IN ('E-" + prid + "', 'S-" + prid + "')");
+            }
+        }
+
+        [Fact]
         public void J17_FicheroDeOperaciones_DuplicarAbreSoloLaCopiaYLaRejillaLaMuestraAlGuardarla()
         {
             string prid = NuevaOperacion();
