@@ -243,7 +243,7 @@ namespace GalleTra
             try
             {
                 // This list is also the reference GuardarNuevasFilas uses to find deleted rows.
-                _gestorEnPerfilPorDefecto = _progGestPerfilRepository.ConsultarListabyCP(VarGlobal.nGPrograma);
+                _gestorEnPerfilPorDefecto = _progGestPerfilRepository.ConsultarListabyCP(_idPrograma);
                 if (_gestorEnPerfilPorDefecto != null)
                 {
                     var datos = _gestorEnPerfilPorDefecto.Select(obj => new
@@ -511,7 +511,7 @@ namespace GalleTra
             if (_programa != null)
             {
                 //Solo se coge el primer char en cada configuración, y luego en otros que puedan tener codigonum 
-                _config = _programasRepository.BuscaConfigByCp(VarGlobal.nGPrograma);
+                _config = _programasRepository.BuscaConfigByCp(_idPrograma);
                 // Must run after CargaForm, which fills _programa; nothing here runs when that
                 // load failed.
                 chkMostrarIBAN.Checked = (bool)_programa.mostrarIBAN;
