@@ -1584,6 +1584,42 @@ namespace GalleTra.Tests
             Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM LISTACONDIC WHERE IDLISTA = 8711 AND PREGUNTA = 2 AND IDITEM = 1")));
         }
 
+        [Fact]
+        public void J10_Preguntas_LaDependenciaDesactivadaYSuValorEsperadoSeGuardan()
+        {
+            bd.Sql("DELETE FROM LISTACONDIC; INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION) VALUES (8712, 1, 'Lista J10 dependencias', 1, 1, 1, 1, 0, 401);"
+                + "INSERT INTO LISTADET (IDLISTA, IDITEM, ORDEN, NPREGUNTA, TEXTO, ESTITULO, OBLIGATORIA, ACTIVO, TIPORESPUESTA, TAMANOCAMPO) VALUES (8712, 1, 1, '1', 'Primera', 0, 0, 1, 1, 50), (8712, 2, 2, '2', 'Segunda', 0, 0, 1, 1, 50);"
+                + "INSERT INTO LISTACONDIC (IDLISTA, PREGUNTA, IDITEM, VALOR, ACTIVO) VALUES (8712, 2, 1, '', 1)");
+            // The second question's dependency on the first: its Activo box unticked, then its expected answer typed.
+            using (var dependencias = new frmPreguntaDependenciasMant(2, 8712, true, TipoLista.Lista))
+            {
+                Abrir(dependencias);
+                var seleccion = Control<DataGridView>(dependencias, "dgvSeleccion");
+                SinMensajes(() => seleccion.Rows[0].Cells["ACTIVO"].Value = "0");
+                seleccion.CurrentCell = seleccion.Rows[0].Cells["VALORSEL"];
+                SinMensajes(() => Llamar(dependencias, "dgvSeleccion_CellClick", seleccion, new DataGridViewCellEventArgs(seleccion.Columns["VALORSEL"].Index, 0)));
+                var editor = seleccion.Controls.OfType<TextBoxEx>().Single(t => t.Name == "txtDetalle");
+                editor.Text = "Hecho";
+                SinMensajes(() => Llamar(dependencias, "Detalle_Leave", editor, EventArgs.Empty));
+            }
+            Assert.Equal("0|Hecho", bd.Valor("SELECT ACTIVO || '|' || VALOR FROM LISTACONDIC WHERE IDLISTA = 8712 AND PREGUNTA = 2 AND IDITEM = 1"));
+        }
+
+        [Fact]
+        public void J10_Preguntas_LasRespuestasQueCumplenGuardadasSeMuestranAunqueUnaYaNoExista()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (401, 0, 'Operaciones', 1) ON CONFLICT DO NOTHING;"
+                + "INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION) VALUES (8713, 1, 'Lista con respuestas que cumplen', 4, 1, 1, 1, 0, 401);"
+                + "INSERT INTO LISTADET (IDLISTA, IDITEM, TEXTO, IDTIPORESPUESTA, TIPORESPUESTA, ORDEN, NPREGUNTA, ACTIVO, OBLIGATORIA, ESTITULO, EVALUABLE, VALOR_SI_CUMPLE) "
+                + "VALUES (8713, 8713, '¿Se ha publicado?', 4, 4, 1, 1, 1, 0, 0, 1, 'Sí|Quizá')");
+            // Modificar on an evaluable Sí/No question whose stored answers are 'Sí' and a renamed one: 'Sí' shows selected.
+            using (var pregunta = new frmPreguntaMant(8713, 8713, TipoLista.Lista))
+            {
+                Abrir(pregunta);
+                Assert.Equal(new[] { "Sí" }, Control<ListBox>(pregunta, "lstValorCumple2").SelectedItems.Cast<object>().Select(i => Control<ListBox>(pregunta, "lstValorCumple2").GetItemText(i)).ToArray());
+            }
+        }
+
 
         [Fact]
         public void J7_LineasDeActuacion_DuplicarConElCodigoDeLaLineaCopiadaDaSoloSuMensaje()
