@@ -1031,6 +1031,32 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J3_Usuarios_ElRolGuardadoAlDesbloquearSeGuardaUnaVezAlAceptar()
+        {
+            using (var mant = new frmUsuariosMant(0, VarGlobal.nGPrograma))
+            {
+                Abrir(mant);
+                Control<TextBoxEx>(mant, "txtLogin").Text = "RVEGA";
+                Control<TextBoxEx>(mant, "txtNombre").Text = "Rosa";
+                Control<TextBoxEx>(mant, "txtApellido1").Text = "Vega";
+                Control<TextBoxEx>(mant, "txtEmail").Text = "rvega@example.org";
+                Control<TextBoxEx>(mant, "txtFInicial").Text = "01/01/2024";
+                EnDialogo<frmUsuariosAsignNodo>(() => Pulsar(mant, "btnAnyadirFila_Click"), asigna =>
+                {
+                    var rol = Control<ComboBoxEx>(asigna, "cboRol");
+                    rol.SelectedIndex = rol.FindStringExact("Administrador");
+                    Control<ComboBoxEx>(asigna, "cboNodos").SelectedIndex = 0;
+                    PulsarAceptar(asigna);
+                });
+                // Desbloquear saves the user with its role; then Aceptar.
+                Assert.Single(Mensajes(() => Pulsar(mant, "btnDesbloqueo_Click")));
+                PulsarAceptar(mant);
+            }
+            Assert.Equal("1", Convert.ToString(bd.Valor("SELECT COUNT(*) FROM EMPLOYEEPROFILE p JOIN EMPLOYEE e ON e.ID = p.FKEMPLOYEE WHERE e.CODE = 'rvega' AND p.FKPROFILE = 1 AND p.FKNODE = 1")));
+            bd.Sql("DELETE FROM EMPLOYEEPROFILE WHERE FKEMPLOYEE IN (SELECT ID FROM EMPLOYEE WHERE CODE = 'rvega'); DELETE FROM TUSUARIOS WHERE TULOGIN = 'rvega'; DELETE FROM EMPLOYEE WHERE CODE = 'rvega'");
+        }
+
+        [Fact]
         public void J5_Programas_LosUsuariosDelNodoAnyadenUsuarioConRolYCancelarNoDejaFila()
         {
             bd.Sql("INSERT INTO EMPLOYEE (ID, CODE, NAME, SURNAME1, STATUS) VALUES (8501, 'NODOUSR', 'Usuario del nodo', 'Prueba', 'A');"
