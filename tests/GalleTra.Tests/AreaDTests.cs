@@ -982,6 +982,23 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J23_Terceros_ElGuardadoRechazadoDesdeAnexosConservaLasEdiciones()
+        {
+            // Ana Prieto: the name changed and the first surname cleared; Anexos, '¿Guardar?' Sí: the save is refused and the edits stay.
+            string id = new Random().Next(100000, 999999).ToString();
+            bd.Sql("INSERT INTO PROYPROMOTORES (ID, FKTHIRDPARTYTYPE, NAME, SURNAME1, DOCUMENTNUMBER) VALUES ('" + id + "', 1, 'Ana', 'Prieto', '22222222j')");
+            using (var ficha = new frmTercerosMant(id))
+            {
+                SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
+                Control<TextBoxEx>(ficha, "txtNombre").Text = "Ana Maria";
+                Control<TextBoxEx>(ficha, "txtApellido1").Text = "";
+                Assert.NotEmpty(Mensajes(() => Pulsar(ficha, "btnAnexos_Click"), true));
+                Assert.Equal("Ana Maria|", Control<TextBoxEx>(ficha, "txtNombre").Text + "|" + Control<TextBoxEx>(ficha, "txtApellido1").Text);
+            }
+            Assert.Equal("Ana|Prieto", bd.Valor("SELECT NAME || '|' || SURNAME1 FROM PROYPROMOTORES WHERE ID = '" + id + "'"));
+        }
+
+        [Fact]
         public void J23_Terceros_ElMunicipioYLaLocalidadElegidosSeGuardanYSeVenAlReabrir()
         {
             // A legal person in A Coruña; the municipality through the selector's search (Narón), then its locality, Aceptar.
