@@ -580,6 +580,29 @@ namespace GalleTra.Tests
             Assert.Equal("OP8933 1|OP8934 2", Convert.ToString(bd.Valor("SELECT STRING_AGG(PRID || ' ' || ESTADO, '|' ORDER BY PRID) FROM PROYECTOS WHERE PRID IN ('OP8933', 'OP8934')")));
         }
 
+        /// <summary>J30 Transitar with the date left empty: the error is shown, the form stays and nothing moves.</summary>
+        [Fact]
+        public void J30_Transitar_SinFechaMuestraElErrorYNoMueveNada()
+        {
+            Revisada();
+            bd.Sql("INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO, IDNODEFW3940) VALUES ('OP8935', 1, 'Sin fecha', 'F-1', 1, 1);"
+                + "INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (401, 0, 'Operaciones', 1) ON CONFLICT DO NOTHING");
+            try
+            {
+                using (var transitar = new frmTransitar())
+                {
+                    SinMensajes(transitar.Show);
+                    SinMensajes(() => Control<RadioButton>(transitar, "rbOperaciones").Checked = true);
+                    Control<TextBoxEx>(transitar, "txtIdentificador").Text = "35";
+                    Control<TextBoxEx>(transitar, "txtFecha").Text = "";
+                    Assert.NotEmpty(Mensajes(() => Llamar(transitar, "btnTransitar_Click", transitar, EventArgs.Empty)));
+                    Assert.False(transitar.PulsaOK);
+                }
+                Assert.Equal("1", Convert.ToString(bd.Valor("SELECT ESTADO FROM PROYECTOS WHERE PRID = 'OP8935'")));
+            }
+            finally { bd.Sql("DELETE FROM PROYECTOS WHERE PRID = 'OP8935'"); }
+        }
+
         /// <summary>J30 Recepción: a click on a received transition's hierarchy cell unfolds its detail, one row per kind of element with its count.</summary>
         [Fact]
         public void J30_Recepcion_LaCeldaDeJerarquiaMuestraElDetalle()
