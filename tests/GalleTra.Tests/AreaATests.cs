@@ -1452,7 +1452,7 @@ namespace GalleTra.Tests
                     mensajes = Mensajes(() => Pulsar(crear, "btnAnualidades_Click"), true);
                 }
                 // Only the refusal of the emptied year is said.
-                Assert.Contains("El formato de un dato no es correcto.", Assert.Single(mensajes));
+                Assert.Contains("El formato es incorrecto.", Assert.Single(mensajes));
                 Assert.Equal("2024,2025,2029,2031", anualidades());
             }
             finally
