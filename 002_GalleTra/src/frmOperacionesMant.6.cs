@@ -461,7 +461,7 @@ namespace GalleTra
             {
                 tabla = (dgvFinanPrev.DataSource as DataView).Table;
             }
-            tabla.Rows.RemoveAt(dgvFinanPrev.CurrentRow.Index);
+            tabla.Rows.Remove(((DataRowView)dgvFinanPrev.CurrentRow.DataBoundItem).Row);
             dgvFinanPrev.PieRecalcularSumas();
             // Deleting a financing row counts as a change, so Accept is enabled.
             this.btnAceptar.Enabled = true;
@@ -539,7 +539,7 @@ namespace GalleTra
             {
                 tabla = (dgvMediosPubDIA.DataSource as DataView).Table;
             }
-            tabla.Rows.RemoveAt(dgvMediosPubDIA.CurrentRow.Index);
+            tabla.Rows.Remove(((DataRowView)dgvMediosPubDIA.CurrentRow.DataBoundItem).Row);
         }
 
         private void cboGranProyecto_SelectedIndexChanged(object sender, EventArgs e)
