@@ -223,8 +223,8 @@ namespace GalleTra
 
         /// <summary>
         /// Loads the operation, when there is an identifier, into the grids, selectors and menu
-        /// counts. _cargandoDatos stays true while loading. If an exception occurs it is not reset,
-        /// because the reset runs only at the end of the try.
+        /// counts. _cargandoDatos stays true while loading and is reset at the end of the try or
+        /// when an exception is caught.
         /// </summary>
         private void CargarDatos()
         {
@@ -376,6 +376,7 @@ namespace GalleTra
             }
             catch (Exception value)
             {
+                _cargandoDatos = false;
                 IAMessage.Show(this, eTipoIAMessage.Error, value);
             }
         }
