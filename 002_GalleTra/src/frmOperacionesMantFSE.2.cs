@@ -500,7 +500,7 @@ namespace GalleTra
                     decimal nSumaPorcentaje = 0;
                     foreach (DataGridViewRow r in dgvLocalizacion.Rows)
                     {
-                        if (!(string.IsNullOrEmpty(r.Cells["PROVIDZona"].Value.ToString())))
+                        if (!(string.IsNullOrEmpty(Convert.ToString(r.Cells["PROVIDZona"].Value))))
                         {
                             if (Utilidades.ObjADecimal(r.Cells["PROVPORCENTAJE"].Value) > 0)
                             {
