@@ -489,6 +489,47 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J17_FicheroDeOperaciones_QuitarUnaFilaDeUnaRejillaOrdenadaQuitaLaElegida()
+        {
+            // Custodia documento and Medios público DIA, two rows each, the grid sorted by a column so that its first row is not
+            // the first one added; that row chosen and Eliminar: the other row stays.
+            string prid = NuevaOperacion();
+            int lugar = Convert.ToInt32(bd.Valor("INSERT INTO TDICCIONARIO (IDTIPO, CODIGOT, DESCRIPCION, ACTIVO, CP) VALUES (33, 'BOE', 'Boletin Oficial Estado', 1, 1) RETURNING ID"));
+            using (var f = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+            {
+                SinMensajes(f.Show);
+                EnDialogo<frmMunicipiosMant>(() => Pulsar(f, "btnAnadirDoc_Click"), municipios =>
+                {
+                    var provincia = Control<ComboBoxEx>(municipios, "cboProvincia");
+                    provincia.SelectedIndex = provincia.FindStringExact("A Coruña");
+                    foreach (DataGridViewRow r in Control<DataGridViewEX>(municipios, "dgvGrid").Rows) r.Selected = new[] { "15054", "15078" }.Contains(Convert.ToString(r.Cells["TMID"].Value));
+                    Pulsar(municipios, "btnSeleccionar_Click");
+                });
+                foreach (var texto in new[] { "Boletin uno", "Boletin dos" })
+                {
+                    SinMensajes(() => Pulsar(f, "btnAnadirMediosPubDIA_Click"));
+                    var medios = (DataTable)Control<DataGridViewEX>(f, "dgvMediosPubDIA").DataSource;
+                    var fila = medios.Rows[medios.Rows.Count - 1];
+                    fila["idcodn"] = lugar; fila["fecha"] = new DateTime(2024, 3, 15); fila["texto"] = texto;
+                }
+                foreach (var quitar in new[] { Tuple.Create("dgvDocumentacion", "btnEliminarDoc_Click", "DOCIDCODT"), Tuple.Create("dgvMediosPubDIA", "btnEliminarMediosPubDIA_Click", "PUBTEXTO") })
+                {
+                    var rejilla = Control<DataGridViewEX>(f, quitar.Item1);
+                    var tabla = (DataTable)rejilla.DataSource;
+                    Assert.Equal(2, rejilla.Rows.Count);
+                    rejilla.Sort(rejilla.Columns[quitar.Item3], System.ComponentModel.ListSortDirection.Ascending);
+                    if (((DataRowView)rejilla.Rows[0].DataBoundItem).Row == tabla.Rows[0])
+                        rejilla.Sort(rejilla.Columns[quitar.Item3], System.ComponentModel.ListSortDirection.Descending);
+                    string otra = Convert.ToString(rejilla.Rows[1].Cells[quitar.Item3].Value);
+                    rejilla.CurrentCell = rejilla.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    rejilla.Rows[0].Selected = true;
+                    SinMensajes(() => Pulsar(f, quitar.Item2));
+                    Assert.Equal(new[] { otra }, rejilla.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[quitar.Item3].Value)));
+                }
+            }
+        }
+
+        [Fact]
         public void J17_FicheroDeOperaciones_DuplicarGuardaLasLineasDeLaOrigenConLosCambiosDeLaCopia()
         {
             string prid = NuevaOperacion(), codigo = "OPE-" + Guid.NewGuid().ToString("N").Substring(0, 6);
