@@ -670,6 +670,33 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J17_FicheroDeOperaciones_LaTasaDeDeficitSubvencionableDeLosIngresosEsLaDelDeficit()
+        {
+            // Ingresos: residual 100, revenue 900, costs 400 and investment 2000 give net revenue 600, so both deficit rates are
+            // (2000 - 600) / 2000 = 0.7 (the operation has no totals, so the subsidised share is the whole).
+            string prid = NuevaOperacion();
+            decimal tasa = 0, tasaSubvencionable = 0;
+            using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+            {
+                SinMensajes(ficha.Show);
+                EnDialogo<frmOperacionesIngresosMant>(() => Pulsar(ficha, "btnIngresos_Click"), ingresos =>
+                {
+                    Control<TextBoxEx>(ingresos, "txtResidual").Text = "100";
+                    Control<TextBoxEx>(ingresos, "txtIngresosDesc").Text = "900";
+                    Control<TextBoxEx>(ingresos, "txtGFDesc").Text = "400";
+                    Control<TextBoxEx>(ingresos, "txtCInvDesc").Text = "2000";
+                    Pulsar(ingresos, "txtIngresos_Validated");
+                    tasa = Utilidades.ObjADecimal(Control<TextBoxEx>(ingresos, "lblTDeficitImp").ValorEx);
+                    tasaSubvencionable = Utilidades.ObjADecimal(Control<TextBoxEx>(ingresos, "lblTDeficitSub").ValorEx);
+                    Control<CheckBoxEx>(ingresos, "chk5").Checked = true;
+                    Control<ButtonEx>(ingresos, "btnAceptar").PerformClick();
+                });
+            }
+            Assert.Equal(0.7m, tasa);
+            Assert.Equal(0.7m, tasaSubvencionable);
+        }
+
+        [Fact]
         public void J17_FicheroDeOperaciones_LosDesplegablesSeVuelvenAPintarTrasUnDialogoEncima()
         {
             using (var grid = new frmOperacionesGrid(0, 0, false, false, 401, false) { StartPosition = FormStartPosition.Manual, Location = new System.Drawing.Point(0, 0) })
