@@ -697,6 +697,22 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J17_FicheroDeOperaciones_LaEjecucionDeIndicadoresEnAcumuladoLlevaEl2014ASuValorAnual()
+        {
+            // Asistente > Ejecución de indicadores, values edited as cumulative: 2014 has no earlier year, so the cumulative value
+            // typed for 2014 (total, men, women) is its annual value too.
+            using (var f = new frmOperacionesAsistEjecInd(null, 0))
+            {
+                Control<RadioButtonEx>(f, "rbAcumulado").Checked = true;
+                foreach (var caja in new[] { "", "H", "M" })
+                {
+                    Control<TextBoxEx>(f, "txt2014" + caja + "A").ValorEx = 50m;
+                    Assert.Equal(50m, Utilidades.ObjADecimal(Control<TextBoxEx>(f, "txt2014" + caja).ValorEx));
+                }
+            }
+        }
+
+        [Fact]
         public void J17_FicheroDeOperaciones_LosDesplegablesSeVuelvenAPintarTrasUnDialogoEncima()
         {
             using (var grid = new frmOperacionesGrid(0, 0, false, false, 401, false) { StartPosition = FormStartPosition.Manual, Location = new System.Drawing.Point(0, 0) })
