@@ -278,6 +278,7 @@ namespace GalleTra
                             {
                                 CargarGrid();
                             }
+                            UnformDetalle.Dispose();
                         }
                         else
                         {
@@ -299,6 +300,7 @@ namespace GalleTra
                             {
                                 CargarGrid();
                             }
+                            UnformDetalle.Dispose();
                         }
                     }
                 }
@@ -319,6 +321,7 @@ namespace GalleTra
                     {
                         CargarGrid();
                     }
+                    UnformDetalle.Dispose();
                     }
                     else
                     {
@@ -332,6 +335,7 @@ namespace GalleTra
                         {
                             CargarGrid();
                         }
+                        UnformDetalle.Dispose();
                     }
                 }
             }
