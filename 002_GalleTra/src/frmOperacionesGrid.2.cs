@@ -300,6 +300,7 @@ namespace GalleTra
                 // The grid is reloaded when the copy is saved, as after Añadir.
                 if (frm.ShowDialog(this) == DialogResult.OK)
                     CargarGrid();
+                frm.Dispose();
             }
         }
 
