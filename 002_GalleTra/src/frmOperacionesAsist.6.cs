@@ -54,9 +54,9 @@ namespace GalleTra
 			{
 				dt = ((DataView)dgvLocalizacion.DataSource).Table;
 			}
-			// Removes the last row of the table, not the row the cursor is on; the CurrentRow
+			// Removes the table row bound to the grid row the cursor is on; the CurrentRow
 			// check above only makes sure some row is selected before a row is dropped.
-			dt.Rows.RemoveAt(dt.Rows.Count - 1);
+			dt.Rows.Remove(((DataRowView)dgvLocalizacion.CurrentRow.DataBoundItem).Row);
 			RefrescaProvincia();
 		}
 
@@ -258,9 +258,9 @@ namespace GalleTra
             {
                 dt = ((DataView)dgvDocumentacion.DataSource).Table;
             }
-            // The grid row index is used directly as the table row index, which holds only while
-            // the grid shows the table rows in their own order with no sort or filter.
-            dt.Rows.RemoveAt(dgvDocumentacion.CurrentRow.Index);
+            // The table row is taken from the item bound to the current grid row, so sorting or
+            // filtering the grid does not change which row is removed.
+            dt.Rows.Remove(((DataRowView)dgvDocumentacion.CurrentRow.DataBoundItem).Row);
         }
         
         /// <summary>
@@ -656,6 +656,7 @@ namespace GalleTra
                         CompruebaInstrumento();
                     }
                 }
+                frmVentana.Dispose();
             }
             catch (Exception ex)
             {

@@ -893,8 +893,8 @@ namespace GalleTra.Tests
                     g.BeginEdit(false);
                     g.EditingControl.Text = "";
                     var vistos = Mensajes(() => Teclas(g, Keys.Tab, Keys.Enter));
-                    // The form's own check refuses the row (its text for a bad date is the Orden one).
-                    Assert.Single(vistos, m => m.Contains("El orden debe ser numérico."));
+                    // The form's own check refuses the row, saying the format is wrong.
+                    Assert.Single(vistos, m => m.Contains("El formato es incorrecto."));
                     Assert.Equal("01/01/2024|30/06/2024", bd.Valor("SELECT TO_CHAR(TFINICIAL, 'DD/MM/YYYY') || '|' || TO_CHAR(TFFINAL, 'DD/MM/YYYY') FROM TFECHAS WHERE CP = 1"));
                 }
             });
@@ -1028,6 +1028,32 @@ namespace GalleTra.Tests
             Assert.Equal("1|1|1", bd.Valor("SELECT (SELECT COUNT(*) FROM TUSUARIOS WHERE TULOGIN = 'psanz') || '|' || (SELECT COUNT(*) FROM TUSUARIOS WHERE TULOGIN = 'psanz' AND IDIOMA IS NOT NULL) || '|' || "
                 + "(SELECT COUNT(*) FROM EMPLOYEEPROFILE p JOIN TUSUARIOS u ON u.IDEMPLOYEEFW3940 = CAST(p.FKEMPLOYEE AS VARCHAR) WHERE u.TULOGIN = 'psanz' AND u.IDIOMA IS NOT NULL AND p.FKPROFILE = 1 AND p.FKNODE = 1)"));
             bd.Sql("DELETE FROM EMPLOYEEPROFILE WHERE FKEMPLOYEE IN (SELECT ID FROM EMPLOYEE WHERE CODE = 'psanz'); DELETE FROM TUSUARIOS WHERE TULOGIN = 'psanz'; DELETE FROM EMPLOYEE WHERE CODE = 'psanz'");
+        }
+
+        [Fact]
+        public void J3_Usuarios_ElRolGuardadoAlDesbloquearSeGuardaUnaVezAlAceptar()
+        {
+            using (var mant = new frmUsuariosMant(0, VarGlobal.nGPrograma))
+            {
+                Abrir(mant);
+                Control<TextBoxEx>(mant, "txtLogin").Text = "RVEGA";
+                Control<TextBoxEx>(mant, "txtNombre").Text = "Rosa";
+                Control<TextBoxEx>(mant, "txtApellido1").Text = "Vega";
+                Control<TextBoxEx>(mant, "txtEmail").Text = "rvega@example.org";
+                Control<TextBoxEx>(mant, "txtFInicial").Text = "01/01/2024";
+                EnDialogo<frmUsuariosAsignNodo>(() => Pulsar(mant, "btnAnyadirFila_Click"), asigna =>
+                {
+                    var rol = Control<ComboBoxEx>(asigna, "cboRol");
+                    rol.SelectedIndex = rol.FindStringExact("Administrador");
+                    Control<ComboBoxEx>(asigna, "cboNodos").SelectedIndex = 0;
+                    PulsarAceptar(asigna);
+                });
+                // Desbloquear saves the user with its role; then Aceptar.
+                Assert.Single(Mensajes(() => Pulsar(mant, "btnDesbloqueo_Click")));
+                PulsarAceptar(mant);
+            }
+            Assert.Equal("1", Convert.ToString(bd.Valor("SELECT COUNT(*) FROM EMPLOYEEPROFILE p JOIN EMPLOYEE e ON e.ID = p.FKEMPLOYEE WHERE e.CODE = 'rvega' AND p.FKPROFILE = 1 AND p.FKNODE = 1")));
+            bd.Sql("DELETE FROM EMPLOYEEPROFILE WHERE FKEMPLOYEE IN (SELECT ID FROM EMPLOYEE WHERE CODE = 'rvega'); DELETE FROM TUSUARIOS WHERE TULOGIN = 'rvega'; DELETE FROM EMPLOYEE WHERE CODE = 'rvega'");
         }
 
         [Fact]
@@ -1426,7 +1452,7 @@ namespace GalleTra.Tests
                     mensajes = Mensajes(() => Pulsar(crear, "btnAnualidades_Click"), true);
                 }
                 // Only the refusal of the emptied year is said.
-                Assert.Contains("El formato de un dato no es correcto.", Assert.Single(mensajes));
+                Assert.Contains("El formato es incorrecto.", Assert.Single(mensajes));
                 Assert.Equal("2024,2025,2029,2031", anualidades());
             }
             finally
@@ -1582,6 +1608,42 @@ namespace GalleTra.Tests
                 SinMensajes(() => Pulsar(dependencias, "btnAdd_Click"));
             }
             Assert.Equal(1L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM LISTACONDIC WHERE IDLISTA = 8711 AND PREGUNTA = 2 AND IDITEM = 1")));
+        }
+
+        [Fact]
+        public void J10_Preguntas_LaDependenciaDesactivadaYSuValorEsperadoSeGuardan()
+        {
+            bd.Sql("DELETE FROM LISTACONDIC; INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION) VALUES (8712, 1, 'Lista J10 dependencias', 1, 1, 1, 1, 0, 401);"
+                + "INSERT INTO LISTADET (IDLISTA, IDITEM, ORDEN, NPREGUNTA, TEXTO, ESTITULO, OBLIGATORIA, ACTIVO, TIPORESPUESTA, TAMANOCAMPO) VALUES (8712, 1, 1, '1', 'Primera', 0, 0, 1, 1, 50), (8712, 2, 2, '2', 'Segunda', 0, 0, 1, 1, 50);"
+                + "INSERT INTO LISTACONDIC (IDLISTA, PREGUNTA, IDITEM, VALOR, ACTIVO) VALUES (8712, 2, 1, '', 1)");
+            // The second question's dependency on the first: its Activo box unticked, then its expected answer typed.
+            using (var dependencias = new frmPreguntaDependenciasMant(2, 8712, true, TipoLista.Lista))
+            {
+                Abrir(dependencias);
+                var seleccion = Control<DataGridView>(dependencias, "dgvSeleccion");
+                SinMensajes(() => seleccion.Rows[0].Cells["ACTIVO"].Value = "0");
+                seleccion.CurrentCell = seleccion.Rows[0].Cells["VALORSEL"];
+                SinMensajes(() => Llamar(dependencias, "dgvSeleccion_CellClick", seleccion, new DataGridViewCellEventArgs(seleccion.Columns["VALORSEL"].Index, 0)));
+                var editor = seleccion.Controls.OfType<TextBoxEx>().Single(t => t.Name == "txtDetalle");
+                editor.Text = "Hecho";
+                SinMensajes(() => Llamar(dependencias, "Detalle_Leave", editor, EventArgs.Empty));
+            }
+            Assert.Equal("0|Hecho", bd.Valor("SELECT ACTIVO || '|' || VALOR FROM LISTACONDIC WHERE IDLISTA = 8712 AND PREGUNTA = 2 AND IDITEM = 1"));
+        }
+
+        [Fact]
+        public void J10_Preguntas_LasRespuestasQueCumplenGuardadasSeMuestranAunqueUnaYaNoExista()
+        {
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (401, 0, 'Operaciones', 1) ON CONFLICT DO NOTHING;"
+                + "INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION) VALUES (8713, 1, 'Lista con respuestas que cumplen', 4, 1, 1, 1, 0, 401);"
+                + "INSERT INTO LISTADET (IDLISTA, IDITEM, TEXTO, IDTIPORESPUESTA, TIPORESPUESTA, ORDEN, NPREGUNTA, ACTIVO, OBLIGATORIA, ESTITULO, EVALUABLE, VALOR_SI_CUMPLE) "
+                + "VALUES (8713, 8713, '¿Se ha publicado?', 4, 4, 1, 1, 1, 0, 0, 1, 'Sí|Quizá')");
+            // Modificar on an evaluable Sí/No question whose stored answers are 'Sí' and a renamed one: 'Sí' shows selected.
+            using (var pregunta = new frmPreguntaMant(8713, 8713, TipoLista.Lista))
+            {
+                Abrir(pregunta);
+                Assert.Equal(new[] { "Sí" }, Control<ListBox>(pregunta, "lstValorCumple2").SelectedItems.Cast<object>().Select(i => Control<ListBox>(pregunta, "lstValorCumple2").GetItemText(i)).ToArray());
+            }
         }
 
 

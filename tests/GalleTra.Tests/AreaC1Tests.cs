@@ -489,6 +489,47 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J17_FicheroDeOperaciones_QuitarUnaFilaDeUnaRejillaOrdenadaQuitaLaElegida()
+        {
+            // Custodia documento and Medios público DIA, two rows each, the grid sorted by a column so that its first row is not
+            // the first one added; that row chosen and Eliminar: the other row stays.
+            string prid = NuevaOperacion();
+            int lugar = Convert.ToInt32(bd.Valor("INSERT INTO TDICCIONARIO (IDTIPO, CODIGOT, DESCRIPCION, ACTIVO, CP) VALUES (33, 'BOE', 'Boletin Oficial Estado', 1, 1) RETURNING ID"));
+            using (var f = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+            {
+                SinMensajes(f.Show);
+                EnDialogo<frmMunicipiosMant>(() => Pulsar(f, "btnAnadirDoc_Click"), municipios =>
+                {
+                    var provincia = Control<ComboBoxEx>(municipios, "cboProvincia");
+                    provincia.SelectedIndex = provincia.FindStringExact("A Coruña");
+                    foreach (DataGridViewRow r in Control<DataGridViewEX>(municipios, "dgvGrid").Rows) r.Selected = new[] { "15054", "15078" }.Contains(Convert.ToString(r.Cells["TMID"].Value));
+                    Pulsar(municipios, "btnSeleccionar_Click");
+                });
+                foreach (var texto in new[] { "Boletin uno", "Boletin dos" })
+                {
+                    SinMensajes(() => Pulsar(f, "btnAnadirMediosPubDIA_Click"));
+                    var medios = (DataTable)Control<DataGridViewEX>(f, "dgvMediosPubDIA").DataSource;
+                    var fila = medios.Rows[medios.Rows.Count - 1];
+                    fila["idcodn"] = lugar; fila["fecha"] = new DateTime(2024, 3, 15); fila["texto"] = texto;
+                }
+                foreach (var quitar in new[] { Tuple.Create("dgvDocumentacion", "btnEliminarDoc_Click", "DOCIDCODT"), Tuple.Create("dgvMediosPubDIA", "btnEliminarMediosPubDIA_Click", "PUBTEXTO") })
+                {
+                    var rejilla = Control<DataGridViewEX>(f, quitar.Item1);
+                    var tabla = (DataTable)rejilla.DataSource;
+                    Assert.Equal(2, rejilla.Rows.Count);
+                    rejilla.Sort(rejilla.Columns[quitar.Item3], System.ComponentModel.ListSortDirection.Ascending);
+                    if (((DataRowView)rejilla.Rows[0].DataBoundItem).Row == tabla.Rows[0])
+                        rejilla.Sort(rejilla.Columns[quitar.Item3], System.ComponentModel.ListSortDirection.Descending);
+                    string otra = Convert.ToString(rejilla.Rows[1].Cells[quitar.Item3].Value);
+                    rejilla.CurrentCell = rejilla.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    rejilla.Rows[0].Selected = true;
+                    SinMensajes(() => Pulsar(f, quitar.Item2));
+                    Assert.Equal(new[] { otra }, rejilla.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[quitar.Item3].Value)));
+                }
+            }
+        }
+
+        [Fact]
         public void J17_FicheroDeOperaciones_DuplicarGuardaLasLineasDeLaOrigenConLosCambiosDeLaCopia()
         {
             string prid = NuevaOperacion(), codigo = "OPE-" + Guid.NewGuid().ToString("N").Substring(0, 6);
@@ -629,6 +670,49 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void J17_FicheroDeOperaciones_LaTasaDeDeficitSubvencionableDeLosIngresosEsLaDelDeficit()
+        {
+            // Ingresos: residual 100, revenue 900, costs 400 and investment 2000 give net revenue 600, so both deficit rates are
+            // (2000 - 600) / 2000 = 0.7 (the operation has no totals, so the subsidised share is the whole).
+            string prid = NuevaOperacion();
+            decimal tasa = 0, tasaSubvencionable = 0;
+            using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
+            {
+                SinMensajes(ficha.Show);
+                EnDialogo<frmOperacionesIngresosMant>(() => Pulsar(ficha, "btnIngresos_Click"), ingresos =>
+                {
+                    Control<TextBoxEx>(ingresos, "txtResidual").Text = "100";
+                    Control<TextBoxEx>(ingresos, "txtIngresosDesc").Text = "900";
+                    Control<TextBoxEx>(ingresos, "txtGFDesc").Text = "400";
+                    Control<TextBoxEx>(ingresos, "txtCInvDesc").Text = "2000";
+                    Pulsar(ingresos, "txtIngresos_Validated");
+                    tasa = Utilidades.ObjADecimal(Control<TextBoxEx>(ingresos, "lblTDeficitImp").ValorEx);
+                    tasaSubvencionable = Utilidades.ObjADecimal(Control<TextBoxEx>(ingresos, "lblTDeficitSub").ValorEx);
+                    Control<CheckBoxEx>(ingresos, "chk5").Checked = true;
+                    Control<ButtonEx>(ingresos, "btnAceptar").PerformClick();
+                });
+            }
+            Assert.Equal(0.7m, tasa);
+            Assert.Equal(0.7m, tasaSubvencionable);
+        }
+
+        [Fact]
+        public void J17_FicheroDeOperaciones_LaEjecucionDeIndicadoresEnAcumuladoLlevaEl2014ASuValorAnual()
+        {
+            // Asistente > Ejecución de indicadores, values edited as cumulative: 2014 has no earlier year, so the cumulative value
+            // typed for 2014 (total, men, women) is its annual value too.
+            using (var f = new frmOperacionesAsistEjecInd(null, 0))
+            {
+                Control<RadioButtonEx>(f, "rbAcumulado").Checked = true;
+                foreach (var caja in new[] { "", "H", "M" })
+                {
+                    Control<TextBoxEx>(f, "txt2014" + caja + "A").ValorEx = 50m;
+                    Assert.Equal(50m, Utilidades.ObjADecimal(Control<TextBoxEx>(f, "txt2014" + caja).ValorEx));
+                }
+            }
+        }
+
+        [Fact]
         public void J17_FicheroDeOperaciones_LosDesplegablesSeVuelvenAPintarTrasUnDialogoEncima()
         {
             using (var grid = new frmOperacionesGrid(0, 0, false, false, 401, false) { StartPosition = FormStartPosition.Manual, Location = new System.Drawing.Point(0, 0) })
@@ -670,6 +754,45 @@ namespace GalleTra.Tests
                 grid.Grid.CurrentCell = fila.Cells["PRID"];
                 fila.Selected = true;
                 EnDialogo<frmOperacionesAcciones>(() => Pulsar(grid, "btnAcciones_Click"), acciones => acciones.Close());
+            }
+        }
+
+        [Fact]
+        public void J17_FicheroDeOperaciones_LasAccionesCambianLaLineaDeLaOperacion()
+        {
+            string prid = NuevaOperacion();
+            int gestor = Convert.ToInt32(bd.Valor("WITH g AS (INSERT INTO GESTORES (GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES ('G-" + prid + "', 'Gestor de prueba', 1, 1) RETURNING GEID) "
+                + "UPDATE PROYECTOS SET PRGES = (SELECT GEID FROM g) WHERE PRID = '" + prid + "' RETURNING PRGES"));
+            int linea = Convert.ToInt32(bd.Valor("INSERT INTO MEDIDAS (MECODT, MENOMBRE, CP) VALUES ('L-" + prid + "', 'Línea de prueba', 1) RETURNING MEID"));
+            // The operation has an expense, and the programme also holds one with no operation.
+            bd.Sql("INSERT INTO GASTOS (GAID, GAPROYECTO, GAIMPELEG, GABAJA) VALUES ('E-" + prid + "', '" + prid + "', 10, 0), ('S-" + prid + "', NULL, 10, 0)");
+            // The line and the manager are taken away again: with a single one in the programme the operations grid opens filtered on it.
+            try
+            {
+                using (var grid = new frmOperacionesGrid(0, gestor, false, true, 401, false))
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    var fila = grid.Grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["PRID"].Value) == prid);
+                    grid.Grid.ClearSelection();
+                    grid.Grid.CurrentCell = fila.Cells["PRID"];
+                    fila.Selected = true;
+                    // The line option, a new line, Aceptar: the operation takes the new line.
+                    EnDialogo<frmOperacionesAcciones>(() => Pulsar(grid, "btnAcciones_Click"), acciones =>
+                    {
+                        Control<RadioButtonEx>(acciones, "rbLinea").Checked = true;
+                        Control<ComboBoxEx>(acciones, "cboLineaNueva").ValorEx = linea.ToString();
+                        Pulsar(acciones, "btnAceptar_Click");
+                        Application.DoEvents();
+                        acciones.Close();
+                    });
+                }
+                Assert.Equal(linea, Convert.ToInt32(bd.Valor("SELECT PRMED FROM PROYECTOS WHERE PRID = '" + prid + "'")));
+                Assert.Equal(linea, Convert.ToInt32(bd.Valor("SELECT GAMED FROM GASTOS WHERE GAID = 'E-" + prid + "'")));
+            }
+            finally
+            {
+                bd.Sql("UPDATE PROYECTOS SET PRMED = NULL, PRGES = NULL WHERE PRID = '" + prid + "'; DELETE FROM MEDIDAS WHERE MEID = " + linea + "; DELETE FROM GESTORES WHERE GEID = " + gestor + "; DELETE FROM GASTOS WHERE GAID IN ('E-" + prid + "', 'S-" + prid + "')");
             }
         }
 
