@@ -19,4 +19,4 @@ mono stubs/Backend/bin/Debug/net48/Backend.exe &
 backend=$!
 trap 'kill $backend 2>/dev/null || true' EXIT
 for i in $(seq 1 50); do curl -s -o /dev/null http://127.0.0.1:8080/ && break; sleep 0.2; done
-mono 002_GalleTra/bin/Debug/net48/TELVANOR.exe
+mono GalleTra/bin/Debug/net48/TELVANOR.exe

@@ -1,7 +1,7 @@
 -- GalleTra (TELVANOR) database schema for PostgreSQL 15.
 -- Every table and column that the program's SQL (sent through BD/Interprete -> BD/EuropaBD) and the
 -- REST backend stand-in (routes generico/<x> and fw3940/<x>, JSON names as the entities in
--- 001_SYRIVOTELVANORPlataforma/src/DAL/Entities declare them) read or write. Names are unquoted, so the
+-- SYRIVO.TELVANOR.Plataforma/src/DAL/Entities declare them) read or write. Names are unquoted, so the
 -- upper-case SQL and the lower-case JSON names both match. A JSON property matches the column whose name
 -- equals it ignoring letter case and underscores (codoperacion -> COD_OPERACION); an entity property whose
 -- type is another entity is stored as a column of that property's name holding that entity's key.

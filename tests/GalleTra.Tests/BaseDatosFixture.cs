@@ -139,7 +139,7 @@ namespace GalleTra.Tests
         private bool inicioDeSesionServido;
 
         /// <summary>
-        /// ServirBackend, with the program's sign-in settings (002_GalleTra/App.config keys) pointed at the served stand-in
+        /// ServirBackend, with the program's sign-in settings (GalleTra/App.config keys) pointed at the served stand-in
         /// and read as the start reads them (VarGlobal.rutaBackend, CargaVariablesKeyCLoack); once per run.
         /// </summary>
         public void ServirInicioDeSesion()
