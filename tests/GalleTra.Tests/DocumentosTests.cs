@@ -22,7 +22,7 @@ using static GalleTra.Tests.Pantallas;
 namespace GalleTra.Tests
 {
     /// <summary>
-    /// J26 (general documents): attach a file in frmDocsAnexosMant, see it in frmDocsAnexosGrid, download it; the
+    /// General documents: attach a file in frmDocsAnexosMant, see it in frmDocsAnexosGrid, download it; the
     /// grouped listing and the assignment rules behind the grid, over the fixture's database and the in-process backend.
     /// </summary>
     [Collection("BaseDatos")]
@@ -37,7 +37,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J26_GestionDocumental_AdjuntaUnFicheroLoVeEnLaRejillaYLoDescarga()
+        public void GestionDocumental_AdjuntaUnFicheroLoVeEnLaRejillaYLoDescarga()
         {
             string nombre = "doc" + Guid.NewGuid().ToString("N").Substring(0, 6);
             bd.Sql("INSERT INTO TIPODOCUMENTO (TTDID, TTDNOMBRE, CP, IDPROCESO, SOLOREFERENCIA) VALUES (7601, 'Memoria', 1, 7601, 2) ON CONFLICT DO NOTHING");
@@ -74,9 +74,9 @@ namespace GalleTra.Tests
             }
         }
 
-        /// <summary>J26: a file added with a location chosen in the filter (Documentación del menú) is listed under that location.</summary>
+        /// <summary>A file added with a location chosen in the filter (Documentación del menú) is listed under that location.</summary>
         [Fact]
-        public void J26_GestionDocumental_ElFicheroAnadidoConUnaUbicacionSeListaEnElla()
+        public void GestionDocumental_ElFicheroAnadidoConUnaUbicacionSeListaEnElla()
         {
             bd.Sql("INSERT INTO TIPODOCUMENTO (TTDID, TTDNOMBRE, CP, TTDUBICACION, SOLOREFERENCIA) VALUES (7604, 'Guia rapida', 1, 439, 2) ON CONFLICT DO NOTHING");
             var fichero = Path.Combine(Path.GetTempPath(), "uno.txt");
@@ -103,9 +103,9 @@ namespace GalleTra.Tests
             }
         }
 
-        /// <summary>J26 Modificar: the grid's row opens in the form (its import selector loads the document, the file list names its file) and the lock flag is saved, the assigned date kept.</summary>
+        /// <summary>Modificar: the grid's row opens in the form (its import selector loads the document, the file list names its file) and the lock flag is saved, the assigned date kept.</summary>
         [Fact]
-        public void J26_GestionDocumental_ElDocumentoSeAbreParaModificarYGuardaElBloqueo()
+        public void GestionDocumental_ElDocumentoSeAbreParaModificarYGuardaElBloqueo()
         {
             bd.Sql("INSERT INTO TIPODOCUMENTO (TTDID, TTDNOMBRE, CP, SOLOREFERENCIA) VALUES (7602, 'Acta', 1, 2) ON CONFLICT DO NOTHING;"
                 + "INSERT INTO DOCUMENT (ID, FILENAME, STATUS) VALUES (7602, 'acta.txt', 'A') ON CONFLICT DO NOTHING;"
@@ -129,9 +129,9 @@ namespace GalleTra.Tests
             Assert.Equal("1|2024-03-01", Convert.ToString(bd.Valor("SELECT BLOQUEADO || '|' || DOCFECHAASIGNADA::date FROM PROYDOCUMENTO WHERE ID = 'PD7602'")));
         }
 
-        /// <summary>J26: an external link added in the form, then changed on Modificar (its link and lock flag) and saved again: stored, no error.</summary>
+        /// <summary>An external link added in the form, then changed on Modificar (its link and lock flag) and saved again: stored, no error.</summary>
         [Fact]
-        public void J26_GestionDocumental_ElEnlaceExternoModificadoSeGuardaSinError()
+        public void GestionDocumental_ElEnlaceExternoModificadoSeGuardaSinError()
         {
             bd.Sql("INSERT INTO TIPODOCUMENTO (TTDID, TTDNOMBRE, CP, SOLOREFERENCIA) VALUES (7603, 'Enlace web', 1, 1) ON CONFLICT DO NOTHING");
             using (var grid = new frmDocsAnexosGrid(tipoAsignacion: 0, numGestor: VarGlobal.nGGestor, importando: false))
@@ -168,9 +168,9 @@ namespace GalleTra.Tests
             }
         }
 
-        /// <summary>J26 Borrar: the chosen document goes from the database and the grid, with no error, no blank row and the counter down.</summary>
+        /// <summary>Borrar: the chosen document goes from the database and the grid, with no error, no blank row and the counter down.</summary>
         [Fact]
-        public void J26_GestionDocumental_BorrarQuitaLaFilaSinError()
+        public void GestionDocumental_BorrarQuitaLaFilaSinError()
         {
             bd.Sql("INSERT INTO PROYDOCUMENTO (ID, IDDOC, CP, DOCTIPO, DOCDENOMINACION, DOCNOMBREORIGINAL, BLOQUEADO, BORRADO) VALUES "
                 + "('PD7611', '7611', 1, 7602, 'Borrable', 'b.txt', 0, 0), ('PD7612', '7612', 1, 7602, 'Se queda', 's.txt', 0, 0)");
@@ -191,9 +191,9 @@ namespace GalleTra.Tests
             }
         }
 
-        /// <summary>J26 Asist: a document chosen with the mouse enables Asist.</summary>
+        /// <summary>Asist: a document chosen with the mouse enables Asist.</summary>
         [Fact]
-        public void J26_GestionDocumental_LaFilaElegidaConElRatonHabilitaAsist()
+        public void GestionDocumental_LaFilaElegidaConElRatonHabilitaAsist()
         {
             bd.Sql("INSERT INTO PROYDOCUMENTO (ID, IDDOC, CP, DOCTIPO, DOCDENOMINACION, BLOQUEADO, BORRADO) VALUES ('PD7621', '7621', 1, 7602, 'Con asistente', 0, 0)");
             using (var grid = new frmDocsAnexosGrid(tipoAsignacion: 0, numGestor: VarGlobal.nGGestor, importando: false))

@@ -9,7 +9,7 @@ using SYRIVO.TELVANOR.Plataforma.Controles;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using Xunit;
-using static GalleTra.Tests.AreaATests;
+using static GalleTra.Tests.AdministracionTests;
 using static GalleTra.Tests.Pantallas;
 
 namespace GalleTra.Tests

@@ -17,15 +17,15 @@ using static GalleTra.Tests.Pantallas;
 namespace GalleTra.Tests
 {
     /// <summary>
-    /// Area D (projects and expenses): each job's screens as the program opens them, over the fixture's database and
+    /// Projects and expenses: each job's screens as the program opens them, over the fixture's database and
     /// the backend stand-in hosted in-process, in the seeded user's context (programme 1, role 1).
     /// </summary>
     [Collection("BaseDatos")]
-    public class AreaDTests
+    public class ProyectosYGastosTests
     {
         private readonly BaseDatosFixture bd;
 
-        public AreaDTests(BaseDatosFixture fixture)
+        public ProyectosYGastosTests(BaseDatosFixture fixture)
         {
             bd = fixture;
             fixture.IniciarSesion();
@@ -84,7 +84,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J19_Proyectos_LaRejillaMuestraElProyectoDeLaOperacion()
+        public void Proyectos_LaRejillaMuestraElProyectoDeLaOperacion()
         {
             var ids = OperacionYProyecto();
             var mensajes = Mensajes(() =>
@@ -100,7 +100,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J19_Proyectos_LaRejillaMuestraElNombreDelEstadoYLaActuacion()
+        public void Proyectos_LaRejillaMuestraElNombreDelEstadoYLaActuacion()
         {
             var ids = OperacionYProyecto();
             SinMensajes(() =>
@@ -117,7 +117,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J19_Proyectos_LaFichaAbreElProyectoYGuardaElCambio()
+        public void Proyectos_LaFichaAbreElProyectoYGuardaElCambio()
         {
             var ids = OperacionYProyecto();
             var mensajes = Mensajes(() =>
@@ -139,7 +139,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J19_Proyectos_CancelarUnProyectoNuevoSinTocarNoPreguntaPorCambios()
+        public void Proyectos_CancelarUnProyectoNuevoSinTocarNoPreguntaPorCambios()
         {
             var ids = OperacionYProyecto();
             using (var ficha = new frmProyectosMant("", ids.Item1, VarGlobal.estadoEdicion))
@@ -151,7 +151,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J19_Proyectos_CancelarUnProyectoGuardadoSinTocarNoPreguntaPorCambios()
+        public void Proyectos_CancelarUnProyectoGuardadoSinTocarNoPreguntaPorCambios()
         {
             var ids = OperacionYProyecto();
             using (var ficha = new frmProyectosMant(ids.Item2, ids.Item1, VarGlobal.estadoEdicion))
@@ -164,7 +164,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J19_Proyectos_LaRejillaFiltradaPorLineaMuestraElProyectoDeUnaOperacionFEDERSinLinea()
+        public void Proyectos_LaRejillaFiltradaPorLineaMuestraElProyectoDeUnaOperacionFEDERSinLinea()
         {
             var ids = OperacionYProyecto();
             var gl = bd.Valor("WITH u AS (UPDATE PROYECTOS SET PRMED = NULL, IDTESTRUCTURA = (SELECT n.NIVEL FROM TESTRUCTURANIVELES n WHERE n.IDMEDIDA = PROYECTOS.PRMED) WHERE PRID = '" + ids.Item1 + "' RETURNING PRGES, IDTESTRUCTURA) "
@@ -187,7 +187,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J19_Proyectos_LaObservacionDeRevisadoSeGuarda()
+        public void Proyectos_LaObservacionDeRevisadoSeGuarda()
         {
             var ids = OperacionYProyecto();
             SinMensajes(() =>
@@ -206,7 +206,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J19_Proyectos_OtrosBeneficiariosYDistribucionRegionalSeGuardanSeVenAlReabrirYSeQuitan()
+        public void Proyectos_OtrosBeneficiariosYDistribucionRegionalSeGuardanSeVenAlReabrirYSeQuitan()
         {
             // Otra información: two third parties by Añadir beneficiario, two regions by Añadir distribución with 600 and 400 of a
             // subsidy of 1.000, Aceptar; reopened, both lists show; one of each removed (the region left takes the 1.000), Aceptar.
@@ -263,7 +263,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J19_Proyectos_SegFinancieroSeDesplazaHastaTasaFija()
+        public void Proyectos_SegFinancieroSeDesplazaHastaTasaFija()
         {
             // Seguimiento financiero scrolled to its last group (Tasa fija, below Coste unitario and Tanto alzado): the group is in view.
             var ids = OperacionYProyecto();
@@ -281,7 +281,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J19_Proyectos_EliminarUnaLineaDeCosteUnitarioTantoAlzadoYTasaFijaHabilitaAceptarYSeGuarda()
+        public void Proyectos_EliminarUnaLineaDeCosteUnitarioTantoAlzadoYTasaFijaHabilitaAceptarYSeGuarda()
         {
             // A saved project with two lines in each of Coste unitario, Tanto alzado and Tasa fija, reopened: Aceptar is disabled;
             // the group's Eliminar on its first line alone enables it, and one Aceptar stores the removal.
@@ -307,7 +307,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J19_Proyectos_AnadirUnBeneficiarioAUnProyectoGuardadoHabilitaAceptarYSeGuarda()
+        public void Proyectos_AnadirUnBeneficiarioAUnProyectoGuardadoHabilitaAceptarYSeGuarda()
         {
             // Otra información > Añadir beneficiario on a saved project, nothing else: Aceptar is enabled, Cancelar asks first and
             // Aceptar stores the beneficiary.
@@ -325,7 +325,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J19_Proyectos_LaRejillaBorraElProyectoYSusGastosQuedanEnLaOperacion()
+        public void Proyectos_LaRejillaBorraElProyectoYSusGastosQuedanEnLaOperacion()
         {
             var ids = OperacionYProyecto();
             string gaid = "GAS-" + Guid.NewGuid().ToString("N").Substring(0, 6);
@@ -356,7 +356,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J20_Gastos_LaRejillaMuestraElGastoYLaFichaLoAbre()
+        public void Gastos_LaRejillaMuestraElGastoYLaFichaLoAbre()
         {
             var ids = OperacionYProyecto();
             string gaid = "GAS-" + Guid.NewGuid().ToString("N").Substring(0, 6);
@@ -389,7 +389,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J20_Gastos_ElExcelDeLaRejillaLlevaCadaCabeceraYLosGastos()
+        public void Gastos_ElExcelDeLaRejillaLlevaCadaCabeceraYLosGastos()
         {
             // The filter bar's Excel > Excel names each exported column by its header: the expense's and the operation's
             // Baja, and the expense's Id and its manager's, each need their own.
@@ -423,7 +423,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J20_Gastos_ElCuadroResumenSumaElPagoEnLaFilaDePagos()
+        public void Gastos_ElCuadroResumenSumaElPagoEnLaFilaDePagos()
         {
             var ids = OperacionYProyecto();
             string gaid = "GAS-" + Guid.NewGuid().ToString("N").Substring(0, 6);
@@ -449,7 +449,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J20_Gastos_ElGastoSinOperacionSeListaYSumaConLosDeSuGestorYLinea()
+        public void Gastos_ElGastoSinOperacionSeListaYSumaConLosDeSuGestorYLinea()
         {
             // The seeded programme is not based on operations: an expense is saved with manager and line and no operation.
             var ids = OperacionYProyecto();
@@ -485,7 +485,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J20_Gastos_LaOperacionElegidaEnLaFichaSeVeEnSuCaja()
+        public void Gastos_LaOperacionElegidaEnLaFichaSeVeEnSuCaja()
         {
             var ids = OperacionYProyecto();
             using (var ficha = new frmGastosMant { Gestor = Convert.ToInt32(bd.Valor("SELECT PRGES FROM PROYECTOS WHERE PRID = '" + ids.Item1 + "'")),
@@ -507,7 +507,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J20_Gastos_LaRejillaBorraElGasto()
+        public void Gastos_LaRejillaBorraElGasto()
         {
             var ids = OperacionYProyecto();
             string gaid = "BM-" + Guid.NewGuid().ToString("N").Substring(0, 6);
@@ -536,7 +536,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J20_Gastos_ElJustificanteNuevoSeAbreEditable()
+        public void Gastos_ElJustificanteNuevoSeAbreEditable()
         {
             // Añadir of the receipts grid opens the receipt form for the expense and its operation: a new receipt is typed, not consulted.
             var ids = OperacionYProyecto();
@@ -569,7 +569,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J20_Gastos_LaFichaGuardaElCambioDelGasto()
+        public void Gastos_LaFichaGuardaElCambioDelGasto()
         {
             var ids = OperacionYProyecto();
             string gaid = GastoDeLaOperacion(ids, "GAS", "Gasto de prueba", 100m);
@@ -628,7 +628,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J20_Gastos_ElContratoDelGastoSeGuardaSeVeAlReabrirYSeQuita()
+        public void Gastos_ElContratoDelGastoSeGuardaSeVeAlReabrirYSeQuita()
         {
             // An expense subject to a contract: Añadir contrato, the operation's contract picked, Aceptar; reopened, the contract
             // is listed; Eliminar contrato and Aceptar take it out of GASTO_CONTRATOS (the rows the buttons add or remove are changes
@@ -660,7 +660,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J20_Gastos_ElGastoNuevoGuardadoParaSusJustificantesSeVeEnLaRejillaAlSalir()
+        public void Gastos_ElGastoNuevoGuardadoParaSusJustificantesSeVeEnLaRejillaAlSalir()
         {
             // Añadir, the required fields, Acciones > Transacciones de pago (the expense is saved first, Sí), the receipts
             // grid closed, Cancelar on the expense: the grid lists the new expense at once.
@@ -746,7 +746,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J20_Gastos_AgruparLlevaLosGastosElegidosAlProyectoDeLaOperacion()
+        public void Gastos_AgruparLlevaLosGastosElegidosAlProyectoDeLaOperacion()
         {
             // Two expenses of the operation without project: the user picks them, Agrupar, the operation and its project, Aceptar.
             var ids = OperacionYProyecto();
@@ -783,7 +783,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J14_AsignarDocumentos_ElDocumentoContablePasaAGastoDeLaOperacion()
+        public void AsignarDocumentos_ElDocumentoContablePasaAGastoDeLaOperacion()
         {
             // A pending accounting document of the operation's manager and line: the user picks it, Asignar, the operation, Aceptar.
             var ids = OperacionYProyecto();
@@ -820,7 +820,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J20_Gastos_ArbolSumaLosSaldosDelGrupoDelGasto()
+        public void Gastos_ArbolSumaLosSaldosDelGrupoDelGasto()
         {
             // A commitment of 100 and, under it, a payment of 40: 60 still committed and 40 paid.
             var ids = OperacionYProyecto();
@@ -861,7 +861,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J25_PrevisionIndicadores_LaFichaAbreLaPrevisionDeLaOperacion()
+        public void PrevisionIndicadores_LaFichaAbreLaPrevisionDeLaOperacion()
         {
             var ids = OperacionYProyecto();
             string pipid = "PIP-" + Guid.NewGuid().ToString("N").Substring(0, 6);
@@ -887,7 +887,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J23_Terceros_LaPersonaFisicaSeEligeYSeGuardaConSusNombresYSuNif()
+        public void Terceros_LaPersonaFisicaSeEligeYSeGuardaConSusNombresYSuNif()
         {
             // The seeded personalities in the combo; a natural person with names, the NIF check ticked, Aceptar.
             using (var ficha = new frmTercerosMant())
@@ -911,7 +911,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J23_Terceros_LaFechaDeNacimientoAnteriorAlProgramaSeAdmiteYSeGuarda()
+        public void Terceros_LaFechaDeNacimientoAnteriorAlProgramaSeAdmiteYSeGuarda()
         {
             // Dates limited to the programme's period (2021-2029), as the main window sets them.
             var limites = Tuple.Create(VarGlobal.FechaInicioTextBox, VarGlobal.FechaFinTextBox);
@@ -940,7 +940,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J23_Terceros_LaPersonaJuridicaBeneficiariaSeGuardaConSuDomicilio()
+        public void Terceros_LaPersonaJuridicaBeneficiariaSeGuardaConSuDomicilio()
         {
             // A legal person made a project's beneficiary must have its address: street type and number type from their lists.
             string id = new Random().Next(100000, 999999).ToString();
@@ -968,7 +968,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J23_Terceros_ElNifValidadoSigueMarcadoAlReabrirYGuardar()
+        public void Terceros_ElNifValidadoSigueMarcadoAlReabrirYGuardar()
         {
             string id = new Random().Next(100000, 999999).ToString();
             bd.Sql("INSERT INTO PROYPROMOTORES (ID, FKTHIRDPARTYTYPE, NAME, SURNAME1, DOCUMENTNUMBER, DPVALID) VALUES ('" + id + "', 1, 'Ana', 'Prieto', '11111111h', true)");
@@ -982,7 +982,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J23_Terceros_ElGuardadoRechazadoDesdeAnexosConservaLasEdiciones()
+        public void Terceros_ElGuardadoRechazadoDesdeAnexosConservaLasEdiciones()
         {
             // Ana Prieto: the name changed and the first surname cleared; Anexos, '¿Guardar?' Sí: the save is refused and the edits stay.
             string id = new Random().Next(100000, 999999).ToString();
@@ -999,7 +999,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J23_Terceros_ElMunicipioYLaLocalidadElegidosSeGuardanYSeVenAlReabrir()
+        public void Terceros_ElMunicipioYLaLocalidadElegidosSeGuardanYSeVenAlReabrir()
         {
             // A legal person in A Coruña; the municipality through the selector's search (Narón), then its locality, Aceptar.
             using (var ficha = new frmTercerosMant())
@@ -1041,7 +1041,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J23_Terceros_SinProvinciaLaBusquedaDelMunicipioNoAbreNadaYCancelarNoPregunta()
+        public void Terceros_SinProvinciaLaBusquedaDelMunicipioNoAbreNadaYCancelarNoPregunta()
         {
             // A new third party, Provincia left blank: the Municipio '..' opens nothing and shows nothing; Cancelar asks nothing.
             using (var ficha = new frmTercerosMant())
@@ -1055,7 +1055,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J23_Terceros_CancelarConCambiosPreguntaUnaVezYNoLaDejaAbierta()
+        public void Terceros_CancelarConCambiosPreguntaUnaVezYNoLaDejaAbierta()
         {
             // Opened as the grid opens it (modal), a field typed, Cancelar: "Hay cambios sin guardar" is asked once; No keeps
             // the form open with its edit, and Cancelar answered Sí closes it.
@@ -1094,7 +1094,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J23_Terceros_LaRejillaMuestraElTipoElMunicipioYLaProvinciaDelTerceroYFiltraPorSuPapel()
+        public void Terceros_LaRejillaMuestraElTipoElMunicipioYLaProvinciaDelTerceroYFiltraPorSuPapel()
         {
             // A stored legal person in Narón (A Coruña): the grid as it opens, not only the row just saved.
             string id = new Random().Next(100000, 999999).ToString();
@@ -1118,7 +1118,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J23_Terceros_ElSubcontratistaYElMiembroDeUteDeUnContratoTienenSuPapel()
+        public void Terceros_ElSubcontratistaYElMiembroDeUteDeUnContratoTienenSuPapel()
         {
             // A third party made sub-contractor of one contract of programme 1 and UTE member of another (Otra información).
             string id = new Random().Next(100000, 999999).ToString();
@@ -1146,7 +1146,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J23_Terceros_ElFiltroUteListaAlMiembroDeUteDeUnContrato()
+        public void Terceros_ElFiltroUteListaAlMiembroDeUteDeUnContrato()
         {
             // A third party UTE member of a contract of programme 1 (Otra información > Añadir UTES), and one that is not.
             string id = new Random().Next(100000, 999999).ToString(), otro = (int.Parse(id) + 1).ToString();
@@ -1172,7 +1172,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J23_Terceros_CadaRecuentoSeVeJuntoASuRotulo()
+        public void Terceros_CadaRecuentoSeVeJuntoASuRotulo()
         {
             // Otros tab: each count has its caption as its nearest neighbour on its left, and nothing over it.
             string id = new Random().Next(100000, 999999).ToString();
@@ -1191,7 +1191,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J28_Reorganizar_ElProcesoDeGastosTerminaSinErrores()
+        public void Reorganizar_ElProcesoDeGastosTerminaSinErrores()
         {
             // A document and the one that follows it (GADOCANT = its number): the second joins the first's group as its child.
             var ids = OperacionYProyecto();
@@ -1224,7 +1224,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J20_Gastos_LosImportesConCentimosDelGastoSeMuestranYSeGuardanConEllos()
+        public void Gastos_LosImportesConCentimosDelGastoSeMuestranYSeGuardanConEllos()
         {
             var ids = OperacionYProyecto();
             string gaid = GastoDeLaOperacion(ids, "CEN", "Gasto con céntimos", 9599.50m);

@@ -21,15 +21,15 @@ using static GalleTra.Tests.Pantallas;
 namespace GalleTra.Tests
 {
     /// <summary>
-    /// Area F (certifications, check-lists, transitions, documents, notifications) through the
+    /// Certifications, check-lists, transitions, documents and notifications through the
     /// real forms on the fixture's database (Interprete -> EuropaBD).
     /// </summary>
     [Collection("BaseDatos")]
-    public class AreaFTests
+    public class SeguimientoTests
     {
         private readonly BaseDatosFixture bd;
 
-        public AreaFTests(BaseDatosFixture fixture)
+        public SeguimientoTests(BaseDatosFixture fixture)
         {
             bd = fixture;
             // The grids read their column set-up from the backend: the stand-in serves the fixture's database.
@@ -60,7 +60,7 @@ namespace GalleTra.Tests
         [Fact]
         public void Notificaciones_LaBandejaMuestraLasEnviadasYLasRecibidasDelUsuario()
         {
-            // J27: a notice the user sent to himself, and one sent to another user only.
+            // A notice the user sent to himself, and one sent to another user only.
             using (var con = bd.ConexionDirecta())
             using (var cmd = con.CreateCommand())
             {
@@ -104,7 +104,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J27_Avisos_ElAvisoNuevoSeGuardaSeVeSeEditaYSeBorra()
+        public void Avisos_ElAvisoNuevoSeGuardaSeVeSeEditaYSeBorra()
         {
             using (var grid = new frmNotificacionesAvisosGrid())
             {
@@ -139,7 +139,7 @@ namespace GalleTra.Tests
 
         /// <summary>Buscar and Filtrar on Salidas, a list whose window is not a WinBaseGrid: two notices made on its screen are found in turn and filtered.</summary>
         [Fact]
-        public void J27_Avisos_BuscarYFiltrarEnSalidasHallanLosAvisosHechosEnLaPantalla()
+        public void Avisos_BuscarYFiltrarEnSalidasHallanLosAvisosHechosEnLaPantalla()
         {
             using (var grid = new frmNotificacionesAvisosGrid())
             {
@@ -179,7 +179,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J27_Avisos_UnRolHechoEnLaPantallaDeRolesSeOfreceComoDestinatario()
+        public void Avisos_UnRolHechoEnLaPantallaDeRolesSeOfreceComoDestinatario()
         {
             // Configuración > Administración > Roles: "Revisor" made on screen.
             using (var mant = new frmRolesMant(0, VarGlobal.nGPrograma, false))
@@ -207,7 +207,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J27_Avisos_UnDetalleMayorQueElTamañoMaximoNoSeGuarda()
+        public void Avisos_UnDetalleMayorQueElTamañoMaximoNoSeGuarda()
         {
             // TAMMAXDETALLENOTIF is 1 (MB): a detail of more than 1048576 characters of RTF is refused.
             using (var mant = new frmNotificacionesMant())
@@ -276,7 +276,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J10_Listas_LaNuevaListaCopiaLasPreguntasYTieneSuProcesoConPermisosDelRol()
+        public void Listas_LaNuevaListaCopiaLasPreguntasYTieneSuProcesoConPermisosDelRol()
         {
             ListaDeOperaciones(8901, "Lista origen");
             // Question 2 is asked only when question 1 is answered "S".
@@ -302,7 +302,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J10_Respuestas_SeGuardaCopiaYBorraLaRespuestaDeUnaOperacion()
+        public void Respuestas_SeGuardaCopiaYBorraLaRespuestaDeUnaOperacion()
         {
             ListaDeOperaciones(8911, "Lista de control");
             bd.Sql("INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO) VALUES ('OP8911', 1, 'Operación A', 'A-1', 1), ('OP8912', 1, 'Operación B', 'B-1', 1)");
@@ -471,11 +471,11 @@ namespace GalleTra.Tests
         }
 
         /// <summary>
-        /// J31/J32: the manuals and load templates the Ayuda menu builds names for (seeded FEDER programme 1) ship beside
+        /// Help: the manuals and load templates the Ayuda menu builds names for (seeded FEDER programme 1) ship beside
         /// the program; the load sheet, filled in, loads through Utilidades' Excel import without errors.
         /// </summary>
         [Fact]
-        public void J31_J32_LosManualesYLasHojasDeCargaEstanJuntoAlProgramaYLaHojaSeImporta()
+        public void Ayuda_LosManualesYLasHojasDeCargaEstanJuntoAlProgramaYLaHojaSeImporta()
         {
             string manuales = Path.Combine(Path.GetDirectoryName(typeof(frmMain).Assembly.Location), "Manuales");
             foreach (var nombre in new[] { "Gestion_Ayudas_PO_FEDER_.pdf", "FAQ.pdf", "GEAS_Carga_FEDER.xlsx", "GEAS_Indicadores.xlsx", "SIFEI1420_FD_SolicitudesOperacion.xlsx", "GEAS_PartesTrabajo.xlsx" })
@@ -503,7 +503,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J30_Transiciones_LaOperacionEnviadaPasaDeEstadoYSeVeEnEnviosYRecepciones()
+        public void Transiciones_LaOperacionEnviadaPasaDeEstadoYSeVeEnEnviosYRecepciones()
         {
             Revisada();
             bd.Sql("INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO, IDNODEFW3940) VALUES ('OP8931', 1, 'Operación a revisar', 'R-1', 1, 1), ('OP8932', 1, 'Operación no enviada', 'R-2', 2, 1);"
@@ -557,9 +557,9 @@ namespace GalleTra.Tests
             }
         }
 
-        /// <summary>J30 Envíos: an operation marked "No transitar" is pending but not to move, and Transitar leaves it in its state.</summary>
+        /// <summary>Transitions, Envíos: an operation marked "No transitar" is pending but not to move, and Transitar leaves it in its state.</summary>
         [Fact]
-        public void J30_Envios_LaOperacionMarcadaNoTransitarNoSeMueve()
+        public void Envios_LaOperacionMarcadaNoTransitarNoSeMueve()
         {
             Revisada();
             bd.Sql("INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO, NOTRANSITAR, IDNODEFW3940) VALUES ('OP8933', 1, 'No transita', 'N-1', 1, 1, 1), ('OP8934', 1, 'Transita', 'N-2', 1, 0, 1);"
@@ -580,9 +580,9 @@ namespace GalleTra.Tests
             Assert.Equal("OP8933 1|OP8934 2", Convert.ToString(bd.Valor("SELECT STRING_AGG(PRID || ' ' || ESTADO, '|' ORDER BY PRID) FROM PROYECTOS WHERE PRID IN ('OP8933', 'OP8934')")));
         }
 
-        /// <summary>J30 Transitar with the date left empty: the error is shown, the form stays and nothing moves.</summary>
+        /// <summary>Transitions, Transitar with the date left empty: the error is shown, the form stays and nothing moves.</summary>
         [Fact]
-        public void J30_Transitar_SinFechaMuestraElErrorYNoMueveNada()
+        public void Transitar_SinFechaMuestraElErrorYNoMueveNada()
         {
             Revisada();
             bd.Sql("INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO, IDNODEFW3940) VALUES ('OP8935', 1, 'Sin fecha', 'F-1', 1, 1);"
@@ -603,9 +603,9 @@ namespace GalleTra.Tests
             finally { bd.Sql("DELETE FROM PROYECTOS WHERE PRID = 'OP8935'"); }
         }
 
-        /// <summary>J30 Recepción: a click on a received transition's hierarchy cell unfolds its detail, one row per kind of element with its count.</summary>
+        /// <summary>Transitions, Recepción: a click on a received transition's hierarchy cell unfolds its detail, one row per kind of element with its count.</summary>
         [Fact]
-        public void J30_Recepcion_LaCeldaDeJerarquiaMuestraElDetalle()
+        public void Recepcion_LaCeldaDeJerarquiaMuestraElDetalle()
         {
             bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (401, 0, 'Operaciones', 1) ON CONFLICT DO NOTHING;"
                 + "INSERT INTO TRANSICION (ID, NUMERO, FECHA, ESTADOINICIAL, CP, IDNODEFW3940) VALUES ('TR8951', '51', '2024-05-20', 1, 1, 1), ('TR8950', '50', '2024-05-20', 1, 1, 1);"
@@ -626,13 +626,13 @@ namespace GalleTra.Tests
         }
 
         /// <summary>
-        /// J30 Recepción, Bloqueo: each part of the box lies where the user points at it (the deepest visible control
+        /// Transitions, Recepción, Bloqueo: each part of the box lies where the user points at it (the deepest visible control
         /// under its middle is itself) and, clicked there, does its job: Inmediatamente, Bloquear stores the lock and shows
         /// Desbloquear, which removes it; Fecha with a later date typed, Bloquear stores that date and shows it with
         /// Cancelar, which removes it.
         /// </summary>
         [Fact]
-        public void J30_Recepcion_ElBloqueoInmediatoYElProgramadoSePonenYSeQuitanDesdeSuRecuadro()
+        public void Recepcion_ElBloqueoInmediatoYElProgramadoSePonenYSeQuitanDesdeSuRecuadro()
         {
             string guardado = "SELECT STRING_AGG(TO_CHAR(FECHA, 'YYYY-MM-DD'), '|') FROM TESTADOS_BLOQUEO WHERE CP = "
                 + VarGlobal.nGPrograma + " AND IDROL = " + VarGlobal.nGRol + " AND IDGESTOR = " + VarGlobal.nGGestor;
@@ -743,7 +743,7 @@ namespace GalleTra.Tests
             }
             Assert.Equal("-1|AN", Convert.ToString(bd.Valor("SELECT CONCAT_WS('|', CESIGNO, CETIPOTRANSACCION) FROM CERTIFICACIONES WHERE CEID = '" + ceid + "'")));
 
-            // #91: with its number cleared, another transaction type confirmed is not saved: its expense of type AN stays in
+            // With its number cleared, another transaction type confirmed is not saved: its expense of type AN stays in
             // it and the combo goes back to the stored type.
             bd.Sql("INSERT INTO GASTOS (GAID, TIPO_TRANS, GANUMCERTIF) VALUES ('G9171', 'AN', '" + ceid + "')");
             using (var mod = new frmCertificacionMant(ceid))
@@ -759,7 +759,7 @@ namespace GalleTra.Tests
         }
 
         /// <summary>
-        /// #82: the FEDER certification's Excel (Modificar > Excel, the file named in its save dialog) writes a sheet per grid
+        /// The FEDER certification's Excel (Modificar > Excel, the file named in its save dialog) writes a sheet per grid
         /// with each header the grid shows, once and in plain words (two equal headers in one grid make the export fail:
         /// "A column named ... already belongs to this DataTable").
         /// </summary>
@@ -817,7 +817,7 @@ namespace GalleTra.Tests
         }
 
         /// <summary>
-        /// #85 point 1: Gastos incluidos > Añadir of a FEDER certification offers the programme's expenses (those of this test,
+        /// Gastos incluidos > Añadir of a FEDER certification offers the programme's expenses (those of this test,
         /// F85-) in no certification and not withdrawn that its combos would not release: Tipo de transacción B1 those of B1
         /// or of none, Positivos those not DA or NE, Descertificaciones those DA or NE, Todos / Todos all; the one picked is stored in
         /// the certification, counted on its page and offered no more (the handler's body was missing: nothing opened); Ver opens
@@ -893,7 +893,7 @@ namespace GalleTra.Tests
         }
 
         /// <summary>
-        /// #88: a FEDER certification opened with Modificar, its operations' line empty (PRMED, as the FEDER operation form
+        /// A FEDER certification opened with Modificar, its operations' line empty (PRMED, as the FEDER operation form
         /// leaves it): a double click on the second operation's row opens that operation once and brings it back current
         /// (InvalidCastException from DBNull); a click on Gastos incluidos' "Número" header sorts by it and again reverses
         /// it (under Mono, NullReferenceException in DataView.CreateSortString: the lower-case columns read from PostgreSQL),
@@ -964,7 +964,7 @@ namespace GalleTra.Tests
         }
 
         /// <summary>
-        /// #91: a FEDER certification opened with Modificar holding an invoice of 1.000 and a refund of 200 (a document type
+        /// A FEDER certification opened with Modificar holding an invoice of 1.000 and a refund of 200 (a document type
         /// whose operator is -1) of an operation co-financed at 80 %: the summary's co-financed amount is that of the 800 paid,
         /// and Gastos incluidos shows the refund's initial eligible amount as negative (both counted it as positive).
         /// </summary>
@@ -1036,7 +1036,7 @@ namespace GalleTra.Tests
         }
 
         /// <summary>
-        /// #79: under an FSE programme a saved certification opened with Modificar shows no message and loads its Operaciones
+        /// Under an FSE programme a saved certification opened with Modificar shows no message and loads its Operaciones
         /// and Contratos lists (the operations query had no space before GROUP BY).
         /// </summary>
         [Fact]
@@ -1059,7 +1059,7 @@ namespace GalleTra.Tests
         }
 
         /// <summary>
-        /// #91: an FSE certification whose project's operation lies on a line with no axis (level-1 structure), so that line
+        /// An FSE certification whose project's operation lies on a line with no axis (level-1 structure), so that line
         /// is not among the summary's (another line, with its axis, is), opens with no message and loads its Proyectos and
         /// Operaciones lists (the summary's lookup of that line found no row and indexing it threw, stopping the load).
         /// </summary>
@@ -1083,7 +1083,7 @@ namespace GalleTra.Tests
         }
 
         /// <summary>
-        /// #82 point 1: an FSE certification of income projects (CESIGNO 1): Proyectos incluidos > Añadir proyecto offers, with no
+        /// An FSE certification of income projects (CESIGNO 1): Proyectos incluidos > Añadir proyecto offers, with no
         /// message, only the project in the edit state, not withdrawn, in no certification and with a positive subsidy; the one
         /// picked is stored in the certification and listed with its count (the picker's filter named SQL columns and NVL); its
         /// expense, double-clicked in Gastos relacionados, opens in its form; Aceptar saves the certification again (an update).

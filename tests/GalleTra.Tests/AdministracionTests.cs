@@ -21,16 +21,16 @@ using static GalleTra.Tests.Pantallas;
 namespace GalleTra.Tests
 {
     /// <summary>
-    /// Area A (administration and programme set-up): each job's screens as the program opens them, over the
+    /// Administration and programme set-up: each job's screens as the program opens them, over the
     /// fixture's database and the backend stand-in hosted in-process, in the context of the seeded user
     /// (programme 1, role 1, node 1) as the sign-in leaves it.
     /// </summary>
     [Collection("BaseDatos")]
-    public class AreaATests
+    public class AdministracionTests
     {
         private readonly BaseDatosFixture bd;
 
-        public AreaATests(BaseDatosFixture fixture)
+        public AdministracionTests(BaseDatosFixture fixture)
         {
             bd = fixture;
             fixture.IniciarSesion();
@@ -49,7 +49,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J1_Estados_LaRejillaMuestraLosEstadosDelPrograma()
+        public void Estados_LaRejillaMuestraLosEstadosDelPrograma()
         {
             using (var grid = new frmEstadosGrid())
             {
@@ -94,7 +94,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J2_Roles_LaRejillaMuestraLosRoles()
+        public void Roles_LaRejillaMuestraLosRoles()
         {
             using (var grid = new frmRolesGrid())
             {
@@ -130,7 +130,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J2_Roles_ElExcelDeLaRejillaMarcaLosRolesDeSistema()
+        public void Roles_ElExcelDeLaRejillaMarcaLosRolesDeSistema()
         {
             bd.Sql("INSERT INTO PROFILE (ID, CODE, DESCRIPTION, FKEDITIONSTATE, FKREADSTATED, FORSYSTEM) VALUES (8955, 'SIS', 'Rol del sistema', 1, 1, TRUE)");
             string ruta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "roles-" + Guid.NewGuid().ToString("N") + ".xlsx");
@@ -165,7 +165,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J4_TiposValidacion_LaRejillaSeCarga()
+        public void TiposValidacion_LaRejillaSeCarga()
         {
             using (var grid = new frmTipoValidacionGrid())
             {
@@ -232,7 +232,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J5_Programas_LaRejillaMuestraElPrograma()
+        public void Programas_LaRejillaMuestraElPrograma()
         {
             using (var grid = new frmProgramasGrid())
             {
@@ -304,7 +304,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J6_Estructura_LaRejillaMuestraLosNivelesDelPrograma()
+        public void Estructura_LaRejillaMuestraLosNivelesDelPrograma()
         {
             new EstructuraRepository().Crear(new Estructura { codigo = "EJE1", descripcion = "Eje de prueba", nivel = 1, orden = 1, cp = new Programas { cp = 1 }, activo = 1 });
             using (var grid = new frmEstructuraProgramaGrid())
@@ -354,7 +354,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J7_LineasDeActuacion_LaRejillaYLaFichaSeAbren()
+        public void LineasDeActuacion_LaRejillaYLaFichaSeAbren()
         {
             using (var grid = new frmLineasActuacionGrid(VarGlobal.nGPrograma) { NumProceso = 86 })
             {
@@ -397,7 +397,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J8_Indicadores_LaRejillaYLaFichaSeAbren()
+        public void Indicadores_LaRejillaYLaFichaSeAbren()
         {
             using (var grid = new frmIndGenericosGrid { TipoVentana = TipoVentataGrid.Mantenimiento })
             {
@@ -438,7 +438,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J9_Gestores_LaRejillaMuestraLosGestoresYLaFichaSeAbre()
+        public void Gestores_LaRejillaMuestraLosGestoresYLaFichaSeAbre()
         {
             bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, GEREF, CP) VALUES (8701, 'G87', 'Gestor de prueba', 'REF87', 1)");
             using (var grid = new frmGestoresGrid())
@@ -538,7 +538,7 @@ namespace GalleTra.Tests
         /// again, it is not dependent (its parent is the programme's node) and an edit is saved.
         /// </summary>
         [Fact]
-        public void J9_Gestores_UnOrganoEjecutorCreadoSeEditaYSeGuarda()
+        public void Gestores_UnOrganoEjecutorCreadoSeEditaYSeGuarda()
         {
             VarGlobal.usuario = new UsuariosRepository().ConsultarUSUARIO("1");   // as the sign-in keeps the user (the owner offered)
             using (var mant = new frmGestoresMant(0))
@@ -593,7 +593,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J10_Listas_LaRejillaMuestraLasListasYLaDePreguntasAbreLaLista()
+        public void Listas_LaRejillaMuestraLasListasYLaDePreguntasAbreLaLista()
         {
             // A check-list of operations: its location is the dictionary entry of that kind of element.
             bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (401, 0, 'Operaciones', 1) ON CONFLICT DO NOTHING;"
@@ -633,7 +633,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J10_Preguntas_ElValorPorDefectoDeUnaPreguntaNuevaSeGuardaYSeVuelveAMostrar()
+        public void Preguntas_ElValorPorDefectoDeUnaPreguntaNuevaSeGuardaYSeVuelveAMostrar()
         {
             bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (401, 0, 'Operaciones', 1) ON CONFLICT DO NOTHING;"
                 + "INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION) VALUES (8702, 1, 'Lista con defecto', 2, 1, 1, 1, 0, 401)");
@@ -659,7 +659,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J10_Preguntas_ElValorPorDefectoCambiadoEnUnaPreguntaGuardadaSeGuarda()
+        public void Preguntas_ElValorPorDefectoCambiadoEnUnaPreguntaGuardadaSeGuarda()
         {
             bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (401, 0, 'Operaciones', 1) ON CONFLICT DO NOTHING;"
                 + "INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION) VALUES (8703, 1, 'Lista con defecto guardado', 3, 1, 1, 1, 0, 401);"
@@ -678,7 +678,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J10_Listas_UnaListaNuevaSeGuardaDespuesDeUnRolConPermisos()
+        public void Listas_UnaListaNuevaSeGuardaDespuesDeUnRolConPermisos()
         {
             // A role saved with every unit ticked (its permission rows numbered by the stand-in), then Añadir in the lists' grid:
             // the new list, its process and the role's right on it are saved, and the grid shows it.
@@ -705,7 +705,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J11_Tablas_LasTablasMuestranSusFilasYSeEditanEnLaRejilla()
+        public void Tablas_LasTablasMuestranSusFilasYSeEditanEnLaRejilla()
         {
             bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGOT, DESCRIPCION, ACTIVO, CP) VALUES (8801, 16, 'A01', 'Agricultura de prueba', 1, 1)");
             using (var tabla = new frmMantTabla(false))
@@ -821,7 +821,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J11_Tablas_LosPerfilesSeEditanEnLaRejillaYLosPeriodosAbrenSinFilas()
+        public void Tablas_LosPerfilesSeEditanEnLaRejillaYLosPeriodosAbrenSinFilas()
         {
             // Tablas > Perfiles de organismos as the menu opens it: edited in the grid, each row checked and saved when the user leaves it.
             using (var tabla = new frmMantTabla(false, false))
@@ -862,7 +862,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J11_Tablas_UnPeriodoConSusFechasSeGuardaSeEditaYSeBorra()
+        public void Tablas_UnPeriodoConSusFechasSeGuardaSeEditaYSeBorra()
         {
             // Tablas > Otras tablas > Periodos, beside a period already kept: a row typed with its dates is stored as the user
             // leaves it, then edited and deleted.
@@ -881,7 +881,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J11_Tablas_UnaFechaVaciadaDeUnPeriodoLoDiceYNoSeGuarda()
+        public void Tablas_UnaFechaVaciadaDeUnPeriodoLoDiceYNoSeGuarda()
         {
             // Tablas > Otras tablas > Periodos, a stored period: its Hasta emptied in the grid, Tab and Enter; then its Desde.
             bd.Sql("INSERT INTO TFECHAS (TFDESCRIP, TFORDEN, TFINICIAL, TFFINAL, CP) VALUES ('Primer semestre', 1, '2024-01-01', '2024-06-30', 1)");
@@ -919,7 +919,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J3_Usuarios_LaRejillaMuestraLosUsuariosYElAltaVuelveAEllaYALaBase()
+        public void Usuarios_LaRejillaMuestraLosUsuariosYElAltaVuelveAEllaYALaBase()
         {
             using (var grid = new frmUsuariosGrid())
             {
@@ -948,7 +948,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J3_Usuarios_ElRolAnyadidoMuestraNombresYElBorradoSeLlevaUsuarioYEmpleado()
+        public void Usuarios_ElRolAnyadidoMuestraNombresYElBorradoSeLlevaUsuarioYEmpleado()
         {
             // Añadir: two users; the first gets a role through Añadir fila, and the role and node chosen show by name in its grid at once.
             Action<string, Action<frmUsuariosMant>> alta = (login, antesDeAceptar) =>
@@ -992,7 +992,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J3_Usuarios_ElAltaGuardadaEnAsignarPOYLuegoAceptadaEsUnSoloUsuarioConSuRolYSuIdioma()
+        public void Usuarios_ElAltaGuardadaEnAsignarPOYLuegoAceptadaEsUnSoloUsuarioConSuRolYSuIdioma()
         {
             using (var mant = new frmUsuariosMant(0, VarGlobal.nGPrograma))
             {
@@ -1031,7 +1031,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J3_Usuarios_ElRolGuardadoAlDesbloquearSeGuardaUnaVezAlAceptar()
+        public void Usuarios_ElRolGuardadoAlDesbloquearSeGuardaUnaVezAlAceptar()
         {
             using (var mant = new frmUsuariosMant(0, VarGlobal.nGPrograma))
             {
@@ -1057,7 +1057,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J5_Programas_LosUsuariosDelNodoAnyadenUsuarioConRolYCancelarNoDejaFila()
+        public void Programas_LosUsuariosDelNodoAnyadenUsuarioConRolYCancelarNoDejaFila()
         {
             bd.Sql("INSERT INTO EMPLOYEE (ID, CODE, NAME, SURNAME1, STATUS) VALUES (8501, 'NODOUSR', 'Usuario del nodo', 'Prueba', 'A');"
                 + "INSERT INTO TUSUARIOS (TUID, TULOGIN, TUNOMBRE, CP, IDEMPLOYEEFW3940) VALUES (8501, 'NODOUSR', 'Usuario del nodo', 1, '8501')");
@@ -1112,14 +1112,14 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J6_J7_LosSelectoresDeLasFichasAnyadenSusFilasPorElNombreDeColumna()
+        public void EstructuraYLineas_LosSelectoresDeLasFichasAnyadenSusFilasPorElNombreDeColumna()
         {
             bd.Sql("INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (2101, 'OE21', 'Objetivo del selector', 1, 2, 1, 1);"
                 + "INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, GEREF, CP) VALUES (2102, 'G21', 'Organo del selector', 'REF21', 1);"
                 + "INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (2103, 'P21', 'Prioridad del selector', 1, 3, 1, 1);"
                 + "INSERT INTO TESTRUCTURANIVELES (ID, NIVELID, NIVEL, NIVEL_PADRE) VALUES (2101, 2101, 2103, 2101);"
                 + "INSERT INTO GESTPERFIL (GPID, GEID, PERFE_ID) VALUES (2102, 2102, 1)");
-            // J6 level 3 (Prioridad): Añadir in its parents' grid, the objective picked, Seleccionar: it is listed.
+            // Structure level 3 (Prioridad): Añadir in its parents' grid, the objective picked, Seleccionar: it is listed.
             using (var mant = new frmEstructuraProgramaMant(0))
             {
                 Abrir(mant);
@@ -1127,7 +1127,7 @@ namespace GalleTra.Tests
                 EnDialogo<frmEstructuraProgramaGrid>(() => Llamar(mant, "usSelector_AbreMantTabla"), sel => Elegir(sel, "CODIGO_NIVEL", "OE21"));
                 Assert.Equal("OE21", Control<tablaAsigMultiple>(mant, "usSelector").mDataGridView.Rows[0].Cells["CODIGO"].Value);
             }
-            // J7: Órgano ejecutor and (the priority's objectives removed) Objetivos específicos, Añadir > Asignar: the manager and
+            // Lines of action: Órgano ejecutor and (the priority's objectives removed) Objetivos específicos, Añadir > Asignar: the manager and
             // the objective are listed; Consultar on the objective opens its form.
             using (var mant = new frmLineasActuacionMant(VarGlobal.nGPrograma, 0))
             {
@@ -1148,7 +1148,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J2_Roles_LosPermisosMarcadosSeGuardanYSeLeenAlReabrir()
+        public void Roles_LosPermisosMarcadosSeGuardanYSeLeenAlReabrir()
         {
             using (var mant = new frmRolesMant(0, VarGlobal.nGPrograma, false))
             {
@@ -1187,7 +1187,7 @@ namespace GalleTra.Tests
 
         /// <summary>A unit left with every right unticked, as Roles saves it, hides its controls: Usuarios (process 208) on Programas.</summary>
         [Fact]
-        public void J2_Roles_UnaUnidadSinDerechosOcultaSusControles()
+        public void Roles_UnaUnidadSinDerechosOcultaSusControles()
         {
             Func<bool> usuariosVisible = () =>
             {
@@ -1213,7 +1213,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J2_Roles_LaRuedaSobreElDesplegableDejaSuElementoYAceptarLoGuarda()
+        public void Roles_LaRuedaSobreElDesplegableDejaSuElementoYAceptarLoGuarda()
         {
             using (var mant = new frmRolesMant(0, VarGlobal.nGPrograma, false))
             {
@@ -1238,7 +1238,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J4_TiposValidacion_LaReglaNuevaSeVeEnLaRejillaAbiertaConElNombreDelTipoDeDato()
+        public void TiposValidacion_LaReglaNuevaSeVeEnLaRejillaAbiertaConElNombreDelTipoDeDato()
         {
             bd.Sql("INSERT INTO TVALIDACIONES (IDVALID, CP, ORDEN, DESCRIPCION, TIPODATO, ACTIVO) VALUES (8401, 1, 1, 'Otra regla', 402, 1)");
             using (var grid = new frmTipoValidacionGrid())
@@ -1275,9 +1275,9 @@ namespace GalleTra.Tests
             bd.Sql("DELETE FROM TVALIDACIONES WHERE IDVALID = 8401 OR DESCRIPCION IN ('Regla vista cambiada', 'Regla copiada')");
         }
 
-        /// <summary>J4: the Param explicación typed on a rule of a kind other than 3 and 4 is stored and shown again.</summary>
+        /// <summary>Validation types: the Param explicación typed on a rule of a kind other than 3 and 4 is stored and shown again.</summary>
         [Fact]
-        public void J4_TiposValidacion_ElParamExplicacionSeGuardaYSeVuelveAVer()
+        public void TiposValidacion_ElParamExplicacionSeGuardaYSeVuelveAVer()
         {
             using (var mant = new frmTipoValidacionMant(0, false))
             {
@@ -1307,7 +1307,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J3_Usuarios_UnSegundoRolYElNombreCambiadoSeGuardan()
+        public void Usuarios_UnSegundoRolYElNombreCambiadoSeGuardan()
         {
             bd.Sql("INSERT INTO PROFILE (ID, CODE, DESCRIPTION, FKEDITIONSTATE, FORSYSTEM) VALUES (8301, 'CONS', 'Consulta J3', 1, FALSE)");
             using (var mant = new frmUsuariosMant(1, VarGlobal.nGPrograma))
@@ -1329,7 +1329,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J3_Usuarios_LosComentariosAlcanzadosConTabSeGuardanComoSeTeclean()
+        public void Usuarios_LosComentariosAlcanzadosConTabSeGuardanComoSeTeclean()
         {
             // ADMIN > Modificar: a click in Apellido 2, Tab (on to Comentarios), "Nota tab" typed where the keys go, Tab,
             // Aceptar; then Modificar, Apellido 2, Tab and a click elsewhere leave it as it was.
@@ -1370,7 +1370,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J5_Programas_LasAnualidadesSeAnyadenCambianYBorran()
+        public void Programas_LasAnualidadesSeAnyadenCambianYBorran()
         {
             bd.Sql("INSERT INTO PRANUAL (CP, PPCPER) VALUES (1, 2021)");
             Func<string> anualidades = () => Convert.ToString(bd.Valor("SELECT STRING_AGG(PPCPER::text, ',' ORDER BY PPCPER) FROM PRANUAL WHERE CP = 1 AND PPCPER BETWEEN 2021 AND 2025"));
@@ -1404,7 +1404,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J5_Programas_UnaAnualidadConTabYEnterSeGuardaYUnaVaciadaVuelve()
+        public void Programas_UnaAnualidadConTabYEnterSeGuardaYUnaVaciadaVuelve()
         {
             bd.Sql("INSERT INTO PRANUAL (CP, PPCPER) VALUES (1, 2029)");
             Func<string> anualidades = () => Convert.ToString(bd.Valor("SELECT STRING_AGG(PPCPER::text, ',' ORDER BY PPCPER) FROM PRANUAL WHERE CP = 1 AND PPCPER BETWEEN 2024 AND 2031"));
@@ -1462,7 +1462,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J5_Programas_UnaAnualidadFueraDeRangoLoDiceYNoSeGuarda()
+        public void Programas_UnaAnualidadFueraDeRangoLoDiceYNoSeGuarda()
         {
             bd.Sql("INSERT INTO PRANUAL (CP, PPCPER) VALUES (1, 2027)");
             try
@@ -1502,7 +1502,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J5_Programas_ExcelDeLasAnualidadesLlevaSuCabeceraYSusAnyos()
+        public void Programas_ExcelDeLasAnualidadesLlevaSuCabeceraYSusAnyos()
         {
             bd.Sql("INSERT INTO PRANUAL (CP, PPCPER) VALUES (1, 2032), (1, 2033)");
             string ruta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "anualidades-" + Guid.NewGuid().ToString("N") + ".xlsx");
@@ -1549,7 +1549,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J9_Gestores_ElBorradoSeLlevaPerfilesNodoYRolesYLosOrganismosPorDefectoSiguen()
+        public void Gestores_ElBorradoSeLlevaPerfilesNodoYRolesYLosOrganismosPorDefectoSiguen()
         {
             VarGlobal.usuario = new UsuariosRepository().ConsultarUSUARIO("1");
             using (var mant = new frmGestoresMant(0))
@@ -1582,7 +1582,7 @@ namespace GalleTra.Tests
 
 
         [Fact]
-        public void J10_Preguntas_ElAsistenteHaceObligatoriaLaPreguntaYLaPrimeraDependenciaSeCrea()
+        public void Preguntas_ElAsistenteHaceObligatoriaLaPreguntaYLaPrimeraDependenciaSeCrea()
         {
             bd.Sql("DELETE FROM LISTACONDIC; INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION) VALUES (8711, 1, 'Lista J10', 1, 1, 1, 1, 0, 401);"
                 + "INSERT INTO LISTADET (IDLISTA, IDITEM, ORDEN, NPREGUNTA, TEXTO, ESTITULO, OBLIGATORIA, ACTIVO, TIPORESPUESTA) VALUES (8711, 1, 1, '1', 'Primera', 0, 0, 1, 4), (8711, 2, 2, '2', 'Segunda', 0, 0, 1, 4)");
@@ -1611,7 +1611,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J10_Preguntas_LaDependenciaDesactivadaYSuValorEsperadoSeGuardan()
+        public void Preguntas_LaDependenciaDesactivadaYSuValorEsperadoSeGuardan()
         {
             bd.Sql("DELETE FROM LISTACONDIC; INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION) VALUES (8712, 1, 'Lista J10 dependencias', 1, 1, 1, 1, 0, 401);"
                 + "INSERT INTO LISTADET (IDLISTA, IDITEM, ORDEN, NPREGUNTA, TEXTO, ESTITULO, OBLIGATORIA, ACTIVO, TIPORESPUESTA, TAMANOCAMPO) VALUES (8712, 1, 1, '1', 'Primera', 0, 0, 1, 1, 50), (8712, 2, 2, '2', 'Segunda', 0, 0, 1, 1, 50);"
@@ -1632,7 +1632,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J10_Preguntas_LasRespuestasQueCumplenGuardadasSeMuestranAunqueUnaYaNoExista()
+        public void Preguntas_LasRespuestasQueCumplenGuardadasSeMuestranAunqueUnaYaNoExista()
         {
             bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (401, 0, 'Operaciones', 1) ON CONFLICT DO NOTHING;"
                 + "INSERT INTO LISTA (IDLISTA, CP, NOMLISTA, CODIGO, ACTIVO, TIPOLISTA, VERSION, PERMITEVARIAS, UBICACION) VALUES (8713, 1, 'Lista con respuestas que cumplen', 4, 1, 1, 1, 0, 401);"
@@ -1648,7 +1648,7 @@ namespace GalleTra.Tests
 
 
         [Fact]
-        public void J7_LineasDeActuacion_DuplicarConElCodigoDeLaLineaCopiadaDaSoloSuMensaje()
+        public void LineasDeActuacion_DuplicarConElCodigoDeLaLineaCopiadaDaSoloSuMensaje()
         {
             bd.Sql("INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (8731, 'OE73', 'Objetivo J7 duplicado', 1, 2, 1, 1), (8732, 'P73', 'Prioridad J7 duplicada', 1, 3, 1, 1);"
                 + "INSERT INTO TESTRUCTURANIVELES (ID, NIVELID, NIVEL, NIVEL_PADRE) VALUES (8731, 8731, 8732, 8731)");
@@ -1675,7 +1675,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J7_LineasDeActuacion_LaDescripcionSeGuardaYElBorradoSeLlevaSusNiveles()
+        public void LineasDeActuacion_LaDescripcionSeGuardaYElBorradoSeLlevaSusNiveles()
         {
             bd.Sql("INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (8721, 'OE7', 'Objetivo J7', 1, 2, 1, 1), (8722, 'P7', 'Prioridad J7', 1, 3, 1, 1);"
                 + "INSERT INTO TESTRUCTURANIVELES (ID, NIVELID, NIVEL, NIVEL_PADRE) VALUES (8721, 8721, 8722, 8721)");

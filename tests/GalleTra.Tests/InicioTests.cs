@@ -17,16 +17,16 @@ using Xunit;
 namespace GalleTra.Tests
 {
     /// <summary>
-    /// Area S (the start and the main window): the sign-in as the start runs it (frmAccesoKC -> frmAccesoWeb against
+    /// The start and the main window: the sign-in as the start runs it (frmAccesoKC -> frmAccesoWeb against
     /// the sign-in and REST stand-in hosted in-process over the fixture's database), and the log screen of
     /// Utilidades > Log (frmLog) over LOGUSU.
     /// </summary>
     [Collection("BaseDatos")]
-    public class AreaSTests
+    public class InicioTests
     {
         private readonly BaseDatosFixture bd;
 
-        public AreaSTests(BaseDatosFixture fixture)
+        public InicioTests(BaseDatosFixture fixture)
         {
             bd = fixture;
             fixture.ServirInicioDeSesion();
@@ -99,7 +99,7 @@ namespace GalleTra.Tests
                 log.PerformClick();
                 Assert.IsType<frmLog>(abierta);
 
-                // S1: Fichero de operaciones (a modeless grid) locks the programme, role and node labels; closed, they can be used again.
+                // Working context: Fichero de operaciones (a modeless grid) locks the programme, role and node labels; closed, they can be used again.
                 var operaciones = (ToolStripMenuItem)typeof(frmMain).GetField("mnuGesFOperaciones", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(principal);
                 Pantallas.Mensajes(operaciones.PerformClick);
                 Assert.False(barra.Items["stllblGestor"].Enabled);
@@ -107,7 +107,7 @@ namespace GalleTra.Tests
                 Application.DoEvents();
                 Assert.True(new[] { "stllblPrograma", "stllblRol", "stllblGestor" }.All(n => barra.Items[n].Enabled), "the status labels stay locked");
 
-                // S3: the user card's Salir lies inside the card (where the user can click it), asks and closes the window.
+                // Exit: the user card's Salir lies inside the card (where the user can click it), asks and closes the window.
                 var tarjeta = (MenuDatosUsuario)principal.Controls.Find("menuDatosUsuario1", true)[0];
                 var salir = tarjeta.Controls.Find("_btnSalir", true)[0];
                 Assert.True(tarjeta.ClientRectangle.Contains(salir.Bounds), "Salir at " + salir.Bounds + " outside the card " + tarjeta.ClientRectangle);
@@ -120,7 +120,7 @@ namespace GalleTra.Tests
         [Fact]
         public void Notificaciones_ElPanelMuestraSoloLosAvisosDelProgramaDeTrabajo()
         {
-            // S2: two notices in force sent to the user, one in programme 1 and one in programme 2; the main window in programme 1.
+            // Notifications: two notices in force sent to the user, one in programme 1 and one in programme 2; the main window in programme 1.
             Inicio_ElAccesoPorUsuarioYContrasenaDejaLaSesionDelUsuarioSembrado();
             bd.Sql("INSERT INTO NOTIFICACIONES (IDNOTIFICACION, MENSAJE, FECHADESDE, FECHAHASTA, CP) VALUES ('S2-1', 'Aviso uno', '2024-01-01', '2030-01-01', 1), ('S2-2', 'Aviso dos', '2024-01-01', '2030-01-01', 2);"
                 + "INSERT INTO NOTIF_DESTINATARIO (IDNOTIFDEST, IDNOTIFICACION, IDUSUARIO, LEIDO) VALUES ('S2-1', 'S2-1', 1, 0), ('S2-2', 'S2-2', 1, 0)");

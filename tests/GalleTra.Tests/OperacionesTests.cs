@@ -19,22 +19,22 @@ using Timer = System.Windows.Forms.Timer;
 namespace GalleTra.Tests
 {
     /// <summary>
-    /// Area C1 (operations and requests): each job's screens as the program opens them, over the fixture's
+    /// Operations and requests: each job's screens as the program opens them, over the fixture's
     /// database and the backend stand-in hosted in-process, in the seeded user's context (programme 1, role 1).
     /// </summary>
     [Collection("BaseDatos")]
-    public class AreaC1Tests
+    public class OperacionesTests
     {
         private readonly BaseDatosFixture bd;
 
-        public AreaC1Tests(BaseDatosFixture fixture)
+        public OperacionesTests(BaseDatosFixture fixture)
         {
             bd = fixture;
             fixture.IniciarSesion();
         }
 
         [Fact]
-        public void J16_SolicitudesCSO_SeDaDeAltaEnLaFichaYApareceEnLaRejilla()
+        public void SolicitudesCSO_SeDaDeAltaEnLaFichaYApareceEnLaRejilla()
         {
             string codigo = "CSO-" + Guid.NewGuid().ToString("N").Substring(0, 6);
             bd.Sql("INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (1601, 'P16', 'Prioridad de la solicitud', 1, 3, 1, 1) ON CONFLICT DO NOTHING");
@@ -77,7 +77,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J16_SolicitudesCSO_LaRejillaMuestraLasPrioridadesYBorrarQuitaSusEnlaces()
+        public void SolicitudesCSO_LaRejillaMuestraLasPrioridadesYBorrarQuitaSusEnlaces()
         {
             string codigo = "CSO-" + Guid.NewGuid().ToString("N").Substring(0, 6);
             var idcso = Convert.ToString(bd.Valor("WITH e AS (INSERT INTO TESTRUCTURA (CODIGO, DESCRIPCION, CP, NIVEL) VALUES ('" + codigo + "', 'Prioridad de la rejilla', 1, 3) RETURNING ID), "
@@ -117,7 +117,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_LaFichaGuardaElCambioYLaRejillaLaBorra()
+        public void FicheroDeOperaciones_LaFichaGuardaElCambioYLaRejillaLaBorra()
         {
             string prid = NuevaOperacion();
             var mensajes = Mensajes(() =>
@@ -166,7 +166,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_UnaOperacionNuevaSeDaDeAlta()
+        public void FicheroDeOperaciones_UnaOperacionNuevaSeDaDeAlta()
         {
             string codigo = "OPE-" + Guid.NewGuid().ToString("N").Substring(0, 6);
             var prioridad = Convert.ToString(bd.Valor("INSERT INTO TESTRUCTURA (CODIGO, DESCRIPCION, CP, NIVEL) VALUES ('" + codigo + "', 'Prioridad nueva', 1, 3) RETURNING ID"));
@@ -190,7 +190,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_UnaOperacionNuevaSinNombreNoSeGuarda()
+        public void FicheroDeOperaciones_UnaOperacionNuevaSinNombreNoSeGuarda()
         {
             string codigo = "OPE-" + Guid.NewGuid().ToString("N").Substring(0, 6);
             var mensajes = Mensajes(() =>
@@ -210,7 +210,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_LaRejillaMuestraLaOperacionYLaFichaLaAbre()
+        public void FicheroDeOperaciones_LaRejillaMuestraLaOperacionYLaFichaLaAbre()
         {
             string prid = "OPE-" + Guid.NewGuid().ToString("N").Substring(0, 6);
             using (var con = bd.ConexionDirecta())
@@ -240,7 +240,7 @@ namespace GalleTra.Tests
         }
     
         [Fact]
-        public void J17_FicheroDeOperaciones_LaObservacionDeRevisadoSeGuardaYSeVuelveAMostrar()
+        public void FicheroDeOperaciones_LaObservacionDeRevisadoSeGuardaYSeVuelveAMostrar()
         {
             string prid = NuevaOperacion();
             SinMensajes(() =>
@@ -269,7 +269,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_LaRejillaMuestraObjetivoPrioridadYNetosYFiltraPorFechaDeLosGastos()
+        public void FicheroDeOperaciones_LaRejillaMuestraObjetivoPrioridadYNetosYFiltraPorFechaDeLosGastos()
         {
             string prid = NuevaOperacion(), otra = NuevaOperacion();
             bd.Sql("WITH o AS (INSERT INTO TESTRUCTURA (CODIGO, DESCRIPCION, CP, NIVEL) VALUES ('OBJ-" + prid + "', 'Objetivo de prueba', 1, 2) RETURNING ID) "
@@ -302,7 +302,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_ElMenuAccionesCuentaLosGastosYLasPrevisionesDeLaOperacion()
+        public void FicheroDeOperaciones_ElMenuAccionesCuentaLosGastosYLasPrevisionesDeLaOperacion()
         {
             string prid = NuevaOperacion();
             bd.Sql("INSERT INTO GASTOS (GAID, GAPROYECTO, GANUMERO) VALUES ('G1-" + prid + "', '" + prid + "', 'F-1'), ('G2-" + prid + "', '" + prid + "', 'F-2');"
@@ -320,7 +320,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_LaFinanciacionPrevistaQuedaALaVistaEnSuPestana()
+        public void FicheroDeOperaciones_LaFinanciacionPrevistaQuedaALaVistaEnSuPestana()
         {
             string prid = NuevaOperacion();
             SinMensajes(() =>
@@ -356,7 +356,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_UnaLineaDeFinanciacionCambiadaSeGuardaConSusImportesYSuTotal()
+        public void FicheroDeOperaciones_UnaLineaDeFinanciacionCambiadaSeGuardaConSusImportesYSuTotal()
         {
             string prid = NuevaOperacion();
             bd.Sql("INSERT INTO FINANPREV (IDELEMENTO, UBICACION, CONCEPTO, A01, TOTAL) VALUES ('" + prid + "', 401, 'Obra civil', 1500, 1500), ('" + prid + "', 401, 'Gastos generales', 300, 300)");
@@ -367,7 +367,7 @@ namespace GalleTra.Tests
                 SinMensajes(ficha.Show);
                 var finan = Control<DataGridViewEX>(ficha, "dgvFinanPrev");
                 int obra = finan.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["concepto"].Value) == "Obra civil").Index;
-                AreaATests.Escribir(finan, obra, 1 - obra, "a04", "25", "a05", "5");
+                AdministracionTests.Escribir(finan, obra, 1 - obra, "a04", "25", "a05", "5");
                 SinMensajes(Control<ButtonEx>(ficha, "btnAceptar").PerformClick);
             }
             Assert.Equal("Gastos generales|0|0|300;Obra civil|25|5|1530", Lineas());
@@ -380,7 +380,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_LaCategoriaYLaLocalizacionSeGuardanYSeVuelvenAMostrar()
+        public void FicheroDeOperaciones_LaCategoriaYLaLocalizacionSeGuardanYSeVuelvenAMostrar()
         {
             string prid = NuevaOperacion();
             SinMensajes(() =>
@@ -417,7 +417,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_LaCustodiaLosContratosYLosMediosDIASeGuardanSeVenAlReabrirYSeQuitan()
+        public void FicheroDeOperaciones_LaCustodiaLosContratosYLosMediosDIASeGuardanSeVenAlReabrirYSeQuitan()
         {
             // An operation of a manager (holding a line of the operation's priority) with a contract of its own (Fichero de
             // contratos) and a place of publication (Tablas > Contratos > Lugar de publicación).
@@ -489,7 +489,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_QuitarUnaFilaDeUnaRejillaOrdenadaQuitaLaElegida()
+        public void FicheroDeOperaciones_QuitarUnaFilaDeUnaRejillaOrdenadaQuitaLaElegida()
         {
             // Custodia documento and Medios público DIA, two rows each, the grid sorted by a column so that its first row is not
             // the first one added; that row chosen and Eliminar: the other row stays.
@@ -530,7 +530,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_DuplicarGuardaLasLineasDeLaOrigenConLosCambiosDeLaCopia()
+        public void FicheroDeOperaciones_DuplicarGuardaLasLineasDeLaOrigenConLosCambiosDeLaCopia()
         {
             string prid = NuevaOperacion(), codigo = "OPE-" + Guid.NewGuid().ToString("N").Substring(0, 6);
             bd.Sql("INSERT INTO PROYZONA (IDPROY, IDITEM, IDZONA, NUTZONA, PORCENTAJE) VALUES ('" + prid + "', 1, 9541, 'Zona de prueba', 100);"
@@ -566,7 +566,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_AnadirCategoriaAbreSinErrorNiPregunta()
+        public void FicheroDeOperaciones_AnadirCategoriaAbreSinErrorNiPregunta()
         {
             string prid = NuevaOperacion();
             using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
@@ -578,7 +578,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_AnadirUnaCategoriaAUnaOperacionGuardadaHabilitaAceptar()
+        public void FicheroDeOperaciones_AnadirUnaCategoriaAUnaOperacionGuardadaHabilitaAceptar()
         {
             string prid = NuevaOperacion();
             using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
@@ -598,7 +598,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_EliminarUnaCategoriaDeUnaOperacionGuardadaHabilitaAceptarYSeGuarda()
+        public void FicheroDeOperaciones_EliminarUnaCategoriaDeUnaOperacionGuardadaHabilitaAceptarYSeGuarda()
         {
             string prid = NuevaOperacion();
             bd.Sql("INSERT INTO PROYCLASIF (IDPROY, IDCODT, IDTIPO, IDITEM, PORCENTAJE, IDCODN) VALUES ('" + prid + "', 'C9532', 1, 1, 100, 9532)");
@@ -622,7 +622,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_UsaFijoYElTipoFijoSeGuardanSinTocarLasCategorias()
+        public void FicheroDeOperaciones_UsaFijoYElTipoFijoSeGuardanSinTocarLasCategorias()
         {
             string prid = NuevaOperacion();
             bd.Sql("INSERT INTO PROYCLASIF (IDPROY, IDCODT, IDTIPO, IDITEM, PORCENTAJE, IDCODN) VALUES ('" + prid + "', '001', 2, 1, 60.50, 9561), ('" + prid + "', '002', 2, 2, 39.50, 9562)");
@@ -640,7 +640,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_LosIngresosDelDialogoSeGuardanYSeVuelvenAMostrar()
+        public void FicheroDeOperaciones_LosIngresosDelDialogoSeGuardanYSeVuelvenAMostrar()
         {
             string prid = NuevaOperacion();
             using (var ficha = new frmOperacionesMant(prid, VarGlobal.estadoEdicion, 0, 0))
@@ -670,7 +670,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_LaTasaDeDeficitSubvencionableDeLosIngresosEsLaDelDeficit()
+        public void FicheroDeOperaciones_LaTasaDeDeficitSubvencionableDeLosIngresosEsLaDelDeficit()
         {
             // Ingresos: residual 100, revenue 900, costs 400 and investment 2000 give net revenue 600, so both deficit rates are
             // (2000 - 600) / 2000 = 0.7 (the operation has no totals, so the subsidised share is the whole).
@@ -697,7 +697,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_LaEjecucionDeIndicadoresEnAcumuladoLlevaEl2014ASuValorAnual()
+        public void FicheroDeOperaciones_LaEjecucionDeIndicadoresEnAcumuladoLlevaEl2014ASuValorAnual()
         {
             // Asistente > Ejecución de indicadores, values edited as cumulative: 2014 has no earlier year, so the cumulative value
             // typed for 2014 (total, men, women) is its annual value too.
@@ -713,7 +713,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_LosDesplegablesSeVuelvenAPintarTrasUnDialogoEncima()
+        public void FicheroDeOperaciones_LosDesplegablesSeVuelvenAPintarTrasUnDialogoEncima()
         {
             using (var grid = new frmOperacionesGrid(0, 0, false, false, 401, false) { StartPosition = FormStartPosition.Manual, Location = new System.Drawing.Point(0, 0) })
             {
@@ -739,7 +739,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_LasAccionesDeLaRejillaSeAbrenSobreLaOperacionDeSuGestor()
+        public void FicheroDeOperaciones_LasAccionesDeLaRejillaSeAbrenSobreLaOperacionDeSuGestor()
         {
             string prid = NuevaOperacion();
             int gestor = Convert.ToInt32(bd.Valor("WITH g AS (INSERT INTO GESTORES (GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES ('G-" + prid + "', 'Gestor de prueba', 1, 1) RETURNING GEID) "
@@ -758,7 +758,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_LasAccionesCambianLaLineaDeLaOperacion()
+        public void FicheroDeOperaciones_LasAccionesCambianLaLineaDeLaOperacion()
         {
             string prid = NuevaOperacion();
             int gestor = Convert.ToInt32(bd.Valor("WITH g AS (INSERT INTO GESTORES (GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES ('G-" + prid + "', 'Gestor de prueba', 1, 1) RETURNING GEID) "
@@ -797,7 +797,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_DuplicarAbreSoloLaCopiaYLaRejillaLaMuestraAlGuardarla()
+        public void FicheroDeOperaciones_DuplicarAbreSoloLaCopiaYLaRejillaLaMuestraAlGuardarla()
         {
             string prid = NuevaOperacion();
             int gestor = Convert.ToInt32(bd.Valor("WITH g AS (INSERT INTO GESTORES (GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES ('G-" + prid + "', 'Gestor de prueba', 1, 1) RETURNING GEID) "
@@ -835,7 +835,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_QuitarUnaDeDosLocalizacionesSinMunicipioElegidoNoDaError()
+        public void FicheroDeOperaciones_QuitarUnaDeDosLocalizacionesSinMunicipioElegidoNoDaError()
         {
             string prid = NuevaOperacion();
             bd.Sql("INSERT INTO PROYZONA (IDPROY, IDITEM, IDZONA, NUTZONA, PORCENTAJE) VALUES ('" + prid + "', 1, 9551, 'Zona norte', 60), ('" + prid + "', 2, 9552, 'Zona sur', 40)");
@@ -881,7 +881,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J25_PrevisionIndicadores_LaPrevisionNuevaVuelveALaRejillaConSuOperacionYAbreElAsistente()
+        public void PrevisionIndicadores_LaPrevisionNuevaVuelveALaRejillaConSuOperacionYAbreElAsistente()
         {
             string prid = NuevaOperacion();
             int indicador = IndicadorDeLaOperacion(prid, porLinea: true);
@@ -908,7 +908,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J25_PrevisionIndicadores_AceptarYCancelarQuedanALaVista()
+        public void PrevisionIndicadores_AceptarYCancelarQuedanALaVista()
         {
             string prid = NuevaOperacion();
             int indicador = IndicadorDeLaOperacion(prid, porLinea: true);
@@ -941,7 +941,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J25_PrevisionIndicadores_ElAsistenteAplicaNoEnviar()
+        public void PrevisionIndicadores_ElAsistenteAplicaNoEnviar()
         {
             string prid = NuevaOperacion();
             int indicador = IndicadorDeLaOperacion(prid, porLinea: true);
@@ -990,7 +990,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J25_PrevisionIndicadores_UnaOperacionFEDERSinLineaOfreceLosIndicadoresDeSuPrioridad()
+        public void PrevisionIndicadores_UnaOperacionFEDERSinLineaOfreceLosIndicadoresDeSuPrioridad()
         {
             string prid = NuevaOperacion();
             IndicadorDeLaOperacion(prid, porLinea: false);
@@ -1016,7 +1016,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J25_PrevisionIndicadores_CancelarUnaPrevisionGuardadaSinTocarNoPreguntaPorCambios()
+        public void PrevisionIndicadores_CancelarUnaPrevisionGuardadaSinTocarNoPreguntaPorCambios()
         {
             string prid = NuevaOperacion();
             int indicador = IndicadorDeLaOperacion(prid, porLinea: true);
@@ -1064,7 +1064,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J25_PrevisionIndicadores_RechazarElAvisoDelTotalYCancelarNoGuardaNada()
+        public void PrevisionIndicadores_RechazarElAvisoDelTotalYCancelarNoGuardaNada()
         {
             string prid = NuevaOperacion();
             int indicador = IndicadorDeLaOperacion(prid, porLinea: true);
@@ -1116,7 +1116,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J18_Contratos_LosImportesDelContratoSeVenSeTecleanYSeVuelvenAMostrar()
+        public void Contratos_LosImportesDelContratoSeVenSeTecleanYSeVuelvenAMostrar()
         {
             string id = "C-C" + Guid.NewGuid().ToString("N").Substring(0, 6);
             bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING;"
@@ -1156,7 +1156,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J18_Contratos_ElExcelDeLaRejillaLlevaCadaCabeceraYSusContratos()
+        public void Contratos_ElExcelDeLaRejillaLlevaCadaCabeceraYSusContratos()
         {
             string id = "C-X" + Guid.NewGuid().ToString("N").Substring(0, 6);
             bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING;"
@@ -1190,7 +1190,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_UnaOperacionNuevaEmpiezaEnLaZonaDeLaUnicaProvinciaDelProgramaYSeGuarda()
+        public void FicheroDeOperaciones_UnaOperacionNuevaEmpiezaEnLaZonaDeLaUnicaProvinciaDelProgramaYSeGuarda()
         {
             string codigo = "OPE-" + Guid.NewGuid().ToString("N").Substring(0, 6);
             var prioridad = Convert.ToString(bd.Valor("INSERT INTO TESTRUCTURA (CODIGO, DESCRIPCION, CP, NIVEL) VALUES ('" + codigo + "', 'Prioridad nueva', 1, 3) RETURNING ID"));
@@ -1240,7 +1240,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J17_FicheroDeOperaciones_LosImportesConCentimosSeMuestranYSeGuardanConEllos()
+        public void FicheroDeOperaciones_LosImportesConCentimosSeMuestranYSeGuardanConEllos()
         {
             string prid = NuevaOperacion();
             SinMensajes(() =>

@@ -18,23 +18,23 @@ using static GalleTra.Tests.Pantallas;
 namespace GalleTra.Tests
 {
     /// <summary>
-    /// Area E (contracts, aid schemes, agreements and third parties): each job's screens as the program opens
+    /// Contracts, aid schemes, agreements and third parties: each job's screens as the program opens
     /// them, over the fixture's database and the backend stand-in hosted in-process, in the seeded user's
     /// context (programme 1, role 1).
     /// </summary>
     [Collection("BaseDatos")]
-    public class AreaETests
+    public class ContratosYAyudasTests
     {
         private readonly BaseDatosFixture bd;
 
-        public AreaETests(BaseDatosFixture fixture)
+        public ContratosYAyudasTests(BaseDatosFixture fixture)
         {
             bd = fixture;
             fixture.IniciarSesion();
         }
 
         [Fact]
-        public void J18_Contratos_LaRejillaMuestraElContratoYLaFichaLoAbre()
+        public void Contratos_LaRejillaMuestraElContratoYLaFichaLoAbre()
         {
             // The contract's type (dictionary 24) and award procedure (25) are required to save it.
             bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING");
@@ -64,7 +64,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J18_Contratos_LaRejillaMuestraGestorYOperacionesSeRecargaAlGuardarYBorraElContrato()
+        public void Contratos_LaRejillaMuestraGestorYOperacionesSeRecargaAlGuardarYBorraElContrato()
         {
             bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING");
             var geid = bd.Valor("INSERT INTO GESTORES (GECOD, GENOMBRE, CP) VALUES ('GES-E4', 'Gestor de contratos', 1) RETURNING GEID");
@@ -106,7 +106,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J18_Contratos_ElContratoNuevoApareceEnLaRejillaVaciaDeSuGestor()
+        public void Contratos_ElContratoNuevoApareceEnLaRejillaVaciaDeSuGestor()
         {
             bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING");
             var geid = Convert.ToInt32(bd.Valor("INSERT INTO GESTORES (GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES ('GES-E6', 'Gestor sin contratos', 1, 1) RETURNING GEID"));
@@ -134,7 +134,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J18_Contratos_ElContratoAnadidoConLaOperacionDelFiltroQuedaEnlazadoAElla()
+        public void Contratos_ElContratoAnadidoConLaOperacionDelFiltroQuedaEnlazadoAElla()
         {
             bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING");
             var geid = Convert.ToInt32(bd.Valor("INSERT INTO GESTORES (GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES ('GES-E32', 'Gestor del filtro', 1, 1) RETURNING GEID"));
@@ -165,7 +165,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J18_Contratos_ElGestorCreadoEnPantallaTieneNodoYEnElPermisoYSusOperaciones()
+        public void Contratos_ElGestorCreadoEnPantallaTieneNodoYEnElPermisoYSusOperaciones()
         {
             // A managing body with the executing profile (seeded, code 1), its owner and role left as the form offers them.
             VarGlobal.usuario = new UsuariosRepository().ConsultarUSUARIO("1");   // as the sign-in keeps the user
@@ -214,7 +214,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J18_Contratos_ElSubcontratistaSeAnadeEnLaFichaSeGuardaYSeVeConSuNombre()
+        public void Contratos_ElSubcontratistaSeAnadeEnLaFichaSeGuardaYSeVeConSuNombre()
         {
             bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO, CP) VALUES (9501, 24, 'Obras', 1, 1), (9502, 25, 'Abierto', 1, 1) ON CONFLICT DO NOTHING");
             bd.Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES, TIPOCONTRATO, PROCADJ) VALUES ('C-E2', 'CON-E2', 'Contrato con subcontrata', 1, " + VarGlobal.estadoEdicion + ", 1, 9501, 9502)");
@@ -268,7 +268,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J21_Ayudas_LaRejillaMuestraElRegimenYLaFichaLoAbre()
+        public void Ayudas_LaRejillaMuestraElRegimenYLaFichaLoAbre()
         {
             bd.Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, ID, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, HELPNUMBER, ANNOUNCEMENTVALUE, SUBTYPE, PROYEC_COOPERACION) "
                 + "VALUES ('9801', 9801, 'AY-E1', 'Ayuda de prueba', 1, 853, " + VarGlobal.estadoEdicion + ", 'AY-E1', 'Ayuda de prueba', '0', NULL)");
@@ -300,7 +300,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J21_Ayudas_ElRegimenNuevoQuedaConSuNumeroYSeVuelveAAbrir()
+        public void Ayudas_ElRegimenNuevoQuedaConSuNumeroYSeVuelveAAbrir()
         {
             bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGOT, CLAVE, DESCRIPCION, ACTIVO, CP) VALUES (9504, 28, '5', 'Régimen de ayudas', 'Régimen de ayudas', 1, 1) ON CONFLICT DO NOTHING");
             var mensajes = Mensajes(() =>
@@ -333,7 +333,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J21_Ayudas_ElTipoDeAccionElegidoSeGuardaConElGestorDeSuLinea()
+        public void Ayudas_ElTipoDeAccionElegidoSeGuardaConElGestorDeSuLinea()
         {
             bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGOT, CLAVE, DESCRIPCION, ACTIVO, CP) VALUES (9504, 28, '5', 'Régimen de ayudas', 'Régimen de ayudas', 1, 1) ON CONFLICT DO NOTHING");
             bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (9731, 'G9731', 'Gestor de la ayuda', 1);"
@@ -374,7 +374,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J21_Ayudas_ElSelectorDeLineasMuestraSuPrioridadYObjetivo()
+        public void Ayudas_ElSelectorDeLineasMuestraSuPrioridadYObjetivo()
         {
             // A line under a priority and its objective, as the lines' screen links it (NIVEL the priority, NIVEL_PADRE the objective).
             var meid = bd.Valor("WITH oe AS (INSERT INTO TESTRUCTURA (CODIGO, DESCRIPCION, CP, NIVEL) VALUES ('OE-E41', 'Objetivo del selector', 1, 2) RETURNING ID), "
@@ -394,7 +394,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J21_Cooperacion_DosProyectosSeDanDeAltaEnLaFichaApareceEnLaRejillaYCadaUnoSeEdita()
+        public void Cooperacion_DosProyectosSeDanDeAltaEnLaFichaApareceEnLaRejillaYCadaUnoSeEdita()
         {
             bd.Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, ID, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, HELPNUMBER, ANNOUNCEMENTVALUE, SUBTYPE, PROYEC_COOPERACION) "
                 + "VALUES ('9802', 9802, 'AY-E2', 'Ayuda de cooperación', 1, 853, " + VarGlobal.estadoEdicion + ", 'AY-E2', 'Ayuda de cooperación', '0', TRUE)");
@@ -438,7 +438,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J21_Ayudas_BorrarElRegimenBorraSusTiposDeAccion()
+        public void Ayudas_BorrarElRegimenBorraSusTiposDeAccion()
         {
             bd.Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, ID, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, HELPNUMBER, ANNOUNCEMENTVALUE, SUBTYPE) "
                 + "VALUES ('9805', 9805, 'AY-E5', 'Ayuda a borrar', 1, 853, " + VarGlobal.estadoEdicion + ", 'AY-E5', 'Ayuda a borrar', '0');"
@@ -461,7 +461,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J21_Ayudas_ValidacionesEnUnRegimenGuardadoSinCambiosDaSuAviso()
+        public void Ayudas_ValidacionesEnUnRegimenGuardadoSinCambiosDaSuAviso()
         {
             bd.Sql("INSERT INTO TREGIMENAYUDAS (IDREGIMEN, ID, NUMAYUDA, NOMBRE, CP, TIPOSUB, ESTADO, HELPNUMBER, ANNOUNCEMENTVALUE, SUBTYPE) "
                 + "VALUES ('9806', 9806, 'AY-E6', 'Ayuda a validar', 1, 853, " + VarGlobal.estadoEdicion + ", 'AY-E6', 'Ayuda a validar', '0')");
@@ -477,7 +477,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J18_J21_LosAsistentesGuardanEnLasFilasElegidasDeSuRejilla()
+        public void ContratosYAyudas_LosAsistentesGuardanEnLasFilasElegidasDeSuRejilla()
         {
             bd.Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES) VALUES ('C-E3', 'CON-E3', 'Contrato del asistente', 1, " + VarGlobal.estadoEdicion + ", 1), "
                 + "('C-E3B', 'CON-E3B', 'Otro contrato del asistente', 1, " + VarGlobal.estadoEdicion + ", 1)");
@@ -527,7 +527,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J23_Terceros_SeDaDeAltaEnLaFichaYApareceEnLaRejilla()
+        public void Terceros_SeDaDeAltaEnLaFichaYApareceEnLaRejilla()
         {
             bd.Sql("INSERT INTO PROYPROMOTORES (ID, DOCUMENTNUMBER, BUSINESSNAME) VALUES ('9610', 'a58818501', 'Tercero anterior SA') ON CONFLICT DO NOTHING");
             string[] documentos = null;
@@ -557,7 +557,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J23_Terceros_ElDadoDeAltaSeLeeComoBeneficiarioDelJustificante()
+        public void Terceros_ElDadoDeAltaSeLeeComoBeneficiarioDelJustificante()
         {
             var mensajes = Mensajes(() =>
             {
@@ -581,7 +581,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J23_Terceros_ElExistenteSeAbreConSusDatosYSeGuardaEditado()
+        public void Terceros_ElExistenteSeAbreConSusDatosYSeGuardaEditado()
         {
             bd.Sql("INSERT INTO STREETTYPES (ID, ABBREVIATION, CODE, NAME) VALUES (9601, 'C/', 'CL', 'Calle') ON CONFLICT DO NOTHING");
             bd.Sql("INSERT INTO PROYPROMOTORES (ID, DOCUMENTNUMBER, FKTHIRDPARTYTYPE, NAME, SURNAME1, EMAIL, FKSTREETTYPE, STREET, NUMBER, ZIPCODE) "
@@ -795,7 +795,7 @@ namespace GalleTra.Tests
         }
 
         /// <summary>
-        /// J7 classification tabs (Tipo de territorio): on a new line Añadir renames the tab's columns to their fields and
+        /// Lines of action, classification tabs (Tipo de territorio): on a new line Añadir renames the tab's columns to their fields and
         /// then looks them up by name (Mono: case-sensitively), the entry picked is listed and handed on to be saved; on a
         /// saved line, Consultar on its listed entry opens the dictionary (it failed: the tab's columns keep their designer names
         /// until an Añadir renames them, so the ids are read from the tab's table as Añadir reads them).

@@ -21,22 +21,22 @@ using static GalleTra.Tests.Pantallas;
 namespace GalleTra.Tests
 {
     /// <summary>
-    /// Area B (accounting and imports) and C2 (indicator forecasts): each job's screens as the program opens them,
+    /// Accounting, imports and indicator forecasts: each job's screens as the program opens them,
     /// over the fixture's database and the backend stand-in hosted in-process, as the seeded user (programme 1, role 1).
     /// </summary>
     [Collection("BaseDatos")]
-    public class AreaBTests
+    public class ContabilidadTests
     {
         private readonly BaseDatosFixture bd;
 
-        public AreaBTests(BaseDatosFixture fixture)
+        public ContabilidadTests(BaseDatosFixture fixture)
         {
             bd = fixture;
             fixture.IniciarSesion();
         }
 
         [Fact]
-        public void J12_TiposDocumentoContable_SeDaDeAltaEnLaFichaYApareceEnLaRejilla()
+        public void TiposDocumentoContable_SeDaDeAltaEnLaFichaYApareceEnLaRejilla()
         {
             string nombre = "TD-" + Guid.NewGuid().ToString("N").Substring(0, 6);
             var mensajes = Mensajes(() =>
@@ -66,7 +66,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J12_TiposDocumentoContable_AlModificarLaFichaMuestraSuTipoSignoYUsoYGuarda()
+        public void TiposDocumentoContable_AlModificarLaFichaMuestraSuTipoSignoYUsoYGuarda()
         {
             bd.Sql("INSERT INTO TDOCCONT (TDID, TDNOM, TDTIPO, TDOPER, TDMANUAL, TDGRUPO, CP) VALUES (7201, 'Factura recibida', 1, 1, 1, 1, 1)");
             using (var ficha = new frmTDocsContaMant(7201))
@@ -81,7 +81,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J13_AplicacionesPresupuestarias_SeDaDeAltaEnLaFichaYApareceEnLaRejilla()
+        public void AplicacionesPresupuestarias_SeDaDeAltaEnLaFichaYApareceEnLaRejilla()
         {
             bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (7301, 'G7301', 'Gestor B', 1) ON CONFLICT DO NOTHING");
             string aplicacion = "AP-" + Guid.NewGuid().ToString("N").Substring(0, 6);
@@ -111,7 +111,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J13_AplicacionesPresupuestarias_UnaAnualidadQueNoEsUnAnoLoDiceYNoSeGuarda()
+        public void AplicacionesPresupuestarias_UnaAnualidadQueNoEsUnAnoLoDiceYNoSeGuarda()
         {
             string aplicacion = "AP-" + Guid.NewGuid().ToString("N").Substring(0, 6);
             var mensajes = Mensajes(() =>
@@ -132,7 +132,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J13_AplicacionesPresupuestarias_CancelarUnaNuevaSinTocarNoPreguntaPorCambios()
+        public void AplicacionesPresupuestarias_CancelarUnaNuevaSinTocarNoPreguntaPorCambios()
         {
             using (var ficha = new frmAplicacionesMant(0))
             {
@@ -143,7 +143,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J25_PrevisionIndicadores_LaRejillaMuestraLaPrevisionDeLaOperacion()
+        public void PrevisionIndicadores_LaRejillaMuestraLaPrevisionDeLaOperacion()
         {
             string sufijo = Guid.NewGuid().ToString("N").Substring(0, 6);
             string prid = "OPB-" + sufijo, pipid = "PIPB-" + sufijo;
@@ -169,7 +169,7 @@ namespace GalleTra.Tests
         private const string GestorUnico = "(SELECT CASE WHEN COUNT(*) = 1 THEN MIN(GEID) END FROM GESTORES WHERE CP = 1)";
 
         [Fact]
-        public void J14_ImportacionContable_LaRejillaMuestraLosDocumentosImportadosDelPrograma()
+        public void ImportacionContable_LaRejillaMuestraLosDocumentosImportadosDelPrograma()
         {
             string numero = "DC-" + Guid.NewGuid().ToString("N").Substring(0, 6);
             // Where the programme has a single manager or line, the grid selects it: the documents are of that manager and line.
@@ -190,7 +190,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J14_AsignacionContable_UnaAsignacionParcialDejaElDocumentoParcialmenteAsignadoConLoPendiente()
+        public void AsignacionContable_UnaAsignacionParcialDejaElDocumentoParcialmenteAsignadoConLoPendiente()
         {
             // Two documents as the README enters them (of the programme's manager and line where it has only one); an operation
             // with an expense of its own.
@@ -258,7 +258,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J14_AsignacionContable_ElTotalIncluidoSigueALasCifrasTecleadas()
+        public void AsignacionContable_ElTotalIncluidoSigueALasCifrasTecleadas()
         {
             // Potentially eligible amounts in use (Programa > Config); a document as the README enters it.
             bd.Sql("INSERT INTO PROGRAMASCONFIG (CP, IDCLAVE, VALOR) VALUES (1, 'usoPotencialGastos', '1') ON CONFLICT (CP, IDCLAVE) DO UPDATE SET VALOR = '1';"
@@ -313,7 +313,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J14_AsignacionContable_ElGastoTomaElTotalIncluidoConElPotencialElegible()
+        public void AsignacionContable_ElGastoTomaElTotalIncluidoConElPotencialElegible()
         {
             // A document of 2.000 eligible and 300 potentially eligible, wholly assigned to an operation.
             bd.Sql("INSERT INTO PROGRAMASCONFIG (CP, IDCLAVE, VALOR) VALUES (1, 'usoPotencialGastos', '1') ON CONFLICT (CP, IDCLAVE) DO UPDATE SET VALOR = '1';"
@@ -337,21 +337,21 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J11_Comarcas_BorrarQuitaLaComarcaSinError()
+        public void Comarcas_BorrarQuitaLaComarcaSinError()
         {
             bd.Sql("INSERT INTO TCOMARCAS (TCNOMBRE, CAUX1) VALUES ('Comarca de prueba 7421', 'ES111')");
-            AreaATests.PorElMenu("mnuTabTerComarcas_Click", g =>
+            AdministracionTests.PorElMenu("mnuTabTerComarcas_Click", g =>
             {
                 var fila = g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["TCNOMBRE"].Value) == "Comarca de prueba 7421");
                 // Delete key, confirmed: the question is all the user sees, and the row stays gone.
-                Assert.Single(AreaATests.Borrar(g, fila.Index));
+                Assert.Single(AdministracionTests.Borrar(g, fila.Index));
                 Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM TCOMARCAS WHERE TCNOMBRE = 'Comarca de prueba 7421'")));
                 Assert.DoesNotContain(g.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["TCNOMBRE"].Value) == "Comarca de prueba 7421");
             });
         }
 
         [Fact]
-        public void J15_ImportacionContratos_ImportaElXmlYAsignaElContratoALaOperacion()
+        public void ImportacionContratos_ImportaElXmlYAsignaElContratoALaOperacion()
         {
             string codigo = "CT-" + Guid.NewGuid().ToString("N").Substring(0, 6), prid = "OPC-" + codigo;
             bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (7301, 'G7301', 'Gestor B', 1) ON CONFLICT DO NOTHING;"
@@ -437,7 +437,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J22_ImportarExcelGestores_DaDeAltaYModificaLasOperacionesDelGestor()
+        public void ImportarExcelGestores_DaDeAltaYModificaLasOperacionesDelGestor()
         {
             // A manager with its node (the programme's): what it imports as new is of that node, so its grids list it.
             bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES (7302, 'G7302', 'Gestor X', 1, 1) ON CONFLICT DO NOTHING");
@@ -456,7 +456,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J18_Contratos_LaFichaGuardaElContratoModificado()
+        public void Contratos_LaFichaGuardaElContratoModificado()
         {
             string id = "C-B" + Guid.NewGuid().ToString("N").Substring(0, 6);
             bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (7301, 'G7301', 'Gestor B', 1) ON CONFLICT DO NOTHING;"
@@ -493,14 +493,14 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J11_Periodos_ExcelDeLaRejillaLlevaLosDosPeriodosConSusFechas()
+        public void Periodos_ExcelDeLaRejillaLlevaLosDosPeriodosConSusFechas()
         {
             bd.Sql("INSERT INTO TFECHAS (TFDESCRIP, TFORDEN, TFINICIAL, TFFINAL, CP) VALUES ('Primer semestre 2031', 1, '2031-01-01', '2031-06-30', 1), ('Segundo semestre 2031', 2, '2031-07-01', '2031-12-31', 1)");
             string ruta = Path.Combine(Path.GetTempPath(), "periodos-" + Guid.NewGuid().ToString("N") + ".xlsx");
             try
             {
                 // Tablas > Otras tablas > Periodos, its grid with the empty new row below the two: the filter bar's Excel > Excel.
-                AreaATests.PorElMenu("mnuTabPeriodos_Click", g =>
+                AdministracionTests.PorElMenu("mnuTabPeriodos_Click", g =>
                 {
                     Assert.True(g.Rows[g.Rows.Count - 1].IsNewRow);
                     var barra = Control<SYRIVO.TELVANOR.Plataforma.FiltroGrid.UIFiltroVentana>(g.FindForm(), "uiFiltro");
@@ -531,7 +531,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void J15_AsignarContratos_ExcelDeLosImportadosLlevaElIdDeSuGestor()
+        public void AsignarContratos_ExcelDeLosImportadosLlevaElIdDeSuGestor()
         {
             bd.Sql("INSERT INTO GESTORES (GEID, GECOD, GENOMBRE, CP) VALUES (7301, 'G7301', 'Gestor B', 1) ON CONFLICT DO NOTHING;"
                 + "INSERT INTO CONTRATOSAUX (IDCONT, COD_CONTRATO, OBJETO, CP, IDGES, ESTADO) VALUES ('CA-7601', 'CT-7601', 'Obras del puerto', 1, 7301, 0), ('CA-7602', 'CT-7602', 'Limpieza de playas', 1, 7301, 0)");
