@@ -237,11 +237,11 @@ INSERT INTO TPROCESOS (IDTIPO, CLASE, NIVEL, CORDEN, NOMBRE, IDMENU)
 INSERT INTO TPERMISOS (IDROL, IDTIPO, CONSULTA, EDICION, BORRADO, EJECUCION)
     SELECT 1, PROCESSNUMBER, 1, 1, 1, 1 FROM SECURITYUNIT;
 
--- Reference tables whose screens show existing rows only (J11): communities and provinces, the programme's region,
+-- Reference tables whose screens show existing rows only (Tablas): communities and provinces, the programme's region,
 -- the answer types the question form reads by number (1 text, 2 date, 3 numeric, 4 yes/no) and an entity profile.
 INSERT INTO COMMUNITY (ID, NAME, ISO31662, NUTS1CODE, NUTS2CODE, INECODE) VALUES (12, 'Galicia', 'ES-GA', 'ES1', 'ES11', '12');
 INSERT INTO PROVINCE (ID, NAME, ISO31662, NUTS3CODE, INECODE, NOMBRECA) VALUES (15, 'A Coruña', 'ES-C', 'ES111', '15', 'Galicia');
--- The province's municipalities: the Municipios screen (J11) edits their district and territory type but adds none.
+-- The province's municipalities: the Municipios screen (Tablas) edits their district and territory type but adds none.
 INSERT INTO TMUNICIPIOS (TMID, ID, TMNOMBRE, TMCPROV, CODIGOINE) VALUES ('15054', '15054', 'Narón', '15', '15054'), ('15078', '15078', 'Santiago de Compostela', '15', '15078');
 -- Their localities (fw3940/territory/town/byMunicipalityId), which a third party's address requires once a municipality is chosen; no screen keeps them.
 INSERT INTO TOWN (ID, NAME, FKMUNICIPALITY) VALUES (1, 'Castro', 15054), (2, 'O Val', 15054), (3, 'Pedroso', 15054), (4, 'Sedes', 15054), (5, 'Santiago de Compostela', 15078);
