@@ -127,7 +127,7 @@ namespace GalleTra
             base.Dispose(disposing);
         }
 
-        #region C_digo generado por el Dise_ador de Windows Forms
+        #region Código generado por el Diseñador de Windows Forms
 
         private IContainer components = null;
 
