@@ -1,343 +1,939 @@
-using System.Data;
-using System.Linq;
-
 namespace GalleTra
 {
-    partial class frmProyectosMant
+    public partial class frmProyectosMant : SYRIVO.TELVANOR.Plataforma.BasesUI.WinBaseMantMarcas
     {
-        private void CalculaGridRectificacion()
+        private void InitializeComponent()
         {
-            try
-            {
-                //creamos la columna del gvCostesRealesCabecera
-                System.Data.DataTable dtInicial = new System.Data.DataTable();
-                dtInicial.Columns.Add("INICIAL", typeof(string));
-                dtInicial.Columns.Add("SUBVINI", typeof(decimal));
-                dtInicial.Columns.Add("PUBINI", typeof(decimal));
-                //creamos la columna para dgvRect
-                System.Data.DataTable dtRect = new System.Data.DataTable();
-                dtRect.Columns.Add("RECT", typeof(string));
-                dtRect.Columns.Add("SUBVRECT", typeof(decimal));
-                dtRect.Columns.Add("PUBRECT", typeof(decimal));
-
-                //creamos la columna del gvCostesRealesCabecera 
-                System.Data.DataTable dtFinal = new System.Data.DataTable();
-                dtFinal.Columns.Add("FINAL", typeof(string));
-                dtFinal.Columns.Add("SUBVFINAL", typeof(decimal));
-                dtFinal.Columns.Add("SUBVPUB", typeof(decimal));
-
-                //Recuperar % de Tasa Fija
-                decimal dPTasaFijaAplicacion = 0;
-
-                System.Data.DataTable dtMarcas = null;
-                if (dgvTasaFija.DataSource is System.Data.DataTable)
-                {
-                    dtMarcas = dgvTasaFija.DataSource as System.Data.DataTable;
-                }
-                else if (dgvTasaFija.DataSource is System.Data.DataView)
-                {
-                    dtMarcas = (dgvTasaFija.DataSource as System.Data.DataView).Table;
-                }
-                //Si es un proyecto nuevo el current row será nulo en el grid de las marcas
-                System.Data.DataRow[] drMarcas = null;
-                if (dtMarcas != null)
-                {
-                    //---> MARCA --> Ponemos siempre las unidades de la marca de referencia.
-                    drMarcas = dtMarcas.Select("MARCATF = 0");
-
-                }
-                if (drMarcas != null && drMarcas.Length != 0)
-                {
-                    dPTasaFijaAplicacion = SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(drMarcas[0]["UNIDADESTF"]);
-                }
-
-
-                //Cargamos los datos en la tabla de la columna inicial
-                //primero la fila de coste real
-                var row = dtInicial.NewRow();
-                row.ItemArray = new object[]
-                {
-                    REuropa2020.Instance.GetString("TextoCosteRealAbreviado"),
-                    SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtCRSIni.Text),
-                    SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtCRGPIni.Text)
-                };
-                dtInicial.Rows.Add(row);
-
-                //Coste unitario estimadoCABECERA 
-                row = dtInicial.NewRow();
-                row.ItemArray = new object[]
-                {
-                    REuropa2020.Instance.GetString("TextoCosteUnitarioAbreviado"),
-                    SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtCUSIni.Text),
-                    SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtCUGPIni.Text)
-                };
-                dtInicial.Rows.Add(row);
-                //tasa fija CABECERA 
-                row = dtInicial.NewRow();
-                row.ItemArray = new object[]
-                {
-                    REuropa2020.Instance.GetString("TextoTasaFijaAbreviada") + " (" + SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(dPTasaFijaAplicacion, 2).ToString() + "%)",
-                    SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtTFSIni.Text),
-                    SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtTFGPIni.Text)
-                };
-                dtInicial.Rows.Add(row);
-                //tanto alzado CABECERA 
-                row = dtInicial.NewRow();
-                row.ItemArray = new object[]
-                {
-                    REuropa2020.Instance.GetString("TextoTantoAlzadoAbreviado"),
-                    SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtTASIni.Text),
-                    SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtTAGPIni.Text)
-                };
-                dtInicial.Rows.Add(row);
-
-                System.Data.DataTable dtElegibilidad = new System.Data.DataTable();
-                if (dgvDatos.DataSource is System.Data.DataView)
-                {
-                    //Estamos trabajando con datos de IA
-                    dtElegibilidad = (dgvDatos.DataSource as System.Data.DataView).ToTable();
-                }
-                else
-                {
-                    //Estamos trabajando con datos de BD
-                    dtElegibilidad = (System.Data.DataTable)dgvDatos.DataSource;
-                }
-
-                if (dgvDatos.Rows.Count > 0)
-                {
-                    //Carga la parte de Datos del Elegible en el grid Final
-                    if (dtElegibilidad.Select("IDTIPOCOSTE = " + 0).Length != 0)
-                    {
-                        var sumSubv = dtElegibilidad.Select("IDTIPOCOSTE = " + 0).CopyToDataTable().AsEnumerable().Sum(fila => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(fila["SUBV"]));
-                        var sumImppubl = dtElegibilidad.Select("IDTIPOCOSTE = " + 0).CopyToDataTable().AsEnumerable().Sum(fila => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(fila["IMPPUBL"]));
-
-                        row = dtRect.NewRow();
-                        row.ItemArray = new object[] 
-                        { 
-                            REuropa2020.Instance.GetString("TextoCosteRealAbreviado"), 
-                            sumSubv, 
-                            sumImppubl 
-                        };
-                        dtRect.Rows.Add(row);
-
-                        row = dtFinal.NewRow();
-                        row.ItemArray = new object[]
-                        {
-                            REuropa2020.Instance.GetString("TextoCosteRealAbreviado"),
-                            SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtCRSIni.Text) + sumSubv,
-                            SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtCRGPIni.Text) + sumImppubl
-                        };
-                        dtFinal.Rows.Add(row);
-                    }
-                    else
-                    {
-                        row = dtRect.NewRow();
-                        row.ItemArray = new object[] { REuropa2020.Instance.GetString("TextoCosteRealAbreviado"), 0, 0 };
-                        dtRect.Rows.Add(row);
-                        row = dtFinal.NewRow();
-                        row.ItemArray = new object[] { REuropa2020.Instance.GetString("TextoCosteRealAbreviado"), SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtCRSIni.Text), SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtCRGPIni.Text) };
-                        dtFinal.Rows.Add(row);
-                    }
-
-                    if (dtElegibilidad.Select("IDTIPOCOSTE = " + 1).Length != 0)
-                    {
-                        row = dtRect.NewRow();
-                        row.ItemArray = new object[] { REuropa2020.Instance.GetString("TextoCosteUnitarioAbreviado"), dtElegibilidad.Select("IDTIPOCOSTE = " + 1).CopyToDataTable().AsEnumerable().Sum(fila => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(fila["SUBV"])), dtElegibilidad.Select("IDTIPOCOSTE = " + 1).CopyToDataTable().AsEnumerable().Sum(fila => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(fila["IMPPUBL"])) };
-                        dtRect.Rows.Add(row);
-
-                        row = dtFinal.NewRow();
-                        row.ItemArray = new object[] { REuropa2020.Instance.GetString("TextoCosteUnitarioAbreviado"), SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtCUSIni.Text) + dtElegibilidad.Select("IDTIPOCOSTE = " + 1).CopyToDataTable().AsEnumerable().Sum(fila => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(fila["SUBV"])), SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtCUGPIni.Text) + dtElegibilidad.Select("IDTIPOCOSTE = " + 1).CopyToDataTable().AsEnumerable().Sum(fila => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(fila["IMPPUBL"])) };
-                        dtFinal.Rows.Add(row);
-                    }
-                    else
-                    {
-                        row = dtRect.NewRow();
-                        row.ItemArray = new object[] { REuropa2020.Instance.GetString("TextoCosteUnitarioAbreviado"), 0, 0 };
-                        dtRect.Rows.Add(row);
-                        row = dtFinal.NewRow();
-                        row.ItemArray = new object[] { REuropa2020.Instance.GetString("TextoCosteUnitarioAbreviado"), SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtCUSIni.Text), SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtCUGPIni.Text) };
-                        dtFinal.Rows.Add(row);
-                    }
-
-                    if (dtElegibilidad.Select("IDTIPOCOSTE = " + 2).Length != 0)
-                    {
-                        row = dtRect.NewRow();
-                        row.ItemArray = new object[] { REuropa2020.Instance.GetString("TextoTasaFijaAbreviada"), dtElegibilidad.Select("IDTIPOCOSTE = " + 2).CopyToDataTable().AsEnumerable().Sum(fila => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(fila["SUBV"])), dtElegibilidad.Select("IDTIPOCOSTE = " + 2).CopyToDataTable().AsEnumerable().Sum(fila => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(fila["IMPPUBL"])) };
-                        dtRect.Rows.Add(row);
-
-                        row = dtFinal.NewRow();
-                        row.ItemArray = new object[] { REuropa2020.Instance.GetString("TextoTasaFijaAbreviada") + " (" + SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(SYRIVO.TELVANOR.Plataforma.Global.Utilidades.Porcentaje(SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtTFSIni.Text) + dtElegibilidad.Select("IDTIPOCOSTE = " + 2).CopyToDataTable().AsEnumerable().Sum(fila => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(fila["SUBV"])), SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtCTotalSub.Text) - SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtTFS.Text)), 2).ToString() + "%)", SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtTFSIni.Text) + dtElegibilidad.Select("IDTIPOCOSTE = " + 2).CopyToDataTable().AsEnumerable().Sum(fila => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(fila["SUBV"])), SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtTFGPIni.Text) + dtElegibilidad.Select("IDTIPOCOSTE = " + 2).CopyToDataTable().AsEnumerable().Sum(fila => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(fila["IMPPUBL"])) };
-                        dtFinal.Rows.Add(row);
-                    }
-                    else
-                    {
-                        row = dtRect.NewRow();
-                        row.ItemArray = new object[] { REuropa2020.Instance.GetString("TextoTasaFijaAbreviada"), 0, 0 };
-                        dtRect.Rows.Add(row);
-                        row = dtFinal.NewRow();
-                        row.ItemArray = new object[] { REuropa2020.Instance.GetString("TextoTasaFijaAbreviada") + " (" + SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(SYRIVO.TELVANOR.Plataforma.Global.Utilidades.Porcentaje(SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtTFSIni.Text), SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtCTotalSub.Text) - SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtTFS.Text)), 2).ToString() + "%)", SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtTFSIni.Text), SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtTFGPIni.Text) };
-                        dtFinal.Rows.Add(row);
-                    }
-
-                    if (dtElegibilidad.Select("IDTIPOCOSTE = " + 3).Length != 0)
-                    {
-                        row = dtRect.NewRow();
-                        row.ItemArray = new object[] { REuropa2020.Instance.GetString("TextoTantoAlzadoAbreviado"), dtElegibilidad.Select("IDTIPOCOSTE = " + 3).CopyToDataTable().AsEnumerable().Sum(fila => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(fila["SUBV"])), dtElegibilidad.Select("IDTIPOCOSTE = " + 3).CopyToDataTable().AsEnumerable().Sum(fila => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(fila["IMPPUBL"])) };
-                        dtRect.Rows.Add(row);
-
-                        row = dtFinal.NewRow();
-                        row.ItemArray = new object[] { REuropa2020.Instance.GetString("TextoTantoAlzadoAbreviado"), SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtTASIni.Text) + dtElegibilidad.Select("IDTIPOCOSTE = " + 3).CopyToDataTable().AsEnumerable().Sum(fila => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(fila["SUBV"])), SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtTAGPIni.Text) + dtElegibilidad.Select("IDTIPOCOSTE = " + 3).CopyToDataTable().AsEnumerable().Sum(fila => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(fila["IMPPUBL"])) };
-                        dtFinal.Rows.Add(row);
-                    }
-                    else
-                    {
-                        row = dtRect.NewRow();
-                        row.ItemArray = new object[] { REuropa2020.Instance.GetString("TextoTantoAlzadoAbreviado"), 0, 0 };
-                        dtRect.Rows.Add(row);
-                        row = dtFinal.NewRow();
-                        row.ItemArray = new object[] { REuropa2020.Instance.GetString("TextoTantoAlzadoAbreviado"), SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtTASIni.Text), SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtTAGPIni.Text) };
-                        dtFinal.Rows.Add(row);
-                    }
-
-                }
-                else
-                {
-                    //En el caso de no tener elegible cargamos los datos vacios
-                    row = dtRect.NewRow();
-                    row.ItemArray = new object[] { REuropa2020.Instance.GetString("TextoCosteRealAbreviado"), 0, 0 };
-                    dtRect.Rows.Add(row);
-                    row = dtRect.NewRow();
-                    row.ItemArray = new object[] { REuropa2020.Instance.GetString("TextoCosteUnitarioAbreviado"), 0, 0 };
-                    dtRect.Rows.Add(row);
-                    row = dtRect.NewRow();
-                    row.ItemArray = new object[] { REuropa2020.Instance.GetString("TextoTasaFijaAbreviada"), 0, 0 };
-                    dtRect.Rows.Add(row);
-                    row = dtRect.NewRow();
-                    row.ItemArray = new object[] { REuropa2020.Instance.GetString("TextoTantoAlzadoAbreviado"), 0, 0 };
-                    dtRect.Rows.Add(row);
-
-                    row = dtFinal.NewRow();
-                    row.ItemArray = new object[] { REuropa2020.Instance.GetString("TextoCosteRealAbreviado"), SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtCRSIni.Text), SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtCRGPIni.Text) };
-                    dtFinal.Rows.Add(row);
-                    row = dtFinal.NewRow();
-                    row.ItemArray = new object[] { REuropa2020.Instance.GetString("TextoCosteUnitarioAbreviado"), SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtCUSIni.Text), SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtCUGPIni.Text) };
-                    dtFinal.Rows.Add(row);
-                    row = dtFinal.NewRow();
-                    row.ItemArray = new object[] { REuropa2020.Instance.GetString("TextoTasaFijaAbreviada") + " (" + SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(SYRIVO.TELVANOR.Plataforma.Global.Utilidades.Porcentaje(SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtTFSIni.Text), SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtCTotalSubI.Text) - SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtTFSIni.Text)), 2).ToString() + "%)", SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtTFSIni.Text), SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtTFGPIni.Text) };
-                    dtFinal.Rows.Add(row);
-                    row = dtFinal.NewRow();
-                    row.ItemArray = new object[] { REuropa2020.Instance.GetString("TextoTantoAlzadoAbreviado"), SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtTASIni.Text), SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(txtTAGPIni.Text) };
-                    dtFinal.Rows.Add(row);
-                }
-
-                //Cargamos el dtInicial en el grid Inicial (que nunca cambiará si no hacemos cambios)
-                dtInicial.Columns.Add("PRIVINI", typeof(decimal));
-                foreach (System.Data.DataRow dr in dtInicial.Rows)
-                {
-                    dr["PRIVINI"] = SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(dr["SUBVINI"]) - SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(dr["PUBINI"]);
-                }
-                dgvInicial.DataSource = dtInicial;
-
-
-                //Cargamos el dtRect en la datatable para que cambie si hacemos cambios en los datos del DGV.
-                dtRect.Columns.Add("PRIVRECT", typeof(decimal));
-                foreach (System.Data.DataRow dr in dtRect.Rows)
-                {
-                    dr["PRIVRECT"] = SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(dr["SUBVRECT"]) - SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(dr["PUBRECT"]);
-                }
-                dgvRect.DataSource = dtRect;
-
-
-                //Cargamos el dtFinal en el grid Final (que nunca cambiará si no hacemos cambios)
-                dtFinal.Columns.Add("SUBVPRIV", typeof(decimal));
-                foreach (System.Data.DataRow dr in dtFinal.Rows)
-                {
-                    dr["SUBVPRIV"] = SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(dr["SUBVFINAL"]) - SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(dr["SUBVPUB"]);
-                }
-                dgvFinal.DataSource = dtFinal;
-
-                tabDatos.TabPages["TPRECT"].Text = REuropa2020.Instance.GetString("TextoRectificaciones") + " (" + dgvDatos.Rows.Count + ")";
-
-
-                //Resultados Elegiilidad - Atendiendo al Roll
-
-                System.Data.DataTable dtROL = new System.Data.DataTable();
-                var lstROL =
-                    from r in _dtElegibilidad.Select("", "", System.Data.DataViewRowState.CurrentRows).AsEnumerable()
-                    group r by r["IDPERFIL"] into groupDt
-                    select new
-                    {
-                        ROL = groupDt.Key,
-                        SUBV = groupDt.Sum(s => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(s["SUBV"])),
-                        PUB = groupDt.Sum(s => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(s["IMPPUBL"])),
-                        PRIV = groupDt.Sum(s => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(s["IMPPRIV"]))
-                    };
-
-                if (lstROL.Count() > 0)
-                {
-                    dtROL.Columns.Add("ROL", lstROL.First().ROL.GetType());
-
-                }
-                else
-                {
-                    dtROL.Columns.Add("ROL", typeof(int));
-                }
-                dtROL.Columns.Add("SUBV", typeof(decimal));
-                dtROL.Columns.Add("PUB", typeof(decimal));
-                dtROL.Columns.Add("PRIV", typeof(decimal));
-
-                foreach (var dato in lstROL)
-                {
-                    var dr = dtROL.NewRow();
-                    dr["ROL"] = dato.ROL;
-                    dr["SUBV"] = dato.SUBV;
-                    dr["PUB"] = dato.PUB;
-                    dr["PRIV"] = dato.PRIV;
-                    dtROL.Rows.Add(dr);
-                }
-                dgvResRol.DataSource = dtROL;
-
-                ////Resultados Elegiilidad - Atendiendo al Concepto Concepto
-                System.Data.DataTable dtConcepto = new System.Data.DataTable();
-                var lstConcepto =
-                    from r in _dtElegibilidad.Select("", "", System.Data.DataViewRowState.CurrentRows).AsEnumerable()
-                    group r by r["IDCONCEPTO"] into groupDt
-                    select new
-                    {
-                        IDCONCEPTO = groupDt.Key,
-                        SUBV = groupDt.Sum(s => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(s["SUBV"])),
-                        PUB = groupDt.Sum(s => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(s["IMPPUBL"])),
-                        PRIV = groupDt.Sum(s => SYRIVO.TELVANOR.Plataforma.Global.Utilidades.ObjADecimal(s["IMPPRIV"]))
-                    };
-                if (lstConcepto.Count() > 0)
-                {
-                    dtConcepto.Columns.Add("IDCONCEPTO", lstConcepto.First().IDCONCEPTO.GetType());
-                }
-                else
-                {
-                    dtConcepto.Columns.Add("IDCONCEPTO", typeof(int));
-                }
-                dtConcepto.Columns.Add("SUBV", typeof(decimal));
-                dtConcepto.Columns.Add("PUB", typeof(decimal));
-                dtConcepto.Columns.Add("PRIV", typeof(decimal));
-
-                foreach (var dato in lstConcepto)
-                {
-                    var dr = dtConcepto.NewRow();
-                    dr["IDCONCEPTO"] = dato.IDCONCEPTO;
-                    dr["SUBV"] = dato.SUBV;
-                    dr["PUB"] = dato.PUB;
-                    dr["PRIV"] = dato.PRIV;
-                    dtConcepto.Rows.Add(dr);
-                }
-                dgvResConc.DataSource = dtConcepto;
-
-
-            }
-            catch (System.Exception ex)
-            {
-                SYRIVO.TELVANOR.Plataforma.Mensajes.IAMessage.Show(this, SYRIVO.TELVANOR.Plataforma.Mensajes.eTipoIAMessage.Error, ex);
-            }
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmProyectosMant));
+            this.gbIdent = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.txtFechaPago = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.cboOEspecifico = new SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx();
+            this.cboTipoAccion = new SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx();
+            this.txtFFIN = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtFINI = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtDescripcion = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.cboBaja = new SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx();
+            this.txtNombre = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtCodProyecto = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.cboInformacionIVA = new SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx();
+            this.gbBenef = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.usSelBenef = new SYRIVO.TELVANOR.Plataforma.Global.usSelectorTabla();
+            this.gbGastos = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.groupBoxEx1 = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.txtPagosFinales = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtAdelantos = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtPagosParciales = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtImportePagos = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtPagosIncluidos = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtTotalFP = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtCTotalGPI = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtCTotalSubI = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtIngresosP = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtIngresosN = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtCTotalGP = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtCTotalSub = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.gbCReal = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.txtIngProrrata = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.cboVCosteReal = new SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx();
+            this.txtCRGPIni = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtCRGP = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtCRSIni = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtCRS = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.gbCUni = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.btnRecCUN = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.btnElimBaremo = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.btnAddBaremo = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.dgvCosteUni = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewEX();
+            this.IDBAREMOCU = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.DESCRIPCIONCU = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.UNIDADESCU = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.IMPORTECU = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.TOTAL = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.MARCACU = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewCheckBoxColumnEX();
+            this.OBSERVACIONESCU = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.cboVCosteUnitario = new SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx();
+            this.txtCUGPIni = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtCUSIni = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtCUS = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtCUGP = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.gbTAlzado = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.btnRecTAS = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.btnElimDescrip = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.cboVTantoAlzado = new SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx();
+            this.btnAddDescrip = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.dgvTantoAlzado = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewEX();
+            this.IDBAREMO = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.DESCRIPCION = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.UNIDADES = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.IMPORTE = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.MARCA = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewCheckBoxColumnEX();
+            this.OBSERVACIONES = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.txtTAGPIni = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtTASIni = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtTAS = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtTAGP = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.gbDatos = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.txtProvincia = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtCP = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtDireccion = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.usSelMunicipio = new SYRIVO.TELVANOR.Plataforma.Global.usSelectorTabla();
+            this.gbDistribucionRegional = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.dgvDistribucionRegional = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewEX();
+            this.dist_dregion = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewComboBoxColumnEX();
+            this.dist_idbaremo = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.DIST_IMPORTE = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.DIST_PORC = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.btnAnadirDistribucion = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.btnEliminarDistribucion = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.gbOtBenef = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.dgvOtBenef = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewEX();
+            this.DPCIF = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.DPNOMBRE = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.idtercero = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.IDGRUPO = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.btnElimBenef = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.btnAnadirBenef = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
+            this.btnVerEleg = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.btnElimEleg = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.btnAnadirEleg = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.btnDeshacerTrans = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.btnRehacerTrans = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.btnHistorial = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.btnValidaciones = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.panGeneral = new System.Windows.Forms.Panel();
+            this.panel6 = new System.Windows.Forms.Panel();
+            this.panel5 = new System.Windows.Forms.Panel();
+            this.MenuAcciones = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.mnuAnexos = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuListasComp = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuPrevisionIndicadores = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuGastos = new System.Windows.Forms.ToolStripMenuItem();
+            this.gbTFija = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.btnRecTFS = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.btnElimTF = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.btnAddTF = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.dgvTasaFija = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewEX();
+            this.IDBAREMOTF = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.UNIDADESTF = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.CALC = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewButtonColumnEX();
+            this.IMPORTETF = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.importetotaltf = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.MARCATF = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewCheckBoxColumnEX();
+            this.OBSERVACIONESTF = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.cboVTasaFija = new SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx();
+            this.txtTFGPIni = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtTFSIni = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtTFS = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtTFGP = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.grpOtraInf = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.txtOtra1 = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtOtra2 = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtOtra4 = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtOtra3 = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.tabDatos = new MaterialSkin.Controls.MaterialTabControl();
+            this.tpGeneral = new System.Windows.Forms.TabPage();
+            this.tpSegFinanciero = new System.Windows.Forms.TabPage();
+            this.panSegFina = new System.Windows.Forms.Panel();
+            this.panel10 = new System.Windows.Forms.Panel();
+            this.panel9 = new System.Windows.Forms.Panel();
+            this.panel8 = new System.Windows.Forms.Panel();
+            this.panel7 = new System.Windows.Forms.Panel();
+            this.tpRect = new System.Windows.Forms.TabPage();
+            this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
+            this.encabezadoPestaña2 = new SYRIVO.TELVANOR.Plataforma.Controles.encabezadoPestaña();
+            this.encabezadoPestaña1 = new SYRIVO.TELVANOR.Plataforma.Controles.encabezadoPestaña();
+            this.dgvResConc = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewEX();
+            this.ConceptoRes = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewComboBoxColumnEX();
+            this.SubvencionableResCon = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.PublicoRecConcep = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.PrivadoRecConcep = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.dgvResRol = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewEX();
+            this.Rol = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewComboBoxColumnEX();
+            this.Subvencionable = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.Público = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.PRIV = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.dgvDatos = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewEX();
+            this.IDTIPOCOSTE = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewComboBoxColumnEX();
+            this.IDPROY = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.IDITEM = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.FECHA = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.SUBV = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.IMPPUBL = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.IMPPRIV = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.IDCONCEPTO = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewComboBoxColumnEX();
+            this.CONCEPTO = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.OBSERV = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.IDVERIFICACION = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewComboBoxColumnEX();
+            this.IDTIPOVERIF = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewComboBoxColumnEX();
+            this.IDPERFIL = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewComboBoxColumnEX();
+            this.IDUSUARIO = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.IDPROP = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.panel15 = new System.Windows.Forms.Panel();
+            this.tableLayoutPanel4 = new System.Windows.Forms.TableLayoutPanel();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.dgvInicial = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewEX();
+            this.INICIAL = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.SUBVINI = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.PUBINI = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.PRIVINI = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.dgvRect = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewEX();
+            this.RECT = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.SUBVRECT = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.PUBRECT = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.PRIVRECT = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.dgvFinal = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewEX();
+            this.FINAL = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.SUBVFINAL = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.SUBVPUB = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.SUBVPRIV = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.tpOtraInformacion = new System.Windows.Forms.TabPage();
+            this.panel14 = new System.Windows.Forms.Panel();
+            this.panel13 = new System.Windows.Forms.Panel();
+            this.panel12 = new System.Windows.Forms.Panel();
+            this.gpContrato = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.cboVContrato = new SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx();
+            this.usSelContrato = new SYRIVO.TELVANOR.Plataforma.Global.usSelectorTabla();
+            this.botonesPestanas = new System.Windows.Forms.ImageList(this.components);
+            this.usSelOper = new SYRIVO.TELVANOR.Plataforma.Global.usSelectorTabla();
+            this.lblOperacionBaja = new SYRIVO.TELVANOR.Plataforma.Controles.LabelEx();
+            this.encabezadoPestaña3 = new SYRIVO.TELVANOR.Plataforma.Controles.encabezadoPestaña();
+            this.txtOrgEjecutor = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.Detalle = new System.Windows.Forms.Panel();
+            this.TabWrapper = new System.Windows.Forms.Panel();
+            this.panel4 = new System.Windows.Forms.Panel();
+            this.panelPie = new System.Windows.Forms.Panel();
+            this.flowLayoutPanelEx1 = new SYRIVO.TELVANOR.Plataforma.Controles.FlowLayoutPanelEx();
+            this.btnVerProy = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.gbIdent.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFechaPago)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFFIN)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFINI)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDescripcion)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtNombre)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCodProyecto)).BeginInit();
+            this.gbBenef.SuspendLayout();
+            this.gbGastos.SuspendLayout();
+            this.groupBoxEx1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPagosFinales)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAdelantos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPagosParciales)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtImportePagos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPagosIncluidos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTotalFP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCTotalGPI)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCTotalSubI)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtIngresosP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtIngresosN)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCTotalGP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCTotalSub)).BeginInit();
+            this.gbCReal.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtIngProrrata)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCRGPIni)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCRGP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCRSIni)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCRS)).BeginInit();
+            this.gbCUni.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvCosteUni)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCUGPIni)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCUSIni)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCUS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCUGP)).BeginInit();
+            this.gbTAlzado.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvTantoAlzado)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTAGPIni)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTASIni)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTAS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTAGP)).BeginInit();
+            this.gbDatos.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtProvincia)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDireccion)).BeginInit();
+            this.gbDistribucionRegional.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvDistribucionRegional)).BeginInit();
+            this.gbOtBenef.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvOtBenef)).BeginInit();
+            this.panGeneral.SuspendLayout();
+            this.MenuAcciones.SuspendLayout();
+            this.gbTFija.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvTasaFija)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTFGPIni)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTFSIni)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTFS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTFGP)).BeginInit();
+            this.grpOtraInf.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtOtra1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtOtra2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtOtra4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtOtra3)).BeginInit();
+            this.tabDatos.SuspendLayout();
+            this.tpGeneral.SuspendLayout();
+            this.tpSegFinanciero.SuspendLayout();
+            this.panSegFina.SuspendLayout();
+            this.tpRect.SuspendLayout();
+            this.tableLayoutPanel3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvResConc)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvResRol)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvDatos)).BeginInit();
+            this.tableLayoutPanel4.SuspendLayout();
+            this.panel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvInicial)).BeginInit();
+            this.panel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvRect)).BeginInit();
+            this.panel3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvFinal)).BeginInit();
+            this.tpOtraInformacion.SuspendLayout();
+            this.gpContrato.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtOrgEjecutor)).BeginInit();
+            this.Detalle.SuspendLayout();
+            this.TabWrapper.SuspendLayout();
+            this.panel4.SuspendLayout();
+            this.panelPie.SuspendLayout();
+            this.flowLayoutPanelEx1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // ucMarcasGenericas
+            // 
+            this.ucMarcasGenericas.ActivoEnviadoFondos = true;
+            resources.ApplyResources(this.ucMarcasGenericas, "ucMarcasGenericas");
+            this.ucMarcasGenericas.TablaCampoDevuelto = "proyecgastos_DEVUELTO";
+            this.ucMarcasGenericas.TablaCampoEnviadoAFondos = "proyecgastos_ENVIADOFONDOS";
+            this.ucMarcasGenericas.TablaCampoEstado = "proyecgastos_ESTADO";
+            this.ucMarcasGenericas.TablaCampoNoEnviar = "proyecgastos_NOENVIAR";
+            this.ucMarcasGenericas.TablaCampoNoTransitar = "proyecgastos_NOTRANSITAR";
+            this.ucMarcasGenericas.TablaCampoRevisado = "proyecgastos_REVISADO";
+            this.ucMarcasGenericas.TablaCampoRevisadoDescripcion = "proyecgastos_REVISADODESC";
+            this.ucMarcasGenericas.VisibleDevuelto = true;
+            this.ucMarcasGenericas.VisibleEnvio = true;
+            this.ucMarcasGenericas.VisibleRevisado = true;
+            // 
+            // btnCancelar
+            // 
+            resources.ApplyResources(this.btnCancelar, "btnCancelar");
+            // 
+            // btnAceptar
+            // 
+            this.btnAceptar.MouseState = MaterialSkin.MouseState.OUT;
+            // 
+            // mantFooter1
+            // 
+            resources.ApplyResources(this.mantFooter1, "mantFooter1");
+            this.mantFooter1.MenuAcciones = this.MenuAcciones;
+            this.mantFooter1.VerPanelMenu = true;
+            // 
+            // gbIdent
+            // 
+            resources.ApplyResources(this.gbIdent, "gbIdent");
+            this.gbIdent.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.gbIdent.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(105)))), ((int)(((byte)(35)))), ((int)(((byte)(92)))));
+            this.gbIdent.ColorCabecera = System.Drawing.Color.FromArgb(((int)(((byte)(105)))), ((int)(((byte)(35)))), ((int)(((byte)(92)))));
+            this.gbIdent.Controls.Add(this.txtFechaPago);
+            this.gbIdent.Controls.Add(this.cboOEspecifico);
+            this.gbIdent.Controls.Add(this.cboTipoAccion);
+            this.gbIdent.Controls.Add(this.txtFFIN);
+            this.gbIdent.Controls.Add(this.txtFINI);
+            this.gbIdent.Controls.Add(this.txtDescripcion);
+            this.gbIdent.Controls.Add(this.cboBaja);
+            this.gbIdent.Name = "gbIdent";
+            this.gbIdent.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
+            this.gbIdent.TabStop = false;
+            this.gbIdent.TipoAplicacion = 0;
+            this.gbIdent.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
+            this.gbIdent.TituloVisible = false;
+            // 
+            // txtFechaPago
+            // 
+            this.txtFechaPago.AaPIMultilinea = false;
+            this.txtFechaPago.AcceptsReturn = false;
+            this.txtFechaPago.AutoCompletar = false;
+            this.txtFechaPago.BackColor = System.Drawing.Color.White;
+            resources.ApplyResources(this.txtFechaPago, "txtFechaPago");
+            this.txtFechaPago.CampoVaciado = false;
+            this.txtFechaPago.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.txtFechaPago.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtFechaPago.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtFechaPago.IgnoraLimiteFechas = false;
+            this.txtFechaPago.MaxLength = 10;
+            this.txtFechaPago.MaxLengthObserv = 0;
+            this.txtFechaPago.MultiLine = false;
+            this.txtFechaPago.Name = "txtFechaPago";
+            this.txtFechaPago.NoBloquear = false;
+            this.txtFechaPago.NumDecimales = 0;
+            this.txtFechaPago.NumProceso = 0;
+            this.txtFechaPago.PIPequeño = false;
+            this.txtFechaPago.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.txtFechaPago.PIToolTipVisible = false;
+            this.txtFechaPago.TablaCampo = "proyecgastos_FECHAPAGOEFECTIVO";
+            this.txtFechaPago.TextObserv = null;
+            this.txtFechaPago.TipoAplicacion = 0;
+            this.txtFechaPago.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
+            this.txtFechaPago.UseSystemPasswordChar = false;
+            this.txtFechaPago.ValorEx = resources.GetObject("txtFechaPago.ValorEx");
+            this.txtFechaPago.ValorInicial = "";
+            // 
+            // cboOEspecifico
+            // 
+            resources.ApplyResources(this.cboOEspecifico, "cboOEspecifico");
+            this.cboOEspecifico.AutoCompletar = false;
+            this.cboOEspecifico.AutoResize = false;
+            this.cboOEspecifico.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.cboOEspecifico.CampoVaciado = false;
+            this.cboOEspecifico.CausesValidation = false;
+            this.cboOEspecifico.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.cboOEspecifico.ColorResaltar = System.Drawing.Color.Empty;
+            this.cboOEspecifico.Depth = 0;
+            this.cboOEspecifico.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
+            this.cboOEspecifico.DropDownHeight = 174;
+            this.cboOEspecifico.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboOEspecifico.DropDownWidth = 121;
+            this.cboOEspecifico.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.cboOEspecifico.MouseState = MaterialSkin.MouseState.OUT;
+            this.cboOEspecifico.Name = "cboOEspecifico";
+            this.cboOEspecifico.NoBloquear = false;
+            this.cboOEspecifico.NumProceso = 0;
+            this.cboOEspecifico.NumValueSelected = 0;
+            this.cboOEspecifico.PosicionEnCampo = 0;
+            this.cboOEspecifico.ReadOnly = true;
+            this.cboOEspecifico.Restringido = true;
+            this.cboOEspecifico.StartIndex = 0;
+            this.cboOEspecifico.TablaCampo = "SINCAMPO_cboOE";
+            this.cboOEspecifico.TipoAplicacion = 0;
+            this.cboOEspecifico.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
+            this.cboOEspecifico.ValorEx = resources.GetObject("cboOEspecifico.ValorEx");
+            this.cboOEspecifico.ValorInicial = resources.GetObject("cboOEspecifico.ValorInicial");
+            // 
+            // cboTipoAccion
+            // 
+            resources.ApplyResources(this.cboTipoAccion, "cboTipoAccion");
+            this.cboTipoAccion.AutoCompletar = false;
+            this.cboTipoAccion.AutoResize = false;
+            this.cboTipoAccion.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.cboTipoAccion.CampoVaciado = false;
+            this.cboTipoAccion.CausesValidation = false;
+            this.cboTipoAccion.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.cboTipoAccion.ColorResaltar = System.Drawing.Color.Empty;
+            this.cboTipoAccion.Depth = 0;
+            this.cboTipoAccion.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
+            this.cboTipoAccion.DropDownHeight = 174;
+            this.cboTipoAccion.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboTipoAccion.DropDownWidth = 121;
+            this.cboTipoAccion.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.cboTipoAccion.MouseState = MaterialSkin.MouseState.OUT;
+            this.cboTipoAccion.Name = "cboTipoAccion";
+            this.cboTipoAccion.NoBloquear = false;
+            this.cboTipoAccion.NumProceso = 0;
+            this.cboTipoAccion.NumValueSelected = 0;
+            this.cboTipoAccion.PosicionEnCampo = 0;
+            this.cboTipoAccion.ReadOnly = false;
+            this.cboTipoAccion.Restringido = true;
+            this.cboTipoAccion.StartIndex = 0;
+            this.cboTipoAccion.TablaCampo = "SINCAMPO_TA";
+            this.cboTipoAccion.TipoAplicacion = 0;
+            this.cboTipoAccion.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
+            this.cboTipoAccion.ValorEx = resources.GetObject("cboTipoAccion.ValorEx");
+            this.cboTipoAccion.ValorInicial = resources.GetObject("cboTipoAccion.ValorInicial");
+            this.cboTipoAccion.SelectedIndexChanged += new System.EventHandler(this.cboTipoAccion_SelectedIndexChanged);
+            // 
+            // txtFFIN
+            // 
+            this.txtFFIN.AaPIMultilinea = false;
+            this.txtFFIN.AcceptsReturn = false;
+            this.txtFFIN.AutoCompletar = false;
+            this.txtFFIN.BackColor = System.Drawing.Color.White;
+            resources.ApplyResources(this.txtFFIN, "txtFFIN");
+            this.txtFFIN.CampoVaciado = false;
+            this.txtFFIN.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.txtFFIN.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtFFIN.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtFFIN.IgnoraLimiteFechas = false;
+            this.txtFFIN.MaxLength = 10;
+            this.txtFFIN.MaxLengthObserv = 0;
+            this.txtFFIN.MultiLine = false;
+            this.txtFFIN.Name = "txtFFIN";
+            this.txtFFIN.NoBloquear = false;
+            this.txtFFIN.NumDecimales = 0;
+            this.txtFFIN.NumProceso = 0;
+            this.txtFFIN.PIPequeño = false;
+            this.txtFFIN.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.txtFFIN.PIToolTipVisible = false;
+            this.txtFFIN.TablaCampo = "proyecgastos_FFIN";
+            this.txtFFIN.TextObserv = null;
+            this.txtFFIN.TipoAplicacion = 0;
+            this.txtFFIN.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
+            this.txtFFIN.UseSystemPasswordChar = false;
+            this.txtFFIN.ValorEx = resources.GetObject("txtFFIN.ValorEx");
+            this.txtFFIN.ValorInicial = "";
+            // 
+            // txtFINI
+            // 
+            this.txtFINI.AaPIMultilinea = false;
+            this.txtFINI.AcceptsReturn = false;
+            this.txtFINI.AutoCompletar = false;
+            this.txtFINI.BackColor = System.Drawing.Color.White;
+            resources.ApplyResources(this.txtFINI, "txtFINI");
+            this.txtFINI.CampoVaciado = false;
+            this.txtFINI.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.txtFINI.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtFINI.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtFINI.IgnoraLimiteFechas = false;
+            this.txtFINI.MaxLength = 10;
+            this.txtFINI.MaxLengthObserv = 0;
+            this.txtFINI.MultiLine = false;
+            this.txtFINI.Name = "txtFINI";
+            this.txtFINI.NoBloquear = false;
+            this.txtFINI.NumDecimales = 0;
+            this.txtFINI.NumProceso = 0;
+            this.txtFINI.PIPequeño = false;
+            this.txtFINI.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.txtFINI.PIToolTipVisible = false;
+            this.txtFINI.TablaCampo = "proyecgastos_FINICIO";
+            this.txtFINI.TextObserv = null;
+            this.txtFINI.TipoAplicacion = 0;
+            this.txtFINI.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Fecha;
+            this.txtFINI.UseSystemPasswordChar = false;
+            this.txtFINI.ValorEx = resources.GetObject("txtFINI.ValorEx");
+            this.txtFINI.ValorInicial = "";
+            // 
+            // txtDescripcion
+            // 
+            this.txtDescripcion.AaPIMultilinea = false;
+            this.txtDescripcion.AcceptsReturn = false;
+            resources.ApplyResources(this.txtDescripcion, "txtDescripcion");
+            this.txtDescripcion.AutoCompletar = false;
+            this.txtDescripcion.BackColor = System.Drawing.Color.White;
+            this.txtDescripcion.CampoVaciado = false;
+            this.txtDescripcion.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.txtDescripcion.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtDescripcion.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtDescripcion.IgnoraLimiteFechas = false;
+            this.txtDescripcion.MaxLength = 250;
+            this.txtDescripcion.MaxLengthObserv = 0;
+            this.txtDescripcion.MultiLine = false;
+            this.txtDescripcion.Name = "txtDescripcion";
+            this.txtDescripcion.NoBloquear = false;
+            this.txtDescripcion.NumDecimales = 0;
+            this.txtDescripcion.NumProceso = 0;
+            this.txtDescripcion.PIPequeño = false;
+            this.txtDescripcion.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.txtDescripcion.PIToolTipVisible = false;
+            this.txtDescripcion.TablaCampo = "proyecgastos_DESCRIPCION";
+            this.txtDescripcion.TextObserv = null;
+            this.txtDescripcion.TipoAplicacion = 0;
+            this.txtDescripcion.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
+            this.txtDescripcion.UseSystemPasswordChar = false;
+            this.txtDescripcion.ValorEx = resources.GetObject("txtDescripcion.ValorEx");
+            this.txtDescripcion.ValorInicial = "";
+            // 
+            // cboBaja
+            // 
+            resources.ApplyResources(this.cboBaja, "cboBaja");
+            this.cboBaja.AutoCompletar = false;
+            this.cboBaja.AutoResize = false;
+            this.cboBaja.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.cboBaja.CampoVaciado = false;
+            this.cboBaja.CausesValidation = false;
+            this.cboBaja.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.cboBaja.ColorResaltar = System.Drawing.Color.Empty;
+            this.cboBaja.Depth = 0;
+            this.cboBaja.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
+            this.cboBaja.DropDownHeight = 174;
+            this.cboBaja.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboBaja.DropDownWidth = 121;
+            this.cboBaja.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.cboBaja.MouseState = MaterialSkin.MouseState.OUT;
+            this.cboBaja.Name = "cboBaja";
+            this.cboBaja.NoBloquear = false;
+            this.cboBaja.NumProceso = 0;
+            this.cboBaja.NumValueSelected = 0;
+            this.cboBaja.PosicionEnCampo = 0;
+            this.cboBaja.ReadOnly = false;
+            this.cboBaja.Restringido = true;
+            this.cboBaja.StartIndex = 0;
+            this.cboBaja.TablaCampo = "proyecgastos_BAJA";
+            this.cboBaja.TipoAplicacion = 0;
+            this.cboBaja.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
+            this.cboBaja.ValorEx = resources.GetObject("cboBaja.ValorEx");
+            this.cboBaja.ValorInicial = resources.GetObject("cboBaja.ValorInicial");
+            // 
+            // txtNombre
+            // 
+            this.txtNombre.AaPIMultilinea = false;
+            this.txtNombre.AcceptsReturn = false;
+            resources.ApplyResources(this.txtNombre, "txtNombre");
+            this.txtNombre.AutoCompletar = false;
+            this.txtNombre.BackColor = System.Drawing.Color.White;
+            this.txtNombre.CampoVaciado = false;
+            this.txtNombre.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.txtNombre.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtNombre.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtNombre.IgnoraLimiteFechas = false;
+            this.txtNombre.MaxLength = 100;
+            this.txtNombre.MaxLengthObserv = 0;
+            this.txtNombre.MultiLine = false;
+            this.txtNombre.Name = "txtNombre";
+            this.txtNombre.NoBloquear = false;
+            this.txtNombre.NumDecimales = 0;
+            this.txtNombre.NumProceso = 0;
+            this.txtNombre.PIPequeño = false;
+            this.txtNombre.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.txtNombre.PIToolTipVisible = false;
+            this.txtNombre.TablaCampo = "proyecgastos_nombre";
+            this.txtNombre.TextObserv = null;
+            this.txtNombre.TipoAplicacion = 0;
+            this.txtNombre.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
+            this.txtNombre.UseSystemPasswordChar = false;
+            this.txtNombre.ValorEx = resources.GetObject("txtNombre.ValorEx");
+            this.txtNombre.ValorInicial = "";
+            // 
+            // txtCodProyecto
+            // 
+            this.txtCodProyecto.AaPIMultilinea = false;
+            this.txtCodProyecto.AcceptsReturn = false;
+            this.txtCodProyecto.AutoCompletar = false;
+            this.txtCodProyecto.BackColor = System.Drawing.Color.White;
+            resources.ApplyResources(this.txtCodProyecto, "txtCodProyecto");
+            this.txtCodProyecto.CampoVaciado = false;
+            this.txtCodProyecto.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.txtCodProyecto.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtCodProyecto.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtCodProyecto.IgnoraLimiteFechas = false;
+            this.txtCodProyecto.MaxLength = 25;
+            this.txtCodProyecto.MaxLengthObserv = 0;
+            this.txtCodProyecto.MultiLine = false;
+            this.txtCodProyecto.Name = "txtCodProyecto";
+            this.txtCodProyecto.NoBloquear = false;
+            this.txtCodProyecto.NumDecimales = 0;
+            this.txtCodProyecto.NumProceso = 0;
+            this.txtCodProyecto.PIPequeño = false;
+            this.txtCodProyecto.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.txtCodProyecto.PIToolTipVisible = false;
+            this.txtCodProyecto.TablaCampo = "proyecgastos_codproyecto";
+            this.txtCodProyecto.TextObserv = null;
+            this.txtCodProyecto.TipoAplicacion = 0;
+            this.txtCodProyecto.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
+            this.txtCodProyecto.UseSystemPasswordChar = false;
+            this.txtCodProyecto.ValorEx = resources.GetObject("txtCodProyecto.ValorEx");
+            this.txtCodProyecto.ValorInicial = "";
+            // 
+            // cboInformacionIVA
+            // 
+            resources.ApplyResources(this.cboInformacionIVA, "cboInformacionIVA");
+            this.cboInformacionIVA.AutoCompletar = false;
+            this.cboInformacionIVA.AutoResize = false;
+            this.cboInformacionIVA.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.cboInformacionIVA.CampoVaciado = false;
+            this.cboInformacionIVA.CausesValidation = false;
+            this.cboInformacionIVA.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.cboInformacionIVA.ColorResaltar = System.Drawing.Color.Empty;
+            this.cboInformacionIVA.Depth = 0;
+            this.cboInformacionIVA.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
+            this.cboInformacionIVA.DropDownHeight = 174;
+            this.cboInformacionIVA.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboInformacionIVA.DropDownWidth = 121;
+            this.cboInformacionIVA.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.cboInformacionIVA.MouseState = MaterialSkin.MouseState.OUT;
+            this.cboInformacionIVA.Name = "cboInformacionIVA";
+            this.cboInformacionIVA.NoBloquear = false;
+            this.cboInformacionIVA.NumProceso = 0;
+            this.cboInformacionIVA.NumValueSelected = 0;
+            this.cboInformacionIVA.PosicionEnCampo = 0;
+            this.cboInformacionIVA.ReadOnly = false;
+            this.cboInformacionIVA.Restringido = true;
+            this.cboInformacionIVA.StartIndex = 0;
+            this.cboInformacionIVA.TablaCampo = "proyecgastos_informacioniva";
+            this.cboInformacionIVA.TipoAplicacion = 0;
+            this.cboInformacionIVA.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Value;
+            this.cboInformacionIVA.ValorEx = resources.GetObject("cboInformacionIVA.ValorEx");
+            this.cboInformacionIVA.ValorInicial = resources.GetObject("cboInformacionIVA.ValorInicial");
+            // 
+            // gbBenef
+            // 
+            resources.ApplyResources(this.gbBenef, "gbBenef");
+            this.gbBenef.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.gbBenef.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(105)))), ((int)(((byte)(35)))), ((int)(((byte)(92)))));
+            this.gbBenef.ColorCabecera = System.Drawing.Color.FromArgb(((int)(((byte)(105)))), ((int)(((byte)(35)))), ((int)(((byte)(92)))));
+            this.gbBenef.Controls.Add(this.usSelBenef);
+            this.gbBenef.Controls.Add(this.cboInformacionIVA);
+            this.gbBenef.Name = "gbBenef";
+            this.gbBenef.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
+            this.gbBenef.TabStop = false;
+            this.gbBenef.TipoAplicacion = 0;
+            this.gbBenef.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
+            this.gbBenef.TituloVisible = false;
+            // 
+            // usSelBenef
+            // 
+            this.usSelBenef.AnchoCodigo = 150;
+            resources.ApplyResources(this.usSelBenef, "usSelBenef");
+            this.usSelBenef.BotonBorrar = true;
+            this.usSelBenef.BotonVisualiza = true;
+            this.usSelBenef.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Ninguna;
+            this.usSelBenef.CampoCodigo = "documentNumber";
+            this.usSelBenef.CampoDescripcion = "NombreCompleto";
+            this.usSelBenef.CampoIdent = "ID";
+            this.usSelBenef.CampoVaciado = false;
+            this.usSelBenef.CodigoEditable = false;
+            this.usSelBenef.CodigoNumerico = false;
+            this.usSelBenef.CodigoVisible = true;
+            this.usSelBenef.DescripcionVisible = false;
+            this.usSelBenef.DescripciponEditable = false;
+            this.usSelBenef.DTOrigen = null;
+            this.usSelBenef.IdentNumerico = false;
+            this.usSelBenef.Name = "usSelBenef";
+            this.usSelBenef.ReadOnly = false;
+            this.usSelBenef.TablaCampo = "IDBENEF";
+            this.usSelBenef.ToolTipInterno = "";
+            this.usSelBenef.ValorEx = resources.GetObject("usSelBenef.ValorEx");
+            this.usSelBenef.Vertical = false;
+            this.usSelBenef.BuscarClicked += new System.EventHandler(this.usSelBenef_BuscarClicked);
+            this.usSelBenef.VisualizarClicked += new System.EventHandler(this.usSelBenef_VisualizarClicked);
+            this.usSelBenef.HaCambiadoSeleccion += new System.EventHandler(this.usSelBenef_HaCambiadoSeleccion);
+            // 
+            // gbGastos
+            // 
+            this.gbGastos.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
+            this.gbGastos.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(105)))), ((int)(((byte)(35)))), ((int)(((byte)(92)))));
+            this.gbGastos.ColorCabecera = System.Drawing.Color.FromArgb(((int)(((byte)(105)))), ((int)(((byte)(35)))), ((int)(((byte)(92)))));
+            this.gbGastos.Controls.Add(this.groupBoxEx1);
+            this.gbGastos.Controls.Add(this.txtTotalFP);
+            this.gbGastos.Controls.Add(this.txtCTotalGPI);
+            this.gbGastos.Controls.Add(this.txtCTotalSubI);
+            this.gbGastos.Controls.Add(this.txtIngresosP);
+            this.gbGastos.Controls.Add(this.txtIngresosN);
+            this.gbGastos.Controls.Add(this.txtCTotalGP);
+            this.gbGastos.Controls.Add(this.txtCTotalSub);
+            resources.ApplyResources(this.gbGastos, "gbGastos");
+            this.gbGastos.Name = "gbGastos";
+            this.gbGastos.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
+            this.gbGastos.TabStop = false;
+            this.gbGastos.TipoAplicacion = 0;
+            this.gbGastos.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
+            this.gbGastos.TituloVisible = false;
+            // 
+            // groupBoxEx1
+            // 
+            this.groupBoxEx1.ColorBorde = System.Drawing.Color.Black;
+            this.groupBoxEx1.ColorCabecera = System.Drawing.Color.Black;
+            this.groupBoxEx1.Controls.Add(this.txtPagosFinales);
+            this.groupBoxEx1.Controls.Add(this.txtAdelantos);
+            this.groupBoxEx1.Controls.Add(this.txtPagosParciales);
+            this.groupBoxEx1.Controls.Add(this.txtImportePagos);
+            this.groupBoxEx1.Controls.Add(this.txtPagosIncluidos);
+            resources.ApplyResources(this.groupBoxEx1, "groupBoxEx1");
+            this.groupBoxEx1.Name = "groupBoxEx1";
+            this.groupBoxEx1.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
+            this.groupBoxEx1.TabStop = false;
+            this.groupBoxEx1.TipoAplicacion = 0;
+            this.groupBoxEx1.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
+            this.groupBoxEx1.TituloVisible = false;
+            // 
+            // txtPagosFinales
+            // 
+            this.txtPagosFinales.AaPIMultilinea = false;
+            this.txtPagosFinales.AcceptsReturn = false;
+            this.txtPagosFinales.AutoCompletar = false;
+            this.txtPagosFinales.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(241)))), ((int)(((byte)(241)))));
+            resources.ApplyResources(this.txtPagosFinales, "txtPagosFinales");
+            this.txtPagosFinales.CampoVaciado = false;
+            this.txtPagosFinales.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.txtPagosFinales.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtPagosFinales.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtPagosFinales.IgnoraLimiteFechas = false;
+            this.txtPagosFinales.MaxLength = 50;
+            this.txtPagosFinales.MaxLengthObserv = 0;
+            this.txtPagosFinales.MultiLine = false;
+            this.txtPagosFinales.Name = "txtPagosFinales";
+            this.txtPagosFinales.NoBloquear = false;
+            this.txtPagosFinales.NumDecimales = 0;
+            this.txtPagosFinales.NumProceso = 0;
+            this.txtPagosFinales.PIPequeño = false;
+            this.txtPagosFinales.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.txtPagosFinales.PIToolTipVisible = false;
+            this.txtPagosFinales.TablaCampo = "Resumengastosproyecto.cfinal";
+            this.txtPagosFinales.TextObserv = null;
+            this.txtPagosFinales.TipoAplicacion = 0;
+            this.txtPagosFinales.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtPagosFinales.UseSystemPasswordChar = false;
+            this.txtPagosFinales.ValorEx = "0,00";
+            this.txtPagosFinales.ValorInicial = "0,00";
+            // 
+            // txtAdelantos
+            // 
+            this.txtAdelantos.AaPIMultilinea = false;
+            this.txtAdelantos.AcceptsReturn = false;
+            this.txtAdelantos.AutoCompletar = false;
+            this.txtAdelantos.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(241)))), ((int)(((byte)(241)))));
+            resources.ApplyResources(this.txtAdelantos, "txtAdelantos");
+            this.txtAdelantos.CampoVaciado = false;
+            this.txtAdelantos.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.txtAdelantos.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtAdelantos.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtAdelantos.IgnoraLimiteFechas = false;
+            this.txtAdelantos.MaxLength = 50;
+            this.txtAdelantos.MaxLengthObserv = 0;
+            this.txtAdelantos.MultiLine = false;
+            this.txtAdelantos.Name = "txtAdelantos";
+            this.txtAdelantos.NoBloquear = false;
+            this.txtAdelantos.NumDecimales = 0;
+            this.txtAdelantos.NumProceso = 0;
+            this.txtAdelantos.PIPequeño = false;
+            this.txtAdelantos.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.txtAdelantos.PIToolTipVisible = false;
+            this.txtAdelantos.TablaCampo = "Resumengastosproyecto.adelanto";
+            this.txtAdelantos.TextObserv = null;
+            this.txtAdelantos.TipoAplicacion = 0;
+            this.txtAdelantos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtAdelantos.UseSystemPasswordChar = false;
+            this.txtAdelantos.ValorEx = "0,00";
+            this.txtAdelantos.ValorInicial = "0,00";
+            // 
+            // txtPagosParciales
+            // 
+            this.txtPagosParciales.AaPIMultilinea = false;
+            this.txtPagosParciales.AcceptsReturn = false;
+            this.txtPagosParciales.AutoCompletar = false;
+            this.txtPagosParciales.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(241)))), ((int)(((byte)(241)))));
+            resources.ApplyResources(this.txtPagosParciales, "txtPagosParciales");
+            this.txtPagosParciales.CampoVaciado = false;
+            this.txtPagosParciales.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.txtPagosParciales.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtPagosParciales.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtPagosParciales.IgnoraLimiteFechas = false;
+            this.txtPagosParciales.MaxLength = 50;
+            this.txtPagosParciales.MaxLengthObserv = 0;
+            this.txtPagosParciales.MultiLine = false;
+            this.txtPagosParciales.Name = "txtPagosParciales";
+            this.txtPagosParciales.NoBloquear = false;
+            this.txtPagosParciales.NumDecimales = 0;
+            this.txtPagosParciales.NumProceso = 0;
+            this.txtPagosParciales.PIPequeño = false;
+            this.txtPagosParciales.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.txtPagosParciales.PIToolTipVisible = false;
+            this.txtPagosParciales.TablaCampo = "Resumengastosproyecto.parcial";
+            this.txtPagosParciales.TextObserv = null;
+            this.txtPagosParciales.TipoAplicacion = 0;
+            this.txtPagosParciales.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtPagosParciales.UseSystemPasswordChar = false;
+            this.txtPagosParciales.ValorEx = "0,00";
+            this.txtPagosParciales.ValorInicial = "0,00";
+            // 
+            // txtImportePagos
+            // 
+            this.txtImportePagos.AaPIMultilinea = false;
+            this.txtImportePagos.AcceptsReturn = false;
+            this.txtImportePagos.AutoCompletar = false;
+            this.txtImportePagos.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(241)))), ((int)(((byte)(241)))));
+            resources.ApplyResources(this.txtImportePagos, "txtImportePagos");
+            this.txtImportePagos.CampoVaciado = false;
+            this.txtImportePagos.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.txtImportePagos.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtImportePagos.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtImportePagos.IgnoraLimiteFechas = false;
+            this.txtImportePagos.MaxLength = 50;
+            this.txtImportePagos.MaxLengthObserv = 0;
+            this.txtImportePagos.MultiLine = false;
+            this.txtImportePagos.Name = "txtImportePagos";
+            this.txtImportePagos.NoBloquear = false;
+            this.txtImportePagos.NumDecimales = 0;
+            this.txtImportePagos.NumProceso = 0;
+            this.txtImportePagos.PIPequeño = false;
+            this.txtImportePagos.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.txtImportePagos.PIToolTipVisible = false;
+            this.txtImportePagos.TablaCampo = "Resumengastosproyecto.nPagos";
+            this.txtImportePagos.TextObserv = null;
+            this.txtImportePagos.TipoAplicacion = 0;
+            this.txtImportePagos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtImportePagos.UseSystemPasswordChar = false;
+            this.txtImportePagos.ValorEx = "0,00";
+            this.txtImportePagos.ValorInicial = "0,00";
+            // 
+            // txtPagosIncluidos
+            // 
+            this.txtPagosIncluidos.AaPIMultilinea = false;
+            this.txtPagosIncluidos.AcceptsReturn = false;
+            this.txtPagosIncluidos.AutoCompletar = false;
+            this.txtPagosIncluidos.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(241)))), ((int)(((byte)(241)))));
+            resources.ApplyResources(this.txtPagosIncluidos, "txtPagosIncluidos");
+            this.txtPagosIncluidos.CampoVaciado = false;
+            this.txtPagosIncluidos.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.txtPagosIncluidos.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtPagosIncluidos.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtPagosIncluidos.IgnoraLimiteFechas = false;
+            this.txtPagosIncluidos.MaxLength = 50;
+            this.txtPagosIncluidos.MaxLengthObserv = 0;
+            this.txtPagosIncluidos.MultiLine = false;
+            this.txtPagosIncluidos.Name = "txtPagosIncluidos";
+            this.txtPagosIncluidos.NoBloquear = false;
+            this.txtPagosIncluidos.NumDecimales = 0;
+            this.txtPagosIncluidos.NumProceso = 0;
+            this.txtPagosIncluidos.PIPequeño = false;
+            this.txtPagosIncluidos.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.txtPagosIncluidos.PIToolTipVisible = false;
+            this.txtPagosIncluidos.TablaCampo = "Resumengastosproyecto.nPagos";
+            this.txtPagosIncluidos.TextObserv = null;
+            this.txtPagosIncluidos.TipoAplicacion = 0;
+            this.txtPagosIncluidos.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.NumericoPlano;
+            this.txtPagosIncluidos.UseSystemPasswordChar = false;
+            this.txtPagosIncluidos.ValorEx = "0";
+            this.txtPagosIncluidos.ValorInicial = "0,00";
+            // 
+            // txtTotalFP
+            // 
+            this.txtTotalFP.AaPIMultilinea = false;
+            this.txtTotalFP.AcceptsReturn = false;
+            this.txtTotalFP.AutoCompletar = false;
+            this.txtTotalFP.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(241)))), ((int)(((byte)(241)))));
+            resources.ApplyResources(this.txtTotalFP, "txtTotalFP");
+            this.txtTotalFP.CampoVaciado = false;
+            this.txtTotalFP.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.txtTotalFP.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtTotalFP.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtTotalFP.IgnoraLimiteFechas = false;
+            this.txtTotalFP.MaxLength = 50;
+            this.txtTotalFP.MaxLengthObserv = 0;
+            this.txtTotalFP.MultiLine = false;
+            this.txtTotalFP.Name = "txtTotalFP";
+            this.txtTotalFP.NoBloquear = false;
+            this.txtTotalFP.NumDecimales = 0;
+            this.txtTotalFP.NumProceso = 0;
+            this.txtTotalFP.PIPequeño = false;
+            this.txtTotalFP.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.txtTotalFP.PIToolTipVisible = false;
+            this.txtTotalFP.TablaCampo = "proyecgastos_impfinancprivada";
+            this.txtTotalFP.TextObserv = null;
+            this.txtTotalFP.TipoAplicacion = 0;
+            this.txtTotalFP.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Decimal;
+            this.txtTotalFP.UseSystemPasswordChar = false;
+            this.txtTotalFP.ValorEx = "0,00";
+            this.txtTotalFP.ValorInicial = "0,00";
+            // 
+            // txtCTotalGPI
+            // 
+            this.txtCTotalGPI.AaPIMultilinea = false;
+            this.txtCTotalGPI.AcceptsReturn = false;
+            this.txtCTotalGPI.AutoCompletar = false;
+            this.txtCTotalGPI.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(241)))), ((int)(((byte)(241)))));
+            resources.ApplyResources(this.txtCTotalGPI, "txtCTotalGPI");
+            this.txtCTotalGPI.CampoVaciado = false;
+            this.txtCTotalGPI.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
+            this.txtCTotalGPI.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtCTotalGPI.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtCTotalGPI.IgnoraLimiteFechas = false;
+            this.txtCTotalGPI.MaxLength = 50;
+            this.txtCTotalGPI.MaxLengthObserv = 0;
+            this.txtCTotalGPI.MultiLine = false;
+            this.txtCTotalGPI.Name = "txtCTotalGPI";
+            this.txtCTotalGPI.NoBloquear = false;
+            this.txtCTotalGPI.NumDecimales = 0;
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
         }
     }
 }
