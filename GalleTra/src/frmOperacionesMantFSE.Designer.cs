@@ -1,6 +1,11 @@
+using Serilog;
+
+using SYRIVO.TELVANOR.Plataforma.Controles;
+using SYRIVO.TELVANOR.Plataforma.Global;
+using GalleTra.Properties;
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -8,1008 +13,904 @@ namespace GalleTra
 {
     public partial class frmOperacionesMantFSE : OperacionesBase
     {
-        private void InitializeComponentPart2()
+        /// <summary>
+        /// Creates every control first; setup then continues in InitializeComponentPart2 through
+        /// Part5, in order.
+        /// </summary>
+        void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOperacionesMantFSE));
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(GalleTra.frmOperacionesMantFSE));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle12 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle13 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle14 = new System.Windows.Forms.DataGridViewCellStyle();
-            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
-            dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Control;
-            dataGridViewCellStyle1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            dataGridViewCellStyle1.ForeColor = System.Drawing.Color.White;
-            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
-            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
-            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.dgvLocalizacion.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
-            this.dgvLocalizacion.ColumnHeadersGradientBackColorBegin = System.Drawing.Color.FromArgb(((int)(((byte)(105)))), ((int)(((byte)(35)))), ((int)(((byte)(92)))));
-            this.dgvLocalizacion.ColumnHeadersGradientBackColorEnd = System.Drawing.Color.FromArgb(((int)(((byte)(105)))), ((int)(((byte)(35)))), ((int)(((byte)(92)))));
-            this.dgvLocalizacion.ColumnHeadersMergeFirstLine = false;
-            this.dgvLocalizacion.ColumnHeadersSecondLine = false;
-            this.dgvLocalizacion.ColumnHeadersSelectedGradientBackColorBegin = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(241)))), ((int)(((byte)(241)))));
-            this.dgvLocalizacion.ColumnHeadersSelectedGradientBackColorEnd = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(241)))), ((int)(((byte)(241)))));
-            this.dgvLocalizacion.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.PROVIDZONA, this.PROVNUTZONA, this.PROVPORCENTAJE, this.PROVidprovincefw3940});
-            this.dgvLocalizacion.FilaAnterior = null;
-            this.dgvLocalizacion.GridDesplegable = null;
-            this.dgvLocalizacion.GridJerarquico = false;
-            this.dgvLocalizacion.GridObservaciones = false;
-            this.dgvLocalizacion.HaCambiadoManual = false;
-            this.dgvLocalizacion.MultiSelect = false;
-            this.dgvLocalizacion.Name = "dgvLocalizacion";
-            this.dgvLocalizacion.NoBloquear = false;
-            this.dgvLocalizacion.NumProceso = 0;
-            this.dgvLocalizacion.PieColorBorde = System.Drawing.SystemColors.ActiveBorder;
-            this.dgvLocalizacion.PieFuente = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dgvLocalizacion.PieGradientBackColorBegin = System.Drawing.SystemColors.Control;
-            this.dgvLocalizacion.PieGradientBackColorEnd = System.Drawing.SystemColors.Control;
-            this.dgvLocalizacion.PieMostrar = false;
-            this.dgvLocalizacion.RowDividerLineVisible = false;
-            this.dgvLocalizacion.RowHeadersVisible = false;
-            this.dgvLocalizacion.SelectedCellDisableForeColor = true;
-            this.dgvLocalizacion.SelectedCellInsideBorder = true;
-            this.dgvLocalizacion.SelectedCellInsideBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(109)))), ((int)(((byte)(101)))));
-            this.dgvLocalizacion.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvLocalizacion.TablaCampoGrid = "";
-            this.dgvLocalizacion.TipoAplicacion = 0;
-            this.dgvLocalizacion.VerBordePrimeraLinea = false;
+            this.tabOperacion = new MaterialSkin.Controls.MaterialTabControl();
+            this.tpgDatGen = new System.Windows.Forms.TabPage();
+            this.gbContratos = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.btnVer = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.btnVerCont = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.dgvContratos = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewEX();
+            this.IDCONT = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.IDOPER = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.CODIGOCONT = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.btnElimCont = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.btnAnadirCont = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.panel7 = new System.Windows.Forms.Panel();
+            this.grpSeguimiento = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.textBoxEx2 = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtFechaSolicitud = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.textBoxEx1 = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtURLDECA = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtFechaDECA = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtFDecAprob = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtEmplazamiento = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtFinReal = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtFinicio = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.panel8 = new System.Windows.Forms.Panel();
+            this.grpIdentificacion = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.groupBoxEx1 = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.dgvLocalizacion = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewEX();
+            this.PROVIDZONA = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewComboBoxColumnEX();
+            this.PROVNUTZONA = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.PROVPORCENTAJE = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.PROVidprovincefw3940 = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.btnVerLocalizacion = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.txtCodPostal = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.usSelMunicipio = new SYRIVO.TELVANOR.Plataforma.Global.usSelectorTabla();
+            this.btnEliminarLocalizacion = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.btnAnadirLocalizacion = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.grpExpediente = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.usSelSolicitud = new SYRIVO.TELVANOR.Plataforma.Global.usSelectorTabla();
+            this.txtProyInver = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtExpGasto = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtExpGestor = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.groupBoxEx3 = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.txtDesc = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.cboTipologia = new SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx();
+            this.cboMetodo = new SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx();
+            this.usSelCSO = new SYRIVO.TELVANOR.Plataforma.Global.usSelectorTabla();
+            this.tbFinan = new System.Windows.Forms.TabPage();
+            this.gbFinanPrev = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.dgvFinanPrev = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewEX();
+            this.CONCEPTO = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.A01 = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.A02 = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.A03 = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.A04 = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.A05 = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.A06 = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.A07 = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.A08 = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.A09 = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.A10 = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.TOTAL = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.btnEliminarFinanPrev = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.btnAnadirFinanPrev = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.panel6 = new System.Windows.Forms.Panel();
+            this.panel5 = new System.Windows.Forms.Panel();
+            this.panel9 = new System.Windows.Forms.Panel();
+            this.gbTiposCoste = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.dgvTiposCosteProyecto = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewEX();
+            this.COSTES_ELEMENTO_PROYECTOS = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.COSTES_REAL_PROYECTOS = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.COSTES_UNITARIO_PROYECTOS = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.COSTES_TFIJA_PROYECTOS = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.COSTES_TALZADO_PROYECTOS = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.dgvTiposCoste = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewEX();
+            this.COSTES_ELEMENTO = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.COSTE_REAL = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.COSTE_UNITARIO = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.TASA_FIJA = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.TANTO_ALZADO = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.dgvTiposCosteCSO = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewEX();
+            this.COSTES_ELEMENTO_CSO = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewTextBoxColumnEX();
+            this.COSTE_REAL_CSO = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewCheckBoxColumnEX();
+            this.COSTE_UNITARIO_CSO = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewCheckBoxColumnEX();
+            this.TASA_FIJA_CSO = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewCheckBoxColumnEX();
+            this.TANTO_ALZADO_CSO = new SYRIVO.TELVANOR.Plataforma.Controles.DataGridViewCheckBoxColumnEX();
+            this.panel10 = new System.Windows.Forms.Panel();
+            this.grpFinanciacion = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.grpPrevista = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.txtAyudaP = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtCPubSubP = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.grpBalFSE = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.lblAyudaEBalFSE = new SYRIVO.TELVANOR.Plataforma.Controles.LabelEx();
+            this.lblNetoEBalFSE = new SYRIVO.TELVANOR.Plataforma.Controles.LabelEx();
+            this.lblTotIngEBalFSE = new SYRIVO.TELVANOR.Plataforma.Controles.LabelEx();
+            this.txtInvPrivEBalFSE = new SYRIVO.TELVANOR.Plataforma.Controles.LabelEx();
+            this.txtCTotalSubEBalFSE = new SYRIVO.TELVANOR.Plataforma.Controles.LabelEx();
+            this.btnRecalcCTS = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.btnRecalcCT = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.txtTasaP = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtInvPrivP = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtCNoElegP = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtCTotalSubP = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtCTotalP = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.grpEjec = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.lblCPrivSuvE = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.lblCPubSubE = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.lblCTotalSubE = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtAyudaReal = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.tbMaterial = new System.Windows.Forms.TabPage();
+            this.grpDimension = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.usSelTemaSecundario = new SYRIVO.TELVANOR.Plataforma.Global.usSelectorTabla();
+            this.usSelMIntervencion = new SYRIVO.TELVANOR.Plataforma.Global.usSelectorTabla();
+            this.usSelActividad = new SYRIVO.TELVANOR.Plataforma.Global.usSelectorTabla();
+            this.usSelIgualdadGenero = new SYRIVO.TELVANOR.Plataforma.Global.usSelectorTabla();
+            this.usSelTFinanc = new SYRIVO.TELVANOR.Plataforma.Global.usSelectorTabla();
+            this.usCmpInterv = new SYRIVO.TELVANOR.Plataforma.Global.usSelectorTabla();
+            this.panel4 = new System.Windows.Forms.Panel();
+            this.gbPublicacion = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.panel13 = new System.Windows.Forms.Panel();
+            this.txtDescBases = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.panel12 = new System.Windows.Forms.Panel();
+            this.txtFechaPub = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtURLPub = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.groupBoxEx2 = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.panel11 = new System.Windows.Forms.Panel();
+            this.cboEstrPP = new SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx();
+            this.txtCodEstruct = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.usSelAyuda = new SYRIVO.TELVANOR.Plataforma.Global.usSelectorTabla();
+            this.tbOtraInfo = new System.Windows.Forms.TabPage();
+            this.grpOtraInf = new SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx();
+            this.txtOtra1 = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtOtra2 = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtOtra3 = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtOtra4 = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.imageList1 = new System.Windows.Forms.ImageList(this.components);
+            this.enlaceContratacion = new SYRIVO.TELVANOR.Plataforma.FiltroGrid.EnlaceDataGrid();
+            this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
+            this.btnRehacerTrans = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.btnValidaciones = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.btnDeshacerTrans = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.btnHistorial = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.pnDetalleCabecera = new System.Windows.Forms.Panel();
+            this.txtPrioridad = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.cboTipoAccion = new SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx();
+            this.txtOrganoEjecutor = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtOperacion = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.txtNombre = new SYRIVO.TELVANOR.Plataforma.Controles.TextBoxEx();
+            this.encabezadoPestaña = new SYRIVO.TELVANOR.Plataforma.Controles.encabezadoPestaña();
+            this.btnVerOper = new SYRIVO.TELVANOR.Plataforma.Controles.ButtonEx();
+            this.MenuAcciones = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.mnuAnexos = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuListasComp = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuProyectos = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuGastos = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuPrevIndicadores = new System.Windows.Forms.ToolStripMenuItem();
+            this.tabOperacion.SuspendLayout();
+            this.tpgDatGen.SuspendLayout();
+            this.gbContratos.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvContratos)).BeginInit();
+            this.grpSeguimiento.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.textBoxEx2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFechaSolicitud)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textBoxEx1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtURLDECA)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFechaDECA)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFDecAprob)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtEmplazamiento)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFinReal)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFinicio)).BeginInit();
+            this.grpIdentificacion.SuspendLayout();
+            this.groupBoxEx1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvLocalizacion)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCodPostal)).BeginInit();
+            this.panel1.SuspendLayout();
+            this.grpExpediente.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtProyInver)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtExpGasto)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtExpGestor)).BeginInit();
+            this.groupBoxEx3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDesc)).BeginInit();
+            this.tbFinan.SuspendLayout();
+            this.gbFinanPrev.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvFinanPrev)).BeginInit();
+            this.panel5.SuspendLayout();
+            this.panel9.SuspendLayout();
+            this.gbTiposCoste.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvTiposCosteProyecto)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvTiposCoste)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvTiposCosteCSO)).BeginInit();
+            this.grpFinanciacion.SuspendLayout();
+            this.grpPrevista.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAyudaP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCPubSubP)).BeginInit();
+            this.grpBalFSE.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTasaP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInvPrivP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCNoElegP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCTotalSubP)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCTotalP)).BeginInit();
+            this.grpEjec.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.lblCPrivSuvE)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblCPubSubE)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblCTotalSubE)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAyudaReal)).BeginInit();
+            this.tbMaterial.SuspendLayout();
+            this.grpDimension.SuspendLayout();
+            this.gbPublicacion.SuspendLayout();
+            this.panel13.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDescBases)).BeginInit();
+            this.panel12.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFechaPub)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtURLPub)).BeginInit();
+            this.groupBoxEx2.SuspendLayout();
+            this.panel11.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCodEstruct)).BeginInit();
+            this.tbOtraInfo.SuspendLayout();
+            this.grpOtraInf.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtOtra1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtOtra2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtOtra3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtOtra4)).BeginInit();
+            this.pnDetalleCabecera.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPrioridad)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtOrganoEjecutor)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtOperacion)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtNombre)).BeginInit();
+            this.MenuAcciones.SuspendLayout();
+            this.SuspendLayout();
+
+            resources.ApplyResources(this.ucMarcasGenericas, "ucMarcasGenericas");
+            ucMarcasGenericas.VisibleDevuelto = true;
+            ucMarcasGenericas.VisibleRevisado = true;
+            resources.ApplyResources(this.btnCancelar, "btnCancelar");
+            resources.ApplyResources(this.btnAceptar, "btnAceptar");
+            resources.ApplyResources(this.mantFooter1, "mantFooter1");
+            mantFooter1.MenuAcciones = MenuAcciones;
+            mantFooter1.VerPanelMenu = true;
+            tabOperacion.Controls.Add(this.tpgDatGen);
+            tabOperacion.Controls.Add(this.tbFinan);
+            tabOperacion.Controls.Add(this.tbMaterial);
+            tabOperacion.Controls.Add(this.tbOtraInfo);
+            tabOperacion.Depth = 0;
+            resources.ApplyResources(tabOperacion, "tabOperacion");
+            tabOperacion.ForeColor = System.Drawing.Color.FromArgb(222, 0, 0, 0);
+            tabOperacion.ImageList = imageList1;
+            tabOperacion.MouseState = MaterialSkin.MouseState.HOVER;
+            tabOperacion.Multiline = true;
+            tabOperacion.Name = "tabOperacion";
+            tabOperacion.SelectedIndex = 0;
+            tabOperacion.SelectedIndexChanged += tabOperacion_SelectedIndexChanged;
             // 
-            // PROVIDZONA
+            // tpgDatGen
             // 
-            this.PROVIDZONA.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.PROVIDZONA.DataPropertyName = "IDZONA";
-            this.PROVIDZONA.DisplayStyle = System.Windows.Forms.DataGridViewComboBoxDisplayStyle.Nothing;
-            this.PROVIDZONA.EsContadorJerarquia = false;
-            this.PROVIDZONA.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.PROVIDZONA.HeaderSecondText = "";
-            resources.ApplyResources(this.PROVIDZONA, "PROVIDZONA");
-            this.PROVIDZONA.MergeCells = false;
-            this.PROVIDZONA.Name = "PROVIDZONA";
-            this.PROVIDZONA.NoConfigurable = false;
-            this.PROVIDZONA.PieAlineacion = System.Drawing.ContentAlignment.MiddleLeft;
-            this.PROVIDZONA.PieColorFuente = System.Drawing.SystemColors.ControlText;
-            this.PROVIDZONA.PieFormato = "";
-            this.PROVIDZONA.PieSumarColumna = false;
-            this.PROVIDZONA.PieTexto = "";
-            this.PROVIDZONA.PieVerBorde = false;
-            this.PROVIDZONA.PieVerSeparador = false;
-            this.PROVIDZONA.ReadOnly = true;
-            this.PROVIDZONA.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.PROVIDZONA.TipoAplicacion = 0;
-            this.PROVIDZONA.VersionInvisible = false;
+            resources.ApplyResources(this.tpgDatGen, "tpgDatGen");
+            this.tpgDatGen.BackColor = System.Drawing.Color.FromArgb(242, 242, 242);
+            this.tpgDatGen.Controls.Add(this.gbContratos);
+            this.tpgDatGen.Controls.Add(this.panel7);
+            this.tpgDatGen.Controls.Add(this.grpSeguimiento);
+            this.tpgDatGen.Controls.Add(this.panel8);
+            this.tpgDatGen.Controls.Add(this.grpIdentificacion);
+            this.tpgDatGen.Name = "tpgDatGen";
             // 
-            // PROVNUTZONA
+            // gbContratos
             // 
-            this.PROVNUTZONA.DataPropertyName = "NUTZONA";
-            this.PROVNUTZONA.EsContadorJerarquia = false;
-            this.PROVNUTZONA.FillWeight = 60F;
-            this.PROVNUTZONA.HeaderSecondText = "";
-            resources.ApplyResources(this.PROVNUTZONA, "PROVNUTZONA");
-            this.PROVNUTZONA.MergeCells = false;
-            this.PROVNUTZONA.Name = "PROVNUTZONA";
-            this.PROVNUTZONA.NoConfigurable = false;
-            this.PROVNUTZONA.NumDecimales = 0;
-            this.PROVNUTZONA.PieAlineacion = System.Drawing.ContentAlignment.MiddleLeft;
-            this.PROVNUTZONA.PieColorFuente = System.Drawing.SystemColors.ControlText;
-            this.PROVNUTZONA.PieFiltroSuma = "";
-            this.PROVNUTZONA.PieFormato = "";
-            this.PROVNUTZONA.PieSumarColumna = false;
-            this.PROVNUTZONA.PieTexto = "";
-            this.PROVNUTZONA.PieVerBorde = false;
-            this.PROVNUTZONA.PieVerSeparador = false;
-            this.PROVNUTZONA.ReadOnly = true;
-            this.PROVNUTZONA.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.PROVNUTZONA.TipoAplicacion = 0;
-            this.PROVNUTZONA.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
-            this.PROVNUTZONA.VersionInvisible = false;
+            this.gbContratos.ColorBorde = System.Drawing.Color.Black;
+            this.gbContratos.ColorCabecera = System.Drawing.Color.FromArgb(105, 35, 92);
+            this.gbContratos.Controls.Add(this.btnVer);
+            this.gbContratos.Controls.Add(this.btnVerCont);
+            this.gbContratos.Controls.Add(this.dgvContratos);
+            this.gbContratos.Controls.Add(this.btnElimCont);
+            this.gbContratos.Controls.Add(this.btnAnadirCont);
+
+
+            resources.ApplyResources(this.gbContratos, "gbContratos");
+            this.gbContratos.Name = "gbContratos";
+            this.gbContratos.SquareCorners = CornerStyles.None;
+            this.gbContratos.TabStop = false;
+            this.gbContratos.TipoAplicacion = 0;
+            this.gbContratos.TipoGB = GroupBoxEx.Tipo.ConTitulo;
+            this.gbContratos.TituloVisible = false;
             // 
-            // PROVPORCENTAJE
+            // btnVer
             // 
-            this.PROVPORCENTAJE.DataPropertyName = "PORCENTAJE";
-            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle2.Format = "N2";
-            dataGridViewCellStyle2.NullValue = "0,00";
-            this.PROVPORCENTAJE.DefaultCellStyle = dataGridViewCellStyle2;
-            this.PROVPORCENTAJE.EsContadorJerarquia = false;
-            this.PROVPORCENTAJE.HeaderSecondText = "";
-            resources.ApplyResources(this.PROVPORCENTAJE, "PROVPORCENTAJE");
-            this.PROVPORCENTAJE.MergeCells = false;
-            this.PROVPORCENTAJE.Name = "PROVPORCENTAJE";
-            this.PROVPORCENTAJE.NoConfigurable = false;
-            this.PROVPORCENTAJE.NumDecimales = 2;
-            this.PROVPORCENTAJE.PieAlineacion = System.Drawing.ContentAlignment.MiddleLeft;
-            this.PROVPORCENTAJE.PieColorFuente = System.Drawing.SystemColors.ControlText;
-            this.PROVPORCENTAJE.PieFiltroSuma = "";
-            this.PROVPORCENTAJE.PieFormato = "";
-            this.PROVPORCENTAJE.PieSumarColumna = false;
-            this.PROVPORCENTAJE.PieTexto = "";
-            this.PROVPORCENTAJE.PieVerBorde = false;
-            this.PROVPORCENTAJE.PieVerSeparador = false;
-            this.PROVPORCENTAJE.ReadOnly = true;
-            this.PROVPORCENTAJE.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.PROVPORCENTAJE.TipoAplicacion = 0;
-            this.PROVPORCENTAJE.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
-            this.PROVPORCENTAJE.VersionInvisible = false;
+            resources.ApplyResources(this.btnVer, "btnVer");
+            this.btnVer.BackColor = System.Drawing.Color.FromArgb(242, 242, 242);
+
+            this.btnVer.BloqueoEnConsulta = false;
+            this.btnVer.Degradado1 = System.Drawing.Color.FromArgb(200, 200, 200);
+            this.btnVer.Degradado2 = System.Drawing.Color.FromArgb(225, 225, 225);
+            this.btnVer.Degradado3 = System.Drawing.Color.FromArgb(233, 233, 233);
+            this.btnVer.Density = MaterialSkin.Controls.MaterialButton.MaterialButtonDensity.Default;
+            this.btnVer.Depth = 0;
+            this.btnVer.FlatAppearance.BorderSize = 0;
+            this.btnVer.ForeColor = System.Drawing.Color.FromArgb(222, 0, 0, 0);
+            this.btnVer.HighEmphasis = true;
+            this.btnVer.Icon = global::GalleTra.Properties.Resources.browser;
+            this.btnVer.ImagenSiHayElementos = false;
+            this.btnVer.MenuAsociado = "";
+            this.btnVer.MouseState = MaterialSkin.MouseState.HOVER;
+            this.btnVer.Name = "btnVer";
+            this.btnVer.NoAccentTextColor = System.Drawing.Color.Empty;
+            this.btnVer.NumElementos = 0;
+            this.btnVer.NumProceso = 0;
+            this.btnVer.TabStop = false;
+            this.btnVer.TipoAplicacion = 0;
+            this.btnVer.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
+            this.btnVer.UseAccentColor = false;
+            this.btnVer.UseVisualStyleBackColor = false;
+            this.btnVer.Click += new System.EventHandler(this.btnVer_Click);
             // 
-            // PROVidprovincefw3940
+            // btnVerCont
             // 
-            this.PROVidprovincefw3940.DataPropertyName = "idprovincefw3940";
-            this.PROVidprovincefw3940.EsContadorJerarquia = false;
-            this.PROVidprovincefw3940.HeaderSecondText = "";
-            resources.ApplyResources(this.PROVidprovincefw3940, "PROVidprovincefw3940");
-            this.PROVidprovincefw3940.MergeCells = false;
-            this.PROVidprovincefw3940.Name = "PROVidprovincefw3940";
-            this.PROVidprovincefw3940.NoConfigurable = true;
-            this.PROVidprovincefw3940.NumDecimales = 0;
-            this.PROVidprovincefw3940.PieAlineacion = System.Drawing.ContentAlignment.MiddleLeft;
-            this.PROVidprovincefw3940.PieColorFuente = System.Drawing.SystemColors.ControlText;
-            this.PROVidprovincefw3940.PieFiltroSuma = "";
-            this.PROVidprovincefw3940.PieFormato = "";
-            this.PROVidprovincefw3940.PieSumarColumna = false;
-            this.PROVidprovincefw3940.PieTexto = "";
-            this.PROVidprovincefw3940.PieVerBorde = false;
-            this.PROVidprovincefw3940.PieVerSeparador = false;
-            this.PROVidprovincefw3940.ReadOnly = true;
-            this.PROVidprovincefw3940.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.PROVidprovincefw3940.TipoAplicacion = 0;
-            this.PROVidprovincefw3940.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
-            this.PROVidprovincefw3940.VersionInvisible = false;
+            resources.ApplyResources(this.btnVerCont, "btnVerCont");
+            this.btnVerCont.BackColor = System.Drawing.Color.FromArgb(242, 242, 242);
+
+            this.btnVerCont.BloqueoEnConsulta = false;
+            this.btnVerCont.Degradado1 = System.Drawing.Color.FromArgb(200, 200, 200);
+            this.btnVerCont.Degradado2 = System.Drawing.Color.FromArgb(225, 225, 225);
+            this.btnVerCont.Degradado3 = System.Drawing.Color.FromArgb(233, 233, 233);
+            this.btnVerCont.Density = MaterialSkin.Controls.MaterialButton.MaterialButtonDensity.Default;
+            this.btnVerCont.Depth = 0;
+            this.btnVerCont.FlatAppearance.BorderSize = 0;
+            this.btnVerCont.ForeColor = System.Drawing.Color.FromArgb(222, 0, 0, 0);
+            this.btnVerCont.HighEmphasis = true;
+            this.btnVerCont.Icon = global::GalleTra.Properties.Resources.browser;
+            this.btnVerCont.ImagenSiHayElementos = false;
+            this.btnVerCont.MenuAsociado = "";
+            this.btnVerCont.MouseState = MaterialSkin.MouseState.HOVER;
+            this.btnVerCont.Name = "btnVerCont";
+            this.btnVerCont.NoAccentTextColor = System.Drawing.Color.Empty;
+            this.btnVerCont.NumElementos = 0;
+            this.btnVerCont.NumProceso = 0;
+            this.btnVerCont.TipoAplicacion = 0;
+            this.btnVerCont.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
+            this.btnVerCont.UseAccentColor = false;
+            this.btnVerCont.UseVisualStyleBackColor = false;
+            this.btnVerCont.Click += new System.EventHandler(this.btnVerCont_Click);
             // 
-            // btnVerLocalizacion
+            // dgvContratos
             // 
-            resources.ApplyResources(this.btnVerLocalizacion, "btnVerLocalizacion");
-            this.btnVerLocalizacion.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
-            this.btnVerLocalizacion.BloqueoEnConsulta = false;
-            this.btnVerLocalizacion.Degradado1 = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(200)))));
-            this.btnVerLocalizacion.Degradado2 = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(225)))), ((int)(((byte)(225)))));
-            this.btnVerLocalizacion.Degradado3 = System.Drawing.Color.FromArgb(((int)(((byte)(233)))), ((int)(((byte)(233)))), ((int)(((byte)(233)))));
-            this.btnVerLocalizacion.Density = MaterialSkin.Controls.MaterialButton.MaterialButtonDensity.Default;
-            this.btnVerLocalizacion.Depth = 0;
-            this.btnVerLocalizacion.FlatAppearance.BorderSize = 0;
-            this.btnVerLocalizacion.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.btnVerLocalizacion.HighEmphasis = true;
-            this.btnVerLocalizacion.Icon = global::GalleTra.Properties.Resources.browser;
-            this.btnVerLocalizacion.ImagenSiHayElementos = false;
-            this.btnVerLocalizacion.MenuAsociado = "";
-            this.btnVerLocalizacion.MouseState = MaterialSkin.MouseState.HOVER;
-            this.btnVerLocalizacion.Name = "btnVerLocalizacion";
-            this.btnVerLocalizacion.NoAccentTextColor = System.Drawing.Color.Empty;
-            this.btnVerLocalizacion.NumElementos = 0;
-            this.btnVerLocalizacion.NumProceso = 0;
-            this.btnVerLocalizacion.TipoAplicacion = 0;
-            this.btnVerLocalizacion.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
-            this.btnVerLocalizacion.UseAccentColor = false;
-            this.btnVerLocalizacion.UseVisualStyleBackColor = false;
-            // 
-            // txtCodPostal
-            // 
-            this.txtCodPostal.AaPIMultilinea = false;
-            this.txtCodPostal.AcceptsReturn = false;
-            resources.ApplyResources(this.txtCodPostal, "txtCodPostal");
-            this.txtCodPostal.AutoCompletar = false;
-            this.txtCodPostal.BackColor = System.Drawing.Color.White;
-            this.txtCodPostal.CampoVaciado = false;
-            this.txtCodPostal.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
-            this.txtCodPostal.ColorFondoTexto = System.Drawing.Color.White;
-            this.txtCodPostal.ColorResaltar = System.Drawing.Color.Empty;
-            this.txtCodPostal.IgnoraLimiteFechas = false;
-            this.txtCodPostal.MaxLength = 30;
-            this.txtCodPostal.MaxLengthObserv = 0;
-            this.txtCodPostal.MultiLine = false;
-            this.txtCodPostal.Name = "txtCodPostal";
-            this.txtCodPostal.NoBloquear = false;
-            this.txtCodPostal.NumDecimales = 0;
-            this.txtCodPostal.NumProceso = 0;
-            this.txtCodPostal.PIPequeño = false;
-            this.txtCodPostal.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
-            this.txtCodPostal.PIToolTipVisible = false;
-            this.txtCodPostal.TablaCampo = "CODPOSTAL";
-            this.txtCodPostal.TextObserv = null;
-            this.txtCodPostal.TipoAplicacion = 0;
-            this.txtCodPostal.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
-            this.txtCodPostal.UseSystemPasswordChar = false;
-            this.txtCodPostal.ValorEx = resources.GetObject("txtCodPostal.ValorEx");
-            this.txtCodPostal.ValorInicial = "";
-            // 
-            // usSelMunicipio
-            // 
-            this.usSelMunicipio.AnchoCodigo = 125;
-            resources.ApplyResources(this.usSelMunicipio, "usSelMunicipio");
-            this.usSelMunicipio.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
-            this.usSelMunicipio.BotonBorrar = true;
-            this.usSelMunicipio.BotonVisualiza = false;
-            this.usSelMunicipio.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Descripcion;
-            this.usSelMunicipio.CampoCodigo = "codigoIne";
-            this.usSelMunicipio.CampoDescripcion = "TMNOMBRE";
-            this.usSelMunicipio.CampoIdent = "TMID";
-            this.usSelMunicipio.CampoVaciado = false;
-            this.usSelMunicipio.CodigoEditable = false;
-            this.usSelMunicipio.CodigoNumerico = false;
-            this.usSelMunicipio.CodigoVisible = true;
-            this.usSelMunicipio.DescripcionVisible = false;
-            this.usSelMunicipio.DescripciponEditable = false;
-            this.usSelMunicipio.DTOrigen = null;
-            this.usSelMunicipio.IdentNumerico = false;
-            this.usSelMunicipio.Name = "usSelMunicipio";
-            this.usSelMunicipio.ReadOnly = false;
-            this.usSelMunicipio.TablaCampo = "PRCMUN";
-            this.usSelMunicipio.ToolTipInterno = "";
-            this.usSelMunicipio.ValorEx = resources.GetObject("usSelMunicipio.ValorEx");
-            this.usSelMunicipio.Vertical = false;
-            this.usSelMunicipio.BuscarClicked += new System.EventHandler(this.usSelMunicipio_BuscarClicked);
-            // 
-            // btnEliminarLocalizacion
-            // 
-            resources.ApplyResources(this.btnEliminarLocalizacion, "btnEliminarLocalizacion");
-            this.btnEliminarLocalizacion.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
-            this.btnEliminarLocalizacion.BloqueoEnConsulta = true;
-            this.btnEliminarLocalizacion.Degradado1 = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(200)))));
-            this.btnEliminarLocalizacion.Degradado2 = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(225)))), ((int)(((byte)(225)))));
-            this.btnEliminarLocalizacion.Degradado3 = System.Drawing.Color.FromArgb(((int)(((byte)(233)))), ((int)(((byte)(233)))), ((int)(((byte)(233)))));
-            this.btnEliminarLocalizacion.Density = MaterialSkin.Controls.MaterialButton.MaterialButtonDensity.Default;
-            this.btnEliminarLocalizacion.Depth = 0;
-            this.btnEliminarLocalizacion.FlatAppearance.BorderSize = 0;
-            this.btnEliminarLocalizacion.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.btnEliminarLocalizacion.HighEmphasis = true;
-            this.btnEliminarLocalizacion.Icon = global::GalleTra.Properties.Resources.remove_circle;
-            this.btnEliminarLocalizacion.ImagenSiHayElementos = false;
-            this.btnEliminarLocalizacion.MenuAsociado = "";
-            this.btnEliminarLocalizacion.MouseState = MaterialSkin.MouseState.HOVER;
-            this.btnEliminarLocalizacion.Name = "btnEliminarLocalizacion";
-            this.btnEliminarLocalizacion.NoAccentTextColor = System.Drawing.Color.Empty;
-            this.btnEliminarLocalizacion.NumElementos = 0;
-            this.btnEliminarLocalizacion.NumProceso = 0;
-            this.btnEliminarLocalizacion.TipoAplicacion = 0;
-            this.btnEliminarLocalizacion.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
-            this.btnEliminarLocalizacion.UseAccentColor = false;
-            this.btnEliminarLocalizacion.UseVisualStyleBackColor = false;
-            this.btnEliminarLocalizacion.Click += new System.EventHandler(this.btnEliminarLocalizacion_Click);
-            // 
-            // btnAnadirLocalizacion
-            // 
-            resources.ApplyResources(this.btnAnadirLocalizacion, "btnAnadirLocalizacion");
-            this.btnAnadirLocalizacion.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
-            this.btnAnadirLocalizacion.BloqueoEnConsulta = true;
-            this.btnAnadirLocalizacion.Degradado1 = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(200)))));
-            this.btnAnadirLocalizacion.Degradado2 = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(225)))), ((int)(((byte)(225)))));
-            this.btnAnadirLocalizacion.Degradado3 = System.Drawing.Color.FromArgb(((int)(((byte)(233)))), ((int)(((byte)(233)))), ((int)(((byte)(233)))));
-            this.btnAnadirLocalizacion.Density = MaterialSkin.Controls.MaterialButton.MaterialButtonDensity.Default;
-            this.btnAnadirLocalizacion.Depth = 0;
-            this.btnAnadirLocalizacion.FlatAppearance.BorderSize = 0;
-            this.btnAnadirLocalizacion.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.btnAnadirLocalizacion.HighEmphasis = true;
-            this.btnAnadirLocalizacion.Icon = global::GalleTra.Properties.Resources._16_añadir;
-            this.btnAnadirLocalizacion.ImagenSiHayElementos = false;
-            this.btnAnadirLocalizacion.MenuAsociado = "";
-            this.btnAnadirLocalizacion.MouseState = MaterialSkin.MouseState.HOVER;
-            this.btnAnadirLocalizacion.Name = "btnAnadirLocalizacion";
-            this.btnAnadirLocalizacion.NoAccentTextColor = System.Drawing.Color.Empty;
-            this.btnAnadirLocalizacion.NumElementos = 0;
-            this.btnAnadirLocalizacion.NumProceso = 0;
-            this.btnAnadirLocalizacion.TipoAplicacion = 0;
-            this.btnAnadirLocalizacion.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
-            this.btnAnadirLocalizacion.UseAccentColor = false;
-            this.btnAnadirLocalizacion.UseVisualStyleBackColor = false;
-            this.btnAnadirLocalizacion.Click += new System.EventHandler(this.btnAnadirLocalizacion_Click);
-            // 
-            // panel1
-            // 
-            this.panel1.Controls.Add(this.grpExpediente);
-            this.panel1.Controls.Add(this.panel2);
-            this.panel1.Controls.Add(this.groupBoxEx3);
-            resources.ApplyResources(this.panel1, "panel1");
-            this.panel1.Name = "panel1";
-            // 
-            // grpExpediente
-            // 
-            this.grpExpediente.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
-            this.grpExpediente.ColorBorde = System.Drawing.Color.Black;
-            this.grpExpediente.ColorCabecera = System.Drawing.Color.Empty;
-            this.grpExpediente.Controls.Add(this.usSelSolicitud);
-            this.grpExpediente.Controls.Add(this.txtProyInver);
-            this.grpExpediente.Controls.Add(this.txtExpGasto);
-            this.grpExpediente.Controls.Add(this.txtExpGestor);
-            resources.ApplyResources(this.grpExpediente, "grpExpediente");
-            this.grpExpediente.Name = "grpExpediente";
-            this.grpExpediente.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
-            this.grpExpediente.TabStop = false;
-            this.grpExpediente.TipoAplicacion = 0;
-            this.grpExpediente.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
-            this.grpExpediente.TituloVisible = false;
-            // 
-            // usSelSolicitud
-            // 
-            this.usSelSolicitud.AnchoCodigo = 130;
-            resources.ApplyResources(this.usSelSolicitud, "usSelSolicitud");
-            this.usSelSolicitud.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
-            this.usSelSolicitud.BotonBorrar = true;
-            this.usSelSolicitud.BotonVisualiza = true;
-            this.usSelSolicitud.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Descripcion;
-            this.usSelSolicitud.CampoCodigo = "COD_SOLICITUD";
-            this.usSelSolicitud.CampoDescripcion = "NOMBRE";
-            this.usSelSolicitud.CampoIdent = "IDSOLICITUD";
-            this.usSelSolicitud.CampoVaciado = false;
-            this.usSelSolicitud.CodigoEditable = false;
-            this.usSelSolicitud.CodigoNumerico = false;
-            this.usSelSolicitud.CodigoVisible = true;
-            this.usSelSolicitud.DescripcionVisible = false;
-            this.usSelSolicitud.DescripciponEditable = false;
-            this.usSelSolicitud.DTOrigen = null;
-            this.usSelSolicitud.IdentNumerico = false;
-            this.usSelSolicitud.Name = "usSelSolicitud";
-            this.usSelSolicitud.ReadOnly = false;
-            this.usSelSolicitud.TablaCampo = "idsolicitud";
-            this.usSelSolicitud.ToolTipInterno = "";
-            this.usSelSolicitud.ValorEx = resources.GetObject("usSelSolicitud.ValorEx");
-            this.usSelSolicitud.Vertical = false;
-            this.usSelSolicitud.BuscarClicked += new System.EventHandler(this.usSelSolicitud_BuscarClicked);
-            // 
-            // txtProyInver
-            // 
-            this.txtProyInver.AaPIMultilinea = false;
-            this.txtProyInver.AcceptsReturn = false;
-            resources.ApplyResources(this.txtProyInver, "txtProyInver");
-            this.txtProyInver.AutoCompletar = false;
-            this.txtProyInver.BackColor = System.Drawing.Color.White;
-            this.txtProyInver.CampoVaciado = false;
-            this.txtProyInver.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
-            this.txtProyInver.ColorFondoTexto = System.Drawing.Color.White;
-            this.txtProyInver.ColorResaltar = System.Drawing.Color.Empty;
-            this.txtProyInver.IgnoraLimiteFechas = false;
-            this.txtProyInver.MaxLength = 50;
-            this.txtProyInver.MaxLengthObserv = 0;
-            this.txtProyInver.MultiLine = false;
-            this.txtProyInver.Name = "txtProyInver";
-            this.txtProyInver.NoBloquear = false;
-            this.txtProyInver.NumDecimales = 0;
-            this.txtProyInver.NumProceso = 0;
-            this.txtProyInver.PIPequeño = false;
-            this.txtProyInver.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
-            this.txtProyInver.PIToolTipVisible = false;
-            this.txtProyInver.TablaCampo = "FONDOSREFERENCIA";
-            this.txtProyInver.TextObserv = null;
-            this.txtProyInver.TipoAplicacion = 0;
-            this.txtProyInver.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
-            this.txtProyInver.UseSystemPasswordChar = false;
-            this.txtProyInver.ValorEx = resources.GetObject("txtProyInver.ValorEx");
-            this.txtProyInver.ValorInicial = "";
-            // 
-            // txtExpGasto
-            // 
-            this.txtExpGasto.AaPIMultilinea = false;
-            this.txtExpGasto.AcceptsReturn = false;
-            resources.ApplyResources(this.txtExpGasto, "txtExpGasto");
-            this.txtExpGasto.AutoCompletar = false;
-            this.txtExpGasto.BackColor = System.Drawing.Color.White;
-            this.txtExpGasto.CampoVaciado = false;
-            this.txtExpGasto.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
-            this.txtExpGasto.ColorFondoTexto = System.Drawing.Color.White;
-            this.txtExpGasto.ColorResaltar = System.Drawing.Color.Empty;
-            this.txtExpGasto.IgnoraLimiteFechas = false;
-            this.txtExpGasto.MaxLength = 50;
-            this.txtExpGasto.MaxLengthObserv = 0;
-            this.txtExpGasto.MultiLine = false;
-            this.txtExpGasto.Name = "txtExpGasto";
-            this.txtExpGasto.NoBloquear = false;
-            this.txtExpGasto.NumDecimales = 0;
-            this.txtExpGasto.NumProceso = 0;
-            this.txtExpGasto.PIPequeño = false;
-            this.txtExpGasto.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
-            this.txtExpGasto.PIToolTipVisible = false;
-            this.txtExpGasto.TablaCampo = "expgasto";
-            this.txtExpGasto.TextObserv = null;
-            this.txtExpGasto.TipoAplicacion = 0;
-            this.txtExpGasto.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
-            this.txtExpGasto.UseSystemPasswordChar = false;
-            this.txtExpGasto.ValorEx = resources.GetObject("txtExpGasto.ValorEx");
-            this.txtExpGasto.ValorInicial = "";
-            // 
-            // txtExpGestor
-            // 
-            this.txtExpGestor.AaPIMultilinea = false;
-            this.txtExpGestor.AcceptsReturn = false;
-            resources.ApplyResources(this.txtExpGestor, "txtExpGestor");
-            this.txtExpGestor.AutoCompletar = false;
-            this.txtExpGestor.BackColor = System.Drawing.Color.White;
-            this.txtExpGestor.CampoVaciado = false;
-            this.txtExpGestor.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
-            this.txtExpGestor.ColorFondoTexto = System.Drawing.Color.White;
-            this.txtExpGestor.ColorResaltar = System.Drawing.Color.Empty;
-            this.txtExpGestor.IgnoraLimiteFechas = false;
-            this.txtExpGestor.MaxLength = 50;
-            this.txtExpGestor.MaxLengthObserv = 0;
-            this.txtExpGestor.MultiLine = false;
-            this.txtExpGestor.Name = "txtExpGestor";
-            this.txtExpGestor.NoBloquear = false;
-            this.txtExpGestor.NumDecimales = 0;
-            this.txtExpGestor.NumProceso = 0;
-            this.txtExpGestor.PIPequeño = false;
-            this.txtExpGestor.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
-            this.txtExpGestor.PIToolTipVisible = false;
-            this.txtExpGestor.TablaCampo = "expgestor";
-            this.txtExpGestor.TextObserv = null;
-            this.txtExpGestor.TipoAplicacion = 0;
-            this.txtExpGestor.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
-            this.txtExpGestor.UseSystemPasswordChar = false;
-            this.txtExpGestor.ValorEx = resources.GetObject("txtExpGestor.ValorEx");
-            this.txtExpGestor.ValorInicial = "";
-            // 
-            // panel2
-            // 
-            resources.ApplyResources(this.panel2, "panel2");
-            this.panel2.Name = "panel2";
-            // 
-            // groupBoxEx3
-            // 
-            this.groupBoxEx3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
-            this.groupBoxEx3.ColorBorde = System.Drawing.Color.Black;
-            this.groupBoxEx3.ColorCabecera = System.Drawing.Color.Black;
-            this.groupBoxEx3.Controls.Add(this.txtDesc);
-            this.groupBoxEx3.Controls.Add(this.cboTipologia);
-            this.groupBoxEx3.Controls.Add(this.cboMetodo);
-            this.groupBoxEx3.Controls.Add(this.usSelCSO);
-            resources.ApplyResources(this.groupBoxEx3, "groupBoxEx3");
-            this.groupBoxEx3.Name = "groupBoxEx3";
-            this.groupBoxEx3.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
-            this.groupBoxEx3.TabStop = false;
-            this.groupBoxEx3.TipoAplicacion = 0;
-            this.groupBoxEx3.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
-            this.groupBoxEx3.TituloVisible = false;
-            // 
-            // txtDesc
-            // 
-            this.txtDesc.AaPIMultilinea = true;
-            this.txtDesc.AcceptsReturn = false;
-            resources.ApplyResources(this.txtDesc, "txtDesc");
-            this.txtDesc.AutoCompletar = false;
-            this.txtDesc.BackColor = System.Drawing.Color.White;
-            this.txtDesc.CampoVaciado = false;
-            this.txtDesc.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
-            this.txtDesc.ColorFondoTexto = System.Drawing.Color.White;
-            this.txtDesc.ColorResaltar = System.Drawing.Color.Empty;
-            this.txtDesc.IgnoraLimiteFechas = false;
-            this.txtDesc.MaxLength = 32767;
-            this.txtDesc.MaxLengthObserv = 0;
-            this.txtDesc.MultiLine = false;
-            this.txtDesc.Name = "txtDesc";
-            this.txtDesc.NoBloquear = false;
-            this.txtDesc.NumDecimales = 0;
-            this.txtDesc.NumProceso = 0;
-            this.txtDesc.PIPequeño = false;
-            this.txtDesc.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
-            this.txtDesc.PIToolTipVisible = false;
-            this.txtDesc.TablaCampo = "PROBSERV";
-            this.txtDesc.TextObserv = null;
-            this.txtDesc.TipoAplicacion = 0;
-            this.txtDesc.TipoDato = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDato.Texto;
-            this.txtDesc.UseSystemPasswordChar = false;
-            this.txtDesc.ValorEx = resources.GetObject("txtDesc.ValorEx");
-            this.txtDesc.ValorInicial = "";
-            // 
-            // cboTipologia
-            // 
-            resources.ApplyResources(this.cboTipologia, "cboTipologia");
-            this.cboTipologia.AutoCompletar = false;
-            this.cboTipologia.AutoResize = false;
-            this.cboTipologia.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
-            this.cboTipologia.CampoVaciado = false;
-            this.cboTipologia.CausesValidation = false;
-            this.cboTipologia.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
-            this.cboTipologia.ColorResaltar = System.Drawing.Color.Empty;
-            this.cboTipologia.Depth = 0;
-            this.cboTipologia.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
-            this.cboTipologia.DropDownHeight = 174;
-            this.cboTipologia.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cboTipologia.DropDownWidth = 121;
-            this.cboTipologia.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.cboTipologia.FormattingEnabled = true;
-            this.cboTipologia.MouseState = MaterialSkin.MouseState.OUT;
-            this.cboTipologia.Name = "cboTipologia";
-            this.cboTipologia.NoBloquear = false;
-            this.cboTipologia.NumProceso = 0;
-            this.cboTipologia.NumValueSelected = 0;
-            this.cboTipologia.PosicionEnCampo = 0;
-            this.cboTipologia.ReadOnly = false;
-            this.cboTipologia.Restringido = true;
-            this.cboTipologia.StartIndex = 0;
-            this.cboTipologia.TablaCampo = "PRTIPO_idtdiccionario";
-            this.cboTipologia.TipoAplicacion = 0;
-            this.cboTipologia.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Text;
-            this.cboTipologia.ValorEx = resources.GetObject("cboTipologia.ValorEx");
-            this.cboTipologia.ValorInicial = resources.GetObject("cboTipologia.ValorInicial");
-            // 
-            // cboMetodo
-            // 
-            resources.ApplyResources(this.cboMetodo, "cboMetodo");
-            this.cboMetodo.AutoCompletar = false;
-            this.cboMetodo.AutoResize = false;
-            this.cboMetodo.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
-            this.cboMetodo.CampoVaciado = false;
-            this.cboMetodo.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(133)))), ((int)(((byte)(145)))), ((int)(((byte)(162)))));
-            this.cboMetodo.ColorResaltar = System.Drawing.Color.Empty;
-            this.cboMetodo.Depth = 0;
-            this.cboMetodo.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
-            this.cboMetodo.DropDownHeight = 174;
-            this.cboMetodo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cboMetodo.DropDownWidth = 121;
-            this.cboMetodo.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.cboMetodo.MouseState = MaterialSkin.MouseState.OUT;
-            this.cboMetodo.Name = "cboMetodo";
-            this.cboMetodo.NoBloquear = false;
-            this.cboMetodo.NumProceso = 0;
-            this.cboMetodo.NumValueSelected = 0;
-            this.cboMetodo.PosicionEnCampo = 0;
-            this.cboMetodo.ReadOnly = false;
-            this.cboMetodo.Restringido = true;
-            this.cboMetodo.StartIndex = 0;
-            this.cboMetodo.TablaCampo = "idmetodogestion_idmetodo";
-            this.cboMetodo.TipoAplicacion = 0;
-            this.cboMetodo.TipoBusqueda = SYRIVO.TELVANOR.Plataforma.Controles.ComboBoxEx.CMBTipoBusq.Text;
-            this.cboMetodo.ValorEx = resources.GetObject("cboMetodo.ValorEx");
-            this.cboMetodo.ValorInicial = resources.GetObject("cboMetodo.ValorInicial");
-            this.cboMetodo.SelectedIndexChanged += new System.EventHandler(this.cboMetodo_SelectedIndexChanged);
-            this.cboMetodo.SelectionChangeCommitted += new System.EventHandler(this.cboMetodo_SelectionChangeCommitted);
-            // 
-            // usSelCSO
-            // 
-            this.usSelCSO.AnchoCodigo = 150;
-            resources.ApplyResources(this.usSelCSO, "usSelCSO");
-            this.usSelCSO.BotonBorrar = true;
-            this.usSelCSO.BotonVisualiza = false;
-            this.usSelCSO.BusquedaExacta = SYRIVO.TELVANOR.Plataforma.Global.TipoBusquedaExacta.Codigo;
-            this.usSelCSO.CampoCodigo = "IDCSOFONDOS";
-            this.usSelCSO.CampoDescripcion = "NOMBRE";
-            this.usSelCSO.CampoIdent = "IDCSO";
-            this.usSelCSO.CampoVaciado = false;
-            this.usSelCSO.CodigoEditable = false;
-            this.usSelCSO.CodigoNumerico = false;
-            this.usSelCSO.CodigoVisible = true;
-            this.usSelCSO.DescripcionVisible = false;
-            this.usSelCSO.DescripciponEditable = false;
-            this.usSelCSO.DTOrigen = null;
-            this.usSelCSO.IdentNumerico = true;
-            this.usSelCSO.Name = "usSelCSO";
-            this.usSelCSO.ReadOnly = false;
-            this.usSelCSO.TablaCampo = "idcriterioseleccion";
-            this.usSelCSO.ToolTipInterno = "";
-            this.usSelCSO.ValorEx = resources.GetObject("usSelCSO.ValorEx");
-            this.usSelCSO.Vertical = false;
-            this.usSelCSO.BuscarClicked += new System.EventHandler(this.usSelCSO_BuscarClicked);
-            this.usSelCSO.VisualizarClicked += new System.EventHandler(this.btnVisualiza_Click_1);
-            this.usSelCSO.BorrarClicked += new System.EventHandler(this.usSelCSO_BorrarClicked);
-            // 
-            // tbFinan
-            // 
-            resources.ApplyResources(this.tbFinan, "tbFinan");
-            this.tbFinan.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
-            this.tbFinan.Controls.Add(this.gbFinanPrev);
-            this.tbFinan.Controls.Add(this.panel6);
-            this.tbFinan.Controls.Add(this.panel5);
-            this.tbFinan.Name = "tbFinan";
-            // 
-            // gbFinanPrev
-            // 
-            this.gbFinanPrev.ColorBorde = System.Drawing.Color.FromArgb(((int)(((byte)(105)))), ((int)(((byte)(35)))), ((int)(((byte)(92)))));
-            this.gbFinanPrev.ColorCabecera = System.Drawing.Color.FromArgb(((int)(((byte)(105)))), ((int)(((byte)(35)))), ((int)(((byte)(92)))));
-            this.gbFinanPrev.Controls.Add(this.dgvFinanPrev);
-            this.gbFinanPrev.Controls.Add(this.btnEliminarFinanPrev);
-            this.gbFinanPrev.Controls.Add(this.btnAnadirFinanPrev);
-            resources.ApplyResources(this.gbFinanPrev, "gbFinanPrev");
-            this.gbFinanPrev.Name = "gbFinanPrev";
-            this.gbFinanPrev.SquareCorners = SYRIVO.TELVANOR.Plataforma.Controles.CornerStyles.None;
-            this.gbFinanPrev.TabStop = false;
-            this.gbFinanPrev.TipoAplicacion = 0;
-            this.gbFinanPrev.TipoGB = SYRIVO.TELVANOR.Plataforma.Controles.GroupBoxEx.Tipo.ConTitulo;
-            this.gbFinanPrev.TituloVisible = false;
-            // 
-            // dgvFinanPrev
-            // 
-            this.dgvFinanPrev.AllowUserToAddRows = false;
-            this.dgvFinanPrev.AlternatingRowsGradientBackColorBegin = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(241)))), ((int)(((byte)(241)))));
-            this.dgvFinanPrev.AlternatingRowsGradientBackColorEnd = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(241)))), ((int)(((byte)(241)))));
-            this.dgvFinanPrev.BackgroundColor = System.Drawing.Color.White;
-            this.dgvFinanPrev.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
-            this.dgvFinanPrev.ColorearFilasAlternas = true;
-            this.dgvFinanPrev.ColumnHeadersBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(105)))), ((int)(((byte)(35)))), ((int)(((byte)(92)))));
-            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            this.dgvContratos.AllowUserToAddRows = false;
+            this.dgvContratos.AllowUserToDeleteRows = false;
+            this.dgvContratos.AllowUserToResizeRows = false;
+            this.dgvContratos.AlternatingRowsGradientBackColorBegin = System.Drawing.Color.FromArgb(241, 241, 241);
+            this.dgvContratos.AlternatingRowsGradientBackColorEnd = System.Drawing.Color.FromArgb(241, 241, 241);
+            this.dgvContratos.BackgroundColor = System.Drawing.Color.White;
+            this.dgvContratos.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
+            this.dgvContratos.ColorearFilasAlternas = true;
+            this.dgvContratos.ColumnHeadersBorderColor = System.Drawing.Color.FromArgb(105, 35, 92);
+
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             dataGridViewCellStyle3.ForeColor = System.Drawing.Color.White;
             dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.dgvFinanPrev.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle3;
-            this.dgvFinanPrev.ColumnHeadersGradientBackColorBegin = System.Drawing.Color.FromArgb(((int)(((byte)(105)))), ((int)(((byte)(35)))), ((int)(((byte)(92)))));
-            this.dgvFinanPrev.ColumnHeadersGradientBackColorEnd = System.Drawing.Color.FromArgb(((int)(((byte)(105)))), ((int)(((byte)(35)))), ((int)(((byte)(92)))));
-            this.dgvFinanPrev.ColumnHeadersMergeFirstLine = false;
-            this.dgvFinanPrev.ColumnHeadersSecondLine = false;
-            this.dgvFinanPrev.ColumnHeadersSelectedGradientBackColorBegin = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(241)))), ((int)(((byte)(241)))));
-            this.dgvFinanPrev.ColumnHeadersSelectedGradientBackColorEnd = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(241)))), ((int)(((byte)(241)))));
-            this.dgvFinanPrev.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.CONCEPTO,
-            this.A01,
-            this.A02,
-            this.A03,
-            this.A04,
-            this.A05,
-            this.A06,
-            this.A07,
-            this.A08,
-            this.A09,
-            this.A10,
-            this.TOTAL});
-            resources.ApplyResources(this.dgvFinanPrev, "dgvFinanPrev");
-            this.dgvFinanPrev.FilaAnterior = null;
-            this.dgvFinanPrev.GridDesplegable = null;
-            this.dgvFinanPrev.GridJerarquico = false;
-            this.dgvFinanPrev.GridObservaciones = false;
-            this.dgvFinanPrev.HaCambiadoManual = false;
-            this.dgvFinanPrev.Name = "dgvFinanPrev";
-            this.dgvFinanPrev.NoBloquear = false;
-            this.dgvFinanPrev.NumProceso = 0;
-            this.dgvFinanPrev.PieColorBorde = System.Drawing.SystemColors.ActiveBorder;
-            this.dgvFinanPrev.PieFuente = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dgvFinanPrev.PieGradientBackColorBegin = System.Drawing.SystemColors.Control;
-            this.dgvFinanPrev.PieGradientBackColorEnd = System.Drawing.SystemColors.Control;
-            this.dgvFinanPrev.PieMostrar = false;
-            this.dgvFinanPrev.ReadOnly = true;
-            this.dgvFinanPrev.RowDividerLineVisible = false;
-            this.dgvFinanPrev.RowHeadersVisible = false;
-            this.dgvFinanPrev.SelectedCellDisableForeColor = true;
-            this.dgvFinanPrev.SelectedCellInsideBorder = true;
-            this.dgvFinanPrev.SelectedCellInsideBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(200)))));
-            this.dgvFinanPrev.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgvFinanPrev.TablaCampoGrid = "";
-            this.dgvFinanPrev.TipoAplicacion = 0;
-            this.dgvFinanPrev.VerBordePrimeraLinea = false;
-            this.dgvFinanPrev.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.DgvFinanPrev_CellValueChanged);
+            this.dgvContratos.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle3;
+            this.dgvContratos.ColumnHeadersGradientBackColorBegin = System.Drawing.Color.FromArgb(105, 35, 92);
+            this.dgvContratos.ColumnHeadersGradientBackColorEnd = System.Drawing.Color.FromArgb(105, 35, 92);
+            this.dgvContratos.ColumnHeadersMergeFirstLine = false;
+            this.dgvContratos.ColumnHeadersSecondLine = false;
+            this.dgvContratos.ColumnHeadersSelectedGradientBackColorBegin = System.Drawing.Color.FromArgb(241, 241, 241);
+            this.dgvContratos.ColumnHeadersSelectedGradientBackColorEnd = System.Drawing.Color.FromArgb(241, 241, 241);
+
+            this.dgvContratos.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {this.IDCONT,
+                this.IDOPER,
+                this.CODIGOCONT});
+
+            resources.ApplyResources(this.dgvContratos, "dgvContratos");
+            this.dgvContratos.FilaAnterior = null;
+            this.dgvContratos.GridDesplegable = null;
+            this.dgvContratos.GridJerarquico = false;
+            this.dgvContratos.GridObservaciones = false;
+            this.dgvContratos.HaCambiadoManual = false;
+            this.dgvContratos.Name = "dgvContratos";
+            this.dgvContratos.NoBloquear = false;
+            this.dgvContratos.NumProceso = 0;
+            this.dgvContratos.PieColorBorde = SystemColors.ActiveBorder;
+            this.dgvContratos.PieFuente = new Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.dgvContratos.PieGradientBackColorBegin = SystemColors.Control;
+            this.dgvContratos.PieGradientBackColorEnd = SystemColors.Control;
+            this.dgvContratos.PieMostrar = false;
+            this.dgvContratos.RowDividerLineVisible = false;
+
+            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            dataGridViewCellStyle4.ForeColor = System.Drawing.Color.White;
+            dataGridViewCellStyle4.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle4.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle4.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvContratos.RowHeadersDefaultCellStyle = dataGridViewCellStyle4;
+            this.dgvContratos.RowHeadersVisible = false;
+            this.dgvContratos.SelectedCellDisableForeColor = true;
+            this.dgvContratos.SelectedCellInsideBorder = true;
+            this.dgvContratos.SelectedCellInsideBorderColor = System.Drawing.Color.FromArgb(200, 200, 200);
+            this.dgvContratos.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvContratos.TablaCampoGrid = "";
+            this.dgvContratos.TipoAplicacion = 0;
+            this.dgvContratos.VerBordePrimeraLinea = false;
+
             // 
-            // CONCEPTO
+            // IDCONT
             // 
-            this.CONCEPTO.DataPropertyName = "CONCEPTO";
-            this.CONCEPTO.EsContadorJerarquia = false;
-            this.CONCEPTO.HeaderSecondText = "";
-            resources.ApplyResources(this.CONCEPTO, "CONCEPTO");
-            this.CONCEPTO.MergeCells = false;
-            this.CONCEPTO.Name = "CONCEPTO";
-            this.CONCEPTO.NoConfigurable = false;
-            this.CONCEPTO.NumDecimales = 0;
-            this.CONCEPTO.PieAlineacion = System.Drawing.ContentAlignment.MiddleLeft;
-            this.CONCEPTO.PieColorFuente = System.Drawing.SystemColors.ControlText;
-            this.CONCEPTO.PieFiltroSuma = "";
-            this.CONCEPTO.PieFormato = "";
-            this.CONCEPTO.PieSumarColumna = false;
-            this.CONCEPTO.PieTexto = "";
-            this.CONCEPTO.PieVerBorde = false;
-            this.CONCEPTO.PieVerSeparador = false;
-            this.CONCEPTO.ReadOnly = true;
-            this.CONCEPTO.TipoAplicacion = 0;
-            this.CONCEPTO.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Texto;
-            this.CONCEPTO.VersionInvisible = false;
+            this.IDCONT.DataPropertyName = "IDCONT";
+            this.IDCONT.EsContadorJerarquia = false;
+            this.IDCONT.HeaderSecondText = "";
+            resources.ApplyResources(this.IDCONT, "IDCONT");
+            this.IDCONT.MergeCells = false;
+            this.IDCONT.Name = "IDCONT";
+            this.IDCONT.NoConfigurable = false;
+            this.IDCONT.NumDecimales = 0;
+            this.IDCONT.PieAlineacion = ContentAlignment.MiddleLeft;
+            this.IDCONT.PieColorFuente = SystemColors.ControlText;
+            this.IDCONT.PieFiltroSuma = "";
+            this.IDCONT.PieFormato = "";
+            this.IDCONT.PieSumarColumna = false;
+            this.IDCONT.PieTexto = "";
+            this.IDCONT.PieVerBorde = false;
+            this.IDCONT.PieVerSeparador = false;
+            this.IDCONT.ReadOnly = true;
+            this.IDCONT.TipoAplicacion = 0;
+            this.IDCONT.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
+            this.IDCONT.VersionInvisible = false;
+
             // 
-            // A01
+            // IDOPER
             // 
-            this.A01.DataPropertyName = "A01";
-            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle4.Format = "N2";
-            dataGridViewCellStyle4.NullValue = "0,00";
-            this.A01.DefaultCellStyle = dataGridViewCellStyle4;
-            this.A01.EsContadorJerarquia = false;
-            this.A01.HeaderSecondText = "";
-            resources.ApplyResources(this.A01, "A01");
-            this.A01.MergeCells = false;
-            this.A01.Name = "A01";
-            this.A01.NoConfigurable = false;
-            this.A01.NumDecimales = 0;
-            this.A01.PieAlineacion = System.Drawing.ContentAlignment.MiddleRight;
-            this.A01.PieColorFuente = System.Drawing.SystemColors.ControlText;
-            this.A01.PieFiltroSuma = "";
-            this.A01.PieFormato = "N2";
-            this.A01.PieSumarColumna = true;
-            this.A01.PieTexto = "";
-            this.A01.PieVerBorde = false;
-            this.A01.PieVerSeparador = false;
-            this.A01.ReadOnly = true;
-            this.A01.TipoAplicacion = 0;
-            this.A01.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
-            this.A01.VersionInvisible = false;
+            this.IDOPER.DataPropertyName = "IDOPER";
+            this.IDOPER.EsContadorJerarquia = false;
+            this.IDOPER.HeaderSecondText = "";
+            resources.ApplyResources(this.IDOPER, "IDOPER");
+            this.IDOPER.MergeCells = false;
+            this.IDOPER.Name = "IDOPER";
+            this.IDOPER.NoConfigurable = false;
+            this.IDOPER.NumDecimales = 0;
+            this.IDOPER.PieAlineacion = ContentAlignment.MiddleLeft;
+            this.IDOPER.PieColorFuente = SystemColors.ControlText;
+            this.IDOPER.PieFiltroSuma = "";
+            this.IDOPER.PieFormato = "";
+            this.IDOPER.PieSumarColumna = false;
+            this.IDOPER.PieTexto = "";
+            this.IDOPER.PieVerBorde = false;
+            this.IDOPER.PieVerSeparador = false;
+            this.IDOPER.ReadOnly = true;
+            this.IDOPER.TipoAplicacion = 0;
+            this.IDOPER.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
+            this.IDOPER.VersionInvisible = false;
             // 
-            // A02
+            // CODIGOCONT
             // 
-            this.A02.DataPropertyName = "A02";
-            dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle5.Format = "N2";
-            dataGridViewCellStyle5.NullValue = "0,00";
-            this.A02.DefaultCellStyle = dataGridViewCellStyle5;
-            this.A02.EsContadorJerarquia = false;
-            this.A02.HeaderSecondText = "";
-            resources.ApplyResources(this.A02, "A02");
-            this.A02.MergeCells = false;
-            this.A02.Name = "A02";
-            this.A02.NoConfigurable = false;
-            this.A02.NumDecimales = 0;
-            this.A02.PieAlineacion = System.Drawing.ContentAlignment.MiddleRight;
-            this.A02.PieColorFuente = System.Drawing.SystemColors.ControlText;
-            this.A02.PieFiltroSuma = "";
-            this.A02.PieFormato = "N2";
-            this.A02.PieSumarColumna = true;
-            this.A02.PieTexto = "";
-            this.A02.PieVerBorde = false;
-            this.A02.PieVerSeparador = false;
-            this.A02.ReadOnly = true;
-            this.A02.TipoAplicacion = 0;
-            this.A02.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
-            this.A02.VersionInvisible = false;
+            this.CODIGOCONT.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.CODIGOCONT.DataPropertyName = "codigocont";
+            this.CODIGOCONT.EsContadorJerarquia = false;
+            this.CODIGOCONT.HeaderSecondText = "";
+            resources.ApplyResources(this.CODIGOCONT, "CODIGOCONT");
+            this.CODIGOCONT.MergeCells = false;
+            this.CODIGOCONT.Name = "CODIGOCONT";
+            this.CODIGOCONT.NoConfigurable = false;
+            this.CODIGOCONT.NumDecimales = 0;
+            this.CODIGOCONT.PieAlineacion = ContentAlignment.MiddleLeft;
+            this.CODIGOCONT.PieColorFuente = SystemColors.ControlText;
+            this.CODIGOCONT.PieFiltroSuma = "";
+            this.CODIGOCONT.PieFormato = "";
+            this.CODIGOCONT.PieSumarColumna = false;
+            this.CODIGOCONT.PieTexto = "";
+            this.CODIGOCONT.PieVerBorde = false;
+            this.CODIGOCONT.PieVerSeparador = false;
+            this.CODIGOCONT.ReadOnly = true;
+            this.CODIGOCONT.TipoAplicacion = 0;
+            this.CODIGOCONT.TipoDatoEdicion = eTipoDatoColTextBoxEX.Texto;
+            this.CODIGOCONT.VersionInvisible = false;
+
             // 
-            // A03
+            // btnElimCont
             // 
-            this.A03.DataPropertyName = "A03";
-            dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle6.Format = "N2";
-            dataGridViewCellStyle6.NullValue = "0,00";
-            this.A03.DefaultCellStyle = dataGridViewCellStyle6;
-            this.A03.EsContadorJerarquia = false;
-            this.A03.HeaderSecondText = "";
-            resources.ApplyResources(this.A03, "A03");
-            this.A03.MergeCells = false;
-            this.A03.Name = "A03";
-            this.A03.NoConfigurable = false;
-            this.A03.NumDecimales = 0;
-            this.A03.PieAlineacion = System.Drawing.ContentAlignment.MiddleRight;
-            this.A03.PieColorFuente = System.Drawing.SystemColors.ControlText;
-            this.A03.PieFiltroSuma = "";
-            this.A03.PieFormato = "N2";
-            this.A03.PieSumarColumna = true;
-            this.A03.PieTexto = "";
-            this.A03.PieVerBorde = false;
-            this.A03.PieVerSeparador = false;
-            this.A03.ReadOnly = true;
-            this.A03.TipoAplicacion = 0;
-            this.A03.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
-            this.A03.VersionInvisible = false;
+            resources.ApplyResources(this.btnElimCont, "btnElimCont");
+            this.btnElimCont.BackColor = System.Drawing.Color.FromArgb(242, 242, 242);
+
+            this.btnElimCont.BloqueoEnConsulta = false;
+            this.btnElimCont.Degradado1 = System.Drawing.Color.FromArgb(200, 200, 200);
+            this.btnElimCont.Degradado2 = System.Drawing.Color.FromArgb(225, 225, 225);
+            this.btnElimCont.Degradado3 = System.Drawing.Color.FromArgb(233, 233, 233);
+            this.btnElimCont.Density = MaterialSkin.Controls.MaterialButton.MaterialButtonDensity.Default;
+            this.btnElimCont.Depth = 0;
+            this.btnElimCont.FlatAppearance.BorderSize = 0;
+            this.btnElimCont.ForeColor = System.Drawing.Color.FromArgb(222, 0, 0, 0);
+            this.btnElimCont.HighEmphasis = true;
+            this.btnElimCont.Icon = global::GalleTra.Properties.Resources.remove_circle;
+            this.btnElimCont.ImagenSiHayElementos = false;
+            this.btnElimCont.MenuAsociado = "";
+            this.btnElimCont.MouseState = MaterialSkin.MouseState.HOVER;
+            this.btnElimCont.Name = "btnElimCont";
+            this.btnElimCont.NoAccentTextColor = System.Drawing.Color.Empty;
+            this.btnElimCont.NumElementos = 0;
+            this.btnElimCont.NumProceso = 0;
+            this.btnElimCont.TipoAplicacion = 0;
+            this.btnElimCont.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
+            this.btnElimCont.UseAccentColor = false;
+            this.btnElimCont.UseVisualStyleBackColor = false;
+            this.btnElimCont.Click += new System.EventHandler(this.btnElimCont_Click);
+
             // 
-            // A04
+            // btnAnadirCont
             // 
-            this.A04.DataPropertyName = "A04";
-            dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle7.Format = "N2";
-            dataGridViewCellStyle7.NullValue = "0,00";
-            this.A04.DefaultCellStyle = dataGridViewCellStyle7;
-            this.A04.EsContadorJerarquia = false;
-            this.A04.HeaderSecondText = "";
-            resources.ApplyResources(this.A04, "A04");
-            this.A04.MergeCells = false;
-            this.A04.Name = "A04";
-            this.A04.NoConfigurable = false;
-            this.A04.NumDecimales = 0;
-            this.A04.PieAlineacion = System.Drawing.ContentAlignment.MiddleRight;
-            this.A04.PieColorFuente = System.Drawing.SystemColors.ControlText;
-            this.A04.PieFiltroSuma = "";
-            this.A04.PieFormato = "N2";
-            this.A04.PieSumarColumna = true;
-            this.A04.PieTexto = "";
-            this.A04.PieVerBorde = false;
-            this.A04.PieVerSeparador = false;
-            this.A04.ReadOnly = true;
-            this.A04.TipoAplicacion = 0;
-            this.A04.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
-            this.A04.VersionInvisible = false;
+            resources.ApplyResources(this.btnAnadirCont, "btnAnadirCont");
+            this.btnAnadirCont.BackColor = System.Drawing.Color.FromArgb(242, 242, 242);
+            this.btnAnadirCont.BloqueoEnConsulta = false;
+            this.btnAnadirCont.Degradado1 = System.Drawing.Color.FromArgb(200, 200, 200);
+            this.btnAnadirCont.Degradado2 = System.Drawing.Color.FromArgb(225, 225, 225);
+            this.btnAnadirCont.Degradado3 = System.Drawing.Color.FromArgb(233, 233, 233);
+            this.btnAnadirCont.Density = MaterialSkin.Controls.MaterialButton.MaterialButtonDensity.Default;
+            this.btnAnadirCont.Depth = 0;
+            this.btnAnadirCont.FlatAppearance.BorderSize = 0;
+            this.btnAnadirCont.ForeColor = System.Drawing.Color.FromArgb(222, 0, 0, 0);
+            this.btnAnadirCont.HighEmphasis = true;
+            this.btnAnadirCont.Icon = global::GalleTra.Properties.Resources._16_añadir;
+            this.btnAnadirCont.ImagenSiHayElementos = false;
+            this.btnAnadirCont.MenuAsociado = "";
+            this.btnAnadirCont.MouseState = MaterialSkin.MouseState.HOVER;
+            this.btnAnadirCont.Name = "btnAnadirCont";
+            this.btnAnadirCont.NoAccentTextColor = System.Drawing.Color.Empty;
+            this.btnAnadirCont.NumElementos = 0;
+            this.btnAnadirCont.NumProceso = 0;
+            this.btnAnadirCont.TipoAplicacion = 0;
+            this.toolTip1.SetToolTip(this.btnAnadirCont, resources.GetString("btnAnadirCont.ToolTip"));
+            this.btnAnadirCont.Type = MaterialSkin.Controls.MaterialButton.MaterialButtonType.Text;
+            this.btnAnadirCont.UseAccentColor = false;
+            this.btnAnadirCont.UseVisualStyleBackColor = false;
+            this.btnAnadirCont.Click += new System.EventHandler(this.btnAnadirCont_Click);
+            resources.ApplyResources(this.panel7, "panel7");
+            this.panel7.Name = "panel7";
             // 
-            // A05
+            // grpSeguimiento
             // 
-            this.A05.DataPropertyName = "A05";
-            dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle8.Format = "N2";
-            dataGridViewCellStyle8.NullValue = "0,00";
-            this.A05.DefaultCellStyle = dataGridViewCellStyle8;
-            this.A05.EsContadorJerarquia = false;
-            this.A05.HeaderSecondText = "";
-            resources.ApplyResources(this.A05, "A05");
-            this.A05.MergeCells = false;
-            this.A05.Name = "A05";
-            this.A05.NoConfigurable = false;
-            this.A05.NumDecimales = 0;
-            this.A05.PieAlineacion = System.Drawing.ContentAlignment.MiddleRight;
-            this.A05.PieColorFuente = System.Drawing.SystemColors.ControlText;
-            this.A05.PieFiltroSuma = "";
-            this.A05.PieFormato = "N2";
-            this.A05.PieSumarColumna = true;
-            this.A05.PieTexto = "";
-            this.A05.PieVerBorde = false;
-            this.A05.PieVerSeparador = false;
-            this.A05.ReadOnly = true;
-            this.A05.TipoAplicacion = 0;
-            this.A05.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
-            this.A05.VersionInvisible = false;
+            this.grpSeguimiento.BackColor = System.Drawing.Color.FromArgb(242, 242, 242);
+            this.grpSeguimiento.ColorBorde = System.Drawing.Color.FromArgb(105, 35, 92);
+            this.grpSeguimiento.ColorCabecera = System.Drawing.Color.FromArgb(105, 35, 92);
+            this.grpSeguimiento.Controls.Add(this.textBoxEx2);
+            this.grpSeguimiento.Controls.Add(this.txtFechaSolicitud);
+            this.grpSeguimiento.Controls.Add(this.textBoxEx1);
+            this.grpSeguimiento.Controls.Add(this.txtURLDECA);
+            this.grpSeguimiento.Controls.Add(this.txtFechaDECA);
+            this.grpSeguimiento.Controls.Add(this.txtFDecAprob);
+            this.grpSeguimiento.Controls.Add(this.txtEmplazamiento);
+            this.grpSeguimiento.Controls.Add(this.txtFinReal);
+            this.grpSeguimiento.Controls.Add(this.txtFinicio);
+            resources.ApplyResources(this.grpSeguimiento, "grpSeguimiento");
+            this.grpSeguimiento.Name = "grpSeguimiento";
+            this.grpSeguimiento.SquareCorners = CornerStyles.None;
+            this.grpSeguimiento.TabStop = false;
+            this.grpSeguimiento.TipoAplicacion = 0;
+            this.grpSeguimiento.TipoGB = GroupBoxEx.Tipo.ConTitulo;
+            this.grpSeguimiento.TituloVisible = false;
             // 
-            // A06
+            // textBoxEx2
             // 
-            this.A06.DataPropertyName = "A06";
-            dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle9.Format = "N2";
-            dataGridViewCellStyle9.NullValue = "0,00";
-            this.A06.DefaultCellStyle = dataGridViewCellStyle9;
-            this.A06.EsContadorJerarquia = false;
-            this.A06.HeaderSecondText = "";
-            resources.ApplyResources(this.A06, "A06");
-            this.A06.MergeCells = false;
-            this.A06.Name = "A06";
-            this.A06.NoConfigurable = false;
-            this.A06.NumDecimales = 0;
-            this.A06.PieAlineacion = System.Drawing.ContentAlignment.MiddleRight;
-            this.A06.PieColorFuente = System.Drawing.SystemColors.ControlText;
-            this.A06.PieFiltroSuma = "";
-            this.A06.PieFormato = "N2";
-            this.A06.PieSumarColumna = true;
-            this.A06.PieTexto = "";
-            this.A06.PieVerBorde = false;
-            this.A06.PieVerSeparador = false;
-            this.A06.ReadOnly = true;
-            this.A06.TipoAplicacion = 0;
-            this.A06.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
-            this.A06.VersionInvisible = false;
+            this.textBoxEx2.AaPIMultilinea = false;
+            this.textBoxEx2.AcceptsReturn = false;
+            this.textBoxEx2.AutoCompletar = false;
+            this.textBoxEx2.BackColor = System.Drawing.Color.White;
+            resources.ApplyResources(this.textBoxEx2, "textBoxEx2");
+            this.textBoxEx2.CampoVaciado = false;
+            this.textBoxEx2.ColorBorde = System.Drawing.Color.FromArgb(133, 145, 162);
+            this.textBoxEx2.ColorFondoTexto = System.Drawing.Color.White;
+            this.textBoxEx2.ColorResaltar = System.Drawing.Color.Empty;
+            this.textBoxEx2.IgnoraLimiteFechas = false;
+            this.textBoxEx2.MaxLength = 10;
+            this.textBoxEx2.MaxLengthObserv = 0;
+            this.textBoxEx2.MultiLine = false;
+            this.textBoxEx2.Name = "textBoxEx2";
+            this.textBoxEx2.NoBloquear = false;
+            this.textBoxEx2.NumDecimales = 0;
+            this.textBoxEx2.NumProceso = 0;
+            this.textBoxEx2.PIPequeño = false;
+            this.textBoxEx2.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.textBoxEx2.PIToolTipVisible = false;
+            this.textBoxEx2.TablaCampo = "FECHABAJA";
+            this.textBoxEx2.TextObserv = null;
+            this.textBoxEx2.TipoAplicacion = 0;
+            this.textBoxEx2.TipoDato = eTipoDato.Fecha;
+            this.textBoxEx2.UseSystemPasswordChar = false;
+            this.textBoxEx2.ValorEx = resources.GetObject("textBoxEx2.ValorEx");
+            this.textBoxEx2.ValorInicial = "";
             // 
-            // A07
+            // txtFechaSolicitud
             // 
-            this.A07.DataPropertyName = "A07";
-            dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle10.Format = "N2";
-            dataGridViewCellStyle10.NullValue = "0,00";
-            this.A07.DefaultCellStyle = dataGridViewCellStyle10;
-            this.A07.EsContadorJerarquia = false;
-            this.A07.HeaderSecondText = "";
-            resources.ApplyResources(this.A07, "A07");
-            this.A07.MergeCells = false;
-            this.A07.Name = "A07";
-            this.A07.NoConfigurable = false;
-            this.A07.NumDecimales = 0;
-            this.A07.PieAlineacion = System.Drawing.ContentAlignment.MiddleRight;
-            this.A07.PieColorFuente = System.Drawing.SystemColors.ControlText;
-            this.A07.PieFiltroSuma = "";
-            this.A07.PieFormato = "N2";
-            this.A07.PieSumarColumna = true;
-            this.A07.PieTexto = "";
-            this.A07.PieVerBorde = false;
-            this.A07.PieVerSeparador = false;
-            this.A07.ReadOnly = true;
-            this.A07.TipoAplicacion = 0;
-            this.A07.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
-            this.A07.VersionInvisible = false;
+            this.txtFechaSolicitud.AaPIMultilinea = false;
+            this.txtFechaSolicitud.AcceptsReturn = false;
+            this.txtFechaSolicitud.AutoCompletar = false;
+            this.txtFechaSolicitud.BackColor = System.Drawing.Color.White;
+            resources.ApplyResources(this.txtFechaSolicitud, "txtFechaSolicitud");
+            this.txtFechaSolicitud.CampoVaciado = false;
+            this.txtFechaSolicitud.ColorBorde = System.Drawing.Color.FromArgb(133, 145, 162);
+            this.txtFechaSolicitud.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtFechaSolicitud.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtFechaSolicitud.IgnoraLimiteFechas = false;
+            this.txtFechaSolicitud.MaxLength = 10;
+            this.txtFechaSolicitud.MaxLengthObserv = 0;
+            this.txtFechaSolicitud.MultiLine = false;
+            this.txtFechaSolicitud.Name = "txtFechaSolicitud";
+            this.txtFechaSolicitud.NoBloquear = false;
+            this.txtFechaSolicitud.NumDecimales = 0;
+            this.txtFechaSolicitud.NumProceso = 0;
+            this.txtFechaSolicitud.PIPequeño = false;
+            this.txtFechaSolicitud.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.txtFechaSolicitud.PIToolTipVisible = false;
+            this.txtFechaSolicitud.TablaCampo = "FechaSolicitud";
+            this.txtFechaSolicitud.TextObserv = null;
+            this.txtFechaSolicitud.TipoAplicacion = 0;
+            this.txtFechaSolicitud.TipoDato = eTipoDato.Fecha;
+            this.toolTip1.SetToolTip(this.txtFechaSolicitud, resources.GetString("txtFechaSolicitud.ToolTip"));
+            this.txtFechaSolicitud.UseSystemPasswordChar = false;
+            this.txtFechaSolicitud.ValorEx = resources.GetObject("txtFechaSolicitud.ValorEx");
+            this.txtFechaSolicitud.ValorInicial = "";
             // 
-            // A08
+            // textBoxEx1
             // 
-            this.A08.DataPropertyName = "A08";
-            dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle11.Format = "N2";
-            dataGridViewCellStyle11.NullValue = "0,00";
-            this.A08.DefaultCellStyle = dataGridViewCellStyle11;
-            this.A08.EsContadorJerarquia = false;
-            this.A08.HeaderSecondText = "";
-            resources.ApplyResources(this.A08, "A08");
-            this.A08.MergeCells = false;
-            this.A08.Name = "A08";
-            this.A08.NoConfigurable = false;
-            this.A08.NumDecimales = 0;
-            this.A08.PieAlineacion = System.Drawing.ContentAlignment.MiddleRight;
-            this.A08.PieColorFuente = System.Drawing.SystemColors.ControlText;
-            this.A08.PieFiltroSuma = "";
-            this.A08.PieFormato = "N2";
-            this.A08.PieSumarColumna = true;
-            this.A08.PieTexto = "";
-            this.A08.PieVerBorde = false;
-            this.A08.PieVerSeparador = false;
-            this.A08.ReadOnly = true;
-            this.A08.TipoAplicacion = 0;
-            this.A08.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
-            this.A08.VersionInvisible = false;
+            this.textBoxEx1.AaPIMultilinea = false;
+            this.textBoxEx1.AcceptsReturn = false;
+            this.textBoxEx1.AutoCompletar = false;
+            this.textBoxEx1.BackColor = System.Drawing.Color.White;
+            resources.ApplyResources(this.textBoxEx1, "textBoxEx1");
+            this.textBoxEx1.CampoVaciado = false;
+            this.textBoxEx1.ColorBorde = System.Drawing.Color.FromArgb(133, 145, 162);
+            this.textBoxEx1.ColorFondoTexto = System.Drawing.Color.White;
+            this.textBoxEx1.ColorResaltar = System.Drawing.Color.Empty;
+            this.textBoxEx1.IgnoraLimiteFechas = true;
+            this.textBoxEx1.MaxLength = 10;
+            this.textBoxEx1.MaxLengthObserv = 0;
+            this.textBoxEx1.MultiLine = false;
+            this.textBoxEx1.Name = "textBoxEx1";
+            this.textBoxEx1.NoBloquear = false;
+            this.textBoxEx1.NumDecimales = 0;
+            this.textBoxEx1.NumProceso = 0;
+            this.textBoxEx1.PIPequeño = false;
+            this.textBoxEx1.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.textBoxEx1.PIToolTipVisible = false;
+            this.textBoxEx1.TablaCampo = "PRFFINAL";
+            this.textBoxEx1.TextObserv = null;
+            this.textBoxEx1.TipoAplicacion = 0;
+            this.textBoxEx1.TipoDato = eTipoDato.Fecha;
+            this.textBoxEx1.UseSystemPasswordChar = false;
+            this.textBoxEx1.ValorEx = resources.GetObject("textBoxEx1.ValorEx");
+            this.textBoxEx1.ValorInicial = "";
             // 
-            // A09
+            // txtURLDECA
             // 
-            this.A09.DataPropertyName = "A09";
-            dataGridViewCellStyle12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle12.Format = "N2";
-            dataGridViewCellStyle12.NullValue = "0,00";
-            this.A09.DefaultCellStyle = dataGridViewCellStyle12;
-            this.A09.EsContadorJerarquia = false;
-            this.A09.HeaderSecondText = "";
-            resources.ApplyResources(this.A09, "A09");
-            this.A09.MergeCells = false;
-            this.A09.Name = "A09";
-            this.A09.NoConfigurable = false;
-            this.A09.NumDecimales = 0;
-            this.A09.PieAlineacion = System.Drawing.ContentAlignment.MiddleRight;
-            this.A09.PieColorFuente = System.Drawing.SystemColors.ControlText;
-            this.A09.PieFiltroSuma = "";
-            this.A09.PieFormato = "N2";
-            this.A09.PieSumarColumna = true;
-            this.A09.PieTexto = "";
-            this.A09.PieVerBorde = false;
-            this.A09.PieVerSeparador = false;
-            this.A09.ReadOnly = true;
-            this.A09.TipoAplicacion = 0;
-            this.A09.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
-            this.A09.VersionInvisible = false;
+            this.txtURLDECA.AaPIMultilinea = true;
+            this.txtURLDECA.AcceptsReturn = false;
+            resources.ApplyResources(this.txtURLDECA, "txtURLDECA");
+            this.txtURLDECA.AutoCompletar = false;
+            this.txtURLDECA.BackColor = System.Drawing.Color.White;
+            this.txtURLDECA.CampoVaciado = false;
+            this.txtURLDECA.ColorBorde = System.Drawing.Color.FromArgb(133, 145, 162);
+            this.txtURLDECA.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtURLDECA.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtURLDECA.IgnoraLimiteFechas = false;
+            this.txtURLDECA.MaxLength = 32767;
+            this.txtURLDECA.MaxLengthObserv = 0;
+            this.txtURLDECA.MultiLine = false;
+            this.txtURLDECA.Name = "txtURLDECA";
+            this.txtURLDECA.NoBloquear = false;
+            this.txtURLDECA.NumDecimales = 0;
+            this.txtURLDECA.NumProceso = 0;
+            this.txtURLDECA.PIPequeño = false;
+            this.txtURLDECA.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.txtURLDECA.PIToolTipVisible = false;
+            this.txtURLDECA.TablaCampo = "benefayuda";
+            this.txtURLDECA.TextObserv = null;
+            this.txtURLDECA.TipoAplicacion = 0;
+            this.txtURLDECA.TipoDato = eTipoDato.Texto;
+            this.txtURLDECA.UseSystemPasswordChar = false;
+            this.txtURLDECA.ValorEx = resources.GetObject("txtURLDECA.ValorEx");
+            this.txtURLDECA.ValorInicial = "";
             // 
-            // A10
+            // txtFechaDECA
             // 
-            this.A10.DataPropertyName = "A10";
-            dataGridViewCellStyle13.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle13.Format = "N2";
-            dataGridViewCellStyle13.NullValue = "0,00";
-            this.A10.DefaultCellStyle = dataGridViewCellStyle13;
-            this.A10.EsContadorJerarquia = false;
-            this.A10.HeaderSecondText = "";
-            resources.ApplyResources(this.A10, "A10");
-            this.A10.MergeCells = false;
-            this.A10.Name = "A10";
-            this.A10.NoConfigurable = false;
-            this.A10.NumDecimales = 0;
-            this.A10.PieAlineacion = System.Drawing.ContentAlignment.MiddleRight;
-            this.A10.PieColorFuente = System.Drawing.SystemColors.ControlText;
-            this.A10.PieFiltroSuma = "";
-            this.A10.PieFormato = "N2";
-            this.A10.PieSumarColumna = true;
-            this.A10.PieTexto = "";
-            this.A10.PieVerBorde = false;
-            this.A10.PieVerSeparador = false;
-            this.A10.ReadOnly = true;
-            this.A10.TipoAplicacion = 0;
-            this.A10.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
-            this.A10.VersionInvisible = false;
+            this.txtFechaDECA.AaPIMultilinea = false;
+            this.txtFechaDECA.AcceptsReturn = false;
+            this.txtFechaDECA.AutoCompletar = false;
+            this.txtFechaDECA.BackColor = System.Drawing.Color.White;
+            resources.ApplyResources(this.txtFechaDECA, "txtFechaDECA");
+            this.txtFechaDECA.CampoVaciado = false;
+            this.txtFechaDECA.ColorBorde = System.Drawing.Color.FromArgb(133, 145, 162);
+            this.txtFechaDECA.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtFechaDECA.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtFechaDECA.IgnoraLimiteFechas = false;
+            this.txtFechaDECA.MaxLength = 10;
+            this.txtFechaDECA.MaxLengthObserv = 0;
+            this.txtFechaDECA.MultiLine = false;
+            this.txtFechaDECA.Name = "txtFechaDECA";
+            this.txtFechaDECA.NoBloquear = false;
+            this.txtFechaDECA.NumDecimales = 0;
+            this.txtFechaDECA.NumProceso = 0;
+            this.txtFechaDECA.PIPequeño = false;
+            this.txtFechaDECA.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.txtFechaDECA.PIToolTipVisible = false;
+            this.txtFechaDECA.TablaCampo = "FechaDECA";
+            this.txtFechaDECA.TextObserv = null;
+            this.txtFechaDECA.TipoAplicacion = 0;
+            this.txtFechaDECA.TipoDato = eTipoDato.Fecha;
+            this.txtFechaDECA.UseSystemPasswordChar = false;
+            this.txtFechaDECA.ValorEx = resources.GetObject("txtFechaDECA.ValorEx");
+            this.txtFechaDECA.ValorInicial = "";
             // 
-            // TOTAL
+            // txtFDecAprob
             // 
-            this.TOTAL.DataPropertyName = "TOTAL";
-            dataGridViewCellStyle14.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle14.Format = "N2";
-            dataGridViewCellStyle14.NullValue = "0,00";
-            this.TOTAL.DefaultCellStyle = dataGridViewCellStyle14;
-            this.TOTAL.EsContadorJerarquia = false;
-            this.TOTAL.HeaderSecondText = "";
-            resources.ApplyResources(this.TOTAL, "TOTAL");
-            this.TOTAL.MergeCells = false;
-            this.TOTAL.Name = "TOTAL";
-            this.TOTAL.NoConfigurable = false;
-            this.TOTAL.NumDecimales = 0;
-            this.TOTAL.PieAlineacion = System.Drawing.ContentAlignment.MiddleRight;
-            this.TOTAL.PieColorFuente = System.Drawing.SystemColors.ControlText;
-            this.TOTAL.PieFiltroSuma = "";
-            this.TOTAL.PieFormato = "N2";
-            this.TOTAL.PieSumarColumna = true;
-            this.TOTAL.PieTexto = "";
-            this.TOTAL.PieVerBorde = false;
-            this.TOTAL.PieVerSeparador = false;
-            this.TOTAL.ReadOnly = true;
-            this.TOTAL.TipoAplicacion = 0;
-            this.TOTAL.TipoDatoEdicion = SYRIVO.TELVANOR.Plataforma.Controles.eTipoDatoColTextBoxEX.Numerico;
-            this.TOTAL.VersionInvisible = false;
+            this.txtFDecAprob.AaPIMultilinea = false;
+            this.txtFDecAprob.AcceptsReturn = false;
+            this.txtFDecAprob.AutoCompletar = false;
+            this.txtFDecAprob.BackColor = System.Drawing.Color.White;
+            resources.ApplyResources(this.txtFDecAprob, "txtFDecAprob");
+            this.txtFDecAprob.CampoVaciado = false;
+            this.txtFDecAprob.ColorBorde = System.Drawing.Color.FromArgb(133, 145, 162);
+            this.txtFDecAprob.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtFDecAprob.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtFDecAprob.IgnoraLimiteFechas = false;
+            this.txtFDecAprob.MaxLength = 10;
+            this.txtFDecAprob.MaxLengthObserv = 0;
+            this.txtFDecAprob.MultiLine = false;
+            this.txtFDecAprob.Name = "txtFDecAprob";
+            this.txtFDecAprob.NoBloquear = false;
+            this.txtFDecAprob.NumDecimales = 0;
+            this.txtFDecAprob.NumProceso = 0;
+            this.txtFDecAprob.PIPequeño = false;
+            this.txtFDecAprob.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.txtFDecAprob.PIToolTipVisible = false;
+            this.txtFDecAprob.TablaCampo = "faprobcomite";
+            this.txtFDecAprob.TextObserv = null;
+            this.txtFDecAprob.TipoAplicacion = 0;
+            this.txtFDecAprob.TipoDato = eTipoDato.Fecha;
+            this.txtFDecAprob.UseSystemPasswordChar = false;
+            this.txtFDecAprob.ValorEx = resources.GetObject("txtFDecAprob.ValorEx");
+            this.txtFDecAprob.ValorInicial = "";
             // 
-            // btnEliminarFinanPrev
+            // txtEmplazamiento
             // 
-            resources.ApplyResources(this.btnEliminarFinanPrev, "btnEliminarFinanPrev");
-            this.btnEliminarFinanPrev.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(242)))), ((int)(((byte)(242)))), ((int)(((byte)(242)))));
-            this.btnEliminarFinanPrev.BloqueoEnConsulta = true;
-            this.btnEliminarFinanPrev.Degradado1 = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(200)))), ((int)(((byte)(200)))));
-            this.btnEliminarFinanPrev.Degradado2 = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(225)))), ((int)(((byte)(225)))));
-            this.btnEliminarFinanPrev.Degradado3 = System.Drawing.Color.FromArgb(((int)(((byte)(233)))), ((int)(((byte)(233)))), ((int)(((byte)(233)))));
-            this.btnEliminarFinanPrev.Density = MaterialSkin.Controls.MaterialButton.MaterialButtonDensity.Default;
-            this.btnEliminarFinanPrev.Depth = 0;
-            this.btnEliminarFinanPrev.FlatAppearance.BorderSize = 0;
-            this.btnEliminarFinanPrev.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(222)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.btnEliminarFinanPrev.HighEmphasis = true;
-            this.btnEliminarFinanPrev.Icon = global::GalleTra.Properties.Resources.remove_circle;
-            this.btnEliminarFinanPrev.ImagenSiHayElementos = false;
-            this.btnEliminarFinanPrev.MenuAsociado = "";
+            this.txtEmplazamiento.AaPIMultilinea = true;
+            this.txtEmplazamiento.AcceptsReturn = false;
+            resources.ApplyResources(this.txtEmplazamiento, "txtEmplazamiento");
+            this.txtEmplazamiento.AutoCompletar = false;
+            this.txtEmplazamiento.BackColor = System.Drawing.Color.White;
+            this.txtEmplazamiento.CampoVaciado = false;
+            this.txtEmplazamiento.ColorBorde = System.Drawing.Color.FromArgb(133, 145, 162);
+            this.txtEmplazamiento.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtEmplazamiento.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtEmplazamiento.IgnoraLimiteFechas = false;
+            this.txtEmplazamiento.MaxLength = 32767;
+            this.txtEmplazamiento.MaxLengthObserv = 0;
+            this.txtEmplazamiento.MultiLine = false;
+            this.txtEmplazamiento.Name = "txtEmplazamiento";
+            this.txtEmplazamiento.NoBloquear = false;
+            this.txtEmplazamiento.NumDecimales = 0;
+            this.txtEmplazamiento.NumProceso = 0;
+            this.txtEmplazamiento.PIPequeño = false;
+            this.txtEmplazamiento.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.txtEmplazamiento.PIToolTipVisible = false;
+            this.txtEmplazamiento.TablaCampo = "lugardocumentacion";
+            this.txtEmplazamiento.TextObserv = null;
+            this.txtEmplazamiento.TipoAplicacion = 0;
+            this.txtEmplazamiento.TipoDato = eTipoDato.Texto;
+            this.txtEmplazamiento.UseSystemPasswordChar = false;
+            this.txtEmplazamiento.ValorEx = resources.GetObject("txtEmplazamiento.ValorEx");
+            this.txtEmplazamiento.ValorInicial = "";
+            // 
+            // txtFinReal
+            // 
+            this.txtFinReal.AaPIMultilinea = false;
+            this.txtFinReal.AcceptsReturn = false;
+            this.txtFinReal.AutoCompletar = false;
+            this.txtFinReal.BackColor = System.Drawing.Color.White;
+            resources.ApplyResources(this.txtFinReal, "txtFinReal");
+            this.txtFinReal.CampoVaciado = false;
+            this.txtFinReal.ColorBorde = System.Drawing.Color.FromArgb(133, 145, 162);
+            this.txtFinReal.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtFinReal.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtFinReal.IgnoraLimiteFechas = false;
+            this.txtFinReal.MaxLength = 10;
+            this.txtFinReal.MaxLengthObserv = 0;
+            this.txtFinReal.MultiLine = false;
+            this.txtFinReal.Name = "txtFinReal";
+            this.txtFinReal.NoBloquear = false;
+            this.txtFinReal.NumDecimales = 0;
+            this.txtFinReal.NumProceso = 0;
+            this.txtFinReal.PIPequeño = false;
+            this.txtFinReal.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.txtFinReal.PIToolTipVisible = false;
+            this.txtFinReal.TablaCampo = "ffinprevista";
+            this.txtFinReal.TextObserv = null;
+            this.txtFinReal.TipoAplicacion = 0;
+            this.txtFinReal.TipoDato = eTipoDato.Fecha;
+            this.txtFinReal.UseSystemPasswordChar = false;
+            this.txtFinReal.ValorEx = resources.GetObject("txtFinReal.ValorEx");
+            this.txtFinReal.ValorInicial = "";
+            // 
+            // txtFinicio
+            // 
+            this.txtFinicio.AaPIMultilinea = false;
+            this.txtFinicio.AcceptsReturn = false;
+            this.txtFinicio.AutoCompletar = false;
+            this.txtFinicio.BackColor = System.Drawing.Color.White;
+            resources.ApplyResources(this.txtFinicio, "txtFinicio");
+            this.txtFinicio.CampoVaciado = false;
+            this.txtFinicio.ColorBorde = System.Drawing.Color.FromArgb(133, 145, 162);
+            this.txtFinicio.ColorFondoTexto = System.Drawing.Color.White;
+            this.txtFinicio.ColorResaltar = System.Drawing.Color.Empty;
+            this.txtFinicio.IgnoraLimiteFechas = false;
+            this.txtFinicio.MaxLength = 10;
+            this.txtFinicio.MaxLengthObserv = 0;
+            this.txtFinicio.MultiLine = false;
+            this.txtFinicio.Name = "txtFinicio";
+            this.txtFinicio.NoBloquear = false;
+            this.txtFinicio.NumDecimales = 0;
+            this.txtFinicio.NumProceso = 0;
+            this.txtFinicio.PIPequeño = false;
+            this.txtFinicio.PITipoSubPrefijo = MaterialSkin.Controls.MaterialTextBox2.PrefixSuffixTypes.None;
+            this.txtFinicio.PIToolTipVisible = false;
+            this.txtFinicio.TablaCampo = "PRFINICIO";
+            this.txtFinicio.TextObserv = null;
+            this.txtFinicio.TipoAplicacion = 0;
+            this.txtFinicio.TipoDato = eTipoDato.Fecha;
+            this.txtFinicio.UseSystemPasswordChar = false;
+            this.txtFinicio.ValorEx = resources.GetObject("txtFinicio.ValorEx");
+            this.txtFinicio.ValorInicial = "";
+            resources.ApplyResources(this.panel8, "panel8");
+            this.panel8.Name = "panel8";
+            // 
+            // grpIdentificacion
+            // 
+            this.grpIdentificacion.BackColor = System.Drawing.Color.Transparent;
+            this.grpIdentificacion.ColorBorde = System.Drawing.Color.FromArgb(105, 35, 92);
+            this.grpIdentificacion.ColorCabecera = System.Drawing.Color.FromArgb(105, 35, 92);
+            this.grpIdentificacion.Controls.Add(this.groupBoxEx1);
+            this.grpIdentificacion.Controls.Add(this.panel1);
+            
+            
+
+
+            resources.ApplyResources(this.grpIdentificacion, "grpIdentificacion");
+            this.grpIdentificacion.Name = "grpIdentificacion";
+            this.grpIdentificacion.SquareCorners = CornerStyles.None;
+            this.grpIdentificacion.TabStop = false;
+            this.grpIdentificacion.TipoAplicacion = 0;
+            this.grpIdentificacion.TipoGB = GroupBoxEx.Tipo.ConTitulo;
+            this.grpIdentificacion.TituloVisible = false;
+            // 
+            // groupBoxEx1
+            // 
+            this.groupBoxEx1.BackColor = System.Drawing.Color.FromArgb(242, 242, 242);
+            this.groupBoxEx1.ColorBorde = System.Drawing.Color.Black;
+            this.groupBoxEx1.ColorCabecera = System.Drawing.Color.Black;
+            this.groupBoxEx1.Controls.Add(this.dgvLocalizacion);
+            this.groupBoxEx1.Controls.Add(this.btnVerLocalizacion);            
+            this.groupBoxEx1.Controls.Add(this.txtCodPostal);
+            this.groupBoxEx1.Controls.Add(this.usSelMunicipio);
+            this.groupBoxEx1.Controls.Add(this.btnEliminarLocalizacion);
+            this.groupBoxEx1.Controls.Add(this.btnAnadirLocalizacion);
+            
+            resources.ApplyResources(this.groupBoxEx1, "groupBoxEx1");
+            this.groupBoxEx1.Name = "groupBoxEx1";
+            this.groupBoxEx1.SquareCorners = CornerStyles.None;
+            this.groupBoxEx1.TabStop = false;
+            this.groupBoxEx1.TipoAplicacion = 0;
+            this.groupBoxEx1.TipoGB = GroupBoxEx.Tipo.ConTitulo;
+            this.groupBoxEx1.TituloVisible = false;
+            // 
+            // dgvLocalizacion
+            // 
+            this.dgvLocalizacion.AllowUserToAddRows = false;
+            this.dgvLocalizacion.AllowUserToDeleteRows = false;
+            this.dgvLocalizacion.AllowUserToResizeColumns = false;
+            this.dgvLocalizacion.AllowUserToResizeRows = false;
+            this.dgvLocalizacion.AlternatingRowsGradientBackColorBegin = System.Drawing.Color.FromArgb(241, 241, 241);
+            this.dgvLocalizacion.AlternatingRowsGradientBackColorEnd = System.Drawing.Color.FromArgb(241, 241, 241);
+            resources.ApplyResources(this.dgvLocalizacion, "dgvLocalizacion");
+            this.dgvLocalizacion.BackgroundColor = System.Drawing.Color.White;
+            this.dgvLocalizacion.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
+            this.dgvLocalizacion.ColorearFilasAlternas = true;
+            this.dgvLocalizacion.ColumnHeadersBorderColor = System.Drawing.Color.FromArgb(105, 35, 92);
+            InitializeComponentPart2();
+            InitializeComponentPart3();
+            InitializeComponentPart4();
+            InitializeComponentPart5();
         }
+
     }
 }
