@@ -15,10 +15,10 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
             {
                 for (int nFilas = 0; nFilas <= hojaVaciar.LastRowNum; nFilas++)
                 {
-                    dynamic choriPan = hojaVaciar.GetRow(nFilas);
-                    if (choriPan != null)
+                    dynamic fila = hojaVaciar.GetRow(nFilas);
+                    if (fila != null)
                     {
-                        hojaVaciar.RemoveRow(choriPan);
+                        hojaVaciar.RemoveRow(fila);
                     }
                 }
             }
