@@ -1282,23 +1282,23 @@ namespace GalleTra
                     // PREGUNTA_N17.
                     string nombreColumna = "PREGUNTA_N" + item["IDITEM"]?.ToString() ;
                     DataColumn columna = new DataColumn(nombreColumna);
-                    string tipoGreatlook = "T";
+                    string tipoDatoColumna = "T";
                     // TIPORESPUESTA 1 is text, 2 is a date, and 3 and 4 are decimals. Any other
                     // value keeps the DataColumn default of string, with grid type "T".
                     switch (Utilidades.ObjAEntero(item["TIPORESPUESTA"]))
                     {
                         case 1:
                             columna.DataType = typeof(String);
-                            tipoGreatlook = "T";
+                            tipoDatoColumna = "T";
                             break;
                         case 2:
                             columna.DataType = typeof(DateTime);
-                            tipoGreatlook = "F";
+                            tipoDatoColumna = "F";
                             break;
                         case 3:
                         case 4:
                             columna.DataType = typeof(Decimal);
-                            tipoGreatlook = "M";
+                            tipoDatoColumna = "M";
                             break;
                     }
                     // Columns from an earlier run are dropped from both the table and the grid, so
@@ -1314,7 +1314,7 @@ namespace GalleTra
                         dgvGrid.Columns.Remove(dgvGrid.Columns[nombreColumna]);
                         
                     }
-                    dgvGrid.AltaColumnaTexto(RCampo.Instance.GetString("ColumnNOMBRECOL") + item["NPREGUNTA"]?.ToString(), nombreColumna, tipoGreatlook, 1.75f);
+                    dgvGrid.AltaColumnaTexto(RCampo.Instance.GetString("ColumnNOMBRECOL") + item["NPREGUNTA"]?.ToString(), nombreColumna, tipoDatoColumna, 1.75f);
                 }
 
                 DataTable dtRespuestas = bd.RecuperaDatos("SELECT * FROM PRPOLITICADET WHERE IDLISTA = " + numLista, true).Tables[0];
