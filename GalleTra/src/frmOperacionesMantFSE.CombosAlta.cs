@@ -110,13 +110,13 @@ namespace GalleTra
                     // Outside that application context, zone selection is hidden.
                     if (listaZonas.Count > 0)
                     {
-                        Zona meTienenQueVerCon = listaZonas.Find(X => X.nut3 == "MN-ML");
+                        Zona zonaMNML = listaZonas.Find(X => X.nut3 == "MN-ML");
 
                         // Zonas del programa filtradas por la zona MN-ML (columnas clave y descripción)
                         DataTable dtZonas = new DataTable();
                         dtZonas.Columns.Add("IDzona", typeof(int));
                         dtZonas.Columns.Add("DESC_IDzona", typeof(string));
-                        listaZonas.FindAll(X => X.id == meTienenQueVerCon.id).ForEach(X => dtZonas.Rows.Add(X.id, X.nombre));
+                        listaZonas.FindAll(X => X.id == zonaMNML.id).ForEach(X => dtZonas.Rows.Add(X.id, X.nombre));
                         // Obtenemos el datatable
 
                         // An empty query result hides the combo rather than showing only the
@@ -134,7 +134,7 @@ namespace GalleTra
 
                             ComboBoxHelper.CargaComboBackend(cbZona, dtZonas, null, "IDzona", "DESC_IDzona");
                             // Preselects the MN-ML zone.
-                            cbZona.ValorEx = meTienenQueVerCon.id.ToString();
+                            cbZona.ValorEx = zonaMNML.id.ToString();
 
                         }
                         else
