@@ -380,12 +380,12 @@ namespace GalleTra
                 DataTable dt = new DataTable();
                 // Location options come from information types for the current language, sorted by
                 // their order field. If none come back, the combo is loaded from an empty table.
-                var registroseals = _tipoInformacionRepository.BuscarPorFuncionalidad(VarGlobal.Idioma, 1, "true");
+                var ubicaciones = _tipoInformacionRepository.BuscarPorFuncionalidad(VarGlobal.Idioma, 1, "true");
 
-                if (registroseals != null && registroseals.Any())
+                if (ubicaciones != null && ubicaciones.Any())
                 {
-                    registroseals = registroseals.OrderBy(x => x.orden).ToList();
-                    dt.LoadFromList(registroseals);
+                    ubicaciones = ubicaciones.OrderBy(x => x.orden).ToList();
+                    dt.LoadFromList(ubicaciones);
                 }
                 
 
