@@ -901,13 +901,13 @@ namespace GalleTra.Tests
                     Control<TextBoxEx>(ficha, "txtNombre").Text = "Lucia";
                     Control<TextBoxEx>(ficha, "txtApellido1").Text = "Sanz";
                     Control<CheckBoxEx>(ficha, "chkValidarNumDoc").Checked = true;
-                    Control<TextBoxEx>(ficha, "txtNIF").Text = "87654321X";
+                    Control<TextBoxEx>(ficha, "txtNIF").Text = "22334455Y";
                     Application.DoEvents();
                     Control<ButtonEx>(ficha, "btnAceptar").PerformClick();
                     Application.DoEvents();
                 });
             }
-            Assert.Equal("Lucia|Sanz|", bd.Valor("SELECT NAME || '|' || SURNAME1 || '|' || COALESCE(BUSINESSNAME, '') FROM PROYPROMOTORES WHERE DOCUMENTNUMBER = '87654321x' AND FKTHIRDPARTYTYPE = 1"));
+            Assert.Equal("Lucia|Sanz|", bd.Valor("SELECT NAME || '|' || SURNAME1 || '|' || COALESCE(BUSINESSNAME, '') FROM PROYPROMOTORES WHERE DOCUMENTNUMBER = '22334455y' AND FKTHIRDPARTYTYPE = 1"));
         }
 
         [Fact]

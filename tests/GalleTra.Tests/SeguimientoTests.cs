@@ -506,54 +506,63 @@ namespace GalleTra.Tests
         public void Transiciones_LaOperacionEnviadaPasaDeEstadoYSeVeEnEnviosYRecepciones()
         {
             Revisada();
-            bd.Sql("INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO, IDNODEFW3940) VALUES ('OP8931', 1, 'Operación a revisar', 'R-1', 1, 1), ('OP8932', 1, 'Operación no enviada', 'R-2', 2, 1);"
-                + "INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (401, 0, 'Operaciones', 1) ON CONFLICT DO NOTHING");
-            using (var envios = new frmTransicionEnviosGrid())
+            // Other tests' pending operations of programme 1 are parked outside any state meanwhile, so this one is the only one sent.
+            bd.Sql("UPDATE PROYECTOS SET ESTADO = -1 WHERE CP = 1 AND ESTADO = 1");
+            try
             {
-                SinMensajes(envios.Show);
-                using (var transitar = new frmTransitar())
+                bd.Sql("INSERT INTO PROYECTOS (PRID, CP, PRNOMBRE, COD_OPERACION, ESTADO, IDNODEFW3940) VALUES ('OP8931', 1, 'Operación a revisar', 'R-1', 1, 1), ('OP8932', 1, 'Operación no enviada', 'R-2', 2, 1);"
+                    + "INSERT INTO TDICCIONARIO (ID, IDTIPO, DESCRIPCION, ACTIVO) VALUES (401, 0, 'Operaciones', 1) ON CONFLICT DO NOTHING");
+                using (var envios = new frmTransicionEnviosGrid())
                 {
-                    SinMensajes(transitar.Show);
-                    SinMensajes(() => Control<RadioButton>(transitar, "rbOperaciones").Checked = true);
-                    Assert.Equal("1", Control<TextBoxEx>(transitar, "txtSiOpe").Text);
-                    Control<TextBoxEx>(transitar, "txtIdentificador").Text = "31";
-                    Control<TextBoxEx>(transitar, "txtFecha").Text = "20/05/2024";
-                    var mensajes = Mensajes(() => Llamar(transitar, "btnTransitar_Click", transitar, EventArgs.Empty));
-                    Assert.True(transitar.PulsaOK, string.Join(" | ", mensajes));
+                    SinMensajes(envios.Show);
+                    using (var transitar = new frmTransitar())
+                    {
+                        SinMensajes(transitar.Show);
+                        SinMensajes(() => Control<RadioButton>(transitar, "rbOperaciones").Checked = true);
+                        Assert.Equal("1", Control<TextBoxEx>(transitar, "txtSiOpe").Text);
+                        Control<TextBoxEx>(transitar, "txtIdentificador").Text = "31";
+                        Control<TextBoxEx>(transitar, "txtFecha").Text = "20/05/2024";
+                        var mensajes = Mensajes(() => Llamar(transitar, "btnTransitar_Click", transitar, EventArgs.Empty));
+                        Assert.True(transitar.PulsaOK, string.Join(" | ", mensajes));
+                    }
+                    Assert.Equal("31|1|401|2", Convert.ToString(bd.Valor("SELECT CONCAT_WS('|', t.NUMERO, t.ESTADOINICIAL, d.TIPODATO, d.ESTADOFINAL) FROM TRANSICION t JOIN TRANSICDET d ON d.ID_TRANS = t.ID WHERE d.ID_DATO = 'OP8931'")));
+                    Llamar(envios, "CargarGrid");
+                    var fila = envios.Grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["numero"].Value) == "31");
+                    // The user opens the transition's detail: one row per kind of element sent, with its count.
+                    envios.Grid.CurrentCell = fila.Cells["numero"];
+                    SinMensajes(() => Llamar(envios, "dgvGrid_CellEnter", envios.Grid, new DataGridViewCellEventArgs(envios.Grid.Columns["$JERARQUIA$"].Index, fila.Index)));
+                    var detalle = Control<DataGridViewEX>(envios, "dgvTipo");
+                    Assert.Equal(new[] { "401|1|OP8931" }, detalle.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["tipodato_id"].Value + "|" + r.Cells["numdoc"].Value + "|" + r.Cells["ids"].Value).ToArray());
+                    // Its "..." lists the operation sent (not the other one of the programme).
+                    EnDialogo<frmOperacionesGrid>(() => Llamar(envios, "dgvTipo_CellClick", detalle, new DataGridViewCellEventArgs(detalle.Columns["ir"].Index, 0)), operaciones =>
+                    {
+                        var ids = Columna(operaciones, "PRID");
+                        operaciones.Close();
+                        Assert.Equal(new[] { "OP8931" }, ids);
+                    });
                 }
-                Assert.Equal("31|1|401|2", Convert.ToString(bd.Valor("SELECT CONCAT_WS('|', t.NUMERO, t.ESTADOINICIAL, d.TIPODATO, d.ESTADOFINAL) FROM TRANSICION t JOIN TRANSICDET d ON d.ID_TRANS = t.ID WHERE d.ID_DATO = 'OP8931'")));
-                Llamar(envios, "CargarGrid");
-                var fila = envios.Grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["numero"].Value) == "31");
-                // The user opens the transition's detail: one row per kind of element sent, with its count.
-                envios.Grid.CurrentCell = fila.Cells["numero"];
-                SinMensajes(() => Llamar(envios, "dgvGrid_CellEnter", envios.Grid, new DataGridViewCellEventArgs(envios.Grid.Columns["$JERARQUIA$"].Index, fila.Index)));
-                var detalle = Control<DataGridViewEX>(envios, "dgvTipo");
-                Assert.Equal(new[] { "401|1|OP8931" }, detalle.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["tipodato_id"].Value + "|" + r.Cells["numdoc"].Value + "|" + r.Cells["ids"].Value).ToArray());
-                // Its "..." lists the operation sent (not the other one of the programme).
-                EnDialogo<frmOperacionesGrid>(() => Llamar(envios, "dgvTipo_CellClick", detalle, new DataGridViewCellEventArgs(detalle.Columns["ir"].Index, 0)), operaciones =>
+                Assert.Equal("2", Convert.ToString(bd.Valor("SELECT ESTADO FROM PROYECTOS WHERE PRID = 'OP8931'")));
+                // The receiving role edits state 2: the transition is in its received grid.
+                VarGlobal.estadoEdicion = 2;
+                using (var recepciones = new frmTransicionRecepcionesGrid())
                 {
-                    var ids = Columna(operaciones, "PRID");
-                    operaciones.Close();
-                    Assert.Equal(new[] { "OP8931" }, ids);
-                });
+                    SinMensajes(recepciones.Show);
+                    var recibida = recepciones.Grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["numero"].Value) == "31");
+                    // Its detail's "..." lists the operation received.
+                    recepciones.Grid.CurrentCell = recibida.Cells["numero"];
+                    SinMensajes(() => Llamar(recepciones, "dgvGrid_CellEnter", recepciones.Grid, new DataGridViewCellEventArgs(recepciones.Grid.Columns["$JERARQUIA$"].Index, recibida.Index)));
+                    var detalle = Control<DataGridViewEX>(recepciones, "dgvTipo");
+                    EnDialogo<frmOperacionesGrid>(() => Llamar(recepciones, "dgvTipo_CellClick", detalle, new DataGridViewCellEventArgs(detalle.Columns["ir"].Index, 0)), operaciones =>
+                    {
+                        var ids = Columna(operaciones, "PRID");
+                        operaciones.Close();
+                        Assert.Equal(new[] { "OP8931" }, ids);
+                    });
+                }
             }
-            Assert.Equal("2", Convert.ToString(bd.Valor("SELECT ESTADO FROM PROYECTOS WHERE PRID = 'OP8931'")));
-            // The receiving role edits state 2: the transition is in its received grid.
-            VarGlobal.estadoEdicion = 2;
-            using (var recepciones = new frmTransicionRecepcionesGrid())
+            finally
             {
-                SinMensajes(recepciones.Show);
-                var recibida = recepciones.Grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["numero"].Value) == "31");
-                // Its detail's "..." lists the operation received.
-                recepciones.Grid.CurrentCell = recibida.Cells["numero"];
-                SinMensajes(() => Llamar(recepciones, "dgvGrid_CellEnter", recepciones.Grid, new DataGridViewCellEventArgs(recepciones.Grid.Columns["$JERARQUIA$"].Index, recibida.Index)));
-                var detalle = Control<DataGridViewEX>(recepciones, "dgvTipo");
-                EnDialogo<frmOperacionesGrid>(() => Llamar(recepciones, "dgvTipo_CellClick", detalle, new DataGridViewCellEventArgs(detalle.Columns["ir"].Index, 0)), operaciones =>
-                {
-                    var ids = Columna(operaciones, "PRID");
-                    operaciones.Close();
-                    Assert.Equal(new[] { "OP8931" }, ids);
-                });
+                bd.Sql("UPDATE PROYECTOS SET ESTADO = 1 WHERE CP = 1 AND ESTADO = -1");
             }
         }
 
