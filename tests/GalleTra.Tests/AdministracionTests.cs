@@ -313,7 +313,6 @@ namespace GalleTra.Tests
                 Assert.Contains("EJE1", Columna(grid, "CODIGO_NIVEL"));
             }
             // Añadir: an axis (level 1) and an objective contributing to it (level 2); the objective renamed, then deleted from the grid.
-            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGON, CLAVE, DESCRIPCION, ACTIVO, CP) VALUES (8741, 74, 1, 'Eje', 'Eje', 1, 1), (8742, 74, 2, 'Objetivo', 'Objetivo', 1, 1), (8743, 74, 3, 'Prioridad', 'Prioridad', 1, 1)");
             Func<string, int, string, int> crear = (codigo, nivel, contribuye) =>
             {
                 using (var mant = new frmEstructuraProgramaMant(0))
