@@ -47,314 +47,314 @@ namespace GalleTra
 					iCtrlEdicionExList = Utilidades.RecuperaControlesDato(this);
 				}
 				List<string> prid = new List<string>();
-				string text = "";
+				string pridsSQL = "";
 				foreach (System.Windows.Forms.DataGridViewRow filasAfectada in _filasAfectadas)
 				{
 					prid.Add(filasAfectada.Cells["PRID"].Value.ToString());
-					text = text + ", '" + filasAfectada.Cells["PRID"].Value.ToString().Replace("'", "''") + "'";
+					pridsSQL = pridsSQL + ", '" + filasAfectada.Cells["PRID"].Value.ToString().Replace("'", "''") + "'";
 				}
-				text = text.Substring(1);
-				DataTable result = interprete.RecuperaDatos("SELECT * FROM PROYECTOS WHERE PRID IN (" + text + ")").Tables[0];
-				DataTable result2 = interprete.RecuperaDatos("SELECT IDPROY, IDCODT FROM PROYCLASIF WHERE IDTIPO = 101 AND IDPROY IN (" + text + ")").Tables[0];
-				DataTable result3 = interprete.RecuperaDatos("SELECT IDITEM, IDPROY FROM PROYCLASIF WHERE IDPROY IN (" + text + ") ORDER BY IDPROY ASC, IDITEM DESC").Tables[0];
-				DataTable result4 = interprete.RecuperaDatos("SELECT G.GAID, G.GAPROYECTO, G.GAIDTERCERO, T.DPCMUNICIPIO, T.DPCPROVINCIA FROM GASTOS G  INNER JOIN TDOCCONT TD ON TD.TDID = G.GATIPODOC AND TD.TDTIPO = 3 INNER JOIN PROYPROMOTORES T ON T.ID = G.GAIDTERCERO  WHERE GAPROYECTO IN (" + text + ") AND G.GAIDTERCERO IS NOT NULL  ORDER BY G.GAFECHACONT ASC").Tables[0];
-				DataTable result5 = interprete.RecuperaDatos("SELECT IDPROY, TEXTO FROM PROYCLASIF WHERE IDPROY IN (" + text + ") AND IDTIPO = 105").Tables[0];
-				DataRow[] array = result.Select();
-				bool flag = false;
+				pridsSQL = pridsSQL.Substring(1);
+				DataTable dtProyectos = interprete.RecuperaDatos("SELECT * FROM PROYECTOS WHERE PRID IN (" + pridsSQL + ")").Tables[0];
+				DataTable dtDocumentacion = interprete.RecuperaDatos("SELECT IDPROY, IDCODT FROM PROYCLASIF WHERE IDTIPO = 101 AND IDPROY IN (" + pridsSQL + ")").Tables[0];
+				DataTable dtUltimosItems = interprete.RecuperaDatos("SELECT IDITEM, IDPROY FROM PROYCLASIF WHERE IDPROY IN (" + pridsSQL + ") ORDER BY IDPROY ASC, IDITEM DESC").Tables[0];
+				DataTable dtTerceros = interprete.RecuperaDatos("SELECT G.GAID, G.GAPROYECTO, G.GAIDTERCERO, T.DPCMUNICIPIO, T.DPCPROVINCIA FROM GASTOS G  INNER JOIN TDOCCONT TD ON TD.TDID = G.GATIPODOC AND TD.TDTIPO = 3 INNER JOIN PROYPROMOTORES T ON T.ID = G.GAIDTERCERO  WHERE GAPROYECTO IN (" + pridsSQL + ") AND G.GAIDTERCERO IS NOT NULL  ORDER BY G.GAFECHACONT ASC").Tables[0];
+				DataTable dtPrestamos = interprete.RecuperaDatos("SELECT IDPROY, TEXTO FROM PROYCLASIF WHERE IDPROY IN (" + pridsSQL + ") AND IDTIPO = 105").Tables[0];
+				DataRow[] drProyectos = dtProyectos.Select();
+				bool asignarImporte = false;
 				if (cboTipoImporte.SelectedIndex > 0 && (chkAsigCosteTotal.Checked || chkAsigCosteTotalSubv.Checked || chkAsigCostePubSubv.Checked || chkAsigAyudaDeca.Checked))
 				{
-					flag = true;
+					asignarImporte = true;
 				}
-				SentenciaSQL[] array2 = new SentenciaSQL[0];
-				List<string> list2 = new List<string>();
-				List<string> list3 = new List<string>();
-				List<string> list4 = new List<string>();
-				List<string> list5 = new List<string>();
-				List<string> list6 = new List<string>();
-				bool flag2 = false;
-				DataTable dataTable = null;
-				DataTable dataTable2 = null;
-				bool flag3 = false;
-				int nUevoValor = Utilidades.ObjAEntero(usMarcaRevisado1.ValorRevisado);
-				DataTable dataTable3 = null;
-				DataTable dataTable4 = null;
-				List<string> list7 = new List<string>();
-				List<string> list8 = new List<string>();
-				List<string> list9 = new List<string>();
-				List<string> list10 = new List<string>();
+				SentenciaSQL[] sentencias = new SentenciaSQL[0];
+				List<string> valoresCategorias = new List<string>();
+				List<string> valoresLocalizacion = new List<string>();
+				List<string> valoresDocumentacion = new List<string>();
+				List<string> valoresMediosPub = new List<string>();
+				List<string> valoresPrestamos = new List<string>();
+				bool quitarEnviadoFondos = false;
+				DataTable dtPrevisionesEnviadas = null;
+				DataTable dtPoliticasEnviadas = null;
+				bool aplicarRevisado = false;
+				int valorRevisado = Utilidades.ObjAEntero(usMarcaRevisado1.ValorRevisado);
+				DataTable dtPrevisionesRevisar = null;
+				DataTable dtPoliticasRevisar = null;
+				List<string> camposPrevisiones = new List<string>();
+				List<string> filtrosPrevisiones = new List<string>();
+				List<string> camposPoliticas = new List<string>();
+				List<string> filtrosPoliticas = new List<string>();
 				if (Utilidades.ObjAEntero(cboEnviadoFondos.ValorEx) == 0 && cboEnviadoFondos.HaCambiado && IAMessage.Show(this, REuropa2020.Instance.GetString("PreguntaAplicarMarcaEnviadoAFondos"), "", eButtonsIAMessage.YesNo, eIconIAMessage.Question) == System.Windows.Forms.DialogResult.Yes)
 				{
-					flag2 = true;
-					dataTable = interprete.RecuperaDatos("SELECT PIPID, PIPIDPROY FROM PRINDPREV WHERE COALESCE(ENVIADOFONDOS,0) != 0 AND ESTADO = " + VarGlobal.estadoEdicion).Tables[0];
-					dataTable2 = interprete.RecuperaDatos("SELECT IDPOLITICA, IDASIG FROM PRPOLITICA WHERE IDTIPOINF =" + Utilidades.ObjAEntero(TipoInformacion.Listas) + " AND COALESCE(ENVIADOFONDOS,0) != 0 AND ESTADO = " + VarGlobal.estadoEdicion).Tables[0];
+					quitarEnviadoFondos = true;
+					dtPrevisionesEnviadas = interprete.RecuperaDatos("SELECT PIPID, PIPIDPROY FROM PRINDPREV WHERE COALESCE(ENVIADOFONDOS,0) != 0 AND ESTADO = " + VarGlobal.estadoEdicion).Tables[0];
+					dtPoliticasEnviadas = interprete.RecuperaDatos("SELECT IDPOLITICA, IDASIG FROM PRPOLITICA WHERE IDTIPOINF =" + Utilidades.ObjAEntero(TipoInformacion.Listas) + " AND COALESCE(ENVIADOFONDOS,0) != 0 AND ESTADO = " + VarGlobal.estadoEdicion).Tables[0];
 				}
-				bool flag4 = (cboGeneraIngresos.HaCambiado || cboGeneraIngresosNetos.HaCambiado || cboIng61.HaCambiado || cboIng65.HaCambiado) && _dtIngresos.Rows.Count > 0;
-				bool flag5 = false;
-				List<string> list11 = new List<string>();
-				List<string> list12 = new List<string>();
-				DataTable dataTable5 = null;
-				bool flag6 = false;
-				List<string> list13 = new List<string>();
-				List<string> list14 = new List<string>();
-				DataTable dataTable6 = null;
-				if (flag4)
+				bool cambianIngresos = (cboGeneraIngresos.HaCambiado || cboGeneraIngresosNetos.HaCambiado || cboIng61.HaCambiado || cboIng65.HaCambiado) && _dtIngresos.Rows.Count > 0;
+				bool recalcularGastos = false;
+				List<string> camposGastos = new List<string>();
+				List<string> filtrosGastos = new List<string>();
+				DataTable dtGastos = null;
+				bool recalcularContratos = false;
+				List<string> camposContratos = new List<string>();
+				List<string> filtrosContratos = new List<string>();
+				DataTable dtGastoContratos = null;
+				if (cambianIngresos)
 				{
-					dataTable5 = interprete.RecuperaDatos("SELECT * FROM GASTOS WHERE GAPROYECTO IN (" + text + ")").Tables[0];
-					flag5 = dataTable5.Select().Length > 0 && IAMessage.Show(this, REuropa2020.Instance.GetString("PreguntaDeficitFinanciacion"), REuropa2020.Instance.GetString("WarningDetalleGastosSubvencionables53") + Environment.NewLine + REuropa2020.Instance.GetString("WarningDetalleGastosSubvencionables54"), eButtonsIAMessage.YesNo, eIconIAMessage.Question, showDetail: true) == System.Windows.Forms.DialogResult.Yes;
-					dataTable6 = interprete.RecuperaDatos("SELECT MIN(G.GAPROYECTO) GAPROYECTO, GC.IDGASTO, MIN(GC.IDCONTRATO) IDCONTRATO, MIN(G.GAIMPELEG) GAIMPELEG FROM GASTO_CONTRATOS GC INNER JOIN GASTOS G ON GC.IDGASTO = G.GAID  GROUP BY GC.IDGASTO HAVING COUNT(GC.IDCONTRATO) = 1").Tables[0];
-					flag6 = dataTable6.AsEnumerable().Where((DataRow x) => prid.Contains(x["GAPROYECTO"].ToString())).Any() && IAMessage.Show(this, REuropa2020.Instance.GetString("PreguntaDeficitFinanciacionGastos"), "", eButtonsIAMessage.YesNo, eIconIAMessage.Question) == System.Windows.Forms.DialogResult.Yes;
+					dtGastos = interprete.RecuperaDatos("SELECT * FROM GASTOS WHERE GAPROYECTO IN (" + pridsSQL + ")").Tables[0];
+					recalcularGastos = dtGastos.Select().Length > 0 && IAMessage.Show(this, REuropa2020.Instance.GetString("PreguntaDeficitFinanciacion"), REuropa2020.Instance.GetString("WarningDetalleGastosSubvencionables53") + Environment.NewLine + REuropa2020.Instance.GetString("WarningDetalleGastosSubvencionables54"), eButtonsIAMessage.YesNo, eIconIAMessage.Question, showDetail: true) == System.Windows.Forms.DialogResult.Yes;
+					dtGastoContratos = interprete.RecuperaDatos("SELECT MIN(G.GAPROYECTO) GAPROYECTO, GC.IDGASTO, MIN(GC.IDCONTRATO) IDCONTRATO, MIN(G.GAIMPELEG) GAIMPELEG FROM GASTO_CONTRATOS GC INNER JOIN GASTOS G ON GC.IDGASTO = G.GAID  GROUP BY GC.IDGASTO HAVING COUNT(GC.IDCONTRATO) = 1").Tables[0];
+					recalcularContratos = dtGastoContratos.AsEnumerable().Where((DataRow x) => prid.Contains(x["GAPROYECTO"].ToString())).Any() && IAMessage.Show(this, REuropa2020.Instance.GetString("PreguntaDeficitFinanciacionGastos"), "", eButtonsIAMessage.YesNo, eIconIAMessage.Question) == System.Windows.Forms.DialogResult.Yes;
 				}
-				DataRow[] array3 = array;
-				foreach (DataRow dataRow in array3)
+				DataRow[] array3 = drProyectos;
+				foreach (DataRow drProyecto in array3)
 				{
-					int num = 1;
-					DataRow[] array4 = result3.Select("IDPROY = '" + dataRow["PRID"]?.ToString() + "'");
-					if (array4.Length != 0)
+					int siguienteItem = 1;
+					DataRow[] drItems = dtUltimosItems.Select("IDPROY = '" + drProyecto["PRID"]?.ToString() + "'");
+					if (drItems.Length != 0)
 					{
-						num = Utilidades.ObjAEntero(array4[0]["IDITEM"]) + 1;
+						siguienteItem = Utilidades.ObjAEntero(drItems[0]["IDITEM"]) + 1;
 					}
-					if (Utilidades.ObjAEntero(dtAntes.Select("PRID = '" + dataRow["PRID"]?.ToString() + "'")[0]["ESTADO"]) != Utilidades.ObjAEntero(dataRow["ESTADO"]))
+					if (Utilidades.ObjAEntero(dtAntes.Select("PRID = '" + drProyecto["PRID"]?.ToString() + "'")[0]["ESTADO"]) != Utilidades.ObjAEntero(drProyecto["ESTADO"]))
 					{
 						IAMessage.Show(this, REuropa2020.Instance.GetString("ErrorGuardarEstadoElementos"), "", eButtonsIAMessage.Ok, eIconIAMessage.Error);
 						return false;
 					}
-					AsistenteHelper.ActualizaRow(iCtrlEdicionExList, dataRow);
-					DataRow[] array5 = _dtCategorias.AsEnumerable().Where((DataRow dr) => dr.RowState != DataRowState.Deleted).ToArray();
-					foreach (DataRow dataRow2 in array5)
+					AsistenteHelper.ActualizaRow(iCtrlEdicionExList, drProyecto);
+					DataRow[] drCategorias = _dtCategorias.AsEnumerable().Where((DataRow dr) => dr.RowState != DataRowState.Deleted).ToArray();
+					foreach (DataRow drCategoria in drCategorias)
 					{
-						if (dataRow2["IDTIPO"].ToString().Trim().Length > 0 && dataRow2["IDCODN"].ToString().Trim().Length > 0)
+						if (drCategoria["IDTIPO"].ToString().Trim().Length > 0 && drCategoria["IDCODN"].ToString().Trim().Length > 0)
 						{
-							list2.Add("'" + dataRow["PRID"].ToString() + "'," + num + "," + dataRow2["IDTIPO"].ToString() + "," + dataRow2["IDCODN"].ToString() + "," + Utilidades.DarFormatoBD(dataRow2["PORCENTAJE"].ToString(), TipoCampo.Numerico));
-							num++;
+							valoresCategorias.Add("'" + drProyecto["PRID"].ToString() + "'," + siguienteItem + "," + drCategoria["IDTIPO"].ToString() + "," + drCategoria["IDCODN"].ToString() + "," + Utilidades.DarFormatoBD(drCategoria["PORCENTAJE"].ToString(), TipoCampo.Numerico));
+							siguienteItem++;
 						}
 					}
 					if (dgvLocalizacion.Rows.Count > 0)
 					{
-						foreach (System.Windows.Forms.DataGridViewRow item in dgvLocalizacion.Rows)
+						foreach (System.Windows.Forms.DataGridViewRow filaLocalizacion in dgvLocalizacion.Rows)
 						{
-							if (!string.IsNullOrEmpty(item.Cells["PROVIDCODT"].Value.ToString()) && Utilidades.ObjADecimal(item.Cells["PROVPORCENTAJE"].Value) > 0m)
+							if (!string.IsNullOrEmpty(filaLocalizacion.Cells["PROVIDCODT"].Value.ToString()) && Utilidades.ObjADecimal(filaLocalizacion.Cells["PROVPORCENTAJE"].Value) > 0m)
 							{
-								list3.Add("'" + dataRow["PRID"].ToString().Replace("'", "''") + "'," + num + ", 100, '" + item.Cells["PROVIDCODT"].Value.ToString().Replace("'", "''") + "'," + Utilidades.DarFormatoBD(item.Cells["PROVPORCENTAJE"].Value.ToString(), TipoCampo.Numerico));
-								num++;
+								valoresLocalizacion.Add("'" + drProyecto["PRID"].ToString().Replace("'", "''") + "'," + siguienteItem + ", 100, '" + filaLocalizacion.Cells["PROVIDCODT"].Value.ToString().Replace("'", "''") + "'," + Utilidades.DarFormatoBD(filaLocalizacion.Cells["PROVPORCENTAJE"].Value.ToString(), TipoCampo.Numerico));
+								siguienteItem++;
 							}
 						}
 					}
 					if (dgvDocumentacion.Rows.Count > 0)
 					{
-						foreach (System.Windows.Forms.DataGridViewRow item2 in dgvDocumentacion.Rows)
+						foreach (System.Windows.Forms.DataGridViewRow filaDocumentacion in dgvDocumentacion.Rows)
 						{
-							if (chkVaciarDoc.Checked || result2.Select("IDPROY = '" + dataRow["PRID"].ToString().Replace("'", "''") + "' AND IDCODT = '" + item2.Cells["DOCIDCODT"].Value.ToString().Replace("'", "''") + "'").Length == 0)
+							if (chkVaciarDoc.Checked || dtDocumentacion.Select("IDPROY = '" + drProyecto["PRID"].ToString().Replace("'", "''") + "' AND IDCODT = '" + filaDocumentacion.Cells["DOCIDCODT"].Value.ToString().Replace("'", "''") + "'").Length == 0)
 							{
-								list4.Add("'" + dataRow["PRID"].ToString().Replace("'", "''") + "'," + num + ", 101, '" + item2.Cells["DOCIDCODT"].Value.ToString().Replace("'", "''") + "'");
-								num++;
+								valoresDocumentacion.Add("'" + drProyecto["PRID"].ToString().Replace("'", "''") + "'," + siguienteItem + ", 101, '" + filaDocumentacion.Cells["DOCIDCODT"].Value.ToString().Replace("'", "''") + "'");
+								siguienteItem++;
 							}
 						}
 					}
 					if (dgvMediosPubDIA.Rows.Count > 0)
 					{
-						foreach (System.Windows.Forms.DataGridViewRow item3 in dgvMediosPubDIA.Rows)
+						foreach (System.Windows.Forms.DataGridViewRow filaMedioPub in dgvMediosPubDIA.Rows)
 						{
-							list5.Add("'" + dataRow["PRID"].ToString() + "'," + num + ", 104, " + Utilidades.ObjAEntero(item3.Cells["PUBLICACION"].Value.ToString()) + ", " + Utilidades.InsertaFecha(item3.Cells["FECHA"].Value.ToString()) + ", " + Utilidades.DarFormatoBD(item3.Cells["TEXTO"].Value.ToString(), TipoCampo.Cadena));
-							num++;
+							valoresMediosPub.Add("'" + drProyecto["PRID"].ToString() + "'," + siguienteItem + ", 104, " + Utilidades.ObjAEntero(filaMedioPub.Cells["PUBLICACION"].Value.ToString()) + ", " + Utilidades.InsertaFecha(filaMedioPub.Cells["FECHA"].Value.ToString()) + ", " + Utilidades.DarFormatoBD(filaMedioPub.Cells["TEXTO"].Value.ToString(), TipoCampo.Cadena));
+							siguienteItem++;
 						}
 					}
 					if (dgvPrestamos.Rows.Count > 0)
 					{
-						foreach (System.Windows.Forms.DataGridViewRow item4 in dgvPrestamos.Rows)
+						foreach (System.Windows.Forms.DataGridViewRow filaPrestamo in dgvPrestamos.Rows)
 						{
-							if (!chkVaciarPrestamos.Checked && result5.Select("IDPROY = '" + dataRow["PRID"]?.ToString() + "' AND TEXTO = " + Utilidades.DarFormatoBD(item4.Cells["COD_PRESTAMO"].Value.ToString(), TipoCampo.Cadena)).Length != 0)
+							if (!chkVaciarPrestamos.Checked && dtPrestamos.Select("IDPROY = '" + drProyecto["PRID"]?.ToString() + "' AND TEXTO = " + Utilidades.DarFormatoBD(filaPrestamo.Cells["COD_PRESTAMO"].Value.ToString(), TipoCampo.Cadena)).Length != 0)
 							{
 								continue;
 							}
-							list6.Add("'" + dataRow["PRID"].ToString() + "'," + num + ", 105, " + Utilidades.DarFormatoBD(item4.Cells["COD_PRESTAMO"].Value.ToString(), TipoCampo.Cadena));
-							num++;
+							valoresPrestamos.Add("'" + drProyecto["PRID"].ToString() + "'," + siguienteItem + ", 105, " + Utilidades.DarFormatoBD(filaPrestamo.Cells["COD_PRESTAMO"].Value.ToString(), TipoCampo.Cadena));
+							siguienteItem++;
 						}
 					}
-					DataRow[] array6 = result4.Select("GAPROYECTO = '" + dataRow["PRID"]?.ToString() + "'");
-					if (array6.Length != 0)
+					DataRow[] drTerceros = dtTerceros.Select("GAPROYECTO = '" + drProyecto["PRID"]?.ToString() + "'");
+					if (drTerceros.Length != 0)
 					{
 						if (chkAsignaBenefPago.Checked)
 						{
-							dataRow["ID_BENEF_AYUDA"] = array6[0]["GAIDTERCERO"].ToString();
+							drProyecto["ID_BENEF_AYUDA"] = drTerceros[0]["GAIDTERCERO"].ToString();
 						}
 						if (chkAsignarLocalizacionTercero.Checked)
 						{
-							if (!string.IsNullOrEmpty(array6[0]["DPCMUNICIPIO"].ToString()))
+							if (!string.IsNullOrEmpty(drTerceros[0]["DPCMUNICIPIO"].ToString()))
 							{
-								dataRow["PRCMUN"] = array6[0]["DPCMUNICIPIO"].ToString();
+								drProyecto["PRCMUN"] = drTerceros[0]["DPCMUNICIPIO"].ToString();
 							}
-							if (!string.IsNullOrEmpty(array6[0]["DPCPROVINCIA"].ToString()))
+							if (!string.IsNullOrEmpty(drTerceros[0]["DPCPROVINCIA"].ToString()))
 							{
-								list3.Add("'" + dataRow["PRID"]?.ToString().Replace("'", "''") + "'," + num + ", 100, '" + array6[0]["DPCPROVINCIA"].ToString().Replace("'", "''") + "', 100");
-								num++;
+								valoresLocalizacion.Add("'" + drProyecto["PRID"]?.ToString().Replace("'", "''") + "'," + siguienteItem + ", 100, '" + drTerceros[0]["DPCPROVINCIA"].ToString().Replace("'", "''") + "', 100");
+								siguienteItem++;
 							}
 						}
 					}
-					if (flag2)
+					if (quitarEnviadoFondos)
 					{
-						DataRow[] array7 = dataTable.Select("PIPIDPROY = '" + dataRow["PRID"]?.ToString() + "'");
-						foreach (DataRow dataRow3 in array7)
+						DataRow[] drPrevisiones = dtPrevisionesEnviadas.Select("PIPIDPROY = '" + drProyecto["PRID"]?.ToString() + "'");
+						foreach (DataRow drPrevision in drPrevisiones)
 						{
-							list7.Add("ENVIADOFONDOS = 0");
-							list8.Add("PIPID = '" + dataRow3["PIPID"]?.ToString() + "'");
+							camposPrevisiones.Add("ENVIADOFONDOS = 0");
+							filtrosPrevisiones.Add("PIPID = '" + drPrevision["PIPID"]?.ToString() + "'");
 						}
-						DataRow[] array8 = dataTable2.Select("IDASIG = '" + dataRow["PRID"]?.ToString() + "'");
-						foreach (DataRow dataRow4 in array8)
+						DataRow[] drPoliticas = dtPoliticasEnviadas.Select("IDASIG = '" + drProyecto["PRID"]?.ToString() + "'");
+						foreach (DataRow drPolitica in drPoliticas)
 						{
-							list9.Add("ENVIADOFONDOS = 0");
-							list10.Add("IDPOLITICA = '" + dataRow4["IDPOLITICA"]?.ToString() + "'");
+							camposPoliticas.Add("ENVIADOFONDOS = 0");
+							filtrosPoliticas.Add("IDPOLITICA = '" + drPolitica["IDPOLITICA"]?.ToString() + "'");
 						}
 					}
-					if (flag3)
+					if (aplicarRevisado)
 					{
-						DataRow[] array9 = dataTable3.Select("PIPIDPROY = '" + dataRow["PRID"]?.ToString() + "'");
-						foreach (DataRow dataRow5 in array9)
+						DataRow[] drPrevisionesRevisar = dtPrevisionesRevisar.Select("PIPIDPROY = '" + drProyecto["PRID"]?.ToString() + "'");
+						foreach (DataRow drPrevisionRevisar in drPrevisionesRevisar)
 						{
-							list7.Add("REVISADO = " + nUevoValor);
-							list8.Add("PIPID = '" + dataRow5["PIPID"]?.ToString() + "'");
+							camposPrevisiones.Add("REVISADO = " + valorRevisado);
+							filtrosPrevisiones.Add("PIPID = '" + drPrevisionRevisar["PIPID"]?.ToString() + "'");
 						}
-						DataRow[] array10 = dataTable4.Select("IDASIG = '" + dataRow["PRID"]?.ToString() + "'");
-						foreach (DataRow dataRow6 in array10)
+						DataRow[] drPoliticasRevisar = dtPoliticasRevisar.Select("IDASIG = '" + drProyecto["PRID"]?.ToString() + "'");
+						foreach (DataRow drPoliticaRevisar in drPoliticasRevisar)
 						{
-							list9.Add("REVISADO = " + nUevoValor);
-							list10.Add("IDPOLITICA = '" + dataRow6["IDPOLITICA"]?.ToString() + "'");
+							camposPoliticas.Add("REVISADO = " + valorRevisado);
+							filtrosPoliticas.Add("IDPOLITICA = '" + drPoliticaRevisar["IDPOLITICA"]?.ToString() + "'");
 						}
 					}
 				}
-				array3 = array;
-				foreach (DataRow dataRow7 in array3)
+				array3 = drProyectos;
+				foreach (DataRow drProyecto in array3)
 				{
-					if (flag)
+					if (asignarImporte)
 					{
-						decimal num2;
+						decimal importe;
 						if (Utilidades.ObjAEntero(cboTipoImporte.ValorEx) == -1)
 						{
-							decimal d2 = Utilidades.ObjADecimal((Utilidades.ObjADecimal(dataRow7["ING_INGRESOS_REALES"]) == 0m) ? _curIngresosNetosDesc : Utilidades.ObjADecimal(dataRow7["ING_INGRESOS_REALES"]));
-							num2 = (Utilidades.ObjADecimal(dataRow7["COSTE_TOTAL_SUBV"]) - d2) * Utilidades.ObjADecimal(dataRow7["TASA"]) / 100m;
+							decimal ingresos = Utilidades.ObjADecimal((Utilidades.ObjADecimal(drProyecto["ING_INGRESOS_REALES"]) == 0m) ? _curIngresosNetosDesc : Utilidades.ObjADecimal(drProyecto["ING_INGRESOS_REALES"]));
+							importe = (Utilidades.ObjADecimal(drProyecto["COSTE_TOTAL_SUBV"]) - ingresos) * Utilidades.ObjADecimal(drProyecto["TASA"]) / 100m;
 						}
 						else
 						{
-							num2 = 0m;
+							importe = 0m;
 						}
 						if (chkAsigCosteTotal.Checked)
 						{
-							dataRow7["COSTE_TOTAL"] = num2;
+							drProyecto["COSTE_TOTAL"] = importe;
 						}
 						if (chkAsigCosteTotalSubv.Checked)
 						{
-							dataRow7["COSTE_TOTAL_SUBV"] = num2;
+							drProyecto["COSTE_TOTAL_SUBV"] = importe;
 							if (VarGlobal.numComunidad == 7)
 							{
-								dataRow7["AYUDA_DECA"] = num2;
+								drProyecto["AYUDA_DECA"] = importe;
 							}
 						}
 						if (chkAsigCostePubSubv.Checked)
 						{
-							dataRow7["IMPINVPUBLICA"] = num2;
+							drProyecto["IMPINVPUBLICA"] = importe;
 						}
 						if (chkAsigAyudaDeca.Checked)
 						{
-							dataRow7["AYUDA_DECA"] = num2;
+							drProyecto["AYUDA_DECA"] = importe;
 						}
 						if (chkAsigCosteTotalSubv.Checked || chkAsigCostePubSubv.Checked)
 						{
-							dataRow7["IMPINVPRIVADA"] = Utilidades.ObjADecimal(dataRow7["COSTE_TOTAL_SUBV"]) - Utilidades.ObjADecimal(dataRow7["IMPINVPUBLICA"]);
+							drProyecto["IMPINVPRIVADA"] = Utilidades.ObjADecimal(drProyecto["COSTE_TOTAL_SUBV"]) - Utilidades.ObjADecimal(drProyecto["IMPINVPUBLICA"]);
 						}
 					}
-					if (flag4)
+					if (cambianIngresos)
 					{
 						foreach (DataColumn column in _dtIngresos.Columns)
 						{
 							if (column.ColumnName.ToUpper().Trim() != "PRID")
 							{
-								dataRow7[column.ColumnName.ToUpper()] = _dtIngresos.Rows[0][column.ColumnName.ToUpper()];
+								drProyecto[column.ColumnName.ToUpper()] = _dtIngresos.Rows[0][column.ColumnName.ToUpper()];
 							}
 						}
 						if (txtReales.HaCambiado)
 						{
-							dataRow7["ING_INGRESOS_REALES"] = Utilidades.ObjADecimal(txtReales.ValorEx);
+							drProyecto["ING_INGRESOS_REALES"] = Utilidades.ObjADecimal(txtReales.ValorEx);
 						}
-						Utilidades.CalculaDeficitOperacion(dataRow7);
+						Utilidades.CalculaDeficitOperacion(drProyecto);
 					}
 					if (cboVaciarCategorias.Checked)
 					{
-						Array.Resize(ref array2, array2.Length + 1);
-						array2[array2.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PROYCLASIF WHERE IDPROY = '" + dataRow7["PRID"]?.ToString() + "' AND IDTIPO < 100", "PROYCLASIF");
+						Array.Resize(ref sentencias, sentencias.Length + 1);
+						sentencias[sentencias.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PROYCLASIF WHERE IDPROY = '" + drProyecto["PRID"]?.ToString() + "' AND IDTIPO < 100", "PROYCLASIF");
 					}
 					if (dgvLocalizacion.Rows.Count > 0 || chkAsignarLocalizacionTercero.Checked)
 					{
-						Array.Resize(ref array2, array2.Length + 1);
-						array2[array2.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PROYCLASIF WHERE IDPROY = '" + dataRow7["PRID"]?.ToString() + "' AND IDTIPO = 100", "PROYCLASIF");
+						Array.Resize(ref sentencias, sentencias.Length + 1);
+						sentencias[sentencias.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PROYCLASIF WHERE IDPROY = '" + drProyecto["PRID"]?.ToString() + "' AND IDTIPO = 100", "PROYCLASIF");
 					}
 					if (chkVaciarDoc.Checked)
 					{
-						Array.Resize(ref array2, array2.Length + 1);
-						array2[array2.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PROYCLASIF WHERE IDPROY = '" + dataRow7["PRID"]?.ToString() + "' AND IDTIPO = 101", "PROYCLASIF");
+						Array.Resize(ref sentencias, sentencias.Length + 1);
+						sentencias[sentencias.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PROYCLASIF WHERE IDPROY = '" + drProyecto["PRID"]?.ToString() + "' AND IDTIPO = 101", "PROYCLASIF");
 					}
 					if (chkVaciarMediosPubDIA.Checked)
 					{
-						Array.Resize(ref array2, array2.Length + 1);
-						array2[array2.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PROYCLASIF WHERE IDPROY = '" + dataRow7["PRID"]?.ToString() + "' AND IDTIPO = 104", "PROYCLASIF");
+						Array.Resize(ref sentencias, sentencias.Length + 1);
+						sentencias[sentencias.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PROYCLASIF WHERE IDPROY = '" + drProyecto["PRID"]?.ToString() + "' AND IDTIPO = 104", "PROYCLASIF");
 					}
 					if (chkVaciarPrestamos.Checked)
 					{
-						Array.Resize(ref array2, array2.Length + 1);
-						array2[array2.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PROYCLASIF WHERE IDPROY = '" + dataRow7["PRID"]?.ToString() + "' AND IDTIPO = 105", "PROYCLASIF");
+						Array.Resize(ref sentencias, sentencias.Length + 1);
+						sentencias[sentencias.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM PROYCLASIF WHERE IDPROY = '" + drProyecto["PRID"]?.ToString() + "' AND IDTIPO = 105", "PROYCLASIF");
 					}
-					if (dataRow7["COD_BASE_CALCULO"].ToString().Equals("S"))
+					if (drProyecto["COD_BASE_CALCULO"].ToString().Equals("S"))
 					{
-						if (flag5)
+						if (recalcularGastos)
 						{
-							DataRow[] array11 = dataTable5.Select("GAPROYECTO = '" + dataRow7["PRID"]?.ToString() + "'");
-							foreach (DataRow dataRow8 in array11)
+							DataRow[] drGastos = dtGastos.Select("GAPROYECTO = '" + drProyecto["PRID"]?.ToString() + "'");
+							foreach (DataRow drGasto in drGastos)
 							{
-								decimal num3 = Utilidades.ObjADecimal(Utilidades.ObjADecimal(dataRow7["ING_DEFICITF"]) * Utilidades.ObjADecimal(dataRow8["GAIMPELEG"]), 2);
-								decimal num4 = Utilidades.ObjADecimal(Utilidades.ObjADecimal(dataRow7["ING_DEFICITF"]) * (Utilidades.ObjADecimal(dataRow8["GAIMPELEG"]) - Utilidades.ObjADecimal(dataRow8["GAINVPRIVADA"])), 2);
-								list11.Add("GASTOS_SUBV_COMISION = " + Utilidades.DarFormatoBD(num3.ToString(), TipoCampo.Numerico) + ", GASTO_PUBLICO_VERIF = " + Utilidades.DarFormatoBD(num4.ToString(), TipoCampo.Numerico));
-								list12.Add("GAID = '" + dataRow8["GAID"]?.ToString() + "'");
+								decimal gastosSubvComision = Utilidades.ObjADecimal(Utilidades.ObjADecimal(drProyecto["ING_DEFICITF"]) * Utilidades.ObjADecimal(drGasto["GAIMPELEG"]), 2);
+								decimal gastoPublicoVerif = Utilidades.ObjADecimal(Utilidades.ObjADecimal(drProyecto["ING_DEFICITF"]) * (Utilidades.ObjADecimal(drGasto["GAIMPELEG"]) - Utilidades.ObjADecimal(drGasto["GAINVPRIVADA"])), 2);
+								camposGastos.Add("GASTOS_SUBV_COMISION = " + Utilidades.DarFormatoBD(gastosSubvComision.ToString(), TipoCampo.Numerico) + ", GASTO_PUBLICO_VERIF = " + Utilidades.DarFormatoBD(gastoPublicoVerif.ToString(), TipoCampo.Numerico));
+								filtrosGastos.Add("GAID = '" + drGasto["GAID"]?.ToString() + "'");
 							}
 						}
-						if (flag6)
+						if (recalcularContratos)
 						{
-							DataRow[] array12 = dataTable6.Select("GAPROYECTO = '" + dataRow7["PRID"]?.ToString() + "'");
-							foreach (DataRow dataRow9 in array12)
+							DataRow[] drGastoContratos = dtGastoContratos.Select("GAPROYECTO = '" + drProyecto["PRID"]?.ToString() + "'");
+							foreach (DataRow drGastoContrato in drGastoContratos)
 							{
-								decimal num5 = Utilidades.ObjADecimal(Utilidades.ObjADecimal(dataRow7["ING_DEFICITF"]) * Utilidades.ObjADecimal(dataRow9["GAIMPELEG"]), 2);
-								list13.Add("GASTOS_SUBV_CONTRATO = " + Utilidades.DarFormatoBD(num5.ToString(), TipoCampo.Numerico));
-								list14.Add("IDGASTO = '" + dataRow9["IDGASTO"]?.ToString() + "' AND IDCONTRATO =  '" + dataRow9["IDCONTRATO"]?.ToString() + "'");
+								decimal gastosSubvContrato = Utilidades.ObjADecimal(Utilidades.ObjADecimal(drProyecto["ING_DEFICITF"]) * Utilidades.ObjADecimal(drGastoContrato["GAIMPELEG"]), 2);
+								camposContratos.Add("GASTOS_SUBV_CONTRATO = " + Utilidades.DarFormatoBD(gastosSubvContrato.ToString(), TipoCampo.Numerico));
+								filtrosContratos.Add("IDGASTO = '" + drGastoContrato["IDGASTO"]?.ToString() + "' AND IDCONTRATO =  '" + drGastoContrato["IDCONTRATO"]?.ToString() + "'");
 							}
 						}
 					}
 					if (Utilidades.ObjAEntero(cboSelMedioAmb.ValorEx) == 0)
 					{
-						dataRow7["SEL_MEDIOAMB"] = DBNull.Value;
+						drProyecto["SEL_MEDIOAMB"] = DBNull.Value;
 					}
 					if (!string.IsNullOrEmpty(((object)usSelAyuda.ValorEx).ToString()) && string.IsNullOrEmpty(((object)usselProyCoop.ValorEx).ToString()))
 					{
-						dataRow7["IDCOOPERACION"] = DBNull.Value;
-						dataRow7["COOPERACION"] = DBNull.Value;
+						drProyecto["IDCOOPERACION"] = DBNull.Value;
+						drProyecto["COOPERACION"] = DBNull.Value;
 					}
 				}
 				List<string> filtros = new List<string>();
 				List<string> campos = new List<string>();
-				Log.ComponerUpdateMultipleAsistente(array.ToArray(), "PROYECTOS", VarGlobal.nGUsuario, new List<string> { "PRID" }, result, ref campos, ref filtros);
-				Utilidades.UpdateMultiple("PROYECTOS", campos, filtros, guardaLog: true, bRealizarComillasNulos: true, ref array2);
-				Utilidades.InsertMultiple("PROYCLASIF", "IDPROY, IDITEM, IDTIPO, IDCODN, PORCENTAJE", list2, guardaLog: true, "NULL", bHaySQLComillasNulos: true, ref array2);
-				Utilidades.InsertMultiple("PROYCLASIF", "IDPROY, IDITEM, IDTIPO, IDCODT, PORCENTAJE", list3, guardaLog: true, "NULL", bHaySQLComillasNulos: true, ref array2);
-				Utilidades.InsertMultiple("PROYCLASIF", "IDPROY, IDITEM, IDTIPO, IDCODT", list4, guardaLog: true, "NULL", bHaySQLComillasNulos: true, ref array2);
-				Utilidades.InsertMultiple("PROYCLASIF", "IDPROY, IDITEM, IDTIPO, IDCODN, FECHA, TEXTO", list5, guardaLog: true, "NULL", bHaySQLComillasNulos: true, ref array2);
-				Utilidades.InsertMultiple("PROYCLASIF", "IDPROY, IDITEM, IDTIPO, TEXTO", list6, guardaLog: true, "NULL", bHaySQLComillasNulos: true, ref array2);
-				if (flag2 || flag3)
+				Log.ComponerUpdateMultipleAsistente(drProyectos.ToArray(), "PROYECTOS", VarGlobal.nGUsuario, new List<string> { "PRID" }, dtProyectos, ref campos, ref filtros);
+				Utilidades.UpdateMultiple("PROYECTOS", campos, filtros, guardaLog: true, bRealizarComillasNulos: true, ref sentencias);
+				Utilidades.InsertMultiple("PROYCLASIF", "IDPROY, IDITEM, IDTIPO, IDCODN, PORCENTAJE", valoresCategorias, guardaLog: true, "NULL", bHaySQLComillasNulos: true, ref sentencias);
+				Utilidades.InsertMultiple("PROYCLASIF", "IDPROY, IDITEM, IDTIPO, IDCODT, PORCENTAJE", valoresLocalizacion, guardaLog: true, "NULL", bHaySQLComillasNulos: true, ref sentencias);
+				Utilidades.InsertMultiple("PROYCLASIF", "IDPROY, IDITEM, IDTIPO, IDCODT", valoresDocumentacion, guardaLog: true, "NULL", bHaySQLComillasNulos: true, ref sentencias);
+				Utilidades.InsertMultiple("PROYCLASIF", "IDPROY, IDITEM, IDTIPO, IDCODN, FECHA, TEXTO", valoresMediosPub, guardaLog: true, "NULL", bHaySQLComillasNulos: true, ref sentencias);
+				Utilidades.InsertMultiple("PROYCLASIF", "IDPROY, IDITEM, IDTIPO, TEXTO", valoresPrestamos, guardaLog: true, "NULL", bHaySQLComillasNulos: true, ref sentencias);
+				if (quitarEnviadoFondos || aplicarRevisado)
 				{
-					Utilidades.UpdateMultiple("PRINDPREV", list7, list8, guardaLog: true, bRealizarComillasNulos: true, ref array2);
-					Utilidades.UpdateMultiple("PRPOLITICA", list9, list10, guardaLog: true, bRealizarComillasNulos: true, ref array2);
+					Utilidades.UpdateMultiple("PRINDPREV", camposPrevisiones, filtrosPrevisiones, guardaLog: true, bRealizarComillasNulos: true, ref sentencias);
+					Utilidades.UpdateMultiple("PRPOLITICA", camposPoliticas, filtrosPoliticas, guardaLog: true, bRealizarComillasNulos: true, ref sentencias);
 				}
-				if (flag4)
+				if (cambianIngresos)
 				{
-					Utilidades.UpdateMultiple("GASTOS", list11, list12, guardaLog: true, bRealizarComillasNulos: true, ref array2);
-					Utilidades.UpdateMultiple("GASTO_CONTRATOS", list13, list14, guardaLog: true, bRealizarComillasNulos: true, ref array2);
+					Utilidades.UpdateMultiple("GASTOS", camposGastos, filtrosGastos, guardaLog: true, bRealizarComillasNulos: true, ref sentencias);
+					Utilidades.UpdateMultiple("GASTO_CONTRATOS", camposContratos, filtrosContratos, guardaLog: true, bRealizarComillasNulos: true, ref sentencias);
 				}
-				interprete.EjecutaSentenciasEnTransaccion(array2);
+				interprete.EjecutaSentenciasEnTransaccion(sentencias);
 				return true;
 			}
 			catch (Exception ex)
