@@ -104,8 +104,7 @@ namespace GalleTra
 					dtGastoContratos = interprete.RecuperaDatos("SELECT MIN(G.GAPROYECTO) GAPROYECTO, GC.IDGASTO, MIN(GC.IDCONTRATO) IDCONTRATO, MIN(G.GAIMPELEG) GAIMPELEG FROM GASTO_CONTRATOS GC INNER JOIN GASTOS G ON GC.IDGASTO = G.GAID  GROUP BY GC.IDGASTO HAVING COUNT(GC.IDCONTRATO) = 1").Tables[0];
 					recalcularContratos = dtGastoContratos.AsEnumerable().Where((DataRow x) => prid.Contains(x["GAPROYECTO"].ToString())).Any() && IAMessage.Show(this, REuropa2020.Instance.GetString("PreguntaDeficitFinanciacionGastos"), "", eButtonsIAMessage.YesNo, eIconIAMessage.Question) == System.Windows.Forms.DialogResult.Yes;
 				}
-				DataRow[] array3 = drProyectos;
-				foreach (DataRow drProyecto in array3)
+				foreach (DataRow drProyecto in drProyectos)
 				{
 					int siguienteItem = 1;
 					DataRow[] drItems = dtUltimosItems.Select("IDPROY = '" + drProyecto["PRID"]?.ToString() + "'");
@@ -221,8 +220,7 @@ namespace GalleTra
 						}
 					}
 				}
-				array3 = drProyectos;
-				foreach (DataRow drProyecto in array3)
+				foreach (DataRow drProyecto in drProyectos)
 				{
 					if (asignarImporte)
 					{
