@@ -327,7 +327,7 @@ namespace GalleTra
 					{
 						drProyecto["SEL_MEDIOAMB"] = DBNull.Value;
 					}
-					if (!string.IsNullOrEmpty(((object)usSelAyuda.ValorEx).ToString()) && string.IsNullOrEmpty(((object)usselProyCoop.ValorEx).ToString()))
+					if (!string.IsNullOrEmpty(usSelAyuda.ValorEx.ToString()) && string.IsNullOrEmpty(usselProyCoop.ValorEx.ToString()))
 					{
 						drProyecto["IDCOOPERACION"] = DBNull.Value;
 						drProyecto["COOPERACION"] = DBNull.Value;

@@ -75,7 +75,7 @@ namespace GalleTra
                 }
                 // When the article combo is "S", both Natura 2000 answers are unchecked so neither
                 // option is left selected; an empty value counts as "N".
-                if (((object)cboEiaArticulo7212013.ValorEx ?? "N").ToString().Equals("S"))
+                if ((cboEiaArticulo7212013.ValorEx ?? "N").ToString().Equals("S"))
                 {
                     rbAfectaRN2000No.Checked = false;
                     rbAfectaRN2000Si.Checked = false;
@@ -375,7 +375,7 @@ namespace GalleTra
         {
             // The cast to object makes the call to ToString use the runtime value; a null value
             // here would throw rather than hide the group box.
-            gbGeneradoraIngresos.Visible = (((object)cboGeneraIngresos.ValorEx).ToString().Trim().ToUpper() == "S");
+            gbGeneradoraIngresos.Visible = (cboGeneraIngresos.ValorEx.ToString().Trim().ToUpper() == "S");
         }
         #endregion
 

@@ -416,11 +416,11 @@ namespace GalleTra
                         {
                             error = REuropa2020.Instance.GetString("ErrorValorAyudas");
                         }
-                        else if (cboEsAyuda.SelectedIndex == 2 && ((object)usSelAyuda.ValorEx).ToString() == "")
+                        else if (cboEsAyuda.SelectedIndex == 2 && usSelAyuda.ValorEx.ToString() == "")
                         {
                             error = REuropa2020.Instance.GetString("ErrorCodigoAyuda");
                         }
-                        else if (cboEsAyuda.SelectedIndex == 3 && ((object)usSelAyuda.ValorEx).ToString() == "")
+                        else if (cboEsAyuda.SelectedIndex == 3 && usSelAyuda.ValorEx.ToString() == "")
                         {
                             error = REuropa2020.Instance.GetString("ErrorCodigoConvenio");
                         }

@@ -218,7 +218,7 @@ namespace GalleTra
         /// </summary>
         private void VisibilidadCampos()
         {
-            if (((object)cboVCosteReal.ValorEx).Equals("S"))
+            if (cboVCosteReal.ValorEx.Equals("S"))
             {
                 txtCRS.Enabled = true;
                 txtCRGP.Enabled = true;
@@ -231,7 +231,7 @@ namespace GalleTra
                 txtCRGP.ValorEx = null;
             }
 
-            if (((object)cboVCosteUnitario.ValorEx).Equals("S"))
+            if (cboVCosteUnitario.ValorEx.Equals("S"))
             {
                 txtCUS.Enabled = true;
                 txtCUGP.Enabled = true;
@@ -244,7 +244,7 @@ namespace GalleTra
                 txtCUGP.ValorEx = null;
             }
 
-            if (((object)cboVTantoAlzado.ValorEx).Equals("S"))
+            if (cboVTantoAlzado.ValorEx.Equals("S"))
             {
                 txtTAS.Enabled = true;
                 txtTAGP.Enabled = true;
@@ -259,7 +259,7 @@ namespace GalleTra
 
             // Besides its amounts, the fixed rate also governs the "rate is correct" check, which
             // gets cleared when the type is off so no new rate-scale row is added.
-            if (((object)cboVTasaFija.ValorEx).Equals("S"))
+            if (cboVTasaFija.ValorEx.Equals("S"))
             {
                 txtTFS.Enabled = true;
                 txtTFGP.Enabled = true;
@@ -318,7 +318,7 @@ namespace GalleTra
             try
             {
                 #region C_ExcelConversion 
-                if (((object)cboVCosteReal.ValorEx).ToString().Equals("N"))
+                if (cboVCosteReal.ValorEx.ToString().Equals("N"))
                 {
                     txtCRS.CampoVaciado = true;
                     txtCRGP.CampoVaciado = true;
@@ -328,7 +328,7 @@ namespace GalleTra
                     txtCRS.CampoVaciado = false;
                     txtCRGP.CampoVaciado = false;
                 }
-                if (((object)cboVCosteUnitario.ValorEx).ToString().Equals("N"))
+                if (cboVCosteUnitario.ValorEx.ToString().Equals("N"))
                 {
                     txtCUS.CampoVaciado = true;
                     txtCUGP.CampoVaciado = true;
@@ -338,7 +338,7 @@ namespace GalleTra
                     txtCUS.CampoVaciado = false;
                     txtCUGP.CampoVaciado = false;
                 }
-                if (((object)cboVTantoAlzado.ValorEx).ToString().Equals("N"))
+                if (cboVTantoAlzado.ValorEx.ToString().Equals("N"))
                 {
                     txtTAS.CampoVaciado = true;
                     txtTAGP.CampoVaciado = true;
@@ -348,7 +348,7 @@ namespace GalleTra
                     txtTAS.CampoVaciado = false;
                     txtTAGP.CampoVaciado = false;
                 }
-                if (((object)cboVTasaFija.ValorEx).ToString().Equals("N"))
+                if (cboVTasaFija.ValorEx.ToString().Equals("N"))
                 {
                     txtTFS.CampoVaciado = true;
                     txtTFGP.CampoVaciado = true;
@@ -435,11 +435,11 @@ namespace GalleTra
 
                     #region Baremos
                     // Eliminar los baremos si no son de aplicacion
-                    if (((object)cboVCosteUnitario.ValorEx).ToString().Equals("N"))
+                    if (cboVCosteUnitario.ValorEx.ToString().Equals("N"))
                     {
                         dtBaremos.Select("IDPROY = '" + dr["ID"] + "' AND TIPO = " + 1).ToList().ForEach(x => x.Delete());
                     }
-                    if (((object)cboVTasaFija.ValorEx).ToString().Equals("N"))
+                    if (cboVTasaFija.ValorEx.ToString().Equals("N"))
                     {
                         dtBaremos.Select("IDPROY = '" + dr["ID"] + "' AND TIPO = " + 3).ToList().ForEach(x => x.Delete());
                     }
@@ -461,7 +461,7 @@ namespace GalleTra
                         drBaremo["OBSERVACIONES"] = txtTFObserv.Text;
                         dtBaremos.Rows.Add(drBaremo);
                     }
-                    if (((object)cboVTantoAlzado.ValorEx).ToString().Equals("N"))
+                    if (cboVTantoAlzado.ValorEx.ToString().Equals("N"))
                     {
                         dtBaremos.Select("IDPROY = '" + dr["ID"] + "' AND TIPO = " + 2).ToList().ForEach(x => x.Delete());
                     }

@@ -197,7 +197,7 @@ namespace GalleTra
                         }
                         break;
                     case "usSelMunicipio":
-                        if ((_personalidad == 2) && (_asignadoPapeles) && ((object)usSelMunicipio.ValorEx == null)) {
+                        if ((_personalidad == 2) && (_asignadoPapeles) && (usSelMunicipio.ValorEx == null)) {
                             s = REuropa2020.Instance.GetString("WarningMunicipio");
                         }
                         break;
