@@ -340,7 +340,7 @@ namespace GalleTra
                                         // For community 4 with fund 2, both labels and Dato2
                                         // change meaning; the second amount comes from expenses,
                                         // not from COSTE_TOTAL_SUBV.
-                                        if (VarGlobal.numComunidad == 4 && Variables.nGFondo == 2)
+                                        if (VarGlobal.numComunidad == (int)eTipoComunidad.VALBEZA && Variables.nGFondo == 2)
                                         {
                                             oAD.TextoAMarcador("EtiDato1", "Imp. Elegible OC");
                                             oAD.TextoAMarcador("EtiDato2", "Imp. Elegible OI");
@@ -355,7 +355,7 @@ namespace GalleTra
                                             oAD.TextoAMarcador("Dato1",
                                                 Convert.ToDecimal(rFila["COSTE_TOTAL"]).ToString("#,##0.00"));
 
-                                        if (VarGlobal.numComunidad == 4 && Variables.nGFondo == 2)
+                                        if (VarGlobal.numComunidad == (int)eTipoComunidad.VALBEZA && Variables.nGFondo == 2)
                                         {
                                             // Adds the eligible amounts of the project's unretired
                                             // expenses of document type 3, with the sign taken

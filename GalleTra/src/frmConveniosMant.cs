@@ -403,7 +403,7 @@ namespace GalleTra
                 {
                     // In one configuration of community and fund, the amount counted as granted is
                     // the total cost rather than the subsidised cost.
-                    if (VarGlobal.numComunidad == 4 && Variables.nGFondo == 2)
+                    if (VarGlobal.numComunidad == (int)eTipoComunidad.VALBEZA && Variables.nGFondo == 2)
                     {//En esta comunidad, en la comprobacion del convenio en el fondo de proteccion la cantidad que se ha gastado no sera
                         //el importe de la ayuda y publicado por el gestor si no el coste total dado que puede ver gastos cofinanciados por otros fondos de otros proyectos 
                         //o actuaciones dentro del mismo convenio

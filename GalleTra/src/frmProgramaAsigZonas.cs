@@ -82,7 +82,7 @@ namespace GalleTra
                 if (!String.IsNullOrEmpty(BD.RecuperaValor("SELECT MAX(TMCCOMARCA) FROM TMUNICIPIOS")))
                 {
                     this.chkComarcas.Visible = true;
-                    this.chkComarcas.Text = REuropa2020.Instance.GetString("TextoEstablecerUso") + (VarGlobal.numComunidad == 5 || VarGlobal.numComunidad == 4 ? REuropa2020.Instance.GetString("TextoIslas") : REuropa2020.Instance.GetString("TextoComarcas"));
+                    this.chkComarcas.Text = REuropa2020.Instance.GetString("TextoEstablecerUso") + (VarGlobal.numComunidad == 5 || VarGlobal.numComunidad == (int)eTipoComunidad.VALBEZA ? REuropa2020.Instance.GetString("TextoIslas") : REuropa2020.Instance.GetString("TextoComarcas"));
                 }
 
                 CargaGrid(dgvZonasPend, false);
