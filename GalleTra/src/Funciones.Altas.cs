@@ -119,7 +119,7 @@ namespace GalleTra
                         row["IMPORTE_IVA_NO_RECUP"] = rs["GAPOTELEG_P"];
                     }
 
-                    if (VarGlobal.nGFondo == 1 && VarGlobal.numComunidad == 7)
+                    if (VarGlobal.nGFondo == (int)Tipos.Fondos.FEDER && VarGlobal.numComunidad == 7)
                     {
                         row["AYUDA_DECA"] = rs["IMPINVPUBLICA"];
                     }
@@ -230,14 +230,14 @@ namespace GalleTra
                                 strIDTransacion = rs["GAIDTransacion"].ToString();
                             }
                         }
-                        if (VarGlobal.nGGestor == 2 && Variables.nGFondo == 1)
+                        if (VarGlobal.nGGestor == 2 && Variables.nGFondo == (int)Tipos.Fondos.FEDER)
                         {
                             row["sujeto_cont_publica"] = "N";
 
                         }
                         break;
                     case 3:
-                        if (Utilidades.ObjAEntero(mi.RecuperaValor("SELECT TDTIPO FROM TDOCCONT WHERE TDID=" + rs["GATIPODOC"].ToString())) == 3 && Variables.nGFondo != 2)
+                        if (Utilidades.ObjAEntero(mi.RecuperaValor("SELECT TDTIPO FROM TDOCCONT WHERE TDID=" + rs["GATIPODOC"].ToString())) == 3 && Variables.nGFondo != (int)Tipos.Fondos.FSE)
                         {
                             string valor_aux = mi.RecuperaValor("Select Max(GAIDTRANSACION) From Gastos Where LENGTH(GAIDTRANSACION)=17 AND SUBSTR(GAIDTRANSACION,1,15)='" + Utilidades.SubString(rs["GAIDTRANSACION"].ToString(), 0, 15).Replace("'", "''") + "'");
                             if (valor_aux.Length == 0)
@@ -314,7 +314,7 @@ namespace GalleTra
                 }
                 row["GAIDTransacion"] = strIDTransacion;
                 row["TGE_Automatico"] = 1;
-                if (VarGlobal.numComunidad == 12 && VarGlobal.nGFondo == 1)
+                if (VarGlobal.numComunidad == 12 && VarGlobal.nGFondo == (int)Tipos.Fondos.FEDER)
                 {
                     row["GANUMOPERCONTABLE"] = row["GANUMERO"];
                     row["GAEXPE"] = row["GANUMERO"];

@@ -74,7 +74,7 @@ namespace GalleTra
                     campoids = "CEFFINAL";
                     // The title depends on the fund: 2 uses the project-declaration text, any
                     // other value uses the expense-declaration text.
-                    titulo = Variables.nGFondo == 2 ? REuropa2020.Instance.GetString("TextoDecProyecto") : REuropa2020.Instance.GetString("TextoDeclaracionGastos");
+                    titulo = Variables.nGFondo == (int)Tipos.Fondos.FSE ? REuropa2020.Instance.GetString("TextoDecProyecto") : REuropa2020.Instance.GetString("TextoDeclaracionGastos");
                     campoGes = "CEGESTOR";
                     break;
                 case "APLIMED":

@@ -314,7 +314,7 @@ namespace GalleTra
             // type 3, a positive amount and a payment date, that has no proof yet (the LEFT JOIN
             // with IDJUST IS NULL). This makes repeated runs add nothing for expenses already
             // covered.
-            if (VarGlobal.nGFondo != 1)
+            if (VarGlobal.nGFondo != (int)Tipos.Fondos.FEDER)
                 return;
 
             Interprete I = new Interprete();
@@ -359,7 +359,7 @@ namespace GalleTra
         {
             // Only for community 11 with fondo 2. Recomputes the verification codes and date on
             // PROYEC_GASTOS rows not yet sent, skipping each field whose _MANUAL flag is set.
-            if (VarGlobal.numComunidad != 11 || VarGlobal.nGFondo != 2)
+            if (VarGlobal.numComunidad != 11 || VarGlobal.nGFondo != (int)Tipos.Fondos.FSE)
                 return;
 
             Interprete IProyGastos = new Interprete();

@@ -152,7 +152,7 @@ namespace GalleTra
                 // type-3 documents count, within the inclusive ESTADO range, and the gestor filter
                 // applies only when nGGestor is nonzero. Each amount is multiplied by the document
                 // type's TDOPER. Rows with GABAJA set add 0 to IMPORTE but still count in CUENTA.
-                if (VarGlobal.nGFondo == 2)
+                if (VarGlobal.nGFondo == (int)Tipos.Fondos.FSE)
                 {
                     strSQL += "SELECT MAX(CENUMERO) N_DEC, MAX(CE.CEFFINAL) CEFFINAL, " +
                             "COUNT(GAID) CUENTA, " +

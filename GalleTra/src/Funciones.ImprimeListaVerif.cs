@@ -340,7 +340,7 @@ namespace GalleTra
                                         // For community 4 with fund 2, both labels and Dato2
                                         // change meaning; the second amount comes from expenses,
                                         // not from COSTE_TOTAL_SUBV.
-                                        if (VarGlobal.numComunidad == (int)eTipoComunidad.VALBEZA && Variables.nGFondo == 2)
+                                        if (VarGlobal.numComunidad == (int)eTipoComunidad.VALBEZA && Variables.nGFondo == (int)Tipos.Fondos.FSE)
                                         {
                                             oAD.TextoAMarcador("EtiDato1", "Imp. Elegible OC");
                                             oAD.TextoAMarcador("EtiDato2", "Imp. Elegible OI");
@@ -355,7 +355,7 @@ namespace GalleTra
                                             oAD.TextoAMarcador("Dato1",
                                                 Convert.ToDecimal(rFila["COSTE_TOTAL"]).ToString("#,##0.00"));
 
-                                        if (VarGlobal.numComunidad == (int)eTipoComunidad.VALBEZA && Variables.nGFondo == 2)
+                                        if (VarGlobal.numComunidad == (int)eTipoComunidad.VALBEZA && Variables.nGFondo == (int)Tipos.Fondos.FSE)
                                         {
                                             // Adds the eligible amounts of the project's unretired
                                             // expenses of document type 3, with the sign taken
@@ -560,7 +560,7 @@ namespace GalleTra
                                 // marked as removed, and the paid and co-financed amounts are
                                 // fixed at zero. Otherwise the reverse holds: paid and co-financed
                                 // come from the linked expenses and the subsidised total is zero.
-                                if (Variables.nGFondo == 2)
+                                if (Variables.nGFondo == (int)Tipos.Fondos.FSE)
                                 {
                                     strSQL =
                                         "SELECT A.CEID, E.GECOD, E.GEREF, A.CENUMERO, A.ESTADO, NVL(A.NOTRANSITAR,0) NOTRANSITAR, NVL(A.REVISADO, 0) REVISADO, A.CEFFINAL, A.CEDESCRIPCION, " +
@@ -606,7 +606,7 @@ namespace GalleTra
                                         oAD.TextoAMarcador("Ubicacion",
                                             rFila["CENUMERO"].ToString() + " - " + rFila["CEDESCRIPCION"].ToString());
 
-                                        if (Variables.nGFondo == 2)
+                                        if (Variables.nGFondo == (int)Tipos.Fondos.FSE)
                                         {
                                             oAD.TextoAMarcador("EtiDato1", "Coste Total Subvencionable");
                                             oAD.TextoAMarcador("Dato1", Utilidades.ObjADecimal( rFila["CEIMP_TOT_SUBV"]).ToString("#,##0.00"));
@@ -633,7 +633,7 @@ namespace GalleTra
                                          " CE.CENUMERO, CE.CEDESCRIPCION, P.COSTE_TOTAL, P.COSTE_TOTAL_SUBV, " +
                                         "NVL(SUMADOR.DECLARADO, 0) AS DECLARADO " +
                                          " FROM CERTIFICACIONES CE " +
-                                         (Variables.nGFondo == 2 ? " INNER JOIN (SELECT IDDECLAR,IDOPER,SUM(IMP_TOT_SUBV) AS DECLARADO FROM PROYEC_GASTOS PG " +
+                                         (Variables.nGFondo == (int)Tipos.Fondos.FSE ? " INNER JOIN (SELECT IDDECLAR,IDOPER,SUM(IMP_TOT_SUBV) AS DECLARADO FROM PROYEC_GASTOS PG " +
                                                                   "WHERE PG.IDDECLAR='" + EscapaLiteralSql(strIdDeclaracion) + "' " +
                                                                   "AND PG.IDOPER='" + EscapaLiteralSql(strIdProyecto) + "' " +
                                                                   "GROUP BY IDDECLAR,IDOPER " +
@@ -691,7 +691,7 @@ namespace GalleTra
 
                                 // Only community 3 with fund 2 adds the beneficiary table, copied
                                 // into template table 8.
-                                if (VarGlobal.numComunidad == 3 && Variables.nGFondo == 2)
+                                if (VarGlobal.numComunidad == 3 && Variables.nGFondo == (int)Tipos.Fondos.FSE)
                                 {
                                     DataTable tBeneficiarios = p.RecuperaDatos(
                                         "SELECT COD_PROYECTO, NOMBRE,COALESCE(BENEF.DPNOMBRE,'') AS DPNOMBRE,IMP_TOT_SUBV " +
@@ -816,7 +816,7 @@ namespace GalleTra
                     }
 
                     // Only community 16 with fund 2 adds the list code to the title.
-                    if (VarGlobal.numComunidad == 16 && Variables.nGFondo == 2)
+                    if (VarGlobal.numComunidad == 16 && Variables.nGFondo == (int)Tipos.Fondos.FSE)
                     {
                         oAD.TextoAMarcador("NombreLista", tIndicador.Rows[0]["NOMLISTA"] + " COD.: " + strCodLista);
                     } else

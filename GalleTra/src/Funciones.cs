@@ -119,7 +119,7 @@ namespace GalleTra
             {
                 // With nGFondo equal to 2 uniqueness is checked across the whole programme;
                 // otherwise it is checked per project.
-                if (Variables.nGFondo == 2)
+                if (Variables.nGFondo == (int)Tipos.Fondos.FSE)
                     strSQL = "SELECT GAIDTRANSACION FROM GASTOS INNER JOIN MEDIDAS ON GASTOS.GAMED=MEDIDAS.MEID " +
                             "WHERE GAIDTRANSACION ='" + EscaparSql(strIdTrans) + "' AND CP=" + VarGlobal.nGPrograma.ToString();
                 else
@@ -135,7 +135,7 @@ namespace GalleTra
                     // renumbers silently.
                     if (nExiste == 0)
                         IAMessage.ShowAceptar(null, REuropa2020.Instance.GetString("WarningTransaccionDuplicada"), eIconIAMessage.Exclamacion,"");
-                    if (Variables.nGFondo == 2)
+                    if (Variables.nGFondo == (int)Tipos.Fondos.FSE)
                         strSQL = "SELECT MAX(GAIDTRANSACION) FROM GASTOS INNER JOIN MEDIDAS ON GASTOS.GAMED=MEDIDAS.MEID " +
                             "WHERE SUBSTR(GAIDTRANSACION,1," + strIdTrans.Length.ToString() + ")='" + EscaparSql(strIdTrans) + "' AND CP=" + VarGlobal.nGPrograma.ToString();
                     else

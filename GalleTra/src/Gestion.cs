@@ -338,7 +338,7 @@ namespace GalleTra
           Array.Resize(ref sentSQL, sentSQL.Length + 1);
           sentSQL[sentSQL.Length - 1] = new SentenciaSQL(Log.eTipoLineaLog.Delete, "DELETE FROM CONTROLESPROYECTOS WHERE IDCONTROL= '" + id + "' AND IdProyecto = '" + id2 + "'", "CONTROLESPROYECTOS", (List<string>)null);
 
-          if (VarGlobal.nGFondo == 2)
+          if (VarGlobal.nGFondo == (int)Tipos.Fondos.FSE)
           {
             Cargar(TipoInformacion.Proyectos);
             foreach (DataRow fila in this._dtProyectos.Select("IDOPER = '" + id2 + "'"))
@@ -371,7 +371,7 @@ namespace GalleTra
           Array.Resize(ref sentSQL, sentSQL.Length + 4);
           sentSQL[sentSQL.Length - 4] = new SentenciaSQL("DELETE FROM PRPOLGASTO WHERE IDPOLITICA IN (SELECT IDPOLITICA FROM PRPOLITICA WHERE IDASIG = '" + id + "')");
           sentSQL[sentSQL.Length - 3] = new SentenciaSQL("DELETE FROM CERTIFDET WHERE CDCID = '" + id + "'");
-          if (Variables.nGFondo == 2)
+          if (Variables.nGFondo == (int)Tipos.Fondos.FSE)
           {
             sentSQL[sentSQL.Length - 2] = new SentenciaSQL("UPDATE PROYEC_GASTOS SET IDCERTIF = NULL WHERE IDCERTIF = '" + id + "'");
           }
