@@ -180,7 +180,7 @@ namespace GalleTra
             // Fund 1 takes its payment types from a table, with or without cost depending on
             // TieneTipoCoste. Fund 2 uses the fixed codes S, P and F. Any other fund leaves the
             // combo unloaded.
-            if (Variables.nGFondo == 1)//Europa
+            if (Variables.nGFondo == (int)Tipos.Fondos.FEDER)//Europa
             {
                 cboTipoPago.AutoCompletar = true;
                 cboTipoPago.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
@@ -195,7 +195,7 @@ namespace GalleTra
                 }
                 ComboBoxHelper.CargaComboBackend(cboTipoPago, tipoTipos.TipoGasto, "");
             }
-            else if (Variables.nGFondo == 2)//Cara
+            else if (Variables.nGFondo == (int)Tipos.Fondos.FSE)//Cara
             {
                 List<TipoCargaCombo> tcoCara = new List<TipoCargaCombo>(3);
                 tcoCara.Add(new TipoCargaCombo("S", REuropa2020.Instance.GetString("EnumTipoPagoS")));
@@ -251,7 +251,7 @@ namespace GalleTra
                     cboTipoAccion.SelectedValue = proyectoGastos.idmedida.meid.ToString();
                     cboTipoAccion.ReadOnly = true;
                 }
-                else if (operacion != null && VarGlobal.nGFondo == 2 && !String.IsNullOrEmpty(operacion.prid))//CARA
+                else if (operacion != null && VarGlobal.nGFondo == (int)Tipos.Fondos.FSE && !String.IsNullOrEmpty(operacion.prid))//CARA
                 {
                     cboTipoAccion.SelectedValue = operacion.prmed.ToString();
                     cboTipoAccion.ReadOnly = true;

@@ -54,13 +54,13 @@ namespace GalleTra
       // hidden first.
       if (this.cboTipoPago.SelectedValue == null || string.IsNullOrEmpty(this.cboTipoPago.SelectedValue.ToString()))
       {
-        if (VarGlobal.nGFondo == 2)
+        if (VarGlobal.nGFondo == (int)Tipos.Fondos.FSE)
         {
           this.gbFactura.Visible = true;
           this.pnFactura.Visible = true;
           return;
         }
-        if (VarGlobal.nGFondo != 1)
+        if (VarGlobal.nGFondo != (int)Tipos.Fondos.FEDER)
           return;
         this.gbFactura.Visible = true;
         this.pnFactura.Visible = true;
@@ -76,14 +76,14 @@ namespace GalleTra
         this.pnConjuntoTipoCoste.Visible = false;
         this.gbCostesUnitarios.Visible = this.gbTantoAlzado.Visible = this.gbTipoFijo.Visible = false;
         // Fund 2 always shows only the invoice section, whatever payment type is chosen.
-        if (VarGlobal.nGFondo == 2)
+        if (VarGlobal.nGFondo == (int)Tipos.Fondos.FSE)
         {
           this.gbFactura.Visible = true;
           this.pnFactura.Visible = true;
         }
         else
         {
-          if (VarGlobal.nGFondo != 1)
+          if (VarGlobal.nGFondo != (int)Tipos.Fondos.FEDER)
             return;
           // For fund 1, payment type 1 shows invoice plus payment dates, 2 shows other costs plus
           // dates, and 4 shows simplified costs; any other value leaves everything hidden.
@@ -137,7 +137,7 @@ namespace GalleTra
       }
       // The remaining layout applies only to fund 1 with a loaded document list and a selected
       // document.
-      if (VarGlobal.nGFondo != 1 || !this.listDocContable.Any<TipoDocumentoContable>() || this.cboTipoDoc.SelectedValue == null || string.IsNullOrEmpty(this.cboTipoDoc.SelectedValue.ToString()))
+      if (VarGlobal.nGFondo != (int)Tipos.Fondos.FEDER || !this.listDocContable.Any<TipoDocumentoContable>() || this.cboTipoDoc.SelectedValue == null || string.IsNullOrEmpty(this.cboTipoDoc.SelectedValue.ToString()))
         return;
       if (documentoContable != null)
       {
@@ -223,7 +223,7 @@ namespace GalleTra
     private bool EsVisibleFechaPagos()
     {
       bool flag = false;
-      if (VarGlobal.nGFondo == 2)
+      if (VarGlobal.nGFondo == (int)Tipos.Fondos.FSE)
         flag = false;
       else if (this.cboTipoPago.SelectedValue != DBNull.Value && this.cboTipoPago.SelectedValue != null && !string.IsNullOrEmpty(this.cboTipoPago.ValorEx.ToString()))
       {

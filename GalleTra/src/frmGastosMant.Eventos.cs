@@ -38,7 +38,7 @@ namespace GalleTra
                 lblOperacionBaja.Visible = operacion.prbaja.HasValue && operacion.prbaja.Value == 1;
                 // The financing panel shows only for fund 1 and only for operations marked as
                 // income-generating.
-                pnFinanciacion.Visible = VarGlobal.nGFondo == 1 && operacion != null && !string.IsNullOrEmpty(operacion.generaingresos) && operacion.generaingresos.Equals("S");
+                pnFinanciacion.Visible = VarGlobal.nGFondo == (int)Tipos.Fondos.FEDER && operacion != null && !string.IsNullOrEmpty(operacion.generaingresos) && operacion.generaingresos.Equals("S");
 
                 if (operacion.prmed.HasValue)
                 {
@@ -60,10 +60,10 @@ namespace GalleTra
                 cboTipoPago.Visible = tbxCodGasto2127.Visible = btnValidaciones.Enabled = EsPago(); //PI-2127
                 // This narrows the visibility set on the line above, so the code field only shows
                 // for payments in fund 1.
-                tbxCodGasto2127.Visible = EsPago() && VarGlobal.nGFondo == 1;
+                tbxCodGasto2127.Visible = EsPago() && VarGlobal.nGFondo == (int)Tipos.Fondos.FEDER;
                 /*PI-2115.Fin*/
                 //PI2297 carga del combo de Tipo de Pago con valores segun atributos de Moneda o de Proyecto
-                if (VarGlobal.nGFondo == 1)
+                if (VarGlobal.nGFondo == (int)Tipos.Fondos.FEDER)
                 {
                     // The payment-type list depends on whether cost types apply. Without them, the
                     // cost-type panel is hidden.
@@ -328,11 +328,11 @@ namespace GalleTra
                 #region PI-2297 CarteraBienes
                 // The payment combo binds to a different expense field per fund: tipotrans for
                 // fund 1, gapagoanticipo for fund 2. ValoresDefecto restores the same field.
-                if (VarGlobal.nGFondo == 1)
+                if (VarGlobal.nGFondo == (int)Tipos.Fondos.FEDER)
                 {
                     cboTipoPago.TablaCampo = "tipotrans";
                 }
-                else if (VarGlobal.nGFondo == 2)
+                else if (VarGlobal.nGFondo == (int)Tipos.Fondos.FSE)
                 {
                     cboTipoPago.TablaCampo = "gapagoanticipo";
                 }
@@ -361,11 +361,11 @@ namespace GalleTra
             ActivarDesactivarElementos();
             encabezadoPestaña.PITitulo = tabGastosNew.SelectedTab.Text;
 
-            if (VarGlobal.nGFondo == 1 && !string.IsNullOrEmpty(gastoMant.gasto.tipotrans))
+            if (VarGlobal.nGFondo == (int)Tipos.Fondos.FEDER && !string.IsNullOrEmpty(gastoMant.gasto.tipotrans))
             {
                 cboTipoPago.SelectedValue = gastoMant.gasto.tipotrans;
             }
-            else if (VarGlobal.nGFondo == 2 && !string.IsNullOrEmpty(gastoMant.gasto.gapagoanticipo))
+            else if (VarGlobal.nGFondo == (int)Tipos.Fondos.FSE && !string.IsNullOrEmpty(gastoMant.gasto.gapagoanticipo))
             {
                 cboTipoPago.SelectedValue = gastoMant.gasto.gapagoanticipo;
             }

@@ -230,7 +230,7 @@ namespace GalleTra
                     operacion = _proyectosRepository.CargarbyID(this.usSelOper.ValorEx.ToString());
 
 
-                    if (Variables.nGFondo == 2)
+                    if (Variables.nGFondo == (int)Tipos.Fondos.FSE)
                     {
                         frmOperacionesMantFSE ventana = new frmOperacionesMantFSE(operacion.prid, (int)operacion.estado, this.Linea, this.Gestor);
                         ventana.ShowDialog(this);

@@ -217,11 +217,11 @@ namespace GalleTra
                     // With fondo 1 the payment combo sets tipotrans, and only while the combo is
                     // visible. With fondo 2 it sets gapagoanticipo. With any other fondo neither
                     // field is set.
-                    if (VarGlobal.nGFondo == 1 && this.cboTipoPago.Visible && this.cboTipoPago.SelectedValue != null)
+                    if (VarGlobal.nGFondo == (int)Tipos.Fondos.FEDER && this.cboTipoPago.Visible && this.cboTipoPago.SelectedValue != null)
                     {
                         gastosMant.gasto.tipotrans = this.cboTipoPago.SelectedValue.ToString();
                     }
-                    else if (VarGlobal.nGFondo == 2 && this.cboTipoPago.SelectedValue != null)
+                    else if (VarGlobal.nGFondo == (int)Tipos.Fondos.FSE && this.cboTipoPago.SelectedValue != null)
                     {
                         gastosMant.gasto.gapagoanticipo = this.cboTipoPago.SelectedValue.ToString();
                     }
@@ -370,7 +370,7 @@ namespace GalleTra
                 ComboBoxHelper.CargaComboSiNo(this.cboBaja, 2);
 
                 //cargar combo de natulareza
-                if (Variables.nGFondo == 1)
+                if (Variables.nGFondo == (int)Tipos.Fondos.FEDER)
                 {
                     Plataforma.Global.Utilidades.CargaComboTDiccionario(this.cmbNaturaleza, 52, true);
                     if (this.cmbNaturaleza.Items.Count == 2)

@@ -220,7 +220,7 @@ namespace GalleTra
                     case "tbxCodGasto2127":
                         // The 2127 expense code is only compulsory when the global fund setting is
                         // 1 and EsPago() holds; in any other case an empty code passes.
-                        if (VarGlobal.nGFondo == 1 && EsPago() && string.IsNullOrEmpty(tbxCodGasto2127.Text))
+                        if (VarGlobal.nGFondo == (int)Tipos.Fondos.FEDER && EsPago() && string.IsNullOrEmpty(tbxCodGasto2127.Text))
                             mensajes.Append(REuropa2020.Instance.GetString("ErrorCampoMasculinoObligatorio", REuropa2020.Instance.GetString("TextoCodGasto2127").ToLower()));
                         break;
                     case "tbxFechaPrimerPago":
