@@ -86,7 +86,7 @@ namespace GalleTra
                 switch (VarGlobal.numComunidad)
                 {
                     case 3:
-                        if (VarGlobal.nGFondo == 2) //Si es Europa 2020 se le cambia el texto a los gastos
+                        if (VarGlobal.nGFondo == (int)Tipos.Fondos.FSE) //Si es Europa 2020 se le cambia el texto a los gastos
                         {
                             this.mnuGesFGastos.Text = REuropa2020.Instance.GetString("TextoFicheroPagos");
                             this.menuOpcionEx11.PITexto = REuropa2020.Instance.GetString("TextoPagos");
@@ -234,7 +234,7 @@ namespace GalleTra
                             //En la comunidad 3 cambio el texto de los gastos dependiendo del programa
                             if (VarGlobal.numComunidad == 3)
                             {
-                                if (VarGlobal.nGFondo == 2)//Es Europa 2020 se le pone Pagos en todos lados
+                                if (VarGlobal.nGFondo == (int)Tipos.Fondos.FSE)//Es Europa 2020 se le pone Pagos en todos lados
                                 {
                                     this.mnuGesFGastos.Text = REuropa2020.Instance.GetString("TextoFicheroPagos");
                                     this.menuOpcionEx11.PITexto = REuropa2020.Instance.GetString("TextoPagos");

@@ -296,7 +296,7 @@ namespace GalleTra
 				// Programme 9 has its own menu wording; this check is made before the fund check,
 				// so it wins even when the fund is 1 or 2.
 				VarGlobal.esGEAS = VarGlobal.nGPrograma == 9;
-				VarGlobal.esPI2127 = VarGlobal.nGFondo == 1 || VarGlobal.nGFondo == 2;
+				VarGlobal.esPI2127 = VarGlobal.nGFondo == (int)Tipos.Fondos.FEDER || VarGlobal.nGFondo == (int)Tipos.Fondos.FSE;
 
 				if (VarGlobal.esGEAS)
 				{
@@ -320,13 +320,13 @@ namespace GalleTra
 					mnuGesFOperaciones.Text = REuropa2020.Instance.GetString("TextoFicheroDOperaciones");
 					mnuTabCooperacion.Text = REuropa2020.Instance.GetString("mnuClaseModGasto");
 					mnuGesFTerceros.Text = REuropa2020.Instance.GetString("TextoFicheroTerceros");
-					if (VarGlobal.nGFondo == 2)
+					if (VarGlobal.nGFondo == (int)Tipos.Fondos.FSE)
 					{
 						mnuEnvios.Available = false;
 						mnuTabTemaSecundario.Available = true;
 						mnuTabTIndicadores.Text = REuropa2020.Instance.GetString("TextoClases") + REuropa2020.Instance.GetString("TextoIndi");
 					}
-					else if (VarGlobal.nGFondo == 1)
+					else if (VarGlobal.nGFondo == (int)Tipos.Fondos.FEDER)
 					{
 						mnuTabTemaSecundario.Available = false;
 						mnuTabTIndicadores.Text = REuropa2020.Instance.GetString("TextoTipos") + REuropa2020.Instance.GetString("TextoIndi");

@@ -100,7 +100,7 @@ namespace GalleTra
 
                 // With fund 2, certification and declaration use the managing-authority wording,
                 // and cooperation and SIFEI submissions are enabled.
-                if (Variables.nGFondo == 2)
+                if (Variables.nGFondo == (int)Tipos.Fondos.FSE)
                 {
                     mnuCerCertificacion.Text = REuropa2020.Instance.GetString("TextoPresentacionAG");
                     menuOpcionEx23.PITexto = REuropa2020.Instance.GetString("TextoPresentacionAG");
@@ -147,7 +147,7 @@ namespace GalleTra
 
                 }
 
-                if (Variables.nGFondo == 1)
+                if (Variables.nGFondo == (int)Tipos.Fondos.FEDER)
                 {
                     mnuCertIndicadores.Text = REuropa2020.Instance.GetString("TextoEjecIndi");
                 }

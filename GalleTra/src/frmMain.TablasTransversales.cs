@@ -125,7 +125,7 @@ namespace GalleTra
                 // When nGFondo is 2, the title uses the "classes" wording; any other value uses
                 // the "types" wording. The indicator suffix is appended straight after, with no
                 // separator added here.
-                d.Titulo = (VarGlobal.nGFondo == 2 ? REuropa2020.Instance.GetString("TextoClases") : REuropa2020.Instance.GetString("TextoTipos")) + REuropa2020.Instance.GetString("TextoIndi");
+                d.Titulo = (VarGlobal.nGFondo == (int)Tipos.Fondos.FSE ? REuropa2020.Instance.GetString("TextoClases") : REuropa2020.Instance.GetString("TextoTipos")) + REuropa2020.Instance.GetString("TextoIndi");
                 d.NombreTabla = "TINDICADORES";
                 d.CampoId = "TIID";
 
@@ -220,7 +220,7 @@ namespace GalleTra
 
                 // The administrative / on-site column exists only when nGFondo is 2. For any other
                 // value the grid has no ADM_INSITU column at all.
-                if (VarGlobal.nGFondo == 2)
+                if (VarGlobal.nGFondo == (int)Tipos.Fondos.FSE)
                 {
                     // This is a separate list, so the TABLAUNIVERSO combo built above keeps its
                     // own options.
