@@ -239,7 +239,7 @@ namespace GalleTra
                                                             new TipoCargaCombo(2, REuropa2020.Instance.GetString("TextoTipoReenviar"))};
 
                 // The new-version option exists only when nGFondo is 1.
-                if (Variables.nGFondo == 1)
+                if (Variables.nGFondo == (int)Tipos.Fondos.FEDER)
                 {
                     tipoimpresion.Add(new TipoCargaCombo(3, REuropa2020.Instance.GetString("TextNuevaVersion")));
                 }
@@ -418,7 +418,7 @@ namespace GalleTra
                 // With nGFondo 2, the type column is relabelled as indicator class and the
                 // accumulated columns use two decimals. With any other value, the classification
                 // column is hidden and cannot be reconfigured by the user.
-                if (VarGlobal.nGFondo == 2)
+                if (VarGlobal.nGFondo == (int)Tipos.Fondos.FSE)
                 {
                     dgvGrid.Columns["TINOMBRE"].HeaderText = REuropa2020.Instance.GetString("TextoClaseDeIndicador");
 
@@ -456,7 +456,7 @@ namespace GalleTra
 
                 // Under this combination of community, fund and an operation with a request id,
                 // permission drops to 1. This makes edits open read-only.
-                if (VarGlobal.numComunidad == 16 && VarGlobal.nGFondo == 2 &&
+                if (VarGlobal.numComunidad == 16 && VarGlobal.nGFondo == (int)Tipos.Fondos.FSE &&
                    Operacion != null && !string.IsNullOrEmpty(Operacion.idsolicitud))
                 {
                     PermisoActual = 1;

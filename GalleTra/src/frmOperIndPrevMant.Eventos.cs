@@ -28,7 +28,7 @@ namespace GalleTra
             
             // Annual and cumulative fields are shown for every fund except fund 2, and this one
             // flag drives all of the visibility settings below.
-            _muestraAnualidades = VarGlobal.nGFondo != 2; // muestra o no las anualidades del indicador
+            _muestraAnualidades = VarGlobal.nGFondo != (int)Tipos.Fondos.FSE; // muestra o no las anualidades del indicador
 
             if (Operacion != null)
             {
@@ -127,7 +127,7 @@ namespace GalleTra
                 {
                     // For community 16 with fund 2, state 0 is applied only when idsolicitud is
                     // "1". In every other case for that pair, AplicaEstado is not called at all.
-                    if (VarGlobal.numComunidad == 16 && VarGlobal.nGFondo == 2)
+                    if (VarGlobal.numComunidad == 16 && VarGlobal.nGFondo == (int)Tipos.Fondos.FSE)
                     {
                         if (Prevision.pipidproy.idsolicitud == "1")
                         {

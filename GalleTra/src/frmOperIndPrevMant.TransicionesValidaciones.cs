@@ -51,7 +51,7 @@ namespace GalleTra
         {
             try
             {
-                TipoFondo = (VarGlobal.nGFondo == 2) ? TiposFondo.Otro : TiposFondo.FSE;
+                TipoFondo = (VarGlobal.nGFondo == (int)Tipos.Fondos.FSE) ? TiposFondo.Otro : TiposFondo.FSE;
 
                 // An empty selection clears the indicator, its type, its value type and the units
                 // display.

@@ -45,7 +45,7 @@ namespace GalleTra
         btnAsistInd.Enabled = (_intLinea > 0);
         // The approval code and date fields, with their clear checkboxes, are shown only when the
         // fund is 1.
-        if(VarGlobal.nGFondo != 1)
+        if(VarGlobal.nGFondo != (int)Tipos.Fondos.FEDER)
         {
           txtCodAprobacion.Visible = false;
           chkVaciarCodAprobacion.Visible = false;

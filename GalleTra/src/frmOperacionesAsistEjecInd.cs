@@ -126,7 +126,7 @@ namespace GalleTra
         {
             // When nGFondo is 1, the title, the checkbox and the date placeholder take their
             // alternative texts.
-            if (VarGlobal.nGFondo == 1)
+            if (VarGlobal.nGFondo == (int)Tipos.Fondos.FEDER)
             {
                 this.Text = REuropa2020.Instance.GetString("AsistenteTransaccionesIP");
                 chkCreaComunicado.Text = REuropa2020.Instance.GetString("TransaccionNuevaIP");
@@ -147,7 +147,7 @@ namespace GalleTra
             Lst.Add(new TipoCargaCombo(1, REuropa2020.Instance.GetString("EnumTipoFecha1")));
             Lst.Add(new TipoCargaCombo(2, REuropa2020.Instance.GetString("EnumTipoFecha2")));
             // The third criterion's label depends on the fund in Variables.nGFondo.
-            Lst.Add(new TipoCargaCombo(3, Variables.nGFondo == 1 ? REuropa2020.Instance.GetString("EnumTipoFecha3A") : REuropa2020.Instance.GetString("EnumTipoFecha3B")));
+            Lst.Add(new TipoCargaCombo(3, Variables.nGFondo == (int)Tipos.Fondos.FEDER ? REuropa2020.Instance.GetString("EnumTipoFecha3A") : REuropa2020.Instance.GetString("EnumTipoFecha3B")));
 
             cboTipoFecha.DataSource = Lst;
             cboTipoFecha.DisplayMember = "Nombre";
@@ -178,7 +178,7 @@ namespace GalleTra
                             "FROM INDGENERICOS A " +
                             "INNER JOIN INDIC_MED B ON A.INGNID = B.INCIND " +
                             "INNER JOIN TINDICADORES C ON A.INGNTIPO = C.TIID " +
-                            "WHERE INCMED = " + _idMed.ToString() + (VarGlobal.nGFondo == 1 ? " AND COALESCE(C.CAUX2,'0') NOT IN ('2')" : "") + " ORDER BY C.TIID, A.INGNCODIGO";
+                            "WHERE INCMED = " + _idMed.ToString() + (VarGlobal.nGFondo == (int)Tipos.Fondos.FEDER ? " AND COALESCE(C.CAUX2,'0') NOT IN ('2')" : "") + " ORDER BY C.TIID, A.INGNCODIGO";
 
                 }
                 else
@@ -192,7 +192,7 @@ namespace GalleTra
                             "FROM INDGENERICOS A " +
                             "INNER JOIN INDIC_MED B ON A.INGNID = B.INCIND " +
                             "INNER JOIN TINDICADORES C ON A.INGNTIPO = C.TIID " +
-                            "WHERE INCMED = " + _idMed.ToString() + (VarGlobal.nGFondo == 1 ? " AND COALESCE(C.CAUX2,'0') NOT IN ('2')" : "") + " ORDER BY C.TIID, A.INGNCODIGO";
+                            "WHERE INCMED = " + _idMed.ToString() + (VarGlobal.nGFondo == (int)Tipos.Fondos.FEDER ? " AND COALESCE(C.CAUX2,'0') NOT IN ('2')" : "") + " ORDER BY C.TIID, A.INGNCODIGO";
                 }
 
                 DataTable Tabla = BDatos.RecuperaDatos(Sql).Tables[0];
@@ -280,7 +280,7 @@ namespace GalleTra
                         }
                         else
                         {
-                            EjecNumDecimales(VarGlobal.nGFondo == 1 ? 10 : 2);
+                            EjecNumDecimales(VarGlobal.nGFondo == (int)Tipos.Fondos.FEDER ? 10 : 2);
                         }
                     }
                 }

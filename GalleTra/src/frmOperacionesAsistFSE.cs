@@ -355,7 +355,7 @@ namespace GalleTra
 				}
 				// The link to an application is only checked for one specific community and fund
 				// pair. Elsewhere these fields stay editable.
-				if (VarGlobal.numComunidad == 16 && VarGlobal.nGFondo == 2)
+				if (VarGlobal.numComunidad == 16 && VarGlobal.nGFondo == (int)Tipos.Fondos.FSE)
 				{
 					// A single row with an application code is enough to lock the listed fields
 					// for the whole multi-row edit.

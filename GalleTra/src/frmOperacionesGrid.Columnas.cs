@@ -16,7 +16,7 @@ namespace GalleTra
                 // Fund period 2 relabels four headers and fixes the visibility of a longer set of
                 // columns. Columns not listed here keep whatever visibility the designer gave
                 // them.
-                if (Variables.nGFondo == 2)
+                if (Variables.nGFondo == (int)Tipos.Fondos.FSE)
                 {
                     this.ESTADO.HeaderText = REuropa2020.Instance.GetString("TextoEstadoSolo");
                     this.TASA.HeaderText = REuropa2020.Instance.GetString("TextoTasaCofinanciacion");
@@ -65,7 +65,7 @@ namespace GalleTra
                 // This check reads VarGlobal.nGFondo, not Variables.nGFondo as above. These three
                 // columns stay visible only when that value is 1, and are hidden for every other
                 // value, including 2.
-                if (VarGlobal.nGFondo != 1)
+                if (VarGlobal.nGFondo != (int)Tipos.Fondos.FEDER)
                 {
                     DataGridHelper.OcultarColumnaGrid(ART53LEY212013, true);
                     DataGridHelper.OcultarColumnaGrid(EIAART7212013, true);

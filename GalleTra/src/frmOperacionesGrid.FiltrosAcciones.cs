@@ -75,7 +75,7 @@ namespace GalleTra
                 // The combo shows only when it holds more than two items, i.e. beyond the "Todas"
                 // entry there is a real choice.
                 cboProvincia.Visible = cboProvincia.Items.Count > 2;
-                if (VarGlobal.nGFondo == 2) cboProvincia.PIPlaceHolder = "Ubicación [30]:";
+                if (VarGlobal.nGFondo == (int)Tipos.Fondos.FSE) cboProvincia.PIPlaceHolder = "Ubicación [30]:";
 
                 // Permission above 1 shows bulk actions; duplicating needs 3 or more.
                 btnAcciones.Visible = this.PermisoActual > 1;
@@ -87,7 +87,7 @@ namespace GalleTra
                 REVISADO.CargaComboColumnBackend(lRevisado);
                 List<TipoCargaCombo> lEnviadoFondos = new List<TipoCargaCombo>() { new TipoCargaCombo(0, RMessage.Instance.GetString("EnumEnviadoFondos0")), new TipoCargaCombo(1, RMessage.Instance.GetString("EnumEnviadoFondos1")), new TipoCargaCombo(2, RMessage.Instance.GetString("EnumEnviadoFondos2")) };
                 // The fourth sent-to-funds value exists only for fund 1.
-                if (Variables.nGFondo == 1) lEnviadoFondos.Add(new TipoCargaCombo(3, RMessage.Instance.GetString("EnumEnviadoFondos3")));
+                if (Variables.nGFondo == (int)Tipos.Fondos.FEDER) lEnviadoFondos.Add(new TipoCargaCombo(3, RMessage.Instance.GetString("EnumEnviadoFondos3")));
                 ENVIADOFONDOS.CargaComboColumnBackend(lEnviadoFondos);
                 //Cargamos el combo de estado
 
@@ -168,9 +168,9 @@ namespace GalleTra
                 // Index 0 is the "Todas" entry, so only a real location is written into the grid's
                 // extra data; otherwise the label is written with an empty value.
                 if (this.cboProvincia.SelectedIndex > 0)
-                    this.dgvGrid.AnadeDatoAdicional(VarGlobal.nGFondo == 2 ? REuropa2020.Instance.GetString("ColumnTTDUbicacion") + " [30]:" : REuropa2020.Instance.GetString("textoLocalicacion"), this.cboProvincia.SelectedItem != null ? (this.cboProvincia.SelectedItem as TipoCargaCombo).Nombre : "");
+                    this.dgvGrid.AnadeDatoAdicional(VarGlobal.nGFondo == (int)Tipos.Fondos.FSE ? REuropa2020.Instance.GetString("ColumnTTDUbicacion") + " [30]:" : REuropa2020.Instance.GetString("textoLocalicacion"), this.cboProvincia.SelectedItem != null ? (this.cboProvincia.SelectedItem as TipoCargaCombo).Nombre : "");
                 else
-                    this.dgvGrid.AnadeDatoAdicional(VarGlobal.nGFondo == 2 ? REuropa2020.Instance.GetString("ColumnTTDUbicacion") + " [30]:" : REuropa2020.Instance.GetString("textoLocalicacion"), "");
+                    this.dgvGrid.AnadeDatoAdicional(VarGlobal.nGFondo == (int)Tipos.Fondos.FSE ? REuropa2020.Instance.GetString("ColumnTTDUbicacion") + " [30]:" : REuropa2020.Instance.GetString("textoLocalicacion"), "");
                 if (!EstaEnLoad)
                 {
                     this.CargarGrid();
@@ -293,7 +293,7 @@ namespace GalleTra
                 WinBaseMant frm;
                 // The geid value is passed for both manager arguments; the last argument true
                 // opens the form as a duplicate of the current row.
-                if (Variables.nGFondo == 2) frm = new frmOperacionesMantFSE(dgvGrid.CurrentRow.Cells["PRID"].Value.ToString().Trim(), VarGlobal.estadoEdicion, Convert.ToInt32(dgvGrid.CurrentRow.Cells["geid"].Value), Convert.ToInt32(dgvGrid.CurrentRow.Cells["geid"].Value), "", "", true);
+                if (Variables.nGFondo == (int)Tipos.Fondos.FSE) frm = new frmOperacionesMantFSE(dgvGrid.CurrentRow.Cells["PRID"].Value.ToString().Trim(), VarGlobal.estadoEdicion, Convert.ToInt32(dgvGrid.CurrentRow.Cells["geid"].Value), Convert.ToInt32(dgvGrid.CurrentRow.Cells["geid"].Value), "", "", true);
                 else frm = new frmOperacionesMant(dgvGrid.CurrentRow.Cells["PRID"].Value.ToString().Trim(), VarGlobal.estadoEdicion, Convert.ToInt32(dgvGrid.CurrentRow.Cells["geid"].Value), Convert.ToInt32(dgvGrid.CurrentRow.Cells["geid"].Value), "", true);
                 // The form is flagged as producing a new record before it is shown.
                 this.UltimoEsNuevo = true;

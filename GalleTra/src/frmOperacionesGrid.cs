@@ -260,7 +260,7 @@ namespace GalleTra
                         // Fund type 2 uses the FSE form and needs at least one measure for the
                         // chosen manager; any other fund uses the general form and needs level-3
                         // structure for the manager.
-                        if (Variables.nGFondo == 2)
+                        if (Variables.nGFondo == (int)Tipos.Fondos.FSE)
                         {
                             if(!_Medidas.ConsultarByGeid(uscGestorPrograma.Gestor.ToString()).Any())
                             {
@@ -307,7 +307,7 @@ namespace GalleTra
                 else
                 {
 
-                    if (Variables.nGFondo == 2)
+                    if (Variables.nGFondo == (int)Tipos.Fondos.FSE)
                     {
                         // For fund type 2 the grid holds the line code, not its id; it is mapped
                         // back through Medidas by mecodt, and 0 is passed when no measure matches
