@@ -38,7 +38,7 @@ namespace GalleTra
     {
       try
       {
-        if (Variables.nGFondo == 2)//Diputación
+        if (Variables.nGFondo == (int)Tipos.Fondos.FSE)//Diputación
         {
           frmCertificacionMantFSE frm = new frmCertificacionMantFSE(VarGlobal.estadoEdicion.ToString())
           {
@@ -113,7 +113,7 @@ namespace GalleTra
       {
         // Headers and column visibility are set before CargaGrid, so the first load and the footer
         // sums use the mode's layout.
-        if (Variables.nGFondo == 2)//Diputación
+        if (Variables.nGFondo == (int)Tipos.Fondos.FSE)//Diputación
         {
           this.Text = REuropa2020.Instance.GetString("PresentacionesAG");
           CENUMERO.HeaderText = REuropa2020.Instance.GetString("NPresentacion");
@@ -146,7 +146,7 @@ namespace GalleTra
           // WHERE clause and before the GROUP BY. Callers always join it as _sqlGrid + filter +
           // _sqlGroupBy.
           _sqlGrid = "SELECT A.CEID, A.CENUMERO, A.CEFFINAL, A.CEDESCRIPCION, NVL(SUM(GAP.CEPAGADO), 0) CEPAGADO, NVL((SUM(GAP.CECOFINANCIADO)), 0) CECOFINANCIADO, (CASE WHEN NVL(A.CECERRADO, 0) = 0 THEN 'Abierta' ELSE 'Cerrada' END) AS CERRADA, ";
-          if (Variables.nGFondo == 2)
+          if (Variables.nGFondo == (int)Tipos.Fondos.FSE)
           {
               //PI2127_Diputación
               _sqlGrid += " NVL(SUM(CASE WHEN NVL(PG.BAJA, 0) = 0 THEN PG.IMP_TOT_SUBV ELSE 0.00 END), 0) IMP_TOT_SUBV FROM CERTIFICACIONES A LEFT JOIN PROYEC_GASTOS PG ON PG.IDCERTIF = A.CEID  LEFT JOIN(SELECT PG2.ID, COALESCE(SUM(B.GAIMPELEG * C.TDOPER), 0) CEPAGADO,  COALESCE((SUM(B.GAIMPELEG *  D.TASA) / 100), 0) CECOFINANCIADO FROM PROYEC_GASTOS PG2  LEFT JOIN GASTOS B ON B.GAPROYGASTO = PG2.ID  LEFT JOIN TDOCCONT C ON B.GATIPODOC = C.TDID  LEFT JOIN PROYECTOS D ON B.GAPROYECTO = D.PRID  GROUP BY PG2.ID) GAP ON GAP.ID = PG.ID ";

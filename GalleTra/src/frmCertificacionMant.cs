@@ -243,7 +243,7 @@ namespace GalleTra
                 // Only programmes whose fund is 1 get the fourth option (value 3). The same list
                 // also feeds the contract grid, so contracts offer that option under the same
                 // condition while expenses never do.
-                if (VarGlobal.nGFondo == 1)
+                if (VarGlobal.nGFondo == (int)Tipos.Fondos.FEDER)
                 {
                     lOperacion.Add(new TipoCargaCombo(3, REuropa2020.Instance.GetString("mnuVNueva")));
                 }

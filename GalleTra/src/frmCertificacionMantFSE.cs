@@ -243,7 +243,7 @@ namespace GalleTra
                     // For community 5 with fund 2 the date is never required, whether or not the
                     // box is visible. Every other combination goes through the visibility check
                     // below.
-                    if (VarGlobal.numComunidad == 5 && Variables.nGFondo == 2) //En el Fondo 2 de la comunidad 5 no es obligatorio
+                    if (VarGlobal.numComunidad == 5 && Variables.nGFondo == (int)Tipos.Fondos.FSE) //En el Fondo 2 de la comunidad 5 no es obligatorio
                     {
                         //No es obligatorio.
                     }

@@ -420,7 +420,7 @@ namespace GalleTra
         private void frmContratosAsist_Load(object sender, EventArgs e)
         {
             // The FEDER eligibility selector is shown and loaded only when nGFondo is 1.
-            if (Variables.nGFondo == 1)
+            if (Variables.nGFondo == (int)Tipos.Fondos.FEDER)
             {
                 lblSubvencionablesFEDER.Visible = true;
                 cboSubvencionablesFEDER.Visible = true;

@@ -292,7 +292,7 @@ namespace GalleTra
 
             dgvImportes.LoadFromDataTable(dtImportes, 0);
             // The award label is made bold only when Variables.nGFondo is 2.
-            if (Variables.nGFondo == 2)
+            if (Variables.nGFondo == (int)Tipos.Fondos.FSE)
             {
                 dgvImportes.Rows[3].Cells["IMPORTE"].Style.Font = new Font(dgvImportes.DefaultCellStyle.Font, FontStyle.Bold);
             }

@@ -462,7 +462,7 @@ namespace GalleTra
                     WinBaseMant f;
                     // Fund 2 opens the FSE operation form, which needs the state and PRMED. Other
                     // funds open the general form in read-only mode.
-                    if (Variables.nGFondo == 2)
+                    if (Variables.nGFondo == (int)Tipos.Fondos.FSE)
                     {
                         f = new frmOperacionesMantFSE(
                             dgvOperaciones.CurrentRow.Cells["Proyectos_PRID"].Value.ToString(),

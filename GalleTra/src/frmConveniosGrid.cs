@@ -206,7 +206,7 @@ namespace GalleTra
                 // This condition must stay the same here, at the matching JOIN and in the Load
                 // handler. The selected column, the subquery and the added grid column only line
                 // up when all three agree.
-                if (VarGlobal.numComunidad == (int)eTipoComunidad.VALBEZA && Variables.nGFondo == 2)
+                if (VarGlobal.numComunidad == (int)eTipoComunidad.VALBEZA && Variables.nGFondo == (int)Tipos.Fondos.FSE)
                 { strSQL += (",Entidad_Colaboradora"); }
 
                 if (VarGlobal.numComunidad == 10)
@@ -221,7 +221,7 @@ namespace GalleTra
                 // when its global value is non-zero, so zero means no limit on that side.
                 strSQL += @" LEFT JOIN (   SELECT RA.IDREGIMEN,   COUNT(G.GAID) AS CUENTAGA,SUM(G.GAIMPELEG*TD.TDOPER) AS SUMAGA   FROM GASTOS G   INNER JOIN TDOCCONT TD ON G.GATIPODOC=TD.TDID   INNER JOIN PROYECTOS P ON G.GAGES=P.PRGES AND G.GAPROYECTO=P.PRID   INNER JOIN AYUDAS_PROYECTO AY ON P.PRID = AY.PRID    INNER JOIN TREGIMENAYUDAS RA ON AY.IDREGIMEN  =RA.IDREGIMEN   Where TD.TDTIPO = 3" + (VarGlobal.estadoCDesde > 0 ? "   AND NVL(G.ESTADO,0) >= " + VarGlobal.estadoCDesde.ToString() : "") + (VarGlobal.estadoCHasta > 0 ? "   AND NVL(G.ESTADO,0) <= " + VarGlobal.estadoCHasta.ToString() : "") + (VarGlobal.nGGestor != 0 ? " AND G.GAGES=" + VarGlobal.nGGestor.ToString() : "") + String.Format(" AND P.PRTIENEHIJOS IS NULL AND P.PRTIPOELEMENTO = {0}", (int)TipoInformacion.Actuacion) + " GROUP BY RA.IDREGIMEN) CGA ON RA.IDREGIMEN=CGA.IDREGIMEN";
 
-                if (VarGlobal.numComunidad == (int)eTipoComunidad.VALBEZA && Variables.nGFondo == 2)
+                if (VarGlobal.numComunidad == (int)eTipoComunidad.VALBEZA && Variables.nGFondo == (int)Tipos.Fondos.FSE)
                 {
                     strSQL += (" LEFT JOIN ( " +
                       "SELECT RA.IDREGIMEN, " +
@@ -288,7 +288,7 @@ namespace GalleTra
                 // measures, not taken from the designer resources.
                 NTEMAS.HeaderText = String.Format(REuropa2020.Instance.GetString("TextoN"), VarGlobal.TextoMedidas);
 
-                if (VarGlobal.numComunidad == (int)eTipoComunidad.VALBEZA && Variables.nGFondo == 2)
+                if (VarGlobal.numComunidad == (int)eTipoComunidad.VALBEZA && Variables.nGFondo == (int)Tipos.Fondos.FSE)
                 {
                     dgvGrid.AltaColumnaTexto("Entidad_Colaboradora", "T", 2);
                 }

@@ -403,7 +403,7 @@ namespace GalleTra
                 {
                     // In one configuration of community and fund, the amount counted as granted is
                     // the total cost rather than the subsidised cost.
-                    if (VarGlobal.numComunidad == (int)eTipoComunidad.VALBEZA && Variables.nGFondo == 2)
+                    if (VarGlobal.numComunidad == (int)eTipoComunidad.VALBEZA && Variables.nGFondo == (int)Tipos.Fondos.FSE)
                     {//En esta comunidad, en la comprobacion del convenio en el fondo de proteccion la cantidad que se ha gastado no sera
                         //el importe de la ayuda y publicado por el gestor si no el coste total dado que puede ver gastos cofinanciados por otros fondos de otros proyectos 
                         //o actuaciones dentro del mismo convenio
@@ -428,7 +428,7 @@ namespace GalleTra
                 // For fund 2, an expense counts as certified when its project is linked to a
                 // certification in PROYEC_GASTOS. For other funds it is enough for the expense to
                 // carry a certificate number.
-                if (VarGlobal.nGFondo == 2)
+                if (VarGlobal.nGFondo == (int)Tipos.Fondos.FSE)
                     decPrivadoCertificado = Utilidades.ObjADecimal(bd.RecuperaValor("SELECT SUM(D.TDOPER * G.GAIMPELEG) AS IMPORTE FROM GASTOS G " +
                     "INNER JOIN TDOCCONT D ON G.GATIPODOC = D.TDID " +
                     "INNER JOIN PROYECTOS PR ON G.GAGES=PR.PRGES AND G.GAPROYECTO=PR.PRID " +

@@ -49,7 +49,7 @@ namespace GalleTra
 
             try
             {
-                if (Variables.nGFondo == 2)
+                if (Variables.nGFondo == (int)Tipos.Fondos.FSE)
                 {
                     // When nGFondo is 2 the declaration groups subprojects. Deletion is refused if
                     // any linked subproject has left the edition state, so subprojects already
@@ -62,7 +62,7 @@ namespace GalleTra
                     }
                 }
 
-                if (Variables.nGFondo != 2)
+                if (Variables.nGFondo != (int)Tipos.Fondos.FSE)
                 {
                     // In every other mode the same rule applies to expenses linked through
                     // GANUMORIG. The message names the document as a justification under GEAS and
@@ -80,7 +80,7 @@ namespace GalleTra
                 // and the CERTIFICACIONES row goes last. All three run in one transaction, so a
                 // failure leaves the declaration and its links as they were.
                 arSentencias[0] = new Global.SentenciaSQL("DELETE FROM CERTIFDET WHERE CDCID = '" + dgvGrid.CurrentRow.Cells["CEID"].Value.ToString().Replace("'", "''") + "'");
-                if (Variables.nGFondo == 2)
+                if (Variables.nGFondo == (int)Tipos.Fondos.FSE)
                 {
                     arSentencias[1] = new Global.SentenciaSQL("UPDATE PROYEC_GASTOS SET IDDECLAR = NULL WHERE IDDECLAR = '" + dgvGrid.CurrentRow.Cells["CEID"].Value.ToString().Replace("'", "''") + "'");
                 }
@@ -211,7 +211,7 @@ namespace GalleTra
         {
             try
             {
-                if (Variables.nGFondo == 2)
+                if (Variables.nGFondo == (int)Tipos.Fondos.FSE)
                 {
                     // In subproject mode, paid equals subsidy minus eligible amounts from roles
                     // with Edicion above 20. For example, a subsidy of 1000 with 300 public and
@@ -296,7 +296,7 @@ namespace GalleTra
 
         private void frmDeclaracionGrid_Load(object sender, EventArgs e)
         {
-            if (Variables.nGFondo == 2)
+            if (Variables.nGFondo == (int)Tipos.Fondos.FSE)
             {
                 // The net columns have no meaning in subproject mode. They are hidden and also
                 // marked as not configurable, so the user cannot turn them back on.

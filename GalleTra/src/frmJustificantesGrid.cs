@@ -161,7 +161,7 @@ namespace GalleTra
 
                 // When nGFondo is 2, the transfer-type column is hidden and kept out of the user's
                 // column setup.
-                if (VarGlobal.nGFondo == 2) {
+                if (VarGlobal.nGFondo == (int)Tipos.Fondos.FSE) {
                     TIPOTRANS.Visible = false;
                     TIPOTRANS.NoConfigurable = true;
                 }

@@ -484,7 +484,7 @@ namespace GalleTra
             {
                 //llamar a mantenimiento Operaciones
 
-                if (Variables.nGFondo == 2)
+                if (Variables.nGFondo == (int)Tipos.Fondos.FSE)
                 {
                     frmOperacionesMantFSE frm = new frmOperacionesMantFSE(Operacion.prid, VarGlobal.estadoEdicion, Operacion.prmed.Value, Operacion.prges.geid.Value);
                     frm.ShowDialog(this);
