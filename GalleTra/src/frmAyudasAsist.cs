@@ -463,7 +463,7 @@ ORDER BY CODIGOT");
             CargarConvocatorias();
 
             //IAF solo disponible si la plantilla está dentro de la Familia de Fondos del FEDER
-            if (VarGlobal.nGFondo != 1) 
+            if (VarGlobal.nGFondo != (int)Tipos.Fondos.FEDER) 
             {
                 lblCodIAF.Visible = false; 
                 cboCodIaf.Visible = false; 

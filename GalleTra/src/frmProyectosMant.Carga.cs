@@ -406,7 +406,7 @@ namespace GalleTra
 
             // For fund 2, the action type is fixed and cannot be edited. In edit mode it is preset
             // to the operation's measure.
-            if (Variables.nGFondo == 2)
+            if (Variables.nGFondo == (int)Tipos.Fondos.FSE)
             {
                 cboTipoAccion.ReadOnly = true;
 

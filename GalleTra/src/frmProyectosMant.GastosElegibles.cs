@@ -600,7 +600,7 @@ namespace GalleTra
 
                 // Fund 2 opens operations in the FSE maintenance form; every other fund uses the
                 // general one.
-                if (Variables.nGFondo == 2)
+                if (Variables.nGFondo == (int)Tipos.Fondos.FSE)
                 {
                     // A missing line id is passed as 0.
                     frm = new frmOperacionesMantFSE(usSelOper.ValorEx.ToString(), _intEstadoOpe, _intIdLinea.HasValue ? _intIdLinea.Value : 0, _intIdGestor);

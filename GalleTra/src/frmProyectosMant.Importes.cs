@@ -326,7 +326,7 @@ namespace GalleTra
                 WinBaseMant frm;
                 // Fund 2 opens the FSE variant of the operation form. Any other fund opens the
                 // general form.
-                if (Variables.nGFondo == 2)
+                if (Variables.nGFondo == (int)Tipos.Fondos.FSE)
                 {
                     // _intIdLinea.Value throws when the line is not set, and the handler below
                     // reports it.

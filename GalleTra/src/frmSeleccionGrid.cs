@@ -198,7 +198,7 @@ namespace GalleTra
             // selection cancels the whole deletion before anything is removed.
             if (RolesHelper.PermisoRolProceso(136) == 0)
             {
-                if (!(VarGlobal.numComunidad == 3 && VarGlobal.nGFondo==2))
+                if (!(VarGlobal.numComunidad == 3 && VarGlobal.nGFondo==(int)Tipos.Fondos.FSE))
                 {
                     //Comprobar si hay operaciones grabadas
                     foreach (DataGridViewRow rowAuxS in lstRows)
@@ -300,7 +300,7 @@ namespace GalleTra
                 // The add button stays visible only if the designer showed it and the user has
                 // permission for process 135.
                 this.btnAnadir.Visible = this.btnAnadir.Visible && RolesHelper.PermisoRolProceso(135) != 0;
-                if (VarGlobal.nGFondo == 2 && VarGlobal.numComunidad == 3)
+                if (VarGlobal.nGFondo == (int)Tipos.Fondos.FSE && VarGlobal.numComunidad == 3)
                 {
                     this.btnAsist.Visible = false;
                     this.btnImportExcel.Visible = false;
@@ -328,7 +328,7 @@ namespace GalleTra
                 uscGestorPrograma.Controls["cboLineas"].Visible = false;
                 uscGestorPrograma.Controls["lblLinea"]?.Visible = false;
                 uscGestorPrograma.OrdenFiltro = 1;
-                if (Variables.nGFondo == 2 && VarGlobal.numComunidad == 3)
+                if (Variables.nGFondo == (int)Tipos.Fondos.FSE && VarGlobal.numComunidad == 3)
                 {
                     uscGestorPrograma.Controls["lblLinea"]?.Visible = false;
                     uscGestorPrograma.Controls["cboLineas"].Visible = false;

@@ -557,7 +557,7 @@ namespace GalleTra
                 dSSubvencion.Dispose();
 
                 //Cargar combos diccionario no cargados
-                cbCodeIAF.Visible = VarGlobal.nGFondo == 1;
+                cbCodeIAF.Visible = VarGlobal.nGFondo == (int)Tipos.Fondos.FEDER;
 
                 RefrescarCampoReferencia();
             }
