@@ -544,7 +544,7 @@ namespace GalleTra
                 _operacionSeleccionada = _proyectosRepository.CargarbyID(usSelOperacion.ValorEx.ToString());
                 // With Variables.nGFondo equal to 1, the action types are filtered by the
                 // operation's structure; a null structure is passed as null.
-                if (Variables.nGFondo == 1)
+                if (Variables.nGFondo == (int)Tipos.Fondos.FEDER)
                 {
                     int? nEstructura = _operacionSeleccionada.idtestructura == null ? null : _operacionSeleccionada.idtestructura.id;
                     var listaMedidas = _medidaRepository.findMedidasProjectionByGeidEstruct(_idGestor, nEstructura).OrderBy(x => x.menombre).ToList();

@@ -57,7 +57,7 @@ namespace GalleTra
 				}
 
 				// Si es FET-FSE habilitamos la opción de leer un segundo fichero.
-				if (VarGlobal.numComunidad == 16 && VarGlobal.nGFondo == 2)
+				if (VarGlobal.numComunidad == 16 && VarGlobal.nGFondo == (int)Tipos.Fondos.FSE)
 				{
 					// The extra height makes room for the second file row.
 					this.Height = 330;

@@ -379,7 +379,7 @@ namespace GalleTra
                 else if (Gestor.geid != 0)
                     sCondicion += (" AND P.PRGES=" + Gestor.geid);
 
-                if (VarGlobal.nGFondo == 1)
+                if (VarGlobal.nGFondo == (int)Tipos.Fondos.FEDER)
                     sCondicion += " AND UPPER(P.SUJETA_EXP_CPUBLICA)='S'";
 
                 frmOperacionesGrid fOperaciones = new frmOperacionesGrid(0, (int)Gestor.geid, true, false, 0, false);
