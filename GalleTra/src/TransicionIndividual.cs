@@ -559,7 +559,7 @@ namespace GalleTra
             CampoMensaje = "CEDESCRIPCION";
             // The label depends on the fund (2 uses the project declaration text) and on the GEAS
             // flag. A trailing space is appended.
-            NombreElemento = (Variables.nGFondo == 2 ? REuropa2020.Instance.GetString("TextoDecProyecto") : VarGlobal.esGEAS ? REuropa2020.Instance.GetString("TextoJustificacionGastos") : REuropa2020.Instance.GetString("TextoDeclaracionGastos")) + " ";
+            NombreElemento = (Variables.nGFondo == (int)Tipos.Fondos.FSE ? REuropa2020.Instance.GetString("TextoDecProyecto") : VarGlobal.esGEAS ? REuropa2020.Instance.GetString("TextoJustificacionGastos") : REuropa2020.Instance.GetString("TextoDeclaracionGastos")) + " ";
             this.IdentProceso = 83;
             break;
           case TipoInformacion.Universos:
@@ -720,7 +720,7 @@ namespace GalleTra
                   informacionNoValida += "    - " + REuropa2020.Instance.GetString("TextoIndicadores") + System.Environment.NewLine;
                   break;
                 case "CERTIFICACIONES":
-                  informacionNoValida += "    - " + (Variables.nGFondo == 2 ? REuropa2020.Instance.GetString("TextoDeclaracionProyectos") : REuropa2020.Instance.GetString("TextoDeclaracionGastos")) + "." + System.Environment.NewLine;
+                  informacionNoValida += "    - " + (Variables.nGFondo == (int)Tipos.Fondos.FSE ? REuropa2020.Instance.GetString("TextoDeclaracionProyectos") : REuropa2020.Instance.GetString("TextoDeclaracionGastos")) + "." + System.Environment.NewLine;
                   break;
               }
               // Stops at the first offending row so a table appears only once in the message.
@@ -1027,7 +1027,7 @@ namespace GalleTra
         {
           Cursor.Current = Cursors.WaitCursor;
           string strIdsTabla = "";
-          if (Variables.nGFondo == 2 && dsInformacion.Tables["PROYEC_GASTOS"] != null)
+          if (Variables.nGFondo == (int)Tipos.Fondos.FSE && dsInformacion.Tables["PROYEC_GASTOS"] != null)
           {
             strIdsTabla = RecuperaIdent(dsInformacion.Tables["PROYEC_GASTOS"]);
             if (!string.IsNullOrEmpty(strIdsTabla))
@@ -1036,7 +1036,7 @@ namespace GalleTra
             }
           }
 
-          if (Variables.nGFondo != 2 && dsInformacion.Tables["GASTOS"] != null)
+          if (Variables.nGFondo != (int)Tipos.Fondos.FSE && dsInformacion.Tables["GASTOS"] != null)
           {
             strIdsTabla = RecuperaIdent(dsInformacion.Tables["GASTOS"]);
             if (!string.IsNullOrEmpty(strIdsTabla))

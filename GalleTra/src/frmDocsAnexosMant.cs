@@ -298,7 +298,7 @@ namespace GalleTra
 
             #region Quitar al programa 2023+ si deja de ser un programa de Fondos Europeos
             // The project and project-verification selectors are shown only for fund 2.
-            if (Variables.nGFondo != 2)
+            if (Variables.nGFondo != (int)Tipos.Fondos.FSE)
             {
                 txtProyectos.Visible = false;
                 btnProyectos.Visible = false;
@@ -306,7 +306,7 @@ namespace GalleTra
                 btnProyVerif.Visible = false;
             }
 
-            if(Variables.nGFondo == 2)
+            if(Variables.nGFondo == (int)Tipos.Fondos.FSE)
             {
                 this.txtCertif.PIPlaceHolder = REuropa2020.Instance.GetString("TextoPresentacion") + ":";
             }

@@ -992,7 +992,7 @@ namespace GalleTra
                         // not through a lookup.
                         _selectUbicación = ", X.CENUMERO, X.CEFFINAL, X.CEDESCRIPCION, Y.ID ESTCERTIF, Y.NOMBRE ESTCERTIFNOM, CASE WHEN NVL(CECERRADO,0) = 1 THEN 'Cerrada' ELSE 'Abierta' END CECERRADO ";
                         // Fund 2 uses different labels for the same certification data.
-                        if (Variables.nGFondo == 2)
+                        if (Variables.nGFondo == (int)Tipos.Fondos.FSE)
                         {
                             textoBtnVer = REuropa2020.Instance.GetString("TextoInformacionPresentacionAG");
                             btnVer.Text = REuropa2020.Instance.GetString("TextoVerPresentacionAG");

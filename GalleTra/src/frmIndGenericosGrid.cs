@@ -244,14 +244,14 @@ namespace GalleTra
             #region quitar columna sin fondofse
             // Fund 2 relabels the type column and shows the base-indicator column; fund 1 hides it
             // and locks it out of column configuration. Other values keep the designer settings.
-            if (VarGlobal.nGFondo == 2)
+            if (VarGlobal.nGFondo == (int)Tipos.Fondos.FSE)
             {
                 TINOMBRE.HeaderText = REuropa2020.Instance.GetString("TextoClase");
                 INGN_PROD_COD.Visible = true;
                 INGN_PROD_COD.NoConfigurable = false;
 
             }
-            else if (VarGlobal.nGFondo == 1)
+            else if (VarGlobal.nGFondo == (int)Tipos.Fondos.FEDER)
             {
                 INGN_PROD_COD.Visible = false;
                 INGN_PROD_COD.NoConfigurable = true;

@@ -180,7 +180,7 @@ namespace GalleTra
                             WinBaseMant framework;
                             // Fund 2 opens the FSE variants of the project and indicator forms,
                             // and every other fund opens the general ones.
-                            if (Variables.nGFondo==2)
+                            if (Variables.nGFondo==(int)Tipos.Fondos.FSE)
 	                        {
                                 framework = new frmOperacionesMantFSE(_idAsignarPadre, estado, prMed, geId);
                             }
@@ -195,7 +195,7 @@ namespace GalleTra
                         break;
                     case TipoInformacion.DefinicionIndicadores:
 
-                        if (VarGlobal.nGFondo == 2)
+                        if (VarGlobal.nGFondo == (int)Tipos.Fondos.FSE)
                         {
                             // Convert.ToInt32 throws on a non-numeric id, and the outer catch
                             // shows the error instead of opening the form.

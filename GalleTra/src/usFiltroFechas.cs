@@ -609,7 +609,7 @@ namespace GalleTra
                     // Ident values do not change.
                     if (VarGlobal.esGEAS)
                         _lItems.Add(new TipoCargaCombo(2, _rgf20rb.GetString("ETipoFiltroFechaPoblacionFJusti")));
-                    else if (VarGlobal.numComunidad == 3 && Variables.nGFondo == 2)
+                    else if (VarGlobal.numComunidad == 3 && Variables.nGFondo == (int)Tipos.Fondos.FSE)
                         _lItems.Add(new TipoCargaCombo(2, _rgf20rb.GetString("ETipoFiltroFechaPoblacionFSReem")));
                     else
                         _lItems.Add(new TipoCargaCombo(2, _rgf20rb.GetString("ETipoFiltroFechaPoblacionFDec")));
@@ -618,7 +618,7 @@ namespace GalleTra
                 {
                     if (VarGlobal.esGEAS)
                         _lItems.Add(new TipoCargaCombo(3, _rgf20rb.GetString("ETipoFiltroFechaPoblacionNJusti")));
-                    else if (VarGlobal.numComunidad == 3 && Variables.nGFondo == 2)
+                    else if (VarGlobal.numComunidad == 3 && Variables.nGFondo == (int)Tipos.Fondos.FSE)
                         _lItems.Add(new TipoCargaCombo(3, _rgf20rb.GetString("ETipoFiltroFechaPoblacionNSolR")));
                     else
                         _lItems.Add(new TipoCargaCombo(3, _rgf20rb.GetString("ETipoFiltroFechaPoblacionNDec")));
