@@ -37,7 +37,7 @@ namespace GalleTra
 
                 // Type 11 supplies the IDTIPO combo entries for the current program; the same list
                 // feeds the combo in both organisation pickers.
-                List<Diccionario> Combo = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(VarGlobal.nGPrograma, 11);
+                List<Diccionario> Combo = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(VarGlobal.nGPrograma, (int)Tipos.TDiccionario.TipoOrgano);
 
                 List<CampoTabla> CamposMant = new List<CampoTabla>()
                 {
@@ -109,7 +109,7 @@ namespace GalleTra
                 CamposClave.Add(TablaMantHelper.AddCampoTablaMant("IDORGANO", REuropa2020.Instance.GetString("ColumnIdent"), true));
                 DatosTabla.Clave = CamposClave;
 
-                List<Diccionario> Combo = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(VarGlobal.nGPrograma, 11);
+                List<Diccionario> Combo = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(VarGlobal.nGPrograma, (int)Tipos.TDiccionario.TipoOrgano);
 
                 List<CampoTabla> CamposMant = new List<CampoTabla>();
                 CamposMant.Add(TablaMantHelper.AddCampoTablaMant("COD_ORGANO", REuropa2020.Instance.GetString("TextoCodigo")));

@@ -421,7 +421,7 @@ namespace GalleTra
                 CargarComboMetodo();
                 // Dictionary type 4 feeds the typology combo. The combo starts blank and accepts
                 // only listed values, matched by substring.
-                List<Diccionario> list2 = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoPaginado(4.ToString());
+                List<Diccionario> list2 = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoPaginado(((int)Tipos.TDiccionario.TipologiaFSE).ToString());
                 global::SYRIVO.TELVANOR.Plataforma.Global.ComboBoxHelper.CargaComboBackend(cboTipologia, list2, "");
                 cboTipologia.AutoCompletar = true;
                 cboTipologia.Restringido = true;

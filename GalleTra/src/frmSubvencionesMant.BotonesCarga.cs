@@ -368,7 +368,7 @@ namespace GalleTra
         {
             // This list comes from dictionary type 28, excluding entry 854, and is ordered by
             // code.
-            List<Diccionario> dic = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(VarGlobal.nGPrograma.ToString(), 28.ToString()).Where(x => x.idtdiccionario != 854).OrderBy(x => x.codigot).ToList();
+            List<Diccionario> dic = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(VarGlobal.nGPrograma.ToString(), ((int)Tipos.TDiccionario.TipoSubvencion).ToString()).Where(x => x.idtdiccionario != (int)TipoAyudas.Convenio).OrderBy(x => x.codigot).ToList();
             ComboBoxHelper.CargaComboBackend(cbTipoSub, dic, null, "codigot", "codigot", "clave");
 
             Tipos TipoConcurrencia = new Tipos(Tipos.TipoaCargar.TipoConcurrencia, true);
