@@ -206,23 +206,23 @@ namespace GalleTra
 
             //Tipo
             dtCombos = new DataTable();
-            ZalviroUtilidades.LoadFromList<Diccionario>(dtCombos, _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(null, "67"));
+            ZalviroUtilidades.LoadFromList<Diccionario>(dtCombos, _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(null, ((int)Tipos.TDiccionario.TipoInd).ToString()));
             ComboBoxHelper.CargaComboBackend(cboTipo, dtCombos, "", "codigon", "clave");
 
             //Clasificación
             dtCombos = new DataTable();
-            ZalviroUtilidades.LoadFromList<Diccionario>(dtCombos, _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(null, "69"));
+            ZalviroUtilidades.LoadFromList<Diccionario>(dtCombos, _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(null, ((int)Tipos.TDiccionario.Clasificacion).ToString()));
             ComboBoxHelper.CargaComboBackend(cboClasificacion, dtCombos, "", "codigon", "clave");
 
             //Aplicación
             dtCombos = new DataTable();
-            ZalviroUtilidades.LoadFromList<Diccionario>(dtCombos, _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(null, "68"));
+            ZalviroUtilidades.LoadFromList<Diccionario>(dtCombos, _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(null, ((int)Tipos.TDiccionario.Aplicacion).ToString()));
             ComboBoxHelper.CargaComboBackend(cboAplicacion, dtCombos, "", "codigon", "clave");
 
 
             //Grupo de cálculo
             dtCombos = new DataTable();
-            ZalviroUtilidades.LoadFromList<Diccionario>(dtCombos, _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(null, "70"));
+            ZalviroUtilidades.LoadFromList<Diccionario>(dtCombos, _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(null, ((int)Tipos.TDiccionario.Agrupar).ToString()));
             ComboBoxHelper.CargaComboBackend(cboAgrupar, dtCombos, "", "codigon", "clave");
 
             //Segmentación estadística y territorial

@@ -165,7 +165,7 @@ namespace GalleTra
                 }
 
                 //Combo tipo de territorio
-                List<Diccionario> CTERRITORIO = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoPaginado("3");
+                List<Diccionario> CTERRITORIO = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoPaginado(((int)Tipos.TDiccionario.TipoTerritorios).ToString());
 
                 if (CTERRITORIO != null && CTERRITORIO.Any())
                 {

@@ -184,13 +184,13 @@ namespace GalleTra
         {
             try
             {
-                var dTipo78 = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(null, "78");
+                var dTipo78 = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(null, ((int)Tipos.TDiccionario.Revisado).ToString());
                 ComboBoxHelper.CargaComboBackend<Diccionario>(cboRevisado, dTipo78, "", "codigon", "clave");
 
-                var dTipo77 = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(null, "77");
+                var dTipo77 = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(null, ((int)Tipos.TDiccionario.FormatoInforme).ToString());
                 ComboBoxHelper.CargaComboBackend<Diccionario>(cboFormatosInforme, dTipo77, "", "codigon", "clave");
 
-                var dTipo79 = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(null, "79");
+                var dTipo79 = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(null, ((int)Tipos.TDiccionario.EstadoEnvioFondos).ToString());
                 ComboBoxHelper.CargaComboBackend<Diccionario>(cboEstadoEnvioFondos, dTipo79, "", "codigon", "clave");
 
                 var dTipo80 = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoAndCpPaginado(null, "80");
