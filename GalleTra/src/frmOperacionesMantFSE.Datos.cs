@@ -25,32 +25,32 @@ namespace GalleTra
         private bool GuardarDatos()
         {
             bool result = true;
-            bool flag = false;
+            bool bEstaInsertando = false;
             try
             {
                 if (Validar())
                 {
-                    SortedList<string, SortedList<string, object>> obj = new SortedList<string, SortedList<string, object>>();
+                    SortedList<string, SortedList<string, object>> datosBackend = new SortedList<string, SortedList<string, object>>();
                     // An empty Identificador means the record is new. The flag is taken before any
                     // save, because a successful create fills Identificador further down.
                     if (string.IsNullOrEmpty(Identificador))
                     {
-                        flag = true;
+                        bEstaInsertando = true;
                     }
 
                     // The three grids are read into lists before the form is mapped to the model.
                     // They are attached to the payload only after the header fields are set.
-                    List<Localizacion> sender = SetLocalizaciones(dgvLocalizacion, OperacionMantFSE.listaLocalizacion);
-                    List<FinanPrev> sender2 = SetFinanciacionPrevista(dgvFinanPrev, OperacionMantFSE.listaFinanciacionPrevista);
-                    List<ContratosOperacion> sender3 = SetContratosOperacion(dgvContratos, OperacionMantFSE.listaContratos);
+                    List<Localizacion> localizaciones = SetLocalizaciones(dgvLocalizacion, OperacionMantFSE.listaLocalizacion);
+                    List<FinanPrev> financiacionPrevista = SetFinanciacionPrevista(dgvFinanPrev, OperacionMantFSE.listaFinanciacionPrevista);
+                    List<ContratosOperacion> contratosOperacion = SetContratosOperacion(dgvContratos, OperacionMantFSE.listaContratos);
                     base.ModelFormType = typeof(Proyectos);
                     // FormADatosBackend returns one entry per model type. Only the entry keyed by
                     // the Proyectos type name is used as the operation header.
-                    Proyectos proyectos = (Proyectos)base.FormADatosBackend(Identificador, obj).Where((KeyValuePair<string, object> x) => x.Key == base.ModelFormType.ToString()).Select((KeyValuePair<string, object> x) => x.Value)
+                    Proyectos proyectos = (Proyectos)base.FormADatosBackend(Identificador, datosBackend).Where((KeyValuePair<string, object> x) => x.Key == base.ModelFormType.ToString()).Select((KeyValuePair<string, object> x) => x.Value)
                         .FirstOrDefault();
                     // The row state is set on both the header and the wrapper, from the same flag,
                     // so the two always agree on insert versus update.
-                    proyectos.rowState = ((!flag) ? global::SYRIVO.TELVANOR.Plataforma.Global.Utilidades.GetState(DataRowState.Modified) : global::SYRIVO.TELVANOR.Plataforma.Global.Utilidades.GetState(DataRowState.Added));
+                    proyectos.rowState = ((!bEstaInsertando) ? global::SYRIVO.TELVANOR.Plataforma.Global.Utilidades.GetState(DataRowState.Modified) : global::SYRIVO.TELVANOR.Plataforma.Global.Utilidades.GetState(DataRowState.Added));
                     OperacionesMantFSE operacionesMantFSE = new OperacionesMantFSE();
                     operacionesMantFSE.operacion = proyectos;
                     operacionesMantFSE.operacion.prges = new Gestores
@@ -139,7 +139,7 @@ namespace GalleTra
                     // prbaja is derived from the withdrawal date: 1 when fechabaja has a value,
                     // otherwise 0.
                     operacionesMantFSE.operacion.prbaja = (operacionesMantFSE.operacion.fechabaja.HasValue ? 1 : 0);
-                    operacionesMantFSE.rowState = (flag ? TipoRowState.Added : TipoRowState.Modified);
+                    operacionesMantFSE.rowState = (bEstaInsertando ? TipoRowState.Added : TipoRowState.Modified);
                     operacionesMantFSE.operacion.revisado = (int)ucMarcasGenericas.ucRevisado.ValorRevisado;
                     // The flag controls are expected to return numeric values. A non-numeric value
                     // throws and aborts the save.
@@ -148,9 +148,9 @@ namespace GalleTra
                     operacionesMantFSE.operacion.noenviar = int.Parse(ucMarcasGenericas.chkNoEnviar.ValorEx.ToString());
                     operacionesMantFSE.operacion.estado = int.Parse(ucMarcasGenericas.cbEstado.ValorEx.ToString());
                     operacionesMantFSE.operacion.notransitar = int.Parse(ucMarcasGenericas.chkNoTransitar.ValorEx.ToString());
-                    operacionesMantFSE.listaContratos = sender3;
-                    operacionesMantFSE.listaFinanciacionPrevista = sender2;
-                    operacionesMantFSE.listaLocalizacion = sender;
+                    operacionesMantFSE.listaContratos = contratosOperacion;
+                    operacionesMantFSE.listaFinanciacionPrevista = financiacionPrevista;
+                    operacionesMantFSE.listaLocalizacion = localizaciones;
                     List<ParametrosGetResponse> parametrosOperacionesInsercionActualizacion = GetParametrosOperacionesInsercionActualizacion();
                     if (string.IsNullOrEmpty(Identificador))
                     {
@@ -168,13 +168,13 @@ namespace GalleTra
                         base.data = _operacionesRepository.ActualizarFSE(operacionesMantFSE, parametrosOperacionesInsercionActualizacion);
                     }
 
-                    OperacionesMantFSE operacionesMantFSE2 = base.data as OperacionesMantFSE;
+                    OperacionesMantFSE operacionGuardada = base.data as OperacionesMantFSE;
                     // Validation errors come back inside the returned object rather than as an
                     // exception. Any entry makes the save count as failed, although the record id
                     // may already have been set on create.
-                    if (operacionesMantFSE2 != null && operacionesMantFSE2.listErrores != null && operacionesMantFSE2.listErrores.Any())
+                    if (operacionGuardada != null && operacionGuardada.listErrores != null && operacionGuardada.listErrores.Any())
                     {
-                        IAMessage.MostrarErroresValidacion(this, IAMessage.ListToArrayList(operacionesMantFSE2.listErrores, REuropa2020.Instance));
+                        IAMessage.MostrarErroresValidacion(this, IAMessage.ListToArrayList(operacionGuardada.listErrores, REuropa2020.Instance));
                         // Lets the error dialog finish painting before control returns to the
                         // caller.
                         Application.DoEvents();
@@ -186,9 +186,9 @@ namespace GalleTra
 
                 return false;
             }
-            catch (Exception value)
+            catch (Exception ex)
             {
-                IAMessage.Show(this, eTipoIAMessage.Error, value);
+                IAMessage.Show(this, eTipoIAMessage.Error, ex);
                 return false;
             }
         }
@@ -247,27 +247,27 @@ namespace GalleTra
                 }
 
                 proyecto = OperacionMantFSE.operacion;
-                DataTable dataTable = new DataTable();
-                dataTable.LoadFromObject(proyecto);
-                DataTable dataTable2 = new DataTable();
-                dataTable2.LoadFromList(OperacionMantFSE.listaLocalizacion);
+                DataTable dtOperacion = new DataTable();
+                dtOperacion.LoadFromObject(proyecto);
+                DataTable dtLocalizaciones = new DataTable();
+                dtLocalizaciones.LoadFromList(OperacionMantFSE.listaLocalizacion);
                 // The location grid is loaded with the extra argument 4, unlike the other grids.
-                dgvLocalizacion.LoadFromDataTable(dataTable2, 4);
-                DataTable dataTable3 = new DataTable();
-                dataTable3.LoadFromList(OperacionMantFSE.listaFinanciacionPrevista);
-                dgvFinanPrev.LoadFromDataTable(dataTable3);
-                DataTable dataTable4 = new DataTable();
-                dataTable4.LoadFromList(OperacionMantFSE.listaContratos);
-                dgvContratos.LoadFromDataTable(dataTable4);
-                DataTable dataTable5 = new DataTable();
-                dataTable5.LoadFromList(OperacionMantFSE.listaTiposCoste);
-                dgvTiposCoste.LoadFromDataTable(dataTable5);
+                dgvLocalizacion.LoadFromDataTable(dtLocalizaciones, 4);
+                DataTable dtFinanPrev = new DataTable();
+                dtFinanPrev.LoadFromList(OperacionMantFSE.listaFinanciacionPrevista);
+                dgvFinanPrev.LoadFromDataTable(dtFinanPrev);
+                DataTable dtContratos = new DataTable();
+                dtContratos.LoadFromList(OperacionMantFSE.listaContratos);
+                dgvContratos.LoadFromDataTable(dtContratos);
+                DataTable dtTiposCoste = new DataTable();
+                dtTiposCoste.LoadFromList(OperacionMantFSE.listaTiposCoste);
+                dgvTiposCoste.LoadFromDataTable(dtTiposCoste);
                 // The CSO cost types are loaded only while the form is in its Load phase.
                 if (base.EstaEnLoad)
                 {
-                    DataTable dataTable6 = new DataTable();
-                    dataTable6.LoadFromList(OperacionMantFSE.listaTiposCosteCSO);
-                    dgvTiposCosteCSO.LoadFromDataTable(dataTable6);
+                    DataTable dtTiposCosteCSO = new DataTable();
+                    dtTiposCosteCSO.LoadFromList(OperacionMantFSE.listaTiposCosteCSO);
+                    dgvTiposCosteCSO.LoadFromDataTable(dtTiposCosteCSO);
                 }
 
                 if (!string.IsNullOrEmpty(Identificador))
@@ -275,11 +275,11 @@ namespace GalleTra
                     // DatosAForm reads the header from a DataSet, so the single-row table built
                     // from the header is wrapped here. The selectors and the method combo are
                     // loaded first so that their values can be assigned.
-                    DataSet dataSet = new DataSet();
-                    dataSet.Tables.Add(dataTable);
+                    DataSet dsOperacion = new DataSet();
+                    dsOperacion.Tables.Add(dtOperacion);
                     CargarSelectores();
                     CargarComboMetodo();
-                    DatosAForm(dataSet);
+                    DatosAForm(dsOperacion);
                     CargaContratos();
                     RefrescaProvincia(dgvLocalizacion, PROVIDZONA);
                     RecalculaAyuda();
@@ -300,43 +300,43 @@ namespace GalleTra
                 {
                     try
                     {
-                        List<Provincia> list = _PRZonaRepository.ConsultarPROVINCESByPRZONA(global::SYRIVO.TELVANOR.Plataforma.Global.VarGlobal.nGPrograma.ToString());
-                        if (list != null && list.Any())
+                        List<Provincia> provincias = _PRZonaRepository.ConsultarPROVINCESByPRZONA(global::SYRIVO.TELVANOR.Plataforma.Global.VarGlobal.nGPrograma.ToString());
+                        if (provincias != null && provincias.Any())
                         {
                             // Province id 99 is removed before counting, so a programme whose only
                             // other province is 99 still counts as having a single province and
                             // gets the default row.
-                            list = list.Where((Provincia x) => x.id != 99).ToList();
+                            provincias = provincias.Where((Provincia x) => x.id != 99).ToList();
                         }
 
                         // A new operation whose programme covers exactly one province starts with
                         // one location row for it at 100 percent. With zero or several provinces
                         // the grid stays empty.
-                        if (list != null && list.Count == 1)
+                        if (provincias != null && provincias.Count == 1)
                         {
-                            int id = list[0].id;
-                            DataTable dataTable7 = null;
+                            int id = provincias[0].id;
+                            DataTable dtGridLocalizacion = null;
                             // The grid may be bound either to a DataTable or to a DataView over
                             // one. The new row is added to the underlying table in both cases so
                             // that it shows through the binding.
                             if (dgvLocalizacion.DataSource is DataTable)
                             {
-                                dataTable7 = dgvLocalizacion.DataSource as DataTable;
+                                dtGridLocalizacion = dgvLocalizacion.DataSource as DataTable;
                             }
                             else if (dgvLocalizacion.DataSource is DataView)
                             {
-                                dataTable7 = (dgvLocalizacion.DataSource as DataView).Table;
+                                dtGridLocalizacion = (dgvLocalizacion.DataSource as DataView).Table;
                             }
 
                             // The row is the programme's zone of that province, filled as
                             // EdicionInsercionLocalizacion fills the row of a picked zone.
                             Zona zona = _listaLocalizacionesZonas.Find((Zona x) => x.idprovincefw3940 == id);
-                            DataRow dataRow = dataTable7.NewRow();
-                            dataRow["idzona"] = zona.id;
-                            dataRow["nutzona"] = zona.nut3;
-                            dataRow["porcentaje"] = 100;
-                            dataRow["idprovincefw3940"] = id;
-                            dataTable7.Rows.Add(dataRow);
+                            DataRow drLocalizacion = dtGridLocalizacion.NewRow();
+                            drLocalizacion["idzona"] = zona.id;
+                            drLocalizacion["nutzona"] = zona.nut3;
+                            drLocalizacion["porcentaje"] = 100;
+                            drLocalizacion["idprovincefw3940"] = id;
+                            dtGridLocalizacion.Rows.Add(drLocalizacion);
                             // Runs after the row is added so that the zone column picks up the new
                             // province.
                             RefrescaProvincia(dgvLocalizacion, PROVIDZONA);
@@ -374,10 +374,10 @@ namespace GalleTra
 
                 _cargandoDatos = false;
             }
-            catch (Exception value)
+            catch (Exception ex)
             {
                 _cargandoDatos = false;
-                IAMessage.Show(this, eTipoIAMessage.Error, value);
+                IAMessage.Show(this, eTipoIAMessage.Error, ex);
             }
         }
 
@@ -389,9 +389,9 @@ namespace GalleTra
                 // the contracts grid is loaded.
                 CuentaContratos(dgvContratos.Rows.Count, gbContratos);
             }
-            catch (Exception value)
+            catch (Exception ex)
             {
-                IAMessage.Show(this, eTipoIAMessage.Error, value);
+                IAMessage.Show(this, eTipoIAMessage.Error, ex);
             }
         }
 
@@ -405,12 +405,12 @@ namespace GalleTra
             {
                 // Zones without a NUTS3 code are excluded. Zones are grouped by id and name, so
                 // duplicates collapse into one entry, and the list is ordered by id.
-                List<global::SYRIVO.TELVANOR.Plataforma.Global.TipoCargaCombo> list = (from x in (from x in _zonaRepository.ConsultarListabyCP(global::SYRIVO.TELVANOR.Plataforma.Global.VarGlobal.nGPrograma)
+                List<global::SYRIVO.TELVANOR.Plataforma.Global.TipoCargaCombo> zonas = (from x in (from x in _zonaRepository.ConsultarListabyCP(global::SYRIVO.TELVANOR.Plataforma.Global.VarGlobal.nGPrograma)
                                                                                               where x.nut3 != null
                                                                                               select x).GroupBy((Zona x) => new { x.id, x.nombre })
                                                                                    select new global::SYRIVO.TELVANOR.Plataforma.Global.TipoCargaCombo(x.Key.id, x.Key.nombre)).OrderBy((global::SYRIVO.TELVANOR.Plataforma.Global.TipoCargaCombo x) => x.Ident)
                     .ToList();
-                global::SYRIVO.TELVANOR.Plataforma.Global.ComboBoxHelper.CargaComboColumnBackend(PROVIDZONA, list);
+                global::SYRIVO.TELVANOR.Plataforma.Global.ComboBoxHelper.CargaComboColumnBackend(PROVIDZONA, zonas);
                 cboTipoAccion.Items.Clear();
                 DataTable dt = new DataTable();
                 lMedidas = _medidaRepository.ConsultarByGeid(Gestor.ToString());
@@ -421,16 +421,16 @@ namespace GalleTra
                 CargarComboMetodo();
                 // Dictionary type 4 feeds the typology combo. The combo starts blank and accepts
                 // only listed values, matched by substring.
-                List<Diccionario> list2 = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoPaginado(((int)Tipos.TDiccionario.TipologiaFSE).ToString());
-                global::SYRIVO.TELVANOR.Plataforma.Global.ComboBoxHelper.CargaComboBackend(cboTipologia, list2, "");
+                List<Diccionario> tipologias = _diccionarioRepository.ConsultarTDICCIONARIOPorIdTipoPaginado(((int)Tipos.TDiccionario.TipologiaFSE).ToString());
+                global::SYRIVO.TELVANOR.Plataforma.Global.ComboBoxHelper.CargaComboBackend(cboTipologia, tipologias, "");
                 cboTipologia.AutoCompletar = true;
                 cboTipologia.Restringido = true;
                 cboTipologia.TipoBusqueda = ComboBoxEx.CMBTipoBusq.Value;
                 global::SYRIVO.TELVANOR.Plataforma.Global.ComboBoxHelper.CargaComboSiNo(cboEstrPP, 0);
             }
-            catch (Exception value)
+            catch (Exception ex)
             {
-                IAMessage.Show(this, eTipoIAMessage.Error, value);
+                IAMessage.Show(this, eTipoIAMessage.Error, ex);
             }
         }
     }
