@@ -24,7 +24,6 @@ namespace GalleTra
         /// </summary>
         private bool GuardarDatos()
         {
-            bool result = true;
             bool bEstaInsertando = false;
             try
             {
