@@ -148,9 +148,9 @@ namespace GalleTra
                 ucMarcasGenericas.chkDevuelto.ValorEx = 1;
             }
 
-            mnuListasComp.Text = Utilidades.ActualizaCountMenu("TextoListasComprobacion", Utilidades.ContarRegistros(TipoTablaContar.Listas, Identificador, 403, this));
-            mnuAnexos.Text = Utilidades.ActualizaCountMenu("TextoDocAnexos", Utilidades.ContarRegistros(TipoTablaContar.Documentos, Identificador, 403, this));
-            mnuTransacciones.Text = Utilidades.ActualizaCountMenu("TextoTransaccionesPago", Utilidades.ContarRegistros(TipoTablaContar.Transacciones, Identificador, 403, this));
+            mnuListasComp.Text = Utilidades.ActualizaCountMenu("TextoListasComprobacion", Utilidades.ContarRegistros(TipoTablaContar.Listas, Identificador, (int)TipoInformacion.Gastos, this));
+            mnuAnexos.Text = Utilidades.ActualizaCountMenu("TextoDocAnexos", Utilidades.ContarRegistros(TipoTablaContar.Documentos, Identificador, (int)TipoInformacion.Gastos, this));
+            mnuTransacciones.Text = Utilidades.ActualizaCountMenu("TextoTransaccionesPago", Utilidades.ContarRegistros(TipoTablaContar.Transacciones, Identificador, (int)TipoInformacion.Gastos, this));
             
             // This repeats the visibility check using the backing field. Both should agree if
             // EstadoDesdeDevuelto stores into _estadoDesdeDevuelto.

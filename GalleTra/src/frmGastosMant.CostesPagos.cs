@@ -214,7 +214,7 @@ namespace GalleTra
       }
       // The menu text is refreshed after the dialog closes because transactions may have been
       // added or removed there.
-      this.mnuTransacciones.Text = Utilidades.ActualizaCountMenu("TextoTransaccionesPago", Utilidades.ContarRegistros(TipoTablaContar.Transacciones, this.Identificador, 403, (Form) this));
+      this.mnuTransacciones.Text = Utilidades.ActualizaCountMenu("TextoTransaccionesPago", Utilidades.ContarRegistros(TipoTablaContar.Transacciones, this.Identificador, (int)TipoInformacion.Gastos, (Form) this));
     }
 
     /// <summary>
