@@ -475,7 +475,7 @@ namespace GalleTra
                             // The location is picked by dictionary value according to the list
                             // type. This has to run after Load has filled cboUbicacion, which is
                             // why it lives in Shown.
-                            cboUbicacion.ValorEx = _tipoLista == TipoLista.CSO ? 425 : 426;
+                            cboUbicacion.ValorEx = _tipoLista == TipoLista.CSO ? (int)TipoInformacion.CriteriosSeleccion : (int)TipoInformacion.CriteriosPriorizacion;
 
                             _filtro = "SELECT * FROM PROYECTOS WHERE PRMED = " + _idMedida.ToString() + " <FILTRO>AND PRID= ''{ID}''";
 

@@ -242,7 +242,7 @@ namespace GalleTra
                 // Document types with id 457 are left out of the location combo, and the remaining
                 // entries are sorted by name so the drop-down is alphabetical whatever order the
                 // repository returns.
-                tipoInformacionEntity = tipoInformacionEntity.Where(x => x.id != 457).OrderBy(t => t.nombre).ToList();
+                tipoInformacionEntity = tipoInformacionEntity.Where(x => x.id != (int)TipoInformacion.Autoevaluacion).OrderBy(t => t.nombre).ToList();
                 var TipoPDF = new List<TipoCargaCombo>
                     {
                     new TipoCargaCombo("", REuropa2020.Instance.GetString("EnumTipoCampoFormatoTodos")),

@@ -169,7 +169,7 @@ namespace GalleTra
 
                 if (seleccion.Count == 1)
                 {
-                    frmDocsAnexosGrid documentosAnexosGrid = new frmDocsAnexosGrid(422, seleccion[0].Cells[PIPIDPROY.Name].Value.ToString(),
+                    frmDocsAnexosGrid documentosAnexosGrid = new frmDocsAnexosGrid((int)TipoInformacion.PrevisionIndicadores, seleccion[0].Cells[PIPIDPROY.Name].Value.ToString(),
                         seleccion[0].Cells[PIPIDIND.Name].Value.ToString(), int.Parse(seleccion[0].Cells[ESTADO.Name].Value.ToString()), VarGlobal.nGGestor, false);
 
                     // Confirmation is requested only when the forecast has attached documents,

@@ -336,14 +336,14 @@ namespace GalleTra
                     // Gastos both count the ProyectoEspec table.
                     mnuListasComp.Text = Utilidades.ActualizaCountMenu("TextoListasComprobacion",
                         Utilidades.ContarRegistros(TipoTablaContar.Proyectos, _idProyecto,
-                            424, this));
+                            (int)TipoInformacion.Proyectos, this));
                     mnuAnexos.Text = Utilidades.ActualizaCountMenu("TextoDocAnexos",
                         Utilidades.ContarRegistros(TipoTablaContar.Proyectos, _idProyecto,
-                            424,
+                            (int)TipoInformacion.Proyectos,
                             this));
                     mnuGastos.Text = Utilidades.ActualizaCountMenu("TextoGastosParam",
                         Utilidades.ContarRegistros(TipoTablaContar.Proyectos, _idProyecto,
-                            424, this));
+                            (int)TipoInformacion.Proyectos, this));
 
                     CompruebaCertifDeclar();
                 }
