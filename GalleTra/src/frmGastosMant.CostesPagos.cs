@@ -195,18 +195,18 @@ namespace GalleTra
     /// </summary>
     private void mnuTransacciones_Click(object sender, EventArgs e)
     {
-      bool flag = false;
+      bool gastoGuardado = false;
       if (string.IsNullOrEmpty(this.Identificador) || this.btnAceptar.Enabled)
       {
         if (IAMessage.ShowPregunta((Form) this, ((RecursosBase) REuropa2020.Instance).GetString("WarningGuardarGasto")) == DialogResult.Yes && this.GuardarDatos())
         {
           this.GuardadoSinSalir(this.Identificador);
-          flag = true;
+          gastoGuardado = true;
         }
       }
       else
-        flag = true;
-      if (!flag)
+        gastoGuardado = true;
+      if (!gastoGuardado)
         return;
       using (frmJustificantesGrid frmJustificantes = new frmJustificantesGrid(this.gasto.gaproyecto, this.gasto, this.estado))
       {
@@ -222,28 +222,28 @@ namespace GalleTra
     /// </summary>
     private bool EsVisibleFechaPagos()
     {
-      bool flag = false;
+      bool esVisible = false;
       if (VarGlobal.nGFondo == (int)Tipos.Fondos.FSE)
-        flag = false;
+        esVisible = false;
       else if (this.cboTipoPago.SelectedValue != DBNull.Value && this.cboTipoPago.SelectedValue != null && !string.IsNullOrEmpty(this.cboTipoPago.ValorEx.ToString()))
       {
         switch (int.Parse(this.cboTipoPago.SelectedValue.ToString()))
         {
           case 1:
           case 2:
-            flag = true;
+            esVisible = true;
             break;
         }
       }
-      return flag;
+      return esVisible;
     }
 
     private bool TieneTipoCoste()
     {
-      bool flag = false;
+      bool tiene = false;
       if (this.operacion != null && (!string.IsNullOrWhiteSpace(this.operacion.codbasecalculo2) && this.operacion.codbasecalculo2.ToUpper().Equals("S") || !string.IsNullOrWhiteSpace(this.operacion.codbasecalculo3) && this.operacion.codbasecalculo3.ToUpper().Equals("S") || !string.IsNullOrWhiteSpace(this.operacion.codbasecalculo4) && this.operacion.codbasecalculo4.ToUpper().Equals("S")))
-        flag = true;
-      return flag;
+        tiene = true;
+      return tiene;
     }
 
     /// <summary>
@@ -252,10 +252,10 @@ namespace GalleTra
     /// </summary>
     private bool TieneConjuntoTipoCoste()
     {
-      bool flag = false;
+      bool tiene = false;
       if (this.EsPago() && this.TieneTipoCoste() && this.cboTipoPago.SelectedValue != null && this.cboTipoPago.SelectedValue.ToString() == 4.ToString())
-        flag = true;
-      return flag;
+        tiene = true;
+      return tiene;
     }
 
     /// <summary>
