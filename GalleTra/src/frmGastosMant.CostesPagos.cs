@@ -210,7 +210,7 @@ namespace GalleTra
         return;
       using (frmJustificantesGrid frmJustificantes = new frmJustificantesGrid(this.gasto.gaproyecto, this.gasto, this.estado))
       {
-        int num = (int) frmJustificantes.ShowDialog((IWin32Window) this);
+        frmJustificantes.ShowDialog((IWin32Window) this);
       }
       // The menu text is refreshed after the dialog closes because transactions may have been
       // added or removed there.
