@@ -75,17 +75,17 @@ namespace GalleTra
             {
                 // Combo entries show "code - name" and store the numeric id as text. The same list
                 // feeds the current and new combos so their values can be compared.
-                List<TipoCargaCombo> list = _Medidas.ConsultarListabyCP(VarGlobal.nGPrograma).Cast<Medidas>().Select((Medidas m) => new TipoCargaCombo(m.mecodt + " - " + m.menombre, m.meid.ToString())).ToList();
-                ComboBoxHelper.CargaCombo(cboLineaAnterior, list.ToDataTable(), null);
-                ComboBoxHelper.CargaCombo(cboLineaNueva, list.ToDataTable(), null);
+                List<TipoCargaCombo> lineas = _Medidas.ConsultarListabyCP(VarGlobal.nGPrograma).Cast<Medidas>().Select((Medidas m) => new TipoCargaCombo(m.mecodt + " - " + m.menombre, m.meid.ToString())).ToList();
+                ComboBoxHelper.CargaCombo(cboLineaAnterior, lineas.ToDataTable(), null);
+                ComboBoxHelper.CargaCombo(cboLineaNueva, lineas.ToDataTable(), null);
             }
             if (modifyLinea)
             {
                 // The manager list is filtered by programme and by the fixed line, so only
                 // managers of that line can be chosen.
-                List<TipoCargaCombo> list2 = _Gestores.BuscarByCpYMedida(VarGlobal.nGPrograma, _intLinea.ToString()).Cast<Gestores>().Select((Gestores g) => new TipoCargaCombo(g.gecod + " - " + g.genombre, g.geid.ToString())).ToList();
-                ComboBoxHelper.CargaCombo(cboGestorAnterior, list2.ToDataTable(), null);
-                ComboBoxHelper.CargaCombo(cboGestorNuevo, list2.ToDataTable(), null);               
+                List<TipoCargaCombo> gestores = _Gestores.BuscarByCpYMedida(VarGlobal.nGPrograma, _intLinea.ToString()).Cast<Gestores>().Select((Gestores g) => new TipoCargaCombo(g.gecod + " - " + g.genombre, g.geid.ToString())).ToList();
+                ComboBoxHelper.CargaCombo(cboGestorAnterior, gestores.ToDataTable(), null);
+                ComboBoxHelper.CargaCombo(cboGestorNuevo, gestores.ToDataTable(), null);               
             }
 
             if (modifyGestor)
@@ -96,15 +96,15 @@ namespace GalleTra
             {
                 // Collects the distinct manager ids of the selected rows. A missing or non-numeric
                 // cell counts as 0.
-                List<int> list = (from DataGridViewRow t in _filas select ((!int.TryParse(t.Cells["geid"].Value?.ToString(), out var result)) ? 0 : result) into t
+                List<int> gestoresFilas = (from DataGridViewRow t in _filas select ((!int.TryParse(t.Cells["geid"].Value?.ToString(), out var result)) ? 0 : result) into t
                                   select t).Distinct().ToList();
-                int result2 = list.Any() ? list.First() : 0;                    
+                int gestorComun = gestoresFilas.Any() ? gestoresFilas.First() : 0;                    
                 // The current manager is shown only when every selected row shares it. For
                 // example, ids {4, 4} give 4, while {4, 7} leaves the combo unset. With no rows
                 // the list is empty and 0 is used.
-                if (list.Count <= 1)
+                if (gestoresFilas.Count <= 1)
                 {
-                    cboGestorAnterior.ValorEx = result2;
+                    cboGestorAnterior.ValorEx = gestorComun;
                 }
             }
 
@@ -114,14 +114,14 @@ namespace GalleTra
             }
             else
             {
-                List<int> list2 = (from DataGridViewRow t in _filas select ((!int.TryParse(t.Cells["PRMED"].Value?.ToString(), out var result)) ? 0 : result) into t
+                List<int> lineasFilas = (from DataGridViewRow t in _filas select ((!int.TryParse(t.Cells["PRMED"].Value?.ToString(), out var result)) ? 0 : result) into t
                                    select t).Distinct().ToList();
-                var num = (list2.Any() ? list2.First() : 0);
+                var lineaComun = (lineasFilas.Any() ? lineasFilas.First() : 0);
                 // Same rule as for the manager: a current line is shown only when all selected
                 // rows agree.
-                if (list2.Count <= 1)
+                if (lineasFilas.Count <= 1)
                 {
-                    cboLineaAnterior.ValorEx = num;
+                    cboLineaAnterior.ValorEx = lineaComun;
                 }
             }
             // When the session already has a manager set, the manager change option is hidden
