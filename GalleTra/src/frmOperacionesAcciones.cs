@@ -180,7 +180,7 @@ namespace GalleTra
                     // All expense records are loaded once and then searched per row. This avoids
                     // one query per selected operation.
                     List<Gastos> listaGastos = _Gastos.Buscar();
-                    string empty = Convert.ToString(cboLineaNueva.ValorEx);
+                    string lineaNueva = Convert.ToString(cboLineaNueva.ValorEx);
                     foreach (DataGridViewRow dr in _filas)
                     {
                         // Any row whose funds were already sent stops the whole change before
@@ -212,23 +212,23 @@ namespace GalleTra
                     }
                     foreach (DataGridViewRow dr in _filas)
                     {
-                        bool esIrpfPasivo = false;
-                        if (!string.IsNullOrEmpty(empty))
+                        bool hayLineaNueva = false;
+                        if (!string.IsNullOrEmpty(lineaNueva))
                         {
-                            esIrpfPasivo = true;
+                            hayLineaNueva = true;
                         }
-                        if (esIrpfPasivo)
+                        if (hayLineaNueva)
                         {
-                            Proyectos oICL = _Operaciones.CargarbyID(dr.Cells["PRID"].Value.ToString());
-                            if (oICL != null && esIrpfPasivo)
+                            Proyectos operacion = _Operaciones.CargarbyID(dr.Cells["PRID"].Value.ToString());
+                            if (operacion != null && hayLineaNueva)
                             {
-                                if (!string.IsNullOrEmpty(empty))
+                                if (!string.IsNullOrEmpty(lineaNueva))
                                 {
-                                    oICL.prmed = (int.TryParse(empty, out var result) ? result : oICL.prmed);
+                                    operacion.prmed = (int.TryParse(lineaNueva, out var result) ? result : operacion.prmed);
                                 }
                                 try
                                 {
-                                    oICL = _Operaciones.Actualizar(oICL, oICL.prid);
+                                    operacion = _Operaciones.Actualizar(operacion, operacion.prid);
                                 }
                                 catch
                                 {
