@@ -83,7 +83,7 @@ namespace GalleTra
                 {
                     // Non-numeric text skips the comparison instead of failing, so a blank box
                     // raises no message.
-                    if (Utilidades.EsNumero((string)txtCRGP.Text) && Utilidades.EsNumero(txtCRS.Text))
+                    if (Utilidades.EsNumero(txtCRGP.Text) && Utilidades.EsNumero(txtCRS.Text))
                     {
                         // Public spending may not exceed the eligible amount of the same type. For
                         // example, eligible 1000 with public 1200 adds the message, while 1000
@@ -96,7 +96,7 @@ namespace GalleTra
                 }
                 if (cboVCosteUnitario.ValorEx.ToString().Equals("S"))
                 {
-                    if (Utilidades.EsNumero((string)(txtCUGP.Text)) && Utilidades.EsNumero(txtCUS.Text))
+                    if (Utilidades.EsNumero(txtCUGP.Text) && Utilidades.EsNumero(txtCUS.Text))
                     {
                         if (Utilidades.ObjADecimal(txtCUS.Text) < Utilidades.ObjADecimal(txtCUGP.Text))
                         {
@@ -106,7 +106,7 @@ namespace GalleTra
                 }
                 if (cboVTasaFija.ValorEx.ToString().Equals("S"))
                 {
-                    if (Utilidades.EsNumero((string)(txtTFGP.Text)) && Utilidades.EsNumero(txtTFS.Text))
+                    if (Utilidades.EsNumero(txtTFGP.Text) && Utilidades.EsNumero(txtTFS.Text))
                     {
                         if (Utilidades.ObjADecimal(txtTFS.Text) < Utilidades.ObjADecimal(txtTFGP.Text))
                         {
@@ -147,7 +147,7 @@ namespace GalleTra
                 }
                 if (cboVTantoAlzado.ValorEx.ToString().Equals("S"))
                 {
-                    if (Utilidades.EsNumero((string)(txtTAGP.Text)) && Utilidades.EsNumero(txtTAS.Text))
+                    if (Utilidades.EsNumero(txtTAGP.Text) && Utilidades.EsNumero(txtTAS.Text))
                     {
                         if (Utilidades.ObjADecimal(txtTAS.Text) < Utilidades.ObjADecimal(txtTAGP.Text))
                         {
