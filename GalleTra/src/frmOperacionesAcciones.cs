@@ -192,13 +192,13 @@ namespace GalleTra
                         }
                         // Estado 70 marks a closed certification. One matching expense for the
                         // operation blocks the move.
-                        if (listaGastos.Any((Gastos t) => (t.gaproyecto?.prid == dr.Cells["PRID"].Value.ToString()) && ((int?)t.estado).GetValueOrDefault() == 70))
+                        if (listaGastos.Any((Gastos t) => (t.gaproyecto?.prid == dr.Cells["PRID"].Value.ToString()) && t.estado.GetValueOrDefault() == 70))
                         {
                             IAMessage.Show(this, REuropa2020.Instance.GetString("WarningGastosCertificacionesCerradas"), "", eButtonsIAMessage.Ok,
                                 eIconIAMessage.Warning);
                             return false;
                         }
-                        if (VarGlobal.numComunidad == 11 && VarGlobal.nGGestor > 0 && listaGastos.Any((Gastos t) => (t.gaproyecto?.prid == dr.Cells["PRID"].Value.ToString()) && ((int?)t.estado).GetValueOrDefault() == 70))
+                        if (VarGlobal.numComunidad == 11 && VarGlobal.nGGestor > 0 && listaGastos.Any((Gastos t) => (t.gaproyecto?.prid == dr.Cells["PRID"].Value.ToString()) && t.estado.GetValueOrDefault() == 70))
                         {
                             IAMessage.Show(this, REuropa2020.Instance.GetString("WarningGastosProvienenContabilidad"), "", eButtonsIAMessage.Ok, eIconIAMessage.Warning);
                             return false;
