@@ -58,59 +58,59 @@ namespace GalleTra
 
 		private void CargarCombos()
 		{
-			List<TipoCargaCombo> list = new List<TipoCargaCombo>();
-			list.Add(new TipoCargaCombo(0, ""));
+			List<TipoCargaCombo> avisosError = new List<TipoCargaCombo>();
+			avisosError.Add(new TipoCargaCombo(0, ""));
 			// Codes 1 to 4 here match the integer stored in the avisoerror column; this table must
 			// be loaded before CargarGrid so combo cells can resolve their values.
-			list.Add(new TipoCargaCombo(1, REuropa2020.Instance.GetString("EnumAvisoError1")));
-			list.Add(new TipoCargaCombo(2, REuropa2020.Instance.GetString("EnumAvisoError2")));
-			list.Add(new TipoCargaCombo(3, REuropa2020.Instance.GetString("EnumAvisoError3")));
-			list.Add(new TipoCargaCombo(4, REuropa2020.Instance.GetString("EnumAvisoError4")));
-			DataTable dt = new DataTable();
-			dt.LoadFromList(list);
-			avisoerror.CargaComboColumnBackend(dt);
-			List<TipoCargaCombo> list2 = new List<TipoCargaCombo>();
-			list2.Add(new TipoCargaCombo(0, ""));
-			list2.Add(new TipoCargaCombo(1, REuropa2020.Instance.GetString("EnumTipoValido1")));
-			list2.Add(new TipoCargaCombo(2, REuropa2020.Instance.GetString("EnumTipoValido2")));
-			list2.Add(new TipoCargaCombo(3, REuropa2020.Instance.GetString("EnumTipoValido3")));
-			list2.Add(new TipoCargaCombo(4, REuropa2020.Instance.GetString("EnumTipoValido4")));
+			avisosError.Add(new TipoCargaCombo(1, REuropa2020.Instance.GetString("EnumAvisoError1")));
+			avisosError.Add(new TipoCargaCombo(2, REuropa2020.Instance.GetString("EnumAvisoError2")));
+			avisosError.Add(new TipoCargaCombo(3, REuropa2020.Instance.GetString("EnumAvisoError3")));
+			avisosError.Add(new TipoCargaCombo(4, REuropa2020.Instance.GetString("EnumAvisoError4")));
+			DataTable dtAvisosError = new DataTable();
+			dtAvisosError.LoadFromList(avisosError);
+			avisoerror.CargaComboColumnBackend(dtAvisosError);
+			List<TipoCargaCombo> tiposValidacion = new List<TipoCargaCombo>();
+			tiposValidacion.Add(new TipoCargaCombo(0, ""));
+			tiposValidacion.Add(new TipoCargaCombo(1, REuropa2020.Instance.GetString("EnumTipoValido1")));
+			tiposValidacion.Add(new TipoCargaCombo(2, REuropa2020.Instance.GetString("EnumTipoValido2")));
+			tiposValidacion.Add(new TipoCargaCombo(3, REuropa2020.Instance.GetString("EnumTipoValido3")));
+			tiposValidacion.Add(new TipoCargaCombo(4, REuropa2020.Instance.GetString("EnumTipoValido4")));
 			// Codes for the rule-type column run 1 to 5; code 0 maps to an empty text, so a zero
 			// in the data shows as a blank cell.
-			list2.Add(new TipoCargaCombo(5, REuropa2020.Instance.GetString("EnumTipoValido5")));
-			DataTable dt2 = new DataTable();
-			dt2.LoadFromList(list2);
-			TIPOVALID.CargaComboColumnBackend(dt2);
-			List<TipoCargaCombo> list3 = new List<TipoCargaCombo>();
+			tiposValidacion.Add(new TipoCargaCombo(5, REuropa2020.Instance.GetString("EnumTipoValido5")));
+			DataTable dtTiposValidacion = new DataTable();
+			dtTiposValidacion.LoadFromList(tiposValidacion);
+			TIPOVALID.CargaComboColumnBackend(dtTiposValidacion);
+			List<TipoCargaCombo> ambitos = new List<TipoCargaCombo>();
 			// Unlike the other two lists, scope code 0 has its own localized text rather than an
 			// empty entry.
-			list3.Add(new TipoCargaCombo(0, REuropa2020.Instance.GetString("EnumTipoAmbito0")));
-			list3.Add(new TipoCargaCombo(1, REuropa2020.Instance.GetString("EnumTipoAmbito1")));
-			list3.Add(new TipoCargaCombo(2, REuropa2020.Instance.GetString("EnumTipoAmbito2")));
-			list3.Add(new TipoCargaCombo(3, REuropa2020.Instance.GetString("EnumTipoAmbito3")));
-			DataTable dt3 = new DataTable();
-			dt3.LoadFromList(list3);
-			AMBITO.CargaComboColumnBackend(dt3);
+			ambitos.Add(new TipoCargaCombo(0, REuropa2020.Instance.GetString("EnumTipoAmbito0")));
+			ambitos.Add(new TipoCargaCombo(1, REuropa2020.Instance.GetString("EnumTipoAmbito1")));
+			ambitos.Add(new TipoCargaCombo(2, REuropa2020.Instance.GetString("EnumTipoAmbito2")));
+			ambitos.Add(new TipoCargaCombo(3, REuropa2020.Instance.GetString("EnumTipoAmbito3")));
+			DataTable dtAmbitos = new DataTable();
+			dtAmbitos.LoadFromList(ambitos);
+			AMBITO.CargaComboColumnBackend(dtAmbitos);
 		}
 
 		protected override void CargarGrid()
 		{
-			DataSet dataSet = new DataSet();
+			DataSet dsValidaciones = new DataSet();
 			// The rule list is filtered by the current program number and user language.
 			List<ValidacionesList> data = _validacionesRepository.ConsultarPorCP(VarGlobal.nGPrograma.ToString(), VarGlobal.Idioma);
-			DataTable dataTable = new DataTable();
-			dataTable.LoadFromList(data);
-			if (dataTable.Columns.Contains("clave"))
+			DataTable dtValidaciones = new DataTable();
+			dtValidaciones.LoadFromList(data);
+			if (dtValidaciones.Columns.Contains("clave"))
 			{
-				foreach (DataRow row in dataTable.Rows)
+				foreach (DataRow row in dtValidaciones.Rows)
 				{
 					// Replaces each "clave" key with its localized text from RGlobal before
 					// binding, so the grid shows words rather than keys.
 					row["clave"] = RGlobal.Instance.GetString(row["clave"].ToString());
 				}
 			}
-			dataSet.Tables.Add(dataTable);
-			dgvGrid.LoadFromDataTable(dataSet.Tables[0]);
+			dsValidaciones.Tables.Add(dtValidaciones);
+			dgvGrid.LoadFromDataTable(dsValidaciones.Tables[0]);
 		}
 
 		protected override void Editar(bool bNuevo)
@@ -153,16 +153,16 @@ namespace GalleTra
 			{
 				return;
 			}
-			List<string> list = new List<string>();
-			Dictionary<string, List<string>> dictionary = new Dictionary<string, List<string>>();
-			list.Add(((Validaciones)data).idvalid.ToString());
-			dictionary.Add("ids", list);
+			List<string> ids = new List<string>();
+			Dictionary<string, List<string>> filtros = new Dictionary<string, List<string>>();
+			ids.Add(((Validaciones)data).idvalid.ToString());
+			filtros.Add("ids", ids);
 			// Reloads only the saved rule, filtered by its id through the "ids" entry, so the grid
 			// refreshes one row instead of reloading everything.
-			List<ValidacionesList> list2 = _validacionesRepository.ConsultarPorCP(VarGlobal.nGPrograma.ToString(), VarGlobal.Idioma, dictionary);
-			if (list2 != null && list2.Count > 0)
+			List<ValidacionesList> validaciones = _validacionesRepository.ConsultarPorCP(VarGlobal.nGPrograma.ToString(), VarGlobal.Idioma, filtros);
+			if (validaciones != null && validaciones.Count > 0)
 			{
-				dgvGrid.UpdateRowData(list2, base.RowNueva);
+				dgvGrid.UpdateRowData(validaciones, base.RowNueva);
 			}
 		}
 
