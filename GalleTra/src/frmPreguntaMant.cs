@@ -627,9 +627,9 @@ namespace GalleTra
                 // This number only pre-fills txtNumPreg; GuardarDatos computes the identifier
                 // again at save time, so the two can differ if another question is added
                 // meanwhile.
-                int num = (listaMax != null && listaMax.Any() ? listaMax.Select(x => x.iditem).Max() + 1 : 1);
+                int siguienteNumero = (listaMax != null && listaMax.Any() ? listaMax.Select(x => x.iditem).Max() + 1 : 1);
 
-                txtNumPreg.Text = num.ToString();
+                txtNumPreg.Text = siguienteNumero.ToString();
                 chkActiva.Checked = true;
                 cboTipo.SelectedItem = null;                
             }
