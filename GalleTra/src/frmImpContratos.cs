@@ -169,19 +169,19 @@ namespace GalleTra
             try
             {
                 // Collects every missing item so the user sees all of them in a single warning.
-                string str = "";
+                string faltantes = "";
 
                 if (string.IsNullOrEmpty(this.RutaXML))
-                    str += REuropa2020.Instance.GetString("ImpContratosSelFich") + Environment.NewLine;
+                    faltantes += REuropa2020.Instance.GetString("ImpContratosSelFich") + Environment.NewLine;
 
                 // The manager is only checked when its panel is visible, meaning the session has
                 // no fixed manager.
                 if (Gestor_Panel.Visible && Gestor.SelectedIndex <= 0)
-                    str += REuropa2020.Instance.GetString("ImpContratosSelGest") + Environment.NewLine;
+                    faltantes += REuropa2020.Instance.GetString("ImpContratosSelGest") + Environment.NewLine;
 
-                if (str.Length > 0)
+                if (faltantes.Length > 0)
                 {
-                    IAMessage.Show(this, REuropa2020.Instance.GetString("ImpFaltaInfo"), str, eButtonsIAMessage.OK, eIconIAMessage.Warning);
+                    IAMessage.Show(this, REuropa2020.Instance.GetString("ImpFaltaInfo"), faltantes, eButtonsIAMessage.OK, eIconIAMessage.Warning);
                     return false;
                 }
                 return true;
