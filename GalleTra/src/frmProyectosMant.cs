@@ -382,16 +382,16 @@ namespace GalleTra
 			// created with whatever state was set before the failure.
 			try
 			{
-				DataTable dataTable = new DataTable();
-				dataTable.LoadFromList(_proyectoGastosRepository.ConsultarListabyID(_idProyecto));
+				DataTable dtProyectoGastos = new DataTable();
+				dtProyectoGastos.LoadFromList(_proyectoGastosRepository.ConsultarListabyID(_idProyecto));
 				// When no row comes back, estado keeps the value it already had.
-				if (dataTable.Rows.Count > 0)
+				if (dtProyectoGastos.Rows.Count > 0)
 				{
 					// Only the first row is read; the state is taken as shared by every row the
 					// query returns.
-					DataRow dataRow = dataTable.Rows[0];
+					DataRow drProyectoGasto = dtProyectoGastos.Rows[0];
 					// ObjAEntero turns the ESTADO cell into an int whatever its stored type.
-					estado = Utilidades.ObjAEntero(dataRow["ESTADO"]);
+					estado = Utilidades.ObjAEntero(drProyectoGasto["ESTADO"]);
 				}
 			}
 			catch (Exception e)
