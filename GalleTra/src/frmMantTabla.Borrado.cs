@@ -32,7 +32,7 @@ namespace GalleTra
                 string msgResultado = "";
                 // One DataTable is filled by whichever case matches. Each case adds exactly one
                 // validation that points to it.
-                DataTable dataTable = new();
+                DataTable dtDependientes = new();
 
                 switch (_datTab.NombreTabla)
                 {
@@ -42,32 +42,32 @@ namespace GalleTra
                         // rows is what the message shows.
                         List<string> tipoRespuestaClass = _tipoRespuestaRepository.ConsultarTTIPORESPUESTAValidaBorrado(dgvGrid.CurrentRow.Cells["idgrupo"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero));
                         var TipoRespuestaModel = CreaModelValidaciones(tipoRespuestaClass);
-                        dataTable.LoadFromList(TipoRespuestaModel);
-                        validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("ColumnRespuesta") });
+                        dtDependientes.LoadFromList(TipoRespuestaModel);
+                        validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("ColumnRespuesta") });
                         break;
                     case "TCONTROL_VERIF":
-                        dataTable.LoadFromObject(_controlesRepository.CargarbyID(dgvGrid.CurrentRow.Cells["ID"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
-                        validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoControlVerificacion") });
+                        dtDependientes.LoadFromObject(_controlesRepository.CargarbyID(dgvGrid.CurrentRow.Cells["ID"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                        validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoControlVerificacion") });
                         break;
                     case "TMETODOGESTION":
-                        dataTable.LoadFromList<Proyectos>(_proyectosRepository.Buscar(dgvGrid.CurrentRow.Cells["IDMETODO"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
-                        validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoProyectoos") });
+                        dtDependientes.LoadFromList<Proyectos>(_proyectosRepository.Buscar(dgvGrid.CurrentRow.Cells["IDMETODO"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                        validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoProyectoos") });
                         break;
                     case "TREGIONES":
-                        dataTable.LoadFromList(CreaModelValidaciones(_regionesRepository.ValidaBorrado(dgvGrid.CurrentRow.Cells["id"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero))));
-                        validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("ColumnaNombreZona/s") });
+                        dtDependientes.LoadFromList(CreaModelValidaciones(_regionesRepository.ValidaBorrado(dgvGrid.CurrentRow.Cells["id"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero))));
+                        validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("ColumnaNombreZona/s") });
                         break;
                     case "TCOMARCAS":
                         // The TCID value is passed as raw cell text without DarFormatoBD, unlike
                         // the numeric keys in the other cases.
                         List<string> comarcaEspClass = _comarcasRepository.ConsultarTCOMARCASValidaBorrado(dgvGrid.CurrentRow.Cells["TCID"].Value.ToString());
                         var comarcasModel = CreaModelValidaciones(comarcaEspClass);
-                        dataTable.LoadFromList(comarcasModel);
-                        validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje =  REuropa2020.Instance.GetString("TextoMunicipios") });
+                        dtDependientes.LoadFromList(comarcasModel);
+                        validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje =  REuropa2020.Instance.GetString("TextoMunicipios") });
                         break;
                     case "TINDICADORES":
-                        dataTable.LoadFromList(_indGenericosRepository.ConsultarValidaBorradoIndicadores(dgvGrid.CurrentRow.Cells["TIID"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
-                        validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoPrograma/s") });
+                        dtDependientes.LoadFromList(_indGenericosRepository.ConsultarValidaBorradoIndicadores(dgvGrid.CurrentRow.Cells["TIID"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                        validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoPrograma/s") });
                         break;
                     case "TDICCIONARIO":
                         // _tipoTablaDiccionario picks which dictionary type the row belongs to.
@@ -77,100 +77,100 @@ namespace GalleTra
                         switch (_tipoTablaDiccionario)
                         {
                             case 1:
-                                dataTable.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("1", "TpFinanciacion", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
-                                validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoProyectoos") });
+                                dtDependientes.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("1", "TpFinanciacion", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                                validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoProyectoos") });
                                 break;
                             case 2://Tipo Intervencion
-                                dataTable.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("2", "CodCinter", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
-                                validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoOperaciones") });
+                                dtDependientes.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("2", "CodCinter", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                                validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoOperaciones") });
                                 break;
                             case 3://TerrIntervencion
-                                dataTable.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("3", "CodTterritorio", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
-                                validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoProyectoos") });
+                                dtDependientes.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("3", "CodTterritorio", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                                validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoProyectoos") });
                                 break;
                             case 4://Soporte
-                                dataTable.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("4", "prt", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
-                                validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoProyectoos") });
+                                dtDependientes.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("4", "prt", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                                validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoProyectoos") });
                                 break;
                             case 5://Modalidad
-                                dataTable.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("5", "CodMT", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
-                                validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoOperaciones") });
+                                dtDependientes.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("5", "CodMT", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                                validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoOperaciones") });
                                 break;
                             case 16:
-                                dataTable.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("16", "CodAct", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
-                                validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoProyectoos") });
+                                dtDependientes.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("16", "CodAct", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                                validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoProyectoos") });
                                 break;
                             case 11://Tipo Organismo
                                 // Type 11 reads its key from the CODIGON column, while the other
                                 // dictionary types use idtdiccionario.
-                                dataTable.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("11", "IdTipoOrganismo", dgvGrid.CurrentRow.Cells["CODIGON"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
-                                validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoSingYPlurTipoDOrganismo") });
+                                dtDependientes.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("11", "IdTipoOrganismo", dgvGrid.CurrentRow.Cells["CODIGON"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                                validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoSingYPlurTipoDOrganismo") });
                                 break;
                             case 21://Contratos
                                 // Type 21 passes the column name IdTipoOrganismo, the same name as
                                 // type 11, but with its own type number and its own key column.
-                                dataTable.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("21", "IdTipoOrganismo", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
-                                validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoContratoos") });
+                                dtDependientes.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("21", "IdTipoOrganismo", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                                validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoContratoos") });
                                 break;
                             case 22://Tramita
-                                dataTable.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("22", "Tramita", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
-                                validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoProyectoos") });
+                                dtDependientes.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("22", "Tramita", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                                validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoProyectoos") });
                                 break;
                             case 23://Norma
-                                dataTable.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("23", "Norma", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
-                                validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoContratoos") });
+                                dtDependientes.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("23", "Norma", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                                validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoContratoos") });
                                 break;
                             case 24://TpContrato
-                                dataTable.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("24", "Tpcontrato", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
-                                validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoContratoos") });
+                                dtDependientes.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("24", "Tpcontrato", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                                validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoContratoos") });
                                 break;
                             case 25://Padj
-                                dataTable.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("25", "Padj", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
-                                validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoContratoos") });
+                                dtDependientes.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("25", "Padj", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                                validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoContratoos") });
                                 break;
                             case 26://FradJudic
-                                dataTable.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("26", "Fradj", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
-                                validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoContratoos") });
+                                dtDependientes.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("26", "Fradj", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                                validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoContratoos") });
                                 break;
                             case 19://TipoDpt
-                                dataTable.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("19", "DptPersona", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
-                                validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoProyectoos") });
+                                dtDependientes.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("19", "DptPersona", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                                validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoProyectoos") });
                                 break;
                             case 20://TipoBenef
-                                dataTable.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("20", "DpTbenefi", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
-                                validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoTerceros") });
+                                dtDependientes.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("20", "DpTbenefi", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                                validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoTerceros") });
                                 break;
                             case 27: //PpExpedientes -> Dnae
-                                dataTable.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("27", "Dnae", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
-                                validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoTerceros") });
+                                dtDependientes.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("27", "Dnae", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                                validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoTerceros") });
                                 break;
                             case 29://IdConcept -> PpExpedientes 
-                                dataTable.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("29", "IdConcept", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
-                                validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoElegibilidadGastos") });
+                                dtDependientes.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("29", "IdConcept", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                                validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoElegibilidadGastos") });
                                 break;
                             case 31://IdTMSecundariosFSE -> TTMSecundariosFSE
-                                dataTable.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("31", "IdTMSecundariosFSE", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
-                                validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoProyectoos") });
+                                dtDependientes.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("31", "IdTMSecundariosFSE", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                                validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoProyectoos") });
                                 break;
                             case 32://Ctrgfd -> DPpParticipantes
-                                dataTable.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("32", "Ctrgfd", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
-                                validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoProyectoos") });
+                                dtDependientes.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("32", "Ctrgfd", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                                validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoProyectoos") });
                                 break;
                             case 58://Tpcid -> IndCid
                                 // Type 58 passes an extra argument, TipoIndCID.Previsto as text,
                                 // before the code. The dependency check is made against that
                                 // indicator kind.
                                 string codigo = dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero);
-                                dataTable.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("58", "Tpcid", TipoIndCID.Previsto.ToString(), codigo));
-                                validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoActuacionPrevisionIndicador") });
+                                dtDependientes.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("58", "Tpcid", TipoIndCID.Previsto.ToString(), codigo));
+                                validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoActuacionPrevisionIndicador") });
                                 break;
                             case 60://IdFnt
-                                dataTable.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("60", "IdFnt", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
-                                validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoOtraasFuenteesFinanciacioon") });
+                                dtDependientes.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("60", "IdFnt", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                                validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoOtraasFuenteesFinanciacioon") });
                                 break;
                             case 73://EstdTramit
-                                dataTable.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("73", "EstdTramit", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
-                                validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoContratoos") });
+                                dtDependientes.LoadFromList(_diccionarioRepository.ConsultarTDICCIONARIOValidaBorrado("73", "EstdTramit", dgvGrid.CurrentRow.Cells["idtdiccionario"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                                validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoContratoos") });
                                 break;
 
                             // These dictionary types add no validation. The list stays empty, the
@@ -180,30 +180,30 @@ namespace GalleTra
                         }
                         break;
                     case "TIPODOCUMENTO":
-                        dataTable.LoadFromList(_proyDocumentoRepository.ConsultarListabyID(dgvGrid.CurrentRow.Cells["TTDID"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
-                        validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoDocumentos") });
+                        dtDependientes.LoadFromList(_proyDocumentoRepository.ConsultarListabyID(dgvGrid.CurrentRow.Cells["TTDID"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                        validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoDocumentos") });
                         break;
                     case "PerfilEntidad":
-                        dataTable.LoadFromList(_perfilEntidadRepository.ConsultarPerfilEntidadValidaBorrado(dgvGrid.CurrentRow.Cells["PERFE_ID"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
-                        validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoEliminaPerfilValid") });
+                        dtDependientes.LoadFromList(_perfilEntidadRepository.ConsultarPerfilEntidadValidaBorrado(dgvGrid.CurrentRow.Cells["PERFE_ID"].Value.ToString().DarFormatoBD(TipoCampo.NumericEntero)));
+                        validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoEliminaPerfilValid") });
                         break;
                     case "PRANUAL":
                         // The check is scoped by the global VarGlobal.nGFondo as well as the
                         // PPCPER value of the row. PPCPER is passed as raw cell text.
-                        dataTable.LoadFromList(_prDetRepository.ValidaBorradoCPandPdanual(VarGlobal.nGFondo.ToString(), dgvGrid.CurrentRow.Cells["PPCPER"].Value.ToString()));
-                        validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoCertificacion/es") });
+                        dtDependientes.LoadFromList(_prDetRepository.ValidaBorradoCPandPdanual(VarGlobal.nGFondo.ToString(), dgvGrid.CurrentRow.Cells["PPCPER"].Value.ToString()));
+                        validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoCertificacion/es") });
                         break;
                     case "TIPONOTIFICACION":
                         // The key is passed as raw cell text. The row count then depends on what
                         // CargarbyID returns and on how LoadFromObject fills the table.
-                        dataTable.LoadFromObject(_tipoNotificacionRepository.CargarbyID(dgvGrid.CurrentRow.Cells["IDTIPO"].Value.ToString()));
-                        validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoNotificacion/es") });
+                        dtDependientes.LoadFromObject(_tipoNotificacionRepository.CargarbyID(dgvGrid.CurrentRow.Cells["IDTIPO"].Value.ToString()));
+                        validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoNotificacion/es") });
                         break;
                     case "TIPONOTIFICACION_DETALLE":
                         // Uses the same repository lookup as TIPONOTIFICACION, but the key comes
                         // from the IDDETALLE column.
-                        dataTable.LoadFromObject(_tipoNotificacionRepository.CargarbyID(dgvGrid.CurrentRow.Cells["IDDETALLE"].Value.ToString()));
-                        validaciones.Add(new() { SentenciaSQL = dataTable, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoNotificacion/es") });
+                        dtDependientes.LoadFromObject(_tipoNotificacionRepository.CargarbyID(dgvGrid.CurrentRow.Cells["IDDETALLE"].Value.ToString()));
+                        validaciones.Add(new() { SentenciaSQL = dtDependientes, NombreElementoParaMensaje = REuropa2020.Instance.GetString("TextoNotificacion/es") });
                         break;
                     // Tables not named here have no dependency check, so deletion is allowed
                     // straight away and no message is built.
