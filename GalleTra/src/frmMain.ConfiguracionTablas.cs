@@ -124,7 +124,7 @@ namespace GalleTra
                 var mMantTablas = new frmMantTabla(false);
                 // TipoTablaDiccionario picks which dictionary type the form works on. The handlers
                 // that set it use values 16, 6, 85, 86, 2 and 5, each one distinct.
-                mMantTablas.TipoTablaDiccionario = 16;
+                mMantTablas.TipoTablaDiccionario = (int)Tipos.TDiccionario.ActividadEconomica;
                 mMantTablas.datosTabla = TablaMantHelper.ConfigTabActividadEconomica();
                 mMantTablas.ShowDialog(this);
                 mMantTablas.Dispose();
@@ -161,7 +161,7 @@ namespace GalleTra
                     TablaMantHelper.AddCheckTablaMant("CP", REuropa2020.Instance.GetString("ColumnCP"), true)
                 };
                 MDatosTabla.Campos = Lista;
-                mMantTablas.TipoTablaDiccionario = 6;
+                mMantTablas.TipoTablaDiccionario = (int)Tipos.TDiccionario.AreaAplicacion;
                 mMantTablas.datosTabla = MDatosTabla;
                 mMantTablas.ShowDialog(this);
                 mMantTablas.Dispose();
@@ -176,7 +176,7 @@ namespace GalleTra
             try
             {
                 var mMantTablas = new frmMantTabla(false);
-                mMantTablas.TipoTablaDiccionario = 85;
+                mMantTablas.TipoTablaDiccionario = (int)Tipos.TDiccionario.Genero;
                 mMantTablas.datosTabla = TablaMantHelper.ConfigTabGenero();
                 mMantTablas.ShowDialog(this);
                 mMantTablas.Dispose();
@@ -191,7 +191,7 @@ namespace GalleTra
             try
             {
                 var mMantTablas = new frmMantTabla(false);
-                mMantTablas.TipoTablaDiccionario = 86;
+                mMantTablas.TipoTablaDiccionario = (int)Tipos.TDiccionario.EstMacroregMaritimas;
                 mMantTablas.datosTabla = TablaMantHelper.ConfigTabEstMacroregMaritimas();
                 mMantTablas.ShowDialog(this);
                 mMantTablas.Dispose();
@@ -206,7 +206,7 @@ namespace GalleTra
             try
             {
                 var mMantTablas = new frmMantTabla(false);
-                mMantTablas.TipoTablaDiccionario = 2;
+                mMantTablas.TipoTablaDiccionario = (int)Tipos.TDiccionario.CampoIntervencion;
                 mMantTablas.datosTabla = TablaMantHelper.ConfigTabCampoIntervencion();
                 mMantTablas.ShowDialog(this);
                 mMantTablas.Dispose();
@@ -384,7 +384,7 @@ namespace GalleTra
             try
             {
                 var mMantTablas = new frmMantTabla(false);
-                mMantTablas.TipoTablaDiccionario = 5;
+                mMantTablas.TipoTablaDiccionario = (int)Tipos.TDiccionario.IntervencionTerritorial;
                 mMantTablas.datosTabla = TablaMantHelper.ConfigTabIntervencionTerritorial();
 
                 mMantTablas.ShowDialog(this);

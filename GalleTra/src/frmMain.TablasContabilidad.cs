@@ -54,7 +54,7 @@ namespace GalleTra
                 DatosTabla.Campos = campos;
 
                 //Tipo de Tabla -- En este caso la clave es tipo diccionario
-                frmTabCNAE.TipoTablaDiccionario = 27;
+                frmTabCNAE.TipoTablaDiccionario = (int)Tipos.TDiccionario.CNAE;
                 //-----------------------------------
 
                 frmTabCNAE.datosTabla = DatosTabla;
@@ -105,7 +105,7 @@ namespace GalleTra
                 DatosTabla.Campos = campos;
 
                 //Tipo de Tabla -- En este caso la clave es tipo diccionario
-                frmTiposCdaOrg.TipoTablaDiccionario = 11;
+                frmTiposCdaOrg.TipoTablaDiccionario = (int)Tipos.TDiccionario.TipoOrgano;
                 //-----------------------------------
 
                 frmTiposCdaOrg.datosTabla = DatosTabla;
@@ -197,7 +197,7 @@ namespace GalleTra
                 DatosTabla.Campos = campos;
 
                 //Tipo de Tabla -- En este caso la clave es tipo diccionario
-                frmTerCatReg.TipoTablaDiccionario = 32;
+                frmTerCatReg.TipoTablaDiccionario = (int)Tipos.TDiccionario.TiposRegiones;
                 //-----------------------------------
 
                 frmTerCatReg.datosTabla = DatosTabla;
@@ -333,7 +333,7 @@ namespace GalleTra
                 //-----------------------------------
 
                 //Cargamos las cayacterísticas de la tabla
-                frmTemaSec.TipoTablaDiccionario = 31;
+                frmTemaSec.TipoTablaDiccionario = (int)Tipos.TDiccionario.TemaSecundario;
                 // The whole definition for secondary themes comes from TablaMantHelper rather than
                 // being built here. The dictionary type is set on the form separately.
                 frmTemaSec.datosTabla = TablaMantHelper.ConfigTabTemaSecundario();
