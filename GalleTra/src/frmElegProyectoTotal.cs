@@ -430,7 +430,7 @@ namespace GalleTra
                 dt.Campos = listaCampoTabla;
 
                 // Dictionary type passed to the maintenance grid to pick rectification concepts.
-                frmConceptos.TipoTablaDiccionario = 29;
+                frmConceptos.TipoTablaDiccionario = (int)Tipos.TDiccionario.ConceptosNoElegibilidad;
                 frmConceptos.datosTabla = dt;
                 frmConceptos.Seleccion = TipoSeleccion.Sencilla;
                 frmConceptos.TipoVentana = TipoVentataGrid.Seleccion;

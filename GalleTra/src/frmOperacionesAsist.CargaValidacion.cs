@@ -81,7 +81,7 @@ namespace GalleTra
                 if (ss.Name == "usSelTipologia")
                 {
                     datosTabla.Titulo = REuropa2020.Instance.GetString("EnumTipoTablaDiccionario4");
-                    _frmGrid.TipoTablaDiccionario = 4;
+                    _frmGrid.TipoTablaDiccionario = (int)Tipos.TDiccionario.TipologiaFSE;
                 }
 
                 datosTabla.NombreTabla = "TDICCIONARIO";

@@ -504,37 +504,37 @@ namespace GalleTra
 				if (((Control)user).Name == "usCmpInterv")
 				{
 					datosTabla.Titulo = REuropa2020.Instance.GetString("TextoCampoIntervencion");
-					frmMantTabla.TipoTablaDiccionario = 2;
+					frmMantTabla.TipoTablaDiccionario = (int)Tipos.TDiccionario.CampoIntervencion;
 				}
 				else if (((Control)user).Name == "usSelTFinanc")
 				{
 					datosTabla.Titulo = REuropa2020.Instance.GetString("TextoTiposFinanciacion");
-					frmMantTabla.TipoTablaDiccionario = 1;
+					frmMantTabla.TipoTablaDiccionario = (int)Tipos.TDiccionario.TipoFinanciacion;
 				}
 				else if (((Control)user).Name == "usSelTTerritorio")
 				{
 					datosTabla.Titulo = REuropa2020.Instance.GetString("EnumTipoTablaDiccionario3");
-					frmMantTabla.TipoTablaDiccionario = 3;
+					frmMantTabla.TipoTablaDiccionario = (int)Tipos.TDiccionario.TipoTerritorios;
 				}
 				else if (((Control)user).Name == "usSelMIntervencion")
 				{
 					datosTabla.Titulo = REuropa2020.Instance.GetString("EnumTipoTablaDiccionario5");
-					frmMantTabla.TipoTablaDiccionario = 5;
+					frmMantTabla.TipoTablaDiccionario = (int)Tipos.TDiccionario.IntervencionTerritorial;
 				}
 				else if (((Control)user).Name == "usSelActividad")
 				{
 					datosTabla.Titulo = REuropa2020.Instance.GetString("EnumTipoTablaDiccionario16");
-					frmMantTabla.TipoTablaDiccionario = 16;
+					frmMantTabla.TipoTablaDiccionario = (int)Tipos.TDiccionario.ActividadEconomica;
 				}
 				else if (((Control)user).Name == "usSelTipologia")
 				{
 					datosTabla.Titulo = REuropa2020.Instance.GetString("EnumTipoTablaDiccionario4");
-					frmMantTabla.TipoTablaDiccionario = 4;
+					frmMantTabla.TipoTablaDiccionario = (int)Tipos.TDiccionario.TipologiaFSE;
 				}
 				else if (((Control)user).Name == "usSelTemaSecundario")
 				{
 					datosTabla.Titulo = REuropa2020.Instance.GetString("EnumTipoTablaDiccionario31");
-					frmMantTabla.TipoTablaDiccionario = 31;
+					frmMantTabla.TipoTablaDiccionario = (int)Tipos.TDiccionario.TemaSecundario;
 				}
 				// The filtering is chosen in order. Classifications from the current 'V' plan for
 				// this line come first; failing those, the line's own classifications; failing

@@ -110,7 +110,7 @@ namespace GalleTra
                     };
 
                 datosTabla.Campos = listaCampos;
-                frm.TipoTablaDiccionario = 11;
+                frm.TipoTablaDiccionario = (int)Tipos.TDiccionario.TipoOrgano;
                 frm.datosTabla = datosTabla;
 
                 // External parameters are passed only when at least one exists. Otherwise the
