@@ -466,18 +466,18 @@ namespace GalleTra
 				frmMantTabla frmMantTabla = new frmMantTabla(false);
 				DatosTabla datosTabla = new DatosTabla();
 				CampoTabla item = new CampoTabla();
-				List<CampoTabla> list = new List<CampoTabla>();
+				List<CampoTabla> campos = new List<CampoTabla>();
 				datosTabla.Titulo = REuropa2020.Instance.GetString("Organismos");
 				datosTabla.NombreTabla = "TORGANOS";
 				datosTabla.CampoId = "IDORGANO";
-				list.Add(TablaMantHelper.AddCampoTablaMant("IDORGANO", REuropa2020.Instance.GetString("ColumnIdent"), true));
-				datosTabla.Clave = list;
-				list = new List<CampoTabla>();
-				list.Add(TablaMantHelper.AddCampoTablaMant("COD_ORGANO", REuropa2020.Instance.GetString("Codigo")));
-				list.Add(TablaMantHelper.AddCampoTablaMant("NOMBRE_ORGANO", REuropa2020.Instance.GetString("TextoNombre"), false, true));
-				list.Add(TablaMantHelper.AddCheckTablaMant("ACTIVO", REuropa2020.Instance.GetString("ColumnACTIVO")));
-				list.Add(TablaMantHelper.AddCampoTablaMant("CP", REuropa2020.Instance.GetString("ColumnProg"), true));
-				datosTabla.Campos = list;
+				campos.Add(TablaMantHelper.AddCampoTablaMant("IDORGANO", REuropa2020.Instance.GetString("ColumnIdent"), true));
+				datosTabla.Clave = campos;
+				campos = new List<CampoTabla>();
+				campos.Add(TablaMantHelper.AddCampoTablaMant("COD_ORGANO", REuropa2020.Instance.GetString("Codigo")));
+				campos.Add(TablaMantHelper.AddCampoTablaMant("NOMBRE_ORGANO", REuropa2020.Instance.GetString("TextoNombre"), false, true));
+				campos.Add(TablaMantHelper.AddCheckTablaMant("ACTIVO", REuropa2020.Instance.GetString("ColumnACTIVO")));
+				campos.Add(TablaMantHelper.AddCampoTablaMant("CP", REuropa2020.Instance.GetString("ColumnProg"), true));
+				datosTabla.Campos = campos;
 				frmMantTabla.CampoPrograma = "CP";
 				frmMantTabla.datosTabla = datosTabla;
 				((usSelectorTabla)sender).Seleccionar(frmMantTabla, "");
@@ -496,7 +496,7 @@ namespace GalleTra
 			{
 				frmMantTabla frmMantTabla = new frmMantTabla(false);
 				DatosTabla datosTabla = new DatosTabla();
-				List<CampoTabla> list = new List<CampoTabla>();
+				List<CampoTabla> campos = new List<CampoTabla>();
 				usSelectorTabla user = (usSelectorTabla)sender;
 				string joinExterno = "";
 				// The selector's control Name decides which dictionary type is shown. Renaming one
@@ -556,15 +556,15 @@ namespace GalleTra
 				}
 				datosTabla.NombreTabla = "TDICCIONARIO";
 				datosTabla.CampoId = "ID";
-				list.Add(TablaMantHelper.AddCampoTablaMant("ID", REuropa2020.Instance.GetString("ColumnIdent"), true));
-				datosTabla.Clave = list;
-				list = new List<CampoTabla>();
-				list.Add(TablaMantHelper.AddCampoTablaMant("CODIGOT", REuropa2020.Instance.GetString("Codigo")));
-				list.Add(TablaMantHelper.AddCampoTablaMant("DESCRIPCION", REuropa2020.Instance.GetString("ColumnDESCRIPCION"), false, true));
-				list.Add(TablaMantHelper.AddCheckTablaMant("ACTIVO", REuropa2020.Instance.GetString("ColumnACTIVO")));
-				list.Add(TablaMantHelper.AddCampoTablaMant("IDTIPO", REuropa2020.Instance.GetString("TextoTipo")));
-				list.Add(TablaMantHelper.AddCheckTablaMant("CP", REuropa2020.Instance.GetString("SoloParaEstePrograma")));
-				datosTabla.Campos = list;
+				campos.Add(TablaMantHelper.AddCampoTablaMant("ID", REuropa2020.Instance.GetString("ColumnIdent"), true));
+				datosTabla.Clave = campos;
+				campos = new List<CampoTabla>();
+				campos.Add(TablaMantHelper.AddCampoTablaMant("CODIGOT", REuropa2020.Instance.GetString("Codigo")));
+				campos.Add(TablaMantHelper.AddCampoTablaMant("DESCRIPCION", REuropa2020.Instance.GetString("ColumnDESCRIPCION"), false, true));
+				campos.Add(TablaMantHelper.AddCheckTablaMant("ACTIVO", REuropa2020.Instance.GetString("ColumnACTIVO")));
+				campos.Add(TablaMantHelper.AddCampoTablaMant("IDTIPO", REuropa2020.Instance.GetString("TextoTipo")));
+				campos.Add(TablaMantHelper.AddCheckTablaMant("CP", REuropa2020.Instance.GetString("SoloParaEstePrograma")));
+				datosTabla.Campos = campos;
 				frmMantTabla.datosTabla = datosTabla;
 				frmMantTabla.JoinExterno = joinExterno;
 				// Only active codes are shown, either for this program or for no program.
@@ -583,7 +583,7 @@ namespace GalleTra
 
 		private bool Validar()
 		{
-			string text = GetErroresControles();
+			string errores = GetErroresControles();
 			// The percentage check only runs when there are location rows. An empty grid passes
 			// this rule.
 			if (((DataGridView)dgvLocalizacion).Rows.Count > 0)
@@ -602,14 +602,14 @@ namespace GalleTra
 				// rejected, while 50 + 30 + 20 passes.
 				if (d != 100m)
 				{
-					text = text + REuropa2020.Instance.GetString("SumaUbicacion100") + Environment.NewLine;
+					errores = errores + REuropa2020.Instance.GetString("SumaUbicacion100") + Environment.NewLine;
 				}
 			}
 			// All errors, both from the controls and from the percentage check, are shown together
 			// in a single warning.
-			if (text.Length > 0)
+			if (errores.Length > 0)
 			{
-				IAMessage.Show(this, REuropa2020.Instance.GetString("WarningOperacionNoGuardada"), text, eButtonsIAMessage.OK, eIconIAMessage.Information);
+				IAMessage.Show(this, REuropa2020.Instance.GetString("WarningOperacionNoGuardada"), errores, eButtonsIAMessage.OK, eIconIAMessage.Information);
 				return false;
 			}
 			return true;
