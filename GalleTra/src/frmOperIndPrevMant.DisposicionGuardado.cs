@@ -361,11 +361,11 @@ namespace GalleTra
         private void FormADatos()
         {
             // Each mark that does not parse as an integer is stored as null rather than zero.
-            Prevision.estado = int.TryParse(ucMarcasGenericas.cbEstado.ValorEx.ToString(), out int result1) ? result1 : new int?();
-            Prevision.devuelto = int.TryParse(ucMarcasGenericas.chkDevuelto.ValorEx.ToString(), out int result2) ? result2 : new int?();
-            Prevision.noenviar = int.TryParse(ucMarcasGenericas.chkNoEnviar.ValorEx.ToString(), out int result3) ? result3 : new int?();
-            Prevision.notransitar = int.TryParse(ucMarcasGenericas.chkNoTransitar.ValorEx.ToString(), out int result4) ? result4 : new int?();
-            Prevision.enviadofondos = int.TryParse(ucMarcasGenericas.cbEnviadoFondos.ValorEx.ToString(), out int result5) ? result5 : new int?();
+            Prevision.estado = int.TryParse(ucMarcasGenericas.cbEstado.ValorEx.ToString(), out int estado) ? estado : new int?();
+            Prevision.devuelto = int.TryParse(ucMarcasGenericas.chkDevuelto.ValorEx.ToString(), out int devuelto) ? devuelto : new int?();
+            Prevision.noenviar = int.TryParse(ucMarcasGenericas.chkNoEnviar.ValorEx.ToString(), out int noEnviar) ? noEnviar : new int?();
+            Prevision.notransitar = int.TryParse(ucMarcasGenericas.chkNoTransitar.ValorEx.ToString(), out int noTransitar) ? noTransitar : new int?();
+            Prevision.enviadofondos = int.TryParse(ucMarcasGenericas.cbEnviadoFondos.ValorEx.ToString(), out int enviadoFondos) ? enviadoFondos : new int?();
             Prevision.revisado = (int)ucMarcasGenericas.ucRevisado.ValorRevisado;
         }
 
