@@ -281,9 +281,9 @@ namespace GalleTra
 					e.Handled = true;
 				}
 			}
-			catch (Exception value)
+			catch (Exception ex)
 			{
-				IAMessage.Show(this, eTipoIAMessage.Error, value);
+				IAMessage.Show(this, eTipoIAMessage.Error, ex);
 			}
 		}
 
@@ -418,9 +418,9 @@ namespace GalleTra
 				// process 75.
 				btnAsistInd.Visible = (RolesHelper.PermisoRolProceso(75) >= 2);
 			}
-			catch (Exception value2)
+			catch (Exception ex)
 			{
-				IAMessage.Show(this, eTipoIAMessage.Error, value2);
+				IAMessage.Show(this, eTipoIAMessage.Error, ex);
 			}
 			finally
 			{
@@ -439,9 +439,9 @@ namespace GalleTra
 					Close();
 				}
 			}
-			catch (Exception value)
+			catch (Exception ex)
 			{
-				IAMessage.Show(this, eTipoIAMessage.Error, value);
+				IAMessage.Show(this, eTipoIAMessage.Error, ex);
 			}
 		}
 
@@ -453,9 +453,9 @@ namespace GalleTra
 				// visible effect.
 				_ = cboMetodo.ValorEx.ToString().Trim().Equals(_strCodMGConvenio);
 			}
-			catch (Exception value)
+			catch (Exception ex)
 			{
-				IAMessage.Show(this, eTipoIAMessage.Error, value);
+				IAMessage.Show(this, eTipoIAMessage.Error, ex);
 			}
 		}
 
