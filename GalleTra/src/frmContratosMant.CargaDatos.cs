@@ -142,8 +142,8 @@ namespace GalleTra
                 var tipos = new List<TipoCargaCombo>
                 {
                     new TipoCargaCombo(DBNull.Value, ""),
-                    new TipoCargaCombo(1, ((RecursosBase)REuropa2020.Instance).GetString("EnumTipoLicitacion")),
-                    new TipoCargaCombo(2, ((RecursosBase)REuropa2020.Instance).GetString("EnumTipoFormalizacion"))
+                    new TipoCargaCombo((int)Tipos.TipoContratoCriterio.Licitacion, ((RecursosBase)REuropa2020.Instance).GetString("EnumTipoLicitacion")),
+                    new TipoCargaCombo((int)Tipos.TipoContratoCriterio.Formalizacion, ((RecursosBase)REuropa2020.Instance).GetString("EnumTipoFormalizacion"))
                 };
 
                 ComboBoxHelper.CargaComboColumnBackend(PTIPO, tipos);
@@ -155,18 +155,18 @@ namespace GalleTra
                 // The criteria share one list, split by tipo: 1 and 2 go to publicity, 3 to
                 // subcontractors and 4 to joint ventures. Each part is sorted by numcriterio so
                 // the grid order is stable.
-                listCCTipo1o2 = datosContrato.AsEnumerable().Where(x => x.tipo == 1 || x.tipo == 2).OrderBy(x => x.numcriterio).ToList();
+                listCCTipo1o2 = datosContrato.AsEnumerable().Where(x => x.tipo == (int)Tipos.TipoContratoCriterio.Licitacion || x.tipo == (int)Tipos.TipoContratoCriterio.Formalizacion).OrderBy(x => x.numcriterio).ToList();
 
                 DataTable dt1 = new DataTable();
                 dt1.LoadFromList(listCCTipo1o2);
                 dgvPublicidad.LoadFromDataTable(dt1, 1);
 
-                listCCTipo3 = datosContrato.AsEnumerable().Where(x => x.tipo == 3).OrderBy(x => x.numcriterio).ToList();
+                listCCTipo3 = datosContrato.AsEnumerable().Where(x => x.tipo == (int)Tipos.TipoContratoCriterio.SubContratista).OrderBy(x => x.numcriterio).ToList();
                 DataTable dt3 = new DataTable();
                 dt3.LoadFromList(listCCTipo3);
                 dgvSubcontratistas.LoadFromDataTable(dt3, 1);
 
-                listCCTipo4 = datosContrato.AsEnumerable().Where(x => x.tipo == 4).OrderBy(x => x.numcriterio).ToList();
+                listCCTipo4 = datosContrato.AsEnumerable().Where(x => x.tipo == (int)Tipos.TipoContratoCriterio.UTE).OrderBy(x => x.numcriterio).ToList();
                 DataTable dt4 = new DataTable();
                 dt4.LoadFromList(listCCTipo4);
                 dgvUtes.LoadFromDataTable(dt4, 1);

@@ -119,7 +119,7 @@ namespace GalleTra
                                 // so rows added in the grid need no TIPO value.
                                 _listContrtCriterios.Add(new ContratosCriteriosActualiza()
                                 {
-                                    tipo = 3,
+                                    tipo = (int)Tipos.TipoContratoCriterio.SubContratista,
                                     idcont = Identificador,
                                     numcriterio = Utilidades.ObjAEntero(x["NUMCRITERIO"]),
                                     desccriterio = x["DESCCRITERIO"].ToString(),
@@ -181,7 +181,7 @@ namespace GalleTra
                             {
                                 _listContrtCriterios.Add(new ContratosCriteriosActualiza()
                                 {
-                                    tipo = 4,
+                                    tipo = (int)Tipos.TipoContratoCriterio.UTE,
                                     idcont = Identificador,
                                     numcriterio = Utilidades.ObjAEntero(x["NUMCRITERIO"]),
                                     codigot = x["CODIGOT"].ToString(),
