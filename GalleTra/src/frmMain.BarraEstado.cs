@@ -394,7 +394,7 @@ namespace GalleTra
             try
             {
                 string sus = ((ToolStripMenuItem)sender).Tag.ToString();
-                List<ProyDocumento> list = _documentosRepository.findMenuDoc("439", VarGlobal.nGPrograma.ToString(), VarGlobal.nGRol.ToString(), sus);
+                List<ProyDocumento> list = _documentosRepository.findMenuDoc(((int)TipoInformacion.DocumentacionMenu).ToString(), VarGlobal.nGPrograma.ToString(), VarGlobal.nGRol.ToString(), sus);
                 DataTable dtListado = new DataTable();
                 dtListado.LoadFromList(list);
 
