@@ -62,7 +62,7 @@ namespace GalleTra
                 // for payments in fund 1.
                 tbxCodGasto2127.Visible = EsPago() && VarGlobal.nGFondo == (int)Tipos.Fondos.FEDER;
                 /*PI-2115.Fin*/
-                //PI2297 carga del combo de Tipo de Pago con valores segun atributos de Moneda o de Proyecto
+                //Carga del combo de Tipo de Pago con valores segun atributos de Moneda o de Proyecto
                 if (VarGlobal.nGFondo == (int)Tipos.Fondos.FEDER)
                 {
                     // The payment-type list depends on whether cost types apply. Without them, the

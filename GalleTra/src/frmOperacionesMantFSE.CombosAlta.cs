@@ -41,7 +41,7 @@ namespace GalleTra
                 listadoModCon = new Tipos(Tipos.TipoaCargar.TipoConcurrencia, false).TipoConcurrencia;
                 ComboBoxHelper.CargaComboBackend(Mod_Con, listadoModCon, "");
 
-                //E4141 Añadir provincias a Mantenimiento FSE de Convocatorias -Si es KK
+                //Añadir provincias a Mantenimiento FSE de Convocatorias -Si es KK
                 List<Provincia> listaProvincias = _ProvinciaRepository.Buscar();
                 // The province list is shown only when some province has code text "KK". Otherwise
                 // the combo and its label are hidden.

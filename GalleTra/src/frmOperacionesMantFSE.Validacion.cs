@@ -357,7 +357,7 @@ namespace GalleTra
         {
             try
             {
-                // Ticket 36999 • Uso Expediente. Filtrado de actuaciones según normativa
+                // Uso Expediente. Filtrado de actuaciones según normativa
                 List<CSOClasif> lCSOClasif = _csoClasifRepository.BuscarxTipoAccion(VarGlobal.nGPrograma, this.Linea);
 
                 usSelectorTabla usSel = sender as usSelectorTabla;
