@@ -437,6 +437,7 @@ namespace GalleTra
                         var result = _medidaRepository.Crear(creacionMedida);
 
                         _idMedida = result.medida.meid.Value;
+                        _duplicar = false;
                     }
                     else
                     {

@@ -1674,6 +1674,36 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void LineasDeActuacion_LaCopiaGuardadaParaSusListasSeActualizaAlAceptar()
+        {
+            bd.Sql("INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (8741, 'OE74', 'Objetivo J7 listas', 1, 2, 1, 1), (8742, 'P74', 'Prioridad J7 listas', 1, 3, 1, 1);"
+                + "INSERT INTO TESTRUCTURANIVELES (ID, NIVELID, NIVEL, NIVEL_PADRE) VALUES (8741, 8741, 8742, 8741)");
+            using (var mant = new frmLineasActuacionMant(VarGlobal.nGPrograma, 0))
+            {
+                Abrir(mant);
+                SinMensajes(() => Control<ComboBoxEx>(mant, "cboPrioridad").SelectedValue = "8742");
+                Control<TextBoxEx>(mant, "txtPO").Text = "D741";
+                Control<TextBoxEx>(mant, "txtNombre").Text = "Linea con listas";
+                PulsarAceptar(mant);
+            }
+            var meid = Convert.ToInt32(bd.Valor("SELECT MEID FROM MEDIDAS WHERE MECODT = 'D741'"));
+            // Duplicar with a new code, Listas de comprobación (save first: Sí) and the lists closed, the code changed, Aceptar:
+            // the copy stored for its lists takes the change, and no second copy is made.
+            using (var mant = new frmLineasActuacionMant(VarGlobal.nGPrograma, meid, true))
+            using (var vigia = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                Abrir(mant);
+                Control<TextBoxEx>(mant, "txtPO").Text = "D742";
+                vigia.Tick += (o, e) => Application.OpenForms.OfType<frmListaRespuestaGrid>().Where(f => f.Visible).ToList().ForEach(f => f.Close());
+                vigia.Start();
+                Assert.Empty(Mensajes(() => Pulsar(mant, "btnListasComp_Click"), true));
+                Control<TextBoxEx>(mant, "txtPO").Text = "D743";
+                PulsarAceptar(mant);
+            }
+            Assert.Equal("D741,D743", bd.Valor("SELECT STRING_AGG(MECODT, ',' ORDER BY MECODT) FROM MEDIDAS WHERE MECODT LIKE 'D74_'"));
+        }
+
+        [Fact]
         public void LineasDeActuacion_LaDescripcionSeGuardaYElBorradoSeLlevaSusNiveles()
         {
             bd.Sql("INSERT INTO TESTRUCTURA (ID, CODIGO, DESCRIPCION, CP, NIVEL, ORDEN, ACTIVO) VALUES (8721, 'OE7', 'Objetivo J7', 1, 2, 1, 1), (8722, 'P7', 'Prioridad J7', 1, 3, 1, 1);"
