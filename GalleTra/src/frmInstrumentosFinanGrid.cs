@@ -55,14 +55,14 @@ namespace GalleTra
             string sql = "" +
                 "SELECT IFI.IDIFINAN, IFI.COD_FONDOS, IFI.TIPO, IFI.NOMBRE, EJE.CODIGO || ' - ' || EJE.DESCRIPCION I_EJE " +
                 " FROM INSTR_FINANCIEROS IFI " +
-                " LEFT JOIN TESTRUCTURA EJE ON EJE.ID = IFI.IDEJE " +
-                " WHERE IFI.CP = " + VarGlobal.nGPrograma.ToString();
-            // JoinExterno is appended after the WHERE clause as given, so it must start with text
-            // that is valid at that point.
+                " LEFT JOIN TESTRUCTURA EJE ON EJE.ID = IFI.IDEJE ";
+            // JoinExterno is appended as given after the fixed join and before the WHERE clause,
+            // so it must start with its own leading space and JOIN keyword.
             if (JoinExterno.Length > 0)
             {
                 sql += JoinExterno;
             }
+            sql += " WHERE IFI.CP = " + VarGlobal.nGPrograma.ToString();
 
             return sql;
         }

@@ -1305,6 +1305,20 @@ namespace GalleTra.Tests
             bd.Sql("DELETE FROM TVALIDACIONES WHERE IDVALID = " + id);
         }
 
+        /// <summary>Financial instruments: a grid limited by a join on a related table shows only the instruments it joins.</summary>
+        [Fact]
+        public void InstrumentosFinancieros_LaRejillaLimitadaPorUnaTablaRelacionadaSeCarga()
+        {
+            bd.Sql("INSERT INTO INSTR_FINANCIEROS (IDIFINAN, CP, COD_FONDOS, TIPO, NOMBRE) VALUES ('IF8751', 1, 'F51', 1, 'Instrumento con ficha'), ('IF8752', 1, 'F52', 2, 'Instrumento sin ficha');"
+                + "INSERT INTO INSTR_FINANCIEROS_INFO (IDIFINAN) VALUES ('IF8751')");
+            using (var grid = new frmInstrumentosFinanGrid { JoinExterno = " INNER JOIN INSTR_FINANCIEROS_INFO INF ON INF.IDIFINAN = IFI.IDIFINAN " })
+            {
+                Abrir(grid);
+                Assert.Equal(new[] { "Instrumento con ficha" }, Columna(grid, "NOMBRE"));
+            }
+            bd.Sql("DELETE FROM INSTR_FINANCIEROS_INFO WHERE IDIFINAN = 'IF8751'; DELETE FROM INSTR_FINANCIEROS WHERE IDIFINAN IN ('IF8751', 'IF8752')");
+        }
+
         [Fact]
         public void Usuarios_UnSegundoRolYElNombreCambiadoSeGuardan()
         {
