@@ -218,6 +218,16 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void MedidaClasif_BorradoEnBloqueBorraLasClasificacionesNoLaMedida()
+        {
+            fixture.Sql("INSERT INTO MEDIDAS (MEID, MECODT, MENOMBRE, CP) VALUES (6571, 'L6571', 'Linea 6571', 65);"
+                + "INSERT INTO MEDIDASCLASIF (IDMEDIDA, IDTIPO, IDDICCIONARIO) VALUES (6571, 1, 6571)");
+            new MedidaClasifRepository().Borrar(new List<MedidasClasif> { new MedidasClasif { idmedida = 6571, idtipo = 1, iddiccionario = 6571 } });
+            Assert.Equal(0L, fixture.Valor("SELECT COUNT(*) FROM MEDIDASCLASIF WHERE IDMEDIDA = 6571"));
+            Assert.Equal(1L, fixture.Valor("SELECT COUNT(*) FROM MEDIDAS WHERE MEID = 6571"));
+        }
+
+        [Fact]
         public void RepositoryBase_RespuestaDeErrorLanzaRestException()
         {
             var zonas = new ZonaRepository();

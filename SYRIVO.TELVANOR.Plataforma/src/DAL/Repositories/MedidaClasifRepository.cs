@@ -9,16 +9,15 @@ using static SYRIVO.TELVANOR.Plataforma.Global.VarGlobal;
 namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
 {
     /// <summary>
-    /// Measure classifications. EndPointBorrarLista points to the "medidas" resource, not
-    /// "medidasclasif".
+    /// Measure classifications.
     /// </summary>
     public class MedidaClasifRepository : RepositoryBase<MedidasClasif, MedidasClasifPaginado, MedidasClasif>, IMedidaClasifRepository
     {
         public MedidaClasifRepository()
         {
             EndPointLista = "generico/medidasclasif";
-            EndPointListabyCP = "generico/medidas/findMedidasByCP";
-            EndPointBorrarLista = "generico/medidas/deletelist";
+            EndPointListabyCP = "generico/medidasclasif/findMedidasClasifByCP";
+            EndPointBorrarLista = "generico/medidasclasif/deletelist";
             EndPointDefault();
         }
         /// <summary>
