@@ -228,6 +228,14 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void Diccionario_ListaPorProgramaDevuelveSusEntradas()
+        {
+            fixture.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CP, DESCRIPCION) VALUES (6571, 1, 65, 'Entrada 65');"
+                + "INSERT INTO TMETODOGESTION (IDMETODO, CP, DESCRIPCION) VALUES (6571, 65, 'Metodo 65')");
+            Assert.Equal(new[] { "Entrada 65" }, new DiccionarioRepository().ConsultarListabyCP(65).Select(x => x.descripcion));
+        }
+
+        [Fact]
         public void RepositoryBase_RespuestaDeErrorLanzaRestException()
         {
             var zonas = new ZonaRepository();

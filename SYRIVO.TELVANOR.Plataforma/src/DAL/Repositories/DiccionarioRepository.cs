@@ -11,8 +11,8 @@ using System.Net;
 namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
 {
     /// <summary>
-    /// Repository for dictionary lookups; list queries go to the dictionary endpoint and lookups by
-    /// programme to the management-method endpoint.
+    /// Repository for dictionary lookups; list queries and lookups by programme go to the dictionary
+    /// endpoint.
     /// </summary>
     public class DiccionarioRepository : RepositoryBase<Diccionario, DiccionarioPaginado, Diccionario>, IDiccionarioRepository
     {
@@ -20,7 +20,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
         public DiccionarioRepository() : base()
         {
             EndPointLista = "generico/tdiccionario";
-            EndPointListabyCP = "generico/tmetodogestion/findAllByCp";
+            EndPointListabyCP = "generico/tdiccionario/findAllByCp";
             // Runs after both endpoint fields are set, so the defaults it fills in see these
             // values.
             EndPointDefault();
