@@ -30,7 +30,7 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Entities
   }
 
   /// <summary>
-  /// Clase para los mensajes de la paginacion de los datos de Custodiadoc
+  /// Clase para los mensajes de la paginacion de los datos de Baremoope
   /// </summary>
   public class BaremoopePaginado : PaginacionModel
   {
@@ -41,13 +41,13 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Entities
     {
       // Content starts as an empty list of the element type declared on the property, so readers
       // see zero items instead of null.
-      this.Content = new System.Collections.Generic.List<Custodiadoc>();
+      this.Content = new System.Collections.Generic.List<Baremoope>();
     }
     
     /// <summary>
-    /// Gets or sets lista con los datos Custodiadoc. 
+    /// Gets or sets lista con los datos Baremoope. 
     /// </summary>
-    public System.Collections.Generic.List<Custodiadoc> Content { get; set; }
+    public System.Collections.Generic.List<Baremoope> Content { get; set; }
 
     /// <summary>
     /// Gets or sets datos de paginación. 
