@@ -341,12 +341,12 @@ namespace Backend
             return Respuesta.Texto("true");
         }
 
-        /// <summary>columnasUsconfiggrid?1-cp&amp;2-tuid&amp;3-nomFormulario&amp;4-nomGrid: the stored layout (bytes as text); 204 when none.</summary>
+        /// <summary>columnasUsconfiggrid?1-cp&amp;2-tuid&amp;3-nomFormulario&amp;4-nomGrid: the stored layout (its bytes as stored); 204 when none.</summary>
         private Respuesta ColumnasDeRejilla(Peticion p, Destino d)
         {
             var v = Bd.Valor("SELECT columnas FROM usconfiggrid WHERE cp = @p0 AND idusuario = @p1 AND nomformulario = @p2 AND nomgrid = @p3 AND columnas IS NOT NULL ORDER BY tipo LIMIT 1",
                 Entero(p.Parametro("cp")), Entero(p.Parametro("tuid")), p.Parametro("nomFormulario"), p.Parametro("nomGrid")) as byte[];
-            return v == null || v.Length == 0 ? Respuesta.SinDatos() : Respuesta.Texto(System.Text.Encoding.ASCII.GetString(v));
+            return v == null || v.Length == 0 ? Respuesta.SinDatos() : new Respuesta { Tipo = "application/octet-stream", Cuerpo = v };
         }
 
         /// <summary>PUT usconfiggrid (key as form fields idusuario, nomFormulario, tipo, cp, nomGrid): update, or insert when new.</summary>

@@ -236,6 +236,16 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void RepositoryBase_RespuestaEnBytesLlegaTalCual()
+        {
+            var rejillas = new USConfigGridRepository();
+            var config = new USConfigGrid { columnas = Utilidades.StringABytes("Código|Año") };
+            config.id = new USConfigGridGeneratedPKDTO { idusuario = 1, nomformulario = "frmBytes", tipo = 1, cp = 65, nomgrid = "dgv" };
+            rejillas.Crear(config);
+            Assert.Equal("Código|Año", Utilidades.BytesAString(rejillas.ConsultarColumnas("65", "1", "frmBytes", "dgv")));
+        }
+
+        [Fact]
         public void RepositoryBase_RespuestaDeErrorLanzaRestException()
         {
             var zonas = new ZonaRepository();

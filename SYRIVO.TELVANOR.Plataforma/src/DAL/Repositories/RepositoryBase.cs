@@ -88,9 +88,8 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
             {
                 if (response.StatusCode == HttpStatusCode.OK || response.StatusCode == HttpStatusCode.NotAcceptable)
                 {
-                    // The body is encoded as ASCII, so any character above 127 becomes '?' in the
-                    // bytes returned.
-                    return (R)Convert.ChangeType(Encoding.ASCII.GetBytes(response.Content), typeof(R));
+                    // The body's bytes are returned as received, without decoding them as text.
+                    return (R)Convert.ChangeType(response.RawBytes, typeof(R));
                 }
                 else if (response.StatusCode == HttpStatusCode.NoContent)
                 {
