@@ -459,13 +459,14 @@ namespace GalleTra
 
         private void importes_Validated(object sender, EventArgs e)
         {
-            // An empty or negative yearly value is replaced by 0 after the warning, and totals are
-            // only recalculated for valid input. A non-numeric text makes decimal.Parse throw.
+            // An empty or negative yearly value is replaced by 0 after the warning, and the totals
+            // are recalculated with it. A non-numeric text makes decimal.Parse throw.
             if (((TextBoxEx)sender).Text.Trim().Length == 0 || decimal.Parse(((TextBoxEx)sender).Text) < 0)
             {
                 IAMessage.Show(this, REuropa2020.Instance.GetString("ErrorImporteAnualMenor0"), "",
                     eButtonsIAMessage.Ok, eIconIAMessage.Warning);
                 ((TextBoxEx)sender).Text = "0";
+                CalculaImportes();
             }
             else
             {
@@ -485,6 +486,8 @@ namespace GalleTra
                 IAMessage.Show(this, REuropa2020.Instance.GetString("ErrorImporteAnualMenor0"), "",
                     eButtonsIAMessage.Ok, eIconIAMessage.Warning);
                 ((TextBoxEx)sender).Text = "0";
+                CalculaImportesHA();
+                CalculaImportesH();
             }
             else
             {

@@ -12,16 +12,14 @@ namespace GalleTra
     {
         private void importesM_Validated(object sender, EventArgs e)
         {
-            // An empty or negative annual amount resets the box to "0" and returns before the
-            // totals are recomputed. The totals are rebuilt the next time a valid value is
-            // validated.
+            // An empty or negative annual amount resets the box to "0", and the totals below are
+            // then rebuilt with that 0.
             if (((TextBoxEx)sender).Text.Trim().Length == 0 ||
             decimal.Parse(((TextBoxEx)sender).Text) < 0)
             {
                 IAMessage.Show(this, REuropa2020.Instance.GetString("ErrorImporteAnualMenor0"), "", eButtonsIAMessage.Ok,
             eIconIAMessage.Warning);
                 ((TextBoxEx)sender).Text = "0";
-                return;
             }
 
             // All cumulative totals are rebuilt from 2014 forward whenever any annual amount

@@ -713,6 +713,27 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void FicheroDeOperaciones_LaEjecucionDeIndicadoresRehaceLosAcumuladosAlVaciarUnAnual()
+        {
+            // Asistente > Ejecución de indicadores, annual values: each annual box (total, men, women) set to 10 and left, then
+            // emptied and left; the box goes back to 0 with a warning, and its cumulative totals follow it.
+            using (var f = new frmOperacionesAsistEjecInd(null, 0))
+            {
+                foreach (var caja in new[] { "", "H", "M" })
+                {
+                    var anual = Control<TextBoxEx>(f, "txt2014" + caja);
+                    Action salir = () => typeof(Control).GetMethod("OnValidated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(anual, new object[] { EventArgs.Empty });
+                    anual.Text = "10";
+                    SinMensajes(salir);
+                    Assert.Equal(10m, Utilidades.ObjADecimal(Control<TextBoxEx>(f, "txt2023" + caja + "A").Text));
+                    anual.Text = "";
+                    Assert.Single(Mensajes(salir));
+                    Assert.Equal(new[] { 0m, 0m }, new[] { "2014", "2023" }.Select(a => Utilidades.ObjADecimal(Control<TextBoxEx>(f, "txt" + a + caja + "A").Text)));
+                }
+            }
+        }
+
+        [Fact]
         public void FicheroDeOperaciones_LosDesplegablesSeVuelvenAPintarTrasUnDialogoEncima()
         {
             using (var grid = new frmOperacionesGrid(0, 0, false, false, 401, false) { StartPosition = FormStartPosition.Manual, Location = new System.Drawing.Point(0, 0) })
