@@ -63,6 +63,34 @@ namespace GalleTra.Tests
             }
         }
 
+        /// <summary>A tree of the table on a shown form, as the structure screen builds it: the given columns, then the data.</summary>
+        private static TreeGridEx Arbol(System.Windows.Forms.Form form, DataTable tabla, eClaseJerarquia clase, params ColumnTreeGridEx[] columnas)
+        {
+            var arbol = new TreeGridEx { ClaseArbol = clase, NumCharJerarquia = 2, Separador = ".", CampoJerarquia = "CORDEN" };
+            arbol.Columnas.AddRange(columnas);
+            form.Controls.Add(arbol);
+            form.Show();
+            arbol.DataSource = tabla;
+            return arbol;
+        }
+
+        [Fact]
+        public void Arbol_UnHijoNuevoBajoUnaRamaConTotalSeAnadeYElTotalSigue()
+        {
+            var tabla = new DataTable();
+            tabla.Columns.Add("CORDEN", typeof(string));
+            tabla.Columns.Add("IMPORTE", typeof(decimal));
+            tabla.Rows.Add("01", 0m);
+            tabla.Rows.Add("0101", 5m);
+            using (var form = new System.Windows.Forms.Form())
+            {
+                var arbol = Arbol(form, tabla, eClaseJerarquia.TamFijo, new ColumnTreeGridEx { Campo = "IMPORTE", Ancho = 80, TipoDato = eTipoDato.Moneda, Suma = true });
+                int nuevo = arbol.InsertaNodo(0, false);
+                Assert.Equal("0102", arbol.GetCodigoNodo(nuevo));
+                Assert.Equal(5m, arbol.GetValue("IMPORTE", 0));
+            }
+        }
+
         [Theory]
         [InlineData(200, "{\"tuid\":7,\"tulogin\":\"ADMIN\"}", 7)]
         [InlineData(406, "{\"tuid\":8}", 8)]

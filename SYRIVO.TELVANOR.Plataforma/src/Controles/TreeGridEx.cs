@@ -521,7 +521,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                             this.RecalculaSumaNodo(sCampo, i);
                         }
 
-                        dGTree[sCampo, nodo].Value = Convert.ToDecimal(dGTree[sCampo, nodo].Value) + Convert.ToDecimal(dGTree[sCampo, i].Value);
+                        dGTree[sCampo, nodo].Value = Convert.ToDecimal(dGTree[sCampo, nodo].Value) + Global.Utilidades.ObjADecimal(dGTree[sCampo, i].Value);
                     }
 
                     i++;
@@ -549,7 +549,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                 {
                     if (GetPadreNodo(i) == nodo)
                     {
-                        dGTree[sCampo, nodo].Value = Convert.ToDecimal(dGTree[sCampo, nodo].Value) + Convert.ToDecimal(dGTree[sCampo, i].Value);
+                        dGTree[sCampo, nodo].Value = Convert.ToDecimal(dGTree[sCampo, nodo].Value) + Global.Utilidades.ObjADecimal(dGTree[sCampo, i].Value);
                     }
 
                     i++;
