@@ -91,6 +91,22 @@ namespace GalleTra.Tests
             }
         }
 
+        [Fact]
+        public void Arbol_ConSeparadorElHijoTrasElDecimoTomaUnCodigoNuevo()
+        {
+            var tabla = new DataTable();
+            tabla.Columns.Add("CORDEN", typeof(string));
+            tabla.Columns.Add("NOMBRE", typeof(string));
+            tabla.Rows.Add("1", "Eje");
+            for (int i = 1; i <= 10; i++)
+                tabla.Rows.Add("1." + i, "Medida " + i);
+            using (var form = new System.Windows.Forms.Form())
+            {
+                var arbol = Arbol(form, tabla, eClaseJerarquia.Separador, new ColumnTreeGridEx { Campo = "NOMBRE", Ancho = 80 });
+                Assert.Equal("1.11", arbol.GetCodigoNodo(arbol.InsertaNodo(0, false)));
+            }
+        }
+
         [Theory]
         [InlineData(200, "{\"tuid\":7,\"tulogin\":\"ADMIN\"}", 7)]
         [InlineData(406, "{\"tuid\":8}", 8)]

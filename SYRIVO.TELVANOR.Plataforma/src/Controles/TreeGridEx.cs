@@ -753,10 +753,10 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 
         /// <summary>
         /// Builds the code for a new node: a sibling of the given row when hermano is true,
-        /// otherwise a child of it. The new number is one more than the last existing child's last
-        /// segment, or 1 when there are no children. With "." separator, parent "1.2" and last
-        /// child "1.2.3" give "1.2.4"; a new top-level node has no separator prefix. With width 2,
-        /// parent "01" and last child "0105" give "0106".
+        /// otherwise a child of it. The new number is one more than the highest last segment of the
+        /// existing children, or 1 when there are no children. With "." separator, parent "1.2"
+        /// and last child "1.2.3" give "1.2.4"; a new top-level node has no separator prefix. With
+        /// width 2, parent "01" and last child "0105" give "0106".
         /// </summary>
         public string NuevoCodigo(int nodo, bool hermano)
         {
@@ -790,9 +790,12 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                 {
                     char[] sep = _sSeparador.ToCharArray();
                     string[] tSt = sRetVal.Split(sep);
-                    // The segment is parsed as Int16, so segment values above 32767, or text that
-                    // is not a number, throw.
-                    numH = Convert.ToInt16(tSt[tSt.Count() - 1]) + 1;
+                    // Codes sort as text, so "1.10" comes before "1.2" and the last child row need
+                    // not hold the highest number: the highest last segment among the direct
+                    // children is taken. Segments are parsed as Int16, so values above 32767, or
+                    // text that is not a number, throw.
+                    numH = Enumerable.Range(padre + 1, numH - padre).Where(h => NivelNodo(h) == tSt.Count())
+                        .Max(h => Convert.ToInt16(this.GetCodigoNodo(h).ToString().Split(sep).Last())) + 1;
                     sRetVal = codBase + ((padre >= 0) ? (this._sSeparador) : "") + numH.ToString("");
                 }
                 else
