@@ -107,6 +107,25 @@ namespace GalleTra.Tests
             }
         }
 
+        [Fact]
+        public void TextoEnriquecido_SinAceptarRetornoElFormularioConservaSuBotonDeAceptarYTabSigueComoEstaba()
+        {
+            using (var form = new System.Windows.Forms.Form())
+            {
+                var aceptar = new System.Windows.Forms.Button();
+                var texto = new RichTextEx { AceptsReturn = false, Top = 40 };
+                form.Controls.Add(aceptar);
+                form.Controls.Add(texto);
+                form.AcceptButton = aceptar;
+                form.Show();
+                texto.CajaTexto.Focus();
+                Assert.True(texto.CajaTexto.Focused);
+                Assert.Same(aceptar, form.AcceptButton);
+                Assert.False(texto.AceptsReturn);
+                Assert.False(texto.CajaTexto.AcceptsTab);
+            }
+        }
+
         [Theory]
         [InlineData(200, "{\"tuid\":7,\"tulogin\":\"ADMIN\"}", 7)]
         [InlineData(406, "{\"tuid\":8}", 8)]

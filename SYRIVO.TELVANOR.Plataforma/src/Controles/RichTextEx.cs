@@ -21,6 +21,7 @@ public class RichTextEx : UserControl, iCtrlEdicionEx, iCtrlEx
         _nMargH = 1;
         _indent = 0;
         _isRO = false;
+        _aceptaReturn = true;
         _campoTabla = "";
         _valorInicial = "";
         _enmState = ControlState.Normal;
@@ -73,6 +74,11 @@ public class RichTextEx : UserControl, iCtrlEdicionEx, iCtrlEx
     /// Informa si el TextBox se ha de visualizar como ReadOnly
     /// </summary>
     private bool _isRO;
+
+    /// <summary>
+    /// Indica si el control acepta retornos de carro
+    /// </summary>
+    private bool _aceptaReturn;
 
     /// <summary>
     /// Guarda el estado del control
@@ -155,7 +161,7 @@ public class RichTextEx : UserControl, iCtrlEdicionEx, iCtrlEx
     /// indica si el control acepta retornos de carro (<enter>).
     /// </summary>
     [Browsable(true)]
-    public new bool AceptsReturn { get => _richTextBox1.AcceptsTab; set => _richTextBox1.AcceptsTab = value; }
+    public new bool AceptsReturn { get => _aceptaReturn; set => _aceptaReturn = value; }
 
     /// <summary>
     /// Devuelve o asigna el RTF del control.
@@ -752,10 +758,10 @@ public class RichTextEx : UserControl, iCtrlEdicionEx, iCtrlEx
     /// </summary>
     private void _richTextBox1_Enter(object sender, EventArgs e)
     {
-        // Removes the form's AcceptButton while the box has focus, so Return inserts a line break
-        // instead of pressing OK. A previously saved button is kept if the form currently has
-        // none.
-        if (FindForm() != null)
+        // With AceptsReturn, removes the form's AcceptButton while the box has focus, so Return
+        // inserts a line break instead of pressing OK. A previously saved button is kept if the
+        // form currently has none.
+        if (FindForm() != null && _aceptaReturn)
         {
             if (FindForm().AcceptButton != null) _botonOKForm = FindForm().AcceptButton;
             FindForm().AcceptButton = null;
