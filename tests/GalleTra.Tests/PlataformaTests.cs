@@ -126,6 +126,15 @@ namespace GalleTra.Tests
             }
         }
 
+        [Fact]
+        public void ImportesIVA_CalculandoLaBaseUnaBaseACeroNoFallaYElTotalQueda()
+        {
+            var importes = new ImportesIVA(ImportesIVA.PrefIva.CalculaBase) { TipoIVA = 21m, Total = 121m };
+            Assert.Equal(100m, importes.Base);
+            importes.Base = 0m;
+            Assert.Equal(121m, importes.Total);
+        }
+
         [Theory]
         [InlineData(200, "{\"tuid\":7,\"tulogin\":\"ADMIN\"}", 7)]
         [InlineData(406, "{\"tuid\":8}", 8)]

@@ -114,13 +114,13 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                     }
                     else
                     {
-                        // With no total yet, nothing is derived and the old VAT and rate stay as
-                        // they were.
-                        if (_total != 0)
+                        // With no total yet, or a base of zero, nothing is derived and the old
+                        // VAT and rate stay as they were.
+                        if (_total != 0 && _base != 0)
                         {
                             _iva = _total - _base;
                             // Derives the rate back from the amounts; e.g. total 121, base 100
-                            // gives rate 21.00. A base of zero here throws DivideByZeroException.
+                            // gives rate 21.00.
                             _tiva = Decimal.Round(_iva * 100 / _base, 2, MidpointRounding.AwayFromZero);
                         }
                     }
