@@ -413,6 +413,21 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void PrevisionIndicadores_LaClasificacionQueNoMantieneElUsuarioSeVeConSuTexto()
+        {
+            // A classification of the programme that the user does not keep (MANTENIBLE false): its text is its key's.
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CLAVE, DESCRIPCION, ACTIVO, CP, MANTENIBLE) VALUES (8958, 40, 'EnumTipoSiNoS', 'Sin traducir', 1, 1, FALSE)");
+            using (var grid = new frmOperIndPrevGrid())
+            {
+                SinMensajes(() => grid.Show());
+                var columna = Control<DataGridViewComboBoxColumnEX>(grid, "CLASIFICACION");
+                var fila = ((DataTable)columna.DataSource).Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r[columna.ValueMember]) == 8958);
+                Assert.Equal(RGlobal.Instance.GetString("EnumTipoSiNoS"), fila[columna.DisplayMember]);
+            }
+            bd.Sql("DELETE FROM TDICCIONARIO WHERE ID = 8958");
+        }
+
+        [Fact]
         public void Combos_SeGuardaElValorDelTextoElegidoYSeMuestraElTextoDelValor()
         {
             // The seeded type is stored with DETALLE 'N' (texts Sí/No for S/N).

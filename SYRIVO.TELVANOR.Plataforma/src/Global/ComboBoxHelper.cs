@@ -364,8 +364,9 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                     miTabla.Rows.Add(reg);
                 }
 
-                // Translation is decided from the first row only and applies to every item. When
-                // primerItem was added, that row is the original first row, not the added one.
+                // Translation is switched on from the first row only, then applied row by row
+                // below. When primerItem was added, that row is the original first row, not the
+                // added one.
                 bool mantener = miTabla.Columns.Contains("MANTENIBLE") && miTabla.Rows.Count > 0 && !Boolean.Parse(miTabla.Rows[0]["MANTENIBLE"].ToString().ToLower()) && miTabla.Columns.Contains("CLAVE") && !string.IsNullOrEmpty(miTabla.Rows[0]["CLAVE"].ToString());
 
                 miCombo.DisplayMember = miTabla.Columns[0].ColumnName;
@@ -375,24 +376,13 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
 
                 if (mantener)
                 {
-                    if (miCombo.Items.Count > 0)
+                    // The column shows its DataSource, not Items, so the bound rows are translated
+                    // as in CargaTipoCombo: a row with MANTENIBLE false and a CLAVE. This overwrites
+                    // column 0 of the caller's table with the translated texts.
+                    foreach (DataRow dr in miTabla.Rows)
                     {
-                        if (miCombo.Items[0] is DataRowView)
-                        {
-                            foreach (DataRowView drv in miCombo.Items)
-                            {
-                                // This overwrites column 0 of the bound rows, and so of the
-                                // caller's table, with the translated texts.
-                                drv[0] = RGlobal.Instance.GetString(drv["CLAVE"].ToString());
-                            }
-                        }
-                        else
-                        {
-                            foreach (DataGridViewComboBoxCell item in miCombo.Items)
-                            {
-                                item.DisplayMember = RGlobal.Instance.GetString(item.DisplayMember);
-                            }
-                        }
+                        if (!Utilidades.ObjABoolean(dr["MANTENIBLE"]) && !string.IsNullOrEmpty(dr["CLAVE"].ToString()))
+                            dr[0] = RGlobal.Instance.GetString(dr["CLAVE"].ToString());
                     }
                 }
                 return true;
