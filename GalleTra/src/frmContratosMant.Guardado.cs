@@ -190,12 +190,9 @@ namespace GalleTra
                             }
                         }
 
-                        // Only Unchanged rows count as kept here, unlike the type 1-2 and type 3
-                        // grids, which also keep Modified rows. A modified joint-venture row is
-                        // therefore also matched against listCCTipo4 as missing, so it goes out
-                        // both as a modification and as an Eliminado entry with the same key.
+                        //Todos los ID de lista
                         listIdsListaActualUTE = dtUte.AsEnumerable()
-                                                .Where(x => x.RowState == DataRowState.Unchanged)
+                                                .Where(x => x.RowState == DataRowState.Unchanged || x.RowState == DataRowState.Modified)
                                                     .Select(x => new ContratosCriteriosActualiza()
                                                     {
                                                         tipo = Utilidades.ObjAEntero(x["TIPO"]),
@@ -239,7 +236,7 @@ namespace GalleTra
                     #region contratosoperaciones
                     //Actualizamos los datos
                     List<ContratosOperActualiza> _contratosOperaciones = new List<ContratosOperActualiza>();
-                    // Holds the operation links still present and untouched in the grid, matched
+                    // Holds the operation links still present in the grid, matched
                     // against _contratoOper by idcont and Proyectos_prid.
                     List<ContratosOperActualiza> listIdsListaActualOPERACIONES = new List<ContratosOperActualiza>();
                     var cOperaciones = (DataTable)dgvOperaciones.DataSource;
@@ -259,11 +256,10 @@ namespace GalleTra
 
                         }
 
-                        // Same rule as the joint-venture grid: only Unchanged rows are kept, so an
-                        // edited operation row is sent both as changed and as a deletion of the
-                        // matching _contratoOper entry.
+                        // Same rule as the criteria grids: Unchanged and Modified rows are kept, so
+                        // an edited operation row is sent only as changed.
                         listIdsListaActualOPERACIONES = cOperaciones.AsEnumerable()
-                                              .Where(x => x.RowState == DataRowState.Unchanged)
+                                              .Where(x => x.RowState == DataRowState.Unchanged || x.RowState == DataRowState.Modified)
                                                   .Select(x => new ContratosOperActualiza()
                                                   {
                                                       idcont = x["Contratos_idcont"].ToString(),
