@@ -375,8 +375,8 @@ namespace GalleTra
 
         /// <summary>
         /// Builds the contract changes to save: Added and Modified grid rows, plus previous
-        /// contracts no longer present as Unchanged rows, marked Delete. The Delete items are the
-        /// same objects held in listAnterior, whose rowState is overwritten.
+        /// contracts no longer present as Unchanged or Modified rows, marked Delete. The Delete
+        /// items are the same objects held in listAnterior, whose rowState is overwritten.
         /// </summary>
         protected List<ContratosGastosActualiza> SetContratos(DataGridViewEX dgvContratos, List<ContratosGastosActualiza> listAnterior)
         {
@@ -407,10 +407,10 @@ namespace GalleTra
                         });
                     }
                 }
-                // Only Unchanged rows are collected here, and they are used only to decide what to
-                // delete. They are not part of the returned list, so untouched contracts produce
-                // no change.
-                listIdsListaActual = tableContratos.AsEnumerable().Where(x => x.RowState == DataRowState.Unchanged).Select(r => new ContratosGastosActualiza
+                // Unchanged and Modified rows are collected here, and they are used only to decide
+                // what to delete. They are not part of the returned list, so untouched contracts
+                // produce no change.
+                listIdsListaActual = tableContratos.AsEnumerable().Where(x => x.RowState == DataRowState.Unchanged || x.RowState == DataRowState.Modified).Select(r => new ContratosGastosActualiza
                 {
                     rowState = TipoRowState.Unchanged,
                     idgasto = this.Identificador,
@@ -421,11 +421,9 @@ namespace GalleTra
                 }).ToList();
             }
 
-            // Contracts from the previous list with no Unchanged row are marked Delete. Added and
-            // Modified rows do not count as present, so a contract edited in the grid is also
-            // emitted as a Delete. For example, if the previous list has A, B and C, and the grid
-            // has A unchanged and B modified, the result is B (Modified), B (Delete) and C
-            // (Delete).
+            // Contracts from the previous list with no Unchanged or Modified row are marked Delete.
+            // For example, if the previous list has A, B and C, and the grid has A unchanged and B
+            // modified, the result is B (Modified) and C (Delete).
             List<ContratosGastosActualiza> listaParaBorrar = listAnterior.Where(x => !listIdsListaActual.Any(y => y.idcontrato == x.idcontrato)).ToList();
             listaParaBorrar.ForEach(r => r.rowState = TipoRowState.Deleted);
 

@@ -8,6 +8,7 @@ using Backend;
 using GalleTra;
 using SYRIVO.TELVANOR.Plataforma.BasesUI;
 using SYRIVO.TELVANOR.Plataforma.Controles;
+using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using SYRIVO.TELVANOR.Plataforma.DAL.Repositories;
 using SYRIVO.TELVANOR.Plataforma.Global;
 using SYRIVO.TELVANOR.Plataforma.Mensajes;
@@ -657,6 +658,30 @@ namespace GalleTra.Tests
                 SinMensajes(() => PulsarBoton(f, "btnAceptar"));
             }
             Assert.Equal(0L, Convert.ToInt64(bd.Valor("SELECT COUNT(*) FROM GASTO_CONTRATOS WHERE IDGASTO = '" + gaid + "'")));
+        }
+
+        [Fact]
+        public void Gastos_ElImporteEditadoDelContratoSeEnviaSoloComoCambio()
+        {
+            // An expense with a contract of 100: the amount edited in the grid goes out (as GuardarDatos builds it) once, as
+            // Modified, not also as Deleted; Aceptar stores the new amount.
+            var ids = OperacionYProyecto();
+            string gaid = GastoDeLaOperacion(ids, "GCE", "Gasto con contrato", 100m), cont = "CT-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            bd.Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, NOMBRE, ESTADO, CP, IDGES, IDNODEFW3940) VALUES ('" + cont + "', '" + cont + "', 'Obras', 1, 1, 1, 1); "
+                + "INSERT INTO GASTO_CONTRATOS (IDGASTO, IDCONTRATO, GASTOS_SUBV_CONTRATO) VALUES ('" + gaid + "', '" + cont + "', 100); UPDATE GASTOS SET SUJETO_CONT_PUBLICA = 'S' WHERE GAID = '" + gaid + "'");
+            using (var f = FichaDelGasto(gaid, ids))
+            {
+                SinMensajes(() => { f.Show(); Application.DoEvents(); });
+                var g = Control<DataGridViewEX>(f, "dgvContratos");
+                g.CurrentCell = g.Rows[0].Cells["gastosSubvContrato"];
+                g.BeginEdit(false);
+                g.EditingControl.Text = "60";
+                g.EndEdit();
+                var enviados = (List<ContratosGastosActualiza>)Llamar(f, "SetContratos", g, Control<GastosMant>(f, "gastoMant").contratos);
+                Assert.Equal(new[] { cont + " Modified" }, enviados.Select(c => c.idcontrato + " " + c.rowState));
+                SinMensajes(() => PulsarBoton(f, "btnAceptar"));
+            }
+            Assert.Equal(60m, bd.Valor("SELECT GASTOS_SUBV_CONTRATO FROM GASTO_CONTRATOS WHERE IDGASTO = '" + gaid + "'"));
         }
 
         [Fact]
