@@ -200,16 +200,16 @@ namespace GalleTra
         }
 
         /// <summary>
-        /// Eligible expenses are matched on the composite key idproy plus iditem. Only rows in the
-        /// Unchanged state count as present.
+        /// Eligible expenses are matched on the composite key idproy plus iditem. Rows in the
+        /// Unchanged or Modified state count as present.
         /// </summary>
         public List<ProyGastEleg> gastosElegiblesEliminados()
         {
-            // A row in any state other than Unchanged is not in this list. Its stored line, if
-            // there is one, is therefore returned as Deleted.
+            // A row in any other state is not in this list. Its stored line, if there is one, is
+            // therefore returned as Deleted.
             List<ProyGastEleg> listIdsListaActual =
                 grdGastosElegibles.ListaEnMemoria
-                    .Where(x => x.RowState == DataRowState.Unchanged)  
+                    .Where(x => x.RowState == DataRowState.Unchanged || x.RowState == DataRowState.Modified)  
                     .Select(x =>
                     {
                         // DateTime.Parse throws if the formatted FECHA value cannot be parsed,

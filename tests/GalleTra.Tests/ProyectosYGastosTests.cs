@@ -264,6 +264,43 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void Proyectos_ElGastoElegibleEditadoNoSeDaPorEliminado()
+        {
+            // A role with the eligible-expense rights (process 139) edits a stored line through Ver (its public amount 100 ->
+            // 150, Aceptar): the list of removed lines keeps it present, not marked Deleted.
+            var ids = OperacionYProyecto();
+            bd.Sql("INSERT INTO SECURITYUNIT (ID, TYPE, LEVEL, \"order\", NAME, INSTANCEID, PROCESSNUMBER) VALUES (9139, 2, 0, '9139', 'Proceso 139', FALSE, 139);"
+                + "INSERT INTO ELEMENTPROFILE (ID, FKSECURITYUNIT, FKPROFILE, CANREAD, CANCREATE, CANUPDATE, CANDELETE, CANEXEC, CANSIGN, FORSYSTEM) VALUES (9139, 9139, 1, TRUE, TRUE, TRUE, TRUE, TRUE, TRUE, FALSE);"
+                + "INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGOT, DESCRIPCION, ACTIVO, CP) VALUES (9661, 29, 'RC-E1', 'Concepto de prueba', 1, 1) ON CONFLICT DO NOTHING;"
+                + "UPDATE PROYEC_GASTOS SET EXISTE_COSTEREAL = 'S' WHERE ID = '" + ids.Item2 + "';"
+                + "INSERT INTO PROY_GAST_ELEG (IDPROY, IDITEM, IMPPUBL, IMPPRIV, SUBV, IDPERFIL, IDCONCEPTO, IDTIPOCOSTE, FECHA, OBSERVACIONES) VALUES ('" + ids.Item2 + "', 1, 100, 0, 100, 1, 9661, 0, '2024-03-01', 'Ajuste')");
+            RolesHelper.EstadosRol(VarGlobal.nGRol);
+            try
+            {
+                using (var ficha = new frmProyectosMant(ids.Item2, ids.Item1, VarGlobal.estadoEdicion))
+                {
+                    SinMensajes(ficha.Show);
+                    var g = Control<DataGridView>(ficha, "dgvDatos");
+                    g.CurrentCell = g.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    bool editado = false;
+                    EnDialogo<frmElegProyecto>(() => Pulsar(ficha, "btnVerEleg_Click"), d =>
+                    {
+                        Control<Control>(d, "txtRectPublico").Text = "150";
+                        Control<ButtonEx>(d, "btnAceptar").PerformClick();
+                        editado = true;
+                    });
+                    Assert.True(editado, "Ver opened no line");
+                    Assert.Equal("1 Unchanged", string.Join(",", ficha.gastosElegiblesEliminados().Select(l => l.id.iditem + " " + l.rowState)));
+                }
+            }
+            finally
+            {
+                bd.Sql("DELETE FROM ELEMENTPROFILE WHERE ID = 9139; DELETE FROM SECURITYUNIT WHERE ID = 9139");
+                RolesHelper.EstadosRol(VarGlobal.nGRol);
+            }
+        }
+
+        [Fact]
         public void Proyectos_SegFinancieroSeDesplazaHastaTasaFija()
         {
             // Seguimiento financiero scrolled to its last group (Tasa fija, below Coste unitario and Tanto alzado): the group is in view.
