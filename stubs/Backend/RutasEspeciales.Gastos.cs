@@ -95,7 +95,7 @@ namespace Backend
 
         /// <summary>
         /// gastos/gastosMantenimiento: the expense row by the generic CRUD; on a save, then each element of its lists by its rowState
-        /// (1 added, 3 modified, 2 deleted; deletes first, as the form sends a contract whose amount changed both modified and deleted):
+        /// (1 added, 3 modified, 2 deleted; deletes first):
         /// contratos (GASTO_CONTRATOS: contract and amount) and elegibilidad (GAST_ELEG, numbered IDITEM 1, 2 ... within the expense).
         /// Replies GastosMant with both lists as stored, the concept of an eligibility row by its dictionary entry.
         /// </summary>
