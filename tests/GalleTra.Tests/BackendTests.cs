@@ -236,6 +236,14 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void USConfigCol_ElMaximoIdEsElMayorDeLasPlantillas()
+        {
+            // frmPlantillasColMant gives a new column template the highest id plus one.
+            fixture.Sql("INSERT INTO USCONFIGCOL (IDUSCONFIGCOL, IDUSUARIO, IDROL, NOMFORMULARIO, CP, NOMGRID, DESCRIPCION) VALUES (6571, 1, 1, 'frmMaximo', 65, 'dgv', 'Uno'), (6575, 1, 1, 'frmMaximo', 65, 'dgv', 'Dos')");
+            Assert.Equal(Convert.ToInt32(fixture.Valor("SELECT MAX(IDUSCONFIGCOL) FROM USCONFIGCOL")), new USConfigColRepository().MaximoValorIdUSConfigCol());
+        }
+
+        [Fact]
         public void RepositoryBase_RespuestaEnBytesLlegaTalCual()
         {
             var rejillas = new USConfigGridRepository();

@@ -2,6 +2,7 @@ using SYRIVO.TELVANOR.Plataforma.Clases;
 using SYRIVO.TELVANOR.Plataforma.DAL.Entities;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
 {
@@ -65,8 +66,8 @@ namespace SYRIVO.TELVANOR.Plataforma.DAL.Repositories
         {
             try
             {
-                // Returns the number of items in the content of the paged list query.
-                return ConsultarListaPaginado().Content.Count;
+                // The highest id in the paged list query's content; 0 when there is none.
+                return ConsultarListaPaginado().Content.Max(x => x.idusconfigcol) ?? 0;
             }
             catch (Exception e)
             {
