@@ -428,6 +428,22 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void Combos_SinFilasConPrimerElementoOConElIndicadorMantenibleEnCeroYUnoSeCargan()
+        {
+            // A grid's combo column over an empty table with a first item: only that item.
+            var columna = new DataGridViewComboBoxColumn();
+            Utilidades.CargaCombo(columna, "SELECT DESCRIPCION, ID, CLAVE, MANTENIBLE FROM TDICCIONARIO WHERE ID = -1", "");
+            Assert.Equal(1, ((DataTable)columna.DataSource).Rows.Count);
+            // The flag stored as a number (0 = not kept by the user): the row shows its key's text, in a column and in a combo.
+            const string sql = "SELECT 'Sin traducir' DESCRIPCION, 1 ID, 'EnumTipoSiNoS' CLAVE, 0 MANTENIBLE";
+            Utilidades.CargaCombo(columna, sql);
+            Assert.Equal(RGlobal.Instance.GetString("EnumTipoSiNoS"), ((DataTable)columna.DataSource).Rows[0][0]);
+            var combo = new ComboBoxEx();
+            Utilidades.CargaCombo(combo, sql);
+            Assert.Equal(RGlobal.Instance.GetString("EnumTipoSiNoS"), ((System.Collections.Generic.List<TipoCargaCombo>)combo.DataSource)[0].Nombre);
+        }
+
+        [Fact]
         public void Combos_SeGuardaElValorDelTextoElegidoYSeMuestraElTextoDelValor()
         {
             // The seeded type is stored with DETALLE 'N' (texts Sí/No for S/N).

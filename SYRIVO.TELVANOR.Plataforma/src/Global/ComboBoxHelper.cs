@@ -27,8 +27,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
             {
                 bool activo = true;
                 string descripcion;
-                // The (bool) cast throws if MANTENIBLE holds DBNull or any non-boolean value.
-                if (miTabla.Columns.Contains("MANTENIBLE") && miTabla.Columns.Contains("CLAVE") && !(bool)dr["MANTENIBLE"] && !string.IsNullOrEmpty(dr["CLAVE"].ToString()))
+                // MANTENIBLE may be stored as a boolean or as 0/1; DBNull counts as false.
+                if (miTabla.Columns.Contains("MANTENIBLE") && miTabla.Columns.Contains("CLAVE") && !Utilidades.ObjABoolean(dr["MANTENIBLE"]) && !string.IsNullOrEmpty(dr["CLAVE"].ToString()))
                 {
                     descripcion = RGlobal.Instance.GetString(dr["CLAVE"].ToString());
                 }
@@ -367,7 +367,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                 // Translation is switched on from the first row only, then applied row by row
                 // below. When primerItem was added, that row is the original first row, not the
                 // added one.
-                bool mantener = miTabla.Columns.Contains("MANTENIBLE") && miTabla.Rows.Count > 0 && !Boolean.Parse(miTabla.Rows[0]["MANTENIBLE"].ToString().ToLower()) && miTabla.Columns.Contains("CLAVE") && !string.IsNullOrEmpty(miTabla.Rows[0]["CLAVE"].ToString());
+                bool mantener = miTabla.Columns.Contains("MANTENIBLE") && miTabla.Rows.Count > 0 && !Utilidades.ObjABoolean(miTabla.Rows[0]["MANTENIBLE"]) && miTabla.Columns.Contains("CLAVE") && !string.IsNullOrEmpty(miTabla.Rows[0]["CLAVE"].ToString());
 
                 miCombo.DisplayMember = miTabla.Columns[0].ColumnName;
                 if (miTabla.Columns.Count > 1)
