@@ -265,6 +265,25 @@ namespace GalleTra.Tests
         }
 
         /// <summary>
+        /// A report's text parameter asked as a range (LIMITADO 1): both boxes filled, the dialog accepts and gives the
+        /// range on the parameter's column.
+        /// </summary>
+        [Fact]
+        public void InformeConfigurado_UnTextoEntreDosValoresSeAceptaComoRango()
+        {
+            var parametros = new List<ParamListado> { new ParamListado("CODRANGO", "Código del gestor", "2", "0", "GECOD", 1) };
+            using (var valores = new frmExplotParamValores(parametros))
+            {
+                valores.Show();
+                valores.Controls.Find("CODRANGODesde", true)[0].Text = "G24";
+                valores.Controls.Find("CODRANGOHasta", true)[0].Text = "G25";
+                Pantallas.SinMensajes(() => Pantallas.Pulsar(valores, "btnAceptar_Click"));
+                Assert.Equal(DialogResult.OK, valores.DialogResult);
+            }
+            Assert.Equal("(GECOD >= 'G24' AND GECOD <= 'G25')", parametros[0].ValorUsuario);
+        }
+
+        /// <summary>
         /// Runs the click with a watcher that closes the messages the program puts up (recording them), records unhandled
         /// exceptions, and closes the expected form once it shows (a modal one from inside its loop, a modeless one afterwards).
         /// Returns what went wrong: messages, exceptions, the form not opening, other forms left open.

@@ -384,7 +384,27 @@ namespace SYRIVO.TELVANOR.Plataforma.Global
                                         break;
 
                                     case eTipoDato.Texto:
-                                        valor = Utilidades.DarFormatoBD(panContenido.Controls[item.CodParam].Text, TipoCampo.Cadena);
+                                        if (item.Limitado == 0)
+                                        {
+                                            valor = Utilidades.DarFormatoBD(panContenido.Controls[item.CodParam].Text, TipoCampo.Cadena);
+                                        }
+                                        else
+                                        {
+                                            valor = "(";
+                                            if (panContenido.Controls[item.CodParam + "Desde"].Text.Length > 0)
+                                            {
+                                                valor += item.ConsultaParam + " >= " + Utilidades.DarFormatoBD(panContenido.Controls[item.CodParam + "Desde"].Text, TipoCampo.Cadena);
+                                                if (panContenido.Controls[item.CodParam + "Hasta"].Text.Length > 0)
+                                                {
+                                                    valor += " AND ";
+                                                }
+                                            }
+                                            if (panContenido.Controls[item.CodParam + "Hasta"].Text.Length > 0)
+                                            {
+                                                valor += item.ConsultaParam + " <= " + Utilidades.DarFormatoBD(panContenido.Controls[item.CodParam + "Hasta"].Text, TipoCampo.Cadena);
+                                            }
+                                            valor += ")";
+                                        }
                                         break;
 
                                     case eTipoDato.Fecha:
