@@ -217,7 +217,7 @@ namespace GalleTra
                 DataTable dt = new DataTable();
 
                 //Buscar las medidas filtrando por gestor y estrucutura pasada en operacion
-                int? idtestructura = proyectoGastos?.idoper?.idtestructura != null ? proyectoGastos.idoper.idtestructura.idtestructura.Value : operacion.idtestructura != null ? (int?)operacion.idtestructura.idtestructura : null;
+                int? idtestructura = proyectoGastos?.idoper?.idtestructura != null ? proyectoGastos.idoper.idtestructura.idtestructura.Value : operacion?.idtestructura != null ? (int?)operacion.idtestructura.idtestructura : null;
                 List<MedidasProjection> medidasdata = _medidaRepository.findMedidasProjectionByGeidEstruct(Gestor, idtestructura).OrderBy(x => x.menombre).ToList();
                 ZalviroUtilidades.LoadFromList(dt, medidasdata);
 

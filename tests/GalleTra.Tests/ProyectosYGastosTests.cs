@@ -523,6 +523,29 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void Gastos_ElGastoSinOperacionSeAbreEnUnProgramaBasadoEnOperaciones()
+        {
+            // An expense with manager and line and no operation or project, opened once the programme works by operations.
+            var ids = OperacionYProyecto();
+            string gaid = "GSO-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            bd.Sql("INSERT INTO GASTOS (GAID, GANUMERO, GAGES, GAMED, GAOBJETO, GAIMPTOT, GAIMPELEG, ESTADO, GABAJA) SELECT '" + gaid + "', '" + gaid + "', PRGES, PRMED, 'Gasto sin operación', 100, 100, 1, 0 FROM PROYECTOS WHERE PRID = '" + ids.Item1 + "'");
+            string configuracion = Convert.ToString(bd.Valor("SELECT CONFIGURACION FROM PROGRAMAS WHERE CP = 1"));
+            bd.Sql("UPDATE PROGRAMAS SET CONFIGURACION = OVERLAY(CONFIGURACION PLACING '1' FROM 2 FOR 1) WHERE CP = 1");
+            try
+            {
+                using (var ficha = new frmGastosMant(gaid, "", 0, 0, VarGlobal.estadoEdicion))
+                {
+                    SinMensajes(() => { ficha.Show(); Application.DoEvents(); });
+                    Assert.Equal("Gasto sin operación", ficha.Controls.Find("txtConcep", true).Single().Text);
+                }
+            }
+            finally
+            {
+                bd.Sql("UPDATE PROGRAMAS SET CONFIGURACION = '" + configuracion + "' WHERE CP = 1");
+            }
+        }
+
+        [Fact]
         public void Gastos_LaOperacionElegidaEnLaFichaSeVeEnSuCaja()
         {
             var ids = OperacionYProyecto();
