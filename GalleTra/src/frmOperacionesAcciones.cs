@@ -27,6 +27,8 @@ namespace GalleTra
         private readonly IMedidaRepository _Medidas;
         private readonly IGastosRepository _Gastos;
         private readonly IProyectosRepository _Operaciones;
+        private readonly IContratosRepository _Contratos;
+        private readonly IContratosOperRepository _ContratosOper;
         private bool modifyGestor;
         private bool modifyLinea;
         private System.ComponentModel.IContainer components;
@@ -46,6 +48,8 @@ namespace GalleTra
             _Medidas = InicioAplicacion.ServiceProvider.GetService(typeof(IMedidaRepository)) as IMedidaRepository;
             _Gastos = InicioAplicacion.ServiceProvider.GetService(typeof(IGastosRepository)) as IGastosRepository;
             _Operaciones = InicioAplicacion.ServiceProvider.GetService(typeof(IProyectosRepository)) as IProyectosRepository;
+            _Contratos = InicioAplicacion.ServiceProvider.GetService(typeof(IContratosRepository)) as IContratosRepository;
+            _ContratosOper = InicioAplicacion.ServiceProvider.GetService(typeof(IContratosOperRepository)) as IContratosOperRepository;
             // CargaForm runs after InitializeComponent because it fills the combo boxes that
             // InitializeComponent creates.
             InitializeComponent();            
@@ -258,7 +262,10 @@ namespace GalleTra
                 foreach (DataGridViewRow item in _filas)
                 {
                     Proyectos proyecto = _Operaciones.CargarbyID(item.Cells["PRID"].Value.ToString());
-                    if (proyecto != null)
+                    // An operation linked to contracts of its current manager is not moved: those
+                    // contracts would keep the original manager.
+                    if (proyecto != null && proyecto.prges?.geid != null && _Contratos.ConsultarListabyID(proyecto.prges.geid.ToString())
+                        .Any((Contratos c) => _ContratosOper.BuscarxContrato(c.idcont).Any((ContratosOper o) => o.proyectos?.prid == proyecto.prid)))
                     {
                         IAMessage.Show(this, REuropa2020.Instance.GetString("WarningOperacionContratosGestorOriginal"), "", eButtonsIAMessage.Ok, eIconIAMessage.Warning);
                         return false;
@@ -281,7 +288,8 @@ namespace GalleTra
               
                 Utilidades.UpdateMultiple("CONTRATOS", datosContratosEx, datosContratosWhereEx, true, true, ref sentencia);
                 
-                return true;
+                using (Interprete interprete = new Interprete())
+                    return interprete.EjecutaSentenciasEnTransaccion(sentencia);
             }
             catch (Exception e)
             {

@@ -818,6 +818,40 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void FicheroDeOperaciones_ElCambioDeGestorDeUnaOperacionSinContratosNoAvisaYNoSeDaPorHechoSinGuardar()
+        {
+            string prid = NuevaOperacion();
+            // The operation's manager and line, and a second manager of that line; no contract.
+            int gestor = Convert.ToInt32(bd.Valor("WITH g AS (INSERT INTO GESTORES (GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES ('G-" + prid + "', 'Gestor de prueba', 1, 1) RETURNING GEID) "
+                + "UPDATE PROYECTOS SET PRGES = (SELECT GEID FROM g) WHERE PRID = '" + prid + "' RETURNING PRGES"));
+            int nuevo = Convert.ToInt32(bd.Valor("INSERT INTO GESTORES (GECOD, GENOMBRE, CP, IDNODEFW3940) VALUES ('N-" + prid + "', 'Gestor nuevo', 1, 1) RETURNING GEID"));
+            int linea = Convert.ToInt32(bd.Valor("WITH m AS (INSERT INTO MEDIDAS (MECODT, MENOMBRE, CP) VALUES ('L-" + prid + "', 'Línea de prueba', 1) RETURNING MEID), "
+                + "g AS (INSERT INTO GESMED (GMCGESTOR, GMCMED) SELECT " + gestor + ", MEID FROM m UNION ALL SELECT " + nuevo + ", MEID FROM m) UPDATE PROYECTOS SET PRMED = (SELECT MEID FROM m) WHERE PRID = '" + prid + "' RETURNING PRMED"));
+            using (var grid = new frmOperacionesGrid(linea, gestor, true, true, 401, false))
+            {
+                grid.Show();
+                Application.DoEvents();
+                var fila = grid.Grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["PRID"].Value) == prid);
+                grid.Grid.ClearSelection();
+                grid.Grid.CurrentCell = fila.Cells["PRID"];
+                fila.Selected = true;
+                // The actions dialog as the grid's Acciones opens it: the manager option, the new manager, Aceptar.
+                using (var acciones = new frmOperacionesAcciones(gestor, linea, grid.Grid.SelectedRows))
+                {
+                    acciones.Show();
+                    Application.DoEvents();
+                    Control<RadioButtonEx>(acciones, "rbGestor").Checked = true;
+                    Control<ComboBoxEx>(acciones, "cboGestorNuevo").ValorEx = nuevo.ToString();
+                    var mensajes = Mensajes(() => Pulsar(acciones, "btnAceptar_Click"));
+                    Assert.DoesNotContain(mensajes, m => m.Contains(REuropa2020.Instance.GetString("WarningOperacionContratosGestorOriginal")));
+                    // The dialog closes (reports success) only when the new manager was stored.
+                    Assert.True(acciones.Visible || Convert.ToInt32(bd.Valor("SELECT PRGES FROM PROYECTOS WHERE PRID = '" + prid + "'")) == nuevo,
+                        "the dialog closed as done and the operation kept its manager; " + string.Join(Environment.NewLine, mensajes));
+                }
+            }
+        }
+
+        [Fact]
         public void FicheroDeOperaciones_DuplicarAbreSoloLaCopiaYLaRejillaLaMuestraAlGuardarla()
         {
             string prid = NuevaOperacion();
