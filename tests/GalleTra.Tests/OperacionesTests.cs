@@ -818,7 +818,7 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void FicheroDeOperaciones_ElCambioDeGestorDeUnaOperacionSinContratosNoAvisaYNoSeDaPorHechoSinGuardar()
+        public void FicheroDeOperaciones_ElCambioDeGestorDeUnaOperacionSinContratosSeGuardaSinAvisar()
         {
             string prid = NuevaOperacion();
             // The operation's manager and line, and a second manager of that line; no contract.
@@ -844,9 +844,7 @@ namespace GalleTra.Tests
                     Control<ComboBoxEx>(acciones, "cboGestorNuevo").ValorEx = nuevo.ToString();
                     var mensajes = Mensajes(() => Pulsar(acciones, "btnAceptar_Click"));
                     Assert.DoesNotContain(mensajes, m => m.Contains(REuropa2020.Instance.GetString("WarningOperacionContratosGestorOriginal")));
-                    // The dialog closes (reports success) only when the new manager was stored.
-                    Assert.True(acciones.Visible || Convert.ToInt32(bd.Valor("SELECT PRGES FROM PROYECTOS WHERE PRID = '" + prid + "'")) == nuevo,
-                        "the dialog closed as done and the operation kept its manager; " + string.Join(Environment.NewLine, mensajes));
+                    Assert.Equal(nuevo, Convert.ToInt32(bd.Valor("SELECT PRGES FROM PROYECTOS WHERE PRID = '" + prid + "'")));
                 }
             }
         }
