@@ -108,6 +108,50 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void Arbol_UnaColumnaNumericaFiltraCadaTeclaYSinCeldaActualNoFalla()
+        {
+            var tabla = new DataTable();
+            tabla.Columns.Add("CORDEN", typeof(string));
+            tabla.Columns.Add("IMPORTE", typeof(decimal));
+            tabla.Rows.Add("01", 5m);
+            using (var form = new System.Windows.Forms.Form())
+            {
+                var arbol = Arbol(form, tabla, eClaseJerarquia.TamFijo, new ColumnTreeGridEx { Campo = "IMPORTE", Ancho = 80, TipoDato = eTipoDato.Numerico, Editable = true });
+                var grid = arbol.GridInterno;
+                grid.CurrentCell = null;
+                Assert.False(Teclea(grid, '5'));
+                grid.CurrentCell = grid.Rows[0].Cells["IMPORTE"];
+                Assert.True(grid.BeginEdit(true));
+                var texto = (System.Windows.Forms.TextBox)grid.EditingControl;
+                string sep = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator;
+                texto.Text = "1" + sep + "5";
+                Assert.True(Teclea(texto, 'a'));
+                Assert.True(Teclea(texto, sep[0]));
+                Assert.False(Teclea(texto, '7'));
+            }
+        }
+
+        [Fact]
+        public void TablaAsigMultiple_LeerLaTablaDejaLaRejillaComoEstaba()
+        {
+            var tabla = new DataTable();
+            tabla.Columns.Add("IDTESTRUCTURA", typeof(int));
+            tabla.Columns.Add("CODIGO", typeof(string));
+            tabla.Rows.Add(3, "01");
+            using (var form = new System.Windows.Forms.Form())
+            {
+                var control = new tablaAsigMultiple { nombreTabla = "TESTRUCTURA" };
+                form.Controls.Add(control);
+                form.Show();
+                control.mDataGridView.DataSource = tabla;
+                int columnas = control.mDataGridView.Columns.Count;
+                Assert.Equal("01", control.DevuelveDataTable().Rows[0]["CODIGO"]);
+                Assert.Equal(columnas, control.mDataGridView.Columns.Count);
+                Assert.Equal("01", control.DevuelveDataTable().Rows[0]["CODIGO"]);
+            }
+        }
+
+        [Fact]
         public void TextoEnriquecido_SinAceptarRetornoElFormularioConservaSuBotonDeAceptarYTabSigueComoEstaba()
         {
             using (var form = new System.Windows.Forms.Form())

@@ -181,9 +181,6 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                         dr[cell.OwningColumn.HeaderText] = cell.Value;
                 dt.Rows.Add(dr);
             }
-            // Clearing the columns is the last step, so after this call the grid has no columns
-            // and cannot be read again until they are rebuilt.
-            dgvDatos.Columns.Clear();
             return dt;
         }
 
