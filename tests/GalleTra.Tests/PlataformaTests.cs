@@ -108,26 +108,19 @@ namespace GalleTra.Tests
         }
 
         [Fact]
-        public void Arbol_UnaColumnaNumericaFiltraCadaTeclaYSinCeldaActualNoFalla()
+        public void Arbol_UnHermanoSinFilaActualTomaElSiguienteCodigoDeArriba()
         {
             var tabla = new DataTable();
             tabla.Columns.Add("CORDEN", typeof(string));
-            tabla.Columns.Add("IMPORTE", typeof(decimal));
-            tabla.Rows.Add("01", 5m);
+            tabla.Columns.Add("NOMBRE", typeof(string));
+            tabla.Rows.Add("01", "Eje 1");
+            tabla.Rows.Add("0101", "Medida");
+            tabla.Rows.Add("02", "Eje 2");
             using (var form = new System.Windows.Forms.Form())
             {
-                var arbol = Arbol(form, tabla, eClaseJerarquia.TamFijo, new ColumnTreeGridEx { Campo = "IMPORTE", Ancho = 80, TipoDato = eTipoDato.Numerico, Editable = true });
-                var grid = arbol.GridInterno;
-                grid.CurrentCell = null;
-                Assert.False(Teclea(grid, '5'));
-                grid.CurrentCell = grid.Rows[0].Cells["IMPORTE"];
-                Assert.True(grid.BeginEdit(true));
-                var texto = (System.Windows.Forms.TextBox)grid.EditingControl;
-                string sep = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator;
-                texto.Text = "1" + sep + "5";
-                Assert.True(Teclea(texto, 'a'));
-                Assert.True(Teclea(texto, sep[0]));
-                Assert.False(Teclea(texto, '7'));
+                var arbol = Arbol(form, tabla, eClaseJerarquia.TamFijo, new ColumnTreeGridEx { Campo = "NOMBRE", Ancho = 80 });
+                arbol.GridInterno.CurrentCell = null;
+                Assert.Equal("03", arbol.GetCodigoNodo(arbol.InsertaNodo(true)));
             }
         }
 

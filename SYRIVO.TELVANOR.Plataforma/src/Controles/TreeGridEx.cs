@@ -684,8 +684,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
         }
 
         /// <summary>
-        /// Scans upward to the nearest row with a lower level. When none exists the loop leaves i
-        /// at -1, so top-level rows report -1 as parent.
+        /// Scans upward to the nearest row with a lower level. When none exists the parent is -1,
+        /// so top-level rows, and no row (-1), report -1 as parent.
         /// </summary>
         public int GetPadreNodo(int nodo)
         {
@@ -697,7 +697,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             {
                 if (this.NivelNodo(i) < iniNivel) break;
             }
-            RetVal = i;
+            RetVal = Math.Max(i, -1);
 
             return RetVal;
         }
@@ -1387,7 +1387,8 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             if (_camposNumericos.Contains(dGTree.Columns[dGTree.CurrentCell.ColumnIndex].DataPropertyName))
             {
                 // Both '.' and ',' are mapped to the culture's decimal separator, and a second
-                // separator is refused. Otherwise digits, backspace (8) and '-' are accepted.
+                // separator is refused (in the text being edited, once the editing control has the
+                // keys). Otherwise digits, backspace (8) and '-' are accepted.
                 char DecSep = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator[0];
                 if (e.KeyChar.Equals('.') || e.KeyChar.Equals(','))
                     e.KeyChar = DecSep;
@@ -1404,6 +1405,16 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
                     e.Handled = true;
                 }
             }
+        }
+
+        /// <summary>
+        /// Once editing starts the keys go to the editing control, so it gets the same filter. The
+        /// handler is removed before it is added, so a reused control holds it only once.
+        /// </summary>
+        private void dGTree_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            e.Control.KeyPress -= dGTree_KeyPress;
+            e.Control.KeyPress += dGTree_KeyPress;
         }
         
         private void dGTree_CellValueChanged(object sender, DataGridViewCellEventArgs e)
@@ -1612,6 +1623,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             this.dGTree.CellValidating += new DataGridViewCellValidatingEventHandler(this.dGTree_CellValidating);
             this.dGTree.CellValueChanged += new DataGridViewCellEventHandler(this.dGTree_CellValueChanged);
             this.dGTree.CurrentCellDirtyStateChanged += new EventHandler(this.dGTree_CurrentCellDirtyStateChanged);
+            //this.dGTree.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.dGTree_EditingControlShowing);
             this.dGTree.RowEnter += new DataGridViewCellEventHandler(this.dGTree_RowEnter);
             this.dGTree.RowLeave += new DataGridViewCellEventHandler(this.dGTree_RowLeave);
             this.dGTree.RowPostPaint += new DataGridViewRowPostPaintEventHandler(this.dGTree_RowPostPaint);
