@@ -124,6 +124,31 @@ namespace GalleTra.Tests
             }
         }
 
+        /// <summary>Raises a typed character on the control as the keyboard does; true when the control refuses it.</summary>
+        private static bool Teclea(System.Windows.Forms.Control control, char tecla)
+        {
+            var e = new System.Windows.Forms.KeyPressEventArgs(tecla);
+            typeof(System.Windows.Forms.Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(control, new object[] { e });
+            return e.Handled;
+        }
+
+        [Fact]
+        public void Arbol_UnaColumnaNumericaFiltraCadaTeclaYSinCeldaActualNoFalla()
+        {
+            var tabla = new DataTable();
+            tabla.Columns.Add("CORDEN", typeof(string));
+            tabla.Columns.Add("IMPORTE", typeof(decimal));
+            tabla.Rows.Add("01", 5m);
+            using (var form = new System.Windows.Forms.Form())
+            {
+                var arbol = Arbol(form, tabla, eClaseJerarquia.TamFijo, new ColumnTreeGridEx { Campo = "IMPORTE", Ancho = 80, TipoDato = eTipoDato.Numerico, Editable = true });
+                var grid = arbol.GridInterno;
+                grid.CurrentCell = null;
+                Assert.False(Teclea(grid, '5'));
+            }
+        }
+
         [Fact]
         public void TablaAsigMultiple_LeerLaTablaDejaLaRejillaComoEstaba()
         {

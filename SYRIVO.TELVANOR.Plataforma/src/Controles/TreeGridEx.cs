@@ -1384,7 +1384,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
         private void dGTree_KeyPress(object sender, KeyPressEventArgs e)
         {
             //Si es un campo numérico solo pueden entrar números y el separador decimal
-            if (_camposNumericos.Contains(dGTree.Columns[dGTree.CurrentCell.ColumnIndex].DataPropertyName))
+            if (dGTree.CurrentCell != null && _camposNumericos.Contains(dGTree.Columns[dGTree.CurrentCell.ColumnIndex].DataPropertyName))
             {
                 // Both '.' and ',' are mapped to the culture's decimal separator, and a second
                 // separator is refused (in the text being edited, once the editing control has the
