@@ -146,6 +146,14 @@ namespace GalleTra.Tests
                 var grid = arbol.GridInterno;
                 grid.CurrentCell = null;
                 Assert.False(Teclea(grid, '5'));
+                grid.CurrentCell = grid.Rows[0].Cells["IMPORTE"];
+                Assert.True(grid.BeginEdit(true));
+                var texto = (System.Windows.Forms.TextBox)grid.EditingControl;
+                string sep = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator;
+                texto.Text = "1" + sep + "5";
+                Assert.True(Teclea(texto, 'a'));
+                Assert.True(Teclea(texto, sep[0]));
+                Assert.False(Teclea(texto, '7'));
             }
         }
 

@@ -1395,7 +1395,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
 
                 if (e.KeyChar.Equals(DecSep))
                 {
-                    if (dGTree.CurrentCell.Value.ToString().Contains(DecSep.ToString()))
+                    if ((sender is TextBox ? ((TextBox)sender).Text : dGTree.CurrentCell.Value.ToString()).Contains(DecSep.ToString()))
                     {
                         e.Handled = true;
                     }
@@ -1623,7 +1623,7 @@ namespace SYRIVO.TELVANOR.Plataforma.Controles
             this.dGTree.CellValidating += new DataGridViewCellValidatingEventHandler(this.dGTree_CellValidating);
             this.dGTree.CellValueChanged += new DataGridViewCellEventHandler(this.dGTree_CellValueChanged);
             this.dGTree.CurrentCellDirtyStateChanged += new EventHandler(this.dGTree_CurrentCellDirtyStateChanged);
-            //this.dGTree.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.dGTree_EditingControlShowing);
+            this.dGTree.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.dGTree_EditingControlShowing);
             this.dGTree.RowEnter += new DataGridViewCellEventHandler(this.dGTree_RowEnter);
             this.dGTree.RowLeave += new DataGridViewCellEventHandler(this.dGTree_RowLeave);
             this.dGTree.RowPostPaint += new DataGridViewRowPostPaintEventHandler(this.dGTree_RowPostPaint);
