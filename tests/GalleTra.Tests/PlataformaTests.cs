@@ -178,6 +178,25 @@ namespace GalleTra.Tests
         }
 
         [Fact]
+        public void EnlaceGrid_SobreUnaRejillaSencillaFiltraYEntraEnSusCeldas()
+        {
+            var tabla = new DataTable();
+            tabla.Columns.Add("CODIGO", typeof(string));
+            tabla.Rows.Add("a");
+            tabla.Rows.Add("b");
+            using (var form = new System.Windows.Forms.Form())
+            {
+                var grid = new System.Windows.Forms.DataGridView { AllowUserToAddRows = false, DataSource = new DataView(tabla) };
+                form.Controls.Add(grid);
+                form.Show();
+                var enlace = new SYRIVO.TELVANOR.Plataforma.FiltroGrid.EnlaceDataGrid(grid);
+                enlace.AddFiltro("CODIGO = 'b'", "b");
+                enlace.AplicaFiltros();
+                Assert.Equal(1, grid.Rows.Count);
+            }
+        }
+
+        [Fact]
         public void TextoEnriquecido_SinAceptarRetornoElFormularioConservaSuBotonDeAceptarYTabSigueComoEstaba()
         {
             using (var form = new System.Windows.Forms.Form())

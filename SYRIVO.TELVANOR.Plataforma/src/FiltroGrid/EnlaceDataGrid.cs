@@ -703,7 +703,8 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
         /// </summary>
         private void On_HaCambiadoFiltro()
         {
-            ((DataGridViewEX)_DG).PieRecalcularSumas();
+            if (_DG is DataGridViewEX)
+                ((DataGridViewEX)_DG).PieRecalcularSumas();
 
             //Lanzamos el evento indicando que se ha cambiado algún filtro
             if (HaCambiadoFiltro != null)
