@@ -193,6 +193,9 @@ namespace GalleTra.Tests
                 enlace.AddFiltro("CODIGO = 'b'", "b");
                 enlace.AplicaFiltros();
                 Assert.Equal(1, grid.Rows.Count);
+                grid.CurrentCell = null;
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                Assert.Equal("b", grid.CurrentCell.Value);
             }
         }
 

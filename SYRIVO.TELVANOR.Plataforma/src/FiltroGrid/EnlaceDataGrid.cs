@@ -581,10 +581,9 @@ namespace SYRIVO.TELVANOR.Plataforma.FiltroGrid
 
         private void _DG_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
-            // _DG is cast to DataGridViewEX without a type check, so this handler requires that
-            // type whenever a grid is bound. In a hierarchical grid, entering a cell refreshes the
-            // footer sums and the search state.
-            if (_DG != null && ((DataGridViewEX)_DG).GridJerarquico)
+            // Only a DataGridViewEX can be hierarchical. In a hierarchical grid, entering a cell
+            // refreshes the footer sums and the search state.
+            if (_DG is DataGridViewEX && ((DataGridViewEX)_DG).GridJerarquico)
             {
                 On_HaCambiadoFiltro();
                 On_HaCambiadoBuscar();
