@@ -370,11 +370,11 @@ namespace GalleTra
                 {
                     chkAcumulada.Visible = cboEstado.Visible = true;
                 }
-                else
+                else if (!(Convert.ToInt16(cboAmbito.ValorEx) == 3 && (Convert.ToInt16(cboTipoValid.ValorEx) == 3 || Convert.ToInt16(cboTipoValid.ValorEx) == 4)))
                 {
                     // Outside scopes 0 and 1 the state and accumulated fields are hidden and
-                    // reset, so stale values are not saved. ErroresControl asks for a state only
-                    // in scopes 0 and 1.
+                    // reset, so stale values are not saved; not for a scope 3 refused below, whose
+                    // restored scope keeps them. ErroresControl asks for a state only in scopes 0 and 1.
                     chkAcumulada.Visible = cboEstado.Visible = false;
                     chkAcumulada.Checked = false;
                     cboEstado.SelectedIndex = -1;

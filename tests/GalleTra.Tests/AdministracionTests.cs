@@ -1305,6 +1305,33 @@ namespace GalleTra.Tests
             bd.Sql("DELETE FROM TVALIDACIONES WHERE IDVALID = " + id);
         }
 
+        /// <summary>Validation types: scope 3 refused for a list rule puts back the scope with its state field, shown and as chosen.</summary>
+        [Fact]
+        public void TiposValidacion_ElAmbito3RechazadoDejaElEstadoALaVista()
+        {
+            using (var mant = new frmTipoValidacionMant(0, false))
+            {
+                Abrir(mant);
+                var ambito = Control<ComboBoxEx>(mant, "cboAmbito");
+                var estado = Control<ComboBoxEx>(mant, "cboEstado");
+                SinMensajes(() =>
+                {
+                    Pulsar(mant, "cboAmbito_Enter");
+                    ambito.SelectedIndex = 1;
+                    Pulsar(mant, "cboAmbito_SelectedValueChanged");
+                    estado.SelectedIndex = 1;
+                    Control<ComboBoxEx>(mant, "cboTipoValid").SelectedValue = "3";
+                    Pulsar(mant, "cboTipoValid_SelectedValueChanged");
+                    Pulsar(mant, "cboAmbito_Enter");
+                    ambito.SelectedIndex = 3;
+                });
+                Assert.Single(Mensajes(() => Pulsar(mant, "cboAmbito_SelectedValueChanged")));
+                Assert.Equal("1", Convert.ToString(ambito.ValorEx));
+                Assert.True(estado.Visible && Control<CheckBoxEx>(mant, "chkAcumulada").Visible, "The state field stays hidden");
+                Assert.Equal(1, estado.SelectedIndex);
+            }
+        }
+
         /// <summary>Financial instruments: a grid limited by a join on a related table shows only the instruments it joins.</summary>
         [Fact]
         public void InstrumentosFinancieros_LaRejillaLimitadaPorUnaTablaRelacionadaSeCarga()
