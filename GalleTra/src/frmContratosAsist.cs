@@ -312,11 +312,9 @@ namespace GalleTra
                         DataRow[] orows = dtCriterios.Select("IDCONT = '" + drc["IDCONT"]?.ToString() + "'");
                         if (orows.Length > 0)
                         {
-                            // Takes orows[0], the first match from Select, as the base for
-                            // numbering. With stored criteria numbered 1, 2 and 3 this gives 2,
-                            // because Select follows the ascending load order; it is not the
-                            // highest number.
-                            iNumCriterio = Utilidades.ObjAEntero(orows[0]["NUMCRITERIO"]) + 1;
+                            // Numbering goes on after the highest stored number of the
+                            // contract, so with stored criteria 1, 2 and 3 it starts at 4.
+                            iNumCriterio = orows.Max(r => Utilidades.ObjAEntero(r["NUMCRITERIO"])) + 1;
                         }
 
                         List<string> llstValores = new List<string>();

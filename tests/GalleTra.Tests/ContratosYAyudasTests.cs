@@ -526,6 +526,43 @@ namespace GalleTra.Tests
             Assert.Equal("EXP-ASIST,EXP-ASIST|0", bd.Valor("SELECT STRING_AGG(EXPEDIENTE, ',') || '|' || (SELECT COUNT(*) FROM CONTRATOSCRITERIOS WHERE IDCONT LIKE 'C-E3%') FROM CONTRATOS WHERE IDCONT LIKE 'C-E3%'"));
         }
 
+        /// <summary>Contracts wizard: criteria added to a contract with stored criteria 1 to 3 are numbered on after the highest, 4.</summary>
+        [Fact]
+        public void ContratosAsist_LosCriteriosAnyadidosSeNumeranTrasElMayorGuardado()
+        {
+            bd.Sql("INSERT INTO CONTRATOS (IDCONT, COD_CONTRATO, OBJETO, CP, ESTADO, IDGES) VALUES ('C-K37', 'CON-K37', 'Contrato con criterios', 1, " + VarGlobal.estadoEdicion + ", 1)");
+            bd.Sql("INSERT INTO CONTRATOSCRITERIOS (IDCONT, NUMCRITERIO, DESCCRITERIO, TIPO) VALUES ('C-K37', 1, 'Primero', 1), ('C-K37', 2, 'Segundo', 1), ('C-K37', 3, 'Tercero', 1)");
+            bd.Sql("INSERT INTO TDICCIONARIO (ID, IDTIPO, CODIGON, DESCRIPCION, ACTIVO) VALUES (8437, 33, 1, 'Criterio económico', 1)");
+            var mensajes = Mensajes(() =>
+            {
+                using (var grid = new frmContratosGrid())
+                {
+                    grid.Show();
+                    Application.DoEvents();
+                    grid.Grid.ClearSelection();
+                    grid.Grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["CODCONTRATO"].Value) == "CON-K37").Selected = true;
+                    using (var asistente = new frmContratosAsist(grid.TraeSeleccion()))
+                    {
+                        asistente.Show();
+                        Application.DoEvents();
+                        // One criterion typed into the grid (its Añadir button fails: the grid has no table behind it).
+                        var fila = Control<DataGridViewEX>(asistente, "dgvPubli").Rows[Control<DataGridViewEX>(asistente, "dgvPubli").Rows.Add()];
+                        fila.Cells["PTIPO"].Value = ((System.Data.DataTable)((DataGridViewComboBoxColumn)fila.DataGridView.Columns["PTIPO"]).DataSource).Rows[2]["Ident"];
+                        fila.Cells["PCODIGON"].Value = ((System.Data.DataTable)((DataGridViewComboBoxColumn)fila.DataGridView.Columns["PCODIGON"]).DataSource).Rows[0]["ID"];
+                        fila.Cells["PDESCCRITERIO"].Value = "Nuevo";
+                        fila.Cells["PFECHA"].Value = "02/05/2024";
+                        Control<TextBoxEx>(asistente, "txtExpediente").Text = "EXP-K37";
+                        Application.DoEvents();
+                        Control<ButtonEx>(asistente, "btnAceptar").PerformClick();
+                        Application.DoEvents();
+                    }
+                }
+            }, siAPreguntas: true);
+            bd.Sql("DELETE FROM TDICCIONARIO WHERE ID = 8437");
+            Assert.True(mensajes.Count == 0, string.Join("##", mensajes));
+            Assert.Equal("1,2,3,4", bd.Valor("SELECT STRING_AGG(NUMCRITERIO::TEXT, ',' ORDER BY NUMCRITERIO) FROM CONTRATOSCRITERIOS WHERE IDCONT = 'C-K37'"));
+        }
+
         [Fact]
         public void Terceros_SeDaDeAltaEnLaFichaYApareceEnLaRejilla()
         {
