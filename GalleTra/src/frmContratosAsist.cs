@@ -436,6 +436,10 @@ namespace GalleTra
                 // compares against it to detect contracts changed in the meantime.
                 dtAntes = new DataTable();
                 dtAntes.LoadFromList(_funcionesContratos.Busca());
+                // The criteria grid starts empty, bound to a criteria table that Añadir adds rows to.
+                DataTable dtPubli = new DataTable();
+                dtPubli.LoadFromList(new List<ContratosCriterios>());
+                dgvPubli.DataSource = dtPubli;
 
                 this.btnDeshacerTrans.Image = Properties.Resources._16_atras;
 

@@ -545,8 +545,9 @@ namespace GalleTra.Tests
                     {
                         asistente.Show();
                         Application.DoEvents();
-                        // One criterion typed into the grid (its Añadir button fails: the grid has no table behind it).
-                        var fila = Control<DataGridViewEX>(asistente, "dgvPubli").Rows[Control<DataGridViewEX>(asistente, "dgvPubli").Rows.Add()];
+                        // One criterion added with Añadir and typed into its row.
+                        Control<ButtonEx>(asistente, "btnAnadirPub").PerformClick();
+                        var fila = Control<DataGridViewEX>(asistente, "dgvPubli").Rows[0];
                         fila.Cells["PTIPO"].Value = ((System.Data.DataTable)((DataGridViewComboBoxColumn)fila.DataGridView.Columns["PTIPO"]).DataSource).Rows[2]["Ident"];
                         fila.Cells["PCODIGON"].Value = ((System.Data.DataTable)((DataGridViewComboBoxColumn)fila.DataGridView.Columns["PCODIGON"]).DataSource).Rows[0]["ID"];
                         fila.Cells["PDESCCRITERIO"].Value = "Nuevo";
