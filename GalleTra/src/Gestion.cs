@@ -313,6 +313,18 @@ namespace GalleTra
           break;
         case TipoInformacion.Verificaciones:
         case TipoInformacion.Controles:
+          Cargar(TipoInformacion.Controles);
+          DataRow[] permc = this._dtPermisos.Select("IDTIPO = " + (tipoInformacion == TipoInformacion.Verificaciones ? "78" : "79"));
+
+          if (!(permc.Length > 0) || permc[0]["BORRADO"].ToString().Equals("0"))
+            this._errorEliminar = eErrorEliminar.PERMISO_BORRADO;
+          else if (this._dtPobCerrada.Select("COID = '" + id + "'").Length > 0)
+            this._errorEliminar = eErrorEliminar.POBLACION_CERRADA;
+          else if (this._dtContMuestra.Select("COID = '" + id + "' AND (ISNULL(PRETIRADO, 0) <> 0 OR ISNULL(GRETIRADO, 0) <> 0)").Length > 0)
+            this._errorEliminar = eErrorEliminar.MUESTRA_IMPRETIRADO;
+          else if (this._dtContMuestra.Select("COID = '" + id + "' AND (IDPROYECTO IS NOT NULL OR IDGASTO IS NOT NULL)").Length > 0)
+            this._errorEliminar = eErrorEliminar.CONTROLES_MUESTRAS;
+
           EliminarListas(ref sentSQL, id);
           EliminarDocumentos(ref sentSQL, id);
 

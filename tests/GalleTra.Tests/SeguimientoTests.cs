@@ -1243,5 +1243,23 @@ namespace GalleTra.Tests
             using (var interprete = new SYRIVO.TELVANOR.Plataforma.BD.Interprete())
                 Assert.Equal("Sin lista", interprete.RecuperaDatos("SELECT PRNOMBRE FROM PROYECTOS WHERE PRID = 'OP8991'").Tables[0].Rows[0][0]);
         }
+
+        [Fact]
+        public void Controles_ElControlConMuestraImporteRetiradoOPoblacionCerradaNoSeBorra()
+        {
+            // Verifications (process 78): one with a project sample, one with an expense sample with a withdrawn amount,
+            // one with its population closed, and one with none of these.
+            bd.Sql("INSERT INTO CONTROLES (COID, CP, POBLACIONCERRADA) VALUES ('CO3001', 1, 0), ('CO3002', 1, 0), ('CO3003', 1, 1), ('CO3004', 1, 0);"
+                + "INSERT INTO CONTROLESPROYECTOS (IDPROYECTO, IDCONTROL) VALUES ('OP3001', 'CO3001');"
+                + "INSERT INTO CONTROLESGASTOS (IDGASTO, IDCONTROL, PROPNOCERTIFICAR) VALUES ('G3002', 'CO3002', '150')");
+            var errores = new[] { "CO3001", "CO3002", "CO3003", "CO3004" }.Select(id =>
+            {
+                // Internal call: the error is kept in ErrorEliminar instead of shown.
+                var gestion = new Gestion();
+                var sentencias = new SentenciaSQL[0];
+                return gestion.EliminarElemento(ref sentencias, TipoInformacion.Verificaciones, id, true) + ":" + gestion.ErrorEliminar;
+            }).ToArray();
+            Assert.Equal(new[] { "False:CONTROLES_MUESTRAS", "False:MUESTRA_IMPRETIRADO", "False:POBLACION_CERRADA", "True:NULL" }, errores);
+        }
     }
 }
