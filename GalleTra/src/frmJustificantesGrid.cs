@@ -205,7 +205,7 @@ namespace GalleTra
                 this.dgvGrid.PieMostrar = true;
 
                 this.CargarGrid();
-                // Delete starts disabled and is enabled when a row is entered.
+                // Delete starts disabled and is enabled when a row that is not a transfer is entered.
                 this.btnBorrar.Enabled = false;
 
             }
@@ -259,7 +259,7 @@ namespace GalleTra
                 this.btnModificar.Text = @"&Consultar";
             }
             this.btnModificar.Enabled = true;
-            this.btnBorrar.Enabled = true;
+            this.btnBorrar.Enabled = !esTrans;
             this.btnAnadir.Enabled = this.btnAnadir.Visible = true;
 
         }
