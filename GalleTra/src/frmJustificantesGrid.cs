@@ -260,7 +260,7 @@ namespace GalleTra
             }
             this.btnModificar.Enabled = true;
             this.btnBorrar.Enabled = !esTrans;
-            this.btnAnadir.Enabled = this.btnAnadir.Visible = true;
+            this.btnAnadir.Enabled = Gasto != null && _estado == VarGlobal.estadoEdicion;
 
         }
         #endregion Eventos

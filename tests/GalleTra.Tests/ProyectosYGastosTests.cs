@@ -1332,5 +1332,26 @@ namespace GalleTra.Tests
             Assert.True(mensajes.Count == 0, string.Join(Environment.NewLine + Environment.NewLine, mensajes));
             Assert.Equal("1210.50|1210.50|210.00|9599.50", bd.Valor("SELECT IMPORTE_FACTURA || '|' || GASTO_TOTAL || '|' || IMPORTE_IVA_NO_RECUP || '|' || GAIMPELEG FROM GASTOS WHERE GAID = '" + gaid + "'"));
         }
+
+        [Fact]
+        public void Justificantes_AlEntrarEnUnaTransferenciaFueraDeEdicionNoSeBorraNiSeAnade()
+        {
+            // The receipts grid of an expense out of its editing state, with a receipt of a transfer (its expense automatic, of type AN)
+            // as the backend sends it: entering the row leaves Borrar and Añadir disabled.
+            var ids = OperacionYProyecto();
+            var gasto = new GastosRepository().CargarbyID(GastoDeLaOperacion(ids, "TRF", "Gasto transferido", 100m));
+            using (var grid = new frmJustificantesGrid(new ProyectosRepository().CargarbyID(ids.Item1), gasto, VarGlobal.estadoEdicion + 1))
+            {
+                SinMensajes(() => { grid.Show(); Application.DoEvents(); });
+                gasto.tgeautomatico = 1;
+                gasto.tipotrans = "AN";
+                var dt = new System.Data.DataTable();
+                ZalviroUtilidades.LoadFromList(dt, new List<Justexprop> { new Justexprop { idjust = "JTRF", idgasto = gasto } });
+                grid.Grid.LoadFromDataTable(dt);
+                Llamar(grid, "dgvGrid_RowEnter", grid.Grid, new DataGridViewCellEventArgs(0, 0));
+                Assert.False(Control<ButtonEx>(grid, "btnBorrar").Enabled, "Borrar enabled on a transfer");
+                Assert.False(Control<ButtonEx>(grid, "btnAnadir").Enabled, "Añadir enabled out of the editing state");
+            }
+        }
     }
 }
